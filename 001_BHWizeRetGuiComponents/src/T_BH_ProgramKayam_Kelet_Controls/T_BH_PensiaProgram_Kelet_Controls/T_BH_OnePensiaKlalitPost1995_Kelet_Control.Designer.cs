@@ -1,0 +1,784 @@
+using System.Drawing;
+using System.Windows.Forms;
+using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs;
+using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
+using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
+using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls;
+
+namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_PensiaProgram_Kelet_Controls
+{
+    partial class T_BH_OnePensiaKlalitPost1995_Kelet_Control
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.bH_TabControl1 = new BH_TabControl();
+            this.tabPage4 = new TabPage();
+            this.bH_VerticalGroup3 = new BH_VerticalGroup();
+            this.t_BH_GeneralProgramKayam_Kelet_Control1 = new T_BH_GeneralProgramKayam_Kelet_Control();
+            this.bH_VerticalGroup7 = new BH_VerticalGroup();
+            this.groupBox2 = new GroupBox();
+            this.flowLayoutPanel2 = new FlowLayoutPanel();
+            this.label7 = new Label();
+            this.Lt_BrutoNeto = new BH_ComboBox();
+            this.label8 = new Label();
+            this.NumDb_Interest = new BH_NumEdit();
+            this.label9 = new Label();
+            this.NumDb_DmeiNihulZvira = new BH_NumEdit();
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1 = new T_BH_DmeiNihulPremiaSingleItem_Kelet_Control();
+            this.t_BH_NiudDetails_Kelet_Control1 = new T_BH_NiudDetails_Kelet_Control();
+            this.tabPage_AssetDetails = new TabPage();
+            this.bH_VerticalGroup11 = new BH_VerticalGroup();
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1 = new T_BH_ListOfOne_AssetComponent_Kelet_Control();
+            this.tabPage3 = new TabPage();
+            this.bH_VerticalGroup1 = new BH_VerticalGroup();
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1 = new T_BH_ProgramSave_DateOption_Kelet_Control();
+            this.tabPage1 = new TabPage();
+            this.tabControl1 = new TabControl();
+            this.tabPage5 = new TabPage();
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1 = new T_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control();
+            this.tabPage2 = new TabPage();
+            this.bH_VerticalGroup4 = new BH_VerticalGroup();
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1 = new T_BH_ProgramSave_NotAdif_Kelet_Control();
+            this.tabPage9 = new TabPage();
+            this.tabControl2 = new TabControl();
+            this.tabPage6 = new TabPage();
+            this.bH_VerticalGroup2 = new BH_VerticalGroup();
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1 = new T_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control();
+            this.tabPage7 = new TabPage();
+            this.bH_VerticalGroup5 = new BH_VerticalGroup();
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2 = new T_BH_ProgramSave_NotAdif_Kelet_Control();
+            this.tabPage8_Details_MeidaKizvaMukeret = new TabPage();
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1 = new T_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control();
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam = new TabPage();
+            this.bH_VerticalGroup9 = new BH_VerticalGroup();
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1 = new T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control();
+            this.t_BH_NiudDetails_Kelet_Control2 = new T_BH_NiudDetails_Kelet_Control();
+            this.tabPage_SimpleGuiLevel_SaveAmounts = new TabPage();
+            this.bH_VerticalGroup10 = new BH_VerticalGroup();
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1 = new T_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control();
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails = new TabPage();
+            this.bH_VerticalGroup15 = new BH_VerticalGroup();
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1 = new T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol();
+            this.tabPage_KizvaMukeretCalculationFullDetails = new TabPage();
+            this.bH_VerticalGroup8 = new BH_VerticalGroup();
+            this.KizvaMukeretCalculationFullDetails = new T_BH_KizvaMukeretCalculation_One_ProgramFullDetails_Kelet_Control_ForSinglePlan();
+            this.bH_TabControl1.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.bH_VerticalGroup3.SuspendLayout();
+            this.bH_VerticalGroup7.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.flowLayoutPanel2.SuspendLayout();
+            this.tabPage_AssetDetails.SuspendLayout();
+            this.bH_VerticalGroup11.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.bH_VerticalGroup1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.bH_VerticalGroup4.SuspendLayout();
+            this.tabPage9.SuspendLayout();
+            this.tabControl2.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.bH_VerticalGroup2.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            this.bH_VerticalGroup5.SuspendLayout();
+            this.tabPage8_Details_MeidaKizvaMukeret.SuspendLayout();
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.SuspendLayout();
+            this.bH_VerticalGroup9.SuspendLayout();
+            this.tabPage_SimpleGuiLevel_SaveAmounts.SuspendLayout();
+            this.bH_VerticalGroup10.SuspendLayout();
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.SuspendLayout();
+            this.bH_VerticalGroup15.SuspendLayout();
+            this.tabPage_KizvaMukeretCalculationFullDetails.SuspendLayout();
+            this.bH_VerticalGroup8.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // bH_TabControl1
+            // 
+            this.bH_TabControl1.Controls.Add(this.tabPage4);
+            this.bH_TabControl1.Controls.Add(this.tabPage_AssetDetails);
+            this.bH_TabControl1.Controls.Add(this.tabPage3);
+            this.bH_TabControl1.Controls.Add(this.tabPage1);
+            this.bH_TabControl1.Controls.Add(this.tabPage9);
+            this.bH_TabControl1.Controls.Add(this.tabPage8_Details_MeidaKizvaMukeret);
+            this.bH_TabControl1.Controls.Add(this.tabPage_SimpleGuiLevel_GeneralProgramKayam);
+            this.bH_TabControl1.Controls.Add(this.tabPage_SimpleGuiLevel_SaveAmounts);
+            this.bH_TabControl1.Controls.Add(this.tabPage_SimpleGuiLevel_FuturePrishaDetails);
+            this.bH_TabControl1.Controls.Add(this.tabPage_KizvaMukeretCalculationFullDetails);
+            this.bH_TabControl1.Dock = DockStyle.Fill;
+            this.bH_TabControl1.Location = new Point(0, 0);
+            this.bH_TabControl1.Name = "bH_TabControl1";
+            this.bH_TabControl1.RightToLeftLayout = true;
+            this.bH_TabControl1.SelectedIndex = 0;
+            this.bH_TabControl1.Size = new Size(1400, 706);
+            this.bH_TabControl1.TabIndex = 24;
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.Controls.Add(this.bH_VerticalGroup3);
+            this.tabPage4.Location = new Point(4, 22);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Padding = new Padding(3);
+            this.tabPage4.Size = new Size(1392, 680);
+            this.tabPage4.TabIndex = 1;
+            this.tabPage4.Text = "פרטי התוכנית";
+            this.tabPage4.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup3
+            // 
+            this.bH_VerticalGroup3.AutoScroll = true;
+            this.bH_VerticalGroup3.Controls.Add(this.t_BH_GeneralProgramKayam_Kelet_Control1);
+            this.bH_VerticalGroup3.Controls.Add(this.bH_VerticalGroup7);
+            this.bH_VerticalGroup3.Controls.Add(this.t_BH_NiudDetails_Kelet_Control1);
+            this.bH_VerticalGroup3.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup3.Location = new Point(3, 3);
+            this.bH_VerticalGroup3.MinimumSize = new Size(100, 100);
+            this.bH_VerticalGroup3.Name = "bH_VerticalGroup3";
+            this.bH_VerticalGroup3.Size = new Size(1386, 674);
+            this.bH_VerticalGroup3.TabIndex = 0;
+            // 
+            // t_BH_GeneralProgramKayam_Kelet_Control1
+            // 
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.AutoScroll = true;
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.AutoSize = true;
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.Location = new Point(3, 3);
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.Name = "t_BH_GeneralProgramKayam_Kelet_Control1";
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.Size = new Size(1554, 359);
+            this.t_BH_GeneralProgramKayam_Kelet_Control1.TabIndex = 0;
+            // 
+            // bH_VerticalGroup7
+            // 
+            this.bH_VerticalGroup7.Controls.Add(this.groupBox2);
+            this.bH_VerticalGroup7.Controls.Add(this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1);
+            this.bH_VerticalGroup7.FlowDirection = FlowDirection.LeftToRight;
+            this.bH_VerticalGroup7.Location = new Point(603, 368);
+            this.bH_VerticalGroup7.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup7.Name = "bH_VerticalGroup7";
+            this.bH_VerticalGroup7.Size = new Size(954, 179);
+            this.bH_VerticalGroup7.TabIndex = 0;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.flowLayoutPanel2);
+            this.groupBox2.Location = new Point(454, 3);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new Size(497, 100);
+            this.groupBox2.TabIndex = 0;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "ריבית בתוכנית";
+            // 
+            // flowLayoutPanel2
+            // 
+            this.flowLayoutPanel2.Controls.Add(this.label7);
+            this.flowLayoutPanel2.Controls.Add(this.Lt_BrutoNeto);
+            this.flowLayoutPanel2.Controls.Add(this.label8);
+            this.flowLayoutPanel2.Controls.Add(this.NumDb_Interest);
+            this.flowLayoutPanel2.Controls.Add(this.label9);
+            this.flowLayoutPanel2.Controls.Add(this.NumDb_DmeiNihulZvira);
+            this.flowLayoutPanel2.Dock = DockStyle.Fill;
+            this.flowLayoutPanel2.Location = new Point(3, 16);
+            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
+            this.flowLayoutPanel2.Size = new Size(491, 81);
+            this.flowLayoutPanel2.TabIndex = 0;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new Point(378, 0);
+            this.label7.Name = "label7";
+            this.label7.Size = new Size(110, 13);
+            this.label7.TabIndex = 0;
+            this.label7.Text = "אופן שימוש בריבית";
+            // 
+            // Lt_BrutoNeto
+            // 
+            this.Lt_BrutoNeto.DataSource = null;
+            this.flowLayoutPanel2.SetFlowBreak(this.Lt_BrutoNeto, true);
+            this.Lt_BrutoNeto.FormattingEnabled = true;
+            this.Lt_BrutoNeto.Location = new Point(113, 3);
+            this.Lt_BrutoNeto.Name = "Lt_BrutoNeto";
+            this.Lt_BrutoNeto.SelectedBhValue = -1;
+            this.Lt_BrutoNeto.Size = new Size(259, 21);
+            this.Lt_BrutoNeto.TabIndex = 1;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new Point(404, 27);
+            this.label8.Name = "label8";
+            this.label8.Size = new Size(84, 13);
+            this.label8.TabIndex = 24;
+            this.label8.Text = "תשואה ריאלית";
+            // 
+            // NumDb_Interest
+            // 
+            this.flowLayoutPanel2.SetFlowBreak(this.NumDb_Interest, true);
+            this.NumDb_Interest.Location = new Point(298, 30);
+            this.NumDb_Interest.Name = "NumDb_Interest";
+            this.NumDb_Interest.SelectedBhValueDouble = 0d;
+            this.NumDb_Interest.Size = new Size(100, 20);
+            this.NumDb_Interest.TabIndex = 25;
+            this.NumDb_Interest.Text = "00.00";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new Point(432, 53);
+            this.label9.Name = "label9";
+            this.label9.Size = new Size(56, 13);
+            this.label9.TabIndex = 24;
+            this.label9.Text = "ד'נ צבירה";
+            // 
+            // NumDb_DmeiNihulZvira
+            // 
+            this.flowLayoutPanel2.SetFlowBreak(this.NumDb_DmeiNihulZvira, true);
+            this.NumDb_DmeiNihulZvira.Location = new Point(326, 56);
+            this.NumDb_DmeiNihulZvira.Name = "NumDb_DmeiNihulZvira";
+            this.NumDb_DmeiNihulZvira.SelectedBhValueDouble = 0d;
+            this.NumDb_DmeiNihulZvira.Size = new Size(100, 20);
+            this.NumDb_DmeiNihulZvira.TabIndex = 25;
+            this.NumDb_DmeiNihulZvira.Text = "00.00";
+            // 
+            // t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1
+            // 
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.AutoSize = true;
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.Location = new Point(3, 3);
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.Name = "t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1";
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.Size = new Size(445, 173);
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.TabIndex = 0;
+            this.t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1.Title = null;
+            // 
+            // t_BH_NiudDetails_Kelet_Control1
+            // 
+            this.t_BH_NiudDetails_Kelet_Control1.AutoSize = true;
+            this.t_BH_NiudDetails_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_NiudDetails_Kelet_Control1.Location = new Point(403, 553);
+            this.t_BH_NiudDetails_Kelet_Control1.Name = "t_BH_NiudDetails_Kelet_Control1";
+            this.t_BH_NiudDetails_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_NiudDetails_Kelet_Control1.Size = new Size(1154, 84);
+            this.t_BH_NiudDetails_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage_AssetDetails
+            // 
+            this.tabPage_AssetDetails.Controls.Add(this.bH_VerticalGroup11);
+            this.tabPage_AssetDetails.Location = new Point(4, 22);
+            this.tabPage_AssetDetails.Name = "tabPage_AssetDetails";
+            this.tabPage_AssetDetails.Padding = new Padding(3);
+            this.tabPage_AssetDetails.Size = new Size(1392, 680);
+            this.tabPage_AssetDetails.TabIndex = 32;
+            this.tabPage_AssetDetails.Text = "הרכב נכסים";
+            this.tabPage_AssetDetails.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup11
+            // 
+            this.bH_VerticalGroup11.Controls.Add(this.t_BH_ListOfOne_AssetComponent_Kelet_Control1);
+            this.bH_VerticalGroup11.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup11.Location = new Point(3, 3);
+            this.bH_VerticalGroup11.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup11.Name = "bH_VerticalGroup11";
+            this.bH_VerticalGroup11.Size = new Size(1386, 674);
+            this.bH_VerticalGroup11.TabIndex = 1;
+            // 
+            // t_BH_ListOfOne_AssetComponent_Kelet_Control1
+            // 
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.AutoSize = true;
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.Location = new Point(809, 3);
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.Name = "t_BH_ListOfOne_AssetComponent_Kelet_Control1";
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.Size = new Size(574, 94);
+            this.t_BH_ListOfOne_AssetComponent_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.AutoScroll = true;
+            this.tabPage3.Controls.Add(this.bH_VerticalGroup1);
+            this.tabPage3.Location = new Point(4, 22);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Padding = new Padding(3);
+            this.tabPage3.Size = new Size(1392, 680);
+            this.tabPage3.TabIndex = 2;
+            this.tabPage3.Text = "תאריך נכונות צבירות ";
+            this.tabPage3.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup1
+            // 
+            this.bH_VerticalGroup1.AutoScroll = true;
+            this.bH_VerticalGroup1.Controls.Add(this.t_BH_ProgramSave_DateOption_Kelet_Control1);
+            this.bH_VerticalGroup1.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup1.Location = new Point(3, 3);
+            this.bH_VerticalGroup1.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup1.Name = "bH_VerticalGroup1";
+            this.bH_VerticalGroup1.Size = new Size(1386, 674);
+            this.bH_VerticalGroup1.TabIndex = 3;
+            // 
+            // t_BH_ProgramSave_DateOption_Kelet_Control1
+            // 
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.AutoSize = true;
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.Location = new Point(1142, 3);
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.MinimumSize = new Size(20, 20);
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.Name = "t_BH_ProgramSave_DateOption_Kelet_Control1";
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.Size = new Size(241, 120);
+            this.t_BH_ProgramSave_DateOption_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.tabControl1);
+            this.tabPage1.Location = new Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new Padding(3);
+            this.tabPage1.Size = new Size(1392, 680);
+            this.tabPage1.TabIndex = 3;
+            this.tabPage1.Text = "פרטי תקופות לתוכנית שאיננה הפקדה חד פעמית";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage5);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.tabControl1.Location = new Point(3, 3);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.RightToLeftLayout = true;
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new Size(1386, 674);
+            this.tabControl1.TabIndex = 4;
+            // 
+            // tabPage5
+            // 
+            this.tabPage5.Controls.Add(this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1);
+            this.tabPage5.Location = new Point(4, 22);
+            this.tabPage5.Name = "tabPage5";
+            this.tabPage5.Padding = new Padding(3);
+            this.tabPage5.Size = new Size(1378, 648);
+            this.tabPage5.TabIndex = 1;
+            this.tabPage5.Text = "פרטי תקופות הפרשה ";
+            this.tabPage5.UseVisualStyleBackColor = true;
+            // 
+            // t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1
+            // 
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.AutoScroll = true;
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.Dock = DockStyle.Fill;
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.Location = new Point(3, 3);
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.Name = "t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1";
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.Size = new Size(1372, 642);
+            this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1.TabIndex = 2;
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.bH_VerticalGroup4);
+            this.tabPage2.Location = new Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new Padding(3);
+            this.tabPage2.Size = new Size(178, 42);
+            this.tabPage2.TabIndex = 0;
+            this.tabPage2.Text = "חיסכון כולל ";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup4
+            // 
+            this.bH_VerticalGroup4.AutoScroll = true;
+            this.bH_VerticalGroup4.Controls.Add(this.t_BH_ProgramSave_NotAdif_Kelet_Control1);
+            this.bH_VerticalGroup4.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup4.Location = new Point(3, 3);
+            this.bH_VerticalGroup4.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup4.Name = "bH_VerticalGroup4";
+            this.bH_VerticalGroup4.Size = new Size(172, 36);
+            this.bH_VerticalGroup4.TabIndex = 4;
+            // 
+            // t_BH_ProgramSave_NotAdif_Kelet_Control1
+            // 
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.AutoSize = true;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.KnownDataState = T_BH_ProgramSave_NotAdif_Kelet_Control.KnownData.ShowFieldsByProgram;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.Location = new Point(3, 3);
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.MinimumSize = new Size(100, 100);
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.Name = "t_BH_ProgramSave_NotAdif_Kelet_Control1";
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.Size = new Size(1308, 668);
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage9
+            // 
+            this.tabPage9.Controls.Add(this.tabControl2);
+            this.tabPage9.Location = new Point(4, 22);
+            this.tabPage9.Name = "tabPage9";
+            this.tabPage9.Padding = new Padding(3);
+            this.tabPage9.Size = new Size(1392, 680);
+            this.tabPage9.TabIndex = 9;
+            this.tabPage9.Text = "פרטי תוכנית בהפקדה חד פעמית";
+            this.tabPage9.UseVisualStyleBackColor = true;
+            // 
+            // tabControl2
+            // 
+            this.tabControl2.Controls.Add(this.tabPage6);
+            this.tabControl2.Controls.Add(this.tabPage7);
+            this.tabControl2.Dock = DockStyle.Fill;
+            this.tabControl2.Location = new Point(3, 3);
+            this.tabControl2.Name = "tabControl2";
+            this.tabControl2.RightToLeftLayout = true;
+            this.tabControl2.SelectedIndex = 0;
+            this.tabControl2.Size = new Size(1386, 674);
+            this.tabControl2.TabIndex = 1;
+            // 
+            // tabPage6
+            // 
+            this.tabPage6.Controls.Add(this.bH_VerticalGroup2);
+            this.tabPage6.Location = new Point(4, 22);
+            this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Padding = new Padding(3);
+            this.tabPage6.Size = new Size(1378, 648);
+            this.tabPage6.TabIndex = 0;
+            this.tabPage6.Text = "פרטי הפקדה ";
+            this.tabPage6.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup2
+            // 
+            this.bH_VerticalGroup2.Controls.Add(this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1);
+            this.bH_VerticalGroup2.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup2.Location = new Point(3, 3);
+            this.bH_VerticalGroup2.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup2.Name = "bH_VerticalGroup2";
+            this.bH_VerticalGroup2.Size = new Size(1372, 642);
+            this.bH_VerticalGroup2.TabIndex = 2;
+            // 
+            // t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1
+            // 
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.AutoScroll = true;
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.AutoSize = true;
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.GuiContext = T_BH_ProgramKayam_Kelet_Controls_Context.Null;
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.Location = new Point(489, 3);
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.Name = "t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1";
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.Size = new Size(880, 226);
+            this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage7
+            // 
+            this.tabPage7.Controls.Add(this.bH_VerticalGroup5);
+            this.tabPage7.Location = new Point(4, 22);
+            this.tabPage7.Name = "tabPage7";
+            this.tabPage7.Padding = new Padding(3);
+            this.tabPage7.Size = new Size(178, 42);
+            this.tabPage7.TabIndex = 1;
+            this.tabPage7.Text = "חיסכון כולל ";
+            this.tabPage7.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup5
+            // 
+            this.bH_VerticalGroup5.AutoScroll = true;
+            this.bH_VerticalGroup5.Controls.Add(this.t_BH_ProgramSave_NotAdif_Kelet_Control2);
+            this.bH_VerticalGroup5.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup5.Location = new Point(3, 3);
+            this.bH_VerticalGroup5.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup5.Name = "bH_VerticalGroup5";
+            this.bH_VerticalGroup5.Size = new Size(172, 36);
+            this.bH_VerticalGroup5.TabIndex = 4;
+            // 
+            // t_BH_ProgramSave_NotAdif_Kelet_Control2
+            // 
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.AutoSize = true;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.KnownDataState = T_BH_ProgramSave_NotAdif_Kelet_Control.KnownData.ShowFieldsByProgram;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.Location = new Point(3, 3);
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.MinimumSize = new Size(100, 100);
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.Name = "t_BH_ProgramSave_NotAdif_Kelet_Control2";
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.RightToLeft = RightToLeft.Yes;
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.Size = new Size(1308, 668);
+            this.t_BH_ProgramSave_NotAdif_Kelet_Control2.TabIndex = 0;
+            // 
+            // tabPage8_Details_MeidaKizvaMukeret
+            // 
+            this.tabPage8_Details_MeidaKizvaMukeret.Controls.Add(this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1);
+            this.tabPage8_Details_MeidaKizvaMukeret.Location = new Point(4, 22);
+            this.tabPage8_Details_MeidaKizvaMukeret.Name = "tabPage8_Details_MeidaKizvaMukeret";
+            this.tabPage8_Details_MeidaKizvaMukeret.Padding = new Padding(3);
+            this.tabPage8_Details_MeidaKizvaMukeret.Size = new Size(1392, 680);
+            this.tabPage8_Details_MeidaKizvaMukeret.TabIndex = 33;
+            this.tabPage8_Details_MeidaKizvaMukeret.Text = "מידע לחישוב קצבה מוכרת מתגמולים ";
+            this.tabPage8_Details_MeidaKizvaMukeret.UseVisualStyleBackColor = true;
+            // 
+            // t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1
+            // 
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.AutoScroll = true;
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.Dock = DockStyle.Fill;
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.Location = new Point(3, 3);
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.Name = "t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1";
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.Size = new Size(1386, 674);
+            this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage_SimpleGuiLevel_GeneralProgramKayam
+            // 
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.Controls.Add(this.bH_VerticalGroup9);
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.Location = new Point(4, 22);
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.Name = "tabPage_SimpleGuiLevel_GeneralProgramKayam";
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.Padding = new Padding(3);
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.Size = new Size(1392, 680);
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.TabIndex = 21;
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.Text = "תמצית פרטי תוכנית";
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup9
+            // 
+            this.bH_VerticalGroup9.AutoScroll = true;
+            this.bH_VerticalGroup9.Controls.Add(this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1);
+            this.bH_VerticalGroup9.Controls.Add(this.t_BH_NiudDetails_Kelet_Control2);
+            this.bH_VerticalGroup9.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup9.Location = new Point(3, 3);
+            this.bH_VerticalGroup9.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup9.Name = "bH_VerticalGroup9";
+            this.bH_VerticalGroup9.Size = new Size(1386, 674);
+            this.bH_VerticalGroup9.TabIndex = 0;
+            // 
+            // t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1
+            // 
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.AutoScroll = true;
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.AutoSize = true;
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.Location = new Point(130, 3);
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.Name = "t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1";
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.Size = new Size(1253, 210);
+            this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1.TabIndex = 0;
+            // 
+            // t_BH_NiudDetails_Kelet_Control2
+            // 
+            this.t_BH_NiudDetails_Kelet_Control2.AutoSize = true;
+            this.t_BH_NiudDetails_Kelet_Control2.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_NiudDetails_Kelet_Control2.Location = new Point(229, 219);
+            this.t_BH_NiudDetails_Kelet_Control2.Name = "t_BH_NiudDetails_Kelet_Control2";
+            this.t_BH_NiudDetails_Kelet_Control2.RightToLeft = RightToLeft.Yes;
+            this.t_BH_NiudDetails_Kelet_Control2.Size = new Size(1154, 84);
+            this.t_BH_NiudDetails_Kelet_Control2.TabIndex = 0;
+            // 
+            // tabPage_SimpleGuiLevel_SaveAmounts
+            // 
+            this.tabPage_SimpleGuiLevel_SaveAmounts.Controls.Add(this.bH_VerticalGroup10);
+            this.tabPage_SimpleGuiLevel_SaveAmounts.Location = new Point(4, 22);
+            this.tabPage_SimpleGuiLevel_SaveAmounts.Name = "tabPage_SimpleGuiLevel_SaveAmounts";
+            this.tabPage_SimpleGuiLevel_SaveAmounts.Padding = new Padding(3);
+            this.tabPage_SimpleGuiLevel_SaveAmounts.Size = new Size(1392, 680);
+            this.tabPage_SimpleGuiLevel_SaveAmounts.TabIndex = 22;
+            this.tabPage_SimpleGuiLevel_SaveAmounts.Text = "סכומים לפרישה";
+            this.tabPage_SimpleGuiLevel_SaveAmounts.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup10
+            // 
+            this.bH_VerticalGroup10.AutoScroll = true;
+            this.bH_VerticalGroup10.Controls.Add(this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1);
+            this.bH_VerticalGroup10.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup10.Location = new Point(3, 3);
+            this.bH_VerticalGroup10.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup10.Name = "bH_VerticalGroup10";
+            this.bH_VerticalGroup10.Size = new Size(1386, 674);
+            this.bH_VerticalGroup10.TabIndex = 1;
+            // 
+            // t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1
+            // 
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.AutoScroll = true;
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.AutoSize = true;
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.Location = new Point(3, 3);
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.Name = "t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1";
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.Size = new Size(1405, 499);
+            this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1.TabIndex = 0;
+            // 
+            // tabPage_SimpleGuiLevel_FuturePrishaDetails
+            // 
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.Controls.Add(this.bH_VerticalGroup15);
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.Location = new Point(4, 22);
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.Name = "tabPage_SimpleGuiLevel_FuturePrishaDetails";
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.Padding = new Padding(3);
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.Size = new Size(1392, 680);
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.TabIndex = 40;
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.Text = "פרטים לפרישה עתידית";
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup15
+            // 
+            this.bH_VerticalGroup15.Controls.Add(this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1);
+            this.bH_VerticalGroup15.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup15.Location = new Point(3, 3);
+            this.bH_VerticalGroup15.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup15.Name = "bH_VerticalGroup15";
+            this.bH_VerticalGroup15.Size = new Size(1386, 674);
+            this.bH_VerticalGroup15.TabIndex = 1;
+            // 
+            // t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1
+            // 
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.AutoSize = true;
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.Location = new Point(1153, 3);
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.Name = "t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1";
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.RightToLeft = RightToLeft.Yes;
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.Size = new Size(230, 210);
+            this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1.TabIndex = 0;
+            // 
+            // tabPage_KizvaMukeretCalculationFullDetails
+            // 
+            this.tabPage_KizvaMukeretCalculationFullDetails.Controls.Add(this.bH_VerticalGroup8);
+            this.tabPage_KizvaMukeretCalculationFullDetails.Location = new Point(4, 22);
+            this.tabPage_KizvaMukeretCalculationFullDetails.Name = "tabPage_KizvaMukeretCalculationFullDetails";
+            this.tabPage_KizvaMukeretCalculationFullDetails.Padding = new Padding(3);
+            this.tabPage_KizvaMukeretCalculationFullDetails.Size = new Size(1392, 680);
+            this.tabPage_KizvaMukeretCalculationFullDetails.TabIndex = 44;
+            this.tabPage_KizvaMukeretCalculationFullDetails.Text = "מידע גולמי לחישוב קצבה מוכרת";
+            this.tabPage_KizvaMukeretCalculationFullDetails.UseVisualStyleBackColor = true;
+            // 
+            // bH_VerticalGroup8
+            // 
+            this.bH_VerticalGroup8.AutoScroll = true;
+            this.bH_VerticalGroup8.Controls.Add(this.KizvaMukeretCalculationFullDetails);
+            this.bH_VerticalGroup8.Dock = DockStyle.Fill;
+            this.bH_VerticalGroup8.Location = new Point(3, 3);
+            this.bH_VerticalGroup8.MinimumSize = new Size(30, 20);
+            this.bH_VerticalGroup8.Name = "bH_VerticalGroup8";
+            this.bH_VerticalGroup8.Size = new Size(1386, 674);
+            this.bH_VerticalGroup8.TabIndex = 1;
+            // 
+            // KizvaMukeretCalculationFullDetails
+            // 
+            this.KizvaMukeretCalculationFullDetails.AutoSize = true;
+            this.KizvaMukeretCalculationFullDetails.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            this.KizvaMukeretCalculationFullDetails.Location = new Point(3, 3);
+            this.KizvaMukeretCalculationFullDetails.Name = "KizvaMukeretCalculationFullDetails";
+            this.KizvaMukeretCalculationFullDetails.RightToLeft = RightToLeft.Yes;
+            this.KizvaMukeretCalculationFullDetails.Size = new Size(1954, 363);
+            this.KizvaMukeretCalculationFullDetails.TabIndex = 0;
+            // 
+            // T_BH_OnePensiaKlalitPost1995_Kelet_Control
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.Controls.Add(this.bH_TabControl1);
+            this.Name = "T_BH_OnePensiaKlalitPost1995_Kelet_Control";
+            this.Size = new Size(1400, 706);
+            this.bH_TabControl1.ResumeLayout(false);
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.bH_VerticalGroup3.ResumeLayout(false);
+            this.bH_VerticalGroup3.PerformLayout();
+            this.bH_VerticalGroup7.ResumeLayout(false);
+            this.bH_VerticalGroup7.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.flowLayoutPanel2.ResumeLayout(false);
+            this.flowLayoutPanel2.PerformLayout();
+            this.tabPage_AssetDetails.ResumeLayout(false);
+            this.tabPage_AssetDetails.PerformLayout();
+            this.bH_VerticalGroup11.ResumeLayout(false);
+            this.bH_VerticalGroup11.PerformLayout();
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
+            this.bH_VerticalGroup1.ResumeLayout(false);
+            this.bH_VerticalGroup1.PerformLayout();
+            this.tabPage1.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage5.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this.bH_VerticalGroup4.ResumeLayout(false);
+            this.bH_VerticalGroup4.PerformLayout();
+            this.tabPage9.ResumeLayout(false);
+            this.tabControl2.ResumeLayout(false);
+            this.tabPage6.ResumeLayout(false);
+            this.tabPage6.PerformLayout();
+            this.bH_VerticalGroup2.ResumeLayout(false);
+            this.bH_VerticalGroup2.PerformLayout();
+            this.tabPage7.ResumeLayout(false);
+            this.tabPage7.PerformLayout();
+            this.bH_VerticalGroup5.ResumeLayout(false);
+            this.bH_VerticalGroup5.PerformLayout();
+            this.tabPage8_Details_MeidaKizvaMukeret.ResumeLayout(false);
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.ResumeLayout(false);
+            this.tabPage_SimpleGuiLevel_GeneralProgramKayam.PerformLayout();
+            this.bH_VerticalGroup9.ResumeLayout(false);
+            this.bH_VerticalGroup9.PerformLayout();
+            this.tabPage_SimpleGuiLevel_SaveAmounts.ResumeLayout(false);
+            this.tabPage_SimpleGuiLevel_SaveAmounts.PerformLayout();
+            this.bH_VerticalGroup10.ResumeLayout(false);
+            this.bH_VerticalGroup10.PerformLayout();
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.ResumeLayout(false);
+            this.tabPage_SimpleGuiLevel_FuturePrishaDetails.PerformLayout();
+            this.bH_VerticalGroup15.ResumeLayout(false);
+            this.bH_VerticalGroup15.PerformLayout();
+            this.tabPage_KizvaMukeretCalculationFullDetails.ResumeLayout(false);
+            this.tabPage_KizvaMukeretCalculationFullDetails.PerformLayout();
+            this.bH_VerticalGroup8.ResumeLayout(false);
+            this.bH_VerticalGroup8.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private BH_TabControl bH_TabControl1;
+        private TabPage tabPage4;
+        private BH_VerticalGroup bH_VerticalGroup3;
+        private T_BH_GeneralProgramKayam_Kelet_Control t_BH_GeneralProgramKayam_Kelet_Control1;
+        private GroupBox groupBox2;
+        private FlowLayoutPanel flowLayoutPanel2;
+        private Label label7;
+        private BH_ComboBox Lt_BrutoNeto;
+        private Label label8;
+        private BH_NumEdit NumDb_Interest;
+        private Label label9;
+        private BH_NumEdit NumDb_DmeiNihulZvira;
+        private TabPage tabPage3;
+        private BH_VerticalGroup bH_VerticalGroup1;
+        private T_BH_ProgramSave_DateOption_Kelet_Control t_BH_ProgramSave_DateOption_Kelet_Control1;
+        private TabPage tabPage1;
+        private TabControl tabControl1;
+        private TabPage tabPage5;
+        private T_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1;
+        private TabPage tabPage2;
+        private BH_VerticalGroup bH_VerticalGroup4;
+        private T_BH_ProgramSave_NotAdif_Kelet_Control t_BH_ProgramSave_NotAdif_Kelet_Control1;
+        private TabPage tabPage9;
+        private TabControl tabControl2;
+        private TabPage tabPage6;
+        private BH_VerticalGroup bH_VerticalGroup2;
+        private T_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1;
+        private TabPage tabPage7;
+        private BH_VerticalGroup bH_VerticalGroup5;
+        private T_BH_ProgramSave_NotAdif_Kelet_Control t_BH_ProgramSave_NotAdif_Kelet_Control2;
+        private TabPage tabPage_SimpleGuiLevel_GeneralProgramKayam;
+        private BH_VerticalGroup bH_VerticalGroup9;
+        private T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1;
+        private TabPage tabPage_SimpleGuiLevel_SaveAmounts;
+        private BH_VerticalGroup bH_VerticalGroup10;
+        private T_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1;
+        private BH_VerticalGroup bH_VerticalGroup7;
+        private T_BH_DmeiNihulPremiaSingleItem_Kelet_Control t_BH_DmeiNihulPremiaSingleItem_Kelet_Control1;
+        private TabPage tabPage_AssetDetails;
+        private BH_VerticalGroup bH_VerticalGroup11;
+        private T_BH_ListOfOne_AssetComponent_Kelet_Control t_BH_ListOfOne_AssetComponent_Kelet_Control1;
+        private T_BH_NiudDetails_Kelet_Control t_BH_NiudDetails_Kelet_Control1;
+        private T_BH_NiudDetails_Kelet_Control t_BH_NiudDetails_Kelet_Control2;
+        private TabPage tabPage8_Details_MeidaKizvaMukeret;
+        private T_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1;
+        private TabPage tabPage_SimpleGuiLevel_FuturePrishaDetails;
+        private BH_VerticalGroup bH_VerticalGroup15;
+        private T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1;
+        private TabPage tabPage_KizvaMukeretCalculationFullDetails;
+        private BH_VerticalGroup bH_VerticalGroup8;
+        private T_BH_KizvaMukeretCalculation_One_ProgramFullDetails_Kelet_Control_ForSinglePlan KizvaMukeretCalculationFullDetails;
+    }
+}

@@ -1,0 +1,3 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
+{
+}

@@ -1,0 +1,33 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
+{
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+
+    /// <summary>
+    /// Number and name of an insurance track in a pension fund.
+    /// </summary>
+    public class T_BH_One_Mislaka_MaslulBituahInPensia :
+        BH_CommonClassesAndTypes_BasicError_2.T_One_Mislaka_BaseGenericClass
+    {
+        public int NumInt_MisparMaslul;
+        public string S_ShemMaslul;
+        /// <summary>
+        /// A cleared track has number 0 and an empty name.
+        /// </summary>
+        public override void Reset()
+        {
+            NumInt_MisparMaslul = 0;
+            S_ShemMaslul = string.Empty;
+        }
+
+        /// <summary>
+        /// Reset runs first, so a null source leaves this object cleared before the exception.
+        /// </summary>
+        public void CopyFrom(T_BH_One_Mislaka_MaslulBituahInPensia source)
+        {
+            Reset();
+            NumInt_MisparMaslul = source.NumInt_MisparMaslul;
+            S_ShemMaslul = source.S_ShemMaslul;
+        }
+    }
+}

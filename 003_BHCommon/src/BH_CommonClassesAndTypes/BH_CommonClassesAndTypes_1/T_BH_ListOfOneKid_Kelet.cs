@@ -1,0 +1,26 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
+{
+    /// <summary>
+    /// Typed list of T_BH_OneKid_Kelet items.
+    /// </summary>
+    public class T_BH_ListOfOneKid_Kelet : T_BH_List<T_BH_OneKid_Kelet>
+    {
+        /// <summary>
+        /// Does not clear this list, so the copied items are appended after any existing ones.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOneKid_Kelet source)
+        {
+            if (source.Count > 0)
+            {
+                //set values for the rest items 
+                for (int I = 0; I <= source.Count - 1; I++)
+                {
+                    AddOne();
+                    this[I].CopyFrom(source[I]);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
+{
+
+    /// <summary>
+    /// Typed list of future yearly income records.
+    /// </summary>
+    public class T_BH_ListOfOneYearFutureIncomeForCalculatingTaxOnIncome_Kelet :
+        T_BH_List<T_BH_OneYearFutureIncomeForCalculatingTaxOnIncome_Kelet>	// The list item type is: T_BH_List< T_BH_OneYearFutureIncomeForCalculatingTaxOnIncome_Kelet >
+    {
+        #region _
+        /// <summary>
+        /// Total of NumDb_Income_YegiaIshit over all items; an empty list gives 0.
+        /// </summary>
+        public double Calculate_Total_NumDb_Income_YegiaIshit()
+        {
+            double result = 0;
+
+            if (this.Count > 0)
+            {
+                for (int i = 0; i <= this.Count - 1; i++)
+                {
+                    result = result + this[i].NumDb_Income_YegiaIshit;
+                }
+            }
+
+            return result;
+        }
+        #endregion
+
+        #region _CopyFrom
+        /// <summary>
+        /// Replaces the contents with copies of source. Indexing by i relies on the Clear above, so
+        /// new item i sits at position i.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOneYearFutureIncomeForCalculatingTaxOnIncome_Kelet source)
+        {
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    this.AddOne();
+                    this[i].CopyFrom(source[i]);
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
+{
+
+    /// <summary>
+    /// Typed list of start-period records.
+    /// </summary>
+    public class T_BH_ListOfOne_Tlt_BH_StartTkufa :
+        T_BH_List<T_BH_One_Tlt_BH_StartTkufa>	// The list item type is: T_BH_List< T_BH_One_Tlt_BH_StartTkufa >
+    {
+        #region _CopyFrom
+        /// <summary>
+        /// Replaces the contents with item-by-item copies of source; an empty source leaves this
+        /// list empty.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOne_Tlt_BH_StartTkufa source)
+        {
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    this.AddOne().CopyFrom(source[i]);
+                }
+            }
+        }
+        #endregion
+    }
+}

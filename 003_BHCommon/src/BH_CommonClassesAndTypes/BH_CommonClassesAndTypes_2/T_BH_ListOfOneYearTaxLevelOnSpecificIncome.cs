@@ -1,0 +1,44 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
+{
+    /// <summary>
+    /// This class is derived from <see cref="BH_CommonList_BaseList.T_BH_List{T}"/>.
+    /// <para> <see cref="BH_CommonList_BaseList.T_BH_List{T}"/> provides basic implementation of a list class. </para>
+    /// <para> This class aggregates <see cref="T_BH_OneYearTaxLevelOnSpecificIncome"/> within ListOfOneYearTaxLevelOnSpecificIncome.</para>
+    /// </summary>
+    public class T_BH_ListOfOneYearTaxLevelOnSpecificIncome : T_BH_List<T_BH_OneYearTaxLevelOnSpecificIncome>
+    {
+
+        //## Methods ##
+
+        /// <summary>
+        /// This method makes self a Deep-copy of the source
+        /// </summary>
+        /// <param name="source"></param>
+        public void CopyFrom(T_BH_ListOfOneYearTaxLevelOnSpecificIncome source)
+        {
+            //remove all elements from this list, making the lists exactly equal
+            Clear();
+
+            // An empty source leaves this list empty, because Clear has already run.
+            if (source.Count > 0)
+            {
+                // Elements are copied in source order, so this[i] matches source[i] after each
+                // pass.
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    //add new element to the list
+                    AddOne();
+
+                    //restore the stored data
+                    this[i].CopyFrom(source[i]);
+                }
+            }
+
+        }// void CopyFrom(T_BH_ListOfOneYearTaxLevelOnSpecificIncome source)
+
+
+    }
+}

@@ -1,0 +1,30 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
+{
+    /// <summary>
+    /// List of counter items with a replace-by-copy operation.
+    /// </summary>
+    public class T_BH_ListOf_OneCalculationCounterDetail : T_BH_List<T_BH_OneCalculationCounterDetail>
+    {
+        /// <summary>
+        /// Clears this list, then appends a copy of each source item. An empty source leaves it
+        /// empty.
+        /// </summary>
+        public void CopyFrom ( T_BH_ListOf_OneCalculationCounterDetail source )
+        {
+            Clear ();
+            
+            if ( source.Count > 0 )
+            {
+                for ( int i = 0; i <= ( source . Count - 1 ); i++ )
+                {
+                    AddOne () . CopyFrom ( source [ i ] );
+                }
+            }
+            
+        }
+        
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
+{
+    /// <summary>
+    /// List of employer history periods, copied wholesale from another list; contents are replaced
+    /// in source order.
+    /// </summary>
+    [Serializable]
+    public class T_BH_ListOfOneTkufaOfHistoriatMaasikim_ForValidation
+        : T_BH_List<T_BH_OneTkufaOfHistoriatMaasikim_ForValidation>
+    {
+        public void CopyFrom(T_BH_ListOfOneTkufaOfHistoriatMaasikim_ForValidation source)
+        {
+            //Clearing all previous list data
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    this.AddOne().CopyFrom(source[i]);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
+{
+    /// <summary>
+    /// List of user report lines.
+    /// </summary>
+    public class T_BH_ListOfOneUserReportLine_Pelet : BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_OneUserReportLine_Pelet>
+    {
+        /// <summary>
+        /// Replaces this list's contents with copies of the source lines.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOneUserReportLine_Pelet source)
+        {
+            Clear();
+
+            int x1;
+            if (source.Count > 0)
+            {
+                for (x1 = 0; x1 <= source.Count - 1; x1++)
+                {
+                    AddOne().CopyFrom(source[x1]);
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Appends copies of the source lines after the existing ones without clearing.
+        /// </summary>
+        public void AddListToList(T_BH_ListOfOneUserReportLine_Pelet source)
+        {
+            int x1;
+            if (source.Count > 0)
+            {
+                for (x1 = 0; x1 <= source.Count - 1; x1++)
+                {
+                    AddOne().CopyFrom(source[x1]);
+                }
+            }
+
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
+{
+    /// <summary>
+    /// Input-side list of how one-time payment amounts are used for a tax payment plan.
+    /// </summary>
+    public class T_BH_ListOfOne_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet : BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet>
+    {
+        /// <summary>
+        /// Clears this list, then adds a copy of each source entry in order.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOne_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet source)
+        {
+            Clear();
+
+            int x1;
+
+            if (source.Count > 0)
+            {
+                for (x1 = 0; x1 <= source.Count - 1; x1++)
+                {
+                    AddOne().CopyFrom(source[x1]);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
+{
+    public class T_BH_OneInsuranceAdifDallalioHashkaot_Interest_Kelet : T_OneBaseGenericClass  
+    {
+        /// <summary>
+        /// Holds the dual interest input, created once with no setter, so Reset and CopyFrom fill
+        /// this same instance in place.
+        /// </summary>
+        public T_BH_DualInterest_Kelet Interest { get { return m_Interest; } } T_BH_DualInterest_Kelet m_Interest = new T_BH_DualInterest_Kelet();
+
+        public override void Reset()
+        {
+            Interest.Reset();
+        }
+
+        public void CopyFrom(T_BH_OneInsuranceAdifDallalioHashkaot_Interest_Kelet source)
+        {
+            // Reset first so that fields the nested CopyFrom leaves alone are at defaults; a null
+            // source throws after the clear.
+            Reset();
+            Interest.CopyFrom(source.Interest);
+        }
+    }
+}

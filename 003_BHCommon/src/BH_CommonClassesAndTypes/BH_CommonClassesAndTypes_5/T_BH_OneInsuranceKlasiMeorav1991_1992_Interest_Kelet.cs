@@ -1,0 +1,27 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
+{
+    public class T_BH_OneInsuranceKlasiMeorav1991_1992_Interest_Kelet : T_OneBaseGenericClass 
+    {
+        /// <summary>
+        /// Created once with no setter, so Reset and CopyFrom work on this same instance and
+        /// outside references to it stay current.
+        /// </summary>
+        public T_BH_Interest_Kelet Interest { get { return m_Interest; } } T_BH_Interest_Kelet m_Interest = new T_BH_Interest_Kelet();
+
+        public override void Reset()
+        {
+            Interest.Reset();
+        }
+
+        public void CopyFrom(T_BH_OneInsuranceKlasiMeorav1991_1992_Interest_Kelet source)
+        {
+            // Clears first so that only what the nested CopyFrom sets is taken from the source;
+            // the rest stays at its default.
+            Reset();
+            Interest.CopyFrom(source.Interest);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
+{
+    public class T_BH_OnePensiaVatikaMeuzenet_Interest_Kelet : T_OneBaseGenericClass  
+    {
+        public T_BH_TsuaMuvtahatInterest_Kelet Interest { get { return m_Interest; } } T_BH_TsuaMuvtahatInterest_Kelet m_Interest = new T_BH_TsuaMuvtahatInterest_Kelet();
+
+        public override void Reset()
+        {
+            Interest.Reset();
+        }
+
+        public void CopyFrom(T_BH_OnePensiaVatikaMeuzenet_Interest_Kelet source)
+        {
+            // Clears first so that only what the nested CopyFrom sets comes from the source; a
+            // null source throws after the reset.
+            Reset();
+            Interest.CopyFrom(source.Interest);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
+{
+    /// <summary>
+    /// Kelet form of the Adif Hon interest records.
+    /// </summary>
+    public class T_BH_ListOfOneInsuranceAdifHon_Interest_Kelet : BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_CommonClassesAndTypes_5.T_BH_OneInsuranceAdifHon_Interest_Kelet>
+    {
+        /// <summary>
+        /// Clears first, so each new item's index matches its source index.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOneInsuranceAdifHon_Interest_Kelet source)
+        {
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int BH_Iterator = 0; BH_Iterator <= source.Count - 1; BH_Iterator++)
+                {
+                    this.AddOne();
+                    this[BH_Iterator].CopyFrom(source[BH_Iterator]);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
+{
+    /// <summary>
+    /// Interest record list in Kelet form for this insurance type and period.
+    /// </summary>
+    public class T_BH_ListOfOneInsuranceKlasiMeorav1991_1992_Interest_Kelet : BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_CommonClassesAndTypes_5.T_BH_OneInsuranceKlasiMeorav1991_1992_Interest_Kelet>
+    {
+        /// <summary>
+        /// Clears first, so AddOne puts each item at the same index as its source item.
+        /// </summary>
+        public void CopyFrom(T_BH_ListOfOneInsuranceKlasiMeorav1991_1992_Interest_Kelet source)
+        {
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int BH_Iterator = 0; BH_Iterator <= source.Count - 1; BH_Iterator++)
+                {
+                    this.AddOne();
+                    this[BH_Iterator].CopyFrom(source[BH_Iterator]);
+                }
+            }
+        }
+    }
+}

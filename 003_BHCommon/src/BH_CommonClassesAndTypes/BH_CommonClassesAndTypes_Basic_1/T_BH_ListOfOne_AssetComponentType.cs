@@ -1,0 +1,31 @@
+using BH_Common.BH_CommonClassesAndTypes;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1
+{
+	//
+	//*********************************************************************
+	public class T_BH_ListOfOne_AssetComponentType : T_BH_List<T_BH_One_AssetComponentType>
+	{
+		/// <summary>
+		/// Clears this list and adds a copy of every source item in order; an empty source leaves
+		/// it empty.
+		/// </summary>
+		public void CopyFrom(T_BH_ListOfOne_AssetComponentType source)
+		{
+			int iItem;
+			//
+			this.Clear();
+			//
+			if (source.Count > 0)
+			{
+				for (iItem = 0; iItem <= source.Count - 1; iItem++)
+				{
+					this.AddOne().CopyFrom(source[iItem]);
+				}
+			}
+		}
+
+	}//T_BH_ListOfOne_AssetComponentType
+}//BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1

@@ -1,0 +1,31 @@
+using BH_Common.BH_CommonClassesAndTypes;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1
+{
+	//
+	//*********************************************************************
+	public class T_BH_ListOfOne_QuatroOfMaasikIndexProgIndexInterestMekademHamaratHonLekizva : T_BH_List<T_BH_One_QuatroOfMaasikIndexProgIndexInterestMekademHamaratHonLekizva>
+	{
+		/// <summary>
+		/// Replaces the contents with copies of the source items, in order. The clear keeps
+		/// this[iItem] on the item just added.
+		/// </summary>
+		public void CopyFrom(T_BH_ListOfOne_QuatroOfMaasikIndexProgIndexInterestMekademHamaratHonLekizva source)
+		{
+			int iItem;
+			//
+			this.Clear();
+			//
+			if (source.Count > 0)
+			{
+				for (iItem = 0; iItem <= source.Count - 1; iItem++)
+				{
+					this.AddOne();
+					this[iItem].CopyFrom(source[iItem]);
+				}
+			}
+		}
+	}//T_BH_ListOfOne_QuatroOfMaasikIndexProgIndexInterestMekademHamaratHonLekizva
+}//BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1

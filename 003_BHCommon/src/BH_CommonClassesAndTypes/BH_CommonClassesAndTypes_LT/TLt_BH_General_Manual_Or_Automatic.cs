@@ -1,0 +1,18 @@
+using System;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+{
+    #region Enum TLt_BH_Manual_Or_Automatic
+
+    /// <summary>
+    /// Null = 0 leaves the mode undecided.
+    /// </summary>
+    public enum TLt_BH_General_Manual_Or_Automatic
+    {
+        Null = 0,
+        Lt_Manual = 1,
+        Lt_Automatic = 2
+    }
+
+    #endregion
+}

@@ -1,0 +1,27 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+{
+    /// <summary>
+    /// The third member is the combination of the first two, not a separate third kind.
+    /// </summary>
+    public enum Tlt_Program_RezefKizva_Or_RezefPizuiimWithoutRezefKizva
+    {
+        Null,
+
+        /// <summary>
+        /// רצף קיצבה
+        /// </summary>
+        Lt_RezefKizva,
+
+        /// <summary>
+        /// רצף פיצויים ללא קיצבה
+        /// </summary>
+        Lt_RezefPizuiimWithoutRezefKizva,
+
+
+        /// <summary>
+        /// רצף קיצבה ורצף פיצויים ללא קיצבה
+        /// </summary>
+        Lt_RezefKizva_And_RezefPizuiimWithoutRezefKizva
+
+    }
+}

@@ -1,0 +1,23 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+{
+    /// <summary>
+    /// Whether a value is placed at the start or at the end of its period. Null is the zero
+    /// default.
+    /// </summary>
+    public enum Tlt_TimeStampTiming
+    {
+        Null,
+
+        /// <summary>
+        /// תחילת תקופה
+
+        /// </summary>
+        Lt_BeginPeriod,
+
+        /// <summary>
+        /// סוף תקופה
+
+        /// </summary>
+        Lt_EndPeriod
+    }
+}

@@ -1,0 +1,251 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
+
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
+
+{
+    public static partial class BH_CommonUnits_Insurance_4
+    {
+
+
+
+        /// <summary>
+        /// Duplicates the policy at Aux_NumInt_IndexInFamily NumInt_DuplicationNumber times. The
+        /// copies follow the source and later entries shift back. Example: with two entries, index
+        /// 0 and one copy, 0,1 becomes 0,0a,1.
+        /// </summary>
+        public static void P_BH_DuplicateProgramKayam_Insurance_InsurancePelvovexProfile(
+
+           bool bH_CommonUnits_Insurance_4_IsComplexGuiLevel,
+           T_BH_DuplicateOneProgramKayam_Instructions ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions,
+           T_BH_InsurancePelvovexProfile bH_CommonUnits_Insurance_4_InsurancePelvovexProfile,
+           T_BH_InsurancePelvovexProfile_Kelet ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet)
+        {
+
+
+
+            // Temporary list for the entries after the source.
+            var bH_CommonUnits_Insurance_4_AlList_AbovePosiotionInProgram = new T_BH_ListOfOneInsurancePelvovexProfile_Kelet();
+
+
+            int ref_int_Count;
+
+
+
+            int bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram = ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions.Aux_NumInt_IndexInFamily;
+            int i, j;
+
+
+
+            int k;
+
+
+
+            // Runs only when the source is not last. The family Data.Count bounds the loops, which
+            // assumes it equals the Kelet count.
+            if (bH_CommonUnits_Insurance_4_InsurancePelvovexProfile.Data.Count > bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram + 1)
+            {
+
+                for (i = bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram + 1; i <= bH_CommonUnits_Insurance_4_InsurancePelvovexProfile.Data.Count - 1; i = i + 1)
+                {
+
+
+                    // Saved entries are separate copies made with CopyFrom.
+                    bH_CommonUnits_Insurance_4_AlList_AbovePosiotionInProgram.AddOne().CopyFrom(ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[i]);
+
+
+
+
+                }
+
+
+
+
+                // Trims the saved count from the end, leaving the source last.
+                for (j = bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram + 1; j <= bH_CommonUnits_Insurance_4_InsurancePelvovexProfile.Data.Count - 1; j = j + 1)
+                {
+
+
+                    ref_int_Count = ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.Count - 1;
+                    ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.RemoveAt(ref_int_Count);
+
+
+                }
+
+
+
+            }
+
+
+
+
+
+
+
+
+            // A non-positive DuplicationNumber means no copies. k, starting at 0, feeds each new
+            // number.
+            for (k = 0; k <= ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions.NumInt_DuplicationNumber - 1; k = k + 1)
+            {
+
+
+
+                // Each copy is cloned from the source index.
+                ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.AddOne().CopyFrom(ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram]);
+
+
+
+
+                ref_int_Count = ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.Count - 1;
+
+
+
+                // Only the active GUI level's policy number field is regenerated.
+                if (bH_CommonUnits_Insurance_4_IsComplexGuiLevel)
+                {
+
+
+
+                    ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data
+                        [ref_int_Count].General.S_MisparPolisaOrHeshbon
+                            =
+                        BH_CommonUnits_ProgramKayam_0.F_BH_GetNew_S_MisparPolisaOrHeshbon_ForDuplicateProgramKayam(
+
+                            ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram]
+                            .General.S_MisparPolisaOrHeshbon,
+                            k);
+
+
+
+                }
+                else
+                {
+
+
+
+
+
+                    ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[ref_int_Count].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon
+                        =
+                    BH_CommonUnits_ProgramKayam_0.F_BH_GetNew_S_MisparPolisaOrHeshbon_ForDuplicateProgramKayam(
+
+                        ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon,
+                        k);
+
+
+                }
+
+            }
+
+
+
+
+
+            // Lt_Simple and unlisted values leave the copied amounts untouched.
+            switch (ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions.Lt_DuplicatingType)
+
+            {
+
+                case TLt_BH_DuplicateOneProgramKayamType.Lt_Simple:
+
+                    break;
+
+
+
+
+
+                case TLt_BH_DuplicateOneProgramKayamType.Lt_DivideZvirotAndPremiot:
+
+                    if (bH_CommonUnits_Insurance_4_IsComplexGuiLevel)
+                    {
+
+
+                        // Splits the amounts among the source and its copies before the tail is
+                        // restored.
+                        for (i = bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram; i <= ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.Count - 1; i = i + 1)
+                        {
+                            // The status comes from the family entry at the source index. The ref
+                            // flag carries between calls.
+                            BH_CommonUnits_ProgramKayam_3.P_BH_DuplicateProgramKayam_ComplexGuiLevel_DivideZvirot_And_Premiot_ForNonAdifProgram(
+
+                                ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions.NumInt_DuplicationNumber,
+                                bH_CommonUnits_Insurance_4_InsurancePelvovexProfile.Data[bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram].General.Lt_Status,
+                                ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[i].CurrentSave,
+                                ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[i].TkufotData_ForNonHadPeamiProgram,
+                                ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[i].HadPeamiProgram,
+                                ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[i].Details_ForCalculatingKizvaMukeretFromTagmulim,
+                                ref ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions.Aux_IsRezefKizvaInProgram);
+
+
+
+                        }
+
+
+                    }
+
+                    else
+                    {
+
+
+                        for (i = bH_CommonUnits_Insurance_4_IndexProgramToDublicateEtThatIsAlsoTheFirstDuplicateProgram; i <= ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.Count - 1; i = i + 1)
+                        {
+                            BH_CommonUnits_ProgramKayam_0.P_BH_DuplicateProgramKayam_SimpleGuiLevel_DivideZvirot(
+
+                                    ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions.NumInt_DuplicationNumber,
+                                    ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[i].CurrentSave.SimpleGuiLevel_SaveAmounts);
+
+                        }
+
+                    }
+
+                    break;
+
+
+            }
+
+
+
+
+            // Re-adds the held entries behind the duplicates.
+            if (bH_CommonUnits_Insurance_4_AlList_AbovePosiotionInProgram.Count > 0)
+            {
+
+
+                for (k = 0; k <= bH_CommonUnits_Insurance_4_AlList_AbovePosiotionInProgram.Count - 1; k = k + 1)
+                {
+
+
+                    ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data.AddOne().CopyFrom(bH_CommonUnits_Insurance_4_AlList_AbovePosiotionInProgram[k]);
+
+
+
+                }
+
+
+
+            }
+
+
+
+
+        }
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_ShiftingZvirot_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_0_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace;
+namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
+{
+	/// <summary>
+	/// Works on one program's annuity-start event. It fills the event's pre-event data and amount
+	/// fields in place, and splits the work into indexation, annuity and balance parts.
+	/// </summary>
+	internal static class BH_WiseRetUnits_Events_1
+	{
+		/// <summary>
+		/// Picks the indexation rule for this program. The one-time-deposit test comes first, so a
+		/// deposit under Seif 23 A takes that branch even when its family is code 19 or code 21.
+		/// </summary>
+		public static void P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_HivunPart(T_BH_WiseRet_OneUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram)
+		{
+			// The deposit branch gets only the Mukeret indexation factor. The code 19 and 21
+			// branch gets only Mezaka factors plus its own pre-event data object. The regular
+			// branch gets both sides.
+			if(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.Lt_FromSeif_23_A_A2_Or_B2 == Tlt_BH_HafkadaHadPeamitType.Lt_FromSeif_23_A_ProbHafkada)
+			{
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_FromSeif_23_A_A2_Or_B2_HivunPart(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MekademHivun_Mukeret, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MaxHivunPercentInProgram_ReadOnly, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData);
+			}
+			else if(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Tlt_VatikaBahesder_Code19 || ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Tlt_Takzivit_Code21)
+			{
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_VatikaBahesder_Or_Takzivit_HivunPart(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_5_YearsPeriod_MekademHivun_Mezaka, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MekademHivun_Mezaka, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MaxHivunPercentInProgram_ReadOnly, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData);
+			}
+			else
+			{
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_Not_VatikaBahesder_Or_Takzivit_HivunPart(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_5_YearsPeriod_MekademHivun_Mezaka, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_5_YearsPeriod_MekademHivun_Mukeret, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MekademHivun_Mezaka, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MekademHivun_Mukeret, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.HivunDef.NumDb_MaxHivunPercentInProgram_ReadOnly, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData);
+			}
+		}
+		
+		/// <summary>
+		/// Works out the annuity at the start date for programs that are not code 19 or code 21,
+		/// then copies the results into AmountDef. Both ref doubles are set only in the regular
+		/// branch; in the deposit branch they keep whatever the caller passed in.
+		/// </summary>
+		public static void P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_KizvaPart_Not_VatikaBahesder_Or_Takzivit(T_BH_WiseRet_OneUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram, ref double ref_bH_WiseRetUnits_Events_1_ZviraAtMimushDate_ToBeKizvaMezaka, ref double ref_bH_WiseRetUnits_Events_1_ZviraAtMimushDate_ToBeKizvaMukeret)
+		{
+			// Growth factor for a unit amount at the net Tagmulim interest, from the save
+			// information date to the Mukeret start date. It is computed before the branch because
+			// both branches use it.
+			double NumDb_KizvaInterestFromSaveInformationDateTilMimushDateMukeret_ReadOnly = BH_CommonUnits_Finance_ShiftingZvirot_5.F_BH_CalculateFvGivenPin_TagmulimKizva_And_KupaLoMeshalemetLekizva(1, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.NumDt_SaveInformationDate, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mukeret);
+			// A one-time deposit only has a Mukeret side, so the Mezaka growth factor is computed
+			// only in the else branch.
+			if(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.Lt_FromSeif_23_A_A2_Or_B2 == Tlt_BH_HafkadaHadPeamitType.Lt_FromSeif_23_A_ProbHafkada)
+			{
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_FromSeif_23_A_A2_Or_B2_KizvaPart(NumDb_KizvaInterestFromSaveInformationDateTilMimushDateMukeret_ReadOnly, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.NumDb_MekademHamaratHonLekizva_Mukeret, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData);
+			}
+			else
+			{
+				// Same unit growth factor as above, but up to the Mezaka start date. It differs
+				// from the Mukeret factor only when the two start dates differ.
+				double NumDb_KizvaInterestFromSaveInformationDateTilMimushDateMezaka_ReadOnly = BH_CommonUnits_Finance_ShiftingZvirot_5.F_BH_CalculateFvGivenPin_TagmulimKizva_And_KupaLoMeshalemetLekizva(1, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.NumDt_SaveInformationDate, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka);
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_Regular_KizvaPart(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.Lt_WhichKindOfProgramInTermsOfKizvaProgram, NumDb_KizvaInterestFromSaveInformationDateTilMimushDateMukeret_ReadOnly, NumDb_KizvaInterestFromSaveInformationDateTilMimushDateMezaka_ReadOnly, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.NumDb_MekademHamaratHonLekizva_Mukeret, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData, ref ref_bH_WiseRetUnits_Events_1_ZviraAtMimushDate_ToBeKizvaMezaka, ref ref_bH_WiseRetUnits_Events_1_ZviraAtMimushDate_ToBeKizvaMukeret);
+			}
+			// Runs after either branch and before the copies below, so the copied amounts are read
+			// from the pre-event data after this check.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.ChkIfThereIsKizva_And_UpdateMimushDate(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mukeret, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka);
+			// These copies run for the deposit branch as well, so AmountDef always reflects the
+			// pre-event data as it stands after this method.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_Kizva_Till1997_2000 = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.NumDb_KizvaMimushMiadi_MezakaFromZviratTagmulimKizvaTil2000_1997_ReadOnly;
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_Kizva_After1997_2000 = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.NumDb_KizvaMimushMiadi_From_ZviratTagmulim_AmountAfter2000_1997_Kizva_PartToBeKizvaMezaka_ReadOnly;
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_KupaLoMeshalemetLekizva = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.Calculate_Mezaka_KupaLoMeshalemetLekizva();
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mukeret_Kizva = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.Calculate_Mukeret_Kizva();
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItartKizvaAtMimushDate_Mukeret_KupaLoMeshalemetLekizva = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.Calculate_Mukeret_KupaLoMeshalemetLeKizva();
+		}
+		/// <summary>
+		/// Annuity for code 19 and code 21 programs. They have only a Mezaka side, which is scaled
+		/// down from the amount at retirement age by a percentage that depends on the start date,
+		/// birth date and sex.
+		/// </summary>
+		public static void P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_KizvaPart_VatikaBahesder_Or_Takzivit(DateTime bH_WiseRetUnits_Events_1_NumDt_Birth, Tlt_BH_Sex bH_WiseRetUnits_Events_1_Lt_Sex, T_BH_WiseRet_OneUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram)
+		{
+			// Returns the reduction percent for the Mezaka start date. Through the ref argument,
+			// it also writes the retirement age into the same pre-event data object.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_Calculated_Pensia_PensiaVatikaBahesder_HakdamatKizvaPercentDecreaseFactor_ReadOnly = BH_CommonUnits_Pensia_4.F_BH_WiseRet_Calculate_Pensia_PensiaVatikaBahesder_HakdamatKizvaPercentDecreaseFactor(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka, bH_WiseRetUnits_Events_1_NumDt_Birth, bH_WiseRetUnits_Events_1_Lt_Sex, ref ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumDb_Calculated_Pensia_PensiaVatikaBahesder_GilKizvatZikna);
+			// The factor is a percent, hence the 0.01. For example, 1,000 at retirement age with a
+			// factor of 4 gives 1,000 × (1 − 0.04) = 960.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMimushMiadi_Mezaka_ReadOnly = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMezakaAtDateKizvatZikna_ReadOnly * (1-ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_Calculated_Pensia_PensiaVatikaBahesder_HakdamatKizvaPercentDecreaseFactor_ReadOnly*0.01);
+			// Must run before the next two copies, so the general pre-event data takes the amount
+			// and date as this check left them.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.ChkIfThereIsKizva_And_UpdateMimushDate(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka);
+			// Mirrors the result into the general pre-event data so later steps can read it from
+			// there, as for any other program.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.NumDb_KizvaMimushMiadi_MezakaFromPensiaVatikaBahesder_And_Takzivit_ReadOnly = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMimushMiadi_Mezaka_ReadOnly;
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.MumDt_MimushDate_Mezka = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.MumDt_MimushDate_Mezka_ReadOnly;
+			// The same figure is stored in a separate AmountDef field per family. Each call fills
+			// only one of the two.
+			if(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Tlt_Takzivit_Code21)
+			{
+				//takzivit
+				ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_Takzivit = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMimushMiadi_Mezaka_ReadOnly;
+			}
+			else
+			{
+				ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_VatikaBahesder = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMimushMiadi_Mezaka_ReadOnly;
+			}
+		}
+		/// <summary>
+		/// Fills the balance figures in the pre-event data. The redemption pairs are used only by
+		/// the regular branch.
+		/// </summary>
+		public static void P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_ProgramKayamUsingTagmulimKizva_OneProgram_ZvirotPart(double bH_WiseRetUnits_Events_1_NominalPremiaThatCreatedKizvaMukeret, T_BH_WiseRet_OnePairKizvaMukeretNotMukeret bH_WiseRetUnits_Events_1_PidionTagmulimFrom2000KizvaMukeretNotMukeret_Kizva_ThisProgram, T_BH_WiseRet_OnePairKizvaMukeretNotMukeret bH_WiseRetUnits_Events_1_PidionTagmulimFrom2000KizvaMukeretNotMukeret_KupaLoMeshalemetLekizva_ThisProgram, T_BH_Tagmulim_NotAdif bH_WiseRetUnits_Events_1_ThisProgramTotalTagmulim, T_BH_WiseRet_OneUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram)
+		{
+			// Set before the branch so both branch routines see the program's save information
+			// date in the pre-event data.
+			ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData.NumDt_SaveInformationDate = ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.NumDt_SaveInformationDate;
+			if(ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.ProgramGeneralDetails.Lt_FromSeif_23_A_A2_Or_B2 == Tlt_BH_HafkadaHadPeamitType.Lt_FromSeif_23_A_ProbHafkada)
+			{
+				// A one-time deposit ignores both redemption pairs and uses only the nominal
+				// premium and the program's total Tagmulim.
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_FromSeif_23_A_A2_Or_B2_ZvirotPart(bH_WiseRetUnits_Events_1_NominalPremiaThatCreatedKizvaMukeret, bH_WiseRetUnits_Events_1_ThisProgramTotalTagmulim, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData);
+			}
+			else
+			{
+				BH_WiseRetUnits_Events_0.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_Regular_ZvirotPart(bH_WiseRetUnits_Events_1_NominalPremiaThatCreatedKizvaMukeret, bH_WiseRetUnits_Events_1_PidionTagmulimFrom2000KizvaMukeretNotMukeret_Kizva_ThisProgram, bH_WiseRetUnits_Events_1_PidionTagmulimFrom2000KizvaMukeretNotMukeret_KupaLoMeshalemetLekizva_ThisProgram, bH_WiseRetUnits_Events_1_ThisProgramTotalTagmulim, ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva_OneProgram.PreEventCalculatedData);
+			}
+		}
+		/// <summary>
+		/// Sets the Mukeret and Mezaka start dates and fetches the capital-to-annuity factor for
+		/// each. A program of kind Lt_KupaLoMeshalemetLeKizva is left unchanged: its dates,
+		/// factors, option and guaranteed flag stay as they were.
+		/// </summary>
+		public static void P_BH_WiseRet_UtilizeProgramKayamUsingTagmulimKizva_GetMekademHamaratHon_OneProgram(DateTime bH_WiseRetUnits_Events_1_WiseRet_Def_CalculationDateSetUp_NumDt_RequestedDateOfCalculationDate, DateTime bH_WiseRetUnits_Events_1_NumDt_PtorOnKizvaMezaka_ZakautDate_ReadOnly, DateTime bH_WiseRetUnits_Events_1_NumDt_PtorOnKizvaMukeret_ZakautDate_ReadOnly, T_BH_PersonalDetails bH_WiseRetUnits_Events_1_PersonalDetails, T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun bH_WiseRetUnits_Events_1_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun, T_BH_WiseRet_OneUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent)
+		{
+			// The base date is whichever of the requested calculation date and the event's start
+			// date F_BH_GetYoungestDate returns. Both sides are derived from it.
+			DateTime bH_WiseRetUnits_Events_1_CorrectDateForKizvotCalculation = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(bH_WiseRetUnits_Events_1_WiseRet_Def_CalculationDateSetUp_NumDt_RequestedDateOfCalculationDate, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.NumDt_Date);
+			if(ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.Lt_WhichKindOfProgramInTermsOfKizvaProgram != Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram.Lt_KupaLoMeshalemetLeKizva)
+			{
+				// Each side gets its own start date, from its own exemption eligibility date and
+				// the event's limitation kind. So the Mukeret and Mezaka dates can differ.
+				ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mukeret = BH_WiseRetUnits_Kizva9a_0.F_BH_WiseRet_GetActualStartKizvaDate(bH_WiseRetUnits_Events_1_NumDt_PtorOnKizvaMukeret_ZakautDate_ReadOnly, bH_WiseRetUnits_Events_1_CorrectDateForKizvotCalculation, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.Lt_KizvaMimushDate_PtorExistanceLimitation);
+				// Besides the Mukeret factor, this call overwrites Lt_KizvaOption and the
+				// guaranteed flag. The current Mukeret factor is passed in as input and also
+				// receives the result.
+				BH_CommonUnits_ProgramKayam_8.P_BH_Prepare_And_GetMekademHamaratHonLekizvaAndActual_Lt_KizvaOption_FromKelet_OrFrom_PreparedList(false, bH_WiseRetUnits_Events_1_PersonalDetails, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.ProgramGeneralDetails.Lt_Company, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.Lt_KizvaOption, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.NumDb_MekademHamaratHonLekizva_Mukeret, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mukeret, bH_WiseRetUnits_Events_1_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun, ref ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.NumDb_MekademHamaratHonLekizva_Mukeret, ref ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.Lt_KizvaOption, ref ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.Aux_Lt_MekademHamaratHonLekizva_IsMuvtah);
+				ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka = BH_WiseRetUnits_Kizva9a_0.F_BH_WiseRet_GetActualStartKizvaDate(bH_WiseRetUnits_Events_1_NumDt_PtorOnKizvaMezaka_ZakautDate_ReadOnly, bH_WiseRetUnits_Events_1_CorrectDateForKizvotCalculation, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.Lt_KizvaMimushDate_PtorExistanceLimitation);
+				// When both start dates fall on the same day, the Mezaka factor is copied from the
+				// Mukeret one rather than looked up again.
+				if(BH_CommonUnits_Time_0_0_0.F_BH_IsSameDate(ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mukeret) == false)
+				{
+					// Lt_KizvaOption is passed after the Mukeret call has updated it. This call
+					// may then overwrite it again, together with the guaranteed flag, so both end
+					// up reflecting the Mezaka lookup.
+					BH_CommonUnits_ProgramKayam_8.P_BH_Prepare_And_GetMekademHamaratHonLekizvaAndActual_Lt_KizvaOption_FromKelet_OrFrom_PreparedList(false, bH_WiseRetUnits_Events_1_PersonalDetails, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.ProgramGeneralDetails.Lt_Company, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.Lt_KizvaOption, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka, ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.KizvaMimushDate.Aux_NumDt_KizvaMimushDate_Mezaka, bH_WiseRetUnits_Events_1_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun, ref ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka, ref ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.Lt_KizvaOption, ref ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.Aux_Lt_MekademHamaratHonLekizva_IsMuvtah);
+				}
+				else
+				{
+					// On this path Lt_KizvaOption and the guaranteed flag keep the values set by
+					// the Mukeret lookup.
+					ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka = ref_bH_WiseRetUnits_Events_1_OneUsingTagmulimKizvaEvent.AmountDef.NumDb_MekademHamaratHonLekizva_Mukeret;
+				}
+			}
+		}
+		
+	}
+}

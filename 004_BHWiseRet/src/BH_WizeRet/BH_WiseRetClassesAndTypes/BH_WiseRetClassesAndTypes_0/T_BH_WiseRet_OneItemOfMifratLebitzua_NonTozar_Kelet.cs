@@ -1,0 +1,29 @@
+using BH_Common;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
+{
+    /// <summary>
+    /// Kelet counterpart of T_BH_WiseRet_OneItemOfMifratLebitzua_NonTozar, with the same single
+    /// text field.
+    /// </summary>
+    public class T_BH_WiseRet_OneItemOfMifratLebitzua_NonTozar_Kelet : T_OneBaseGenericClass
+    {
+        public string S_Explain;
+
+
+        #region Reset
+        public override void Reset()
+        {
+            S_Explain = string.Empty;
+        }
+        #endregion
+
+        public void CopyFrom(T_BH_WiseRet_OneItemOfMifratLebitzua_NonTozar_Kelet source)
+        {
+            // Reset first so S_Explain never keeps an old value before the assignment.
+            Reset();
+            S_Explain = source.S_Explain;
+        }
+    }
+}

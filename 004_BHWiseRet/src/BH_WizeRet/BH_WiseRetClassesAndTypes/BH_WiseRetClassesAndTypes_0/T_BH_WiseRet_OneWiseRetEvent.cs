@@ -1,0 +1,169 @@
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
+{
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+
+/// <summary>
+/// One event the user may run. Three read-only flags give the system's, the candidate history's and
+/// the user's licence verdicts, and Lt_TotalAvialabilityOfThisEvent combines them.
+/// </summary>
+public class T_BH_WiseRet_OneWiseRetEvent:T_OneBaseGenericClass
+{
+public string S_EventName_ReadOnly;
+public Tlt_BH_Bool Lt_SystemCanSolveThisEvent_ReadOnly;
+public Tlt_BH_Bool Lt_NishomHistoryMakeThisEventPossible_ReadOnly;
+public Tlt_BH_Bool Lt_UserCapabilityToOperateThisEvent_ReadOnly;
+/// <summary>
+/// Derived only by Calculate_TotalAvialabilityOfThisEvent. It is not refreshed when the three flags
+/// change, so call that method again after setting them.
+/// </summary>
+public Tlt_BH_Bool Lt_TotalAvialabilityOfThisEvent;
+public Tlt_BH_WiseRest_Event Lt_EventName;
+public Tlt_BH_Bool Lt_EventRequest_FromKelet;
+public int Aux_IntValueOf_Event_UsedFrom20170110;
+
+/// <summary>
+/// Copies only the family and the event's name and id into the result. The availability flags are
+/// not carried over. The result object must already exist, because it is written in place.
+/// </summary>
+public void Update_T_BH_WiseRet_OnePossibleEventToBeExexuted_From_T_BH_WiseRet_OneWiseRetEvent(Tlt_BH_WiseRest_FamilyOfEvents eventGroup_Lt_FamilyOfEvents, string eventGroup_S_Header,T_BH_WiseRet_OnePossibleEventToBeExexuted ref_Result_OnePossibleEventToBeExexuted )
+{
+   ref_Result_OnePossibleEventToBeExexuted.Lt_Family =  eventGroup_Lt_FamilyOfEvents;
+   ref_Result_OnePossibleEventToBeExexuted.S_Family =  eventGroup_S_Header;
+   ref_Result_OnePossibleEventToBeExexuted.Lt_Event = this.Lt_EventName;
+   ref_Result_OnePossibleEventToBeExexuted.S_Event = this.S_EventName_ReadOnly;
+}
+			
+public void Calculate_TotalAvialabilityOfThisEvent()
+{
+// The event is available only when all three flags are exactly On. Any other value, not just Off,
+// makes it unavailable, so a flag still at its reset value also blocks the event.
+if (this.Lt_NishomHistoryMakeThisEventPossible_ReadOnly!=(Tlt_BH_Bool)Pub_BHStaticEnum1.On|| this.Lt_UserCapabilityToOperateThisEvent_ReadOnly!=(Tlt_BH_Bool)Pub_BHStaticEnum1.On||this.Lt_SystemCanSolveThisEvent_ReadOnly!=(Tlt_BH_Bool)Pub_BHStaticEnum1.On )  {this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)Pub_BHStaticEnum1.Off;}
+else{this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)Pub_BHStaticEnum1.On;}
+}
+public override void Reset()
+{
+this.S_EventName_ReadOnly=(string)string.Empty;
+this.Lt_SystemCanSolveThisEvent_ReadOnly=(Tlt_BH_Bool)0;
+this.Lt_NishomHistoryMakeThisEventPossible_ReadOnly=(Tlt_BH_Bool)0;
+this.Lt_UserCapabilityToOperateThisEvent_ReadOnly=(Tlt_BH_Bool)0;
+this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)0;
+this.Lt_EventName=Tlt_BH_WiseRest_Event.Null;
+this.Lt_EventRequest_FromKelet=(Tlt_BH_Bool)0;
+this.Aux_IntValueOf_Event_UsedFrom20170110=(int)0;
+}
+/// <summary>
+/// Reset runs first, then every field is overwritten, so nothing from this object's earlier state
+/// survives. The total availability is copied as stored, not recalculated. A null source fails only
+/// after this object has already been reset.
+/// </summary>
+public  void CopyFrom(T_BH_WiseRet_OneWiseRetEvent source)
+{
+this.Reset();
+this.S_EventName_ReadOnly=source.S_EventName_ReadOnly;
+this.Lt_SystemCanSolveThisEvent_ReadOnly=source.Lt_SystemCanSolveThisEvent_ReadOnly;
+this.Lt_NishomHistoryMakeThisEventPossible_ReadOnly=source.Lt_NishomHistoryMakeThisEventPossible_ReadOnly;
+this.Lt_UserCapabilityToOperateThisEvent_ReadOnly=source.Lt_UserCapabilityToOperateThisEvent_ReadOnly;
+this.Lt_TotalAvialabilityOfThisEvent=source.Lt_TotalAvialabilityOfThisEvent;
+this.Lt_EventName=source.Lt_EventName;
+this.Lt_EventRequest_FromKelet=source.Lt_EventRequest_FromKelet;
+this.Aux_IntValueOf_Event_UsedFrom20170110=source.Aux_IntValueOf_Event_UsedFrom20170110;
+}
+/// <summary>
+/// Fills the caller's objects in place with a Hebrew label for error messages and a wizard name for
+/// each field. The wizard names must match the field names exactly, so renaming a field means
+/// changing its string here too.
+/// </summary>
+public void GetControlBasicDetails(T_BH_UserIdentification userIdentification
+,T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly
+,T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_S_EventName_ReadOnly
+,T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly
+,T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly
+,T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Lt_EventRequest_FromKelet)
+{
+ref_KeletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly .S_PropertyNameInErrorMessages= "האם באפשרות המערכת לבצעו";
+ref_KeletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly .PropertiesForErrorWizard.S_PropertyNameForErrorWizard= "Lt_SystemCanSolveThisEvent_ReadOnly";
+ref_KeletControlBasicDetails_S_EventName_ReadOnly .S_PropertyNameInErrorMessages= "שם האירוע";
+ref_KeletControlBasicDetails_S_EventName_ReadOnly .PropertiesForErrorWizard.S_PropertyNameForErrorWizard= "S_EventName_ReadOnly";
+ref_KeletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly .S_PropertyNameInErrorMessages= "האם רלוונטי למועמד זה";
+ref_KeletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly .PropertiesForErrorWizard.S_PropertyNameForErrorWizard= "Lt_NishomHistoryMakeThisEventPossible_ReadOnly";
+ref_KeletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly .S_PropertyNameInErrorMessages= "האם נרכשו זכויות שימוש/גרסת ממשק מתאימה";
+ref_KeletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly .PropertiesForErrorWizard.S_PropertyNameForErrorWizard= "Lt_UserCapabilityToOperateThisEvent_ReadOnly";
+ref_KeletControlBasicDetails_Lt_EventRequest_FromKelet .S_PropertyNameInErrorMessages= "בקשת ביצוע אירוע";
+ref_KeletControlBasicDetails_Lt_EventRequest_FromKelet .PropertiesForErrorWizard.S_PropertyNameForErrorWizard= "Lt_EventRequest_FromKelet";
+}
+/// <summary>
+/// Each output list becomes a copy of the incoming hierarchy plus one level for its own field. The
+/// output lists and the detail objects are paired by parameter position, so the argument order must
+/// match field for field.
+/// </summary>
+public void GetHierarchyOfProprtiesNamesUntillNow(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow
+,T_BH_UserIdentification userIdentification
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_SystemCanSolveThisEvent_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_S_EventName_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_NishomHistoryMakeThisEventPossible_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_UserCapabilityToOperateThisEvent_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_EventRequest_FromKelet)
+{
+// Fresh detail objects keep this call from touching any caller-owned details.
+T_BH_One_KeletControlBasicDetails  keletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+T_BH_One_KeletControlBasicDetails  keletControlBasicDetails_S_EventName_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+T_BH_One_KeletControlBasicDetails  keletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+T_BH_One_KeletControlBasicDetails  keletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+T_BH_One_KeletControlBasicDetails  keletControlBasicDetails_Lt_EventRequest_FromKelet = new T_BH_One_KeletControlBasicDetails();
+
+// The labels must be filled before they are appended below, or the hierarchy levels would carry
+// empty names.
+this.GetControlBasicDetails( userIdentification
+,keletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly
+,keletControlBasicDetails_S_EventName_ReadOnly
+,keletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly
+,keletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly
+,keletControlBasicDetails_Lt_EventRequest_FromKelet);
+
+ref_HierarchyOfProprtiesNamesUntillNow_Lt_SystemCanSolveThisEvent_ReadOnly.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow,keletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly);
+ref_HierarchyOfProprtiesNamesUntillNow_S_EventName_ReadOnly.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow,keletControlBasicDetails_S_EventName_ReadOnly);
+ref_HierarchyOfProprtiesNamesUntillNow_Lt_NishomHistoryMakeThisEventPossible_ReadOnly.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow,keletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly);
+ref_HierarchyOfProprtiesNamesUntillNow_Lt_UserCapabilityToOperateThisEvent_ReadOnly.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow,keletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly);
+ref_HierarchyOfProprtiesNamesUntillNow_Lt_EventRequest_FromKelet.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow,keletControlBasicDetails_Lt_EventRequest_FromKelet);
+}
+/// <summary>
+/// Same as GetHierarchyOfProprtiesNamesUntillNow, but the caller also gets the filled detail
+/// objects. The labels are built twice, once into the caller's objects and once internally, and
+/// both copies hold the same text.
+/// </summary>
+public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow
+,T_BH_UserIdentification userIdentification
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_SystemCanSolveThisEvent_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_S_EventName_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_NishomHistoryMakeThisEventPossible_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_UserCapabilityToOperateThisEvent_ReadOnly
+,T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_EventRequest_FromKelet
+,T_BH_One_KeletControlBasicDetails ref_keletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly 
+,T_BH_One_KeletControlBasicDetails ref_keletControlBasicDetails_S_EventName_ReadOnly 
+,T_BH_One_KeletControlBasicDetails ref_keletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly 
+,T_BH_One_KeletControlBasicDetails ref_keletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly 
+,T_BH_One_KeletControlBasicDetails ref_keletControlBasicDetails_Lt_EventRequest_FromKelet )
+{
+this.GetControlBasicDetails( userIdentification
+,ref_keletControlBasicDetails_Lt_SystemCanSolveThisEvent_ReadOnly
+,ref_keletControlBasicDetails_S_EventName_ReadOnly
+,ref_keletControlBasicDetails_Lt_NishomHistoryMakeThisEventPossible_ReadOnly
+,ref_keletControlBasicDetails_Lt_UserCapabilityToOperateThisEvent_ReadOnly
+,ref_keletControlBasicDetails_Lt_EventRequest_FromKelet);
+
+this.GetHierarchyOfProprtiesNamesUntillNow( hierarchyOfProprtiesNamesUntillNow
+,userIdentification
+,ref_HierarchyOfProprtiesNamesUntillNow_Lt_SystemCanSolveThisEvent_ReadOnly
+,ref_HierarchyOfProprtiesNamesUntillNow_S_EventName_ReadOnly
+,ref_HierarchyOfProprtiesNamesUntillNow_Lt_NishomHistoryMakeThisEventPossible_ReadOnly
+,ref_HierarchyOfProprtiesNamesUntillNow_Lt_UserCapabilityToOperateThisEvent_ReadOnly
+,ref_HierarchyOfProprtiesNamesUntillNow_Lt_EventRequest_FromKelet);
+}
+
+
+}
+}

@@ -1,0 +1,186 @@
+#region USING DIRECTIVES
+
+
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
+
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+
+
+#endregion USING DIRECTIVES
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14
+{
+    /// <summary>
+    /// Help and visibility state for the results screen. The flags are plain ints, where 0 means
+    /// off and 1 means on.
+    /// </summary>
+    public class T_BH_WiseRet_FennoVex_WiseRet_Result_Kelet : T_OneBaseGenericClass
+    {
+
+        public string S_YoutubeAddress;
+
+
+        public string S_HelpString;
+
+        public string S_LeshonitName;
+
+        public int Lt_Show;
+
+        public int Lt_Existance;
+
+
+        public int Aux_HasBeenInLeshonit;
+
+
+        #region INITIALIZE_REGION
+        /// <summary>
+        /// Loads the screen's help text, video address and numbered screen name, and clears Lt_Show
+        /// and Aux_HasBeenInLeshonit. Lt_Existance is left as it is.
+        /// </summary>
+        public void Inititialize()
+        {
+            S_HelpString = "במסך זה ניתן לראות מידע עשיר אודות תוצאות הייעוץ.";
+            S_YoutubeAddress = "https://www.youtube.com/watch?v=sb845DGdqPk";
+            S_LeshonitName = "17. תוצאות הייעוץ";
+            Lt_Show = 0;
+
+            Aux_HasBeenInLeshonit = 0;
+        }
+
+
+        #endregion INITIALIZE_REGION
+
+
+
+
+        #region HELP_REGION
+
+
+        public void ReSet_Lt_Existance()
+        {
+
+            Lt_Existance = 0;
+        }
+
+
+        public void Set_Lt_Existance()
+        {
+
+            Lt_Existance = 1;
+        }
+
+
+        public void Set_Lt_Show()
+        {
+
+            Lt_Show = 1;
+
+        }
+
+        public void ReSet_Lt_Show()
+        {
+
+            Lt_Show = 0;
+        }
+
+
+
+        public void Set_Aux_HasBeenInLeshonit()
+        {
+            Aux_HasBeenInLeshonit = 1;
+        }
+
+        #endregion HELP_REGION
+
+
+        #region SET_REGION
+        #region SET_DEFAULT_REGION
+        public void SetManufacturerDefault()
+        {
+
+        }
+
+        #endregion SET_DEFAULT_REGION
+        #endregion SET_REGION
+
+
+
+
+        public T_BH_WiseRet_AzivatAvodaEventResult_Kelet Details
+        {
+            get
+            {
+                return m_Details;
+            }
+
+        }
+        private T_BH_WiseRet_AzivatAvodaEventResult_Kelet m_Details = new T_BH_WiseRet_AzivatAvodaEventResult_Kelet();
+
+
+
+
+        #region GENERIC_REGION
+        /// <summary>
+        /// Empties the help text and screen name, so Inititialize has to run again to bring them
+        /// back. S_YoutubeAddress is not touched and keeps its value.
+        /// </summary>
+        public override void Reset()
+        {
+            S_HelpString = string.Empty;
+
+            S_LeshonitName = string.Empty;
+
+            Lt_Show = 0;
+
+            Lt_Existance = 0;
+
+
+            Aux_HasBeenInLeshonit = 0;
+
+
+
+
+
+
+            Details.Reset();
+
+        }
+
+
+        /// <summary>
+        /// Reset runs first, so with this object as source the copied values are already reset.
+        /// S_YoutubeAddress is not copied, and this object keeps its own.
+        /// </summary>
+        public void CopyFrom(T_BH_WiseRet_FennoVex_WiseRet_Result_Kelet source)
+        {
+            Reset();
+
+            S_HelpString = source.S_HelpString;
+
+            S_LeshonitName = source.S_LeshonitName;
+
+            Lt_Show = source.Lt_Show;
+
+            Lt_Existance = source.Lt_Existance;
+
+
+            Aux_HasBeenInLeshonit = source.Aux_HasBeenInLeshonit;
+
+
+
+
+
+            Details.CopyFrom(source.Details);
+
+
+
+        }
+        #endregion GENERIC_REGION
+
+
+
+
+    }
+
+
+}

@@ -1,0 +1,26 @@
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
+{
+    public class T_BH_WiseRet_ListOfOneProgramWithPizuiimHon : BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<T_BH_WiseRet_OneProgramWithPizuiimHon>
+    {
+        #region Public Actions
+        /// <summary>
+        /// Replaces the contents with copies of source's records, in the same order. An empty
+        /// source leaves this list empty.
+        /// </summary>
+        public void CopyFrom(bool shouldMakeRoundOfDouble, T_BH_WiseRet_ListOfOneProgramWithPizuiimHon source)
+        {
+            // Clearing first makes this[i] the record just added on pass i.
+            this.Clear();
+
+            if (source.Count > 0)
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    AddOne();
+                    this[i].CopyFrom(source[i]);
+                }
+        }
+        #endregion Public Actions
+    }
+}

@@ -1,0 +1,24 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
+{
+    public class T_BH_WiseRet_ListOfOne_T161D_WiseRet_ManakimPturim_SingleMaavid_Kelet : T_BH_List<T_BH_WiseRet_One_T161D_WiseRet_ManakimPturim_SingleMaavid_Kelet>
+    {
+        /// <summary>
+        /// Clears this list, then appends a copy of each source item in the same order.
+        /// </summary>
+        public void CopyFrom(T_BH_WiseRet_ListOfOne_T161D_WiseRet_ManakimPturim_SingleMaavid_Kelet source)
+        {
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    this.AddOne().CopyFrom(source[i]);
+                }
+            }
+        }
+    }
+}

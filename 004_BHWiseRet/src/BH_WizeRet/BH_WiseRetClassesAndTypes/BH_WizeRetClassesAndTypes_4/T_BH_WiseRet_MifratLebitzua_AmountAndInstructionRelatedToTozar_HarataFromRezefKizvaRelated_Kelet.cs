@@ -1,0 +1,51 @@
+using BH_Common;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+
+using BH_Common.BH_CommonConst;
+
+
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_BaseOne;
+using BH_WizeRet.BH_WizeRetEnum.BH_WizeRetEnum_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
+{
+    /// <summary>
+    /// Integer-coded form of the paired deduction record. Lt_IsActive holds a Tlt_BH_Bool value as
+    /// an int and starts at Undefined.
+    /// </summary>
+    public class T_BH_WiseRet_MifratLebitzua_AmountAndInstructionRelatedToTozar_HarataFromRezefKizvaRelated_Kelet : T_OneBaseGenericClass
+    {
+        private T_BH_WiseRet_MifratLebitzua_HarataFromRezefKizvaRelated_Kelet m_HarataFromRezefKizvaDetails = new T_BH_WiseRet_MifratLebitzua_HarataFromRezefKizvaRelated_Kelet();
+
+        public int Lt_IsActive;
+        public T_BH_WiseRet_MifratLebitzua_HarataFromRezefKizvaRelated_Kelet HarataFromRezefKizvaDetails
+        {
+            get { return m_HarataFromRezefKizvaDetails; }
+        }
+
+        public override void Reset()
+        {
+            Lt_IsActive = (int)Tlt_BH_Bool.Bh_Undefined;
+            HarataFromRezefKizvaDetails.Reset();
+        }
+
+        /// <summary>
+        /// Clears first, then copies the int flag unchecked and the details in place. The child
+        /// instance keeps its identity, and a null source throws.
+        /// </summary>
+        public void CopyFrom(T_BH_WiseRet_MifratLebitzua_AmountAndInstructionRelatedToTozar_HarataFromRezefKizvaRelated_Kelet source)
+        {
+            Reset();
+            Lt_IsActive = source.Lt_IsActive;
+            HarataFromRezefKizvaDetails.CopyFrom(source.HarataFromRezefKizvaDetails);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+
+
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
+{
+    /// <summary>
+    /// List of allowances for the tax calculation; CopyFrom replaces the content with copies.
+    /// </summary>
+    public class T_BH_WiseRet_ListOfOneAnonaForTaxCalculation_Kelet : T_BH_List<T_BH_WiseRet_OneAnonaForTaxCalculation_Kelet>
+    {
+
+        public void CopyFrom(T_BH_WiseRet_ListOfOneAnonaForTaxCalculation_Kelet source)
+        {
+            this.Clear();
+
+            if (source.Count > 0)
+            {
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    this.AddOne();
+                    // This relies on the Clear above to keep indexes matching between this list
+                    // and the source.
+                    this[i].CopyFrom(source[i]);
+                }
+            }
+        }
+    }
+}

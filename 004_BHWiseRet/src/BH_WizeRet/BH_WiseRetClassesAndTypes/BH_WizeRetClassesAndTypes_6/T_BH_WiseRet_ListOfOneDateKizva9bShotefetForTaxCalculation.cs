@@ -1,0 +1,28 @@
+using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
+{
+    /// <summary>
+    /// List of per-date annuity tax inputs; its only operation is a full copy.
+    /// </summary>
+    public class T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation
+        : T_BH_List<T_BH_WiseRet_OneDateKizva9bShotefetForTaxCalculation>
+    {
+        #region void CopyFrom(T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation source)
+        /// <summary>
+        /// Replaces the contents with copies of the source items in the same order.
+        /// </summary>
+        public void CopyFrom(T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation source)
+        {
+            this.Clear();
+            if (source.Count > 0)
+            {
+                for (int i = 0; i <= source.Count - 1; i++)
+                {
+                    this.AddOne().CopyFrom(source[i]);
+                }
+            }
+        }
+        #endregion
+    }
+}

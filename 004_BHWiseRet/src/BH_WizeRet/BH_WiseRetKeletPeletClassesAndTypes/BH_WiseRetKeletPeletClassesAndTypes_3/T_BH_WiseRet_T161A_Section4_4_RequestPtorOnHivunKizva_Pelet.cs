@@ -1,0 +1,38 @@
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonPeletWiseRetClassesAndTypes.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
+
+/*
+    This class is the 'Pelet' type class of 'Request for statutory 'Ptor' (MU24)
+      on 'HivunKizva'.
+      to be printed and/or calculated. Almost all fields are strings.
+*/
+/*..............................*/
+namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3
+  { 
+    /// <summary>
+    /// Holds the request flag and the list of Ptor entries on Hivun Kizva. Reset sets the flag to 0
+    /// and empties the list.
+    /// </summary>
+    public class T_BH_WiseRet_T161A_Section4_4_RequestPtorOnHivunKizva_Pelet: T_OneBaseGenericClass
+      {
+        public int Lt_Request;
+        T_BH_WiseRet_ListOfOneT161A_Section4_4_PtorOnHivunKizva_Pelet m_Data = new T_BH_WiseRet_ListOfOneT161A_Section4_4_PtorOnHivunKizva_Pelet();
+        public T_BH_WiseRet_ListOfOneT161A_Section4_4_PtorOnHivunKizva_Pelet Data { get { return m_Data; } }
+        public override void Reset()
+          {
+            Lt_Request = 0;
+            Data.Clear();
+          }
+        public void CopyFrom(T_BH_WiseRet_T161A_Section4_4_RequestPtorOnHivunKizva_Pelet source)
+          {
+            // Clearing first means the result holds only the source's entries. The list object
+            // that Data returns is kept and refilled, not replaced.
+            Reset();
+            Lt_Request = source.Lt_Request;
+            Data.CopyFrom(source.Data);
+          }
+      }
+  }

@@ -1,0 +1,9 @@
+global using System;
+global using System.Collections.Generic;
+global using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+global using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
+global using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+global using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+global using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+global using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+global using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
