@@ -14,7 +14,7 @@ namespace BH_Common
         /// IsMekademKizvaMuvtah comes from, and the eighth argument. Every call passes true as the
         /// first argument.
         /// </summary>
-        public static class BH_CommonUnits_Insurance_6
+        public static partial class BH_CommonUnits_Insurance_6
         {
             /// <summary>
             /// Adif1991_1992 policy. The flag is looked up, and the eighth argument is false. A

@@ -1,7 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using BH_Common.BH_CommonClassesAndTypes;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_10 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_CommonClassesAndTypes_2 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_CommonClassesAndTypes_5 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common
 {
@@ -12,7 +18,7 @@ namespace BH_Common
         /// redemption amount at the calculation date into each policy's output object, or add each
         /// policy's redemption amount after calculation to a shared output list.
         /// </summary>
-        public static class BH_CommonUnits_Insurance_6
+        public static partial class BH_CommonUnits_Insurance_6
         {
             /// <summary>
             /// Input and output: bH_CommonUnits_Insurance_6_OneAdif1991_1992 | Parameters used: bH_CommonUnits_Insurance_6_DetailsForUpdatingNominalPizuiimAmountAtHithashbenutDate

@@ -34,7 +34,7 @@ namespace BH_Common
   {
    namespace bH_CommonUnits_Validate_10_ForNameSpace
    {
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
      /// <summary>
      /// Validates one existing plan entered for a client. In complex-GUI mode it fills the caller's

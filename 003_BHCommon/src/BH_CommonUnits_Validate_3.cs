@@ -27,7 +27,7 @@ namespace BH_Common
 	{
 		namespace bH_CommonUnits_Validate_3_ForNameSpace
 		{
-			public static class BH_CommonUnits_Validate_3
+			public static partial class BH_CommonUnits_Validate_3
 			{
 				/// <summary>
 				/// Checks that a list's on/off indication agrees with whether the list holds

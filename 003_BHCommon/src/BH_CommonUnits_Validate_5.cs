@@ -1,9 +1,7 @@
 using System;
 
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_YachasimBeineyHakvutot_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ClassesActions_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
@@ -15,8 +13,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 
 
@@ -36,7 +34,7 @@ namespace BH_Common
             /// values such as message text or lists of items, then hands the actual checking to
             /// BH_CommonUnits_Validate_4.
             /// </summary>
-            public static class BH_CommonUnits_Validate_5
+            public static partial class BH_CommonUnits_Validate_5
             {
                 #region P_BH_Validate_PrepareAndValidate_GeneralProgramSaveTotalAmounts_ChkIfTotalEqualsComponents
 

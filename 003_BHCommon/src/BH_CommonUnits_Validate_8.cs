@@ -9,7 +9,7 @@ namespace BH_Common
             /// Hebrew message lines to copies of the caller's fixed lines and reports through the
             /// shared error data passed in.
             /// </summary>
-            public static class BH_CommonUnits_Validate_8
+            public static partial class BH_CommonUnits_Validate_8
             {
                 #region P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation_MislakaDataProblem_OneKisui_ZihuiKisui
 

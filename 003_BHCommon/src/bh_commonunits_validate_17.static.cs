@@ -29,7 +29,7 @@ namespace BH_Common
             /// through the shared asset-use check in BH_CommonUnits_Validate_16, and errors are
             /// gathered into one error object.
             /// </summary>
-            public static class BH_CommonUnits_Validate_17
+            public static partial class BH_CommonUnits_Validate_17
             {
                 /// <summary>
                 /// Entry i of MimushNehesFinancy.Data is paired with KupatKemelLehashkaah.Data[i],

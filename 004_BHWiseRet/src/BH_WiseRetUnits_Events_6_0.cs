@@ -3,23 +3,16 @@ using System . Collections . Generic;
 using System . Linq;
 using System . Text;
 using System . Threading . Tasks;
-using BH_Common . BH_CommonClassesAndTypes . BH_CommonClassesAndTypes_Basic_0 . BH_CommonClassesAndTypes_Basic_0_Date ;
 using BH_Common . BH_CommonClassesAndTypes . BH_CommonClassesAndTypes_Basic_0_Pair ;
-using BH_Common . BH_CommonClassesAndTypes . BH_CommonClassesAndTypes_Basic_0 . BH_CommonClassesAndTypes_Basic_0_Rml ;
 using BH_Common . BH_CommonClassesAndTypes . BH_CommonClassesAndTypes_LT;
-using BH_Common . BH_CommonEventsAndInterfaces . BH_CommonEventsAndInterfaces_LT ;
 using BH_Common . BH_CommonUnits . BH_CommonUnits_Time_0_0_0_ForNameSpace ;
-using BH_WiseRet . BH_WiseRetClassesAndTypes . BH_WiseRetClassesAndTypes_0 ;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0 ;
 using BH_WiseRet . BH_WiseRetClassesAndTypes . BH_WiseRetClassesAndTypes_1 ;
-using BH_WiseRet . BH_WiseRetClassesAndTypes . BH_WiseRetClassesAndTypes_Shiluv2012;
 using BH_WizeRet . BH_WiseRetConst . BH_WiseRetConst_Tax_1_ForNameSpace ;
-using BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_0 ;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0 ;
 using BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_11 ;
 using BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_12 ;
-using BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_new ;
-using BH_WiseRet . BH_WiseRetUnits . BH_WiseRetUnits_FromBhanil_ForNameSpace ;
 using BH_WiseRet . BH_WiseRetUnits . BH_WiseRetUnits_Shiluv2012_5_ForNameSpace ;
-using BH_WizeRet . BH_WiseRetUnits . BH_WiseRetUnits_PensionCalc_2_ForNameSpace ;
 
 namespace BH_WiseRet . BH_WiseRetUnits . BH_WiseRetUnits_Events_6_0_ForNameSpace 
 {

@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits. BH_WiseRet_Event_AutoWorking_5_ForNameSpac
     /// <summary>   Class Declaration of BH_WiseRet_Event_AutoWorking events Number 5 (of class 0). 
     /// 			</summary>
     ///-------------------------------------------------------------------------------------------------
-    static internal class BH_WiseRet_Event_AutoWorking_5
+    static internal partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>	BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Parolog_Lt_MimushTargetAndConstrain. </summary>
         public static void P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Parolog_Lt_MimushTargetAndConstrain(

@@ -2,8 +2,6 @@ using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_6.BH_CommneUnits_1.BH_Common_MessagesUnit_1;
-using BH_WizeRet.BH_WiseRetClasses.BH_WizeRetClasses_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
@@ -20,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.
     /// a Validate, FillReadOnlyPreliminaryData and Execute trio, and the signatures within a trio
     /// must stay in step with whatever dispatches to them.
     /// </summary>
-    public static class BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
+    public static partial class BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
     {
         /// <summary>
         /// This validation adds no error to ref_bH_WiseRet_MainUnit_ErrorData, so any error state

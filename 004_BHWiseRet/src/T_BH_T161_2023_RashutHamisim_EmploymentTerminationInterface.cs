@@ -3,7 +3,6 @@ using System . Collections . Generic;
 using System . Linq;
 using System . Text;
 using System . Threading . Tasks;
-using BH_Common . BH_CommonClassesAndTypes . BH_CommonClassesAndTypes_Basic_0 . BH_CommonClassesAndTypes_Basic_0_Date ;
 using BH_Common . BH_CommonClassesAndTypes . BH_CommonClassesAndTypes_BaseOne;
 using BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_11 ;
 

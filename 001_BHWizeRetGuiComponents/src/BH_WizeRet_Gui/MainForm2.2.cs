@@ -96,7 +96,7 @@ using NLog;
 using System.Windows.Forms;
 using System.Web;
 
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 using Control = System.Windows.Forms.Control;
 
 using BH_WizeRet_Gui.Components.UserDef;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Linq;
 using System.Xml.Schema;
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 using System.Security.Cryptography;
 
 using System.Diagnostics;

@@ -6,7 +6,7 @@ using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using System.Diagnostics.CodeAnalysis;
 using BH_WiseRet.BH_WiseRetUnits;
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_WizeRet_Gui.Components;
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 
 namespace BH_WizeRet_Gui
 {

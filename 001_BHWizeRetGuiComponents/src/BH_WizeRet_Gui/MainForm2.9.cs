@@ -9,7 +9,7 @@ using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Management;
 using BH_WizeRet_Gui.UI;
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 using NLog;
 using System;
 using System.ComponentModel;

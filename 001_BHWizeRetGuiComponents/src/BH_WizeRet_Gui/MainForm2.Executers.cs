@@ -13,7 +13,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Zikuyim_Wor
 using BH_WizeRet_Gui.Components;
 using DevExpress.XtraGrid.Views.Grid;
 using MainCallers;
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_For_UnUsedPrishaOptions_ForNameSpace;
 

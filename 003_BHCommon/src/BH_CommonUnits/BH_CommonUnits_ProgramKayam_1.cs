@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits
 namespace BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
 
-public static class BH_CommonUnits_ProgramKayam_1
+public static partial class BH_CommonUnits_ProgramKayam_1
 {
 /// <summary>
 /// Only Menahalim, TagmulimLeazmaiim and Prat are checked; any other program type returns false.

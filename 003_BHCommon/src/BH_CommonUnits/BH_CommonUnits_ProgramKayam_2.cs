@@ -27,7 +27,7 @@ namespace BH_Common.BH_CommonUnits
     namespace BH_CommonUnits_ProgramKayam_2_ForNameSpace
     {
         #region static class
-        public static class BH_CommonUnits_ProgramKayam_2
+        public static partial class BH_CommonUnits_ProgramKayam_2
         {
             #region 1 P_BH_SilukProgramKayam_DeleteLinesIn_TavlatSalAndHafrashot_From_NumDt_SilukDate_And_Beyond
             public static void P_BH_SilukProgramKayam_DeleteLinesIn_TavlatSalAndHafrashot_From_NumDt_SilukDate_And_Beyond(

@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits
 {
    namespace BH_CommonUnits_ProgramKayam_5_ForNameSpace
    {//5
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
     /// <summary>
     /// Tries insurance plan families in a fixed order: classic (Meorav when either Zvirot flag is

@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits
 {
 namespace BH_CommonUnits_ProgramKayam_5_ForNameSpace
 {
-  public static class BH_CommonUnits_ProgramKayam_5
+  public static partial class BH_CommonUnits_ProgramKayam_5
   {
     /// <summary>
     /// Adds one program to the list of amounts in rezafim, but only when either saved amount is

@@ -5,6 +5,15 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_2 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_BasicError_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_CommonClassesAndTypes_BasicError_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_CommonClassesAndTypes_BasicError_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_CommonClassesAndTypes_Basic_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits
 {
@@ -15,7 +24,7 @@ namespace BH_Common.BH_CommonUnits
         /// full table. It runs structural checks on the whole table first, then checks each line.
         /// Each stage runs only if the stage before it added no errors of category 3.
         /// </summary>
-        public static class BH_CommonUnits_Validate_10
+        public static partial class BH_CommonUnits_Validate_10
         {
             /// <summary>
             /// The table is expected already sorted. Every line keeps

@@ -21,9 +21,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_6;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_8;
 
 namespace BH_Common.BH_CommonUnits
 {
@@ -34,7 +31,7 @@ namespace BH_Common.BH_CommonUnits
     /// problem found is appended to the error data passed in by the caller, with Hebrew message
     /// lines. Nothing is thrown, and no value is returned.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
       /// <summary>
       /// Validates the start date, and where needed the stop date, of one contribution period. The
@@ -204,7 +201,7 @@ namespace BH_Common.BH_CommonUnits
 
         // Checks the period start date against the range just set in lv_keletControlBasicDetails.
         // Any failure is recorded in the error data under the contribution-period group header.
-        BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, bH_CommonUnits_Validate_4_IsProgramInList, bH_CommonUnits_Validate_4_ProgramIndexInList, "", "",
+        bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, bH_CommonUnits_Validate_4_IsProgramInList, bH_CommonUnits_Validate_4_ProgramIndexInList, "", "",
                                         3, 20080,
                                         BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString, lv_keletControlBasicDetailsList, lv_RelevantPropertiesFullErrorWizardDetails,
                                         lv_BigCategoryInEnglish, lv_Suffix, bH_CommonUnits_Validate_4_TkufatHafrasha.NumDt_StartDate, lv_keletControlBasicDetails,
@@ -242,7 +239,7 @@ namespace BH_Common.BH_CommonUnits
             // No date is checked in this branch. The contradiction between status and flag is
             // reported directly as a single error, with the status and the flag as the related
             // properties.
-            BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
+            bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
             P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(isHeaderOfDivisionsInFinalErrorMessage               : false,
                                                                                                                                           areTherErrorsAfterDivision             : true,
                                                                                                                                           (/*I for input only*/ Boolean) bH_CommonUnits_Validate_4_IsProgramInList,
@@ -286,7 +283,7 @@ namespace BH_Common.BH_CommonUnits
 
             // Checks the period's stored stop date against the range set in
             // lv_keletControlBasicDetails2.
-            BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, bH_CommonUnits_Validate_4_IsProgramInList, bH_CommonUnits_Validate_4_ProgramIndexInList, "", "",
+            bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, bH_CommonUnits_Validate_4_IsProgramInList, bH_CommonUnits_Validate_4_ProgramIndexInList, "", "",
                                             3, 20080,
                                             BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString, lv_keletControlBasicDetailsList, lv_RelevantPropertiesFullErrorWizardDetails,
                                             lv_BigCategoryInEnglish, lv_Suffix, bH_CommonUnits_Validate_4_TkufatHafrasha.NumDt_StopDate, lv_keletControlBasicDetails2,
@@ -332,7 +329,7 @@ namespace BH_Common.BH_CommonUnits
             // Checks the period's stored stop date against the range set in
             // lv_keletControlBasicDetails2. Any failure is recorded under the same group header as
             // the other checks.
-            BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, bH_CommonUnits_Validate_4_IsProgramInList, bH_CommonUnits_Validate_4_ProgramIndexInList, "", "",
+            bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, bH_CommonUnits_Validate_4_IsProgramInList, bH_CommonUnits_Validate_4_ProgramIndexInList, "", "",
                                             3, 20080,
                                             BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString, lv_keletControlBasicDetailsList, lv_RelevantPropertiesFullErrorWizardDetails,
                                             lv_BigCategoryInEnglish, lv_Suffix, bH_CommonUnits_Validate_4_TkufatHafrasha.NumDt_StopDate, lv_keletControlBasicDetails2,
@@ -375,7 +372,7 @@ namespace BH_Common.BH_CommonUnits
           lv_BigCategoryInEnglish.AddOne().S_Value = "במקרה של הפקדה חד פעמית קיימת אך ורק תקופת הפרשה אחת שבה תאריך תחילת התקופה וסיומה זהים.";
           // Reported as a header-level single error, named after the period table as a whole
           // rather than any one period, since there is no period to point at.
-          BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
+          bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
           P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(isHeaderOfDivisionsInFinalErrorMessage               : true,
                                                                                                                                         areTherErrorsAfterDivision             : true,
                                                                                                                                         (/*I for input only*/ Boolean) bH_CommonUnits_Validate_4_IsProgramInList,

@@ -22,7 +22,7 @@ namespace BH_WiseRet
 
         using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_ForNameSpace;
 
-        internal static class BH_WiseRetUnits_Events_1
+        internal static partial class BH_WiseRetUnits_Events_1
         {
             /// <summary>
             /// Turns one event's improper hivun amounts (mezaka and mukeret) and its one-time

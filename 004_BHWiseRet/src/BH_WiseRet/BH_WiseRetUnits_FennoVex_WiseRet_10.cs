@@ -26,7 +26,7 @@ namespace BH_WiseRet
         /// either fill the follow-up request and choose a return form, or send the user back to the
         /// same form.
         /// </summary>
-        internal static class BH_WiseRetUnits_FennoVex_WiseRet_10
+        internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_10
         {
             /// <summary>
             /// Runs the future pension and benefit calculation for a leave-work event. The steps

@@ -15,7 +15,7 @@ namespace BH_WiseRet
             /// writes only into the objects passed in, so callers own the instances and any state
             /// carried between calls.
             /// </summary>
-            static class BH_WiseRetUnits_Tax_1
+            static partial class BH_WiseRetUnits_Tax_1
             {
 
                 //276

@@ -12,7 +12,7 @@ namespace BH_WiseRet
         /// calls share nothing held in this class. Results reach the caller only through the
         /// objects the caller passes in.
         /// </summary>
-        internal static class BH_WiseRetUnits_Validtae_WizardRequest
+        internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
         {
             /// <summary>
             /// Fills the caller's list with the levels gathered for the Output_Contents node of the

@@ -29,7 +29,7 @@ namespace BH_WiseRet
 			/// one-time lump-sum withdrawal (with any required pension-fund transfer) whose net
 			/// effect is returned to the caller.
 			/// </summary>
-			internal static class BH_WiseRet_Event_AutoWorking_2
+			internal static partial class BH_WiseRet_Event_AutoWorking_2
 			{
 				/// <summary>
 				/// Returns the progress line for one pass of the main loop. The maximize-target

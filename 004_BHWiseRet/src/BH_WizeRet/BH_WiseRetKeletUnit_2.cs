@@ -15,7 +15,6 @@ namespace BH_WizeRet
   using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
 
-  using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_Folder_ForNameSpace;
   
   using System.Windows;
 
@@ -28,7 +27,7 @@ namespace BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
   /// field by field and item by item. Each direction has its own method, so a field added to a type
   /// must be copied in both methods of its pair.
   /// </summary>
-  static class BH_WiseRetKeletUnit_2
+  static partial class BH_WiseRetKeletUnit_2
   {
 
 

@@ -9,12 +9,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Mezake;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3_ListOfOneNeshamaFull;
 
 
 #endregion
@@ -100,8 +98,8 @@ namespace BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndT
 		{
 			NumDt_CalculationDate = BH_CommonConst_0.L_BH_DefaultDate;
 			NumDt_BitrhDate = BH_CommonConst_0.L_BH_DefaultDate;
-			Lt_Sex = Tlt_BH_Sex.Undefuned0;
-			Lt_IsMaanakimPturimInPast = Tlt_BH_Bool.Tel_False;
+			Lt_Sex = Tlt_BH_Sex.Null;
+			Lt_IsMaanakimPturimInPast = Tlt_BH_Bool.Lt_False;
 			// 0.0 here means no available exempt grant has been entered yet.
 			NumDb_CurrentAvailableManakPatur = 0.0;
 			NumDt_KizvaStartDate = BH_CommonConst_0.L_BH_DefaultDate;

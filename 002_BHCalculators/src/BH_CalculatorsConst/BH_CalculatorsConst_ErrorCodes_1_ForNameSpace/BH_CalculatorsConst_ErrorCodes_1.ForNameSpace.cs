@@ -6,8 +6,6 @@ using BH_WizeRet;
 
 using BH_Calculators.BH_CalculatorsClassesAndTypes;
 using BH_Calculators.BH_CalculatorsKeletPeletUnit;
-using BH_Calculators.BH_CalculatorsJsonUnit;
-using BH_Calculators.BH_CalculatorsValidatePlugInUnit;
 using BH_Calculators.BH_CalculatorsUnits;
 
 using BH_Common.BH_CommonClassesAndTypes;

@@ -104,7 +104,7 @@ namespace BH_Calculators.BH_CalculatorsUnits.CalculatorsUnits_5_ForNameSpace
             if (bH_CalculatorsUnits_5_NumDt_CalculationDate.Year < 2012)
             {
                 // Calculate
-                NumDb_PtorOnKizva_ActualKizvaPtura = BH_WiseRetUnits_Kizva9a_3.F_BH_WiseRet_CalculateKizvaPtura_ForNushatShiluv2011_ForCalculationPriorTo2012_Maximum(Tlt_BH_Bool.False, Tlt_BH_Bool.True, bH_CalculatorsUnits_5_NumDt_CalculationDate, Kizva9aBasicComponents, Num_PlainKizvaMaanak_Prisha);
+                NumDb_PtorOnKizva_ActualKizvaPtura = BH_WiseRetUnits_Kizva9a_3.F_BH_WiseRet_CalculateKizvaPtura_ForNushatShiluv2011_ForCalculationPriorTo2012_Maximum(Tlt_BH_Bool.Lt_False, Tlt_BH_Bool.Lt_True, bH_CalculatorsUnits_5_NumDt_CalculationDate, Kizva9aBasicComponents, Num_PlainKizvaMaanak_Prisha);
             }
             else
             {

@@ -229,7 +229,7 @@ namespace BH_Calculators.BH_CalculatorsUnits.CalculatorsUnits_Validate_1_ForName
 
             // An undefined sex is always reported as a forced error. Any other value passes
             // without further checks.
-            if (bH_CalculatorsUnits_Validate_1_Lt_Sex == Tlt_BH_Sex.UnDefined)
+            if (bH_CalculatorsUnits_Validate_1_Lt_Sex == Tlt_BH_Sex.Null)
             {
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                         Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.A_Force_Is_UnDefined,
@@ -314,7 +314,7 @@ namespace BH_Calculators.BH_CalculatorsUnits.CalculatorsUnits_Validate_1_ForName
 
             // An undefined yes/no answer is reported, and the list itself is then not examined at
             // all.
-            if (bH_CalculatorsUnits_Validate_1_Lt_IsMaanakimPturimInPast == Tlt_BH_Bool.UnDefined)
+            if (bH_CalculatorsUnits_Validate_1_Lt_IsMaanakimPturimInPast == Tlt_BH_Bool.Null)
             {
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                         Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.A_Force_Is_UnDefined,
@@ -361,7 +361,7 @@ namespace BH_Calculators.BH_CalculatorsUnits.CalculatorsUnits_Validate_1_ForName
                 {
                     // Only a positive answer leads to per-item checks. Any other defined value
                     // leaves the accumulator unchanged.
-                    if (bH_CalculatorsUnits_Validate_1_Lt_IsMaanakimPturimInPast == Tlt_BH_Bool.Desired)
+                    if (bH_CalculatorsUnits_Validate_1_Lt_IsMaanakimPturimInPast == Tlt_BH_Bool.Lt_True)
                     {
                         // A past grant must be received from one day after the work period ends up
                         // to one day before the calculation date. For example, stop 31/12/2009 and

@@ -1,7 +1,6 @@
 using System;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClasses.BH_CommonClasses0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0

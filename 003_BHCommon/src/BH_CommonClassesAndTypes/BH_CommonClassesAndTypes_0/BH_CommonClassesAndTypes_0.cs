@@ -5,9 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CiA;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CiB;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CiC;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 

@@ -1,10 +1,7 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonStaticMethods.BH_CommonClass_ManufacturerDefaultMethods;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseListOfN_AddingIndexes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_ExceptionsDefinitions;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
     {

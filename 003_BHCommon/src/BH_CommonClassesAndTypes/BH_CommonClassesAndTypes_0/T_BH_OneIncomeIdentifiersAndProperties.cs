@@ -1,13 +1,8 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonStaticMethods.BH_CommonClass_ManufacturerDefaultMethods;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseListOfN_IndexedAndOrdered;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_SmallTypesListsAndData;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_KeletActionsData;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_ExceptionsDefinitions;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
     {

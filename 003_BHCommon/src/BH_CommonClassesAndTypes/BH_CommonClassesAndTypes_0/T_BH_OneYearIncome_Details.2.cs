@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_TaxExactValues;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 {

@@ -1,5 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 {
@@ -10,7 +11,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
     /// in step, so whoever sets one form must set the others. The methods below read only the
     /// double fields.
     /// </summary>
-    public class T_BH_OneYearIncome_Details : T_OneBaseGenericClass
+    public partial class T_BH_OneYearIncome_Details : T_OneBaseGenericClass
     {
 
         #region ---- Exact Income Declaration --- 
@@ -670,5 +671,1148 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         }
 
 
+         /// <summary>
+         /// Appends 59 captions to the end of ref_Headers, one per category, in declaration order.
+         /// Existing entries are kept, so calling this on a list that already holds rows adds a
+         /// second block after them. ref_Headers must not be null, since the first AddOne call uses
+         /// it.
+         /// </summary>
+         public void Put_Headers_Into_T_BH_ListOfOneString(T_BH_ListOfOneString ref_Headers)
+         {
+             // Each step relies on AddOne adding exactly one item at the end. Count - 1 then
+             // indexes that new item. For example, a list holding 3 items grows to 4, and index 3
+             // is filled.
+             ref_Headers.AddOne();
+             // i_Len is the index of the item just added, not a length. It is recomputed after
+             // every AddOne because Count has grown by one.
+             int i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PturaShotefet;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PturaHadPeamit;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalPtura;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_Avtala;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_Sherim;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_NehutKlalit;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_NehutTeunatAvoda;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_Zikna;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_Nikui;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_BitLeumi_MasBriut;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalBitLeumi;
+
+             // The position of this caption must match the position of NumDb_Avoda_2_1 in
+             // Put_Data_Into_T_BH_ListOfOneDouble. Here it is the 12th entry, index 11 when the
+             // list starts empty.
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Avoda_2_1;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Avoda_2_2;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Kizva9aShotefet_Mukeret;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Kizva9aShotefet_Mezaka;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalKizva9aShotefet;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HivunKizva9a_Kadin_Mukeret;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HivunKizva9a_Kadin_Mezaka;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             // Position 19, index 18, paired with
+             // NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin in the data method.
+             ref_Headers[i_Len].S_Value = S_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Kadin_Mezaka;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HivunKizva9a_SheloKadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalHivunKizva9a;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Tagmulim_Kizva_Kadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Tagmulim_Kizva_SheloKadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Tagmulim_Hon_Kadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             // Paired by position with aNumDb_Tagmulim_Hon_SheloKadin, and the next caption with
+             // aNumDb_TotalTagmulim.
+             ref_Headers[i_Len].S_Value = S_Tagmulim_Hon_SheloKadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalTagmulim;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_KerenHishtalmut_Kadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_KerenHishtalmut_SheloKadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalKerenHishtalmut;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_TotalHivunAndMeshihahSheloKadin;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Pizuiim;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahPrusaFromPresentPrisa_Pizuiim;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HefresheiTelnofen;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PidionHufsha;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahPrusaFromPresentPrisa_PidionHufsha;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HefresheiKizva;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahPrusaFrom_HefresheiKizva;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HarataFromRezefKizva;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahPrusaFrom_HarataFromRezefKizva;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Kizva9bShotefet;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HivunKizva9b;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Anona;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahZkufa_HafrashotSozialiotInHesderPrisha;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HahnasahZkufa_Other;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_General_Not_YegiaIshit;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_SeharDiraInFixTax;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_SaleOfDira;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PidionSaveProgramZmudatMadad;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PidionSaveProgram_Not_ZmudatMadad;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PidionInvestmentInMenayot;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PolisaFinansit;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_KupatKemelLehashkaah;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_PizuiimOverTikra;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Inheritance;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_MimushPrevoiuosPizuiim;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_HaratahFromPrevoiuosRezefKizva;
+
+             // The last two entries, positions 58 and 59, close the block. Any new category
+             // appended after them must also be appended after the matching amounts in the data
+             // method.
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Benzug_NetPersonalGlobalSources_HadPeami;
+
+             ref_Headers.AddOne();
+             i_Len = ref_Headers.Count - 1;
+             ref_Headers[i_Len].S_Value = S_Benzug_NetPersonalGlobalSources_Hodshi;
+
+       }
+
+         /// <summary>
+         /// Appends 59 amounts to the end of ref_Data, in exactly the caption order of
+         /// Put_Headers_Into_T_BH_ListOfOneString. The two lists line up index by index only if
+         /// both start with the same count; starting from empty lists, the amount at index k
+         /// belongs to the caption at index k. Existing entries are kept, and ref_Data must not be
+         /// null.
+         /// </summary>
+         public void Put_Data_Into_T_BH_ListOfOneDouble(T_BH_ListOfOneDouble ref_Data)
+         {
+             // Same append-then-fill pattern as the header method: AddOne grows the list by one,
+             // and Count - 1 addresses the new item.
+             ref_Data.AddOne();
+             int i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PturaShotefet;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PturaHadPeamit;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_TotalPtura;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_Avtala;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_Sherim;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_NehutKlalit;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_NehutTeunatAvoda;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_Zikna;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_Nikui;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_BitLeumi_MasBriut;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_TotalBitLeumi;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Avoda_2_1;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Avoda_2_2;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Kizva9aShotefet_Mukeret;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Kizva9aShotefet_Mezaka;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_TotalKizva9aShotefet;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HivunKizva9a_Kadin_Mukeret;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HivunKizva9a_Kadin_Mezaka;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             // Position 19, matching S_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Kadin_Mezaka in
+             // the header list despite the different suffix order.
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HivunKizva9a_SheloKadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_TotalHivunKizva9a;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Tagmulim_Kizva_Kadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Tagmulim_Kizva_SheloKadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Tagmulim_Hon_Kadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             // Position 25 and 26, the "a"-prefixed fields, matching S_Tagmulim_Hon_SheloKadin and
+             // S_TotalTagmulim.
+             ref_Data[i_Len].NumDb_Value = aNumDb_Tagmulim_Hon_SheloKadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = aNumDb_TotalTagmulim;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_KerenHishtalmut_Kadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_KerenHishtalmut_SheloKadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_TotalKerenHishtalmut;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             // This single combined total sits between the study-fund group and the severance
+             // group. It appears at position 30 in both lists and must stay there to keep the
+             // pairing.
+             ref_Data[i_Len].NumDb_Value = NumDb_TotalHivunAndMeshihahSheloKadin;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Pizuiim;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahPrusaFromPresentPrisa_Pizuiim;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HefresheiTelnofen;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PidionHufsha;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahPrusaFromPresentPrisa_PidionHufsha;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HefresheiKizva;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahPrusaFrom_HefresheiKizva;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HarataFromRezefKizva;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahPrusaFrom_HarataFromRezefKizva;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Kizva9bShotefet;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HivunKizva9b;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Anona;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahZkufa_HafrashotSozialiotInHesderPrisha;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HahnasahZkufa_Other;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_General_Not_YegiaIshit;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_SeharDiraInFixTax;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_SaleOfDira;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PidionSaveProgramZmudatMadad;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PidionSaveProgram_Not_ZmudatMadad;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PidionInvestmentInMenayot;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PolisaFinansit;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_KupatKemelLehashkaah;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_PizuiimOverTikra;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Inheritance;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_MimushPrevoiuosPizuiim;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_HaratahFromPrevoiuosRezefKizva;
+
+             // The last two amounts, positions 58 and 59, pair with the last two captions.
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Benzug_NetPersonalGlobalSources_HadPeami;
+
+             ref_Data.AddOne();
+             i_Len = ref_Data.Count - 1;
+             ref_Data[i_Len].NumDb_Value = NumDb_Benzug_NetPersonalGlobalSources_Hodshi;
+
+        }
+
+        /// <summary>
+        /// This function get a Tlt_BH_IncomeExactType and according to this type, put in the property the Amount
+        /// </summary>
+        /// <param name="Amount">The amount</param>
+        /// <param name="incomeExactType">The exact income type, which selects the property to add the amount to</param>
+        public void AddAmountAccordingToIncomeType(double Amount, Tlt_BH_IncomeExactType incomeExactType)
+        {
+            // There is no default branch, so an income type not listed here is silently dropped
+            // and nothing is added. Each call adds to the running value with +=, and nothing
+            // resets the fields. Sending the same income twice counts it twice, and a negative
+            // Amount lowers the category.
+            switch (incomeExactType)
+            {
+                // Exactly what is Described below:
+                case Tlt_BH_IncomeExactType.Lt_PturaShotefet:
+                    this.NumDb_PturaShotefet += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PturaHadPeamit:
+                    this.NumDb_PturaHadPeamit += Amount;
+                    break;
+
+                // NumDb_TotalPtura is recomputed from PturaShotefet and PturaHadPeamit in
+                // PutValuesIn_TotalProperties_ByRef. An amount added here survives only until that
+                // call.
+                case Tlt_BH_IncomeExactType.Lt_TotalPtura:
+                    this.NumDb_TotalPtura += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_Avtala:
+                    this.NumDb_BitLeumi_Avtala += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_Sherim:
+                    this.NumDb_BitLeumi_Sherim += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_NehutKlalit:
+                    this.NumDb_BitLeumi_NehutKlalit += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_NehutTeunatAvoda:
+                    this.NumDb_BitLeumi_NehutTeunatAvoda += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_Zikna:
+                    this.NumDb_BitLeumi_Zikna += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_Nikui:
+                    this.NumDb_BitLeumi_Nikui += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_BitLeumi_MasBriut:
+                    this.NumDb_BitLeumi_MasBriut += Amount;
+                    break;
+
+                // NumDb_TotalBitLeumi is replaced by Make_TotalBitLeumi when the totals are
+                // recomputed, so an amount added here does not survive that step.
+                case Tlt_BH_IncomeExactType.Lt_TotalBitLeumi:
+                    this.NumDb_TotalBitLeumi += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Avoda_2_1:
+                    this.NumDb_Avoda_2_1 += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Avoda_2_2:
+                    this.NumDb_Avoda_2_2 += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Kizva9aShotefet_Mukeret:
+                    this.NumDb_Kizva9aShotefet_Mukeret += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Kizva9aShotefet_Mezaka:
+                    this.NumDb_Kizva9aShotefet_Mezaka += Amount;
+                    break;
+
+                // NumDb_TotalKizva9aShotefet is replaced by the sum of Mukeret and Mezaka when the
+                // totals are recomputed.
+                case Tlt_BH_IncomeExactType.Lt_TotalKizva9aShotefet:
+                    this.NumDb_TotalKizva9aShotefet += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HivunKizva9a_Kadin_Mukeret:
+                    this.NumDb_HivunKizva9a_Kadin_Mukeret += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HivunKizva9a_Kadin_Mezaka:
+                    this.NumDb_HivunKizva9a_Kadin_Mezaka += Amount;
+                    break;
+
+                // This enum value feeds the field with the longer name
+                // NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin, not a field named
+                // after the enum.
+                case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_HivunKizva9a_Kadin_Mezaka:
+                    this.NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HivunKizva9a_SheloKadin:
+                    this.NumDb_HivunKizva9a_SheloKadin += Amount;
+                    break;
+
+                // NumDb_TotalHivunKizva9a is replaced by the sum of its three parts when the
+                // totals are recomputed.
+                case Tlt_BH_IncomeExactType.Lt_TotalHivunKizva9a:
+                    this.NumDb_TotalHivunKizva9a += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Tagmulim_Kizva_Kadin:
+                    this.NumDb_Tagmulim_Kizva_Kadin += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Tagmulim_Kizva_SheloKadin:
+                    this.NumDb_Tagmulim_Kizva_SheloKadin += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Tagmulim_Hon_Kadin:
+                    this.NumDb_Tagmulim_Hon_Kadin += Amount;
+                    break;
+
+                // The target field carries the leading "a" (aNumDb_Tagmulim_Hon_SheloKadin). Every
+                // total that uses this value reads that field.
+                case Tlt_BH_IncomeExactType.Lt_Tagmulim_Hon_SheloKadin:
+                    this.aNumDb_Tagmulim_Hon_SheloKadin += Amount;
+                    break;
+
+                // aNumDb_TotalTagmulim is replaced by the sum of the four Tagmulim parts when the
+                // totals are recomputed.
+                case Tlt_BH_IncomeExactType.Lt_TotalTagmulim:
+                    this.aNumDb_TotalTagmulim += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_KerenHishtalmut_Kadin:
+                    this.NumDb_KerenHishtalmut_Kadin += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_KerenHishtalmut_SheloKadin:
+                    this.NumDb_KerenHishtalmut_SheloKadin += Amount;
+                    break;
+
+                // NumDb_TotalKerenHishtalmut is replaced by Kadin plus SheloKadin when the totals
+                // are recomputed.
+                case Tlt_BH_IncomeExactType.Lt_TotalKerenHishtalmut:
+                    this.NumDb_TotalKerenHishtalmut += Amount;
+                    break;
+
+                // NumDb_TotalHivunAndMeshihahSheloKadin is replaced by
+                // Make_TotalHivunAndMeshihahSheloKadin when the totals are recomputed.
+                case Tlt_BH_IncomeExactType.Lt_TotalHivunAndMeshihahSheloKadin:
+                    this.NumDb_TotalHivunAndMeshihahSheloKadin += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Pizuiim:
+                    this.NumDb_Pizuiim += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_Pizuiim:
+                    this.NumDb_HahnasahPrusaFromPresentPrisa_Pizuiim += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HefresheiTelnofen:
+                    this.NumDb_HefresheiTelnofen += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_HefresheiTelnofen:
+                    this.NumDb_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PidionHufsha:
+                    this.NumDb_PidionHufsha += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_PidionHufsha:
+                    this.NumDb_HahnasahPrusaFromPresentPrisa_PidionHufsha += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HefresheiKizva:
+                    this.NumDb_HefresheiKizva += Amount;
+                    break;
+
+                // The enum name has PresentPrisa, but the field is
+                // NumDb_HahnasahPrusaFrom_HefresheiKizva, without PresentPrisa.
+                case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_HefresheiKizva:
+                    this.NumDb_HahnasahPrusaFrom_HefresheiKizva += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HarataFromRezefKizva:
+                    this.NumDb_HarataFromRezefKizva += Amount;
+                    break;
+
+                // This feeds NumDb_HahnasahPrusaFrom_HarataFromRezefKizva.
+                // Make_Total_MeyegiahIshsit adds this field when includeHahnasahPrusa is true.
+                // MakeTotal leaves it out of its Part 7 list.
+                case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_HarataFromRezefKizva:
+                    this.NumDb_HahnasahPrusaFrom_HarataFromRezefKizva += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Kizva9bShotefet:
+                    this.NumDb_Kizva9bShotefet += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HivunKizva9b:
+                    this.NumDb_HivunKizva9b += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Anona:
+                    this.NumDb_Anona += Amount;
+                    break;
+
+                // The Zkufa enum values map to the NumDb_HahnasahZkufa_* fields. These are counted
+                // in Make_Total_MeyegiahIshsit, and in MakeTotal only through
+                // includeHahnasahZkufa.
+                case Tlt_BH_IncomeExactType.Lt_Zkufa_HafrashotSozialiotInHesderPrisha:
+                    this.NumDb_HahnasahZkufa_HafrashotSozialiotInHesderPrisha += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Zkufa_Other:
+                    this.NumDb_HahnasahZkufa_Other += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_General_Not_YegiaIshit:
+                    this.NumDb_General_Not_YegiaIshit += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_SeharDiraInFixTax:
+                    this.NumDb_SeharDiraInFixTax += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_SaleOfDira:
+                    this.NumDb_SaleOfDira += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PidionSaveProgramZmudatMadad:
+                    this.NumDb_PidionSaveProgramZmudatMadad += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PidionSaveProgram_Not_ZmudatMadad:
+                    this.NumDb_PidionSaveProgram_Not_ZmudatMadad += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PidionInvestmentInMenayot:
+                    this.NumDb_PidionInvestmentInMenayot += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_PolisaFinansit:
+                    this.NumDb_PolisaFinansit += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_KupatKemelLehashkaah:
+                    this.NumDb_KupatKemelLehashkaah += Amount;
+                    break;
+
+                // The enum name has "Pturim" but the field is NumDb_PizuiimOverTikra. Both names
+                // refer to the same amount.
+                case Tlt_BH_IncomeExactType.Lt_PizuiimPturimOverTikra:
+                    this.NumDb_PizuiimOverTikra += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Inheritance:
+                    this.NumDb_Inheritance += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_MimushPrevoiuosPizuiim:
+                    this.NumDb_MimushPrevoiuosPizuiim += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_HaratahFromPrevoiuosRezefKizva:
+                    this.NumDb_HaratahFromPrevoiuosRezefKizva += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Benzug_NetPersonalGlobalSources_HadPeami:
+                    this.NumDb_Benzug_NetPersonalGlobalSources_HadPeami += Amount;
+                    break;
+
+                case Tlt_BH_IncomeExactType.Lt_Benzug_NetPersonalGlobalSources_Hodshi:
+                    this.NumDb_Benzug_NetPersonalGlobalSources_Hodshi += Amount;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// This function is so, that after done with all the income in that year.
+        /// I call this function (after made all the income additions), to calculate how much is the total of each other category
+        /// </summary>
+        public void PutValuesIn_TotalProperties_ByRef()
+        {
+            // Call this only after every AddAmountAccordingToIncomeType call for the year. Each
+            // total is rebuilt from its component fields, so anything added straight to a Total
+            // field through the switch is overwritten here. Calling it again gives the same
+            // result, because the totals are never read as inputs.
+            this.NumDb_TotalPtura = this.Make_TotalPtura(this);
+            // Nikui and MasBriut are subtracted, not added. For example, Avtala 1000 + Sherim 500
+            // + Zikna 2000 − (Nikui 300 + MasBriut 100) = 3100. The total can go below zero when
+            // the deductions exceed the pensions.
+            this.NumDb_TotalBitLeumi = this.Make_TotalBitLeumi(this);
+            this.NumDb_TotalKizva9aShotefet = this.Make_TotalOfKizva9AShotefet(this);
+            this.NumDb_TotalHivunKizva9a = this.Make_TotalHivunKizva9a(this);
+            this.aNumDb_TotalTagmulim = this.Make_TotalTagmulim(this);
+            this.NumDb_TotalKerenHishtalmut = this.Make_TotalKerenHishtalmut(this);
+            // The SheloKadin parts summed here are also inside TotalHivunKizva9a, TotalTagmulim
+            // and TotalKerenHishtalmut. Adding these totals together would count those amounts
+            // twice.
+            this.NumDb_TotalHivunAndMeshihahSheloKadin = this.Make_TotalHivunAndMeshihahSheloKadin(this);
+        }
+
+        /// <summary>
+        /// Make total of Kizva9a - 'Makzava' in Hebrew.
+        /// הכנסות פטורות מקצבה - זכאות
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalOfKizva9AShotefet(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_Kizva9aShotefet_Mukeret + first.NumDb_Kizva9aShotefet_Mezaka;
+
+            // Return
+            return toReturn;
+        }
+
+
+        /// <summary>
+        /// Make total of HivunKizva9a.
+        /// הכנסות פטורות מקצבה - חיסכון
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalHivunKizva9a(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_HivunKizva9a_Kadin_Mukeret + first.NumDb_HivunKizva9a_Kadin_Mezaka + first.NumDb_HivunKizva9a_SheloKadin;
+
+            // Return
+            return toReturn;
+        }
+
+        /// <summary>
+        /// Make total of Tagmul - 'Tagmulim' in Hebrew.
+        /// סך הכנסות פטו'ב'רות ממרכיבי מעביד
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalTagmulim(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_Tagmulim_Kizva_Kadin + first.NumDb_Tagmulim_Kizva_SheloKadin +
+                 first.NumDb_Tagmulim_Hon_Kadin + first.aNumDb_Tagmulim_Hon_SheloKadin;
+
+            // Return
+            return toReturn;
+        }
+        
+        /// <summary>
+        /// Make total of keren hishtalmut
+        /// סך הכנסות פטורות מקרן השתלמות
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalKerenHishtalmut(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_KerenHishtalmut_Kadin + first.NumDb_KerenHishtalmut_SheloKadin;
+
+            // Return
+            return toReturn;
+        }
+
+        /// <summary>
+        ///  Make total hivun shelo kadin
+        /// סך הכנסות פטורות אשר אינן חוב'יות במס - שלא ממוטב ותגּמולים - שלא ממקוצרת
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalHivunAndMeshihahSheloKadin(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn =
+                first.NumDb_HivunKizva9a_SheloKadin + first.NumDb_Tagmulim_Kizva_SheloKadin + first.aNumDb_Tagmulim_Hon_SheloKadin + first.NumDb_KerenHishtalmut_SheloKadin;
+
+            // Return
+            return toReturn;
+        }
+
+        /// <summary>
+        /// Make total of Ptura.
+        /// סך הכנסות פטורות
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalPtura(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_PturaShotefet + first.NumDb_PturaHadPeamit;
+
+            // Return
+            return toReturn;
+        }
+        
+        /// <summary>
+        /// Make total of Leumi.
+        /// BitLeumi_...
+        /// </summary>
+        /// <param name="first">first value</param>
+        /// <returns>The total of the values</returns>
+        public double Make_TotalBitLeumi(T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_BitLeumi_Avtala + first.NumDb_BitLeumi_Sherim + first.NumDb_BitLeumi_NehutKlalit +
+                            first.NumDb_BitLeumi_NehutTeunatAvoda + first.NumDb_BitLeumi_Zikna 
+                           -(first.NumDb_BitLeumi_Nikui + first.NumDb_BitLeumi_MasBriut);
+            
+            // Return
+            return toReturn;
+        }
+
+        #region Additional Functions For Specific Cases
+            /// <summary>
+            /// Special function for this case, were we need to calc-cumulate the sum of values (which are mentioned below), 
+            /// and with additional 2 parameters, to check if we need to calc - cumulate the Pizuiim or HevderierShinuyeiMas - With/Without the sum of the discount (only for pizzuim!!)
+            /// </summary>
+            /// <param name="includePizuiim_And_HahnasahPrusaFromPizuiim">
+            /// True - Include the Values below " Value of Pizuiim and Discount Value Of Pizuiim ";
+            /// False - Don't put the Pizuiim + the discount of Pizuiim
+            /// </param>
+            /// <param name="includeHahnasahPrusa">
+            /// True - Include the Values below " Value of Pizuiim and Discount Value Of Pizuiim ", 
+            ///        and Include the Discount of HivunKizva9a_Mezaka_Kadin, HefresheiTelnofen, PidionHufsha, HefresheiKizva, HarataFrompattRezefKizvaShall_Emshich
+            /// False - Don't put the Values below " Value of Pizuiim and Discount Value Of Pizuiim ", and don't put the Discount of HivunKizva9a_Mezaka_Kadin, HefresheiTelnofen, PidionHufsha, HefresheiKizva, HarataFrompattRezefKizvaShall_Emshich
+            /// </param>
+            public double Make_Total_MeyegiahIshsit(bool includePizuiim_And_HahnasahPrusaFromPizuiim, bool includeHahnasahPrusa)
+        {
+            // Setting the output value
+            double toReturn = this.NumDb_BitLeumi_Avtala + this.NumDb_BitLeumi_NehutTeunatAvoda + this.NumDb_Avoda_2_1 + this.NumDb_Avoda_2_2 +
+                            this.NumDb_Kizva9aShotefet_Mezaka + this.NumDb_HivunKizva9a_Kadin_Mezaka + this.NumDb_HefresheiTelnofen + this.NumDb_PidionHufsha +
+                            this.NumDb_HefresheiKizva + this.NumDb_HarataFromRezefKizva + this.NumDb_HahnasahZkufa_HafrashotSozialiotInHesderPrisha +
+                            this.NumDb_HahnasahZkufa_Other + this.NumDb_HaratahFromPrevoiuosRezefKizva;
+
+            // If we want to put, include the Value of Pizuiim, and include the Discount Value Of Pizuiim
+            if (includePizuiim_And_HahnasahPrusaFromPizuiim)
+            {
+                // Put the Value of Pizuiim 
+                toReturn += this.NumDb_Pizuiim;
+            }
+
+            // If we want to put, include HivunKizva9a_Mezaka_Kadin, HefresheiTelnofen, PidionHufsha, HefresheiKizva, HarataFrompattRezefKizvaShall_Emshich
+            if (includeHahnasahPrusa)
+            {
+                // Cumulating the sum of the Discounts
+                toReturn += this.NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin +
+                    this.NumDb_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen +
+                    this.NumDb_HahnasahPrusaFromPresentPrisa_PidionHufsha + this.NumDb_HahnasahPrusaFrom_HefresheiKizva +
+                    this.NumDb_HahnasahPrusaFrom_HarataFromRezefKizva;
+
+                // Cumulating the sum of the Discounts and also  "Discount Of Pizuiim
+                if (includePizuiim_And_HahnasahPrusaFromPizuiim)
+                {
+                    // The Pizuiim discount is added only when both flags are true. With Pizuiim
+                    // 10000 and a Pizuiim discount of 4000, the flag pairs (true, true), (true,
+                    // false) and (false, true) add 14000, 10000 and 0 from these two fields. The
+                    // other discounts still follow includeHahnasahPrusa alone.
+                    toReturn += this.NumDb_HahnasahPrusaFromPresentPrisa_Pizuiim;
+                }
+            }
+
+            // return
+            return toReturn;
+        }
+
+        /// <summary>
+        /// Calculate all values in the income class, were it not englobes in Hoda'aOrIshur... 
+        /// Then Put it in "Not_Yegi'ah'Ishit"
+        /// </summary>
+        /// <returns>Addition of the sum of ~</returns>
+        public double Make_Total_Not_MeyegiahIshsit()
+        {
+            // Setting the output value
+            double toReturn = this.NumDb_General_Not_YegiaIshit + this.NumDb_Kizva9bShotefet + this.NumDb_HivunKizva9b;
+            
+                // Return
+            return toReturn;
+        }
+        #endregion
+
+        #region Other Income For Tikua Example - '0090 - Tikua Toshav Hozer' & '3200 - Tikua Toshav Hozer (Not Heb)'
+        /// <summary>
+        /// Calc the Total Other income
+        /// הכנסות אחרות
+        /// </summary>
+        /// <returns>
+        /// The exempt income, the Bituah Leumi pensions (Sherim, NehutKlalit, Zikna) minus Nikui and MasBriut,
+        /// the Mukeret, Tagmulim, HivunKizva9a_SheloKadin and KerenHishtalmut values, Anona, SeharDiraInFixTax,
+        /// the one-time incomes (sale, redemptions, policy, inheritance...) and the 2 Benzug_NetPersonalGlobalSources values
+        /// </returns>
+        public double Make_Total_OtherIncome()
+        {
+            //The tikshov asked: "סה"כ הכנסות אחרות".... (Total other income)
+            //Setting the output value
+            double toReturn = this.NumDb_PturaShotefet + this.NumDb_PturaHadPeamit + this.NumDb_BitLeumi_Sherim + this.NumDb_BitLeumi_NehutKlalit + this.NumDb_BitLeumi_Zikna
+                - (this.NumDb_BitLeumi_Nikui + this.NumDb_BitLeumi_MasBriut)
+                + this.NumDb_Kizva9aShotefet_Mukeret + this.NumDb_HivunKizva9a_Kadin_Mukeret
+                + this.NumDb_Tagmulim_Hon_Kadin + this.aNumDb_Tagmulim_Hon_SheloKadin + this.NumDb_Tagmulim_Kizva_Kadin + this.NumDb_Tagmulim_Kizva_SheloKadin
+                + this.NumDb_HivunKizva9a_SheloKadin + this.NumDb_KerenHishtalmut_Kadin
+                + this.NumDb_KerenHishtalmut_SheloKadin + this.NumDb_Anona
+                + this.NumDb_SeharDiraInFixTax + this.NumDb_SaleOfDira + this.NumDb_PidionSaveProgramZmudatMadad + this.NumDb_PidionSaveProgram_Not_ZmudatMadad
+                + this.NumDb_PidionInvestmentInMenayot + this.NumDb_PolisaFinansit + this.NumDb_KupatKemelLehashkaah
+                + this.NumDb_PizuiimOverTikra + this.NumDb_Inheritance + this.NumDb_MimushPrevoiuosPizuiim
+                + this.NumDb_Benzug_NetPersonalGlobalSources_HadPeami + this.NumDb_Benzug_NetPersonalGlobalSources_Hodshi;
+
+            // Return
+            return toReturn;
+        }
+        #endregion
+
+
+        /// <summary>
+        /// Make the total "Among Israel..." Tikshov
+        /// </summary>
+        /// <param name="includeBenzug_NetPersonalGlobalSources">If true, we will include in our calc, the values of our (2) Benzug_NetPersonalGlobalSources</param>
+        /// <param name="includePturaShotefet">If true, we will include in our calc, the value of PturaShotefet</param>
+        /// <param name="includePturaHadPeami">If true, we will include in our calc, the value of PturaHadPeami</param>
+        /// <param name="includeKizvaotBitLeumi">If true, we will include in our calc, the values of "Kizvaot Bituah Leumi", (Avtala, sherim, nehut klalit, nehut t.ovda, zikna minus)</param>
+        /// <param name="includeReductionOfBitLeumi">If true, we will include in our calc, the values of our nikui and masbriut values</param>
+        /// <param name="includeHahnasahPrusa">If true, we will include in our calc, the values of the hahnasah prusa(list of many)</param>
+        /// <param name="includeHahnasahZkufa">If true, we will include in our calc, the values of the hahnasah zkufa (2 values)</param>
+        /// <param name="includeHadPeami">If true, we will include in our calc, a full list of income</param>
+        public double MakeTotal(bool includeBenzug_NetPersonalGlobalSources, bool includePturaShotefet, bool includePturaHadPeami, bool includeKizvaotBitLeumi,
+            bool includeReductionOfBitLeumi, bool includeHahnasahPrusa,
+            bool includeHahnasahZkufa, bool includeHadPeami, T_BH_OneYearIncome_Details first)
+        {
+            // Setting the output value
+            double toReturn = first.NumDb_Avoda_2_1 + first.NumDb_Avoda_2_2 + first.NumDb_Kizva9aShotefet_Mukeret + first.NumDb_Kizva9aShotefet_Mezaka +
+                            first.NumDb_Kizva9bShotefet + first.NumDb_Anona + first.NumDb_General_Not_YegiaIshit + first.NumDb_SeharDiraInFixTax;
+
+            // Part 1 - (If needed) Add special Benzug...(2) property's, that are not really HadPeamit base.
+            if (includeBenzug_NetPersonalGlobalSources)
+            {
+                // Both Benzug values go in together under this one flag. There is no way to take
+                // the HadPeami one without the Hodshi one.
+                toReturn += first.NumDb_Benzug_NetPersonalGlobalSources_HadPeami;
+                toReturn += first.NumDb_Benzug_NetPersonalGlobalSources_Hodshi;
+            }
+
+            // Part 2 - If needed...PturaShotefet and PturaHadPeami
+            if (includePturaShotefet) { toReturn += first.NumDb_PturaShotefet; }
+            // PturaHadPeamit has its own flag, separate from includeHadPeami. Setting
+            // includeHadPeami does not bring it in.
+            if (includePturaHadPeami) { toReturn += first.NumDb_PturaHadPeamit; }
+
+            // Part 3 - If needed for the addition to the property - Kizvaot Bitu'ah leumi
+            if (includeKizvaotBitLeumi)
+            {
+                // These are the gross Bituah Leumi pensions only. Nikui and MasBriut come off only
+                // under includeReductionOfBitLeumi. The two flags are independent, so with the
+                // reduction flag on and this flag off, the deductions come off a sum that has no
+                // pensions in it.
+                toReturn += first.NumDb_BitLeumi_Avtala + first.NumDb_BitLeumi_Sherim + first.NumDb_BitLeumi_NehutKlalit
+                            + first.NumDb_BitLeumi_NehutTeunatAvoda + first.NumDb_BitLeumi_Zikna;
+            }
+
+            // Part 4 - Substracting from the property, the 2 defrent's. (nikui and masbriut)
+            if (includeReductionOfBitLeumi) { toReturn -= first.NumDb_BitLeumi_Nikui + first.NumDb_BitLeumi_MasBriut; }
+
+            // Part 5 - If Needed Add HadPeami.
+            // Makkubrim BE"KODEM
+            if (includeHadPeami)
+            {
+                // This list includes Pizuiim, HarataFromRezefKizva and
+                // HaratahFromPrevoiuosRezefKizva. It does not include HefresheiTelnofen, PidionHufsha
+                // or HefresheiKizva, so those three never appear in MakeTotal under any flag.
+                toReturn += first.NumDb_HivunKizva9a_Kadin_Mukeret + first.NumDb_HivunKizva9a_Kadin_Mezaka + first.NumDb_HivunKizva9a_SheloKadin + first.NumDb_Tagmulim_Kizva_Kadin +
+                            first.NumDb_Tagmulim_Kizva_SheloKadin + first.NumDb_Tagmulim_Hon_Kadin + first.aNumDb_Tagmulim_Hon_SheloKadin +
+                            first.NumDb_KerenHishtalmut_Kadin + first.NumDb_KerenHishtalmut_SheloKadin + first.NumDb_Pizuiim +
+                            first.NumDb_HarataFromRezefKizva + first.NumDb_HivunKizva9b + first.NumDb_SaleOfDira +
+                            first.NumDb_PidionSaveProgramZmudatMadad + first.NumDb_PidionSaveProgram_Not_ZmudatMadad +
+                            first.NumDb_PidionInvestmentInMenayot + first.NumDb_MimushPrevoiuosPizuiim + first.NumDb_PolisaFinansit
+                            + first.NumDb_KupatKemelLehashkaah + first.NumDb_PizuiimOverTikra + first.NumDb_Inheritance + first.NumDb_HaratahFromPrevoiuosRezefKizva;
+            }
+
+            // Part 6 - If Needed Add HahnasahZkufa.
+            //Makkubrim BE"KODEM
+            if (includeHahnasahZkufa)
+            {
+                // This flag adds both Zkufa values as a pair.
+                toReturn += first.NumDb_HahnasahZkufa_HafrashotSozialiotInHesderPrisha + first.NumDb_HahnasahZkufa_Other;
+            }
+
+            // Part 7 - If Needed Add HahnasahPrusaFromPresentPrisa.
+            //Makkubrim BE"KODEM
+            if (includeHahnasahPrusa)
+            {
+                // These are the five discount fields added here.
+                // NumDb_HahnasahPrusaFrom_HarataFromRezefKizva is not among them, so its amount
+                // never reaches MakeTotal. The Pizuiim discount is added here even when the base
+                // Pizuiim comes in only through includeHadPeami.
+                toReturn += first.NumDb_HahnasahPrusaFromPresentPrisa_Pizuiim + first.NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin
+                    + first.NumDb_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen + first.NumDb_HahnasahPrusaFromPresentPrisa_PidionHufsha + first.NumDb_HahnasahPrusaFrom_HefresheiKizva;
+            }
+
+            // Return the addition.
+            // Return
+            return toReturn;
+        }
+
+
+
+        #region Calculations (Overload)
+        /// <summary>
+        /// The function below adds the 2 values into a new instance, and returns it
+        /// </summary>
+        /// <param name="first">First value</param>
+        /// <param name="second">Second value</param>
+        public T_BH_OneYearIncome_Details AdditionWithNewInstance(T_BH_OneYearIncome_Details first, T_BH_OneYearIncome_Details second)
+        {
+            // First create a T_BH_OneYearIncome_Details, which we will use them in our Addition func below...
+            T_BH_OneYearIncome_Details toReturn = new T_BH_OneYearIncome_Details();
+
+            // Now it's pretty simple to send to the next func...
+            toReturn.AdditionByVar(first, second, toReturn); // We will put the output to the one we just created above!
+
+            // Return what we tolive
+            return toReturn;
+        }
+        #endregion
     }
 }

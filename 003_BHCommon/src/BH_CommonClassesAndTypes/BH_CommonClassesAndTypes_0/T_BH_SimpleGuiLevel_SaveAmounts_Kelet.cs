@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_LogOnSystem;
 using BH_Common;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0

@@ -1,10 +1,10 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Base_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using System.Diagnostics;
 using BH_Common.BH_CommonConst;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 {

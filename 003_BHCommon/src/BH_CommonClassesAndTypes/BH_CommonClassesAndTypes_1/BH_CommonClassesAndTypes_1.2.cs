@@ -9,7 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonUtils.BH_CommonUtils_0;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
 {

@@ -1,8 +1,6 @@
 #region using
 
 
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_2;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_System;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using BH_Common;
-using BH_Common.BH_CommonFunctions;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;

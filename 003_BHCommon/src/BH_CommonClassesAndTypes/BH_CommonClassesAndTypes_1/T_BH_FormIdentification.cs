@@ -1,6 +1,5 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Enums;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1

@@ -1,6 +1,5 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Enums;
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
 {
     /// <summary>

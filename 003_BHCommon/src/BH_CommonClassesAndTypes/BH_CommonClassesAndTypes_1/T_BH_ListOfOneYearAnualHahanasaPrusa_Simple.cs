@@ -2,7 +2,6 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using System;
-using BH_Common.BH_Common_MiscellaneousUtilities;
 
 
 

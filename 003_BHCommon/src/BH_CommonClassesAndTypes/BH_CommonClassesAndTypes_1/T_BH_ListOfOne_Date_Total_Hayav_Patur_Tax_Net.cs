@@ -1,4 +1,3 @@
-using BH_Common.BH_Common_MiscellaneousUtilities;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;

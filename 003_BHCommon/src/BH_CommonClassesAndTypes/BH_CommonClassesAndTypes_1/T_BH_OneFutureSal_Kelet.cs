@@ -7,7 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LP;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 

@@ -2,9 +2,7 @@
 
 using System;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TablesIndexsDefines;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InfoForErrorMessage;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -16,11 +14,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_2_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_1_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_0_ForNameSpace;
-using BH_Common.BH_Common_ErrorAPIs.BH_Common_ErrorAPIs_1_ForNameSpace;
-using BH_Common.BH_Common_ErrorAPIs.BH_Common_ErrorAPIs_0_ForNameSpace;
 
 #endregion
 

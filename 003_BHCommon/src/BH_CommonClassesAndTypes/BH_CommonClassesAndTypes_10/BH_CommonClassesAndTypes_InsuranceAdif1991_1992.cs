@@ -10,7 +10,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_Exceptions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;

@@ -1,5 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseByte;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
@@ -9,7 +8,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseWithSql;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
   {

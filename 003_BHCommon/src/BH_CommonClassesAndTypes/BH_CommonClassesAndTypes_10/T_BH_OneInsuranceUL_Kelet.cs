@@ -1,7 +1,6 @@
 using System;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseByte;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
@@ -17,16 +16,9 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseWithSql;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_3_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_4_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_5_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_6_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_7_ForNameSpace;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
   {

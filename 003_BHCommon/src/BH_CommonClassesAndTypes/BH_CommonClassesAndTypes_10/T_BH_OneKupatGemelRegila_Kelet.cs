@@ -1,7 +1,6 @@
 using System;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.BH_CommonClassesAndTypes_BaseOne_GeneralCommonClasses;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;

@@ -1,18 +1,14 @@
 using System.Linq;
-using BH_Common.BH_CommonConst.BH_CommonConst_4_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_3_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonConst.BH_CommonConst_8_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonConst.BH_CommonConst_3_ForNameSpace;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 {

@@ -9,7 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicGroupOf_SimpleStructs;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
@@ -21,7 +20,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
 
-using BH_Common.BH_Log;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
 {

@@ -2,6 +2,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using System;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
 {

@@ -1,5 +1,6 @@
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
 {

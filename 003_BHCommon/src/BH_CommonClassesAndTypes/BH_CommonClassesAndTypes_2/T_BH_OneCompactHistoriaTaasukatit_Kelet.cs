@@ -2,7 +2,6 @@ using System;
 
 using System.Xml.Serialization;
 
-using BH_Common.BH_CommonManager;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;

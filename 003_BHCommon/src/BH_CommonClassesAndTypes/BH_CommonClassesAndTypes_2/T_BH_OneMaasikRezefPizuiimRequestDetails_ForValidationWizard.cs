@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonManager;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;

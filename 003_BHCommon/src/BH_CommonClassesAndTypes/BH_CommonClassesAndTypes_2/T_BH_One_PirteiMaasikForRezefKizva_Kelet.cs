@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using BH_Common.BH_CommonManufacturer;
 
 
 using BH_Common.BH_CommonConst;
@@ -11,9 +10,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonLogger;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonUtils.BH_CommonUtils_DateAndTime;
 
 
 

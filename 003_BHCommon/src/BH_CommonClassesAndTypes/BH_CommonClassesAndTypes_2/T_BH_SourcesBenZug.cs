@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ST;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;

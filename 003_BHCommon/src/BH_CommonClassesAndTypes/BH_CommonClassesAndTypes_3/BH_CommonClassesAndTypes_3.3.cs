@@ -1,6 +1,5 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseTwo;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -8,7 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_Basic;
 
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3

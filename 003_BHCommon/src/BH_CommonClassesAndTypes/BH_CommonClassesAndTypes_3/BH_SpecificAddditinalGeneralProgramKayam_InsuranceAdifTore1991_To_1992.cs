@@ -1,7 +1,6 @@
 using System;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonSerializeClasses;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;

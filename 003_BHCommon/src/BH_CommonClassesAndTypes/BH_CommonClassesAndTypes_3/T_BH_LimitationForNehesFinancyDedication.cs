@@ -5,9 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicRequestPerson;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BhikoretAndCalcClasses;
-using BH_Common.BH_Interfaces;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 {

@@ -2,15 +2,12 @@ using System;
 using System.Xml.Serialization;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_One;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicRequestPerson;
-using BH_Common.BH_Interfaces;
 
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3

@@ -4,7 +4,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_1;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 {

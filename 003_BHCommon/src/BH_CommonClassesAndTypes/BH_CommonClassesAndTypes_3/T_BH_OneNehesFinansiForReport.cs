@@ -2,13 +2,8 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicCommon_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BankIgul_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Common_ForNameSpace;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 {

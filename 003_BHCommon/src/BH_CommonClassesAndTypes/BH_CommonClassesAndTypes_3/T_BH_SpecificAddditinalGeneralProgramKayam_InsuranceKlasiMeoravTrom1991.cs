@@ -4,7 +4,6 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2; 
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Extentions_2;    
     
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     

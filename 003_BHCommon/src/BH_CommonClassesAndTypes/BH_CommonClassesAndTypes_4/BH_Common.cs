@@ -3,16 +3,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
     using BH_Common;
     using BH_Common.BH_CommonClassesAndTypes;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonList.BH_CommonList_BasicErrors_1;
 
-    using BH_Common.BH_CommonList.BH_CommonList_LT;
 
       public class T_BH_KizvaMukeretCalculation_ListOfOne_ProgramFullDetails_Kelet : T_BH_List<T_BH_KizvaMukeretCalculation_One_ProgramFullDetails_Kelet>
     {

@@ -2,8 +2,6 @@ using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 

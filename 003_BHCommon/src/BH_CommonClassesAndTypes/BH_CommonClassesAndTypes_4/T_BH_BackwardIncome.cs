@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonLocalization_Local;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 

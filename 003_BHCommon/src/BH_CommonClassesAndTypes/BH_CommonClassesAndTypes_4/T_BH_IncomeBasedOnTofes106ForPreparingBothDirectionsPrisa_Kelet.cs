@@ -5,7 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_StatusOfSingeltonTypeInstatiatedException;
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
 {
 	/// <summary>

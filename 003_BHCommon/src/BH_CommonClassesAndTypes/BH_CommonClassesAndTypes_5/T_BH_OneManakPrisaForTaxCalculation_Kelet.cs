@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using BH_Common.BH_CommonHelperClasses;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -13,7 +12,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 
 
-using BH_Common.BH_CommonInterfaces;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
 {

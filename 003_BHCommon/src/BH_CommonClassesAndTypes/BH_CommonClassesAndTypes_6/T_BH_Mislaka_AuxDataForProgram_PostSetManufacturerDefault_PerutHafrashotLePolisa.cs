@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonText;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -10,11 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_0_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_1_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_2_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_4_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_6_ForNameSpace;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
 {

@@ -2,16 +2,11 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_x;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7 {
 

@@ -1,7 +1,5 @@
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonFile;
-using BH_Common.BH_CommonLog;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7

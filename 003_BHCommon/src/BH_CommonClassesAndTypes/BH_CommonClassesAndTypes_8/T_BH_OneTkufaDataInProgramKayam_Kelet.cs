@@ -6,7 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonFunction;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_Tikrot_ForNameSpace;
 

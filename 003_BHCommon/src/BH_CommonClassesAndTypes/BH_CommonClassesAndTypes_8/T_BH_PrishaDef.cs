@@ -1,7 +1,3 @@
-using BH_Common.BH_CommonAccounts.BH_CommonAccounts_PaturGerinitIName_1;
-using BH_Common.BH_CommonAccounts.BH_CommonAccounts_PaturGerinitIName_3;
-using BH_Common.BH_CommonAccounts.BH_CommonAccounts_PrashAction;
-using BH_Common.BH_CommonAccounts.BH_CommonAccounts_PrashActionForTaxPrograms_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -10,13 +6,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_GBC;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonKeyedClassesAndTypes.BH_CommonKeyedClassesAndTypes_4;
-using BH_Common.BH_CommonLog.BH_CommonLog_Basic_01;
-using BH_Common.BH_CommonLog.BH_CommonLogMessages_0;
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8
 {
     /// <summary>

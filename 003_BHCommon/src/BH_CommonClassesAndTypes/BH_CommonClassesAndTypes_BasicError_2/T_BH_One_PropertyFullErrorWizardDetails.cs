@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonEnumsAndIntegers;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2
 {

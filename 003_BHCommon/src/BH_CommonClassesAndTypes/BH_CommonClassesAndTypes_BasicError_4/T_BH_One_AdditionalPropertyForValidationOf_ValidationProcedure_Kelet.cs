@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using BH_Common.BH_CommonConstantsAndDB.BH_CommonConstantsAndDB_2;
-using BH_Common.BH_CommonConstantsAndDB.BH_CommonConstantsAndDB_3.BH_TofesConstantsAndDB_2_WizConstantsAndDB;
-using BH_Common.BH_CommonConstantsAndDB.BH_CommonConstantsAndDB_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;

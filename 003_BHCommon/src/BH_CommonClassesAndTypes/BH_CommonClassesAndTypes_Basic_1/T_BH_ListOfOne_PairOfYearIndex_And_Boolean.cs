@@ -1,7 +1,6 @@
 using System;
 
 
-using BH_Common.BH_CommonFunctions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 
 

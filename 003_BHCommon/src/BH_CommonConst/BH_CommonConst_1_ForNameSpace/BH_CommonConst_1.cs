@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonClasses.BH_CommonClasses_21;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -7,17 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_12;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_15;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_18;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_2;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_4;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_5;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_6;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_7;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_8;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_9;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_1;
 
 namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
 {

@@ -2,7 +2,6 @@ using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonConst.BH_CommonConst_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonConst.BH_CommonConst_Key_ForNameSpace

@@ -12,16 +12,12 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_Key_Nehasim_ForNameSpace;
 
-using BH_Common.BH_CommonConst.BH_CommonConst_Lists;
-using BH_Common.BH_CommonConst.BH_CommonConst_Strings;
 
-using BH_Common.BH_CommonFuncs.BH_CommonFuncs_BH;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 
-using BH_Common.BH_CommonObjects.BH_CommonObjects_1;
 
 namespace BH_Common.BH_CommonConst.BH_CommonConst_Key_Nehasim_ForNameSpace
 {

@@ -1,12 +1,10 @@
 namespace BH_Common.BH_CommonConst.BH_CommonConst_Key_T161_161A_116C_ForNameSpace
 {
-    using BH_Common.BH_CommonLib;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_7_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
     
     /// <summary>
     /// Holds the built-in temporary licence code pairs. The static constructor runs once, before

@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_CommonService;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 
 namespace BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_PensiaVatikaMeuzenet_ForNameSpace

@@ -1,5 +1,7 @@
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_5 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceYashir_1_ForNameSpace
 {

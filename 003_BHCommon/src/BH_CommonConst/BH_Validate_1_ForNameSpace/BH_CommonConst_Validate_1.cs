@@ -1,7 +1,5 @@
-using BH_CommonConst.BH_CommonConst_Enum;
 
 
-using BH_Common.BH_CommonXml.BH_CommonXml_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 
 

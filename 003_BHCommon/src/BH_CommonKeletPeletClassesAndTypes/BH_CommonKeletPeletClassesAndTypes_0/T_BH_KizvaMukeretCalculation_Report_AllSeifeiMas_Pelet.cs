@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_MetaData_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
 namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0

@@ -1,5 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_MetaData_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 

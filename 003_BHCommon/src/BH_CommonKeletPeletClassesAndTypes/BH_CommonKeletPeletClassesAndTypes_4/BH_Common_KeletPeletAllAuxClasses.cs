@@ -1,9 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicUiClasses;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Messages_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Messages_1;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
 
 // ReSharper disable InconsistentNaming

@@ -1,9 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using BH_Common.BH_CommonConstantsAndDB.BH_CommonConstantsAndDB_2;
-using BH_Common.BH_CommonConstantsAndDB.BH_CommonConstantsAndDB_3.BH_TofesConstantsAndDB_2_WizConstantsAndDB;
-using BH_Common.BH_CommonConstantsAndDB.BH_CommonConstantsAndDB_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;

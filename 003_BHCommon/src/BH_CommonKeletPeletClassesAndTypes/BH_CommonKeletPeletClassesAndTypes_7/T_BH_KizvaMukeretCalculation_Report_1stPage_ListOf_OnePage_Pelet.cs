@@ -1,4 +1,3 @@
-using BH_CommonConst.BH_CommonConst_Enum;
 
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_6;

@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
     /// by field group. Each call that depends on the kind of plan is given the same family value,
     /// so the copied data is read as belonging to that plan kind.
     /// </summary>
-    public static class BH_CommonKeletUnit_10
+    public static partial class BH_CommonKeletUnit_10
     {
         /// <summary>
         /// Fills the target plan from the input record. Interest here uses the dual interest copy,

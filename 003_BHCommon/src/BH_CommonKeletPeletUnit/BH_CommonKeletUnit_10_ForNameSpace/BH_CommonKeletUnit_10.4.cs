@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
     using BH_CommonKeletUnit_5_ForNameSpace;
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    public static class BH_CommonKeletUnit_10
+    public static partial class BH_CommonKeletUnit_10
     {
         /// <summary>
         /// Copies one entered general post-1995 pension plan into its calculation record, section

@@ -9,7 +9,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
     /// signature changes. Destination objects are filled in place and are not replaced, so callers
     /// must pass fully built destination records.
     /// </summary>
-    public static class BH_CommonKeletUnit_10
+    public static partial class BH_CommonKeletUnit_10
     {
         /// <summary>
         /// The update flag decides how the shared copier treats future data. This method only

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
     /// helpers. Each method reads General and CurrentSave on both arguments, so neither argument
     /// nor these members may be null.
     /// </summary>
-    public static class BH_CommonKeletUnit_10
+    public static partial class BH_CommonKeletUnit_10
     {
         // from unit 10 we have T_BH_OnePensiaKlalitPost1995 and T_BH_OnePensiaKlalitPost1995_Kelet
         public static void P_BH_Put_OnePensiaKlalitPost1995_SimpleGui_Into_OnePensiaKlalitPost1995_Kelet(

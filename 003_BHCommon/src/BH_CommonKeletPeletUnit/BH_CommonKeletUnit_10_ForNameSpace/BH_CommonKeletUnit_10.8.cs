@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 	using BH_CommonKeletUnit_3 = BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace.BH_CommonKeletUnit_3;
 	using BH_CommonKeletUnit_6 = BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace.BH_CommonKeletUnit_6;
 
-	public static class BH_CommonKeletUnit_10	// BH_10
+	public static partial class BH_CommonKeletUnit_10	// BH_10
 	{
 		#region More Copy Functions For SimpleGui
 // BH_10

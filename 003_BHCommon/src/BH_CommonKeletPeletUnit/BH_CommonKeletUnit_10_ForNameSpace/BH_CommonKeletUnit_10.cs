@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
     /// passed down, and which interest and specific-program routines are called. A change made to
     /// one body usually has to be repeated in the other three.
     /// </summary>
-    public static class BH_CommonKeletUnit_10
+    public static partial class BH_CommonKeletUnit_10
     {
         /// <summary>
         /// Copies one KlasiMeoravTrom1991 record. The destination is passed by value even though

@@ -2,16 +2,11 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_x;
 
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
@@ -22,7 +17,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace {
   /// _Kelet form. Each method overwrites the fields of a target the caller already holds; nothing
   /// is created here. A null source or target throws NullReferenceException on the first access.
   /// </summary>
-  public static class BH_CommonKeletUnit_1 //.BH_CommonKeletUnit_1_ForNameSpace.{
+  public static partial class BH_CommonKeletUnit_1 //.BH_CommonKeletUnit_1_ForNameSpace.{
   {//BH_CommonKeletUnit_1
 
     /// <summary>

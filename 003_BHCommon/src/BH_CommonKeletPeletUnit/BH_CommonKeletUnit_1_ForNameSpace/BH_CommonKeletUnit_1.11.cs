@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// writes into a target object the caller already owns and returns nothing, so the caller must
     /// create the target first and passes no ownership.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         /// <summary>
         /// Load direction for the clearing-house employee details. Free-text and number fields are

@@ -1,9 +1,11 @@
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
 {
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         /// <summary>
         /// Reads a stored demand-index record into its in-memory form. Both records must already

@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// parameters, so the callee can never replace them. A null source or target fails on the first
     /// member access.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         /// <summary>
         /// Two options are translated to internal types, and the annual zikui amount is copied

@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// raises NullReferenceException at the first field access. No method checks ranges or
     /// validates values; numbers pass through unchanged.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         /// <summary>
         /// Copies a benefit start date from the input form to the internal form. The date and the

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// pass non-null instances, because the first member access on either one throws
     /// NullReferenceException otherwise.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         /// <summary>
         /// Copies every saved amount from the internal form into the Kelet form. Numeric fields

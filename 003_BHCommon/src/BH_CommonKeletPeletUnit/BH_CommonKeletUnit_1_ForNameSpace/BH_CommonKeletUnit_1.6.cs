@@ -1,28 +1,11 @@
 using System.Xml.Serialization;
 
-using BHToolsUnitSpace;
 
-using BH_DB_GlobalParameters;
 
-using BH_DB_ValuesParameters;
-using BH_DB_General;
-using BH_DB_Simulation;
-using BH_DB_LifeMaslulim;
-using BH_DB_Ability;
-using BH_EzerimUnitSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_3;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_5.BH_CommonCollections_5_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.BH_CommonClassesAndTypes_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Collecions_4;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_0.BH_CommonCollections_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_UUUUU_By_System_SortedDictionary.BH_CommonCollections_1;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_5;
-using BH_Common.BH_CommonCollections.BH_CommonCollections_4;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
 {
@@ -34,7 +17,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// is null, the first member access throws NullReferenceException, and no field of the target
     /// is written before that.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         #region // T_BH_ProgramGeneralDetailsForMekademHamaratHonLekizvaAndHivun
         #region //   P_BH_Put_ProgramGeneralDetailsForMekademHamaratHonLekizvaAndHivun_Into_ProgramGeneralDetailsForMekademHamaratHonLekizvaAndHivun_Kelet

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// be added to the other or a round trip loses it. Targets are filled in place: the caller owns
     /// and supplies the destination object, and no new object is created here.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
        {
         /// <summary>
         /// Copies one report line into its Pelet form. Text and indentation are copied as they are;

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
   /// writes into an existing target object passed by the caller and returns nothing; fields not
   /// named in a method are left as they were on the target.
   /// </summary>
-  public static class BH_CommonKeletUnit_1
+  public static partial class BH_CommonKeletUnit_1
   {
     #region P_BH_Put_DuplicateOneProgramKayam_Instructions_Kelet_Into_DuplicateOneProgramKayam_Instructions
     /// <summary>

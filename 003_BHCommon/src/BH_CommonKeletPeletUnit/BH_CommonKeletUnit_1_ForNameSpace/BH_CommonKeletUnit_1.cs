@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
     /// and the working records carry them as typed options, so every option field passes through a
     /// converter in BH_CommonUnits_General_0_Lt. Plain numbers and dates are copied as they are.
     /// </summary>
-    public static class BH_CommonKeletUnit_1
+    public static partial class BH_CommonKeletUnit_1
     {
         /// <summary>
         /// Fills one working kid from one input kid. The caller passes the kid's position in the

@@ -1,6 +1,5 @@
 using BH_BH_CommonKeletUnit_0_ForNameSpace = BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_0_ForNameSpace.BH_CommonKeletUnit_0;
 
-using BH_BH_CommonUnits_Files_0_Path_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_Files_0_Path_ForNameSpace.BH_CommonUnits_Files_0_Path;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace
 {

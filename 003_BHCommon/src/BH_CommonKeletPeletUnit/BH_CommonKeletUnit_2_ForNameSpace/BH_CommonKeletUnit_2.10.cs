@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
     /// input/output (Kelet/Pelet) form. Every method writes into its second parameter and only
     /// reads from the first.
     /// </summary>
-    public static class BH_CommonKeletUnit_2
+    public static partial class BH_CommonKeletUnit_2
     {
         /// <summary>
         /// Fills the output form of the general plan settings from the internal record. Only the

@@ -7,7 +7,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
-    public static class BH_CommonKeletUnit_2 {
+    public static partial class BH_CommonKeletUnit_2 {
         /// <summary>
         /// Reads last-deposit details from the exchange form into the internal form. The amounts
         /// and the two date strings are copied unchanged, the deposit kind is translated, and the

@@ -1,19 +1,12 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using BH_Common.BH_CommonDate.BH_CommonDate_8_1_ForNameSpace;
-using BH_Common.BH_CommonDictionaryMultiLeveled.BH_CommonDictionaryMultiLeveled_0;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_4_ForNameSpace;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_GBC;
-using BH_Common.BH_CommonList.BH_CommonList_GBC_8_1;
-using BH_Common.BH_CommonList.BH_CommonList_KeyedBaseList;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonXmlAccess;
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
 {
-    public static class BH_CommonKeletUnit_2
+    public static partial class BH_CommonKeletUnit_2
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
     /// Each method writes into a target object the caller has already created, and never replaces
     /// it.
     /// </summary>
-    public static class BH_CommonKeletUnit_2
+    public static partial class BH_CommonKeletUnit_2
     {
         #region Public_Static_Functions
 

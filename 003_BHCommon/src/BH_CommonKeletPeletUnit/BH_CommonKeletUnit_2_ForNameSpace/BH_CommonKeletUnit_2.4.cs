@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
     /// written into members of the target and CopyFrom is called on them. None of these methods
     /// creates a new target.
     /// </summary>
-    public static class BH_CommonKeletUnit_2
+    public static partial class BH_CommonKeletUnit_2
     {
         /// <summary>
         /// Fills an existing UL target from its _Kelet source. The two Lt_ fields go through the

@@ -1,6 +1,6 @@
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
 {
-    public static class BH_CommonKeletUnit_2
+    public static partial class BH_CommonKeletUnit_2
     {
         /// <summary>
         /// Copies one earlier severance-pay record that is outside pension continuity into its

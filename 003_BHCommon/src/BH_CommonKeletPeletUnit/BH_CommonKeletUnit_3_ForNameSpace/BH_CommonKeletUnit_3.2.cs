@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
     /// MekadmeiHamaratHonLekizvaAndHivun method convert only from the _Kelet form. Their loops do
     /// not clear the target list, unlike the FuturePayment loops.
     /// </summary>
-    public static class BH_CommonKeletUnit_3
+    public static partial class BH_CommonKeletUnit_3
     {
         //==========================================================================
         #region Public Methodes

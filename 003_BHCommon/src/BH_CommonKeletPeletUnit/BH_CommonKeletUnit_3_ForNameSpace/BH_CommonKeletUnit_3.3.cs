@@ -6,12 +6,11 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 {
-    public static class BH_CommonKeletUnit_3
+    public static partial class BH_CommonKeletUnit_3
     {
         /// <summary>
         /// Converts one capital-accumulation and annuity program into its exchange form. The yes/no

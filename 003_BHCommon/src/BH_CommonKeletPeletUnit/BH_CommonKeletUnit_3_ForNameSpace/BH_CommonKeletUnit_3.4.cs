@@ -1,7 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_KLT;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
     /// one record at a time. Each method overwrites only the target fields it assigns. Any other
     /// field of the ref target keeps the value the caller passed in.
     /// </summary>
-    public static class BH_CommonKeletUnit_3
+    public static partial class BH_CommonKeletUnit_3
     {
         //--------------------------------------------------------------------------
         #region P_BH_Put... _Into_... -  OneKupatKemelLehashkaah_Kelet & OneKupatKemelLehashkaah

@@ -5,10 +5,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_Temp_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_Messages_ForNameSpace;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace {
 	/// <summary>
@@ -16,7 +14,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace {
 	/// one writes into an existing target object that the caller supplies and does not allocate it,
 	/// so nested targets must already exist or the copy fails with a NullReferenceException.
 	/// </summary>
-	public static class BH_CommonKeletUnit_3 
+	public static partial class BH_CommonKeletUnit_3 
 	{
      /// <summary>
      /// This copies one severance usage record from the exchange form into the working form. The

@@ -1,6 +1,5 @@
 using System;
 
-using DynamicBatchesFrameWork.MySetOfClasses;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
@@ -16,7 +15,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
     /// target first and then rebuilds it from the source, one element at a time, so no stale
     /// entries from an earlier fill survive.
     /// </summary>
-    public static class BH_CommonKeletUnit_3
+    public static partial class BH_CommonKeletUnit_3
     {
 
         /// <summary>
@@ -114,8 +113,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
               {
 
                 ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.Takzir.AddOne();
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.Takzir[i];
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.Takzir[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.Takzir[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.Takzir[i];
 
                 // Per-element Takzir copy from Kelet to working form.
                 BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet_Into_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir(
@@ -155,8 +154,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
               {
 
                 ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.Takzir.AddOne();
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.Takzir[i];
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.Takzir[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.Takzir[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.Takzir[i];
                 // Per-element Takzir copy from working form to Kelet.
                 BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Into_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet(
                  bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir,

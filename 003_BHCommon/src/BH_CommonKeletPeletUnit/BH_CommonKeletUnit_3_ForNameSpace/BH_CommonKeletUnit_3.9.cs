@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
     /// form. Option values become int codes on the way out and are decoded back on the way in.
     /// Every method fills an existing target object passed in by the caller and returns nothing.
     /// </summary>
-    public static class BH_CommonKeletUnit_3
+    public static partial class BH_CommonKeletUnit_3
     {
         #region >>> MyRegion P_BH_Put_T_BH_OneSimpleGuiGeneralProgram_T_BH_SimpleGuiLevel_GeneralProgramKayam_Into_T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet
 

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 	/// writes into a target object the caller already created; nested members of the target must
 	/// already exist, because they are filled in place and never replaced.
 	/// </summary>
-	public static class BH_CommonKeletUnit_3
+	public static partial class BH_CommonKeletUnit_3
 	{
 		/// <summary>
 		/// Loads one existing program from its stored record into a working model. Enumerated

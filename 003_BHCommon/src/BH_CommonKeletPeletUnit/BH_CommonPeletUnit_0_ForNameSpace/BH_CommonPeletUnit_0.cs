@@ -1,10 +1,8 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Excel_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_2_ForNameSpace;
 
 namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonPeletUnit_0_ForNameSpace
 {

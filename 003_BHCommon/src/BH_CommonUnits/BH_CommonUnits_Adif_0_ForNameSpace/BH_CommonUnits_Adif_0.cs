@@ -14,14 +14,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Adif_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tuhzot_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tuhzot_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tuhzot_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tuhzot_4_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_YatzaBetahalim_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_YatzaBetahalim_MF_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_YatzaBetahalim_MF_1_ForNameSpace;
 
 #endregion USINGS
 

@@ -4,14 +4,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_BituahLeumi_0_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.BH_CommonClassesAndTypes_3_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.BH_CommonClassesAndTypes_4_0;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_RandomElements_LT;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_FormatOrConvertOrRound_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
-    using BH_Common.BH_CommonUnits_LT;
 
 
 

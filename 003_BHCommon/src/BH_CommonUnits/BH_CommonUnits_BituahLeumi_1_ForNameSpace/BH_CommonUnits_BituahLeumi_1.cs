@@ -1,6 +1,5 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_14_ForNameSpace;
 using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_BituahLeumi_1_ForNameSpace

@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_BituahLeumi_3_ForNameSpace
 {

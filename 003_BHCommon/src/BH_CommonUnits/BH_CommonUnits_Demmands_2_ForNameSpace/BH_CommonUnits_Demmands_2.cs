@@ -7,8 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Demmands_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Demmands_2_ForNameSpace;
 

@@ -4,9 +4,8 @@ using System.Reflection.Emit;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.BH_Basic_String_13_ForNameSpace.BH_Basic_String_13_ClassLogic;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.BH_Basic_DateTime_18_ForNameSpace.BH_Basic_DateTime_18_ClassLogic;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace
 {
     /// <summary>

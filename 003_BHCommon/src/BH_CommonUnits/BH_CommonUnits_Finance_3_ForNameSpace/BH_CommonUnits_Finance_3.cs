@@ -7,8 +7,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Config;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Config_0_ForNameSpace;
 
 
 

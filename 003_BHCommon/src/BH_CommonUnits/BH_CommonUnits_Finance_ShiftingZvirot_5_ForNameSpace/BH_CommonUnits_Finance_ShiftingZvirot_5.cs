@@ -4,26 +4,14 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_ShiftingZvirot_5_ForNa
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.BH_CommonClassesAndTypes_5_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_RandomElements_LT;
     using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_CountingElements_BH_CommonUnits_CountingElements_1;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_CountingElements_BH_CommonUnits_CountingElements_2;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_FormatOrConvertOrRound_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_BH_CommonUnits_Finance_0.BH_CommonUnits_Finance_0_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_4_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_MashachKavua_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_HandlingTables_8_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_IL_HistoryResh_4_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Policot_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Rows_Object_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_5_ForNameSpace;
-    using BH_Common.BH_CommonUnits_LT;
 
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// the "unrecognised option" text) instead of throwing, so callers never see an exception for
     /// an unknown code.
     /// </summary>
-    public static class  BH_CommonUnits_General_0_Lt
+    public static partial class  BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// Returns the Hebrew display name for an exact income type. A member with no case here,

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// Otherwise it reads as Null, writes as the fallback code, and shows the "unknown option"
     /// label.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// Returns the Hebrew display name of a colour. The ten future colour entries already have

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// and its enum member must stay paired the same way in the decoder and the encoder. Otherwise
     /// a value saved and read back comes back as a different setting.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSiumTashlum

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// Hebrew display text. Each decoder and its encoder must use the same numbers, because the
     /// integers are what is stored.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// Returns the Hebrew display name of a fund family. Lt_OptionThatWillReturnNoString

@@ -9,7 +9,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// position maps back to itself only when the forward and reverse switches of the same list
     /// agree, so a case added to one side must be added to the other.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         //*****************************************************************************************************
         //עיבוד הוראות מועד מימוש

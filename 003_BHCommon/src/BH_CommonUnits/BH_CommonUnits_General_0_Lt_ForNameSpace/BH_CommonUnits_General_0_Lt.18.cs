@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// differs between pairs for the same enum, so a stored code must be read with the converter of
     /// the same context.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
 
         /// <summary>

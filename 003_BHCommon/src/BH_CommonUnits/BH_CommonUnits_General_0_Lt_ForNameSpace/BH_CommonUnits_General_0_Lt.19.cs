@@ -1,12 +1,7 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_DynamicClasses;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_HighLevelKlasim;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 #region Approved_ObsundUsings-KodKelliAlef-BgTovGaLiskot_AfterCommon_AddingUsings_fromCommonNamespaceToUserNamespace:
-using BH_Common.BH_CommonValues;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_UserSpecificKlasim.BH_CommonClassesAndTypes_Users_Lt;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_UserSpecificKlasim;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonUnits;
 
@@ -14,7 +9,7 @@ using BH_Common.BH_CommonUnits;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 {
-   public static class BH_CommonUnits_General_0_Lt
+   public static partial class BH_CommonUnits_General_0_Lt
    {
       #region 9999-BH_BelongsToYerusha-Feb2022
 

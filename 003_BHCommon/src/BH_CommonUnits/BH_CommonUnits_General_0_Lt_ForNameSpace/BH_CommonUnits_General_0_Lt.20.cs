@@ -4,7 +4,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 {
-	public static class BH_CommonUnits_General_0_Lt
+	public static partial class BH_CommonUnits_General_0_Lt
 	{
 		/// <summary>
 		/// Encodes an option into the numeric scheme used for current payouts, with codes 0 to 16.

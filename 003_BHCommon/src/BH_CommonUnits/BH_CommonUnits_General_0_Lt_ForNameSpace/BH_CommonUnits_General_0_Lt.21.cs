@@ -6,7 +6,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 	/// member. A code must be read back with the same table that wrote it, because the two
 	/// date-option tables give different meanings to 0 and 4.
 	/// </summary>
-	public static class BH_CommonUnits_General_0_Lt
+	public static partial class BH_CommonUnits_General_0_Lt
 	{
 		//BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef type
 		public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef F_BH_Get_Tlt_BH_MimushNehesFinancy_AmountDef_MimushPrevoiuosPizuiimEvent(int mimushNehesFinancy_AmountDef)

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// again. The codes in each pair must match exactly, or a value will not survive being saved
     /// and read back.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         #region Substitution Between Tlt_BH_NehesFinancy_Type and int
 

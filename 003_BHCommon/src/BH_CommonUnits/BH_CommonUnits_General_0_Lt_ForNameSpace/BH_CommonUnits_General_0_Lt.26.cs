@@ -3,9 +3,9 @@ using System;
 using Microsoft.VisualBasic;
 
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_0_0;
 
 
 

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// display labels. Each pair of methods must keep the same code for the same value, or a stored
     /// code will read back as a different category.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// Only the writing direction exists for this layout. Its codes match the Mishtatef2004 and

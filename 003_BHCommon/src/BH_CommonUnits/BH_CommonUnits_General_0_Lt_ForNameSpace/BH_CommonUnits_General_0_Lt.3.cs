@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// one-time payout. The pairs differ only in which extra numbers they accept, and a change to
     /// one side of a pair must be made on the other side too.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// Builds a short display label with the guaranteed period after the slash. 0 means no

@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// value, enum value back to code, and enum value to its Hebrew display text. Each enum's three
     /// methods must stay in step, so adding a member means adding a case to all three.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
 
 

@@ -9,7 +9,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// maps to an enum member and back to the same int. Adding a member means adding it to both
     /// switches, or round trips silently fall back to the Null member or the 11223344 sentinel.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         #region  Tlt_BH_TadirutTashlumim
 

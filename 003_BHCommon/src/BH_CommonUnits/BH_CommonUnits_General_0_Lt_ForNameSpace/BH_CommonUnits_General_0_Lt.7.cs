@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// "unknown" text) instead of throwing. Unexpected input therefore passes through silently and
     /// has to be checked by the caller.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         /// <summary>
         /// Returns the display text for a benefit-period end rule. Any value without a case,

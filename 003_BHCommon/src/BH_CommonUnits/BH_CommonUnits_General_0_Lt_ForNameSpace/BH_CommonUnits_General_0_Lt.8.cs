@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
     /// options. Each reader returns the enum's Null member for codes it does not know, and throws
     /// nothing. The int values are persisted, so existing numbers must not be renumbered.
     /// </summary>
-    public static class BH_CommonUnits_General_0_Lt
+    public static partial class BH_CommonUnits_General_0_Lt
     {
         //---------------------------------------------------------------------------------
         public static int F_BH_Get_Int_AccordingTo_TLt_BH_No_Or_Yes_Or_Automatic(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_No_Or_Yes_Or_Automatic no_Or_Yes_Or_Automatic)

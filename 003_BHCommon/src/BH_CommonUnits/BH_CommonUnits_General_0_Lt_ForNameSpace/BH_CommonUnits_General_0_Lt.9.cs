@@ -1,8 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BH_Pe;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BH_Pe_Pr;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BH_SrvEfod;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BH_SrvLetush;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using System;
 

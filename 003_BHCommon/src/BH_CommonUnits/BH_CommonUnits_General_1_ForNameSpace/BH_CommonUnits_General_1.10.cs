@@ -1,14 +1,10 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
     using System;
-    using BH_Common.BH_CommonClasses.BH_CommonClassesBasic_1_ForNameSpace;
-    using BH_Common.BH_CommonClasses.BH_CommonClassesBasic_2_ForNameSpace;
-    using BH_Common.BH_CommonClasses.BH_CommonClassesDataForCalculations1_ForNamespace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
@@ -19,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
     using BH_Common.BH_CommonConst.BH_Validate_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_0_0_ForNameSpace;
 
-    public static class BH_CommonUnits_General_1
+    public static partial class BH_CommonUnits_General_1
     {
         /// <summary>
         /// Every employer in the list gets a description line appended to the output list, whether

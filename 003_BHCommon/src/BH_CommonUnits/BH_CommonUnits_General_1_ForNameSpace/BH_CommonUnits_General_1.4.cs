@@ -7,7 +7,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
-	public static class BH_CommonUnits_General_1
+	public static partial class BH_CommonUnits_General_1
 	{
 
 

@@ -6,7 +6,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
     //>--*///***********************************************/*///--< 
-    public static class BH_CommonUnits_General_1
+    public static partial class BH_CommonUnits_General_1
     //>--*///***********************************************/*///--< 
     {
         /// <summary>

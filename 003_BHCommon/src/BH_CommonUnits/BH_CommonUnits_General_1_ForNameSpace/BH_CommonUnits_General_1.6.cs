@@ -15,7 +15,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
-public static class BH_CommonUnits_General_1
+public static partial class BH_CommonUnits_General_1
 {
 	/* ******************************************************** */
 

@@ -14,7 +14,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
-    public static class BH_CommonUnits_General_1
+    public static partial class BH_CommonUnits_General_1
     {
         public static void P_BH_Add_2_CombinedHadPeamiAndMonthlyPayment_Into_1st(T_BH_Pelet_CombinedHadPeamiAndMonthlyPayment ref_bH_CommonUnits_General_1_1st
             , T_BH_Pelet_CombinedHadPeamiAndMonthlyPayment bH_CommonUnits_General_1_2nd

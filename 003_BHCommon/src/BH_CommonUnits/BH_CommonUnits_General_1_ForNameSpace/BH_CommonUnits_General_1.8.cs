@@ -1,6 +1,6 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
-    public static class BH_CommonUnits_General_1
+    public static partial class BH_CommonUnits_General_1
     {
         /// <summary>
         /// Chooses the conversion table by the two flags and the source type. When the first flag

@@ -7,7 +7,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 #region BH_General_1 - Auxiliary To Finance Units
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
-    public static class BH_CommonUnits_General_1
+    public static partial class BH_CommonUnits_General_1
     {
         /// <summary>
         /// Maps a plan family plus a company number to the company entry, looked up in the company

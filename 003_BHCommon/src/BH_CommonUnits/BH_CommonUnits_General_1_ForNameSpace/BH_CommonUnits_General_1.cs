@@ -1,6 +1,6 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
 {
-    public static class BH_CommonUnits_General_1
+    public static partial class BH_CommonUnits_General_1
     {
         /// <summary>
         /// Returns a whole number, not a value at the given precision. The precision is used only

@@ -6,7 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Adif_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Klasi_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;

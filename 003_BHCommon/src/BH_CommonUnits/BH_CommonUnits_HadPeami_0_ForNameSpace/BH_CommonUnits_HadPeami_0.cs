@@ -1,10 +1,8 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Sivugim_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Had_Peami_1;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_0_ForNameSpace

@@ -1,14 +1,9 @@
 using System;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Hodshi_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hodshi_10_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Term_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hodshi_8_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_3_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_4_ForNameSpace

@@ -1,8 +1,6 @@
 using System;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_14;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_09_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_0_ForNameSpace

@@ -9,7 +9,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Error_0;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_3_ForNameSpace

@@ -1,22 +1,9 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LA;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_18;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_19;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_14;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_GuidChodeshimDD;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_10;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_DD;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_13;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_2;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_01;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_04;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_LT;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_09_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_4_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Income_5_ForNameSpace

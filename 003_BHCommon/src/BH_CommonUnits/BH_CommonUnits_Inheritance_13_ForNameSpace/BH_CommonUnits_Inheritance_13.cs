@@ -10,21 +10,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_TuplesAndQuadruples;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_KeletPeletClassesAndTypes_012;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Linkages_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Linkages_1_QueryAndPostMessage_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SA08_List;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 
@@ -35,7 +28,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Inheritance_12_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_0_ForNameSpace;
 
-using BH_Common.SA08_String;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Inheritance_13_ForNameSpace
 {

@@ -1,11 +1,9 @@
 using BH_Common.BH_CommonConst;
-using BH_Common.BH_CommonErrors;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_SharedLanguageAccrossAllServers_Attributes;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace;
 

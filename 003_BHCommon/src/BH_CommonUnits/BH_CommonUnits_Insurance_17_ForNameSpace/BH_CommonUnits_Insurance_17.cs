@@ -4,15 +4,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_GuidChodeshimDD;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_10;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_11;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_13;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_09;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_DD;
-using BH_Common.BH_CommonConstants.BH_CommonConstants_14;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_16_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_09_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_17_ForNameSpace
 {

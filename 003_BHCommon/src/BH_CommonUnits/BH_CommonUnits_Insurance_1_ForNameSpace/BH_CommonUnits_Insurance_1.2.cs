@@ -2,21 +2,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dates_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DmeyHitchaishut_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DmeyHitchaishut_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ForEmehutToHeshbonot_gForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NumberAndLog_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Rechivim_0;
-using BH_Common_wForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_1
+    public static partial class BH_CommonUnits_Insurance_1
     {
         /// <summary>
         /// Sets the required state and the explanation line for a tagmulim-in-capital field of a

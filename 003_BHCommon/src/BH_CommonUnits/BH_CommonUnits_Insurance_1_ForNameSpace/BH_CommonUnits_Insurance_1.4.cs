@@ -1,7 +1,6 @@
 using System.Windows;
 
 using ns11 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
-using ns17 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_18;
 using ns1 = BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace.BH_CommonConst_1;
 using ns2 = BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_0_ForNameSpace.BH_CommonUnits_Insurance_0;
 using ns3 = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0;
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
     /// Only the fields of the chosen layout are written, and the other layout's copy is left
     /// unchanged.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_1
+    public static partial class BH_CommonUnits_Insurance_1
     {
         /// <summary>
         /// This handles the KlasiGimlaTrom1991 group. For each item, the shared update routine

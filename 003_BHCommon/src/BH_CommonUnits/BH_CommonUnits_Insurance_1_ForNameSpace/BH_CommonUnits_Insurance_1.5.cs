@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
     /// plan that needs a separate annuity calculation. Every method works in place on the objects
     /// it is given and returns nothing beyond the check result.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_1
+    public static partial class BH_CommonUnits_Insurance_1
     {
         /// <summary>
         /// Fills in the company code of every plan in the UL family from its MezahehProgram. It

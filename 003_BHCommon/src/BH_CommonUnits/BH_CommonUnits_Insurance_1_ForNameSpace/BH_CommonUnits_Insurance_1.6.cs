@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
     /// plan list and stops at the first plan the shared ProgramKayam_0 routines accept. The
     /// category lists are independent, so callers decide the order in which categories are tried.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_1   
+    public static partial class BH_CommonUnits_Insurance_1   
       { 
         #region 12
         /// <summary>

@@ -34,13 +34,9 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_9_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_10_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_11_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_12_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_13_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 
@@ -48,7 +44,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
 {
-    static public class BH_CommonUnits_Insurance_1
+    static public partial class BH_CommonUnits_Insurance_1
     {
         /// <summary>
         /// Scans an active plan of this family for the first program that can serve as a template

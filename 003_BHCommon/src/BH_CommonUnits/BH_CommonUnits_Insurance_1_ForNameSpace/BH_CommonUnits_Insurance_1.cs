@@ -1,6 +1,5 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Main;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
     /// (must be zero, must not be zero, or either) and attaches Hebrew explanation lines for each
     /// rule.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_1
+    public static partial class BH_CommonUnits_Insurance_1
     {
         public static void P_BH_AreThere_OrPossibleToHave_HafrashaOvedMaavidComponent_Insurance(string bH_CommonUnits_Insurance_1_Family_String, TLt_BH_ProgramKayamStatusTashlumim aabH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim, Tlt_BH_Bool bH_CommonUnits_Insurance_1_IsRiscZmani, Tlt_BH_ProgramType bH_CommonUnits_Insurance_1_Lt_ProgramType, T_BH_HafrashaOvedMaavid_Kelet_AllProperty_AuxiliaryPropertis ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis)
         {

@@ -2,7 +2,6 @@ using System;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SysHelp_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;

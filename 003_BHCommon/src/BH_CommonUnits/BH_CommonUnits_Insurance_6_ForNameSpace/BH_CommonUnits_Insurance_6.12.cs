@@ -4,9 +4,10 @@ using System.Data.SqlClient;
 
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_25;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_100;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
@@ -17,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
     /// per-period work is done by BH_CommonUnits_ProgramKayam_5, so all plan kinds follow the same
     /// rule.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         #region P_BH_RemovePizuiimFromRezefPizuiimIntoPizuiim_AndPutZeroInPizuiimLemas_InsuranceProgram
         #region P_BH_RemovePizuiimFromRezefPizuiimIntoPizuiim_AndPutZeroInPizuiimLemas_InsuranceProgram_KlasiMeorav1991_1992_OneProgram

@@ -10,21 +10,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Generic;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Montzer;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TooltipIndex_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Validation_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_WorkSpaceData_2;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Clone_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GeneralList_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Montzer_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validation_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validation_1_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
 /// <summary>
@@ -33,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 /// BH_CommonUnits_Insurance_5. Those routines therefore never need to know the concrete policy
 /// type. The class holds no state, so calls cannot affect each other through it.
 /// </summary>
-public static class BH_CommonUnits_Insurance_6
+public static partial class BH_CommonUnits_Insurance_6
 {
 /// <summary>
 /// Adds one AdifKizva2001 policy to the report list. The flag, calculation date, GUI mode and

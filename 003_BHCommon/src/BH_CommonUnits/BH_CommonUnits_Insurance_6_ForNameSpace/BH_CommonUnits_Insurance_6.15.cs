@@ -1,10 +1,6 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Klet;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Pelet;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_PeletWithKlet;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ConstParam;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -15,10 +11,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
-using BH_Common.BH_CommonNotIncludedGenerallyInDllsUnits.BH_CommonNotIncludedGenerallyInDllsUnits_DetailedLog;
-using BH_Common.BH_CommonNotIncludedGenerallyInDllsUnits.BH_CommonNotIncludedGenerallyInDllsUnits_Pelet;
-using BH_Common.BH_CommonNotIncludedGenerallyInDllsUnits.BH_CommonNotIncludedGenerallyInDllsUnits_ToDes;
-using BH_Common.BH_CommonNotIncludedGenerallyInDllsUnits.BH_CommonNotIncludedGenerallyInDllsUnits_WriteErrorMessageToUserPlusLog;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
@@ -27,11 +19,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_7_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_8_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basics_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CleanInternalData_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_EitsulGema_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
@@ -42,16 +29,13 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_8_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hezkak_8_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_9b2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_9b3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Adds one Adif Kizva 2001 insurance program's current saved amounts to the per-layer

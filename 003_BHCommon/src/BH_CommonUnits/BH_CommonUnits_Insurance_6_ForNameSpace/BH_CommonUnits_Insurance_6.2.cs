@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Records the employer's severance-pay redemption details for one 1991–1992 insurance

@@ -9,7 +9,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Adds the employer's severance-redemption entries for one Adif Kizva 2001 insurance

@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
     /// BH_CommonUnits_ProgramKayam_5 and BH_CommonUnits_ProgramKayam_2. They keep no state of their
     /// own; all results go into the list or the Kelet object passed in by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         #region Add Innerprofit & Innerattime within Maavid Pidion Pizuim Details that are produced from (hafka, bitul, one program)
         /// <summary>

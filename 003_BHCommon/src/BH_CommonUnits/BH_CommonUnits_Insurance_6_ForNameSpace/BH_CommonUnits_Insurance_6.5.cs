@@ -11,7 +11,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Adds the severance-fund amounts of one program to the result list after recalculation.

@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 	/// simple check comes first, a policy entered in simple mode takes the simple path whatever its
 	/// payment status.
 	/// </summary>
-	public static class BH_CommonUnits_Insurance_6
+	public static partial class BH_CommonUnits_Insurance_6
 	{
 		/// <summary>
 		/// Policy kind Adif1991_1992. The IsMekademKizvaMuvtah value is computed once, from the

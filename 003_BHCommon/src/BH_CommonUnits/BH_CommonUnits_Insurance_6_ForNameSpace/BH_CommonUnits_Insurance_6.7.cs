@@ -11,7 +11,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Adds severance-pay results for one plan of this kind to the shared result list. That

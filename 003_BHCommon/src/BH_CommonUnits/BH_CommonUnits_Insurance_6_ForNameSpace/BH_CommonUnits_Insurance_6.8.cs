@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
     /// share one flow and differ only in the family constant they pass on; the last kind also
     /// records settlement differently.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Updates one "KlasiMeoravTrom1991" policy in place. A policy with Lt_Status 2 is handled

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
     /// period, then close the plan if no period still receives contributions. Only the family
     /// constant and the source of the company differ between methods.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Updates one 1991–1992 plan after the client leaves a job. The continued-annuity amount

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
 
     //BH_CommonUnits_Insurance_6
-    public static class BH_CommonUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
     /// matching one-program method in BH_CommonUnits_Insurance_6. All the per-program work happens
     /// there; these methods only filter by the active flag and iterate.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_7
+    public static partial class BH_CommonUnits_Insurance_7
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
     /// turn to the matching _OneProgram method in BH_CommonUnits_Insurance_6, with the rest of the
     /// arguments forwarded unchanged.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_7
+    public static partial class BH_CommonUnits_Insurance_7
     {
         /// <summary>
         /// Only Lt_True enables the work, so any other Tlt_BH_Bool value leaves the result list

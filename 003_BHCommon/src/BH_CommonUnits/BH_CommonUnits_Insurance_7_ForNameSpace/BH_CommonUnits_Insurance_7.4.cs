@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
     /// of the group's Data. The class keeps no state, so results exist only in the list object the
     /// caller passes in. Calling a method twice with the same list adds every entry twice.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_7
+    public static partial class BH_CommonUnits_Insurance_7
     {
         /// <summary>
         /// Adds one result entry per program of the KlasiMeoravTrom1991 group to the shared result

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
     /// BH_CommonUnits_Insurance_6, so the per-program rules live there. Each new plan type needs
     /// both the collection method here and the single-program method there.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_7
+    public static partial class BH_CommonUnits_Insurance_7
     {
         #region procedure P_BH_UpdateProgramAfterAzivatAvoda_InsuranceProgram_KlasiMeorav1991_1992
         /// <summary>

@@ -30,7 +30,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
     /// while the F_ methods report whether any program in the list has contributions between the
     /// given start and stop dates.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_7
+    public static partial class BH_CommonUnits_Insurance_7
     {
 
 //P_BH_Calculate_EarliestDateInTkufaOfHafrashat_TagMav_InSpecificMaasik_InsuranceProgram_AdifHon

@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
 	/// =============== BH_CommonUnits_Insurance_7_ForNameSpace ===============
 	/// CommonUnits for use in other DLLs - mainly in SAKIRA_Elements (where the GUI  is - DLL level 8)
 	/// </summary>
-	public static class BH_CommonUnits_Insurance_7
+	public static partial class BH_CommonUnits_Insurance_7
 	{
 	//###################################################################################
 	//###################################################################################

@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
     /// per-program routine elsewhere. The summing methods return the total of the per-program
     /// results. The Add methods return nothing and work only through the list object they pass on.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_7
+    public static partial class BH_CommonUnits_Insurance_7
     {
         public static double F_BH_GetPvOfTotalAmountUnderRezefKizvaAllTkufotHafrasha_InsuranceKlasiMeoravTrom1991(DateTime bH_CommonUnits_Insurance_7_RezefKizvaRequestDate, T_BH_InsuranceKlasiMeoravTrom1991 bH_CommonUnits_Insurance_7_InsuranceKlasiMeoravTrom1991)
         {

@@ -10,7 +10,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_8
+    public static partial class BH_CommonUnits_Insurance_8
         {
 
         /// <summary>

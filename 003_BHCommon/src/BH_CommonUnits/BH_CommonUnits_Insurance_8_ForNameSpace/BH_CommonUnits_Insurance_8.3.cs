@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
     using System;
 
-    public static class BH_CommonUnits_Insurance_8
+    public static partial class BH_CommonUnits_Insurance_8
     {
         /// <summary>
         /// Prepares one lump-sum plan for calculation, leaving interest aside. Order: family

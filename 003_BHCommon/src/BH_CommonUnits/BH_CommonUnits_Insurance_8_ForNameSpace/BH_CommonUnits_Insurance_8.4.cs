@@ -25,7 +25,7 @@ using TLt_BH_Yesod_Or_Mekifa = BH_Common.BH_CommonClassesAndTypes.BH_CommonClass
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 {
-    public static class BH_CommonUnits_Insurance_8
+    public static partial class BH_CommonUnits_Insurance_8
     {
         /// <summary>
         /// Finalises one profile insurance policy in place, leaving out its interest. The order is:

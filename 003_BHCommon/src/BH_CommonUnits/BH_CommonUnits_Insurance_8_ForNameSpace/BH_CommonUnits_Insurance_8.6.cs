@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
     /// Combines the per-kind insurance helpers. The finalize methods change the program objects
     /// passed in. The add method fills the list it is given rather than returning a new one.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_8
+    public static partial class BH_CommonUnits_Insurance_8
     {
         /// <summary>
         /// Finalizes the dates and actual values of an existing AdifDallalioHashkaot program that was

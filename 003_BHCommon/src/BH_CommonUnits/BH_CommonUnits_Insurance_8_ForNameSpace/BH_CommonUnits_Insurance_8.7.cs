@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
     /// T_BH_InsuranceProgram or T_BH_InsuranceProgram_Kelet, it has to be added by hand to every
     /// method here, or it is silently left out of that step.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_8
+    public static partial class BH_CommonUnits_Insurance_8
     {
         //////////////////////////// P_BH_GetProgramPizuuiimAmountAfterHithashbenut_InsuranceProgram /////////////////////////////
         public static void P_BH_GetProgramPizuuiimAmountAfterHithashbenut_InsuranceProgram(Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI bH_CommonUnits_Insurance_8_Simple_Or_Complex_GUI,

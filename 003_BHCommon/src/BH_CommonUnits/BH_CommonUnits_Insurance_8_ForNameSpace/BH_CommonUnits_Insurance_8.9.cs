@@ -6,7 +6,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
     /// Static dispatcher over the eleven program types of one insurance program. It holds no state
     /// and only forwards each type to its matching routine in BH_CommonUnits_Insurance_7.
     /// </summary>
-    public static class BH_CommonUnits_Insurance_8
+    public static partial class BH_CommonUnits_Insurance_8
     {
         /// <summary>
         /// <para>To remove pizuimim from rezef pizuimim</para>

@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 {
-    static public class BH_CommonUnits_Insurance_8
+    static public partial class BH_CommonUnits_Insurance_8
     {
 
        /// <summary>

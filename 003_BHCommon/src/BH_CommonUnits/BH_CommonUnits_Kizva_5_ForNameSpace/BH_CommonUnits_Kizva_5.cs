@@ -1,14 +1,12 @@
 using System;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonConst;
-using BH_Common.BH_CommonErrors;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_SharedLanguageAccrossAllServers_Attributes;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_7_ForNameSpace;

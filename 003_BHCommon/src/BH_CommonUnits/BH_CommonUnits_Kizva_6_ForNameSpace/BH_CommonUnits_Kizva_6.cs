@@ -12,7 +12,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Misc_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_5_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_6_ForNameSpace

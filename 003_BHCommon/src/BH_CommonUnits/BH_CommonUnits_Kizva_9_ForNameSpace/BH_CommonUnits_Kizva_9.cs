@@ -1,13 +1,9 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonDataMembers_GuiLevels_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_8_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_KizvaDataFunctions_3;
-using BH_Common.BH_CommonDataMembers_GuiLevels_2;
-using BH_Common.BH_CommonDataMembers_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_9_ForNameSpace

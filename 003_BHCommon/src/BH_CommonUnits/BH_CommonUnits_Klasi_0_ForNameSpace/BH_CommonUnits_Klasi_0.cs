@@ -4,7 +4,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Klasi_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Klasi_0_ForNameSpace

@@ -14,7 +14,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Aux_15_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_14_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_14_ForNameSpace;

@@ -4,11 +4,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_2_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicMefaresim_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicMefaresim_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_S;
     /// <summary>
     /// Entry points that search or act on a client's existing KupatGemel plans across the Regila,
     /// TsuaMuvtahat and Lehishtalmut lists by delegating to the per-list helpers.

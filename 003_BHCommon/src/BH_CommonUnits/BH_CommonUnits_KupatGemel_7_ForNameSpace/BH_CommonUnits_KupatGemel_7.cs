@@ -6,7 +6,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_HishuvMemuhsav_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_RezefKizva_6_ForNameSpace;
@@ -20,7 +19,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 

@@ -4,6 +4,11 @@ using BH_Common.BH_CommonClassesAndTypes;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_KupatKemelLehashkaah_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_5 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_CommonClassesAndTypes_BasicError_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_CommonClassesAndTypes_Basic_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatKemelLehashkaah_4_ForNameSpace
 {

@@ -6,6 +6,10 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Boolen_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_1_ForNameSpace;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_2 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Menayot_6_ForNameSpace
 {

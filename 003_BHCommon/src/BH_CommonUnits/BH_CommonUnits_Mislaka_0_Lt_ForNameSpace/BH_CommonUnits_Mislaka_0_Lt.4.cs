@@ -1,9 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0_Lt;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CaseInfo;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_EntrancePoint;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Logger;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_StatistikotNew;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_DataBase;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 

@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_Lt_ForNameSpace
     /// 11223344 for int results, the Null member for enum results, and an "unknown option" label
     /// for string results.
     /// </summary>
-    public static class BH_CommonUnits_Mislaka_0_Lt
+    public static partial class BH_CommonUnits_Mislaka_0_Lt
     {
 
         //*****************************************************************************************************

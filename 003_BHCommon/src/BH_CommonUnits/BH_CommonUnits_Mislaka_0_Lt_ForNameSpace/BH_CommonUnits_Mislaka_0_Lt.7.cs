@@ -1,9 +1,10 @@
 using BH_Common.BH_CommonClassesAndTypes;
 using System;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_Lt_ForNameSpace
 {
-    public static class BH_CommonUnits_Mislaka_0_Lt
+    public static partial class BH_CommonUnits_Mislaka_0_Lt
     {
         /// <summary>
         /// Maps an indexation method of collected amounts to its Hebrew display label; every input

@@ -1,14 +1,13 @@
 using System.Linq;
 using BH_Common;
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Help_11_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_9_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace;
@@ -34,7 +33,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_8;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
 {
     public static partial class BH_CommonUnits_Mislaka_15

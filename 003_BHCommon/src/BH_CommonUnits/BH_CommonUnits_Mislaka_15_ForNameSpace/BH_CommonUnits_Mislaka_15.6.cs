@@ -1,16 +1,12 @@
 using BH_Common;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_UC;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonUnits_ConstantValues_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonUnits_ConstantValues_Class_10;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonUnits_ConstantValues_Class_12;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace.BH_CommonUnits_Mislaka_15;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_3_ForNameSpace.BH_CommonUnits_Mislaka_3;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_6_ForNameSpace.BH_CommonUnits_Mislaka_6;
@@ -28,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
     /// each program family. Each keeps the same sequence: set OK flags, prepare, fill general
     /// details, returns, fees, report date, deposits, withdrawals, then validate.
     /// </summary>
-    public static class BH_CommonUnits_Mislaka_15
+    public static partial class BH_CommonUnits_Mislaka_15
     {
         /// <summary>
         /// Fills one insurance policy program from a single clearinghouse account

@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
     /// family. Both methods run the same order of steps: reset, prepare, general data, interest,
     /// data date, plan-specific details, periods, withdrawals, validation.
     /// </summary>
-    public static class BH_CommonUnits_Mislaka_15
+    public static partial class BH_CommonUnits_Mislaka_15
     {
         /// <summary>
         /// This method handles a guaranteed-yield provident fund. The program object, the aux data,

@@ -16,7 +16,7 @@ using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
 {
-    public static class BH_CommonUnits_Mislaka_15
+    public static partial class BH_CommonUnits_Mislaka_15
     {
         #region P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Insurance_KlasiMeoravTrom1991_OneProgram
 

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 	using System.Runtime.CompilerServices;
 	using System.Security.Cryptography.X509Certificates;
 
-	public static class BH_CommonUnits_Mislaka_1
+	public static partial class BH_CommonUnits_Mislaka_1
 	{
 		public static void P_BH_Mislaka_Fill_T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceAdif_Kelet(
 			T_BH_ListOfOne_Mislaka_Kisuim bH_CommonUnits_Mislaka_0_OneHeshbonOPolisa_Kisuiim,

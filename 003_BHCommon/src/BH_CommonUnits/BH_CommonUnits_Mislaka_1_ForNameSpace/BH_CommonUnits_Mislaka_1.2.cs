@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
     /// Stateless static helpers. None of these methods hold shared state, so they can be called
     /// from any thread without locking.
     /// </summary>
-    public static class BH_CommonUnits_Mislaka_1
+    public static partial class BH_CommonUnits_Mislaka_1
     {
         #region BH_Fet_KidudAchidComponents_NumLong_KodMutzar_For_KlasiMeorav_AccordingTo_NumDt_TaarichhitztarfutMUtzar_And_Lt_Company
 

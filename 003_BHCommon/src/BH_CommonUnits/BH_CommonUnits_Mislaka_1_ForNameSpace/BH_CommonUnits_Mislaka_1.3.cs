@@ -5,7 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_15;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LogErr;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using System;
@@ -13,7 +12,6 @@ using System;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Conversion_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CalcAuxIllustration_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace

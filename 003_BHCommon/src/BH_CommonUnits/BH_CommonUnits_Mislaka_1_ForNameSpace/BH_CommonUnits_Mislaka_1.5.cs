@@ -9,7 +9,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_Lt_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 {
-	public static class BH_CommonUnits_Mislaka_1
+	public static partial class BH_CommonUnits_Mislaka_1
 	{
 		/// <summary>
 		/// Splits the valid employers into present and past lists. Entries that fail the validity

@@ -1,6 +1,6 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 {
-   public  static class BH_CommonUnits_Mislaka_1
+   public  static partial class BH_CommonUnits_Mislaka_1
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 {
-	public static class BH_CommonUnits_Mislaka_1
+	public static partial class BH_CommonUnits_Mislaka_1
 	{
 		/// <summary>
 		/// Validates one balance-detail line's deposit-type code against the plan's general deposit

@@ -19,7 +19,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 ////////////////////////////////////////////////////////////////////////////////////////
 {
-    public static class BH_CommonUnits_Mislaka_1
+    public static partial class BH_CommonUnits_Mislaka_1
     {
         public static bool F_BH_Mislaka_Can_Lt_SUG_HAFRASHA_BeWith_Lt_SUG_HAMAFKID(
             Tlt_Mislaka_PerutHafrashotLePolisa_SUG_HAFRASHA BH_CommonUnits_Mislaka_1_Lt_SUG_HAFRASHA,

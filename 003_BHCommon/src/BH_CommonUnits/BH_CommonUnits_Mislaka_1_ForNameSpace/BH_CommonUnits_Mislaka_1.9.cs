@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_Lt_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace {
-    public static class BH_CommonUnits_Mislaka_1 {
+    public static partial class BH_CommonUnits_Mislaka_1 {
         /// <summary>
         /// Settles final severance totals for a single period from the last employer, writing into
         /// the final record; the record from the clearing house is only read here.

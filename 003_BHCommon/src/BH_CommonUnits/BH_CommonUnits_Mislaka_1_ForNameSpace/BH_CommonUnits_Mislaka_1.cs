@@ -22,7 +22,7 @@ using System;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace {
     
     
-    public static class BH_CommonUnits_Mislaka_1 {
+    public static partial class BH_CommonUnits_Mislaka_1 {
 
 /// <summary>
 /// Dispatches on the family of one account or policy, but every branch is currently empty. Nothing

@@ -11,7 +11,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Inheritance_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_15_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Nadlan_6_ForNameSpace;

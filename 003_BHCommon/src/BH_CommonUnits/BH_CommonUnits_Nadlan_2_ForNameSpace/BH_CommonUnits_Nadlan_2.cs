@@ -3,7 +3,6 @@ using System.Resources;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Nadlan_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Royalty_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;

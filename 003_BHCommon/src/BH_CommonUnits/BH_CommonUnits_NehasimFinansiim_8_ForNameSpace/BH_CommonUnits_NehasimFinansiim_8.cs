@@ -16,7 +16,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_7_ForNameSpace;
 
-using BH_Common.BH_CommonMazavPritUnit.BH_CommonMazavPritUnit_11_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_6_ForNameSpace;
@@ -36,7 +35,6 @@ using System.Security.Cryptography;
 using System.Xml.XPath;
 
 #if Enable_fullInLimudit
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Limudiim_0_ForNameSpace;
 #endif
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_8_ForNameSpace

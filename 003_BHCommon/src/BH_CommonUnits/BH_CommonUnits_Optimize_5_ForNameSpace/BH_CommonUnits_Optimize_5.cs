@@ -1,6 +1,5 @@
 using System;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -10,8 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_PublicDllAPI;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_9_ErorMsgManager_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_5_ForNameSpace
 {
     /// <summary>

@@ -13,16 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_0_ForNameSpace

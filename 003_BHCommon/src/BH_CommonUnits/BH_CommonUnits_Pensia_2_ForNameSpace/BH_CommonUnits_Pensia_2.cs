@@ -11,11 +11,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_22;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_31;
 
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_2_0_ForNameSpace;

@@ -2,7 +2,6 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_XX_HelpClassesS;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
     /// redemption details to the caller's list. The list argument is named ref_ but passed by
     /// value, so only its contents change.
     /// </summary>
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
         /// <summary>
         /// Older balanced-book program. A simple-GUI save is handed over whole. Otherwise a

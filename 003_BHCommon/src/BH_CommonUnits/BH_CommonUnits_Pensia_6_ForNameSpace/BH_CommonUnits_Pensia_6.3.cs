@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
     /// Static entry points for pension plans. Each method only reads or writes the objects it is
     /// given and keeps no state between calls.
     /// </summary>
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
         /// <summary>
         /// Records the nominal severance amounts at the calculation date for one KlalitPost1995

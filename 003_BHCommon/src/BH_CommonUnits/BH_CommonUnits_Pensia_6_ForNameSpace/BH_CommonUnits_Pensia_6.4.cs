@@ -15,7 +15,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace {
-    public static class BH_CommonUnits_Pensia_6 {
+    public static partial class BH_CommonUnits_Pensia_6 {
         /// <summary>
         /// Adds the severance amounts after tax reckoning for one plan of this kind to the result
         /// list passed in, which the callee fills. Exactly one of three paths runs: simple GUI,

@@ -6,9 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ResultCodes_;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DateFunctions_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
@@ -20,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
     /// the earliest contribution date for one employer. The update methods change the program
     /// objects they receive.
     /// </summary>
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
 
         //- UpdateProgramAfterAzivatAvoda - PensiaKlalitPost1995

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
     /// period-based shared routine by Lt_Status and passes that program's fields through, so all
     /// real date and amount logic sits in the ProgramKayam units.
     /// </summary>
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
         #region P
 

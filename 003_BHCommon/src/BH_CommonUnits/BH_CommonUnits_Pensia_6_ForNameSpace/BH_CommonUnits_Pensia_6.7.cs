@@ -13,7 +13,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
         /// <summary>
         /// Adds one Takzivit plan to the list of plans that need pre-retirement annuity factors. A

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
     /// routines. Each method picks out the sub-objects its plan kind carries and passes them on, so
     /// callers never need to know the shared routines' longer parameter lists.
     /// </summary>
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
         #region P_BH_PutProgramKayam_Into_ProgramKayamForReport
 

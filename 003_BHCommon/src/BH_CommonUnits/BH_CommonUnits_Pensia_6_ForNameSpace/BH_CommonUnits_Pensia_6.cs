@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
     /// takes the fields from its own fund type and passes them on, and the results are appended to
     /// the ref list that the caller supplies.
     /// </summary>
-    public static class BH_CommonUnits_Pensia_6
+    public static partial class BH_CommonUnits_Pensia_6
     {
         /// <summary>
         /// This routine passes the original index, the general simple-GUI data and the saved

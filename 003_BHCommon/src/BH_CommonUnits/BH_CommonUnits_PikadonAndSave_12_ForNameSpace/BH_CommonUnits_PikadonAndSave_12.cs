@@ -13,16 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_8_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_7_ForNameSpace;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml.Schema;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Subs;
 
 
 
@@ -13,7 +12,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Types;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;

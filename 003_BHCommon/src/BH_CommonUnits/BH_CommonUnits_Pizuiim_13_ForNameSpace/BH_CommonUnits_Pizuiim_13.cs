@@ -1,9 +1,5 @@
 using System;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_9_ErorMsgManager_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_LT_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;

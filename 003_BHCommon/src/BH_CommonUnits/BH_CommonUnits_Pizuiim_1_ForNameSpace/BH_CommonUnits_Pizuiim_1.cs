@@ -16,7 +16,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace;
-using BH_Common.BH_MathCommon.BH_MathCommon_Matrix_NameSpace;
 // ------# END of 'using' directives #------
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_1_ForNameSpace

@@ -10,7 +10,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DT_0_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_3_ForNameSpace

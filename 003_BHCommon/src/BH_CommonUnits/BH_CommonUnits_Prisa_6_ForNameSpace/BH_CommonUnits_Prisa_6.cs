@@ -1,12 +1,12 @@
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using al = System.Collections.Generic;
 using System;
 

@@ -1,5 +1,5 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace {
-    public static class BH_CommonUnits_ProgramKayam_0 {
+    public static partial class BH_CommonUnits_ProgramKayam_0 {
         
         /// <summary>
         /// Applies a new policy number to exactly one existing program in the record passed in. The

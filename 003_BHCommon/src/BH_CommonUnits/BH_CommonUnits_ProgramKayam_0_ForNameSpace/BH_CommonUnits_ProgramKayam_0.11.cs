@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace {
 	/// entries, count the programs of a family, and flatten the general details of an active group
 	/// into one list.
 	/// </summary>
-	public static class BH_CommonUnits_ProgramKayam_0 {
+	public static partial class BH_CommonUnits_ProgramKayam_0 {
 		/// <summary>
 		/// Adds to the programs in use every entry the post-defaults set has beyond it, group by
 		/// group, across the insurance, pension and provident-fund groups. Entries are matched by

@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
     /// Static rule tables keyed by product family. They hold no state between calls; everything
     /// comes back through ref parameters and the list argument.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
 
     {
         /// <summary>

@@ -9,7 +9,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {
         /// <summary>
         /// Copies the severance totals of one source record into one period record, choosing the

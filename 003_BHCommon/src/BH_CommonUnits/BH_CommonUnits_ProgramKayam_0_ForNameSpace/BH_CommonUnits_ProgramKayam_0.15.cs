@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
     /// Stateless lookup over constants in BH_CommonConst_0. It has no fields, so concurrent calls
     /// do not interfere beyond each caller's own ref variables.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {
         /// <summary>
         /// Writes the join date window and join age window for one product family into the four ref

@@ -1,8 +1,11 @@
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {
         /// <summary>
         /// Sets the component to must-be-zero, then writes the explanation. The forced flag only

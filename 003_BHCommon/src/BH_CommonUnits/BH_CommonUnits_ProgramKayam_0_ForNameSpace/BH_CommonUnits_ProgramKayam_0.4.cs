@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
     /// data, and which of the annuity, capital and non-annuity fund totals must be zero, non-zero
     /// or are free.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {
         /// <summary>
         /// Returns true only for the options listed for the given plan type. Any option not listed,

@@ -6,9 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_21;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_33;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_S;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -16,7 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {   
         /// <summary>
         /// Sets the two flags only when deposits other than the Piz component exist in each period.

@@ -6,7 +6,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_30;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;

@@ -10,7 +10,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {
         ///  <summary>
         ///    <para>Local subroutine.</para>

@@ -7,7 +7,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using System;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace {
-    public static class BH_CommonUnits_ProgramKayam_0 {
+    public static partial class BH_CommonUnits_ProgramKayam_0 {
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_ZviraNosefet_Lt_Insurance_UL(
           Tlt_BH_IsMekademKizvaMuvtah bH_CommonUnits_ProgramKayam_0_IsMekademKizvaMuvtah,
             double bH_CommonUnits_ProgramKayam_0_Aux_NumDb_ZviraNosefet_KizvaComponent,

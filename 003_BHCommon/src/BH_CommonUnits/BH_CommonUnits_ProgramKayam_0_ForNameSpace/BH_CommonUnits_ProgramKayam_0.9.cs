@@ -10,14 +10,13 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8 ;
 using BH_Common.BH_CommonClassesAndTypes ;
-using BH_Common.BH_ControlClasses ; 
 using BH_Common.BH_CommonUnits ;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace ;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace 
 {
-	public static class BH_CommonUnits_ProgramKayam_0
+	public static partial class BH_CommonUnits_ProgramKayam_0
 	{
 		
 		/// <summary>

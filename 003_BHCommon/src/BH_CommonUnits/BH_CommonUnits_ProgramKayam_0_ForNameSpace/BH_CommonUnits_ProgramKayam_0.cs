@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
     /// Each method starts from a default and flips it only for the listed cases, so an enum value
     /// not named in a method gets that method's default.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_0
+    public static partial class BH_CommonUnits_ProgramKayam_0
     {
 public static bool F_BH_IsPensia(
     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family lt_Family

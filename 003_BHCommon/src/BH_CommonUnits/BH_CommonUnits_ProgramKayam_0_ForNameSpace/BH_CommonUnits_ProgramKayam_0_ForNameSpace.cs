@@ -1,5 +1,4 @@
 using System;
-using Aspose.Cells;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Windows.Forms;

@@ -4,7 +4,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 {
-	public static class
+	public static partial class
 		BH_CommonUnits_ProgramKayam_0
 	{
 		#region F_BH_InProgramSave_TotalSave_IsKnownOnlyTotal

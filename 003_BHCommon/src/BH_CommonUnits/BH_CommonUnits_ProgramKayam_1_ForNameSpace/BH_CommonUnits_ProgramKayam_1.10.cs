@@ -1,6 +1,6 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// Returns KlasiMeorav1991_1992 only when the year is exactly 1991 and the program pays a

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
     /// Static helper with no state of its own. Every change it makes lands on the
     /// ZvirotPensioniot_ProgramKayam argument, which the caller owns and keeps.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// Appends one row, built from the form program, to the category of the target chosen by

@@ -11,7 +11,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// This method appends one simple row for each plan in every active insurance group, in the

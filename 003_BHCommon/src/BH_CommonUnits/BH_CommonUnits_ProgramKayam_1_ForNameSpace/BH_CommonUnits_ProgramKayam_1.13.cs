@@ -9,7 +9,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// Spreads the base-year payments over every year from the start year to the stop year

@@ -10,7 +10,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_0_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// True only for the lump-sum-only classification, so a plan that is both lump-sum and

@@ -4,7 +4,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using System;
 using System.Linq;
-using static BH_Common.BH_CommonUnits.BH_CommonUnits_Enviroment_0_ForNameSpace.BH_CommonUnits_Enviroment_0;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0;
 using static BH_Common.BH_CommonUnits.bH_CommonUnits_ProgramKayam_1_0_ForNameSpace.bH_CommonUnits_ProgramKayam_1_0;
@@ -17,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
     /// split additional savings by product family, set severance totals and adjust annuity
     /// conversion factors by date.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
 
         /// <summary>

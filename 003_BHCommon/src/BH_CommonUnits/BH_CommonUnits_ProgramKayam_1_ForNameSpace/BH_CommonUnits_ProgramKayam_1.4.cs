@@ -2,7 +2,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// Adds to the totals only the contributions dated after the cutoff (end of April 1997 or

@@ -6,11 +6,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramSimulatz_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// Adds one payout track to the list for each flag that is true, up to fifteen tracks.

@@ -15,22 +15,22 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
 
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0.BH_CommonUnits_General_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
 
     {
 

@@ -13,7 +13,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         /// <summary>
         /// Builds the plan data and program count for every plan family. For each family it takes

@@ -1,11 +1,8 @@
 using System.Linq;
 using System.Xml.Serialization;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Basic;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonInOut.BH_CommonInOut_1_ForNameSpace;
 using System.Windows.Forms;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_FormMechona_for_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_0_ForNameSpace;
@@ -16,7 +13,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
     /// Static helpers with no fields of their own. Every method works only on its arguments, so the
     /// methods can be called in any order.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_1
+    public static partial class BH_CommonUnits_ProgramKayam_1
     {
         #region The Fill Functions From KayamToZvira
 

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
-    public static class BH_CommonUnits_ProgramKayam_2
+    public static partial class BH_CommonUnits_ProgramKayam_2
     {
         // -----
 

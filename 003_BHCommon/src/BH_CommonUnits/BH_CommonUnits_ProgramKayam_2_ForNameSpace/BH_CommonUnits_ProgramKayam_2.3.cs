@@ -15,7 +15,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_2
+    public static partial class BH_CommonUnits_ProgramKayam_2
     {
         /// <summary>
         /// Builds the yearly table of salary and contributions for one program by adding up every

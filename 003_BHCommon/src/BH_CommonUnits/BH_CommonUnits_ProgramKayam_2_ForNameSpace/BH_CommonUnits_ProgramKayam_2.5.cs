@@ -25,7 +25,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Tagmulim_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using System;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace {
-    public static class BH_CommonUnits_ProgramKayam_2 {
+    public static partial class BH_CommonUnits_ProgramKayam_2 {
         /// <summary>
         /// Copies the calculated contribution periods into the sorted period data by position. The
         /// calculated list must be at least as long as the sorted list and in the same order,

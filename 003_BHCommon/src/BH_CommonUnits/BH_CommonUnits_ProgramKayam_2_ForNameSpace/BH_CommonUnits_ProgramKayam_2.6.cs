@@ -18,7 +18,6 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonPeletUnit_1_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Branch_SystemGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
@@ -31,7 +30,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 {
   //Must be static class since only static methods.
-  public static class BH_CommonUnits_ProgramKayam_2
+  public static partial class BH_CommonUnits_ProgramKayam_2
   {
     /// <summary>
     /// Builds the savings-by-family pie. The grouped list is filled first and turned into sectors

@@ -17,9 +17,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hafrasha_1_ForNameSpace;
 
-using BH_Common.BH_CommonConst.BH_CommonConst_Base_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_UL_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
@@ -35,7 +33,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
     /// error-wizard entries, copy sub-program details between record shapes, and decide date-based
     /// status.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_2
+    public static partial class BH_CommonUnits_ProgramKayam_2
     {
         /// <summary>
         /// Adds one error-wizard entry for a program. The entry is labelled with the family name

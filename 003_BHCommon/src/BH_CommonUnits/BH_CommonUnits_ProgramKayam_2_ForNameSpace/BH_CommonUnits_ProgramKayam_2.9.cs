@@ -4,38 +4,22 @@ using System.Xml.Schema;
 
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_3;
-using BH_Common.BH_CommonClasses.BH_CommonClasses_0;
-using BH_Common.BH_CommonClasses.BH_CommonClasses_1;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Phasers_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_CommonUse_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_CommonUse_001_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_0_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Profile_UL_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Profile_UL_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Profile_UL_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 {
-	public static class BH_CommonUnits_ProgramKayam_2
+	public static partial class BH_CommonUnits_ProgramKayam_2
 	{
 
         //---------------------------------------------------------------------------------------

@@ -7,7 +7,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_2
+    public static partial class BH_CommonUnits_ProgramKayam_2
 	{
         /// <summary>
         /// Returns false for the PelvovexProfile, UL and PensiaTakzivit families no matter what the

@@ -8,30 +8,9 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Base_1_Forms_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Base_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Case_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Case_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CountryStats_8_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CountryStats_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dates_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DB_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DB_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DB_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Distribution_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Distribution_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DesignerForms_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Excel_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ManufacturerForms_0_Default_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_Forms_Base_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ReleaseDefaults_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SetData_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramForms_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Program_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Random_0_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
@@ -39,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// <summary>
     /// Static helpers that read or close an existing plan across every plan family it holds.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
                      /// <summary>
                      /// Returns the earliest start date over all families of the given plan. Each

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// otherwise pass each plan's status and sorted period data to the single-plan helper. A new
     /// plan group added to the record will not be counted until a matching block is added here.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         /// <summary>
         /// Returns the folded date and may update the caller's flag through the ref parameter. This

@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
 	/// <summary>
 	/// Summary description for BH_CommonUnits_ProgramKayam_3.
 	/// </summary>
-	public static class BH_CommonUnits_ProgramKayam_3
+	public static partial class BH_CommonUnits_ProgramKayam_3
 	{
 		/// <summary>
 		/// Appends one row to the mapping list and fills it from the plan's general details and the

@@ -21,12 +21,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         /// <summary>
         /// Estimates a start date when it is unknown, by overlapping the allowed date window with

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// Static helpers for cash-out (pidion) tax spreading, keren vatika detection and the
     /// plan/company/policy label.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         /// <summary>
         /// The caller's year list is filled in place; it must have an entry for the start year and

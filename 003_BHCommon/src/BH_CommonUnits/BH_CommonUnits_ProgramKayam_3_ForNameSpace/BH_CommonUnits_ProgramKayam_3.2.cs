@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// Classifies long-term savings programs for the pension report. Both methods pass their inputs
     /// on to helpers based on program kind and family, and hold no state of their own.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         /// <summary>
         /// Decides which Tagmulim Kizva parts, split into till 2000 and from 2000, a program may

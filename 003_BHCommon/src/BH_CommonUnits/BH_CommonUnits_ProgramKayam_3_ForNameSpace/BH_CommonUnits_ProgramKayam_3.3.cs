@@ -12,27 +12,22 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
 
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ST;
 
     using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
     using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 
 
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Premia_4_ForNameSpace;
 
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_PremiaAndTagmulim_5_ForNameSpace;
 
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_TkufaPeriod_3_ForNameSpace;
-
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_TkufaPeriod_2_ForNameSpace;
 
 
-    public static class BH_CommonUnits_ProgramKayam_3
+
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         
 

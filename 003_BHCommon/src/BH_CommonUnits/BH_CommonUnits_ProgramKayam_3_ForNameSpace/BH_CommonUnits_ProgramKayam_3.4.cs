@@ -14,7 +14,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-    using BH_Common.BH_CommonConst.BH_CommonConst_100_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_2_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_2_ForNameSpace;
@@ -29,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// building yearly contribution tables, finding earliest contribution dates, splitting premiums
     /// into tax-period categories, and building its description text.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         #region Public Methods
 

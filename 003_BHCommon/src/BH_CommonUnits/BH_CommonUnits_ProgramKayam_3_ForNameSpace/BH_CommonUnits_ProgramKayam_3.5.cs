@@ -4,7 +4,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_21;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_0_ForNameSpace;
@@ -24,7 +23,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_RezefKizva_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
 {
- public static class BH_CommonUnits_ProgramKayam_3
+ public static partial class BH_CommonUnits_ProgramKayam_3
   {
 
 

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// contribution components, plus the check that decides whether an existing savings program is
     /// duplicated.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         /// <summary>
         /// Splits this period's interest on the capital and non-annuity-paying fund severance

@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
     /// route a plan to the handler that records its annuity benefits and explanation for the 2000
     /// and 1997 splits.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_3
+    public static partial class BH_CommonUnits_ProgramKayam_3
     {
         /// <summary>
         /// Returns true only for a one-time deposit whose severance under the annuity track matches

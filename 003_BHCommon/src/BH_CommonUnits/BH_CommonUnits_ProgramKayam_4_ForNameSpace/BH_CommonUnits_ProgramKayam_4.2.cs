@@ -9,7 +9,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
     {
 
         /// <summary>

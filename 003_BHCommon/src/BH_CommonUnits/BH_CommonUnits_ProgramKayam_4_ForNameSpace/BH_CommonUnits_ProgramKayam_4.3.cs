@@ -25,7 +25,7 @@ using Tlt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia = global
 using Tlt_BH_Adif_MaslulBituah = global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Adif_MaslulBituah;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
     {
         #region U
 

@@ -23,45 +23,31 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
 
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0.BH_CommonUnits_0_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3.BH_CommonUnits_Time_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SaveLoadDataStructure_1.BH_CommonUnits_SaveLoadDataStructure_1_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1.BH_CommonUnits_Time_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SaveLoadDataStructure_2.BH_CommonUnits_SaveLoadDataStructure_2_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_LT_ConvertTextToEnum_1.BH_CommonUnits_LT_ConvertTextToEnum_1_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2.BH_CommonUnits_Time_2_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2.BH_CommonUnits_Time_2_Kelet;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0.BH_CommonUnits_0_Kelet;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1.BH_CommonUnits_ProgramKayam_1_Kelet;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1.BH_CommonUnits_1_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_HafrashotEOmdanOne.BH_CommonUnits_0_HafrashotEOmdanOne_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1.BH_CommonUnits_1_Tzvirat_Kelet;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0.BH_CommonUnits_General_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_Hafrashot.BH_CommonUnits_0_Hafrashot_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0.BH_CommonUnits_Pensia_0_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_0.BH_CommonUnits_ProgramKayam_4_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_0_ForNameSpace;
 
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
@@ -70,7 +56,7 @@ using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
 
 {
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
 
     {
 

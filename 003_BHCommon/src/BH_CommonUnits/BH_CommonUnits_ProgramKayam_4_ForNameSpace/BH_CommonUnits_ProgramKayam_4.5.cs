@@ -18,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace {
     /// These helpers fill program summary details for a money-withdrawal plan. They also create the
     /// future annuity-destination entry and gather contributions by period and by year.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_4 {
+    public static partial class BH_CommonUnits_ProgramKayam_4 {
 
         /// <summary>
         /// This fills the summary for one existing program from its general data. The details

@@ -15,7 +15,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
     {
         /// <summary>
         /// Splits the returns earned in the program between the contribution types. The split

@@ -2,14 +2,12 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_MonadGenerators;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using BH_Common.BH_CommonClasses;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
@@ -23,7 +21,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
     {
 
         /// <summary>

@@ -19,7 +19,7 @@ using System;
 //BH_CommonUnits_ProgramKayam_4
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
     {
         /// <summary>
         /// Converts the Kelet inputs to their working types and delegates to ProgramKayam_3, which

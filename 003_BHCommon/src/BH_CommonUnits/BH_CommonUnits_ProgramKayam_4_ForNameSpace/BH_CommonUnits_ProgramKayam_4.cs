@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
     /// Table building and savings-component eligibility checks for an existing program, working on
     /// one contribution period at a time.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_4
+    public static partial class BH_CommonUnits_ProgramKayam_4
     {
          /// <summary>
          /// Builds the monthly salary and contribution table for one period from the first row that

@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
     /// fill the caller's save-amount objects, choosing buckets by whether the program is paid as
     /// Lt_Hon or otherwise.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     { //SimpleGui
 
         // checked at 17/11/2018.

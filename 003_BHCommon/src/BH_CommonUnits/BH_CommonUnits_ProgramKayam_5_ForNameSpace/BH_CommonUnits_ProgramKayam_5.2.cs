@@ -22,7 +22,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace  // _ProgramKayam_5__
 {                                                                               // _ProgramKayam_5__
-    public static class BH_CommonUnits_ProgramKayam_5                           // _ProgramKayam_5__
+    public static partial class BH_CommonUnits_ProgramKayam_5                           // _ProgramKayam_5__
     {
         //_ProgramKayam_5__----------------------------------start
         public static void P_BH_AreThere_OrPossibleToHave_TagmulimHonTagmulimLeazmaiimTill2006OrFrom2006(

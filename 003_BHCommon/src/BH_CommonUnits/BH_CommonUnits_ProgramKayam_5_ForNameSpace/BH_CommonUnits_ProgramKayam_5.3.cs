@@ -10,21 +10,10 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_CommonConvertions_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_LtInterpetationAndRelations_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExternalFiles_0_ExtractFromHtml_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExternalFiles_1_XSD_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExternalFiles_2_XMLFiles_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExternalFiles_3_GeneralConfig_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExternalFiles_4_TreatFiles_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NobyFamilyHashlamot_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NobyFamilyHashlamot_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NobyFamilyHashlamot_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NobyFamilyHashlamot_3_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
 
         #region  // public static void P_BH_AreThere_OrPossibleToHave_ProgramSaveTotalAmounts_Pizuiim(

@@ -4,7 +4,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
 {
-	public static class BH_CommonUnits_ProgramKayam_5
+	public static partial class BH_CommonUnits_ProgramKayam_5
 	{
 		/// <summary>
 		/// This reads the net interest on pizuiim and the save-information date for one

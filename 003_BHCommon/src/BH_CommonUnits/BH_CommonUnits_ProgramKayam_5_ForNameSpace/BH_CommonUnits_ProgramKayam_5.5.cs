@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
     /// parts, both before and from 2002-12-1. Nominal values are derived from current ones by a
     /// present-value factor.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
     /// סכום העומד לרשות מפעל הקיזוז אחרי התחשבנות עם ויתור
     public static void P_BH_Add_ProgramPizuuiimAmountAfterHithashbenut_OneProgram_SimpleGui

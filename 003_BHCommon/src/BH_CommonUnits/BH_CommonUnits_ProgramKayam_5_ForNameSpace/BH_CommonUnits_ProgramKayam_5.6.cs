@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
 {
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
         /// <summary>
         /// This records one saved-amounts program as a payout possibility. The lump-sum flag and

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
     /// reading back the indexation coefficient and period, clearing severance amounts for
     /// overlapping employment periods, and growing saved amounts to a future date.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
         #region P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit
         /// <summary>

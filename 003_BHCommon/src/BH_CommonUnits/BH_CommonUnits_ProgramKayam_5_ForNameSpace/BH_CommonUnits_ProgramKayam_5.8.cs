@@ -27,7 +27,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
     /// This class builds report entries for existing savings programs. It also gets annuity
     /// conversion coefficients and finds programs whose policy number must change.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
         /// <summary>
         /// Detailed field - BH_CommonUnits_ProgramKayam_5_ForNameSpace

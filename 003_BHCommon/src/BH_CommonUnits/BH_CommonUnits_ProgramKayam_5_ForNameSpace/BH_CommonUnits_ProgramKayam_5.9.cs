@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
     /// Helpers that extend a plan's deposit table, file one plan into its severance group by
     /// family, and compute annuity factors for chosen start dates.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_5
+    public static partial class BH_CommonUnits_ProgramKayam_5
     {
         //-----------------------------------------------------Public---------------------------------------------------------------------
         public static void P_BH_BuildTavlatHafrashotProgramKayam_ActualBuild(int lastTkufatHafrashaIndex

@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
     /// period. Results come back only through the two reference objects passed in, never through a
     /// return value.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_7
+    public static partial class BH_CommonUnits_ProgramKayam_7
     {
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
     /// savings to a future date. Most members only forward to shared routines with a fixed
     /// program-family value.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_7
+    public static partial class BH_CommonUnits_ProgramKayam_7
     {
         /// <summary>
         /// Copies the general part of one insurance program into its output record. Only the

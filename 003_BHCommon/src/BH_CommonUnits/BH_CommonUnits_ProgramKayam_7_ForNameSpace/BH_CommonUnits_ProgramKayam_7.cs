@@ -31,7 +31,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
     /// ref_-prefixed arguments, and in the future-value method also into its one C# ref double.
     /// Callers read those values after the call returns.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_7
+    public static partial class BH_CommonUnits_ProgramKayam_7
     {
         //item=P_BH_AreThere_OrPossibleToHave_ProgramSaveTotalAmounts. ------------
         public static void P_BH_AreThere_OrPossibleToHave_ProgramSaveTotalAmounts(

@@ -1,11 +1,11 @@
-using BH_Common.BH_CommonDeclarations;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonDataFromParam;
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProcessData_1_ForNameSpace;
-using BH_Common.BH_CommonConstDefinition;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_6_ForNameSpace;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_10 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_CommonClassesAndTypes_5 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace
     /// the error hierarchy once, then hand each record to its per-record routine. Keeping the
     /// methods alike lets a caller treat every plan type the same.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_8
+    public static partial class BH_CommonUnits_ProgramKayam_8
     {
         /// <summary>
         /// Collects mapping details for every record of this plan type into the caller's shared

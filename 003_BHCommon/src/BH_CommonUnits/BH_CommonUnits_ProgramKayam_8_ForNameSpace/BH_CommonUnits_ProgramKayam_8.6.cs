@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace
     /// matching single-plan routine in BH_CommonUnits_ProgramKayam_7. No state is kept here; all
     /// changes happen in place on the entries passed in.
     /// </summary>
-    public static class BH_CommonUnits_ProgramKayam_8
+    public static partial class BH_CommonUnits_ProgramKayam_8
     {
         /// <summary>
         /// Applies the display-level settings to every plan in the collection, in list order. The

@@ -1,14 +1,14 @@
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace.BH_CommonUnits_ProgramKayam_7;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using al = System.Collections.Generic;
 using System;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace.BH_CommonUnits_ProgramKayam_5;
 
 
@@ -18,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace
 /// Static routines that copy each held plan's details into calculation-ready records, project saved
 /// amounts to a future date, and record saved amounts with the index of the plan they came from.
 /// </summary>
-public static class BH_CommonUnits_ProgramKayam_8 {
+public static partial class BH_CommonUnits_ProgramKayam_8 {
 
 
 

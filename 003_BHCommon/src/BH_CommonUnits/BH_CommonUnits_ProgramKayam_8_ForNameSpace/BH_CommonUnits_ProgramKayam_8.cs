@@ -33,7 +33,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace
     /// c.	Getting the program kayam details for mapping
     /// </summary>
 
-    public static class BH_CommonUnits_ProgramKayam_8
+    public static partial class BH_CommonUnits_ProgramKayam_8
     {
         /// <summary>
         /// Builds one tagmulim auxiliary entry per period of the sorted list, in the same order.

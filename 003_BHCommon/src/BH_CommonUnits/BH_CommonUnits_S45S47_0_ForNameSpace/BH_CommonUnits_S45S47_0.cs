@@ -2,18 +2,7 @@ using System;
 
 
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_15_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16_ForNameSpace;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_19_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_27_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
@@ -21,7 +10,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using System.Data.SqlClient; // for data readder
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_S45S47_0_ForNameSpace

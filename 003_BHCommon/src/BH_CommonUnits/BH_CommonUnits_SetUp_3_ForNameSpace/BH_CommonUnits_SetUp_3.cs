@@ -1,7 +1,4 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BL;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_MT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_PL;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_SetUp_3_ForNameSpace
 {

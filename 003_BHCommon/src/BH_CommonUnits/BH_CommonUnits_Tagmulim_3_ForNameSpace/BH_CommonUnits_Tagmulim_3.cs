@@ -1,17 +1,5 @@
 using System.Net.Mime;
 
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_6_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_5_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_4_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_3_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_2_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_1_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndClasses.BH_CommonDefines_0_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_5_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_4_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_3_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_2_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 

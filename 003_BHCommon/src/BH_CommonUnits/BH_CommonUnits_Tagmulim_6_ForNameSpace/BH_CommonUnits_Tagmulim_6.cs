@@ -15,9 +15,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_International_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tagmulim_12_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_13_00_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tagmulim_6_ForNameSpace
 {

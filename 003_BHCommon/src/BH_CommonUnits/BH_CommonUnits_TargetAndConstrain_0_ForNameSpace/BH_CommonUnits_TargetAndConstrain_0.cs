@@ -1,7 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_DA_9_SP;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_TargetAndConstrain_0_ForNameSpace

@@ -3,7 +3,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Target_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_TargetAndConstrain_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;

@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_CommonConstants;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;

@@ -1,6 +1,5 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_TazrimDemmand_0_ForNameSpace
 {
-    using BH_Common.BH_CommonLib;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -9,10 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_TazrimDemmand_0_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
     using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_TazrimDemmand_2_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_TazrimDemmand_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_TazrimDemmand_7_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
     public static  class BH_CommonUnits_TazrimDemmand_0
     {

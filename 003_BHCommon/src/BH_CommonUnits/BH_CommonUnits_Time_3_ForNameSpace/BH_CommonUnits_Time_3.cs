@@ -1,18 +1,14 @@
 using System ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0 ;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_01. S01_T_KaveeyMatzavHayel ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace ;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_TempForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace ;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Convert_1_ForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace ;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Convert_2_ForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace ;
 

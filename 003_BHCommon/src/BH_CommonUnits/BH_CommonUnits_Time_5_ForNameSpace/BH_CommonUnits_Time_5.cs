@@ -8,7 +8,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 

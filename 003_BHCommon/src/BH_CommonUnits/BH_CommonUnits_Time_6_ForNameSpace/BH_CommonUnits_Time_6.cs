@@ -1,7 +1,6 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_6_ForNameSpace
 {
     using System;
-    using BH_Common.BH_CommonLib;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;

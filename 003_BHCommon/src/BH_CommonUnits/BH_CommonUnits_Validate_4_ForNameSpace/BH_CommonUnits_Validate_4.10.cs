@@ -35,7 +35,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     // 
     //---------------------------------------------------------------------------
 
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         public static void P_BH_Validate_ProgramTkufotData_Lt_ProgramTypeWhenStarted_And_Lt_NispahKizvaWhenStartedMatchesProgramTypeOf1stTkufa(
             bool bH_CommonUnits_Validate_4_IsItemInList,

@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// They return nothing and add an entry only when their check fails. Passing checks leave the
     /// error data untouched.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         //----------------------------------------------------------------------------------------------------------
         public static void P_BH_Validate_HadPeamiProgram_ValidPositionOf_Lt_NispahKizva(

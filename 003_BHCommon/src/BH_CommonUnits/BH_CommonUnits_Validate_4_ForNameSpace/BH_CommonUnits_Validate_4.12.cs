@@ -12,6 +12,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_CommonKeletPeletClassesAndTypes_Lt = BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
    {
@@ -20,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
    /// adds at most one error to the error data it is given, and returns without touching it when
    /// the input passes.
    /// </summary>
-   public static class BH_CommonUnits_Validate_4
+   public static partial class BH_CommonUnits_Validate_4
       {
       /// <summary>
       /// Used when the chosen insurance track gives the insured amount no meaning, so the amount

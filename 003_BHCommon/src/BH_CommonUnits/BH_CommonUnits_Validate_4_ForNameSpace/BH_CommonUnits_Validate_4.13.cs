@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 
         #region Generate Error

@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// <summary>
     /// Here are some additional validation procedures
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         #region Validation of General Total Amount
         /// <summary>

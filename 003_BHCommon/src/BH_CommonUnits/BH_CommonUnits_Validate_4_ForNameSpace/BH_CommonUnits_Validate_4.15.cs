@@ -8,7 +8,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
@@ -23,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Static validation checks for a savings plan's pension data. Each check adds at most one
     /// error to the shared error data passed in by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
      /// <summary>
      /// Checks the plan's general assistance option against the total-amount selectors. When the

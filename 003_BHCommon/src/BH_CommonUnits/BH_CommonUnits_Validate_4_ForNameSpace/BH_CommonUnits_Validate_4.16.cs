@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Static validations for the tagmulim group in capital/annuity programs. Each method adds at
     /// most one error through the shared error creation helper.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         /// <summary>
         /// Checks one premium period of a capital/annuity program whose split is uncertain. At

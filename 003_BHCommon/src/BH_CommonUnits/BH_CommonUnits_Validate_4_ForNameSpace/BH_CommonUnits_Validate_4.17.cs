@@ -17,7 +17,7 @@ using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         public static void P_BH_TagmulimInHonKizvaProgramRegaedingS45AndTagMaavidTillOrFrom2000_2005_FromWhichProprties_One_MustNotBeZero_ValidateStates_6(
             

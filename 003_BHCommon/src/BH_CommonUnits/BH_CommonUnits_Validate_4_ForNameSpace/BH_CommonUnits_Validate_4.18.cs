@@ -17,7 +17,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 
         //**********************************************************************

@@ -36,7 +36,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 
     using static BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3;
 
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         /// <summary>
         /// Checks a tick box against an amount, or the sum of two amounts, under the And, Or or Xor
@@ -116,7 +116,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             Bool_Is_NumDbValue_ConsideredAsPositiveValue = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_Sum,
                 bH_CommonUnits_Validate_4_KeletControlBasicDetails_Of_NumDbValue_1.NumDb_RequiredEpsilonForChkingZeroValues);
 
-            Bool_Is_ChkBox_ConsideredAsTrueState = F_BH_Get_Bool_From_Tlt_BH_Bool(bH_CommonUnits_Validate_4_ChkBox);
+            Bool_Is_ChkBox_ConsideredAsTrueState = BH_CommonUnits.BH_CommonUnits_Boolen_0_ForNameSpace.BH_CommonUnits_Boolen_0.F_BH_Get_Bool_From_Tlt_BH_Bool(bH_CommonUnits_Validate_4_ChkBox);
 
             // Starts false so that an operation value outside And, Or and Xor leaves the condition
             // unmet and always reports an error.

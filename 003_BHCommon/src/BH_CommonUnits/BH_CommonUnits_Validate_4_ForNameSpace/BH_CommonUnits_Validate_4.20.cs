@@ -25,7 +25,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 	using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 	
 	
-	public static class BH_CommonUnits_Validate_4
+	public static partial class BH_CommonUnits_Validate_4
 	{
 		#region Public Methods: ...
 		/// <summary>

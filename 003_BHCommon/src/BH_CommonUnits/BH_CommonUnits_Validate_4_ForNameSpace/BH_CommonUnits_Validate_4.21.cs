@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     using global::BH_Common.BH_CommonClassesAndTypes;
     
 
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 
         /// <summary>

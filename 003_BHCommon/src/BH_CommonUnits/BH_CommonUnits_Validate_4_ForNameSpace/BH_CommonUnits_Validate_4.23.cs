@@ -7,7 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Fval_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
@@ -19,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace//
     /// savings program. Every error goes into the shared error data passed by reference, under
     /// category 3 and code 20068.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4//
+    public static partial class BH_CommonUnits_Validate_4//
     {//
         /// <summary>
         /// The method runs in two stages. First, each of the five selectors must not be Null, and

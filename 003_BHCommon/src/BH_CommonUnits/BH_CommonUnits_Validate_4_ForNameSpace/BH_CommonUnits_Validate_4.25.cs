@@ -15,7 +15,7 @@ using static BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace.B
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 
 

@@ -19,7 +19,6 @@ using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Wise_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace;
 using System;
@@ -27,7 +26,7 @@ using static System.Math;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         /// <summary>
         /// Checks that the declared total current savings matches the sum of severance over all

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// T_BH_ErrorData it is given, and none of them returns a result. When nothing is wrong, the
     /// error data is left untouched.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         /////////////////////////////////////////////////////
         public static void P_BH_Validate_GeneralProgramKayam_Tlt_BH_ProgramType( bool                                              bH_CommonUnits_Validate_4_IsProgramInList

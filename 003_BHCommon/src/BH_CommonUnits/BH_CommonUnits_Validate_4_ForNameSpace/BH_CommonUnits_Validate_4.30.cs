@@ -23,7 +23,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
     /// defined. Each check collects its message lines and passes them to BH_CommonUnits_Validate_3,
     /// which adds the error to the shared error data.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
      /// <summary>
      /// Reports an error when a use is an internal anona whose amount comes from Ribit only or from

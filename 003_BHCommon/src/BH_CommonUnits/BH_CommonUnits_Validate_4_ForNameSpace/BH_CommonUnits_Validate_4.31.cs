@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// The validators in this class only append to the error data passed in. They never return a
     /// result, so callers learn of failures by reading that object after the call.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         // Result's Validation
         public static void P_BH_Validate_DedicationIsIn_ListOfEnabledDedications_Or_ListOf_DoesNotKnowToProduce

@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// receives, none returns a result, and the user fixes the reported fields through the error
     /// wizard.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         // --------------------------------------------------------------------
         public static void P_BH_Validate_MimushNehasimFinansiim_Basic_2

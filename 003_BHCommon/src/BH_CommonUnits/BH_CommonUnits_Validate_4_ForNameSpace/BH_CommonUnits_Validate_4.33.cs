@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
    /// Holds the validation steps for the start date of an allowance. Each method reports problems
    /// by adding entries to the shared error data it is given, rather than by returning a result.
    /// </summary>
-   public static class BH_CommonUnits_Validate_4
+   public static partial class BH_CommonUnits_Validate_4
    {
       /// <summary>
       /// 

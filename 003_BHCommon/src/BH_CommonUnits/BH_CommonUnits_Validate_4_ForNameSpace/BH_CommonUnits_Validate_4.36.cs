@@ -1,8 +1,6 @@
 using System;
 using System.Runtime;
 using System.Security.Cryptography;
-using BH_Common.BH_CommonXmlClasses.BH_CommonXmlClasses_2;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ValidateConst_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -15,34 +13,18 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Name;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Zihuim;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ZihuimBasePolisa;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Names_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ZihuiBasePolisa_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ErrorAndWarningsTexts;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ZihuiBasePolisaValidate_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ErrorWizardMessageComposer_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ReadData_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits__SafeAndValidOrWarning_Zihuim_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_CommonKeletPelet.BH_CommonKeletPelet_ReadData_2_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BeginningAndEnd_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_6;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_11;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_PisPis_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_NumDb;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
@@ -52,7 +34,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// and the properties involved, then hands them to BH_CommonUnits_Validate_3, which records the
     /// error in the T_BH_ErrorData passed in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 
         //********************************************************************

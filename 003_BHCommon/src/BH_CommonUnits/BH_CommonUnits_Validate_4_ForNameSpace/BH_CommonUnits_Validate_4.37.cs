@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// BH_CommonUnits_Validate_3. An error is added to the error data only when the method's own
     /// condition holds.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         #region General Programs Validate 
         /// <summary>

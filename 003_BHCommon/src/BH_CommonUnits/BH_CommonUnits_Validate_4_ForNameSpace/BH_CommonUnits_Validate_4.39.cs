@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// a fixed order and each later check runs only while Is_Success is still true, so at most one
     /// error group is built per call.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         // P_BH_Validate_BuildTavlatHafrashotProgramKayam_OneProgram
         public static void P_BH_Validate_BuildTavlatHafrashotProgramKayam_OneProgram(

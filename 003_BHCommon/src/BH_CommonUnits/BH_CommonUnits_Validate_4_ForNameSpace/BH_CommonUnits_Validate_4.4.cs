@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Validation steps for names, signatures and minimum period lengths. Every problem found is
     /// added to the error data passed in, which is changed in place. No method returns a result.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         /// <summary>
         /// Checks the first, middle and last name of one person. A failure in one part does not

@@ -12,21 +12,16 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Calc_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ReportAndExcel_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_1_0_0_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_KodPnimi_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
@@ -35,7 +30,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// usage explanation text. Each method adds its findings to the error data it is given rather
     /// than returning a result.
     /// </summary>
-    static public class BH_CommonUnits_Validate_4
+    static public partial class BH_CommonUnits_Validate_4
     {
         /// <summary>
         /// Validates a settlement request for programs. The interface level must be expert and

@@ -6,7 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0M_BH_One;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -27,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 	/// reports it as a single error into the given error data. When nothing clashes, the error data
 	/// is left untouched.
 	/// </summary>
-	public static class BH_CommonUnits_Validate_4
+	public static partial class BH_CommonUnits_Validate_4
 	{
 		/// <summary>
 		/// Success name:&quot;BH_CommonUnits_Validate_4-Suc-0&quot;

@@ -1,3 +1,13 @@
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_6 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_CommonClassesAndTypes_BasicError_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_CommonClassesAndTypes_BasicError_2 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_CommonClassesAndTypes_BasicError_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_CommonClassesAndTypes_BasicError_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_CommonClassesAndTypes_Basic_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_CommonClassesAndTypes_Basic_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
     using System;
@@ -15,26 +25,19 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 
     //For enums
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_Lt;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_Lt;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_RPM_3_Lt;
 
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_0_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
-    using BH_Common.BH_CommonConst.BH_CommonConst_Const_0_ForNameSpace;
-    using BH_Common.BH_CommonConst.BH_CommonConst_0_0_0_ForNameSpace;
-    using BH_Common.BH_CommonConst.BH_CommonConst_Gui_0_ForNameSpace;
     using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
     using BH_Common.BH_CommonKeletPeletClassesAndTypes;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 	
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         #region"8 P_BH_Validate_FuturePayment_2_ItemsStartsInTheSameDate_And_TheSame_Name"
 

@@ -19,7 +19,7 @@
     namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     {
         // Extra static functions for validation context after save parts X_X
-        public static class BH_CommonUnits_Validate_4
+        public static partial class BH_CommonUnits_Validate_4
         {
         /// <summary>Errors in validation context after save parts X_X </summary> 
         public static void P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Kizva_Pizuiim_Vs_KupaLoMeshalemetLekizva_Tagmulim_Or_Kizva_Tagmulim_Vs_KupaLoMeshalemetLekizva_Pizuiim(

@@ -33,7 +33,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace   // U
     /// Validation rules for inherited assets and for transfer details. Each method reports problems
     /// only by appending to the error data passed in and never throws on a failed check.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
        
       /// <summary>

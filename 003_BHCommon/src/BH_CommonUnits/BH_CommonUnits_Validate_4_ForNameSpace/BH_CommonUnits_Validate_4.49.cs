@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Validation steps for a general program record. Each step adds its findings to the shared
     /// error data instead of returning a result.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         #region P_BH_Validate_SimpleGuiLevel_GeneralProgramKayam_DepositeDates
         /// <summary>

@@ -29,7 +29,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Validation routines for pension, provident-fund and insurance program entries. Errors are
     /// added to the T_BH_ErrorData passed in by the caller; nothing is returned.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 
         /// <summary>

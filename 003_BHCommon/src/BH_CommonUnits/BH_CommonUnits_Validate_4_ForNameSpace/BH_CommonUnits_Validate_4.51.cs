@@ -2,7 +2,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         public static void P_BH_Validate_SimpleGuiLevel_GeneralProgramKayam_StartDate_Post2008_AndZvirotHon
         (

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Cross-period validations for an existing savings program. Each method adds at most one error
     /// block to the shared error data and leaves it unchanged when its rule holds.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
         /// <summary>
         /// A paid-up program must have at least one period marked as currently paid. The index is

@@ -23,7 +23,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
 	//=====================//00//=====================//
-	public static class BH_CommonUnits_Validate_4
+	public static partial class BH_CommonUnits_Validate_4
 	{
 
 		#region Static public methods

@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
     /// Validation checks on the salary and contribution table of one savings period. Each check
     /// adds at most one error to the shared error data, and only when something fails.
     /// </summary>
-    public static class BH_CommonUnits_Validate_4
+    public static partial class BH_CommonUnits_Validate_4
     {
 #endregion Start
 

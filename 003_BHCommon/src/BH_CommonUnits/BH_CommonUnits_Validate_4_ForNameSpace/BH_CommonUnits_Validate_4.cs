@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 	/// Nothing is thrown and nothing is returned; the only result is what gets added to the error
 	/// data object passed in.
 	/// </summary>
-	public static class BH_CommonUnits_Validate_4
+	public static partial class BH_CommonUnits_Validate_4
 	{
 		/// <summary>
 		/// Adds a header-only error with no link to any control. The object name, control list,

@@ -23,7 +23,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Adif_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;

@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         /// <summary>
         /// This prepares the input for the must-not-be-zero check of Validate_4. For each listed

@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
   /// employer work periods with program deposit periods in both directions, and total-amount
   /// relations across a program's periods.
   /// </summary>
-  public static class BH_CommonUnits_Validate_5
+  public static partial class BH_CommonUnits_Validate_5
   {
     /// <summary>
     /// Picks which severance calculation applies to a mixed-type program from its pension-appendix

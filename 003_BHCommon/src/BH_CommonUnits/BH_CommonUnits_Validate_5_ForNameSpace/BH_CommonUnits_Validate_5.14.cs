@@ -1,7 +1,7 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 {
     //WR
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         /// <summary>
         /// This method adds message lines explaining whether the chosen option needs the

@@ -19,7 +19,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         /// <summary>
         /// Reports error 20081 when a one-time plan's current save has no balance flag set and its

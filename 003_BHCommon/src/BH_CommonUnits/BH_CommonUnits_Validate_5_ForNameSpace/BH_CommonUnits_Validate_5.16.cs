@@ -21,7 +21,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_3_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_4_ForNameSpace;
@@ -30,7 +29,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_4_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         public static void P_BH_Validate_KupatKemelLehashkaah_OverhallKupot(bool bH_CommonUnits_Validate_9_KupatKemelLehashkaah_Chk_NumDt_StartDate_And_MaxHafkadah,
             string bH_CommonUnits_Validate_5_Suffix,

@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
     /// <summary>
     /// Static entry point that validates the contact-details record for the error-guidance wizard.
     /// </summary>
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         #region P_BH_Validate_Communicate
         /// <summary>

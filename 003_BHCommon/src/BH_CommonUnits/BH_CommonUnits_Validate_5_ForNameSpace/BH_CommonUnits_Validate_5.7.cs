@@ -11,9 +11,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TrupteilPirteiAmitKodemLeoud;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TrupteilPirteiKarenLeoud;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Debug_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
@@ -24,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
     /// This class holds validation of the general definition part of a savings program record. It
     /// reports through T_BH_ErrorData rather than by exceptions or return values.
     /// </summary>
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         #region L_P_BH_Validate_ProgramSave_GeneralDef
 

@@ -11,7 +11,7 @@ using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
@@ -25,7 +25,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
 
         /// <summary>

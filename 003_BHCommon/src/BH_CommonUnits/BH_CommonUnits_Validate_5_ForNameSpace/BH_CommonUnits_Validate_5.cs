@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
     /// reports a failure only by updating the error data object passed in last. When the check
     /// passes, that object is left untouched.
     /// </summary>
-    public static class BH_CommonUnits_Validate_5
+    public static partial class BH_CommonUnits_Validate_5
     {
         /// <summary>
         /// Checks that two doubles are equal within the tolerance of the first field. The second

@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
   /// This holds the validation steps for control-stake records and the preparation of plan periods
   /// for the wizard.
   /// </summary>
-  public static class BH_CommonUnits_Validate_6
+  public static partial class BH_CommonUnits_Validate_6
   {
     /// <summary>
     /// This validates one KirvaShlitaBaalut record. It adds category 3 errors to

@@ -15,7 +15,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-	public static class BH_CommonUnits_Validate_6
+	public static partial class BH_CommonUnits_Validate_6
     {
 		/// <summary>
 		/// Validates the exercise-date selector for an old pension fund under arrangement. Null,

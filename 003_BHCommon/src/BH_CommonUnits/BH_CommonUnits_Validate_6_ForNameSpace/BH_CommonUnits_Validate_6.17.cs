@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Validates the commutation-period selector and its year count. All errors are recorded under
     /// category 3 with unit number 20060 and share the same group header.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6 //Unit number: 20060 
+    public static partial class BH_CommonUnits_Validate_6 //Unit number: 20060 
     {
         /// <summary>
         /// Adds errors to the ErrorData passed in and returns nothing. The three option strings are

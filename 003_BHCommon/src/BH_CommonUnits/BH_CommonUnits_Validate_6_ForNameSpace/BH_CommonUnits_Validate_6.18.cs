@@ -3,34 +3,19 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using BH_Common.BH_CommonStrings.BH_CommonStrings_S;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.LT_ForBH_ProgramDesignEditor;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonStrings.BH_CommonStrings_C;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonStrings.BH_CommonStrings_P;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_Txt_DescriptionForProperties_2_ForNameSpace;
-using BH_Common.BH_CommonStrings.BH_CommonStrings_I;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_HashKidumAl_1_ForNameSpace;
-using BH_Common.BH_WiseRetUnits.BH_WiseRetUnits_Const.BH_WiseRetUnits_Const_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_4_ForNameSpace;
-using BH_Common.BH_CommonStrings;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt.LT_ForBH_ProgramDesignEditor;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.LT_ForBH_ReportsEditor;
-using BH_Common.BH_FICutSupplArchiveOperations;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt.LT_ForBH_ProgramDesignEditor;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt;
-using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_XXXX_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt.LT_ForBH_ProgramEditor;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
@@ -46,7 +31,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Stateless validators for the pension calculation input; results are written only into the
     /// error data passed by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         #region S.P. - CalculationElements
 

@@ -18,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// BH_CommonUnits_Validate_5. The same ref ErrorData goes to every check, so all results are
     /// written into the one object the caller passed in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
      {
         /// <summary>
         /// Checks two fields of one saved actual-accrual record against their control details, the

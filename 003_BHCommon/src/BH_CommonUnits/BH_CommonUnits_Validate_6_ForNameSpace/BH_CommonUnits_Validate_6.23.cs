@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Validations for a pension annuity commuted in the past. Each method builds its own Hebrew
     /// detail lines and wizard lists locally and writes only to the error data it is given.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// For a retired security-forces member, checks that the requested commutation period is

@@ -21,7 +21,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-	public static class BH_CommonUnits_Validate_6
+	public static partial class BH_CommonUnits_Validate_6
 	{
 		/// <summary>
 		/// Checks the pension amount at entitlement age for a pension that was partly commuted in

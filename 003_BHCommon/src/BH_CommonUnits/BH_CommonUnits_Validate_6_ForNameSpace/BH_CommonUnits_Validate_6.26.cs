@@ -15,27 +15,22 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicFinancial_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Misc_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_16_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_17_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_12_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_14_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_15_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_Ex1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_15_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_10_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_13_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_13_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
@@ -45,7 +40,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 	/// period still running, one for a period that has ended. Errors are added to the ErrorData
 	/// object passed in, not returned.
 	/// </summary>
-	public static class BH_CommonUnits_Validate_6
+	public static partial class BH_CommonUnits_Validate_6
 	{
     // הקצבה מלאה - שתי האפשרויות.
 		public static void P_BH_Validate_OneKizvaMeshulemet_NumDb_OriginalAmount_And_NumDb_Amount_NumDb_HivunPercent_Equals_100_LetkufaMugbelet_WhichIs_Not_Over(

@@ -16,7 +16,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         #region LineBreaks level 2
         /// <summary>

@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Each method adds its Hebrew error messages to the ErrorData passed in, under the group and
     /// error code that fits.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         #region new not recursive
 

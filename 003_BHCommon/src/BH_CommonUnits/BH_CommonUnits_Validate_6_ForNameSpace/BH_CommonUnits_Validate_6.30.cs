@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Holds the validation for the social-security seniority and old-age pension entries. Every
     /// error it raises uses category 3, code 20029 and the seniority group header.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Checks one seniority and pension entry and adds any findings to the ErrorData passed in.

@@ -24,7 +24,7 @@ namespace   BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 /// Validation for the asset interest settings. Its only method adds errors to the error data passed
 /// in by the caller and returns nothing.
 /// </summary>
-public static class BH_CommonUnits_Validate_6
+public static partial class BH_CommonUnits_Validate_6
 {
 
 

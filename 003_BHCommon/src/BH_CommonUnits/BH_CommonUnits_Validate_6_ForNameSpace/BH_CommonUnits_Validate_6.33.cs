@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Static validation routines. Each one appends any errors it finds to the T_BH_ErrorData
     /// passed in and returns nothing, so callers read the results from that object.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Validates a life-expectancy definition. The option must be set, fields the option does

@@ -6,7 +6,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Static validation helpers for one program's imported data. Each method adds at most one
     /// error to the shared error data and returns without recording anything when its check passes.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Reports an out-of-range return sign on the program's return data. This is the only check

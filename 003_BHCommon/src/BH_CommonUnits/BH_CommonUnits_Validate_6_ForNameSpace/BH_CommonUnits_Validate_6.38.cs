@@ -1,14 +1,10 @@
 using BH_Common;
-using BH_Common.BH_CommonDeclarations;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ValidateProperty_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
@@ -19,13 +15,8 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Manufacturer_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Pela1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Pela_2_ForNameSpace;
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_HistoryAndTracing_ForNameSpace;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_HistoryAndTracing_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
@@ -33,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Validation checks on savings data imported from the clearing house. Each check appends one
     /// combined error to the error data passed by ref, and only when a rule fails.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Checks that current employer severance and current taxable severance are either both

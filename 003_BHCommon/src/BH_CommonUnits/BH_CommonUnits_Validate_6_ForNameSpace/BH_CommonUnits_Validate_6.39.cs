@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace {
     /// manufacturer defaults are set. Errors are only reported into the error data; nothing here
     /// stops processing or changes the record.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6 {
+    public static partial class BH_CommonUnits_Validate_6 {
 
         /// <summary>
         /// Reports each problem as a separate Hebrew error through the Validate_5 helper. The ref

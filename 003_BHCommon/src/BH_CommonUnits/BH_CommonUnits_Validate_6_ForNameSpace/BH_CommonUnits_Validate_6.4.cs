@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace {
     /// <summary>
     /// Procedures For Validation :   BH_CommonUnits_Validate_6
     /// </summary>
-    public static class BH_CommonUnits_Validate_6 {
+    public static partial class BH_CommonUnits_Validate_6 {
 
         //-------------------------------
         //-------------------------------

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
          /// <summary>
          /// Checks one employment-details block of one salaried record. Every check runs only when

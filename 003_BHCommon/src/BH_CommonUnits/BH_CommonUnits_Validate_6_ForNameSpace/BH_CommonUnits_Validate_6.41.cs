@@ -12,7 +12,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-public static class BH_CommonUnits_Validate_6
+public static partial class BH_CommonUnits_Validate_6
 {
 
     #region only for: Mislaka_1

@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Validation steps for savings amounts entered per plan. Each method writes into the shared
     /// error data passed in rather than returning a result.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Flags a plan whose current-employer severance is held both in an annuity fund and in a

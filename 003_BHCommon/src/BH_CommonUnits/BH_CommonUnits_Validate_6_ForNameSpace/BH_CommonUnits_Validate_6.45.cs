@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace;
 
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Validates the employee and S47 amounts of a plan that does not pay an allowance. Under a

@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
      /// same steps, applied to a different pair of amount fields. A change to the rule or its
      /// bounds in one method needs the same change in the other.
      /// </summary>
-     public static class BH_CommonUnits_Validate_6
+     public static partial class BH_CommonUnits_Validate_6
          {
             /// <summary>
             /// This method validates the amount named TotalPizKizva and its tax counterpart

@@ -2,7 +2,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Checks the nominal severance amount against the current severance balance. How it checks

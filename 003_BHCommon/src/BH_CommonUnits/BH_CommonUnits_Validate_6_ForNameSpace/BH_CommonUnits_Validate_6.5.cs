@@ -19,7 +19,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     {
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
         {
         /// <summary>
         /// Validates the interest settings of one guaranteed-yield plan. An unset selector is

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
     using System;
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         #region "P_BH_Validate_AdditionalDetailsForT161_2023"
         /// <summary>

@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
     // ------------------------------------------------------------------------------------------------
     [Serializable]
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         // --------------------------------------------------------------------------------------
         public static void P_BH_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_TableLines_SingleLine_Option_1(int lineIndex, double bH_CommonUnits_Validate_6_Max_NumDb_SalValue, string bH_CommonUnits_Validate_6_Suffix, Tlt_BH_SpecialZone_1_SugOved bH_CommonUnits_Validate_6_Lt_SugOved, T_BH_One_TableLine_Option_1 bH_CommonUnits_Validate_6_One_TableLine_Option_1, T_BH_One_KeletControlBasicDetails bH_CommonUnits_Validate_6_keletControlBasicDetails_One_TableLine_Option_1, T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_Option_1, T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_Lt_SugOved, T_BH_ValidationControlPropertis bH_CommonUnits_Validate_6_ValidationProcedures,

@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Validation helpers that check a form's number against related values and record any failure
     /// in the shared error data under error category 3.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         #region P_BH_Validate_T_BH_General_Calculated_FromUser_Number
 

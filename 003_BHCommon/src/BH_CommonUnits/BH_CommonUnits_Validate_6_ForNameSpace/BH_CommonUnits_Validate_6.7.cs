@@ -11,13 +11,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_6;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
@@ -25,7 +18,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
@@ -47,7 +40,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// 3 with code 20050 and the same group header, so all of them appear together in the error
     /// wizard.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
 
         /// <summary>

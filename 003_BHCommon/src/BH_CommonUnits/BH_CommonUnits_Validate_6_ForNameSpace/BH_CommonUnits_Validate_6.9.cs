@@ -23,7 +23,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_6 
+    public static partial class BH_CommonUnits_Validate_6 
     {
         /// <summary>
         /// Validates one employee or employer contribution amount. MustBeZero runs a zero check.

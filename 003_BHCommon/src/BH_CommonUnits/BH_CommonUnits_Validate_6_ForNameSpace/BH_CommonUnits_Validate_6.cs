@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
     /// Static validators that append wizard-ready errors to a shared T_BH_ErrorData instead of
     /// throwing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
         /// <summary>
         /// Validates the development-zone definition in stages. Both selectors must be defined, the

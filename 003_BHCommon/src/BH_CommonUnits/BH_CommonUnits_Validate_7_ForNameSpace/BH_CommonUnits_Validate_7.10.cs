@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Each method forwards its fields to the single-property validator in
     /// BH_CommonUnits_Validate_6 and adds breaches to the error data passed in by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// This validates up to four amounts of a NotAdif tagmulim record: total, Maavid,

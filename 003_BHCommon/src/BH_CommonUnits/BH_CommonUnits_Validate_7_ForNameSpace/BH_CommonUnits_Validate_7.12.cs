@@ -15,7 +15,7 @@ using Microsoft.Win32;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
 
         /// <summary>

@@ -1,30 +1,15 @@
 using System;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 
 
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonConst.BH_CommonConst_General_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_Others_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_4_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_DateNumTime_PeelohOptions_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_UseInCalculations_0_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_General2_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_HelpersForCalculationsControl_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonSQL.BH_CommonSQL_GetAndSelect_1_ForNameSpace;
-using BH_Common.BH_CommonSQL.BH_CommonSQL_GetAndSelect_2_ForNameSpace;
-using BH_Common.BH_CommonSQL.BH_CommonSQL_GetAndSelect_3_ForNameSpace;
-using BH_Common.BH_CommonSQL.BH_CommonSQL_GetAndSelect_5_ForNameSpace;
-using BH_Common.BH_CommonSQL.BH_CommonSQL_GetAndSelect_6_ForNameSpace;
-using BH_Common.BH_CommonSQL.BH_CommonSQL_GetAndSelect_7_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -34,17 +19,12 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_Configession_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Validate_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Validate_2;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CalcHelper_0_ForNameSpace;
-using BH_Common.BH_CommonUnits_ValidateAndSort_0to1;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
 
         #region ===--- Validate GALBENO Mekadem Hivun ---===

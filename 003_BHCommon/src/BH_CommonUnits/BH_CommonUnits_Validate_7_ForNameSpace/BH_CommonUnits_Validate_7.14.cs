@@ -31,7 +31,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Validation of the anona definition inside one financial-asset usage. It holds a single
     /// static method and no state.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
         {
         /// <summary>
         /// Validates one anona definition: source, amount rule, frequency, number of periods

@@ -12,8 +12,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_ProgramInputSimplified_3_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_ProgramOutputSimplified_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
@@ -28,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// finds to the error data it is given and leaves the validated object unchanged, except the
     /// post-validation of the veteran pension plan, which recalculates and updates that plan.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// Validates one constraint entry: its priority must be defined and its amount must pass

@@ -6,7 +6,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// runs the shared checks. The checks write their findings into the ErrorData object the caller
     /// passes in, so errors from several programs build up in that one list.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
 
         /// <summary>

@@ -7,15 +7,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonConst.BH_CommonConst_BasicError_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_Sub1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_Sub2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_Sub3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
@@ -24,7 +19,7 @@ using System.Xml.Serialization;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-	public static class BH_CommonUnits_Validate_7
+	public static partial class BH_CommonUnits_Validate_7
 	{
 		public static void P_BH_Validate_SpecificAddditinalGeneralProgramKayam_InsuranceKlasiGimla1991_1992(
 			////Basic

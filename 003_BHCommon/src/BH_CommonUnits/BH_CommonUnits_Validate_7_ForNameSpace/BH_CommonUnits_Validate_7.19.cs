@@ -25,7 +25,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// This validates the calculation inputs. It checks each yearly rate against the allowed

@@ -12,7 +12,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         #region Proc  P_BH_Validate_MimushDate
         public static void P_BH_Validate_MimushDate
@@ -641,7 +641,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             string 
                 S_Suffix_DateError = bH_CommonUnits_Validate_7_Suffix;
             // The first argument is passed as constant true.
-            BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3
+            bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3
                 .P_BH_Validate_Date
                 (
                       true

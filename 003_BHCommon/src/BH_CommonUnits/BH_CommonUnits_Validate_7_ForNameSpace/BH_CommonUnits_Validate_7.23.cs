@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Validation of a period definition. All problems are added to the shared error data as
     /// category 3, code 20006, under the TkufaDef group header.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Turns the problem lists gathered while applying clearing-house data into error messages. It
     /// holds no state. All output goes into the T_BH_ErrorData passed in by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// Reports the problems found in the balance-for-period list of one program. This list is

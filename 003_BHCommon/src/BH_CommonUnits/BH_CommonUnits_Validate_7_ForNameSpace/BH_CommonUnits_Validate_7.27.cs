@@ -37,7 +37,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// clearing-house file. Errors are added to the shared error data passed by reference, not
     /// thrown.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// Validates one balance block of one deposit-detail entry after the manufacturer defaults

@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace {
   /// error collection, and later steps are gated on error counts taken before and after an earlier
   /// step.
   /// </summary>
-  public static class BH_CommonUnits_Validate_7 {
+  public static partial class BH_CommonUnits_Validate_7 {
     /// <summary>
     /// Validation of data posted.
     /// This validation procedure is dependent on the algorithms that have either calculated or manipulated the date prior to its post.

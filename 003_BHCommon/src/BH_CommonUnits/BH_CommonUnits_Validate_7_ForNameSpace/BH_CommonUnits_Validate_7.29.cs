@@ -41,7 +41,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-	public static class BH_CommonUnits_Validate_7
+	public static partial class BH_CommonUnits_Validate_7
 	{
 		public static void P_BH_Validate_OneKizvaMeshulemet_HivunKizvaInPast_AllBut_NumDb_HivunAmount_PartPaturFromTotalHivun_TkufatHivunMugbelet
 			(

@@ -11,7 +11,7 @@ using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonC
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// Validates one planned one-time future payment and adds every problem it finds to
@@ -86,13 +86,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                 bH_CommonUnits_Validate_7_FuturePaymentType == BH_CommonClassesAndTypes_LT.Tlt_BH_FuturePaymentType.Lt_Benzug_NetPersonalGlobalSources)
             {
                 if (bH_CommonUnits_Validate_7_OneFutureHadPeami.Lt_Sivug == BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Null)
-                    BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, true,                                                                                                                                                                   
+                    bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, true,                                                                                                                                                                   
                                                                                                                        bH_CommonUnits_Validate_7_ItemIndex, bH_CommonUnits_Validate_7_ErrorCategory, bH_CommonUnits_Validate_7_ErrorValue,
                                                                                                                        bH_CommonUnits_Validate_7_GroupHeaderString, TempString, S_ArrayOfErrorMessage_IrerErekOLeDdhot, S_KeletControlBasicDetails_Sivug,
                                                                                                                        bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList, S_ArrayOfPropertyActivation_ForPropertyThatAreBeingValidated, S_ArrayOfPropertyForValidation_Temp, bH_CommonUnits_Validate_7_ValidationControlPropertis, ref_bH_CommonUnits_Validate_7_ErrorData);
 
                 if (bH_CommonUnits_Validate_7_OneFutureHadPeami.Lt_Priority == BH_CommonClassesAndTypes_LT.Tlt_Priority.Null)
-                    BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, true,                                                                                                                                                                     
+                    bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, true,                                                                                                                                                                     
                                                                                                                         bH_CommonUnits_Validate_7_ItemIndex, bH_CommonUnits_Validate_7_ErrorCategory, bH_CommonUnits_Validate_7_ErrorValue,
                                                                                                                         bH_CommonUnits_Validate_7_GroupHeaderString, TempString, S_ArrayOfErrorMessage_IrerErekOLeDdhot, S_KeletControlBasicDetails_Priority,
                                                                                                                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList, S_ArrayOfPropertyActivation_ForPropertyThatAreBeingValidated, S_ArrayOfPropertyForValidation_Temp, bH_CommonUnits_Validate_7_ValidationControlPropertis, ref_bH_CommonUnits_Validate_7_ErrorData);
@@ -156,7 +156,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                 // The payment date is checked against the bounds set on
                 // S_KeletControlBasicDetails_TashlumDate above, so both NumDt fields must be set
                 // before this call.
-                BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, true, bH_CommonUnits_Validate_7_ItemIndex, "", "", bH_CommonUnits_Validate_7_ErrorCategory,
+                bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(true, true, bH_CommonUnits_Validate_7_ItemIndex, "", "", bH_CommonUnits_Validate_7_ErrorCategory,
                                                                                                     bH_CommonUnits_Validate_7_ErrorValue, bH_CommonUnits_Validate_7_GroupHeaderString,
                                                                                                     S_ArrayOfPropertyActivation_ForPropertyThatAreBeingValidated,
                                                                                                     S_ArrayOfPropertyForValidation,

@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Runs the transfer-detail checks in a fixed order. It stops after any step that adds a
     /// category-3 error, so the user sees one error at a time for this group.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// Adds errors to the error data passed in and returns nothing. The caller reads the result

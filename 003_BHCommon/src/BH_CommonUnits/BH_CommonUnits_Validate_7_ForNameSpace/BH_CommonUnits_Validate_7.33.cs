@@ -7,7 +7,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// the stages before it added no error of category 3, so the user sees the earliest problem
     /// rather than a cascade of errors that follow from it.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {       
         /// <summary>
         /// The control-detail arguments are passed along to each check with the matching amount, so

@@ -20,7 +20,7 @@ using System.Linq;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
     // Misc
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
         /// <summary>
         /// This method validates the user-supplied details for computing an annuity under the

@@ -25,7 +25,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
   /* ******************************************************************************************************* */
   /* ******************************************************************************************************* */
 
-  public static class BH_CommonUnits_Validate_7
+  public static partial class BH_CommonUnits_Validate_7
   {
     /* ******************************************************************************************************* */
     public static void P_BH_ValidaeMislaka_PriorTo_CreateHakamatMuamadTemplateFromMislakaData_NishomData_YeshutLakoach_Lt_BenzugStatus

@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
   /// problem is added to the shared error data as a category 3 error with an explanatory message in
   /// Hebrew.
   /// </summary>
-  public static class  BH_CommonUnits_Validate_7
+  public static partial class  BH_CommonUnits_Validate_7
   {
     /// <summary>
     /// The yearly booleans come from the caller's view of the person's work and income for the

@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Validation helpers. Each one reports problems by adding errors to the ErrorData it is given,
     /// and none of them returns a result.
     /// </summary>
-    static public class BH_CommonUnits_Validate_7
+    static public partial class BH_CommonUnits_Validate_7
     {
         #region P_BH_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_TableLines_SingleLine
 

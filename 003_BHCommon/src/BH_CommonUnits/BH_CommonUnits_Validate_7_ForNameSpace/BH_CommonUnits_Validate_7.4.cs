@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Validation rules for an employer entry. Each method adds its findings to the error data
     /// passed in and returns nothing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
 
         // MEZAHEH_MAAVID //

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
     /// Validation rules for employer identification entries. All results are written into the error
     /// data passed by the caller; nothing is returned.
     /// </summary>
-    public static class BH_CommonUnits_Validate_7
+    public static partial class BH_CommonUnits_Validate_7
     {
 
         #region VALIDATION METHODS - PUBLIC

@@ -19,7 +19,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_7 
+    public static partial class BH_CommonUnits_Validate_7 
     {
 		/// <summary>
 		/// Validates one additional benefit option for a program, or for a saving period when

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 	/// Checks of the stored total amounts of one savings programme. The work is handed one total at
 	/// a time to BH_CommonUnits_Validate_6, which this class calls and does not change.
 	/// </summary>
-	public static class BH_CommonUnits_Validate_7
+	public static partial class BH_CommonUnits_Validate_7
 	{
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 /// BH_CommonUnits_Validate_6 in a set order. Each step stops further checks once an error of the
 /// Arithmetic_BruttoAndDeductions_NetCreditAndDebet category has been added.
 /// </summary>
-public static class BH_CommonUnits_Validate_7
+public static partial class BH_CommonUnits_Validate_7
 {
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// This class holds the level 8 validation entry points. Each one combines checks from level 7
     /// and reports every problem through the shared error data passed in by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
 
         #region Public Methods

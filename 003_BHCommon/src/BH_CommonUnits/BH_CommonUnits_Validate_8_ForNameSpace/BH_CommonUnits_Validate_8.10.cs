@@ -9,21 +9,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Circ_Algo_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ConvertToOtherTypes_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExternalCalcValidationInput_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Filter_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_IdentifyGeneralType_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SMakOrHeteiLipuiMatvie_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
@@ -36,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// the error wizard, and passes each item to the single-item validators in
     /// BH_CommonUnits_Validate_7, which write into the caller's T_BH_ErrorData.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         /// <param name="bH_CommonUnits_Validate_8_MekadmeiHamaratHonLekizvaAndHivunOfMaslulim_OneMaslul_BasicMekademHivunByTkufatHivun">Note : 
         ///    The Validation iterates by the order of the list, which is NOT neccasily ordered by the key - bH_CommonUnits_Validate_8_MekadmeiHamaratHonLekizvaAndHivunOfMaslulim_OneMaslul_BasicMekademHivunByTkufatHivun.NumInt_TkufatHivunYears

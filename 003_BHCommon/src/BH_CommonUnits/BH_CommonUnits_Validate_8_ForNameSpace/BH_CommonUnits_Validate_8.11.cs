@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 	//*****************************************************************************
 	//*****************************************************************************
 	//*****************************************************************************
-	public static class BH_CommonUnits_Validate_8
+	public static partial class BH_CommonUnits_Validate_8
 	{
 		//*****************************************************************************
 		public static void P_BH_Validate_OneMimushNehesFinancy_CommonChk_EachUsage

@@ -10,8 +10,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_Object;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_ListOfOneValue;
 
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
@@ -28,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 	/// the error data passed by reference. None of the methods return a result; a failed check
 	/// shows only as entries in that error data.
 	/// </summary>
-	public static class BH_CommonUnits_Validate_8
+	public static partial class BH_CommonUnits_Validate_8
 		{
 
 		// ==================================================================================================================

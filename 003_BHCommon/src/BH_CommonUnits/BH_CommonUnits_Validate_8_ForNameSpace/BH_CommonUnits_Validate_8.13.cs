@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// step for a budget pension. It holds no state. Every method writes its results into the
     /// objects passed to it.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         /// <summary>
         /// Validates the extra data of an existing study fund program. The only rule checked here

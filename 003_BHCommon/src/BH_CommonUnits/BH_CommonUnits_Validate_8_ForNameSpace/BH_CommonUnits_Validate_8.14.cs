@@ -3,7 +3,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     using System;
     using System.Security.Cryptography;
 
-    using BH_Common.BH_CommonGlobalVariables.BH_CommonGlobalVariables_LT;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -13,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         /// <summary>
         /// Applies the single-record balance check to every balance record of one budget-detail

@@ -22,7 +22,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         public static void P_BH_Validate_Actual_OneKizvaMeshulemet_NumDb_OriginalAmount_And_NumDb_Amount_And_NumDb_AmountPatur(bool
             bH_CommonUnits_Validate_8_ChkKizvaPtura, DateTime

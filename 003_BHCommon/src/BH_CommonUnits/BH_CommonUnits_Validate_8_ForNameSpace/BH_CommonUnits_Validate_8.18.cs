@@ -13,7 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         /// <summary>
         /// Validates the future retirement details of one plan for the given family, adding any

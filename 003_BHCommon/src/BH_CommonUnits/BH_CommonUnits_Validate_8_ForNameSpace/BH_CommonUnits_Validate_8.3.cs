@@ -21,7 +21,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpac
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         /// <summary>
         /// Validates a one-time deposit plan: the contribution total for its family must be zero,

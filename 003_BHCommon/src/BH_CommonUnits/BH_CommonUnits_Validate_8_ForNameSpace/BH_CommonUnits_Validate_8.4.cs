@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// <summary>
     /// This is a stateless static class, and each call works only on the arguments it is given.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
         /// <summary>
         /// This builds the dependency lists for one period's non-deposit data, runs the zero and

@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// Entry point for checking the saved total amounts of one program. It holds no state, so every
     /// call works only on its arguments and on the error data it is given.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
 
         /// <summary>

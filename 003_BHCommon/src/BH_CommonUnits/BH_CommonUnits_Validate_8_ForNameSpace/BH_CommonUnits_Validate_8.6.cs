@@ -35,7 +35,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// which reports to the error data passed in. Several parameters are accepted to keep the two
     /// signatures aligned but are not read here.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
 
 

@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
     /// net share of that amount is worked out. Finally everything goes to Validate_7, which writes
     /// any errors into the error data.
     /// </summary>
-    public static class BH_CommonUnits_Validate_8 
+    public static partial class BH_CommonUnits_Validate_8 
     {
 
         /// <summary>

@@ -1,20 +1,14 @@
 using System.Xml.Schema;
-using ArrayOfStringNameSpace;
-using BH_Common.BH_CommonEnumerators;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Excel_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_System_1;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Log_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
@@ -23,7 +17,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace {
-  public static class BH_CommonUnits_Validate_8 {   
+  public static partial class BH_CommonUnits_Validate_8 {   
     /// <summary>
     /// Runs the three checks on one program's saved total amounts in a fixed order, each deeper
     /// than the one before: overall totals against their parts, the benefits total against its

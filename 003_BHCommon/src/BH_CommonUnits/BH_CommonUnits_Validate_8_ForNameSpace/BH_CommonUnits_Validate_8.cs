@@ -22,7 +22,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_8
+    public static partial class BH_CommonUnits_Validate_8
     {
 		public static void P_BH_Validate_Program_OneTkufatData_SalAndHafrashotDuringTkufa_SingleTashlum_ActualValidation(bool bH_CommonUnits_Validate_8_IsProgramInList, 
 			 int bH_CommonUnits_Validate_8_ProgramIndexInList, double bH_CommonUnits_Validate_8_MultiplicationFactorDueToMadadFor_Lt_SalAndHafrashotMode_Is_Lt_Premia, 

@@ -1,13 +1,7 @@
 #define Debug
 
 using System.Collections.Generic;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT__B;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7_ForNameSpace._BH_CommonClassesAndTypes_7_ForNameSpace;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2_Negation.BH_CommonClassesAndTypes_BasicError_2_PgrRelationDescriptionExplanation.BH_CommonClassesAndTypes_BasicError_2_PgrRelationDescriptionExplanation;
-using static BH_Common.BH_CommonClassesAndTypes._BH_CommonClassesAndTypes_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Debug_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
@@ -31,7 +25,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// only if the stages before it added no category 3 errors, so the user never sees a
     /// total-level error on top of a per-destination one.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
         {
         /// <summary>
         /// One_Mimush Nehes  Financy_Chk Common_When Therte Is Multiple Usage

@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
     // ###############################################################################
     // ###############################################################################
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         // ------------------------------------------------------------------------------------------
         public static void P_BH_Validate_OnePikadonMezuman

@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
     using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         /// <summary>
         /// Checks one real-estate item and appends any problems to the shared error data. The three

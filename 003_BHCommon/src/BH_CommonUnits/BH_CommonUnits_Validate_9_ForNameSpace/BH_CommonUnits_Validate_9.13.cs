@@ -1,5 +1,15 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_BasicError_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_CommonClassesAndTypes_BasicError_2 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_CommonClassesAndTypes_BasicError_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_CommonClassesAndTypes_BasicError_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_CommonClassesAndTypes_Basic_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_CommonClassesAndTypes_Basic_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
 {
     /// <summary>
@@ -7,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// Inputs - sometimes;
     /// StaticInputs -  rarly
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         /// <summary>
         ///<br />
@@ -240,7 +250,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                 // This adds a category-3 error with code 20107 under the shared group header. The
                 // error is tied to the acquisition-method control details, so it appears against
                 // that field.
-                BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
+                bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                         /* LT */
                         BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
                         /* bool */
@@ -307,7 +317,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                 // P_BH_Validate_Date below, so these bounds must be set before that call.
                 k_BH_KeletControlBasicDetails_NehesNadlam_NehesNadlam_YitraSachLplishaAhrai_Atzimut_OfenKabalatHanehes_Date.NumDt_AbsoluteLastDate = bH_CommonUnits_Validate_9_AdditionalPropertyForValidation_NumDt_RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value;
                 /* Validate_Date_NotEmpty_String_Fixed_Numeric_Formats_OfTheString_And_BoundariesOfDate */
-                BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(
+                bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_Date(
                         /* Bool */
                         true,
                         /* Bool */
@@ -344,7 +354,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                 /* From KeletControlBasicDetails Update  By Use Of k_BH_KeletControlBasicDetails_Name */
 
                 /* Validate_String_NotEmpty_RemovePrerendingSpaces_SortRemoveLeavingSpaces_IsNotQueryString_IsNotWildCord_CanBeEmpty */
-                BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_String(
+                bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Validate_String(
                         /* Bool */
                         true,
                         /* Bool */

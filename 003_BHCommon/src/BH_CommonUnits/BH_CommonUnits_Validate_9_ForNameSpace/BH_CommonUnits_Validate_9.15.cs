@@ -20,7 +20,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         /// <summary>
         /// Validates one investment savings-fund entry and appends any problems to

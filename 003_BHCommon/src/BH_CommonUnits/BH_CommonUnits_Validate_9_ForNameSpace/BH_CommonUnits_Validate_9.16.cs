@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// deposit. Every check reports into the caller's shared error structure instead of throwing,
     /// so one pass can collect several problems.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         /// <summary>
         /// Checks one inherited asset in a fixed order: name, current value, realisation date, then

@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// they call the shared indexation check with the forced mode and the fixed indexation type,
     /// and errors are recorded in the error data passed in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
 
         //##########################################################################################################################

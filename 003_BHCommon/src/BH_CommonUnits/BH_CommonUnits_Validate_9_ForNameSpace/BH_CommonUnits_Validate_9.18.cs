@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// holding, and findings are written into the error data object passed in by the caller rather
     /// than returned. Nothing here is kept between calls.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         //Stage II --- specific types validation procedures ////////////////////////////////////////////////////////////////////////
         public static void P_BH_Validate_OneNehesMenaiot_InterestOnly(

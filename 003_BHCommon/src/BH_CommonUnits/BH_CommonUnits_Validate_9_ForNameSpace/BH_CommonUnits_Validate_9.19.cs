@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_00;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -29,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// when the stage before it added no category-3 errors, so a user first sees missing settings,
     /// then amount and period problems, and only after that the pension rules.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9 //Line10
+    public static partial class BH_CommonUnits_Validate_9 //Line10
     {
         //Line20
 

@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
   /// Validation rules for program data. Each method adds its findings to the T_BH_ErrorData passed
   /// in rather than returning a result, so the caller collects every error from one pass.
   /// </summary>
-  public static class BH_CommonUnits_Validate_9
+  public static partial class BH_CommonUnits_Validate_9
   {
     // Start - Kelet - Ptor mas Neheh on Hahanasah according to 9.5
 
@@ -132,7 +132,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
       if(bH_CommonUnits_Validate_9_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.Lt_IsPtor == Tlt_BH_IsPtor.Null)
       {
         // Error, Lt_IsPtor is not defined.
-        BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
+        bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
           P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                 Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined
               , false
@@ -332,7 +332,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
             // selector case. Both failures of this rule are therefore grouped under one heading in
             // the wizard. The error is anchored on the period definition as a whole. The duration
             // and end-date controls are listed as the fields inside it.
-            BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
+            bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
               P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                     true
                   , true

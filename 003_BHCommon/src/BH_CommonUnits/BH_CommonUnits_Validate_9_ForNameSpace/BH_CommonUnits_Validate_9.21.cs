@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// add no checks of their own. Errors are never returned; they accumulate in the T_BH_ErrorData
     /// object that the caller passes in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         /// <summary>
         /// Forwards only PerutAlveliaDmeiNihul of the fee structure. The rest of the object is not

@@ -27,7 +27,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace {
     /// continuity. It keeps no state between calls, so each record is checked in isolation, and
     /// every result goes out through the error data and the ref lists.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9 {
+    public static partial class BH_CommonUnits_Validate_9 {
         #region Global Vars
 
         #endregion

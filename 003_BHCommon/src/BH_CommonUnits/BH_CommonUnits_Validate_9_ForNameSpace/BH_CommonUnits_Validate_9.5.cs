@@ -36,7 +36,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// <summary>
     /// A class to declare static unit to validate coefficient, target and constrain related properties
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
 
         #region BH_WiseRetSpecificValidations

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
 /// Static holder for one validation entry point. It keeps no state; all input comes through
 /// parameters, and results are written only into the error data passed by ref.
 /// </summary>
-public static class BH_CommonUnits_Validate_9
+public static partial class BH_CommonUnits_Validate_9
 {
     // =============================================================================================================
     //

@@ -18,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// Validates a one-time deposit into a study-fund savings plan and the fund's savings data. All
     /// problems are added to the shared error list passed in, and nothing is returned.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
         /// <summary>
         /// The additional-property arguments are read or forwarded and are not replaced. The

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
     /// Runs the stage checks in a fixed order for one general program entered on the simple screen.
     /// Errors are added only to the ErrorData passed in, and the method returns nothing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
 /////////////////////////////////////////////////////////////////////////////////////////////////////////
         public static void

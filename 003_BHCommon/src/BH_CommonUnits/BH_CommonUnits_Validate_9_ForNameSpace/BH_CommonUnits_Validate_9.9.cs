@@ -1,12 +1,4 @@
 using System;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AuxScheme.BH_BasicMiun.BH_BasicFinanceSumUp.BH_CommonUnits_AddIfFulfilled;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AuxScheme.BH_BasicMiun.BH_Misc.BH_CommonUnits_BasicSetNehasimFinansiimAccordingToManyFactors.BH_VofyPolicy;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AuxScheme.BH_Misc.BH_DepilimBetweenMainProgramAndSubProfram;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AuxScheme.BH_Misc.BH_DepilimBetweenMainProgramAndSubProfram.BIdA_IA_DetailedInterfaces;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AuxScheme.GH_Interfaces;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AuxScheme.X_UI_Interfaces_ErrorWizard.SupportLsit_DuplicateSsageList;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DataFile_Avodot;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -31,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
   /// <summary>
   /// Entry point for the single-usage path. It holds no state and only orders two validation steps.
   /// </summary>
-  public static class BH_CommonUnits_Validate_9
+  public static partial class BH_CommonUnits_Validate_9
   {
       /// <summary>
       /// Validates a financial-asset withdrawal that has a single usage. The amount definition is

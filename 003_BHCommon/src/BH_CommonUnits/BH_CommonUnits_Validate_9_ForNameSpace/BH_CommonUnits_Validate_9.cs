@@ -27,7 +27,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
      /// AdifKizva2001 kind adds its own property check before that. Errors are appended to the
      /// error data passed in, and nothing is returned.
      /// </summary>
-     public static class BH_CommonUnits_Validate_9
+     public static partial class BH_CommonUnits_Validate_9
      {
 
 

@@ -5,7 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_22_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// Static helpers for validating a wizard request. The class holds no fields, so separate calls
     /// share nothing through it.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
         /// <summary>
         /// Fills nineteen caller-supplied targets, one per product type: eleven under insurance,

@@ -1,22 +1,15 @@
 #region Using directives
 
 
-using BH_Common.BH_CommonClassesAndTypes.BH_Common_Lt_;
-using BH_Common.BH_CommonClassesAndTypes.BH_Common_Units_BasicError.HierarchicalLists.PropertyLevelInErrorWizard;
-using BH_Common.BH_CommonClassesAndTypes.BH_Common_Units_BasicError.ProcedureAndPropertiesForValidatingThem;
-using BH_Common.BH_CommonClassesAndTypes.BH_Common_Units_BasicError.PropertyValueToBeUsed;
-using BH_Common.BH_CommonClassesAndTypes.BH_Common_Units_BasicError.Validate_Managment;
-using BH_Common.BH_CommonClassesAndTypes.BH_Common_Units_BasicError.Validate_Wizard_Request;
-using BH_Common.BH_CommonClassesAndTypes.Lt_TermsAndDefinitions_Kayam;
-using BH_Common.BH_CommonClassesAndTypes.Lt_TermsAndDefinitions_Kayam_KeletRiyun;
-using BH_Common.BH_CommonClassesAndTypes.Lt_TermsAndDefinitions_Transfered_From_MF;
-using BH_Common.BH_CommonClassesAndTypes.UnitsFromNuglim;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 #endregion Using directives
 
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace
 {
-    static public class BH_CommonUnits_Validate_WizardRequest
+    static public partial class BH_CommonUnits_Validate_WizardRequest
     {
 
         /// <summary>
@@ -29,8 +22,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
         /// into objects the caller has already created, so none of them may be null.
         /// </summary>
         static public void P_BH_GetWizardVariables_Regarding_OneTkufaDataInProgramKayam_1stRequest(
-                BH_Common.BH_CommonClassesAndTypes.BH_Common_Tkufot_KayamotYedua_KayamotDivuach_8.T_BH_OneTkufaDataInProgramKayam bH_CommonUnits_Validate_WR_OneTkufatData,
-                BH_Common.BH_CommonClassesAndTypes.BH_Common_Validate_.T_BH_ValidationControlPropertis bH_CommonUnits_Validate_WR_ValidationControlPropertis,
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8.T_BH_OneTkufaDataInProgramKayam bH_CommonUnits_Validate_WR_OneTkufatData,
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis bH_CommonUnits_Validate_WR_ValidationControlPropertis,
                 T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow,
                 T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow_TkufatHafrasha,
                 T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow_SalAndHafrashotDuringTkufa,
@@ -237,9 +230,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
         /// method fills them in place.
         /// </summary>
         static public void P_BH_GetWizardVariables_Regarding_OneTkufaDataInProgramKayam_2ndRequest(
-                    BH_Common.BH_CommonClassesAndTypes.BH_Common_Tkufot_KayamotYedua_KayamotDivuach_8.T_BH_OneTkufaDataInProgramKayam bH_CommonUnits_Validate_WR_OneTkufatData,
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8.T_BH_OneTkufaDataInProgramKayam bH_CommonUnits_Validate_WR_OneTkufatData,
                     T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow,
-                    BH_Common.BH_CommonClassesAndTypes.BH_Common_Validate_.T_BH_ValidationControlPropertis bH_CommonUnits_Validate_WR_ValidationControlPropertis,
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis bH_CommonUnits_Validate_WR_ValidationControlPropertis,
                     T_BH_One_KeletControlBasicDetails ref_bH_CommonUnits_Validate_WR_keletControlBasicDetails_Lt_ProgramType,
                     T_BH_One_KeletControlBasicDetails ref_bH_CommonUnits_Validate_WR_keletControlBasicDetails_Lt_NispahKizva,
                     T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_CommonUnits_Validate_WR_One_AdditionalPropertyForValidationOf_ProgramTypeInTkufa,

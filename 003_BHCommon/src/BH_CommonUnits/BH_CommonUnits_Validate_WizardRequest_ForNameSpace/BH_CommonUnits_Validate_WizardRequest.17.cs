@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
 	/// checks. Each public method serves one numbered request and keeps no state of its own.
 	/// Results leave only through the output objects the caller supplies.
 	/// </summary>
-	public static class BH_CommonUnits_Validate_WizardRequest
+	public static partial class BH_CommonUnits_Validate_WizardRequest
 	{
 		// ---------------------- P_BH_Get Wizard Variables regarding OneTkufaData, ... - 3rd Requset
 		public static void P_BH_GetWizardVariables_Regarding_OneTkufaDataInProgramKayam_3rdRequest

@@ -10,7 +10,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
 
         /// <summary>

@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CommonArea.BH_CommonUnits_Common_LT_Folder;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// the preferred option. Each request method fills only the caller's objects it takes and drops
     /// everything else on return.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
         #region blf_BH_GetWizardVariables_Regarding_Tagmulim_NotAdif_1stRequest
         /// <summary>

@@ -9,7 +9,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// Static helper for the input checks run when the total amounts of a program are saved. It
     /// holds no state of its own, and every result goes back through objects the caller passes in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest {
+    public static partial class BH_CommonUnits_Validate_WizardRequest {
         /// <summary>
         /// Collects the property hierarchy and control details for the second request of a program
         /// save, then fills the two additional validation entries for the assistance options used

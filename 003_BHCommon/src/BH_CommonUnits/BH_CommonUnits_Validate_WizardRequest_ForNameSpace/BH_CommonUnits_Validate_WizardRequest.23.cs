@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// This is a static helper class with no state of its own. Everything it produces is written
     /// into objects that the caller passes in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// Static helpers that prepare request data for wizard validation steps. They keep no state of
     /// their own, so every call works only on the objects it is given.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
         /// <summary>
         /// Builds the two extra validation properties for the program-save totals in the fourth

@@ -18,7 +18,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_6;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
@@ -28,7 +27,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
   /// <summary>
   /// The class holds no state; calls share nothing but the objects passed in to them.
   /// </summary>
-  public static class BH_CommonUnits_Validate_WizardRequest {
+  public static partial class BH_CommonUnits_Validate_WizardRequest {
     /// <summary>
     /// For each of the three totals whose flag is set and whose amount is above the threshold,
     /// appends one entry to the Pizuiim list. That entry carries the amount and the control details

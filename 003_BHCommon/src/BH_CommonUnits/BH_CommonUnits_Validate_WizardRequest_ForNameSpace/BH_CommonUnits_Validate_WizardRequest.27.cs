@@ -2,9 +2,6 @@ using System.Linq;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace
 {
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_LT_Functions_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_OperationWithParameters_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_ToStringEverySound_ForNameSpace;
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;

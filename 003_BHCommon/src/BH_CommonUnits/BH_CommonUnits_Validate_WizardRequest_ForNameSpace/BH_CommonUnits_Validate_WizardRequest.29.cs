@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// <summary>
     /// Helpers that gather wizard path and control details for validation requests.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
 
         /// <summary>

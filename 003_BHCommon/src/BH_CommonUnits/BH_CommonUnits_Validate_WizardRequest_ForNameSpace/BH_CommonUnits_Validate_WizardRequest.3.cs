@@ -13,7 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
   /// parameters are written to in place and are not replaced, so the caller must pass existing
   /// objects and read the results from them after the call.
   /// </summary>
-  public static class BH_CommonUnits_Validate_WizardRequest
+  public static partial class BH_CommonUnits_Validate_WizardRequest
   {
     /*   "List of Proprties Names (when the last is The Class"
      *  For A Single Valued Adresable Property, gets: the full hierarchy of proprty names from the root (the Class)

@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// <summary>
     /// This class contains shared general functions that everyone (more than one) has access to
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
 	{
         /// <summary>
         /// This procedure is meant to be used for a present Nehas of type Finansiim     versus     one item in this nehes, which is of type T_BH_OneNehesNadlan(Shared.Basic)

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// This class is a static helper with no state. Each method builds its own temporary objects
     /// and writes only into the record argument the caller passes in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
 
          #region ErrorVariablesGettingObjects

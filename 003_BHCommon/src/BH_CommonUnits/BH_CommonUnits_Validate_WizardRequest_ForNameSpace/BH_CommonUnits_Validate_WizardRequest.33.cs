@@ -9,12 +9,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Error_0;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_RequestInterface.BH_CommonUnits_RequestInterface_Process_GetCompleteDataInBH_CommonClassesAndTypes_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_RequestInterface.BH_CommonUnits_RequestInterface_Process_GetCompleteDataInBH_CommonClassesAndTypes_ForNameSpace.BH_CommonUnits_RequestInterface_Process_GetCompleteDataInBH_CommonClassesAndTypes;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_ForMataNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_ForMataNameSpace.BH_CommonUnits_Validate_ForMata;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_ForMataNameSpace.BH_CommonUnits_Validate_ForMata_OneLayerire;
 
     public static partial class BH_CommonUnits_Validate_WizardRequest
     {

@@ -5,13 +5,12 @@ using System.Security.Cryptography;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_6;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
         /// <summary>
         /// Gathers control details for the family-details-when-pension control of a wizard request.

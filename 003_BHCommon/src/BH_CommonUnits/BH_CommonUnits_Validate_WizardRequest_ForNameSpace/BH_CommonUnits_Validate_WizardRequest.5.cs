@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// Static holder for the wizard lookups of this unit. It keeps no state, so each call starts
     /// from fresh objects and calls do not affect each other.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
         /// <summary>
         /// Fills the caller's company field details for the simple screen level of the general

@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
     /// Stateless helpers for checking wizard input. Each call builds its own working objects, so
     /// concurrent calls do not share holders created here.
     /// </summary>
-    public static class BH_CommonUnits_Validate_WizardRequest
+    public static partial class BH_CommonUnits_Validate_WizardRequest
     {
         /// <summary>
         /// Collects the property-name hierarchy and control details for one wizard screen by

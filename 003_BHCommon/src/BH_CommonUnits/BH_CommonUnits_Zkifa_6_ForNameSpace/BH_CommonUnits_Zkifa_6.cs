@@ -3,13 +3,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_1.BH_CommonFunctions_1.BH_CommonFunctions_1;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_5_ForNameSpace;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNamespace;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Zkifa_6_ForNameSpace
 {

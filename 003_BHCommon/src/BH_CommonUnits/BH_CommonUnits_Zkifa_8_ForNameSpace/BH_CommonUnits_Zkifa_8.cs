@@ -1,6 +1,4 @@
 using System;
-using BH_Common.BH_CommonClass;
-using BH_Common.BH_CommonEnums;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -8,14 +6,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesManagement.BH_CommonClassesManagement_UserIdentification_0;
-using BH_Common.BH_CommonClassesManagement.BH_CommonClassesManagement_CtorParametersForTikunimMihlalayim_4;
-using BH_Common.BH_CommonClassesManagement.BH_CommonClassesManagement_CtorParametersForAzivatAvoda_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClasses_WithStaticFuncOnly_0;
-using BH_Common.BH_CommonClasses_WithStaticFuncOnly_0.BH_CommonClasses_WithStaticFuncOnly_KloteyRShuyot_2;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonDefinesAndConsts.BH_CommonDefinesAndConsts_0;
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Zkifa_8_ForNameSpace
 {
     /// <summary>

@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// data. Every method adds what it finds to the shared error data object instead of returning a
     /// result.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Validates one future allowance entry: a missing type gives an error, otherwise the

@@ -3,27 +3,15 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4;
-using BH_Common.BH_Specific.BH_BhCommon.BH_BhCommon_Validate_5;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6;
-using BH_Common.BH_Specific.BH_Common.BH_Common_Utilities_EnumToString.BH_Common_Utilities_EnumToString_UserDefCPP_HValidationListType_ToString_1_ForNameSpace;
-using BH_Common.BH_Specific.BH_Common.BH_Common_Additional_Data.BH_Common_Additional_Data_Errors.BH_Common_Additional_Data_HErrors_ErrorTypes_ForNameSpace;
-using BH_Common.BH_Specific.BH_Common.BH_Common_Additional_Data.BH_Common_Additional_Data_Errors.BH_Common_Additional_Data_HErrors_Errors.BH_Common_Additional_Data_Errors_HErrors_Errors_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_10_Auxiliary_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_11_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 {
@@ -31,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// Entry point that chains the balance-block validations of BH_CommonUnits_Validate_7 and
     /// BH_CommonUnits_Validate_9 for a single program. It holds no state of its own.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Runs the four balance checks for one program in a fixed order: PerutYitraLeTkufa,

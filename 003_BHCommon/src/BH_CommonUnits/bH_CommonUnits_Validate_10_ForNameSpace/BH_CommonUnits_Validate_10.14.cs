@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// then pass the field checks to the validators in BH_CommonUnits_Validate_5, _8 and _9.
     /// Findings are added to the caller's T_BH_ErrorData, and the methods return nothing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {   
         /// <summary>
         /// Validates the current save of a KupatGemelLehishtalmut in three stages: the save amounts

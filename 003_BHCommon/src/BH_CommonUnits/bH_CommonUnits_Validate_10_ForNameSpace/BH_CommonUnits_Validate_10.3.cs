@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// the assistance option chosen for calculations, and any errors are added to the error data
     /// passed in by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         public static void P_BH_Validate_ProgramSaveTotalAmounts_PizuiimLemas_ActualValidation(
             bool bH_CommonUnits_Validate_10_IsProgramInList, 

@@ -16,7 +16,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 {
-		public static class BH_CommonUnits_Validate_10 {
+		public static partial class BH_CommonUnits_Validate_10 {
 		/// <summary>
 		/// This validates the fixed deposits list. An undefined activity flag (Null) is reported as
 		/// an undefined list. Otherwise the indication and list are checked; if that passes and the

@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// group-wide check. Every problem is appended to the shared T_BH_ErrorData passed in by the
     /// caller, and no method returns a result of its own.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Error code 20106 and its group header string tie every error raised here to this group.

@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// BH_CommonUnits_Validate_9. All errors are gathered into the single T_BH_ErrorData given by
     /// the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         #region P_BH_Validate_Inheritance
 

@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// Interest-only validation for three kinds of grouped data. Each method walks one group and
     /// hands every entry to BH_CommonUnits_Validate_9 to be checked.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Checks every financed insurance policy in an active group for interest-only data and

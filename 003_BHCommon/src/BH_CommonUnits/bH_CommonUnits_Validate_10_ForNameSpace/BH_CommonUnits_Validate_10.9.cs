@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// Static entry point that runs every general-data check in a fixed order. The later checks
     /// depend on objects that the earlier steps fill.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Validates the general personal data of one employee. Every problem goes into

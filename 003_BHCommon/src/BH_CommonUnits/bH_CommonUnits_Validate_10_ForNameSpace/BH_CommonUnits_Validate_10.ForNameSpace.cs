@@ -27,7 +27,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpac
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Validates the planned usages of one financial asset. It reports an empty usage list,

@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// Static holder for one validation step; it keeps no state of its own, so calls never affect
     /// each other.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10 
+    public static partial class BH_CommonUnits_Validate_10 
     {
       /// <summary>
       /// Performs no checks: no parameter is read, so null or any other input never throws, and the

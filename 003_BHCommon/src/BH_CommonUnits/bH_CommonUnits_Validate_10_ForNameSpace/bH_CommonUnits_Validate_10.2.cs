@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// Static validation helpers for not-adif contributions of existing programs. This class keeps
     /// no state of its own.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         /// <summary>
         /// Validates the not-adif contribution components of one existing program in a fixed order:

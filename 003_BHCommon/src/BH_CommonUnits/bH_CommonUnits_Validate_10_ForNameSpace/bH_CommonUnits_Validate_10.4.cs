@@ -10,7 +10,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
     /// Validates the per-track coefficient data of a list of retirement tracks by delegating each
     /// track to BH_CommonUnits_Validate_9; errors accumulate in the shared error data passed in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         public static void P_BH_WiseRet_Validate_MekadmeiHamaratHonLekizvaAndHivunOfMaslulim(
             //Comparison

@@ -14,7 +14,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_11
+    public static partial class BH_CommonUnits_Validate_11
     {
         /// <summary>
         /// Validates the salary-and-contributions settings of one period of an existing plan. It

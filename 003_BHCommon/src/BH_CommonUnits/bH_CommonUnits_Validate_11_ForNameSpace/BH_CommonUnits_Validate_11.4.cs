@@ -17,7 +17,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
 /// assets. Both methods add errors into the shared error data passed by ref and never remove any.
 /// Later checks are gated by comparing error counts taken before and after earlier checks.
 /// </summary>
-public static class BH_CommonUnits_Validate_11
+public static partial class BH_CommonUnits_Validate_11
 {
 // ************************************************************************************
 // P_BH_Validate_OneProgramMekadmeiHamaratHonLekizvaAndHivun

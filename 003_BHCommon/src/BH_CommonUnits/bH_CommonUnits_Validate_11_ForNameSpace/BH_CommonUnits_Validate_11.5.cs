@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
     /// appends its findings to the shared error data object passed in by the caller and returns
     /// nothing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_11
+    public static partial class BH_CommonUnits_Validate_11
     {
         /// <summary>
         /// Validates each financial-asset category through its InterestOnly validator in

@@ -15,7 +15,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
 {
-   public static class BH_CommonUnits_Validate_11
+   public static partial class BH_CommonUnits_Validate_11
     { 
   
         /// <summary>

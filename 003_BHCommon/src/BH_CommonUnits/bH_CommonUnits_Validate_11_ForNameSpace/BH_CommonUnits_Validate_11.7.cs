@@ -29,7 +29,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
     /// a program the user enters. Nothing here throws for a failed check; each step reports into
     /// the shared error-data object passed by the caller.
     /// </summary>
-    public static class BH_CommonUnits_Validate_11
+    public static partial class BH_CommonUnits_Validate_11
     {
         /// <summary>
         /// Validates one budget-details record from the clearing-house file. The expense breakdown

@@ -2,7 +2,7 @@ using System;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_11
+    public static partial class BH_CommonUnits_Validate_11
     {
         /// <summary>
         /// Validates the recorded contribution amounts of one savings period and appends any

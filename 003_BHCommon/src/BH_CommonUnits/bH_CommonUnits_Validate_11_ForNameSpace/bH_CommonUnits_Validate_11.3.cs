@@ -25,7 +25,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace {
 	/// <summary>Class BH_CommonUnits_Validate_11 - Program Save</summary>
-	public static class BH_CommonUnits_Validate_11 {
+	public static partial class BH_CommonUnits_Validate_11 {
 		/// <summary>P_BH_Validate_ProgramSaveTotalAmounts_ActualValidation</summary>
 		public static void P_BH_Validate_ProgramSaveTotalAmounts_ActualValidation(
 				Tlt_BH_Bool bH_CommonUnits_Validate_11_IsCurrentMaasik,

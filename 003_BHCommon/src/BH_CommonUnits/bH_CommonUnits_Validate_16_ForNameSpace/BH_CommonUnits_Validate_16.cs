@@ -22,9 +22,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace
 
     using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
     using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-    using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
-    using BH_Common.BH_CommonConst.BH_CommonConst_4_ForNameSpace;
-    using BH_Common.BH_CommonConst.BH_CommonConst_5_ForNameSpace;
 
     using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 

@@ -14,15 +14,9 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_5_ForNamespace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_12_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgSave_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_Folders_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_UnitsForErrors_02_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_XL_IterateLegalSheets_04_ForNameSpace;
-using BH_Common.BH_XL_AddIn_RunInCS.BH_XL_AddIn_ExportHashavotToXL_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
@@ -37,7 +31,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
   	/// Runs the staged validation for one post-1995 subsidised pension plan and records each error
   	/// with its location for the correction wizard.
   	/// </summary>
-  	public static class BH_CommonUnits_Validate_17
+  	public static partial class BH_CommonUnits_Validate_17
 	{
         //Validate_17
         public static void P_BH_Validate_OnePensiaMesubsedetPost1995(bool bH_CommonUnits_Validate_17_FennoVex_EventIs161Only_and_Lt_UserClassification_Is_Maasik_SoDoNotChkPastMaasikim_Count,

@@ -23,7 +23,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         public static void P_BH_Validate_OneInsuranceUL(
             bool bH_CommonUnits_Validate_17_FennoVex_EventIs161Only_and_Lt_UserClassification_Is_Maasik_SoDoNotChkPastMaasikim_Count,

@@ -24,7 +24,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForNameSpac
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Validates one old-style pension fund entry and appends any errors to the shared error

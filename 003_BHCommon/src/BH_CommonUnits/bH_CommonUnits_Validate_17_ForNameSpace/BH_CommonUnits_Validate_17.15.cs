@@ -30,7 +30,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace {
   /// <summary>
   /// Validation of a single pension fund record of this fund type.
   /// </summary>
-  public static class BH_CommonUnits_Validate_17 {
+  public static partial class BH_CommonUnits_Validate_17 {
 
     /// <summary>
     /// Validates one pension fund record in stages: general data, fund-specific data, guaranteed

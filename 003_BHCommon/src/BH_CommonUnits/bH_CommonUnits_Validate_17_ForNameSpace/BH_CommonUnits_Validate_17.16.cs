@@ -21,10 +21,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_TransferDataToNewLocation_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
@@ -34,7 +31,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// one-time plan, periods and savings checks and the simple-screen amount checks run only when
     /// that general step added no new category 3 errors.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     { //P_BH_Validate_OnePensiaTakzivit
     
         /// <summary>

@@ -17,7 +17,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Tools;
 
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
@@ -34,7 +33,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// Validation steps for a single regular provident-fund plan (KupatGemelRegila) inside the
     /// error wizard.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Runs the checks for one plan in a fixed order and appends any findings to

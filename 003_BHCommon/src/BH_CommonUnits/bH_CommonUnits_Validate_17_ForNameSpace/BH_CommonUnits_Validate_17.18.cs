@@ -24,7 +24,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Validates one guaranteed-yield fund record and appends any errors to

@@ -1,27 +1,22 @@
 using System;
 
 using BH_Common.BH_CommonClassesAndTypes;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_GUI_World;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using static BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0;
-using static BH_Common.BH_CommonConst.BH_CommonConst_ErrorCategories_1_ForNameSpace.BH_CommonConst_ErrorCategories_1;
 using static BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_1;
-using static BH_Common.BH_CommonConst.BH_CommonConst_LogFile_0_ForNameSpace.BH_CommonConst_LogFile_0;
-using static BH_Common.BH_CommonFunc.bH_CommonFunc_ErrorMessages_0_ForNameSpace.BH_CommonFunc_ErrorMessages_0;
-using static BH_Common.BH_CommonFunc.bH_CommonFunc_LogFile_0_ForNameSpace.BH_CommonFunc_LogFile_0;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
@@ -30,7 +25,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// error data passed in by reference. Nothing is returned, so callers find problems only
     /// through that error data.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// The order of steps is general, then specific general and interest, then save information

@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Checks every cash-deposit entry that is to be used as a financial asset by passing each

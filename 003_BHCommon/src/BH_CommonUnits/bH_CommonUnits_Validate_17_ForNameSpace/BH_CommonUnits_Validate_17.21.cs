@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// Validation for the savings-plan kind of financial-asset usage. It only forwards each entry
     /// to the shared per-entry validator and holds no state of its own.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Validates every savings-plan usage entry against the savings plan at the same index.

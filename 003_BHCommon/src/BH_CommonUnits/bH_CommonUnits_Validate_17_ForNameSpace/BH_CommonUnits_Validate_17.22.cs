@@ -10,21 +10,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Auxiliery;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Classes_6__AllOtherStrings_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Classes_7__BH_InsuranceGrantData_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Classes_8___BH_AssumptionsForBituahPensioniClasses_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Classes_9__AssumptionsForMashcoretClasses_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Functions_1___General_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Functions_5___Dates_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Functions_6___Instructions_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Functions_7___HierarchyOfProprties_ForNameSpaces;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace;
@@ -36,7 +26,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// <summary>
     /// Validation of the real-estate part of financial-asset usage.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Validates every real-estate entry of the financial-asset usage against the plan

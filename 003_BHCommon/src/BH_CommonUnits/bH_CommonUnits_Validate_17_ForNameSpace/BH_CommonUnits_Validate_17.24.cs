@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// <summary>
     /// Second-level validations, run only when the usage option covers the whole amount.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
 
         #region 2 Level Check (Is Mimush 100%)

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// steps and pass the same fixed arguments to the shared validator, so a change to one usually
     /// has to be made in the other two.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Checks the deposit dates of one program item against the employee's work start and stop

@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// One method per product type. The three bodies are identical except for the record type that
     /// is passed in, so keep them in step when editing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Checks the deposit dates of one InsuranceAdifKizva2001 record against the reference

@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// method usually has to be made in the other two, or the three product kinds will report
     /// errors differently.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Checks the deposit dates of one insurance product. Errors are not returned. They are

@@ -30,7 +30,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// fixed stages run in a set order, and each stage runs only if the stages before it added no
     /// errors of category 3.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Errors are appended to ref_bH_CommonUnits_Validate_17_ErrorData and nothing is returned.

@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     //L_P BH_Validate_OnePensiaVatikaMeuzenet_DepositeDates_When_Lt_AccordingToKelet
     //L_P BH_Validate_OnePensiaTakzivit_DepositeDates_When_Lt_AccordingToKelet
 
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
         {
         /// <summary>
         /// Checks the deposit dates of one Bahesder program. Every holder below starts empty and is

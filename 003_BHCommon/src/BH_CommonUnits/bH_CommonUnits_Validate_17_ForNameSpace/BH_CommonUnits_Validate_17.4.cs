@@ -23,11 +23,12 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 {
-public static class BH_CommonUnits_Validate_17 {
+public static partial class BH_CommonUnits_Validate_17 {
 
    /// <summary>
    /// Validates one classic insurance plan record in stages: general details, plan-specific

@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// stages. Each later stage runs only when the stage before it added no errors of category 3,
     /// so one root error is not repeated as many follow-on errors.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// The caller's error data is appended to, never cleared here. Every "no new errors" test

@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// Validates one plan entered through the simplified input screen, adding any errors to the
     /// shared error data the caller passes in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// General details are checked first; the saved amounts are checked only when that first

@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// error data. Each stage is gated on the previous ones adding no errors of category 3, so only
     /// the first failing stage reports and later checks never see data that already failed.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         public static void P_BH_Validate_OneInsurancePelvovexProfile(
             bool bH_CommonUnits_Validate_17_FennoVex_EventIs161Only_and_Lt_UserClassification_Is_Maasik_SoDoNotChkPastMaasikim_Count,

@@ -34,7 +34,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// Validation of one general pension plan record, run as a chain of section checks in which
     /// each step is gated on the earlier ones adding no category-3 errors.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// Adds errors for one plan record to ref_bH_CommonUnits_Validate_17_ErrorData and fills

@@ -33,7 +33,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// Validation step for one kind of financial-asset use. It keeps no state; everything it needs
     /// arrives through parameters.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         #region  //P_BH_Validate_MimushNehesFinancy_PizuiimPturimOverTikra_  P_BH_Validate_MimushNehesFinancy_PizuiimPturimOverTikra_
         /// <summary>

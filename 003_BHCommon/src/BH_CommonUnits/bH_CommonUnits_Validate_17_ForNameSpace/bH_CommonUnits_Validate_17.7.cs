@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
     /// in a fixed order, and a step only continues while the shared error data gains no new
     /// category 3 errors.
     /// </summary>
-    public static class BH_CommonUnits_Validate_17
+    public static partial class BH_CommonUnits_Validate_17
     {
         /// <summary>
         /// All results are written into the ErrorData and wizard details passed by reference;

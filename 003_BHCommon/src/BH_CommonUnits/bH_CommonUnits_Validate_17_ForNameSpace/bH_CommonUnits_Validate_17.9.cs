@@ -36,7 +36,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
   /// into ref_bH_CommonUnits_Validate_17_ErrorData, and later stages run only while the count of
   /// category 3 errors still equals the count taken before the General stage.
   /// </summary>
-  public static class BH_CommonUnits_Validate_17
+  public static partial class BH_CommonUnits_Validate_17
   {
     //===============================================================================================
     public static void P_BH_Validate_OneInsuranceAdifKizva2001

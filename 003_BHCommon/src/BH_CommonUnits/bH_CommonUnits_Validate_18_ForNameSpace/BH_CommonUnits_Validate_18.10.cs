@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// and the flag is true. Errors are collected into the shared error data object rather than
     /// thrown.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// The guaranteed-return fund list is validated here. Most parameters are not used by this

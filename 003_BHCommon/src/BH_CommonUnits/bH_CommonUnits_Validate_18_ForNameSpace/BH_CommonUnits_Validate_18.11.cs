@@ -30,7 +30,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// no state; everything it reads or reports comes through the parameters, and every outcome is
     /// written into the error data passed in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
 
 

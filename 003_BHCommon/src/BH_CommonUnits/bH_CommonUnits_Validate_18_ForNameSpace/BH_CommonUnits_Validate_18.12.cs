@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// passed on unchanged, so findings from every entry and every method accumulate in the same
     /// T_BH_ErrorData.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
 
         /// <summary>

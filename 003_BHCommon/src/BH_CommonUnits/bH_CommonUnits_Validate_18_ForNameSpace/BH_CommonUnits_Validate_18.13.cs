@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace {
     /// An inactive section adds nothing to the error report and builds no hierarchy. Problems found
     /// go into the shared error data passed in, which every section and record adds to in turn.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18 {
+    public static partial class BH_CommonUnits_Validate_18 {
         
         //=========================
         //המשך סעיף ון

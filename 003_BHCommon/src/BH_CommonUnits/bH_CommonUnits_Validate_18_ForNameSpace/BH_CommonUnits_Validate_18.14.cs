@@ -1,7 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonLT.BH_CommonLT_004_FunctionsForLTlt;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
@@ -15,7 +14,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// start and stop of work. Every method adds to the caller's error report and never clears it,
     /// so one report can collect the problems from all six fund types.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// Checks every entry of the post-1995 general pension against the current employer's start

@@ -11,7 +11,7 @@ using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
 	{
-	public static class BH_CommonUnits_Validate_18
+	public static partial class BH_CommonUnits_Validate_18
 		{
 		/// <summary>
 		/// Checks each entry of one study or provident fund against the current employer's start

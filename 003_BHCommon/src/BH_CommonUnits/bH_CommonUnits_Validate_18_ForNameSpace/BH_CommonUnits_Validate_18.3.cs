@@ -13,7 +13,7 @@ using static BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace.B
 using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace.BH_CommonUnits_Validate_17;
 using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3;
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace { 
- 				public static class BH_CommonUnits_Validate_18
+ 				public static partial class BH_CommonUnits_Validate_18
 {
                 	/// <summary>
                 	/// Validates the list of older coverage of the 1991–1992 kind. An undefined

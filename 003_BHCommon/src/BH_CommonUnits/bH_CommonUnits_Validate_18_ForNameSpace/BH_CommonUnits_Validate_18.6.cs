@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// type and runs the same steps: build the hierarchy and control details, check the activity
     /// flag, validate the list header, then validate each entry when the list is active.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// Validates the InsurancePelvovexProfile list. If Lt_IsActive is Null, only an undefined-value

@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// methods have the same shape, so a change made to one normally has to be made to the other as
     /// well.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// This validates the PensiaMesubsedetPost1995 group. When Lt_IsActive is Null, one

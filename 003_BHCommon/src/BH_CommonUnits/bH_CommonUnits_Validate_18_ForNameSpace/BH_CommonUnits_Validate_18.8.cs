@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// into the error data and the amount-tracking details supplied by the caller, and return
     /// nothing.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// Validates the PensiaVatikaBahesder arrangement. A null indication is reported as

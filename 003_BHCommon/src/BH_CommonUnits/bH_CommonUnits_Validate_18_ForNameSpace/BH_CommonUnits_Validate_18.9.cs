@@ -23,7 +23,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// Validates the two pension sections of a request: budget pension and regular provident fund.
     /// Errors are appended to the shared error data passed in.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// Validates the budget-pension section. The per-entry checks are delegated to the

@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
 {
     // ReSharper disable once InconsistentNaming
 
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// Validates every program in a general-program list. It builds the property hierarchy once

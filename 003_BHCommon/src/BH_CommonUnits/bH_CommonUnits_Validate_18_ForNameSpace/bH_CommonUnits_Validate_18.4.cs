@@ -18,7 +18,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace
     /// Holds the list-level checks for the two benefit tracks. Each method checks one track, and
     /// the per-entry work is handed to BH_CommonUnits_Validate_17.
     /// </summary>
-    public static class BH_CommonUnits_Validate_18
+    public static partial class BH_CommonUnits_Validate_18
     {
         /// <summary>
         /// Validates the track's active flag and, when the flag is true, registers each entry for

@@ -9,7 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Custom;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
@@ -18,7 +17,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_3
+    public static partial class BH_CommonUnits_Validate_3
     {
 
         /// <summary>

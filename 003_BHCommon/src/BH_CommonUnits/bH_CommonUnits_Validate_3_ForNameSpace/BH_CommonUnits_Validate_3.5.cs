@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
     /// This class holds the validation that a total field must equal the sum of up to four
     /// component fields of the same object plus one value taken from elsewhere.
     /// </summary>
-    public static class BH_CommonUnits_Validate_3
+    public static partial class BH_CommonUnits_Validate_3
     {
         /// <summary>
         /// This method checks, when "bH_CommonUnits_Validate_3_Total" is greater than zero, whether it is equal to the sum of the first "bH_CommonUnits_Validate_3_NumberOfProperties" properties plus "bH_CommonUnits_Validate_3_AddtionalProperyNotFromTheSameHirarchy".

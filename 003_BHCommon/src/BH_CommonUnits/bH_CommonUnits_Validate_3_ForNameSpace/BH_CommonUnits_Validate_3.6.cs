@@ -25,7 +25,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
 {
-    public static class BH_CommonUnits_Validate_3
+    public static partial class BH_CommonUnits_Validate_3
     {
 
         /// <summary>

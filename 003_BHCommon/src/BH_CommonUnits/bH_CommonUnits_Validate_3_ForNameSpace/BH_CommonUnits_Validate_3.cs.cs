@@ -13,7 +13,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
 {
-	static public class BH_CommonUnits_Validate_3
+	static public partial class BH_CommonUnits_Validate_3
 	{
         /// <summary>
         /// Reports every period in the list whose dates overlap the single given period. All such

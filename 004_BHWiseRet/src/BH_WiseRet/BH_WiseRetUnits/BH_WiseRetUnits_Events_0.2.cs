@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
 {
     namespace BH_WiseRetUnits_Events_0_ForNameSpace
     {
-        static class BH_WiseRetUnits_Events_0
+        static partial class BH_WiseRetUnits_Events_0
         {
             /// <summary>
             /// True only for the GUI levels that come after the termination event is finished and

@@ -1,6 +1,10 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRetClassesAndTypes_1 = BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits
 {
@@ -11,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
         /// tax calculation. Each method writes into the object passed in and returns nothing, so
         /// the caller must create that object, and the objects it holds, beforehand.
         /// </summary>
-        static class BH_WiseRetUnits_Events_0
+        static partial class BH_WiseRetUnits_Events_0
         {
             /// <summary>
             /// Copies one pension-linkage event into the tax record. The only value worked out here

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
 
     namespace BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace {
         
-        internal static class BH_WiseRetUnits_MifratLebitzua_1
+        internal static partial class BH_WiseRetUnits_MifratLebitzua_1
         {
           /// <summary>
           /// Appends a tax-exemption request item to the execution-plan list, dated at the event

@@ -3,12 +3,24 @@ using System.Collections.Generic;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_2 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_CommonClassesAndTypes_Basic_0_Pair = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
+using BH_CommonClassesAndTypes_Basic_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_CommonUnits_General_0_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_CommonUnits_Tax_8_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_8_ForNameSpace;
+using BH_WizeRetClassesAndTypes_5 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRetClassesAndTypes_7 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_WizeRetClassesAndTypes_8 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 
 namespace BH_WiseRet.BH_WiseRetUnits
 {
     namespace BH_WiseRet_Event_AutoWorking_3_ForNameSpace
     {
-        static class BH_WiseRet_Event_AutoWorking_3
+        static partial class BH_WiseRet_Event_AutoWorking_3
         {
             //===============================================================================================================================
 

@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
         /// Entry points for the study-fund cash-out event when leaving a job. Each method validates
         /// first, then continues only if the calculation is available.
         /// </summary>
-        static class BH_WiseRet_MainEvents_Execute
+        static partial class BH_WiseRet_MainEvents_Execute
         {
             /// <summary>
             /// Full path. It validates, sets personal details, prepares usage instructions,

@@ -2,13 +2,9 @@ using System;
 
 using System.Xml.Schema;
 
-using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_1;
-using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_3;
-using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_21_1954;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_VersionPreparation_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_26_1954;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonClassesAndTypes;
@@ -21,20 +17,12 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Dal;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_XmlRelated;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_5;
-using BH_Common.BH_CommonStringOperations.BH_CommonStringOperations_0;
-using BH_Common.BH_CommonStringOperations.BH_CommonStringOperations_1;
 
 
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes

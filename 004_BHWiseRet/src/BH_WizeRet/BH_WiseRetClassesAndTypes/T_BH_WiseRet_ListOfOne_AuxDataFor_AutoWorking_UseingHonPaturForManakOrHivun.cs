@@ -3,6 +3,7 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonList;
+using BH_CommonList_BaseList = BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes
 {

@@ -1,4 +1,4 @@
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace DalnoDor.DalnoDorConst.DalnoDorConst_MislakaKodMutzar_InsurancePhoenix_1_ForNameSpace
 {

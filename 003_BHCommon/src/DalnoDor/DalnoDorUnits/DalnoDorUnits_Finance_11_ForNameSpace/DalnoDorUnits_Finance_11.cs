@@ -1,52 +1,40 @@
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_5;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_6;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_7;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_8;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Gel_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_GelAm_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_PvFutureAmount_0;
-using DalnoDor.DalnoDorKeletPeletClassesAndTypes.DalnoDorKeletPeletClassesAndTypes_Lt;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_BasicGeneral_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Tree_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Finance_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Finance_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Basic_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Income_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Anona_6_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Anona_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_PvFutureAmount_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Main_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_11_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_10_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_3_ForNameSpace;
-using DalnoDorLt.DalnoDorUnits_Ex.DalnoDorUnits_Ex_ExLt_ForNameSpace;
-using DalnoDorLt.DalnoDorUnits_Ex.DalnoDorUnits_Ex_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_11_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_10_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
 
-using DalnoDor.DalnoDorKeletPeletUnit.DalnoDorKeletUnit_5_ForNameSpace;
-using DalnoDor.DalnoDorKeletPeletUnit.DalnoDorKeletUnit_3_ForNameSpace;
-using DalnoDor.DalnoDorKeletPeletUnit.DalnoDorKeletUnit_4_ForNameSpace;
-using DalnoDor.DalnoDorKeletPeletUnit.DalnoDorKeletUnit_6_ForNameSpace;
-using DalnoDor.DalnoDorKeletPeletUnit.DalnoDorKeletUnit_1_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_5_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_4_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Finance_11_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_11_ForNameSpace
 {
-    public static class DalnoDorUnits_Finance_11
+    public static partial class BH_CommonUnits_Finance_11
     {
         /// <summary>
         /// Returns a monthly amount built from surplus inheritance and fills two explanatory texts.
@@ -76,15 +64,15 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                 // Discounts the amount at death back to retirement over the life-expectancy years,
                 // at a fixed rate argument of 5. The other paths use this discounted amount, not
                 // the amount at death.
-                the_OdefInheritanceAtPrisha = DalnoDorUnits_Finance_0.F_BH_CalculatePvGivenFin_Without_PaymentTiming(dalnoDorUnits_Finance_11_OdefInheritance_At_DeathDate, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ToheletFromPrishaInYears, 5);
+                the_OdefInheritanceAtPrisha = BH_CommonUnits_Finance_0.F_BH_CalculatePvGivenFin_Without_PaymentTiming(dalnoDorUnits_Finance_11_OdefInheritance_At_DeathDate, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ToheletFromPrishaInYears, 5);
                 ref_dalnoDorUnits_Finance_11_ReverseMashkantahString ="עודף ירושה בתום תוחלת החיים בסך "
-                                + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_OdefInheritance_At_DeathDate, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                                + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_OdefInheritance_At_DeathDate, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                                 + " ש'ח הוון למועד הפרישה "
-                                + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ToheletFromPrishaInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                                + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ToheletFromPrishaInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                                 + " שנים אחורה לפי ריבית כלכלית של החברה המלווה את המשכנתא בשיעור "
-                                + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(5, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                                + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(5, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                                 + "%. במועד הפרישה התקבל סכום בסך "
-                                + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_OdefInheritanceAtPrisha, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)+
+                                + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_OdefInheritanceAtPrisha, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)+
                                 " ש'ח.";
 
                 switch (dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.Lt_PolicyOfUseingNadlan_Lt_BH_OdefNadlanAndReverseMashkanta)
@@ -92,13 +80,13 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                     case Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_ReverseMashkantah:
                         // Copies the input program into a fresh local object, so the later date
                         // finalisation does not alter the caller's data.
-                        DalnoDorKeletUnit_4.P_BH_Put_ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet_Into_ProgramMekadmeiHamaratHonLekizvaAndHivun(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet, the_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        BH_CommonKeletUnit_4.P_BH_Put_ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet_Into_ProgramMekadmeiHamaratHonLekizvaAndHivun(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet, the_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                         
                         // Final dates and properties must be set before the coefficient lookup
                         // reads the program's data.
-                        DalnoDorUnits_ProgramKayam_3.P_BH_PutFinalDatesAndActualProprties_ProgramMekadmeiHamaratHonLekizvaAndHivun(the_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        BH_CommonUnits_ProgramKayam_3.P_BH_PutFinalDatesAndActualProprties_ProgramMekadmeiHamaratHonLekizvaAndHivun(the_ProgramMekadmeiHamaratHonLekizvaAndHivun);
 
-                        the_Lt_MasluileonSelectionResult_WithYitronHasateh_Or_WithoutYitron = DalnoDorUnits_General_0_Lt.F_BH_Get_Tlt_BH_WiseRest_AllProgramsKizvaOption_For_GeneralKizva(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.Lt_Requested_KizvaOption_Kelet);
+                        the_Lt_MasluileonSelectionResult_WithYitronHasateh_Or_WithoutYitron = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_WiseRest_AllProgramsKizvaOption_For_GeneralKizva(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.Lt_Requested_KizvaOption_Kelet);
 
                         the_PersonalDetails = new T_BH_PersonalDetails();
                         // Works on a copy so that the birth-date override below does not change
@@ -117,7 +105,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                        // The retirement date comes from the uncopied details, while age-related
                        // data comes from the copy. The ref argument receives the track that was
                        // actually chosen, which the text below names.
-                       double the_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram =DalnoDorUnits_ProgramKayam_10.F_BH_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_MuamadFinalPrishaDate, the_PersonalDetails, the_Lt_MasluileonSelectionResult_WithYitronHasateh_Or_WithoutYitron, the_ProgramMekadmeiHamaratHonLekizvaAndHivun.Data, ref the_Lt_BH_KupaLoMeshalemetLekizvaProgram);
+                       double the_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram =BH_CommonUnits_ProgramKayam_10.F_BH_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_MuamadFinalPrishaDate, the_PersonalDetails, the_Lt_MasluileonSelectionResult_WithYitronHasateh_Or_WithoutYitron, the_ProgramMekadmeiHamaratHonLekizvaAndHivun.Data, ref the_Lt_BH_KupaLoMeshalemetLekizvaProgram);
 
 
                         // Monthly amount is the discounted sum divided by the capital-to-annuity
@@ -125,11 +113,11 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                         the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN = the_OdefInheritanceAtPrisha / the_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram;
 
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString = "מסכום זה ניתן לקבל החל מתאריך הפרישה " + dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_MuamadFinalPrishaDate.ToShortDateString()+" משכנתא הפוכה נטו על בסיס קצבה מוכרת חודשית בסך "
-                                             + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                                             + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                                              + " ש'ח לכל החיים. מסלול פרישה "
-                                             + DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption(the_Lt_BH_KupaLoMeshalemetLekizvaProgram)
+                                             + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption(the_Lt_BH_KupaLoMeshalemetLekizvaProgram)
                                              + " ומקדם המרת הון לקצבה "
-                                             + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                                             + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_PrepareAnd_GetProgramMekadmeiHamaratHonLekizvaFor_KupaLoMeshalemetLekizvaProgram, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                                              + ".";
 
                         // The main text becomes the discounting explanation, a space, and then the
@@ -144,15 +132,15 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
 
                         // A monthly annuity paid from the retirement date to the death date, at
                         // the external program's net annual rate, funded by the discounted sum.
-                        the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN = DalnoDorUnits_Anona_6.F_BH_CalculateSimpleAnonaFromPvNetAmount(Tlt_BH_TadirutTashlumim.Lt_Hodshi, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_MuamadFinalPrishaDate, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_DeathDate, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ExternalAnonaProgram_NetAnualInterest, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NetunimHishuviim, the_OdefInheritanceAtPrisha);
+                        the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN = BH_CommonUnits_Anona_6.F_BH_CalculateSimpleAnonaFromPvNetAmount(Tlt_BH_TadirutTashlumim.Lt_Hodshi, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_MuamadFinalPrishaDate, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_DeathDate, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ExternalAnonaProgram_NetAnualInterest, dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NetunimHishuviim, the_OdefInheritanceAtPrisha);
 
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString ="מסכום זה ניתן לקבל החל מתאריך הפרישה "+ dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.PersonalDetails.NumDt_MuamadFinalPrishaDate.ToShortDateString()  
                             + " משכנתא הפוכה נטו על בסיס אנונה חודשית בסך "
-                              + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                              + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(the_F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath__TRETURN, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                               + " ש'ח לתוחלת חיים בת "
-                              + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ToheletFromPrishaInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                              + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ToheletFromPrishaInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                               + " שנים. בתוכנית האנונה נלקחה בחשבון ריבית נטו "
-                              + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ExternalAnonaProgram_NetAnualInterest, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
+                              + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.NumDb_ExternalAnonaProgram_NetAnualInterest, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)
                               +"%.";
 
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantahString = ref_dalnoDorUnits_Finance_11_ReverseMashkantahString + " " + ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString;
@@ -170,7 +158,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                         the_BH_M_Kol_ListOfCallingRoutines =new T_BH_ListOfOneString();
                         // An unrecognised policy value halts the program through this routine,
                         // passing an empty list of calling routines.
-                        DalnoDorUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(the_BH_M_Kol_ListOfCallingRoutines);
+                        BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(the_BH_M_Kol_ListOfCallingRoutines);
                         break;
                 }
             }

@@ -1,37 +1,29 @@
 using System;
-using DalnoDorLt.DalnoDorUnits_Ex.DalnoDorUnits_Ex_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_8;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Gel_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_GelAm_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorKeletPeletClassesAndTypes.DalnoDorKeletPeletClassesAndTypes_Lt;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_BasicGeneral_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Tree_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Finance_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Finance_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Income_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Income_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Basic_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Anona_6_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Finance_6_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_10_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_10_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Income_2_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Income_2_ForNameSpace
 {
-    public static class DalnoDorUnits_Income_2
+    public static partial class BH_CommonUnits_Income_2
     {
         /// <summary>
         /// Returns true when at least one record whose status is not Lt_LoOved overlaps the
@@ -65,7 +57,7 @@ ref Boolean dalnoDorUnits_Income_2_IsHavingIncomeAvoda_2_2DuringThisYear_Accordi
                     if (dalnoDorUnits_Income_2_Sorted_HistoriaTaasukatit.Data[the_DalnoDorUnits_Income_2_j].Lt_NishomStatusMas != Tlt_BH_NishomStatusMas.Lt_LoOved)
                     {
 
-                        the_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates =  DalnoDorUnits_Time_1.F_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates(the_StartDate, the_StopDate, dalnoDorUnits_Income_2_Sorted_HistoriaTaasukatit.Data[the_DalnoDorUnits_Income_2_j].Tkufa.NumDt_StartDate, dalnoDorUnits_Income_2_Sorted_HistoriaTaasukatit.Data[the_DalnoDorUnits_Income_2_j].Tkufa.NumDt_StopDate);
+                        the_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates =  BH_CommonUnits_Time_1.F_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates(the_StartDate, the_StopDate, dalnoDorUnits_Income_2_Sorted_HistoriaTaasukatit.Data[the_DalnoDorUnits_Income_2_j].Tkufa.NumDt_StartDate, dalnoDorUnits_Income_2_Sorted_HistoriaTaasukatit.Data[the_DalnoDorUnits_Income_2_j].Tkufa.NumDt_StopDate);
 
                         if (the_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates == true)
                         {
@@ -113,9 +105,9 @@ ref Boolean dalnoDorUnits_Income_2_IsHavingIncomeAvoda_2_2DuringThisYear_Accordi
 
             // The copy starts from whichever of the two dates F_BH_GetYoungestDate returns,
             // measured from the start of the bigger list.
-            the_GreaterDate = DalnoDorUnits_Time_1.F_BH_GetYoungestDate(dalnoDorUnits_Income_2_StaetDateOfBiggerMonthlyList, dalnoDorUnits_Income_2_StartAnonaDate);
+            the_GreaterDate = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(dalnoDorUnits_Income_2_StaetDateOfBiggerMonthlyList, dalnoDorUnits_Income_2_StartAnonaDate);
 
-            the_MonthIndexInBiggerMonthlyListOfStartAnonaDate = DalnoDorUnits_Time_0.F_BH_CalculateMonthIndexThatEventStartToOccureInMonthlyArray(dalnoDorUnits_Income_2_StaetDateOfBiggerMonthlyList, the_GreaterDate);
+            the_MonthIndexInBiggerMonthlyListOfStartAnonaDate = BH_CommonUnits_Time_0.F_BH_CalculateMonthIndexThatEventStartToOccureInMonthlyArray(dalnoDorUnits_Income_2_StaetDateOfBiggerMonthlyList, the_GreaterDate);
 
             // Last target index, inclusive. With a start index of 3 and 12 values, indices 3 to 14
             // are written. With an empty short list the end is start minus 1, so nothing is

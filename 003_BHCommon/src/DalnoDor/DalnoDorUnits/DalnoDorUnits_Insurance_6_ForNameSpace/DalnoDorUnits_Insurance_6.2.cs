@@ -1,20 +1,20 @@
 using System;
-using DalnoDor.DalnoDorClassesAndTypes;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_5_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
     /// <summary>
     /// Both methods append to the caller's list and never clear it. Each goes one of three ways:
     /// simple saved totals, a single one-time deposit, or one call per contribution period.
     /// </summary>
-    public static class DalnoDorUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// For the 1991–1992 plan kind. Unlike the other method, it passes
@@ -56,15 +56,15 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             // This period object is filled in only on the one-time deposit path. The per-period
             // path passes each period's own TkufatHafrasha instead.
-            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0.T_BH_OneTkufa_Kelet
+            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet
                 dalnoDorUnits_Insurance_6_Aux_OneTkufa_Kelet =
-                new DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0.T_BH_OneTkufa_Kelet();
+                new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet();
 
             // This list gets one Premia row, and only on the one-time deposit path. On the other
             // paths it is never used.
-            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot
+            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot
                 dalnoDorUnits_Insurance_6_Local_ListForSetHashlamaLemaavidBenovemberPremia =
-                new DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot();
+                new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot();
 
             // The simple level uses only the saved totals. Status, periods and the one-time
             // deposit data are not read here, and the extra accrued amounts are never added on
@@ -73,7 +73,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                 Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Lt_SimpleGuiLevel)
             {
 
-                DalnoDorUnits_ProgramKayam_5.
+                BH_CommonUnits_ProgramKayam_5.
                     P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_SimpleGuiLevel_SaveAmounts(
                     dalnoDorUnits_Insurance_6_CalculateAllManakeiPizuiimAtAzivatAvoda_InCaseOfSimleGui,
 
@@ -150,7 +150,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         // period's Lt_IsHafrashaShotefetAtPresent. The flag this call may set is
                         // not checked afterwards, so the extra accrued amounts are never added on
                         // this path.
-                        DalnoDorUnits_ProgramKayam_5.
+                        BH_CommonUnits_ProgramKayam_5.
                             P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa(
                             dalnoDorUnits_Insurance_6_CalculationDate,
                             dalnoDorUnits_Insurance_6_InstructionForSaveInformationDateToBeUsed,
@@ -175,7 +175,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
 
                             false,
 
-                            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT.Tlt_BH_Bool.Lt_False,
+                            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False,
 
 
 
@@ -206,7 +206,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         {
                             // Each period passes both its adif and non-adif saved totals. The
                             // called method picks which one applies.
-                            DalnoDorUnits_ProgramKayam_5.
+                            BH_CommonUnits_ProgramKayam_5.
                                 P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa(
                                 dalnoDorUnits_Insurance_6_CalculationDate,
                                 dalnoDorUnits_Insurance_6_InstructionForSaveInformationDateToBeUsed,
@@ -265,7 +265,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         {
 
 
-                            DalnoDorUnits_ProgramKayam_2.
+                            BH_CommonUnits_ProgramKayam_2.
                                 P_BH_Add_NumDb_ZviraNosefet_NumDb_ManakShanimOdfot_NumDb_ManakHehzerDmeiGmulim_ToProgramPidionPizuiimDetails_OneProgram(dalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.CurrentSave.TotalAmounts,
                                 ref_dalnoDorUnits_Insurance_6_ListOfOneProgramPidionPizuiimDetailsAndAmountInRezefKizva);
                         }
@@ -312,25 +312,25 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             )
         {
             // This period object is filled in only on the one-time deposit path.
-            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0.T_BH_OneTkufa_Kelet
+            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet
                 dalnoDorUnits_Insurance_6_Aux_OneTkufa_Kelet =
-                new DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0.T_BH_OneTkufa_Kelet();
+                new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet();
 
 
 
-            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot
+            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot
                 dalnoDorUnits_Insurance_6_Local_ListForSetHashlamaLemaavidBenovemberPremia =
-                new DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot();
+                new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot();
 
 
             // This value depends only on family, company and start date. It is the same for the
             // deposit call and for every period call, so it is worked out once. It is computed
             // before the branch, even though the simple level does not use it.
-            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT.Tlt_BH_IsMekademKizvaMuvtah
+            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IsMekademKizvaMuvtah
                 dalnoDorUnits_Insurance_6_Aux_IsMetakbelNegkudatZchutPremia;
 
             dalnoDorUnits_Insurance_6_Aux_IsMetakbelNegkudatZchutPremia =
-                DalnoDorUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(
+                BH_CommonUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(
 
                 dalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.FullFamilyDefinition.Family,
 
@@ -348,7 +348,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                 Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Lt_SimpleGuiLevel)
             {
 
-                DalnoDorUnits_ProgramKayam_5.
+                BH_CommonUnits_ProgramKayam_5.
                     P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_SimpleGuiLevel_SaveAmounts(
                     dalnoDorUnits_Insurance_6_CalculateAllManakeiPizuiimAtAzivatAvoda_InCaseOfSimleGui,
 
@@ -416,7 +416,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         // The same value is passed for both the interest slots and both the
                         // saved-total slots. The flag this call may set is not checked, so no
                         // extra accrued amounts are added on this path.
-                        DalnoDorUnits_ProgramKayam_5.
+                        BH_CommonUnits_ProgramKayam_5.
                             P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa(
                             dalnoDorUnits_Insurance_6_CalculationDate,
                             dalnoDorUnits_Insurance_6_InstructionForSaveInformationDateToBeUsed,
@@ -442,7 +442,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
 
                             false,
 
-                            DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT.Tlt_BH_Bool.Lt_False,
+                            BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False,
 
 
 
@@ -472,7 +472,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         {
                             // Each period passes its own flag, split and dates, together with the
                             // plan-wide Tlt_BH_IsMekademKizvaMuvtah value.
-                            DalnoDorUnits_ProgramKayam_5.
+                            BH_CommonUnits_ProgramKayam_5.
                                 P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa(
                                 dalnoDorUnits_Insurance_6_CalculationDate,
                                 dalnoDorUnits_Insurance_6_InstructionForSaveInformationDateToBeUsed,
@@ -531,7 +531,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         if (DalnoDorUnits_Insurance_6_XtblErrorOnAddOfMaavidPidionPizuiim4)
                         {
 
-                            DalnoDorUnits_ProgramKayam_2.
+                            BH_CommonUnits_ProgramKayam_2.
                                 P_BH_Add_NumDb_ZviraNosefet_NumDb_ManakShanimOdfot_NumDb_ManakHehzerDmeiGmulim_ToProgramPidionPizuiimDetails_OneProgram(dalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.CurrentSave.TotalAmounts,
                                 ref_dalnoDorUnits_Insurance_6_ListOfOneProgramPidionPizuiimDetailsAndAmountInRezefKizva);
                         }

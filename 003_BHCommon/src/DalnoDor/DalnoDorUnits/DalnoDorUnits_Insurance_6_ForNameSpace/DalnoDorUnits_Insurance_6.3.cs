@@ -1,28 +1,28 @@
 /*
- * Unit: DalnoDorUnits_Insurance_6
+ * Unit: BH_CommonUnits_Insurance_6
  *
  * Purpose: Declaration of common procedures and functions
 */
 
 using System;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_9;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_7;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_5_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
     /// <summary>
     /// Static helpers for insurance policies. Each method picks a path by payment status: a
     /// one-time deposit policy keeps its money in HadPeamiProgram, while any other status keeps it
     /// in period records. The matching ProgramKayam routine is then called for that path.
     /// </summary>
-    public static class DalnoDorUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         /// <summary>
         /// Reports whether the given employer made severance contributions to this policy within
@@ -38,13 +38,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             // added later, falls through to the period-list check.
             if (DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.General.Lt_Status == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
             {
-                Result_Unetunim = DalnoDorUnits_ProgramKayam_2.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_HafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.General, DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.HadPeamiProgram.Hafkadaa);
+                Result_Unetunim = BH_CommonUnits_ProgramKayam_2.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_HafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.General, DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.HadPeamiProgram.Hafkadaa);
             }
             else
             {
                 // The period list is passed exactly as the policy holds it. Nothing here sorts or
                 // filters it, so any order the callee expects must already be in place.
-                Result_Unetunim = DalnoDorUnits_ProgramKayam_5.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_NotHafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.Sorted_TkufotData_ForNonHadPeamiProgram);
+                Result_Unetunim = BH_CommonUnits_ProgramKayam_5.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_NotHafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_AdifDallalioHashkaot.Sorted_TkufotData_ForNonHadPeamiProgram);
             }
 
 
@@ -63,12 +63,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             // list.
             if (DalnoDorUnits_Insurance_6_PelvovexProfile.General.Lt_Status == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
             {
-                Result_Unetunim = DalnoDorUnits_ProgramKayam_2.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_HafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_PelvovexProfile.General, DalnoDorUnits_Insurance_6_PelvovexProfile.HadPeamiProgram.Hafkadaa);
+                Result_Unetunim = BH_CommonUnits_ProgramKayam_2.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_HafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_PelvovexProfile.General, DalnoDorUnits_Insurance_6_PelvovexProfile.HadPeamiProgram.Hafkadaa);
             }
             else
             {
                 // The period list is passed exactly as held, with no sorting or filtering here.
-                Result_Unetunim = DalnoDorUnits_ProgramKayam_5.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_NotHafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_PelvovexProfile.Sorted_TkufotData_ForNonHadPeamiProgram);
+                Result_Unetunim = BH_CommonUnits_ProgramKayam_5.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_NotHafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_PelvovexProfile.Sorted_TkufotData_ForNonHadPeamiProgram);
             }
 
 
@@ -86,12 +86,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             // list.
             if (DalnoDorUnits_Insurance_6_UL.General.Lt_Status == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
             {
-                Result_Unetunim = DalnoDorUnits_ProgramKayam_2.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_HafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_UL.General, DalnoDorUnits_Insurance_6_UL.HadPeamiProgram.Hafkadaa);
+                Result_Unetunim = BH_CommonUnits_ProgramKayam_2.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_HafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_UL.General, DalnoDorUnits_Insurance_6_UL.HadPeamiProgram.Hafkadaa);
             }
             else
             {
                 // The period list is passed exactly as held, with no sorting or filtering here.
-                Result_Unetunim = DalnoDorUnits_ProgramKayam_5.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_NotHafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_UL.Sorted_TkufotData_ForNonHadPeamiProgram);
+                Result_Unetunim = BH_CommonUnits_ProgramKayam_5.F_BH_IsHafrashatTagMavInSpecificMaasikInSpecificPeriod_OneProgram_NotHafkadaHadPeamitProgram(DalnoDorUnits_Insurance_6_SpecificPeriod_StartDate, DalnoDorUnits_Insurance_6_SpecificPeriod_StopDate, DalnoDorUnits_Insurance_6_TkufatAvodaInMaavid, DalnoDorUnits_Insurance_6_MezahehMaavid, DalnoDorUnits_Insurance_6_UL.Sorted_TkufotData_ForNonHadPeamiProgram);
             }
 
 
@@ -113,7 +113,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
 
             // The factor flag is derived from the policy's family, company and start date, and is
             // computed before the branch so that both paths receive the same value.
-            Lt_IsMekademKizvaMuvtah = DalnoDorUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.Lt_Company, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.NumDt_StartDate);
+            Lt_IsMekademKizvaMuvtah = BH_CommonUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.Lt_Company, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.NumDt_StartDate);
 
             // Only Lt_HafkadaHadPeamit builds the synthetic period. Any other status uses the
             // policy's stored periods.
@@ -129,13 +129,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                 // OriginalIndexInListPriorToSorting lets the added entry be traced back to the
                 // policy's position in the unsorted list. The result list is passed by ref and
                 // filled by the callee.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
             else
             {
                 // For periodic policies, Tagmulim comes from CurrentSave and the periods come from
                 // the policy's own list, not from HadPeamiProgram.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
         }
 
@@ -158,13 +158,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
 
                 // Tlt_BH_IsMekademKizvaMuvtah.Null is passed here in place of a derived flag.
                 // Tagmulim comes from the one-time save, matching the copied period.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.OriginalIndexInListPriorToSorting, false, Tlt_BH_IsMekademKizvaMuvtah.Null, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.OriginalIndexInListPriorToSorting, false, Tlt_BH_IsMekademKizvaMuvtah.Null, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
             else
             {
                 // For periodic policies, the stored periods and CurrentSave.Tagmulim are used,
                 // again with the Null flag.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.OriginalIndexInListPriorToSorting, false, Tlt_BH_IsMekademKizvaMuvtah.Null, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.OriginalIndexInListPriorToSorting, false, Tlt_BH_IsMekademKizvaMuvtah.Null, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
         }
 
@@ -179,7 +179,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
 
             // The flag is derived from family, company and start date before branching, so both
             // paths share it.
-            Lt_IsMekademKizvaMuvtah = DalnoDorUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.Lt_Company, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.NumDt_StartDate);
+            Lt_IsMekademKizvaMuvtah = BH_CommonUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.Lt_Company, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.NumDt_StartDate);
 
             if (DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General.Lt_Status == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
             {
@@ -189,12 +189,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
 
                 // Tagmulim comes from the same one-time save that was copied above, so the period
                 // and the amount match.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
             else
             {
                 // For periodic policies, the stored periods and CurrentSave.Tagmulim are used.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.General, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
         }
 
@@ -209,7 +209,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             T_BH_ListOfOneTkufaDataInProgramKayam  Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun = new T_BH_ListOfOneTkufaDataInProgramKayam();
 
             // The flag is derived from family, company and start date before branching.
-            Lt_IsMekademKizvaMuvtah = DalnoDorUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.Lt_Company, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.NumDt_StartDate);
+            Lt_IsMekademKizvaMuvtah = BH_CommonUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.Lt_Company, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.NumDt_StartDate);
 
             if (DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General.Lt_Status == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
             {
@@ -218,12 +218,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                 Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun.AddOne().SaveFromTkufa_ForNonAdifProgram.CopyFrom(DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.HadPeamiProgram.CurrentSave_ForNonAdifProgram);
 
                 // Tagmulim comes from the one-time save, matching the copied period.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
             else
             {
                 // For periodic policies, the stored periods and CurrentSave.Tagmulim are used.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.General, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
         }
 
@@ -239,7 +239,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             T_BH_ListOfOneTkufaDataInProgramKayam  Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun = new T_BH_ListOfOneTkufaDataInProgramKayam();
 
             // The flag is derived from family, company and start date before branching.
-            Lt_IsMekademKizvaMuvtah = DalnoDorUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.Lt_Company, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.NumDt_StartDate);
+            Lt_IsMekademKizvaMuvtah = BH_CommonUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah(DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.FullFamilyDefinition.Family, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.Lt_Company, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.NumDt_StartDate);
 
             if (DalnoDorUnits_Insurance_6_OneAdifTrom1991.General.Lt_Status == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
             {
@@ -248,12 +248,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                 Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun.AddOne().SaveFromTkufa_ForNonAdifProgram.CopyFrom(DalnoDorUnits_Insurance_6_OneAdifTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram);
 
                 // Tagmulim comes from the one-time save, matching the copied period.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneAdifTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General, DalnoDorUnits_Insurance_6_OneAdifTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneAdifTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General, DalnoDorUnits_Insurance_6_OneAdifTrom1991.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim, Nevi_TkufotNonHafkadaHadPeamitProgramForMekadmeiHamaratHonLekizvaAndHivun, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
             else
             {
                 // For periodic policies, the stored periods and CurrentSave.Tagmulim are used.
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneAdifTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General, DalnoDorUnits_Insurance_6_OneAdifTrom1991.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneAdifTrom1991.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramKayamThatRequiresMekadmeiHamaratHonLekizvaAndHivun_OneProgram_NotHafkadaHadPeamit(true, DalnoDorUnits_Insurance_7_BirthDate, DalnoDorUnits_Insurance_7_5_Sex, DalnoDorUnits_Insurance_7_CalculationDate, DalnoDorUnits_Insurance_6_OneAdifTrom1991.OriginalIndexInListPriorToSorting, false, Lt_IsMekademKizvaMuvtah, DalnoDorUnits_Insurance_6_OneAdifTrom1991.General, DalnoDorUnits_Insurance_6_OneAdifTrom1991.CurrentSave.Tagmulim, DalnoDorUnits_Insurance_6_OneAdifTrom1991.Sorted_TkufotData_ForNonHadPeamiProgram, ref DalnoDorUnits_Insurance_6_ProgramMekadmeiHamaratHonLekizvaAndHivun);
             }
         }
     }

@@ -1,24 +1,22 @@
 using System;
 
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_5;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_6;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_F;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_MF;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_5_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_7_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace
 {
     /// <summary>
     /// Each of the eleven AddProgramPossibility methods forwards the same four fields of its own
@@ -26,7 +24,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
     /// KlasiMeoravTrom1991 has the severance-redemption method. That method chooses between three
     /// paths: simplified totals, a one-time deposit, or each contribution period.
     /// </summary>
-    public static class DalnoDorUnits_Insurance_6
+    public static partial class BH_CommonUnits_Insurance_6
     {
         //--------------------------------------------------
         //program
@@ -38,7 +36,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -55,7 +53,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneKlasiMeorav1991_1992.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -72,7 +70,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneKlasiGimlaTrom1991.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -89,7 +87,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneKlasiGimla1991_1992.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -106,7 +104,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneAdifTrom1991.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -123,7 +121,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneAdif1991_1992.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -140,7 +138,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneAdifHon.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -157,7 +155,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneAdifKizva2001.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -174,7 +172,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneAdifDallalioHashkaot.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -191,7 +189,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OnePelvovexProfile.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -208,7 +206,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
         {
             //--------------------------
             //--------------------------
-            DalnoDorUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
+            BH_CommonUnits_ProgramKayam_5.P_BH_AddProgramPossibilityForTagmulimAndKizva_OneProgram_SimpleGuiLevel_SaveAmounts
                     (
                     dalnoDorUnits_Insurance_6_CalculationDate,// DateTime dalnoDorUnits_Insurance_6_CalculationDate,
                     dalnoDorUnits_Insurance_6_OneUL.OriginalIndexInListPriorToSorting, // int dalnoDorUnits_Insurance_6_OriginalIndexInListPriorToSorting,
@@ -250,7 +248,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
             //--------------------------
             //Calculation of Aux_Lt_IsMekademKizvaMuvtah
             
-            Aux_Lt_IsMekademKizvaMuvtah = DalnoDorUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah
+            Aux_Lt_IsMekademKizvaMuvtah = BH_CommonUnits_ProgramKayam_3.F_BH_Get_Tlt_BH_IsMekademKizvaMuvtah
                         (
                         dalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.FullFamilyDefinition.Family,//T_BH_Family dalnoDorUnits_ProgramKayam_Family,
                         dalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.General.Lt_Company,//Tlt_BH_Company dalnoDorUnits_ProgramKayam_Lt_Company,
@@ -263,7 +261,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                 {
                 //This case is for non-Tagmulim simple Gui level 
                 
-                DalnoDorUnits_ProgramKayam_5.P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_SimpleGuiLevel_SaveAmounts 
+                BH_CommonUnits_ProgramKayam_5.P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_SimpleGuiLevel_SaveAmounts 
                     (
                     dalnoDorUnits_Insurance_6_CalculateAllManakeiPizuiimAtAzivatAvoda_InCaseOfSimleGui, //Tlt_BH_Bool dalnoDorUnits_ProgramKayam_CalculateAllManakeiPizuiimAtAzivatAvoda_InCaseOfSimpleGui,
                     dalnoDorUnits_Insurance_6_IsAdd_Current_MaavidPidionPizuiim,//bool dalnoDorUnits_ProgramKayam_IsAdd_Current_MaavidPidionPizuiim,
@@ -305,7 +303,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                     // same non-adif TotalAmounts object fills both the KazbaMilta row and the Hon
                     // row. Is_Hafkada_Ad_Premia and the shared-contribution flag are passed as
                     // false here too, as in the loop.
-                    DalnoDorUnits_ProgramKayam_5.P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa
+                    BH_CommonUnits_ProgramKayam_5.P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa
                             (
                             dalnoDorUnits_Insurance_6_CalculationDate, //DateTime dalnoDorUnits_ProgramKayam_CalculationDate, 
     
@@ -350,7 +348,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                         
                         //In this part we go on the 'tkufot' - each tkufa from the HoldingPeriod - and add 'PidionPizuiimDetails' for each tkufa
                         
-                        DalnoDorUnits_ProgramKayam_5.P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa
+                        BH_CommonUnits_ProgramKayam_5.P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_OneProgram_OneTkufa
                                 (
                                 dalnoDorUnits_Insurance_6_CalculationDate, //DateTime dalnoDorUnits_ProgramKayam_CalculationDate, 
 
@@ -388,7 +386,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Insurance_6_ForNameSpace
                     //--------------------------
                 
                     if ( Aux_SwitchToSimpleGuiAtFirstTkufa == true )
-                        DalnoDorUnits_ProgramKayam_2.P_BH_Add_NumDb_ZviraNosefet_NumDb_ManakShanimOdfot_NumDb_ManakHehzerDmeiGmulim_ToProgramPidionPizuiimDetails_OneProgram
+                        BH_CommonUnits_ProgramKayam_2.P_BH_Add_NumDb_ZviraNosefet_NumDb_ManakShanimOdfot_NumDb_ManakHehzerDmeiGmulim_ToProgramPidionPizuiimDetails_OneProgram
                                 (
                                 dalnoDorUnits_Insurance_6_OneKlasiMeoravTrom1991.CurrentSave.TotalAmounts,
                                 ref_dalnoDorUnits_Insurance_6_ListOfOneProgramPidionPizuiimDetailsAndAmountInRezefKizva

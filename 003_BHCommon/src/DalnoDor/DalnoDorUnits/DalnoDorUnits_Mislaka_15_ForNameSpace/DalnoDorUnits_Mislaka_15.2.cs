@@ -1,13 +1,21 @@
-using DalnoDor.DalnoDorClassesAndTypes;
+using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_10 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_7 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_CommonClassesAndTypes_BasicError_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
 {
-    using DalnoDorUnits.DalnoDorUnits_Mislaka_1_ForNameSpace;
-    using DalnoDorUnits.DalnoDorUnits_Mislaka_2_ForNameSpace;
-    using DalnoDorUnits.DalnoDorUnits_Mislaka_4_ForNameSpace;
-    using DalnoDorUnits.DalnoDorUnits_Mislaka_6_ForNameSpace;
-    using DalnoDorUnits.DalnoDorUnits_Mislaka_13_ForNameSpace;
-    using DalnoDorUnits.dalnoDorUnits_Validate_14_ForNameSpace;
 
     /// <summary>
     /// Applies clearing house data to one existing program of a single family. Each method resets
@@ -15,7 +23,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
     /// prepares and fills General, fills interest and the save-information date, fills the
     /// deposits, builds the withdrawal instructions, and validates last.
     /// </summary>
-    public static class DalnoDorUnits_Mislaka_15
+    public static partial class BH_CommonUnits_Mislaka_15
     {
         /// <summary>
         /// Old balanced pension fund path. The family passed to every shared step is always
@@ -24,29 +32,29 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
         /// </summary>
         public static void P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Pensia_VatikaMeuzenet_OneProgram(
             bool dalnoDorUnits_Validate_15_Is_FennoVex,
-            DalnoDorClassesAndTypes_3.T_BH_ListOfOne_MezahehMaavid_Tkufa_Kelet dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
-            DalnoDorClassesAndTypes_LT.Tlt_BH_UserDef_UserInstructuonForMislaka_ErrorLevelForDisplay dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
+            BH_CommonClassesAndTypes_3.T_BH_ListOfOne_MezahehMaavid_Tkufa_Kelet dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
+            BH_CommonClassesAndTypes_LT.Tlt_BH_UserDef_UserInstructuonForMislaka_ErrorLevelForDisplay dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
             int dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
-            DalnoDorClassesAndTypes_7.T_BH_One_Mislaka_HeshbonOPolisa dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
-            DalnoDorClassesAndTypes_0.T_BH_Mislaka_KidudAchidComponents dalnoDorUnits_Mislaka_15_KidudAchid_Components,
-            DalnoDorClassesAndTypes_10.T_BH_OnePensiaVatikaMeuzenet_Kelet ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet,
-            DalnoDorClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard dalnoDorUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
-            DalnoDorClassesAndTypes_7.T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-            DalnoDorClassesAndTypes_1.T_BH_ValidationControlPropertis dalnoDorUnits_Mislaka_15_ValidationControlPropertis,
-            DalnoDorClassesAndTypes_4.T_BH_ErrorData ref_dalnoDorUnits_Mislaka_15_ErrorData,
-            DalnoDorClassesAndTypes_1.T_BH_ListOfOne_SilukOneProgramKayam_Instructions ref_dalnoDorUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions)
+            BH_CommonClassesAndTypes_7.T_BH_One_Mislaka_HeshbonOPolisa dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
+            BH_CommonClassesAndTypes_0.T_BH_Mislaka_KidudAchidComponents dalnoDorUnits_Mislaka_15_KidudAchid_Components,
+            BH_CommonClassesAndTypes_10.T_BH_OnePensiaVatikaMeuzenet_Kelet ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet,
+            BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard dalnoDorUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
+            BH_CommonClassesAndTypes_7.T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+            BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis dalnoDorUnits_Mislaka_15_ValidationControlPropertis,
+            BH_CommonClassesAndTypes_4.T_BH_ErrorData ref_dalnoDorUnits_Mislaka_15_ErrorData,
+            BH_CommonClassesAndTypes_1.T_BH_ListOfOne_SilukOneProgramKayam_Instructions ref_dalnoDorUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions)
         {
             //
             //    INITIALIZE AuxDataForProgram_PostSetManufacturerDefault  TO BE OK
             //
             ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Set_All_OK(
                 true,
-                DalnoDorClassesAndTypes_LT.Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
+                BH_CommonClassesAndTypes_LT.Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
             //
             //    PREPARE ProgramMakifGeneral
             //
-            DalnoDorUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
-                DalnoDorClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
+            BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
+                BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet.General,
                 dalnoDorUnits_Mislaka_15_KidudAchid_Components,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
@@ -54,11 +62,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    T_BH_GeneralProgramKayam_Kelet    ProgramMakifGeneral
             //
-            DalnoDorClassesAndTypes_LT.Tlt_BH_ProgramType lt_BH_ProgramType_Null = DalnoDorClassesAndTypes_LT.Tlt_BH_ProgramType.Null;
+            BH_CommonClassesAndTypes_LT.Tlt_BH_ProgramType lt_BH_ProgramType_Null = BH_CommonClassesAndTypes_LT.Tlt_BH_ProgramType.Null;
             // The program type goes in as Null. It is passed by ref, so it needs a local variable.
             // This method never reads the value written back.
-            DalnoDorUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
-                DalnoDorClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
+            BH_CommonUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
+                BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 dalnoDorUnits_Mislaka_15_KidudAchid_Components,
                 ref lt_BH_ProgramType_Null,
@@ -66,13 +74,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //   FILL Interest
             //
-            DalnoDorUnits_Mislaka_2.P_BH_Mislaka_Fill_T_BH_TsuaMuvtahatInterest_Kelet(
+            BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_T_BH_TsuaMuvtahatInterest_Kelet(
                     dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa.Tsua.NumDb_SHEUR_TSUA_NETO,
                     ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet.Interest);
             //
             //         FILL SaveInformationDate
             //
-            DalnoDorUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
+            BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
@@ -80,23 +88,23 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    T_BH_SpecificAddditinalGeneralProgramKayam_PensiaVatikaMeuzenet_Kelet ProgramMakifGeneralEspecifi
             //
-            DalnoDorUnits_Mislaka_1.P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_PensiaVatikaMeuzenet(
+            BH_CommonUnits_Mislaka_1.P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_PensiaVatikaMeuzenet(
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet.SpecificProgramGeneral);
             //
             //    T_BH_Calculate_KizvaMukeretFromTagmulim_DetailsForCalculateFromTagmulim ZionPrutim_ForMeshichatHeshbonNecho
             //
-            DalnoDorClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet more_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet_Null = new DalnoDorClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet();
+            BH_CommonClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet more_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet_Null = new BH_CommonClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet();
             // Fresh empty objects fill the parameter slots that do not apply to an old balanced
             // pension fund. Anything the shared routine writes into them is dropped when this
             // method returns. The program's own SpecificProgramGeneral was already filled by
             // Mislaka_1 above.
-            DalnoDorClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet more_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet_Null = new DalnoDorClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet();
+            BH_CommonClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet more_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet_Null = new BH_CommonClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet();
             // Steps 13, 4 and 14 must keep this order. The withdrawal step reads General and
             // TkufotData_ForNonHadPeamiProgram after this call has filled them. Validation runs
             // last so that it sees every filled part.
-            DalnoDorUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
+            BH_CommonUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
                 dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet.General,
@@ -110,9 +118,9 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    T_BH_SilukProgramKayam_Peiros_Kelet SilukProgramKayam_Peiros_OneProgram_Kelet  AND T_BH_SilukProgramKayam_Peiros T_BH_SilukProgramKayam_Peiros_OneProgram  AND T_BH_SilukProgramKayam T_BH_SilukProgramKayam_OneProgram
             //
-            DalnoDorUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
+            BH_CommonUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
                 dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
-                DalnoDorClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
+                BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet.General,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaMeuzenet_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError,
@@ -120,7 +128,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    VALIDATE
             //
-            DalnoDorUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
+            BH_CommonUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                 dalnoDorUnits_Validate_15_Is_FennoVex,
                 dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                 dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
@@ -141,30 +149,30 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
         /// </summary>
         public static void P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_KupatGemal_Regila_OneProgram(
             bool dalnoDorUnits_Validate_15_Is_FennoVex,
-            DalnoDorClassesAndTypes_3.T_BH_ListOfOne_MezahehMaavid_Tkufa_Kelet dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
-            DalnoDorClassesAndTypes_LT.Tlt_BH_UserDef_UserInstructuonForMislaka_ErrorLevelForDisplay dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
+            BH_CommonClassesAndTypes_3.T_BH_ListOfOne_MezahehMaavid_Tkufa_Kelet dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
+            BH_CommonClassesAndTypes_LT.Tlt_BH_UserDef_UserInstructuonForMislaka_ErrorLevelForDisplay dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
             int dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
-            DalnoDorClassesAndTypes_7.T_BH_One_Mislaka_HeshbonOPolisa dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
-            DalnoDorClassesAndTypes_0.T_BH_Mislaka_KidudAchidComponents dalnoDorUnits_Mislaka_15_KidudAchid_Components,
-            DalnoDorClassesAndTypes_10.T_BH_OneKupatGemelRegila_Kelet ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet,
-            DalnoDorClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard dalnoDorUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
-            DalnoDorClassesAndTypes_7.T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-            DalnoDorClassesAndTypes_1.T_BH_ValidationControlPropertis dalnoDorUnits_Mislaka_15_ValidationControlPropertis,
-            DalnoDorClassesAndTypes_4.T_BH_ErrorData ref_dalnoDorUnits_Mislaka_15_ErrorData,
-            DalnoDorClassesAndTypes_1.T_BH_ListOfOne_SilukOneProgramKayam_Instructions ref_dalnoDorUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions)
+            BH_CommonClassesAndTypes_7.T_BH_One_Mislaka_HeshbonOPolisa dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
+            BH_CommonClassesAndTypes_0.T_BH_Mislaka_KidudAchidComponents dalnoDorUnits_Mislaka_15_KidudAchid_Components,
+            BH_CommonClassesAndTypes_10.T_BH_OneKupatGemelRegila_Kelet ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet,
+            BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard dalnoDorUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
+            BH_CommonClassesAndTypes_7.T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+            BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis dalnoDorUnits_Mislaka_15_ValidationControlPropertis,
+            BH_CommonClassesAndTypes_4.T_BH_ErrorData ref_dalnoDorUnits_Mislaka_15_ErrorData,
+            BH_CommonClassesAndTypes_1.T_BH_ListOfOne_SilukOneProgramKayam_Instructions ref_dalnoDorUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions)
         {
             //
             //    INITIALIZE AuxDataForProgram_PostSetManufacturerDefault  TO BE OK
             //
             ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Set_All_OK(
                 true,
-                DalnoDorClassesAndTypes_LT.Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
+                BH_CommonClassesAndTypes_LT.Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
                     
             //
             //   PREPARE ProgramMakifGeneral
             //
-            DalnoDorUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
-                DalnoDorClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
+            BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
+                BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
                 ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet.General,
                 dalnoDorUnits_Mislaka_15_KidudAchid_Components,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
@@ -172,11 +180,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    T_BH_GeneralProgramKayam_Kelet    ProgramMakifGeneral
             //
-            DalnoDorClassesAndTypes_LT.Tlt_BH_ProgramType lt_BH_ProgramType_Null = DalnoDorClassesAndTypes_LT.Tlt_BH_ProgramType.Null;
+            BH_CommonClassesAndTypes_LT.Tlt_BH_ProgramType lt_BH_ProgramType_Null = BH_CommonClassesAndTypes_LT.Tlt_BH_ProgramType.Null;
             // The program type goes in as Null by ref, the same as in the pension path. The value
             // written back is not read here.
-            DalnoDorUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
-                DalnoDorClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
+            BH_CommonUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
+                BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 dalnoDorUnits_Mislaka_15_KidudAchid_Components,
                 ref lt_BH_ProgramType_Null, ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet.General);
@@ -190,7 +198,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.B_IsRelevant_NumDb_ProfitSharePercentageToProgarm = false;
             // Unlike the pension path, which fills interest from Tsua.NumDb_SHEUR_TSUA_NETO alone,
             // the regular fund fills interest from the whole account record and the aux data.
-            DalnoDorUnits_Mislaka_4.P_BH_Mislaka_Fill_T_BH_Interest_Kelet(
+            BH_CommonUnits_Mislaka_4.P_BH_Mislaka_Fill_T_BH_Interest_Kelet(
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 0,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
@@ -199,7 +207,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    FILL SaveInformationDate
             //
-            DalnoDorUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
+            BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
@@ -207,11 +215,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet ProgramMakifGeneralEspecifi
             //
-            DalnoDorClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet more_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet_Null = new DalnoDorClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet();
+            BH_CommonClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet more_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet_Null = new BH_CommonClassesAndTypes_3.T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet();
             //
             //    T_BH_Calculate_KizvaMukeretFromTagmulim_DetailsForCalculateFromTagmulim ZionPrutim_ForMeshichatHeshbonNecho
             //
-            DalnoDorUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
+            BH_CommonUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
                 dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet.General,
@@ -225,9 +233,9 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    T_BH_SilukProgramKayam_Peiros_Kelet SilukProgramKayam_Peiros_OneProgram_Kelet  AND T_BH_SilukProgramKayam_Peiros T_BH_SilukProgramKayam_Peiros_OneProgram  AND T_BH_SilukProgramKayam T_BH_SilukProgramKayam_OneProgram
             //
-            DalnoDorUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
+            BH_CommonUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
                 dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
-                DalnoDorClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
+                BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
                 ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet.General,
                 ref_dalnoDorUnits_Mislaka_15_KupatGemal_Regila_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError,
@@ -235,7 +243,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             //
             //    VALIDATE
             //
-            DalnoDorUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
+            BH_CommonUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                 dalnoDorUnits_Validate_15_Is_FennoVex,
                 dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                 dalnoDorUnits_Mislaka_15_ProgIndexInFamily,

@@ -1,41 +1,33 @@
 using System;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_5;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_6;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_7;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_9;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_DtKetaMegzarKidudAchid_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_INTERFACES;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_MislakaToDisplayPDF;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Pensia6111;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Validate;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Zari;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_4_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_5_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_6_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_7_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_8_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_9_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_13_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_StringsAndTypes_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_StringsAndTypes_4_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_13_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_14_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_16_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_17_ForNameSpace;
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_7_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_8_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_9_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_13_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace;
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
 {
-    public static class DalnoDorUnits_Mislaka_15
+    public static partial class BH_CommonUnits_Mislaka_15
     {
         /// <summary>
         /// Fills one post-1995 comprehensive pension program from a single account, in order:
@@ -66,7 +58,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
        );
             // Prepare runs before any fill, with the family fixed to the post-1995 comprehensive
             // fund, so that the later steps work on a General record prepared for this family.
-            DalnoDorUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
+            BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
             TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995,
             ref_dalnoDorUnits_Mislaka_15_Pensia_KlalitPost1995_OneProgram_Kelet.General,
             dalnoDorUnits_Mislaka_15_KidudAchid_Components,
@@ -78,7 +70,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             // again in this method.
             Tlt_BH_ProgramType t_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_ProgramType = Tlt_BH_ProgramType.Null;
 
-            DalnoDorUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
+            BH_CommonUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 dalnoDorUnits_Mislaka_15_KidudAchid_Components,
@@ -99,7 +91,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // Index 0 is passed as the second argument. The call fills the Interest record and
             // reports through the ref flag whether the program was found in the database.
-            DalnoDorUnits_Mislaka_4.P_BH_Mislaka_Fill_T_BH_Interest_Kelet(
+            BH_CommonUnits_Mislaka_4.P_BH_Mislaka_Fill_T_BH_Interest_Kelet(
                dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                0,
                ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
@@ -111,7 +103,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             // call after this check would leave the flag false and always skip the fees.
             if (t_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_B_IsProgramInDataBase)
             {
-                DalnoDorUnits_Mislaka_5.P_BH_Mislaka_Fill_T_BH_DmeiNihulPremiaSingleItem_Kelet_Pensia(
+                BH_CommonUnits_Mislaka_5.P_BH_Mislaka_Fill_T_BH_DmeiNihulPremiaSingleItem_Kelet_Pensia(
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_KlalitPost1995_OneProgram_Kelet.DmeiNihulPremia);
@@ -120,7 +112,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // The data date comes from the PirteiTaktziv part of the account. The constant user
             // instruction decides how an old date is treated.
-            DalnoDorUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
+            BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
               ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
               dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv,
               ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
@@ -137,7 +129,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             // Fills one-time program data, current savings, periods and the user details for the
             // derived pension. It must come after the general fill, because it receives the
             // General record that step populated.
-            DalnoDorUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
+            BH_CommonUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
                     dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
                     dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                     ref_dalnoDorUnits_Mislaka_15_Pensia_KlalitPost1995_OneProgram_Kelet.General,
@@ -155,7 +147,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
             // Withdrawal instructions are built from the General record and the periods filled
             // above, so this call must follow the Mislaka_13 step. Its errors go into the aux
             // GeneralError, which validation then sees.
-            DalnoDorUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
+            BH_CommonUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
                 dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_KlalitPost1995_OneProgram_Kelet.General,
@@ -166,7 +158,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // Validation runs last so that it checks the fully filled record and the errors
             // gathered by all the steps before it; results are written into ErrorData.
-            DalnoDorUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
+            BH_CommonUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                dalnoDorUnits_Validate_15_Is_FennoVex,
                dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
@@ -204,7 +196,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
                     Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null
                 );
 
-            DalnoDorUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
+            BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
             TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder,
             ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaBahesder_OneProgram_Kelet.General,
             dalnoDorUnits_Mislaka_15_KidudAchid_Components,
@@ -218,7 +210,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             Tlt_BH_ProgramType t_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_ProgramType = Tlt_BH_ProgramType.Null;
 
-            DalnoDorUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
+            BH_CommonUnits_Mislaka_6.P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder,
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                 dalnoDorUnits_Mislaka_15_KidudAchid_Components,
@@ -230,12 +222,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // The yield is taken directly from the account's net yield rate. No database flag is
             // involved, so no fee step depends on it here.
-            DalnoDorUnits_Mislaka_2.P_BH_Mislaka_Fill_T_BH_TsuaMuvtahatInterest_Kelet(
+            BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_T_BH_TsuaMuvtahatInterest_Kelet(
                 dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa.Tsua.NumDb_SHEUR_TSUA_NETO,
                 ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaBahesder_OneProgram_Kelet.Interest);
 
 
-            DalnoDorUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
+            BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate(
               ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
               dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv,
               ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
@@ -246,7 +238,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // Fills the old-fund-specific general record from the account. The aux object is
             // passed along, so problems found here reach validation.
-            DalnoDorUnits_Mislaka_1.P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_PensiaVatikaBahesder(
+            BH_CommonUnits_Mislaka_1.P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_PensiaVatikaBahesder(
                     dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                     ref_dalnoDorUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                     ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaBahesder_OneProgram_Kelet.SpecificProgramGeneral);
@@ -258,7 +250,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet t_BH_SetManufacturerDefault_ApplyDataFromMislaka_SpecificAddditinalGeneralProgramKayamInsuranceUL_TSUA_MUVTAHAT = new T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet();
 
-            DalnoDorUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
+            BH_CommonUnits_Mislaka_13.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
                     dalnoDorUnits_Mislaka_15_Compact_HistoriatMaasikim,
                     dalnoDorUnits_Mislaka_15_OneHeshbonOPolisa,
                     ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaBahesder_OneProgram_Kelet.General,
@@ -274,7 +266,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // Must follow the savings and periods step, since it reads the General record and the
             // periods filled there.
-            DalnoDorUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
+            BH_CommonUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
               dalnoDorUnits_Mislaka_15_ProgIndexInFamily,
               TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder,
               ref_dalnoDorUnits_Mislaka_15_Pensia_VatikaBahesder_OneProgram_Kelet.General,
@@ -285,7 +277,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Mislaka_15_ForNameSpace
 
             // Runs last so that it checks the completed record together with all the errors
             // gathered in the aux object.
-            DalnoDorUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
+            BH_CommonUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                dalnoDorUnits_Validate_15_Is_FennoVex,
                dalnoDorUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                dalnoDorUnits_Mislaka_15_ProgIndexInFamily,

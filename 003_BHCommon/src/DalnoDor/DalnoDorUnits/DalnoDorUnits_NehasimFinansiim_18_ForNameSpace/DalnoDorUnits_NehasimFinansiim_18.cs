@@ -1,22 +1,22 @@
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_18_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_18_ForNameSpace
 {
     using System;
 
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_6;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_7;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-    using DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_17_ForNameSpace;
-    using DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+    using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_17_ForNameSpace;
+    using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_5_ForNameSpace;
 
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_14;
-    using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_12;
-    using DalnoDor.DalnoDorKeletPeletClassesAndTypes.DalnoDorKeletPeletClassesAndTypes_4;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
+    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_4;
 
-    public static class DalnoDorUnits_NehasimFinansiim_18
+    public static partial class BH_CommonUnits_NehasimFinansiim_18
     {
         /// <summary>
         /// Applies the central decision on how the financial assets are used to the caller's result
@@ -54,12 +54,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_18_ForNameSpace
             // the detailed result in line with the global result that holds the central decision.
             // If the order were swapped, the calculation would work from the reset state instead
             // of the current decision.
-            DalnoDorUnits_NehasimFinansiim_5
+            BH_CommonUnits_NehasimFinansiim_5
                 .P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation(
                     ref_DalnoDorUnits_NehasimFinansiim_18_MimushNehasimFinansiim.GlobalMimushNehasimFinansiim,
                     ref_DalnoDorUnits_NehasimFinansiim_18_MimushNehasimFinansiim.DetailedMimushNehasimFinansiim);
 
-            DalnoDorUnits_NehasimFinansiim_17
+            BH_CommonUnits_NehasimFinansiim_17
                 .P_BH_CalculateMimushDetailedNehasimFinansiimAndDetailsForTaxCalculationsResults(
                     DalnoDorUnits_NehasimFinansiim_18_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
                     DalnoDorUnits_NehasimFinansiim_18_ExternalAnonaProgram,
@@ -108,7 +108,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_18_ForNameSpace
                     // Lt_False is passed as a fixed flag for every entry in this path. Each call
                     // also receives the asset's type, net yield, name and sorted planned use,
                     // along with the shared reverse-mortgage details.
-                    DalnoDorUnits_NehasimFinansiim_17
+                    BH_CommonUnits_NehasimFinansiim_17
                         .P_BH_PrepareResultOf_Inheritance_Rezerva_Miscellaneous_FromMimushNehasimFinansiim_OneType_Usage(
                             DalnoDorUnits_NehasimFinansiim_18_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
                             Tlt_BH_Bool.Lt_False,

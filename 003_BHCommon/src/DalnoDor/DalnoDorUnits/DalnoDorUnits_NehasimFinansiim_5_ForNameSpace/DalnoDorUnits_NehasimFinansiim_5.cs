@@ -1,28 +1,28 @@
 using System;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_5;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_6;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_7;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_8;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_9;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_10;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_12;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_13;
-using DalnoDor.DalnoDorConst.DalnoDorConst_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Nadlan_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_4_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_4_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Time_1_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Nadlan_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_5_ForNameSpace{
 
 //A05_5
-	public static class DalnoDorUnits_NehasimFinansiim_5{
+	public static partial class BH_CommonUnits_NehasimFinansiim_5{
 
 
 	/// <summary>
@@ -44,7 +44,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 			{
                  	// Each item is handled by position; the index goes to the per-item routine
                  	// along with the item.
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PikadonMezuman_OnePikadonMezuman_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_PikadonMezuman.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PikadonMezuman_OnePikadonMezuman_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_PikadonMezuman.Data[i]);
 
 			}//for i=0; i<=ref_PikadonMezuman.Data.Count-1; i=i+1
 		}//if (ref_PikadonMezuman.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -67,7 +67,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_SaveProgram.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_SaveProgram_OneSaveProgram_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_SaveProgram.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_SaveProgram_OneSaveProgram_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_SaveProgram.Data[i]);
 
 			}//for i=0; i<=ref_SaveProgram.Data.Count-1; i=i+1
 		}//if (ref_SaveProgram.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -92,7 +92,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_NehesNadlan.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesNadlan_OneNehesNadlan_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_NehesNadlan.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesNadlan_OneNehesNadlan_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_NehesNadlan.Data[i]);
 
 			}//for i=0; i<=ref_NehesNadlan.Data.Count-1; i=i+1
 		}//if (ref_NehesNadlan.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -119,7 +119,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_NehesMenaiot.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesMenaiot_OneNehesMenaiot_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_NehesMenaiot.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesMenaiot_OneNehesMenaiot_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_NehesMenaiot.Data[i]);
 
 			}//for i=0; i<=ref_NehesMenaiot.Data.Count-1; i=i+1
 		}//if (ref_NehesMenaiot.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -144,7 +144,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_PolisaFinansit.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PolisaFinansit_OnePolisaFinansit(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_PolisaFinansit.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PolisaFinansit_OnePolisaFinansit(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_PolisaFinansit.Data[i]);
 
 			}//for i=0; i<=ref_PolisaFinansit.Data.Count-1; i=i+1
 		}//if (ref_PolisaFinansit.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -164,7 +164,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_KupatKemelLehashkaah.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_KupatKemelLehashkaah_OneKupatKemelLehashkaah(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_KupatKemelLehashkaah.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_KupatKemelLehashkaah_OneKupatKemelLehashkaah(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_KupatKemelLehashkaah.Data[i]);
 
 			}//for i=0; i<=ref_KupatKemelLehashkaah.Data.Count-1; i=i+1
 		}//if (ref_KupatKemelLehashkaah.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -189,7 +189,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_PizuiimPturimOverTikra.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PizuiimPturimOverTikra_OnePizuiimPturimOverTikra(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_PizuiimPturimOverTikra.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PizuiimPturimOverTikra_OnePizuiimPturimOverTikra(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_PizuiimPturimOverTikra.Data[i]);
 
 			}//for i=0; i<=ref_PizuiimPturimOverTikra.Data.Count-1; i=i+1
 		}//if (ref_PizuiimPturimOverTikra.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -212,7 +212,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_Inheritance.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_Inheritance_OneInheritance_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_Inheritance.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_Inheritance_OneInheritance_AllButHazmada(i, dalnoDorUnits_NehasimFinansiim_5_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_Inheritance.Data[i]);
 
 			}//for i=0; i<=ref_Inheritance.Data.Count-1; i=i+1
 		}//if (ref_Inheritance.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -237,7 +237,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_PikadonMezuman.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PikadonMezuman_OnePikadonMezuman_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_PikadonMezuman.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_PikadonMezuman_OnePikadonMezuman_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_PikadonMezuman.Data[i]);
 
 			}//for i=0; i<=ref_PikadonMezuman.Data.Count-1; i=i+1
 		}//if (ref_PikadonMezuman.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -260,7 +260,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_SaveProgram.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_SaveProgram_OneSaveProgram_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_SaveProgram.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_SaveProgram_OneSaveProgram_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_SaveProgram.Data[i]);
 
 			}//for i=0; i<=ref_SaveProgram.Data.Count-1; i=i+1
 		}//if (ref_SaveProgram.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -281,7 +281,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_NehesNadlan.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesNadlan_OneNehesNadlan_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_NehesNadlan.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesNadlan_OneNehesNadlan_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_NehesNadlan.Data[i]);
 
 			}//for i=0; i<=ref_NehesNadlan.Data.Count-1; i=i+1
 		}//if (ref_NehesNadlan.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -306,7 +306,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_NehesMenaiot.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesMenaiot_OneNehesMenaiot_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_NehesMenaiot.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_NehesMenaiot_OneNehesMenaiot_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_NehesMenaiot.Data[i]);
 
 			}//for i=0; i<=ref_NehesMenaiot.Data.Count-1; i=i+1
 		}//if (ref_NehesMenaiot.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -329,7 +329,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_Inheritance.Data.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_Inheritance_OneInheritance_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_Inheritance.Data[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_NehasimFinansiim_Inheritance_OneInheritance_HazmadaOnly(ref_dalnoDorUnits_NehasimFinansiim_5_Inheritance.Data[i]);
 
 			}//for i=0; i<=ref_Inheritance.Data.Count-1; i=i+1
 		}//if (ref_Inheritance.Lt_IsActive == Tlt_BH_Bool.Lt_True)
@@ -360,13 +360,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 			for (int i=0; i<=ref_dalnoDorUnits_NehasimFinansiim_5_ListOfOneMimushNehesFinancy_Usage.Count-1; i=i+1)
 			{
-                 	DalnoDorUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_MimushNehesFinancy_OneMimushNehesFinancy_OneMimushNehesFinancy_Usage(i, dalnoDorUnits_NehasimFinansiim_5_WiseRet_Def_CalculationDateSetUp_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_DeathDate, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_ListOfOneMimushNehesFinancy_Usage[i]);
+                 	BH_CommonUnits_NehasimFinansiim_4.P_BH_PutFinalDatesAndActualProprties_MimushNehesFinancy_OneMimushNehesFinancy_OneMimushNehesFinancy_Usage(i, dalnoDorUnits_NehasimFinansiim_5_WiseRet_Def_CalculationDateSetUp_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_Birth, dalnoDorUnits_NehasimFinansiim_5_DeathDate, dalnoDorUnits_NehasimFinansiim_5_Sex, ref_dalnoDorUnits_NehasimFinansiim_5_ListOfOneMimushNehesFinancy_Usage[i]);
 
 			}//for i=0; i<=ref_ListOfOneMimushNehesFinancy_Usage.Count-1; i=i+1
 
 			// Sorting comes after every item has its final dates, because the order rests on those
 			// dates. Moving it into the loop would sort on partly set values.
-			DalnoDorUnits_General_1.P_BH_Sort_ListOfOneMimushNehesFinancy_Usage_ThatFirstIsOldest(ref_dalnoDorUnits_NehasimFinansiim_5_ListOfOneMimushNehesFinancy_Usage);
+			BH_CommonUnits_General_1.P_BH_Sort_ListOfOneMimushNehesFinancy_Usage_ThatFirstIsOldest(ref_dalnoDorUnits_NehasimFinansiim_5_ListOfOneMimushNehesFinancy_Usage);
 
 		}//if ref_dalnoDorUnits_NehasimFinansiim_5_ListOfOneMimushNehesFinancy_Usage.Count>0
 
@@ -394,7 +394,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		while ((F_BH_IsThisUsageIdenticalToOneIn_T_BH_ListOfOneMimushNehesFinancy_Usage==false) && (i<=dalnoDorUnits_NehasimFinansiim_5_Usages.Count-1))
 		{
 
-			F_BH_IsThisUsageIdenticalToOneIn_T_BH_ListOfOneMimushNehesFinancy_Usage = DalnoDorUnits_NehasimFinansiim_4.F_BH_AreIdentical_T_BH_OneMimushNehesFinancy_Usage(dalnoDorUnits_NehasimFinansiim_5_Chk_S_DedicationExplain, dalnoDorUnits_NehasimFinansiim_5_ChkIdenticalAmount, dalnoDorUnits_NehasimFinansiim_5_OneUsage, dalnoDorUnits_NehasimFinansiim_5_Usages[i]);
+			F_BH_IsThisUsageIdenticalToOneIn_T_BH_ListOfOneMimushNehesFinancy_Usage = BH_CommonUnits_NehasimFinansiim_4.F_BH_AreIdentical_T_BH_OneMimushNehesFinancy_Usage(dalnoDorUnits_NehasimFinansiim_5_Chk_S_DedicationExplain, dalnoDorUnits_NehasimFinansiim_5_ChkIdenticalAmount, dalnoDorUnits_NehasimFinansiim_5_OneUsage, dalnoDorUnits_NehasimFinansiim_5_Usages[i]);
 			if (F_BH_IsThisUsageIdenticalToOneIn_T_BH_ListOfOneMimushNehesFinancy_Usage==true)
 			{
 				// The index is written only on a match. On false the caller's value is left
@@ -418,21 +418,21 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		
 		// Each asset kind is prepared with the same global decision. Only Inheritance, the last
 		// call, gets true for the first argument.
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.PikadonMezuman);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.PikadonMezuman);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.SaveProgram);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.SaveProgram);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.NehesNadlan);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.NehesNadlan);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.NehesMenaiot);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.NehesMenaiot);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.PolisaFinansit);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.PolisaFinansit);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.KupatGemelLehashkaah);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.KupatGemelLehashkaah);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.PizuiimPturimOverTikra);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (false, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.PizuiimPturimOverTikra);
 
-		DalnoDorUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (true, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.Inheritance);
+		BH_CommonUnits_NehasimFinansiim_4.P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation_SingleType (true, dalnoDorUnits_NehasimFinansiim_5_GlobalMimushNehasimFinansiim, ref_dalnoDorUnits_NehasimFinansiim_5_DetailedMimushNehasimFinansiim.Inheritance);
 
 	}//P_BH_WiseRet_MimushNehasimFinansiimEvent_AccordingToCentralDesicion_Preparation
 
@@ -479,7 +479,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_PikadonMezuman.Data.AddOne();
 				// The default date goes where only the investment-fund loader passes a birth date.
 				// There is no usage text and no usage status for deposits.
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_PikadonMezuman, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_PikadonMezuman, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PikadonMezuman.Data[i].HazmadaDetails.NumDb_AnualInterest_Or_Rate,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PikadonMezuman.Data[i].S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PikadonMezuman.Data[i].NumDb_CurrentAmount  ,
@@ -503,7 +503,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 			 		//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 			 		//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PikadonMezuman.Data[i].Nezilut.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PikadonMezuman.Data[i].Nezilut.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 
 		}//)//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PikadonMezuman.Data.Count-1; i=i+1
@@ -542,7 +542,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_SaveProgram.Data.AddOne();
 				// Unlike the other kinds, savings plans pass their current monthly-deposit flag
 				// instead of Null.
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_SaveProgram, dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].Lt_IsHafkadaHodshitAtPresent, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_SaveProgram, dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].Lt_IsHafkadaHodshitAtPresent, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].HazmadaDetails.NumDb_AnualInterest_Or_Rate,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].NumDb_CurrentSave  ,
@@ -565,7 +565,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 			 		//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 			 		//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].EndDate.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data[i].EndDate.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 	
 		}//)//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_SaveProgram.Data.Count-1; i=i+1
 	}
@@ -602,12 +602,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 				//Fill Ksafim
 				//---
-		 		V_S_CurentUsageMaslul = DalnoDorUnits_Nadlan_1.F_BH_CurrentUseOfNadlan(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].NumDb_MonthlyRent,dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].Lt_StatusShimush);
+		 		V_S_CurentUsageMaslul = BH_CommonUnits_Nadlan_1.F_BH_CurrentUseOfNadlan(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].NumDb_MonthlyRent,dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].Lt_StatusShimush);
 
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_NehesNadlan.Data.AddOne();
 				// Real estate is the only kind that passes a usage text and a usage status. All
 				// others pass "" and Null.
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_NehesNadlan, Tlt_BH_Bool.Null, V_S_CurentUsageMaslul, dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].Lt_StatusShimush, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_NehesNadlan, Tlt_BH_Bool.Null, V_S_CurentUsageMaslul, dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].Lt_StatusShimush, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].HazmadaDetails.NumDb_AnualInterest_Or_Rate,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].NumDb_CurrentValue  ,
@@ -630,7 +630,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 			 		//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 			 		//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].Nezilut.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data[i].Nezilut.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 		}//)//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesNadlan.Data.Count-1; i=i+1
 	}
@@ -667,7 +667,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				//Fill Ksafim
 				//---
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_NehesMenaiot.Data.AddOne();
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_NehesMenaiot, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_NehesMenaiot, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesMenaiot.Data[i].HazmadaDetails.NumDb_AnualInterest_Or_Rate,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesMenaiot.Data[i].S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesMenaiot.Data[i].NumDb_CurrentValue  ,
@@ -690,7 +690,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 			 		//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 			 		//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 		}//)//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_NehesMenaiot.Data.Count-1; i=i+1
 	}
@@ -733,7 +733,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				//Fill Ksafim
 				//---
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_PolisaFinansit.Data.AddOne();
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_PolisaFinansit, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_PolisaFinansit, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PolisaFinansit.Data[i].Interest.NumDb_Interest  ,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PolisaFinansit.Data[i].Aux_S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PolisaFinansit.Data[i].NumDb_CurrentValue  ,
@@ -756,7 +756,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 			 		//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 			 		//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PolisaFinansit.Data[i].Aux_NumDt_NezilutDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PolisaFinansit.Data[i].Aux_NumDt_NezilutDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 			//For - Load PolisaFinansit
 		}//)//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PolisaFinansit.Data.Count-1; i=i+1
@@ -805,7 +805,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_KupatKemelLehashkaah.Data.AddOne();
 				// This is the only loader that passes the birth date; every other one passes the
 				// default date in this place.
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, dalnoDorUnits_NehasimFinansiim_5_NumDt_BirthDate, Tlt_BH_NehesFinancy_Type.Lt_KupatKemelLehashkaah, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, dalnoDorUnits_NehasimFinansiim_5_NumDt_BirthDate, Tlt_BH_NehesFinancy_Type.Lt_KupatKemelLehashkaah, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_KupatKemelLehashkaah.Data[i].Interest.NumDb_Interest,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_KupatKemelLehashkaah.Data[i].Aux_S_Name  ,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_KupatKemelLehashkaah.Data[i].NumDb_CurrentValue  ,
@@ -829,7 +829,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 					//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 					//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_KupatKemelLehashkaah.Data[i].Aux_NumDt_NezilutDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_KupatKemelLehashkaah.Data[i].Aux_NumDt_NezilutDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 		}//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_KupatKemelLehashkaah.Data.Count-1; i=i+1
 	}
@@ -871,12 +871,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 		 		if (dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].Aux_B_UseMekadmeiHamaratHinLekizvaOfKizvaProgram == Tlt_BH_Bool.Lt_True)
 		 		{
 				 	
-				 	DalnoDorUnits_ProgramKayam_2.P_BH_GetRequiredProgramMekadmeiHamaratHonLekizvaAndHivun_FromAllProgramsMekadmim (false, Tlt_BH_Bool.Lt_False,dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].S_MisparPolisaOrHeshbon,dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].Lt_Company, dalnoDorUnits_NehasimFinansiim_5_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun, V_OneProgram_MekadmeiHamaratHonLekizvaAndHivun);
+				 	BH_CommonUnits_ProgramKayam_2.P_BH_GetRequiredProgramMekadmeiHamaratHonLekizvaAndHivun_FromAllProgramsMekadmim (false, Tlt_BH_Bool.Lt_False,dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].S_MisparPolisaOrHeshbon,dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].Lt_Company, dalnoDorUnits_NehasimFinansiim_5_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun, V_OneProgram_MekadmeiHamaratHonLekizvaAndHivun);
 					 // Resolves the option from the requested option and the matched program's
 					 // tracks, then turns it into its short string form.
-					 V_Kizva_Shenivcarah = DalnoDorUnits_ProgramKayam_4_0.P_BH_Get_Actual_Lt_KizvaOption_From_OneProgram_MekadmeiHamaratHonLekizvaAndHivunOfMaslulim_And_Requested_Lt_KizvaOption (dalnoDorUnits_NehasimFinansiim_5_Requested_Lt_KizvaOption, V_OneProgram_MekadmeiHamaratHonLekizvaAndHivun.MekadmeiHamaratHonLekizvaAndHivunOfMaslulim);
+					 V_Kizva_Shenivcarah = BH_CommonUnits_ProgramKayam_4_0.P_BH_Get_Actual_Lt_KizvaOption_From_OneProgram_MekadmeiHamaratHonLekizvaAndHivunOfMaslulim_And_Requested_Lt_KizvaOption (dalnoDorUnits_NehasimFinansiim_5_Requested_Lt_KizvaOption, V_OneProgram_MekadmeiHamaratHonLekizvaAndHivun.MekadmeiHamaratHonLekizvaAndHivunOfMaslulim);
 					 
-					 V_S_Kizva = DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(V_Kizva_Shenivcarah);
+					 V_S_Kizva = BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(V_Kizva_Shenivcarah);
 					 
 				} else {
 					V_S_Kizva = dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString;
@@ -888,7 +888,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_PizuiimPturimOverTikra.Data.AddOne();
 				// Unlike the other loaders, this one passes the item's own flag, details object
 				// and previous employer details, and a zero annual interest.
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_PizuiimPturimOverTikra, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, V_S_Kizva, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_PizuiimPturimOverTikra, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, V_S_Kizva, 
 			 		0.0,		//Anual Interest
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].Aux_S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].NumDb_CurrentValue  ,
@@ -911,7 +911,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 					//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 					//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].Aux_NumDt_NezilutDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data[i].Aux_NumDt_NezilutDate, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 		}//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_PizuiimPturimOverTikra.Data.Count-1; i=i+1
 	}
@@ -953,12 +953,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 				ref_dalnoDorUnits_NehasimFinansiim_5_MimushNehesFinancy_Inheritance.Data.AddOne();
 				// Inheritance has no original amount and no purchase date, so zero and the default
 				// date are passed for them.
-				DalnoDorUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, DalnoDorConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_Inheritance, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
+				BH_CommonUnits_NehasimFinansiim_4.P_BH_Update_MimushNehasimFinansiim_S_Name_And_S_NezilutExplain_AndSet_Usage(dalnoDorUnits_NehasimFinansiim_5_Is_WisPrisha, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_NehesFinancy_Type.Lt_Inheritance, Tlt_BH_Bool.Null, "", Tlt_BH_StatusShimush.Null, dalnoDorUnits_NehasimFinansiim_5_NumDt_RequestedDateOfCalculationDate, dalnoDorUnits_NehasimFinansiim_5_KupaLoMeshalemtLikizva_Actual_KizvaOptionString, 
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data[i].HazmadaDetails.NumDb_AnualInterest_Or_Rate,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data[i].S_Name,
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data[i].NumDb_CurrentValue  ,
 			 		0.0,		//Real Hishtatfut
-			 		DalnoDorConst_0.L_BH_DefaultDate,		//PurchaseDate
+			 		BH_CommonConst_0.L_BH_DefaultDate,		//PurchaseDate
 			 		dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data[i].Nezilut.NumDt_Date,
 			 		//Lt_UseMekadmeiHamaratHinLekizva is set independent of "B_DetermineSourceProgramInstead_F_BH_AdaptedInterest'
 			 		Tlt_BH_Bool.Null,
@@ -976,7 +976,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_NehasimFinansiim_5_ForNameSpace{
 
 			 		//Calculate ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut
 			 		//---
-					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = DalnoDorUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data[i].Nezilut.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
+					ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut = BH_CommonUnits_Time_1.F_BH_GetOldestDate(dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data[i].Nezilut.NumDt_Date, ref_dalnoDorUnits_NehasimFinansiim_5_EarliestNezilut);
 
 		}//)//for i=0; i<=dalnoDorUnits_NehasimFinansiim_5_NehasimFinansiim_Inheritance.Data.Count-1; i=i+1
 	}

@@ -1,32 +1,27 @@
 using System;
 
- using DalnoDor.DalnoDorConst.DalnoDorConst_0_ForNameSpace;
+ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 // more usings added during code creation - do not remove this comment
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_2_ForNameSpace;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using System.Linq;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_BasicGeneral_ForNameSpace;
-using DalnoDor.DalnoDorConst.BH_Tax_1_ForNameSpace;
-using DalnoDor.BH_WiseRetUnits.BH_WiseRetUnits_Basic_05_ForNameSpace;
-using DalnoDor.DalnoDorMain.DalnoDorMain_Singltons.DalnoDorMain_CommonSingltons_ForNameSpace;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_0_Pair;
-using DalnoDor.DalnoDorKeletPeletClassesAndTypes.DalnoDorKeletPeletClassesAndTypes_Lt;
-using DalnoDor.BH_WiseRetUnits.BH_WiseRetUnits_Basic_07_ForNameSpace;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorMain.DalnoDorMain_Singltons;
-using DalnoDor.DalnoDorKeletPeletClassesAndTypes.DalnoDorKeletPeletClassesAndTypes_Ct;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace
 {
-    public static class DalnoDorUnits_Tax_0
+    public static partial class BH_CommonUnits_Tax_0
     {
         /// <summary>
         /// Builds one Tofes106 record per tazrim year from the tazrim hayav details. It adds
@@ -432,9 +427,9 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             // the scan runs past the end.
             while (ref_dalnoDorUnits_Tax_0_Result.Family == Tlt_BH_FamilyIncomeType.Null)
             {
-                if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[I_Index].ExactType == dalnoDorUnits_Tax_0_IncomeExactType)
+                if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[I_Index].ExactType == dalnoDorUnits_Tax_0_IncomeExactType)
                 {
-                    ref_dalnoDorUnits_Tax_0_Result.CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[I_Index]);
+                    ref_dalnoDorUnits_Tax_0_Result.CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[I_Index]);
                 }
                 I_Index = I_Index + 1;
             }
@@ -902,12 +897,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
                     // Index-linked savings are taxed at 25% of the real profit. Others pay 20% of
                     // the nominal profit. Example: a 1000 profit gives 250 or 200.
                     dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_ProfitAmountAtUsageDate * 25.0 * 0.01;
-                    ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "<מס קבוע על הרווח הריאלי בשיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%>.";
+                    ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "<מס קבוע על הרווח הריאלי בשיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%>.";
                 }
                 else
                 {
                     dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_ProfitAmountAtUsageDate * 20.0 * 0.01;
-                    ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "<מס קבוע על הרווח הנומינלי בשיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(20.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%>.";
+                    ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "<מס קבוע על הרווח הנומינלי בשיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(20.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%>.";
                 }
             }
             return dalnoDorUnits_Tax_0_Result;
@@ -926,7 +921,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             {
                 // Example: real profit 4000 at the fixed 25% gives 1000.
                 dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_RealProfitAmountAtUsageDate * 25.0 * 0.01;
-                ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע על הרווח הריאלי בשיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+                ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע על הרווח הריאלי בשיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
             }
             return dalnoDorUnits_Tax_0_Result;
@@ -945,7 +940,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             {
                 // Example: nominal profit 2000 at 15% gives 300.
                 dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_NominalProfitAmountAtUsageDate * 15.0 * 0.01;
-                ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע על הרווח הנומינלי בשיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(15.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+                ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע על הרווח הנומינלי בשיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(15.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
             }
             return dalnoDorUnits_Tax_0_Result;
         }
@@ -962,7 +957,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             {
                 // Example: real profit 800 at 25% gives 200.
                 dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_RealProfitAmountAtUsageDate * 25.0 * 0.01;
-                ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע על הרווח הריאלי בשיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+                ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע על הרווח הריאלי בשיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
             }
 
             return dalnoDorUnits_Tax_0_Result;
@@ -989,7 +984,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             // The described rule is the marginal rate with a 35% floor, but only the 35% floor
             // amount is computed here.
             double dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_TagmulimAmount * 35.0 * 0.01;
-            ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע לפי המס השולי אך לא פחות משיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+            ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע לפי המס השולי אך לא פחות משיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
             return dalnoDorUnits_Tax_0_Result;
         }
         public static double F_BH_CalculateMinimumTaxOnMeshihaHadpeamitPriorToZakautDateOf_KerenHishtalmut(double dalnoDorUnits_Tax_0_Amount,
@@ -997,7 +992,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
         {
             // Same 35% floor amount as for tagmulim hon.
             double dalnoDorUnits_Tax_0_Result = dalnoDorUnits_Tax_0_Amount * 35.0 * 0.01;
-            ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע לפי המס השולי אך לא פחות משיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+            ref_dalnoDorUnits_Tax_0_S_TaxCalculationMethod = "מס קבוע לפי המס השולי אך לא פחות משיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
             return dalnoDorUnits_Tax_0_Result;
         }
         public static string F_BH_Get_S_TaxCalculationMethod_TaxOnMeshihaHadpeamitOf_PizuiimAfterHithashbenut(bool dalnoDorUnits_Tax_0_IsTax)
@@ -1005,12 +1000,12 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             string dalnoDorUnits_Tax_0_Result;
             if (!dalnoDorUnits_Tax_0_IsTax)
             {
-                dalnoDorUnits_Tax_0_Result = "מקור סכום המשיכה בהתחשבנות לפני " + DalnoDorConst_0.L_BH_2002_12_1.ToShortDateString() + " וכולו פטור";
+                dalnoDorUnits_Tax_0_Result = "מקור סכום המשיכה בהתחשבנות לפני " + BH_CommonConst_0.L_BH_2002_12_1.ToShortDateString() + " וכולו פטור";
             }
             else
             {
-                dalnoDorUnits_Tax_0_Result = "מקור סכום המשיכה בהתחשבנות לאחר  " + DalnoDorConst_0.L_BH_2002_12_1.ToShortDateString() + " והריבית תחוייב במס ליניארי עד לשיעור של " +
-                                              DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+                dalnoDorUnits_Tax_0_Result = "מקור סכום המשיכה בהתחשבנות לאחר  " + BH_CommonConst_0.L_BH_2002_12_1.ToShortDateString() + " והריבית תחוייב במס ליניארי עד לשיעור של " +
+                                              BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
             }
             return dalnoDorUnits_Tax_0_Result;
         }
@@ -1023,7 +1018,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             }
             else
             {
-                dalnoDorUnits_Tax_0_Result = "על משיכה של סכומים החייבים במס רווח הון, מס רווח הון קבוע בשיעור של " + DalnoDorUnits_BasicGeneral_ForNameSpace.DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
+                dalnoDorUnits_Tax_0_Result = "על משיכה של סכומים החייבים במס רווח הון, מס רווח הון קבוע בשיעור של " + BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
             }
             return dalnoDorUnits_Tax_0_Result;
         }
@@ -1047,7 +1042,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
                 // 0.00999999) there is no real gain. The required net is then returned as gross
                 // with no tax, and the normal formula is skipped.
                 if (
-                        DalnoDorUnits_General_2_ForNameSpace.DalnoDorUnits_General_2.F_BH_Does_1st_GreaterThen_2nd_Or_Equal(dalnoDorUnits_Tax_0_HazmadaFactorFromCalculationDateToUsageDate_MadadPart,
+                        BH_CommonUnits_General_2_ForNameSpace.BH_CommonUnits_General_2.F_BH_Does_1st_GreaterThen_2nd_Or_Equal(dalnoDorUnits_Tax_0_HazmadaFactorFromCalculationDateToUsageDate_MadadPart,
                                                                                                                                dalnoDorUnits_Tax_0_TotalFvFactorFromCalculationDateToUsageDate,
                                                                                                                                0.00999999)
                    )
@@ -1427,16 +1422,16 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
         }
         public static void P_BH_Create_ListOfOneIncomeType_AccordigTo_Family_And_OtherTHen_IsHadPeami_Or_PrusaFromHadPeami(Tlt_BH_FamilyIncomeType dalnoDorUnits_Tax_0_Family, T_BH_ListOfOneIncomeIdentifiersAndProperties ref_dalnoDorUnits_Tax_0_Result)
         {
-            for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+            for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
             {
-                if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
+                if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
                 {
                     // Takes only table entries of the family that are not one-time or prusa of
                     // one-time, in table order. Entries are added to the caller's list without
                     // clearing it first.
-                    if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].IsHadPeami_Or_PrusaFromHadPeami == Tlt_BH_Bool.Lt_False)
+                    if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].IsHadPeami_Or_PrusaFromHadPeami == Tlt_BH_Bool.Lt_False)
                     {
-                        ref_dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
+                        ref_dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
                     }
                 }
             }
@@ -1444,15 +1439,15 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
         public static T_BH_ListOfOneIncomeIdentifiersAndProperties F_BH_Create_ListOfOneIncomeType_AccordigTo_Family_And_RankForTaxCalculations(Tlt_BH_FamilyIncomeType dalnoDorUnits_Tax_0_Family, int dalnoDorUnits_Tax_0_Max_RankForTaxCalculations)
         {
             T_BH_ListOfOneIncomeIdentifiersAndProperties dalnoDorUnits_Tax_0_Result = new T_BH_ListOfOneIncomeIdentifiersAndProperties();
-            for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+            for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
             {
-                if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
+                if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
                 {
                     // Rank filter is inclusive, so entries at the given maximum rank are kept.
-                    if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].RankForTaxCalculations <= dalnoDorUnits_Tax_0_Max_RankForTaxCalculations)
+                    if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].RankForTaxCalculations <= dalnoDorUnits_Tax_0_Max_RankForTaxCalculations)
 
                     {
-                        dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
+                        dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
                     }
                 }
             }
@@ -1461,16 +1456,16 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
         public static T_BH_ListOfOneIncomeIdentifiersAndProperties F_BH_Create_ListOfOneIncomeType_AccordigTo_Family_And_RankForTaxCalculations_OnlyOfPrusa(Tlt_BH_FamilyIncomeType dalnoDorUnits_Tax_0_Family, int dalnoDorUnits_Tax_0_Max_RankForTaxCalculations)
         {
             T_BH_ListOfOneIncomeIdentifiersAndProperties dalnoDorUnits_Tax_0_Result = new T_BH_ListOfOneIncomeIdentifiersAndProperties();
-            for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+            for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
             {
-                if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
+                if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
                 {
                     // Keeps only prusa entries of the family, with rank at or below the maximum.
-                    if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].IsHahnasahPrusa == Tlt_BH_Bool.Lt_True)
+                    if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].IsHahnasahPrusa == Tlt_BH_Bool.Lt_True)
                     {
-                        if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].RankForTaxCalculations <= dalnoDorUnits_Tax_0_Max_RankForTaxCalculations)
+                        if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].RankForTaxCalculations <= dalnoDorUnits_Tax_0_Max_RankForTaxCalculations)
                         {
-                            dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
+                            dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
                         }
                     }
                 }
@@ -1480,21 +1475,21 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
         public static T_BH_ListOfOneIncomeIdentifiersAndProperties F_BH_Create_ListOfOneIncomeType_AccordigTo_Family(Tlt_BH_FamilyIncomeType dalnoDorUnits_Tax_0_Family, bool dalnoDorUnits_Tax_0_IncludeIncomePrusa)
         {
             T_BH_ListOfOneIncomeIdentifiersAndProperties dalnoDorUnits_Tax_0_Result = new T_BH_ListOfOneIncomeIdentifiersAndProperties();
-            for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+            for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
             {
-                if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
+                if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
                 {
                     // With prusa included, every family entry is copied. Otherwise only non-prusa
                     // ones.
                     if (dalnoDorUnits_Tax_0_IncludeIncomePrusa)
                     {
-                        dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
+                        dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
                     }
                     else
                     {
-                        if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].IsHahnasahPrusa == Tlt_BH_Bool.Lt_False)
+                        if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].IsHahnasahPrusa == Tlt_BH_Bool.Lt_False)
                         {
-                            dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
+                            dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
                         }
                     }
                 }
@@ -1520,11 +1515,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             // P_BH_Create_ListOfOneIncomeType_AccordigTo_Family_And_OtherTHen_IsHadPeami_Or_PrusaFromHadPeami,
             // so the result holds only this family.
             ref_dalnoDorUnits_Tax_0_Result.Clear();
-            for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+            for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
             {
-                if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
+                if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == dalnoDorUnits_Tax_0_Family)
                 {
-                    ref_dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
+                    ref_dalnoDorUnits_Tax_0_Result.AddOne().CopyFrom(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i]);
                 }
             }
         }
@@ -1536,14 +1531,14 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             if (!dalnoDorUnits_Tax_0_AllButPizuiimPrusimAlso)
             {
                 // do not include pizuim nor their prusa
-                for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+                for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
                 {
-                    if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == Tlt_BH_FamilyIncomeType.Lt_YegiaIshit)
+                    if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == Tlt_BH_FamilyIncomeType.Lt_YegiaIshit)
                     {
-                        if (!(DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType == Tlt_BH_IncomeExactType.Lt_Pizuiim ||
-                                   DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType == Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_Pizuiim))
+                        if (!(BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType == Tlt_BH_IncomeExactType.Lt_Pizuiim ||
+                                   BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType == Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_Pizuiim))
                         {
-                            ref_dalnoDorUnits_Tax_0_Result.AddOne().Lt_Value = DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType;
+                            ref_dalnoDorUnits_Tax_0_Result.AddOne().Lt_Value = BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType;
                         }
                     }
                 }
@@ -1551,13 +1546,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Tax_0_ForNameSpace
             else
             {
                 // do not incldue pizuim in report
-                for (int i = 0; i <= DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
+                for (int i = 0; i <= BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.Count - 1; i++)
                 {
-                    if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == Tlt_BH_FamilyIncomeType.Lt_YegiaIshit)
+                    if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].Family == Tlt_BH_FamilyIncomeType.Lt_YegiaIshit)
                     {
-                        if (DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType != Tlt_BH_IncomeExactType.Lt_Pizuiim)
+                        if (BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType != Tlt_BH_IncomeExactType.Lt_Pizuiim)
                         {
-                            ref_dalnoDorUnits_Tax_0_Result.AddOne().Lt_Value = DalnoDorConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType;
+                            ref_dalnoDorUnits_Tax_0_Result.AddOne().Lt_Value = BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[i].ExactType;
                         }
                     }
                 }

@@ -1,36 +1,35 @@
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_ProgramKayam_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 
-using DalnoDor.DalnoDorConst.DalnoDorConst_ErrorCodes_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
-    #region Class DalnoDorUnits_Validate_4
+    #region Class BH_CommonUnits_Validate_4
     /// <summary>
     /// This class holds validators for combinations of selectors within one existing program. It
     /// reports problems only by adding entries to the error data passed in. Every error here is
     /// filed under category 3 with code 20048 and the same group header, so the message text is
     /// what tells the errors apart.
     /// </summary>
-    static public class DalnoDorUnits_Validate_4
+    static public partial class BH_CommonUnits_Validate_4
     {
         #region Class Methods
 
@@ -109,7 +108,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                 // branch checks the opposite direction: a program that must be a one-time deposit
                 // is rejected under any other status. The two checks together make status and
                 // program name agree both ways.
-                l_OK_UnOk = DalnoDorUnits_ProgramKayam_0.F_BH_CanBeHafkadaHadPeamit(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName);
+                l_OK_UnOk = BH_CommonUnits_ProgramKayam_0.F_BH_CanBeHafkadaHadPeamit(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName);
                 //Tests wheter this combination of thses two properties of is allowed.   
                 //Tests wherether value Lt_HafkadaHadPeamit is allowed in the value of the program that is being tested.
 
@@ -143,11 +142,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
 
                     //-------------------------------------
 
-                    DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                     true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                     3,
                     20048,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                     0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetailsForErrorHandling, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                     dalnoDorUnits_Validate_4_ValidationControlPropertis,
                     ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -162,7 +161,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
             {
                 // Here true means an error. The program name requires a one-time deposit, but the
                 // status is something else.
-                l_OK_UnOk = DalnoDorUnits_ProgramKayam_0.F_BH_MustBeHafkadaHadPeamit(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName);
+                l_OK_UnOk = BH_CommonUnits_ProgramKayam_0.F_BH_MustBeHafkadaHadPeamit(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName);
 
                 if (l_OK_UnOk == true)
                 //Tests wheter this combination of thses two properties of is not allowed.   
@@ -186,11 +185,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
 
                     //-------------------------------------
 
-                    DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                     true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                     3,
                     20048,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                     0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetailsForErrorHandling, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                     dalnoDorUnits_Validate_4_ValidationControlPropertis,
                     ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -213,7 +212,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                 // This check runs only when the program type is Lt_Menahalim. A program that may
                 // only exist as executive insurance is not rejected here when another type is
                 // chosen.
-                l_OK_UnOk = DalnoDorUnits_ProgramKayam_0.F_BH_CanBeMenahalim(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName);
+                l_OK_UnOk = BH_CommonUnits_ProgramKayam_0.F_BH_CanBeMenahalim(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName);
                 //Tests wheter this combination of thses two properties of is allowed.   
                 //Tests wherether value Lt_Menahalim is allowed in the value of the program that is being tested.
 
@@ -238,17 +237,17 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                     // as executive insurance.
                     l_SingleErrorMessage.AddOne().S_Value =
                     "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                    DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
+                    BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
                     l_SingleErrorMessage.AddOne().S_Value =
                     "תוכנית מסוג זה לא קיימת כביטוח מנהלים.";
 
                     //-------------------------------------
 
-                    DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                     true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                     3,
                     20048,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                     0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList, l_FullErrorWizardDetailsForErrorHandling, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                     dalnoDorUnits_Validate_4_ValidationControlPropertis,
                     ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -270,7 +269,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                 // Whether a self-employed plan is allowed depends on both the program name and the
                 // payment end age. This is the only check in this method that passes the payment
                 // end age to its helper.
-                l_OK_UnOk = DalnoDorUnits_ProgramKayam_0.F_BH_CanBeTagmulimLeazmaiim(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName, dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum);
+                l_OK_UnOk = BH_CommonUnits_ProgramKayam_0.F_BH_CanBeTagmulimLeazmaiim(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName, dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum);
                 //Tests wheter this combination of thses two properties of is allowed.   
                 //Tests wherether value Lt_TagmulimLeazmaiim is allowed in the value of the program that is being tested.
 
@@ -295,10 +294,10 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                     // list. That list must hold at least one entry, or this line throws.
                     l_SingleErrorMessage.AddOne().S_Value =
                     "לבורר [" + dalnoDorUnits_Validate_4_One_AdditionalPropertyForValidationOf_ProgramTypeWhenStarted.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages +
-                    "] נקבעה חלופה <" + DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_ProgramType(dalnoDorUnits_Validate_4_ProgramTypeWhenStarted) + ">.";
+                    "] נקבעה חלופה <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_ProgramType(dalnoDorUnits_Validate_4_ProgramTypeWhenStarted) + ">.";
                     l_SingleErrorMessage.AddOne().S_Value =
                     "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                    DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
+                    BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
 
                     // Lt_AllLife gets a more specific explanation that names the payment-period
                     // selector and its value. For Lt_AllLife, the rejection is tied to the payment
@@ -307,7 +306,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                     {
                         l_SingleErrorMessage.AddOne().S_Value =
                         "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSiumTashlum.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSiumTashlum(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSiumTashlum(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum) + ">.";
                         l_SingleErrorMessage.AddOne().S_Value =
                         "תוכנית מסוג זה עם תקופת תשלום פרמיות לכל החיים לא קיימת כביטוח תגמולים לעצמאיים.";
                     }
@@ -318,11 +317,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                     }
                     //-------------------------------------
 
-                    DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                     true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                     3,
                     20048,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                     0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetailsForErrorHandling, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                     dalnoDorUnits_Validate_4_ValidationControlPropertis,
                     ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -365,24 +364,24 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                         // the required value Lt_AccordingToProgramName.
                         l_SingleErrorMessage.AddOne().S_Value =
                         "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
                         l_SingleErrorMessage.AddOne().S_Value =
                         "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium) + ">.";
                         l_SingleErrorMessage.AddOne().S_Value =
-                        "לתוכנית מסוג " + DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) +
+                        "לתוכנית מסוג " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) +
                         "> חובה לקבוע את בורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium.S_PropertyNameInErrorMessages + "] לחלופה <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(Tlt_BH_KlasiProgram_GilSium.Lt_AccordingToProgramName) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(Tlt_BH_KlasiProgram_GilSium.Lt_AccordingToProgramName) + ">.";
 
                         // The empty wizard-details list is passed here, not the handling list. No
                         // additional-property entry is attached to this error, because the rule
                         // concerns two selectors of the same object and not the status or
                         // program-type input.
-                        DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                        BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                         true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                         3,
                         20048,
-                        DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                         0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetails_HierarchyOfProprtiesNamesUntillNow, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                         dalnoDorUnits_Validate_4_ValidationControlPropertis,
                         ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -401,20 +400,20 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                         // line asks for any value except Lt_AccordingToProgramName.
                         l_SingleErrorMessage.AddOne().S_Value =
                         "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
                         l_SingleErrorMessage.AddOne().S_Value =
                         "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium) + ">.";
                         l_SingleErrorMessage.AddOne().S_Value =
-                        "לתוכנית מסוג " + DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) +
+                        "לתוכנית מסוג " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) +
                         "> חובה לקבוע את בורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium.S_PropertyNameInErrorMessages + "] לחלופה אחרת מאשר <" +
-                        DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(Tlt_BH_KlasiProgram_GilSium.Lt_AccordingToProgramName) + ">.";
+                        BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(Tlt_BH_KlasiProgram_GilSium.Lt_AccordingToProgramName) + ">.";
 
-                        DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                        BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                         true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                         3,
                         20048,
-                        DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                         0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetails_HierarchyOfProprtiesNamesUntillNow, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                         dalnoDorUnits_Validate_4_ValidationControlPropertis,
                         ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -440,7 +439,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                         // For a one-time deposit the two end ages carry no weight, but the code
                         // still requires the two selectors to match. This keeps the stored
                         // combination consistent.
-                        l_OK_UnOk = DalnoDorUnits_ProgramKayam_1.F_BH_IsIdentical_GilSium_And_GilSiumTashlum(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium, dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum);
+                        l_OK_UnOk = BH_CommonUnits_ProgramKayam_1.F_BH_IsIdentical_GilSium_And_GilSiumTashlum(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium, dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum);
 
                         if (l_OK_UnOk == false)
                         {
@@ -471,11 +470,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
 
                             //-------------------------------------
 
-                            DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                            BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                             true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                             3,
                             20048,
-                            DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                             0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetailsForErrorHandling, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                             dalnoDorUnits_Validate_4_ValidationControlPropertis,
                             ref_dalnoDorUnits_Validate_4_ErrorData);
@@ -497,7 +496,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                             // acceptable against the coverage end age. The error message below
                             // states the rule that the payment age may not exceed the coverage
                             // age.
-                            l_OK_UnOk = DalnoDorUnits_ProgramKayam_1.F_BH_IsOKGilSium_Vs_GilSiumTashlum_InOtherThen_Lt_AllLifeKlasiProgram(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium, dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum);
+                            l_OK_UnOk = BH_CommonUnits_ProgramKayam_1.F_BH_IsOKGilSium_Vs_GilSiumTashlum_InOtherThen_Lt_AllLifeKlasiProgram(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium, dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum);
 
                             if (l_OK_UnOk == false)
                             {
@@ -515,24 +514,24 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_4_ForNameSpace
                                 // rule, so the user sees the full conflicting combination.
                                 l_SingleErrorMessage.AddOne().S_Value =
                                 "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                                DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
+                                BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) + ">.";
                                 l_SingleErrorMessage.AddOne().S_Value =
                                 "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                                DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium) + ">.";
+                                BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSium(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSium) + ">.";
                                 l_SingleErrorMessage.AddOne().S_Value =
                                 "לבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSiumTashlum.S_PropertyNameInErrorMessages + "] נקבעה חלופה <" +
-                                DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSiumTashlum(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum) + ">.";
+                                BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_GilSiumTashlum(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_GiluSiumTashlum) + ">.";
                                 l_SingleErrorMessage.AddOne().S_Value =
-                                "לתוכנית מסוג " + DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) +
+                                "לתוכנית מסוג " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_KlasiProgram_Name(dalnoDorUnits_Validate_4_SpecificAddditinalGeneralProgramKayam_Klasi.Lt_ProgramName) +
                                 "> חובה לקבוע את בורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSiumTashlum.S_PropertyNameInErrorMessages +
                                 "] לגיל שאיננו עולה על הגיל שנקבע בבורר [" + dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_GiluSium.S_PropertyNameInErrorMessages + "].";
                                 //-------------------------------------
 
-                                DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                                BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                                 true, true, true, dalnoDorUnits_Validate_4_ProgramIndexInList, dalnoDorUnits_Validate_4_Suffix,
                                 3,
                                 20048,
-                                DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
+                                BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SpecificAddditinalGeneralProgramKayam_Klasi_GroupHeaderString,
                                 0, dalnoDorUnits_Validate_4_KeletControlBasicDetails_Lt_ProgramName, l_PropertyList_2Proper_OneErrorMessageBuilder, l_FullErrorWizardDetails_HierarchyOfProprtiesNamesUntillNow, dalnoDorUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow, l_SingleErrorMessage,
                                 dalnoDorUnits_Validate_4_ValidationControlPropertis,
                                 ref_dalnoDorUnits_Validate_4_ErrorData);

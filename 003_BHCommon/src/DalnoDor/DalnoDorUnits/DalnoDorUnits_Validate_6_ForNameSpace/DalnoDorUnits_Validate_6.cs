@@ -1,39 +1,37 @@
 using System.Xml.Serialization;
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_BasicGeneral_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_3_BasicErrors_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 
 
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using DalnoDor.DalnoDorKeletPeletClassesAndTypes.DalnoDorKeletPeletClassesAndTypes_Lt;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
 
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
-using DalnoDor.DalnoDorConst.DalnoDorConst_ErrorCodes_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 
 
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 {
-    public static class DalnoDorUnits_Validate_6
+    public static partial class BH_CommonUnits_Validate_6
     {
 
 
@@ -83,15 +81,15 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
                     // Report Error.
                     l_ListOfOneString_Test.Clear();
                     l_ListOfOneString_Test.AddOne().S_Value = "לבורר [" + l_BH_One_KeletControlBasicDetails_OfPropertyUnderInvestigation.S_PropertyNameInErrorMessages + "]" +
-                        " נקלטה חלופה <" + DalnoDorUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_One_AssetComponent.Lt_AssetType) + ">.";
-                    l_ListOfOneString_Test.AddOne().S_Value = "לפי סוג הנכס הפיננסי/פנסיוני הנדון בורר זה חייב להיות בחלופה <" + DalnoDorUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_MustBeSingle_Lt_AssetType) + ">.";
+                        " נקלטה חלופה <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_One_AssetComponent.Lt_AssetType) + ">.";
+                    l_ListOfOneString_Test.AddOne().S_Value = "לפי סוג הנכס הפיננסי/פנסיוני הנדון בורר זה חייב להיות בחלופה <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_MustBeSingle_Lt_AssetType) + ">.";
 
-                    DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true,
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true,
                        dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
                        dalnoDorUnits_Validate_10_Suffix,
                        (int)Tlt_BH_ErrorType.Lt_ErrorBeforeOrAfterSava,
                        (int)Tlt_BH_ErrorsCode.Lt_ValueOutOfRange_20046,
-                       DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
+                       BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
                        l_BH_One_KeletControlBasicDetails_OfPropertyUnderInvestigation,
                        l_List_BH_One_KeletControlBasicDetails,
                        l_BH_ListOfPropertiesFullErrorWizardDetails,
@@ -122,24 +120,24 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
                         // Report Error.
                         l_ListOfOneString_Test.Clear();
                         l_ListOfOneString_Test.AddOne().S_Value = "לבורר [" + l_BH_One_KeletControlBasicDetails_OfPropertyUnderInvestigation.S_PropertyNameInErrorMessages + "]" +
-                            " נקלטה חלופה <" + DalnoDorUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_One_AssetComponent.Lt_AssetType) + ">.";
+                            " נקלטה חלופה <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_One_AssetComponent.Lt_AssetType) + ">.";
                         l_ListOfOneString_Test.AddOne().S_Value = "חלופה זו איננה ברשימת החלופות האפשריות לפי סוג הנכס הפיננסי/פנסיוני הנדון, תאריך תחילת התוכנית וכדומה.";
                         l_ListOfOneString_Test.AddOne().S_Value = "להלן רשימת החלופות האפשריות לנכס זה :";
                         // Lists every allowed type after the heading line, so the message shows
                         // all valid choices, not just the first.
                         for (int i=0;i<=dalnoDorUnits_Validate_10_PossibleAssetTypesFromSpecificList.Count-1;i++)
                         {
-                            l_ListOfOneString_Test.AddOne().S_Value = " - " + DalnoDorUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_PossibleAssetTypesFromSpecificList[i].Value);
+                            l_ListOfOneString_Test.AddOne().S_Value = " - " + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_PossibleAssetTypesFromSpecificList[i].Value);
                         }
 
 
 
-                        DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true,
+                        BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true,
                            dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
                            dalnoDorUnits_Validate_10_Suffix,
                            (int)Tlt_BH_ErrorType.Lt_ErrorBeforeOrAfterSava,
                            (int)Tlt_BH_ErrorsCode.Lt_ValueOutOfRange_20046,
-                           DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
+                           BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
                            l_BH_One_KeletControlBasicDetails_OfPropertyUnderInvestigation,
                            l_List_BH_One_KeletControlBasicDetails,
                            l_BH_ListOfPropertiesFullErrorWizardDetails,
@@ -171,7 +169,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
                     l_ListOfOneString_Test.AddOne().S_Value = "שים לב !";
                     // The maximum is formatted with the parent's required precision, so it matches
                     // how the percentage itself is displayed.
-                    l_ListOfOneString_Test.AddOne().S_Value = "בסוג זה של נכס פנסיוני/פיננסי קיים שיעור מכסימלי בסך " + DalnoDorUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Validate_10_MaximumInSpecificAssetType, l_BH_One_KeletControlBasicDetails_Parent.NumInt_RequiredPrecision, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " לחלופה <" + DalnoDorUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_One_AssetComponent.Lt_AssetType) + ">.";
+                    l_ListOfOneString_Test.AddOne().S_Value = "בסוג זה של נכס פנסיוני/פיננסי קיים שיעור מכסימלי בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(dalnoDorUnits_Validate_10_MaximumInSpecificAssetType, l_BH_One_KeletControlBasicDetails_Parent.NumInt_RequiredPrecision, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " לחלופה <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_AssetComponentType(dalnoDorUnits_Validate_10_One_AssetComponent.Lt_AssetType) + ">.";
 
                     // This overwrites the maximum on the local parent details that were filled
                     // above, lowering the bound used for this component's percentage. For example,
@@ -185,13 +183,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
             // Checks the component's percentage against the parent's range, which may have been
             // lowered above. It runs whether or not a type error was already reported, so one
             // component can produce both errors.
-            DalnoDorUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
+            BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
                    "", dalnoDorUnits_Validate_10_Suffix,
                    true, false, "", false,
                    false, "", "",
                    true,
                    (int)Tlt_BH_ErrorType.Lt_ErrorBeforeOrAfterSava, (int)Tlt_BH_ErrorsCode.Lt_ValueOutOfRange_20046,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
                    dalnoDorUnits_Validate_10_One_AssetComponent.NumDb_PercentFromTotal, l_BH_One_KeletControlBasicDetails_Parent, dalnoDorUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow, l_List_BH_One_KeletControlBasicDetails, l_BH_ListOfPropertiesFullErrorWizardDetails, l_ListOfOneString_Test, ref_dalnoDorUnits_Validate_10_ErrorData);
 
 
@@ -243,11 +241,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
                 l_BH_ListOfOneString_ErrorMessage_1.AddOne().S_Value = "ב" + dalnoDorUnits_Validate_10_KeletControlBasicDetails_AssetComponent.S_PropertyNameInErrorMessages + " חייב להיות לפחות איבר אחד.";
 
 
-                DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
+                BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
                    dalnoDorUnits_Validate_10_Suffix,
                    (int)Tlt_BH_ErrorType.Lt_ErrorBeforeOrAfterSava,
                    (int)Tlt_BH_ErrorsCode.Lt_ValueOutOfRange_20046,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
                    dalnoDorUnits_Validate_10_KeletControlBasicDetails_AssetComponent,
                    l_List_BH_One_KeletControlBasicDetails,
                    l_BH_ListOfPropertiesFullErrorWizardDetails,
@@ -286,13 +284,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
 
 
 
-                DalnoDorUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
+                BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
                     "", dalnoDorUnits_Validate_10_Suffix,
                     true, false, "", false,
                     false, "", "",
                     true,
                     (int)Tlt_BH_ErrorType.Lt_ErrorBeforeOrAfterSava, (int)Tlt_BH_ErrorsCode.Lt_ValueOutOfRange_20046,
-                     DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
+                     BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString, (int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
                     l_SumNumDb_PercentFromTotal, l_BH_One_KeletControlBasicDetails_OfPropertyUnderInvestigation, dalnoDorUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow, l_List_BH_One_KeletControlBasicDetails, l_BH_ListOfPropertiesFullErrorWizardDetails, l_BH_ListOfOneString_ErrorMessage_1, ref_dalnoDorUnits_Validate_10_ErrorData);
 
 
@@ -329,7 +327,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
                                     l_Found = true;
                                     // The indices passed here are zero-based, exactly as used in
                                     // the loop.
-                                    l_BH_ListOfOneString_ErrorMessage_1.AddOne().S_Value = " - האיבר ה" + DalnoDorUnits_General_0.F_BH_Get_L_BH_NumbersInWords(true, l_i) + " והאיבר ה" + DalnoDorUnits_General_0.F_BH_Get_L_BH_NumbersInWords(true, l_j) + ".";
+                                    l_BH_ListOfOneString_ErrorMessage_1.AddOne().S_Value = " - האיבר ה" + BH_CommonUnits_General_0.F_BH_Get_L_BH_NumbersInWords(true, l_i) + " והאיבר ה" + BH_CommonUnits_General_0.F_BH_Get_L_BH_NumbersInWords(true, l_j) + ".";
                                 }
 
 
@@ -340,11 +338,11 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace
                         // single error.
                         if (l_Found)
                         {
-                            DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
+                            BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, dalnoDorUnits_Validate_10_IsProgramInList, dalnoDorUnits_Validate_10_ProgramIndexInList,
                                dalnoDorUnits_Validate_10_Suffix,
                                (int)Tlt_BH_ErrorType.Lt_ErrorBeforeOrAfterSava,
                                (int)Tlt_BH_ErrorsCode.Lt_ValueOutOfRange_20046,
-                               DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString,(int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
+                               BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AssetComponent_GroupHeaderString,(int)Tlt_BH_ErrorSevirity.Lt_Level_0_ErrorText,
                                dalnoDorUnits_Validate_10_KeletControlBasicDetails_AssetComponent,
                                l_List_BH_One_KeletControlBasicDetails,
                                l_BH_ListOfPropertiesFullErrorWizardDetails,

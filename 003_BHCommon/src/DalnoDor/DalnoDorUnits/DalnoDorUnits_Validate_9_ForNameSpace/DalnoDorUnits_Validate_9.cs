@@ -1,35 +1,35 @@
-using DalnoDor.DalnoDorClassesAndTypes;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorConst.DalnoDorConst_ErrorCodes_1_ForNameSpace;
-using DalnoDor.DalnoDorConst.BH_Validate_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_7_ForNameSpace;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_1_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 
 
-namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
+namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
 {
     /// <summary>
     /// This class holds functions that validate Tkufa related types.
     /// </summary>
-    public static class DalnoDorUnits_Validate_9
+    public static partial class BH_CommonUnits_Validate_9
     {
 
 
         /// <summary>
         /// This function validates each sub tkufa in the list with respect to the major tkufa,
-        /// using function DalnoDorUnits_Validate_7.P_BH_Validate_TkufaDef.
+        /// using function BH_CommonUnits_Validate_7.P_BH_Validate_TkufaDef.
         /// </summary>
         public static void P_BH_Validate_ListOfSubTkufut_WithRespectToMajorTkufa_Using_P_BH_Validate_TkufaDef(
                 bool dalnoDorUnits_Validate_9_IsValidatingListOfOneTkufa_AndNot_ListOfOneMisraHelkit,
@@ -100,7 +100,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
 
                 // The number goes in parentheses and is then joined into a string of the form "של
                 // <property name> (<number>) <major suffix>".
-                string S_BrieyWhatTkufaOfWhatString_specific = DalnoDorUnits_General_1.F_BH_GetEvarNumberInListString_InsideParenthesis(true, ItemIndexInListPriorToSorting);
+                string S_BrieyWhatTkufaOfWhatString_specific = BH_CommonUnits_General_1.F_BH_GetEvarNumberInListString_InsideParenthesis(true, ItemIndexInListPriorToSorting);
 
                 string S_BrieyWhatTkufaOfWhatString = "של " + dalnoDorUnits_Validate_9_KeletControlBasicDetails_SubTkufut_Data.S_PropertyNameInErrorMessages + S_BrieyWhatTkufaOfWhatString_specific + " " + dalnoDorUnits_Validate_9_MajorTkufaOfWhatSuffix;
 
@@ -147,7 +147,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
                 // Three lower bounds of 0 and three upper bounds of 99999999 leave the number
                 // checks here open. The start and stop date details of the major tkufa are the
                 // reference for the dates.
-                DalnoDorUnits_Validate_7.P_BH_Validate_TkufaDef(
+                BH_CommonUnits_Validate_7.P_BH_Validate_TkufaDef(
                         false
                         , false
                         , false
@@ -190,7 +190,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
         /// This function validates a T_BH_OneTkufaOfHistoriaTaasukatit. In more details it validates:
         /// 1. Lt_NishomStatusMas must be defined.
         /// 2. If Lt_NishomStatusMas is Lt_Sahir, MezahehMaavid is validated; otherwise MezahehMaavid must be empty.
-        /// 3. The tkufa itself, using function DalnoDorUnits_Validate_7.P_BH_Validate_TkufaDef.
+        /// 3. The tkufa itself, using function BH_CommonUnits_Validate_7.P_BH_Validate_TkufaDef.
         /// </summary>
         public static void P_BH_Validate_OneTkufaOfHistoriaTaasukatit(
                 T_BH_One_PropertyFullErrorWizardDetails dalnoDorUnits_Validate_9_AdditionalPropertyForValidation_Lt_IsActive,
@@ -261,13 +261,13 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
                 // A fresh empty list, so the undefined error gets no upper level hashtala details.
                 S_ListOfKeletControlBasicDetails_UpperLevel_For_Hashtala = new T_BH_ListOfOne_KeletControlBasicDetails();
 
-                DalnoDorUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
+                BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                         Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
                         true,
                         dalnoDorUnits_Validate_9_OneTkufaOfHistoriaTaasukatit.OriginalIndexInListPriorToSorting,
                         3,
                         20089,
-                        DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_Past_HistoriaTaasukatit_GroupHeaderString,
+                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Past_HistoriaTaasukatit_GroupHeaderString,
                         S_DetailNeededToIdentifyLimitationInError,
                         S_StringForError_UnDefined,
                         S_KeletControlBasicDetails_Lt_NishomStatusMas,
@@ -285,7 +285,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
                 S_ListOfKeletControlBasicDetails_UpperLevel_For_Hashtala.Clear();
                 S_ListOfKeletControlBasicDetails_UpperLevel_For_Hashtala.LoadIntoList_1_Item(true, S_KeletControlBasicDetails_Lt_NishomStatusMas);
 
-                DalnoDorUnits_Validate_7.P_BH_Validate_MezaheMaavid(
+                BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid(
                         true,
                         false,
                         false,
@@ -299,7 +299,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
                         S_ListOfPropertyFullErrorWizardDetails_UpperLevel,
                         S_HierarchyOfProprtiesNamesUntillNowTemo2,
                         S_StringForError_PrasatYachasim,
-                        DalnoDorConst_Validate_1.L_BH_TikNikuiimNumbersThatDoesNotRequiresValidation_HistoriatMaasikim,
+                        BH_CommonConst_Validate_1.L_BH_TikNikuiimNumbersThatDoesNotRequiresValidation_HistoriatMaasikim,
                         dalnoDorUnits_Validate_9_ValidationControlPropertis,
                         ref_dalnoDorUnits_Validate_9_ErrorData
                         );
@@ -309,9 +309,9 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
                 // Any defined status other than Lt_Sahir requires the employer identifier fields
                 // to be empty and zero; this message explains that rule in the error.
                 T_BH_OneString S_OneString = S_StringForError.AddOne();
-                S_OneString.S_Value = "כאשר בורר [ " + S_KeletControlBasicDetails_Lt_NishomStatusMas.S_PropertyNameInErrorMessages + " ] נמצא במצב אחר מאשר < " + DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_NishomStatusMas(Tlt_BH_NishomStatusMas.Lt_Sahir) + " > חובה שהשדות הקשורים ל" + S_KeletControlBasicDetails_MezahehMaavid.S_PropertyNameInErrorMessages + " יהיו ריקים ומאופסים.";
+                S_OneString.S_Value = "כאשר בורר [ " + S_KeletControlBasicDetails_Lt_NishomStatusMas.S_PropertyNameInErrorMessages + " ] נמצא במצב אחר מאשר < " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_NishomStatusMas(Tlt_BH_NishomStatusMas.Lt_Sahir) + " > חובה שהשדות הקשורים ל" + S_KeletControlBasicDetails_MezahehMaavid.S_PropertyNameInErrorMessages + " יהיו ריקים ומאופסים.";
 
-                DalnoDorUnits_Validate_7.P_BH_Validate_MezaheMaavid_IsEmpty(
+                BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid_IsEmpty(
                             true,
                             dalnoDorUnits_Validate_9_OneTkufaOfHistoriaTaasukatit.OriginalIndexInListPriorToSorting,
                             S_Label_EmployersAreTheSame,
@@ -329,7 +329,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
             // The TkufaDef for this period is built from the status, the birth date and the
             // requested calculation date, so the allowed date range follows these values and the
             // status.
-            S_TkufaDef_For_EndDate = DalnoDorUnits_General_1.F_BH_Prepare_TkufaDefForTkufatAvoda_PriorToValidation(
+            S_TkufaDef_For_EndDate = BH_CommonUnits_General_1.F_BH_Prepare_TkufaDefForTkufatAvoda_PriorToValidation(
                             dalnoDorUnits_Validate_9_OneTkufaOfHistoriaTaasukatit.Lt_NishomStatusMas,
                             "לתאריך החישוב",
                             "תקופת תעסוקה",
@@ -359,7 +359,7 @@ namespace DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace
             // the maximum is allowed, and the item is marked as part of the end tkufat avoda list,
             // using its original index. The calculation date is passed as the additional property
             // for validation.
-            DalnoDorUnits_Validate_7.P_BH_Validate_TkufaDef(
+            BH_CommonUnits_Validate_7.P_BH_Validate_TkufaDef(
                             false,
                             false,
                             false,

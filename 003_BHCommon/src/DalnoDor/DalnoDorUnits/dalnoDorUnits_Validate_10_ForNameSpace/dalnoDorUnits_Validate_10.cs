@@ -1,26 +1,26 @@
 using System;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_LT;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_2;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_BasicError_4;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_0;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_Basic_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_3;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_1;
-using DalnoDor.DalnoDorClassesAndTypes.DalnoDorClassesAndTypes_4;
-using DalnoDor.DalnoDorConst.DalnoDorConst_0_ForNameSpace;
-using DalnoDor.DalnoDorConst.DalnoDorConst_ErrorCodes_1_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_General_0_Lt_ForNameSpace;
-using DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_3_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_2_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_6_ForNameSpace;
-using DalnoDor.DalnoDorUnits.DalnoDorUnits_Validate_9_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
 
-namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
+namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 {
-    public static class DalnoDorUnits_Validate_10
+    public static partial class BH_CommonUnits_Validate_10
     {
         public static void P_BH_Validate_Program_OneTkufatData_SalAndHafrashotDuringTkufa_WhenDetailIsOneLineInTavla(
             bool dalnoDorUnits_Validate_10_IsProgramInList,
@@ -70,8 +70,8 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
 
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_Validate_10_One_AdditionalPropertyForValidationOf_HazmadaDetails_Lt_HazmadaType = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-            _BH_Validate_10_PropertyName_Lt_AssistanceOptionInCalculations = DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_AssistanceOptionInCalculations_For_SalAndHafrashotDuringTkufa(dalnoDorUnits_Validate_10_SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations);
-            _BH_Validate_10_PropertyName_Lt_SalAndHafrashotDuringTkufa = DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_ProgramSalAndHafrashotDuringTkufa(dalnoDorUnits_Validate_10_SalAndHafrashotDuringTkufa.Lt_SalAndHafrashotDuringTkufa);
+            _BH_Validate_10_PropertyName_Lt_AssistanceOptionInCalculations = BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_AssistanceOptionInCalculations_For_SalAndHafrashotDuringTkufa(dalnoDorUnits_Validate_10_SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations);
+            _BH_Validate_10_PropertyName_Lt_SalAndHafrashotDuringTkufa = BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_ProgramSalAndHafrashotDuringTkufa(dalnoDorUnits_Validate_10_SalAndHafrashotDuringTkufa.Lt_SalAndHafrashotDuringTkufa);
 
             // The table must hold exactly one row. Both zero rows and several rows take this
             // branch, and the other branch reads index 0 unguarded, so this test is also what
@@ -81,8 +81,8 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
             {
                 // Display names are resolved only in this branch, since only the error text here
                 // uses them.
-                _BH_Validate_10_PropertyName_Lt_ProgramType = DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_ProgramType(dalnoDorUnits_Validate_10_Lt_ProgramType);
-                _BH_Validate_10_PropertyName_FullFamily = DalnoDorUnits_General_0_Lt.F_BH_GetStringOf_TLt_BH_KupatGemelInsurancePensia_Family(dalnoDorUnits_Validate_10_FullFamilyDefinition.Family);
+                _BH_Validate_10_PropertyName_Lt_ProgramType = BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_ProgramType(dalnoDorUnits_Validate_10_Lt_ProgramType);
+                _BH_Validate_10_PropertyName_FullFamily = BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_TLt_BH_KupatGemelInsurancePensia_Family(dalnoDorUnits_Validate_10_FullFamilyDefinition.Family);
 
                 // Both lists are cleared before use. They are freshly constructed above, so after
                 // clearing they hold only this error's lines.
@@ -150,7 +150,7 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
                 // One error is reported under category 3 with code 20080, anchored on the
                 // AssistanceOptionInCalculations control. Category 3 is the same category counted
                 // in the other branch.
-                DalnoDorUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
+                BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                     true,
                     true,
                     dalnoDorUnits_Validate_10_IsProgramInList,
@@ -158,7 +158,7 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
                     dalnoDorUnits_Validate_10_Suffix,
                     3,
                     20080,
-                    DalnoDorConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString,
                     0,
                     dalnoDorUnits_Validate_10_keletControlBasicDetails_Lt_AssistanceOptionInCalculations,
                     BH_Validate_10_ListOfOne_KeletControlBasicDetails,
@@ -195,7 +195,7 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
                 // indexation type. Its errors are written into
                 // ref_dalnoDorUnits_Validate_10_ErrorData, and the before/after counts depend on
                 // that.
-                DalnoDorUnits_Validate_6.P_BH_Validate_HazmadaDetails(
+                BH_CommonUnits_Validate_6.P_BH_Validate_HazmadaDetails(
                     _BH_Validate_10_PropertyName_HazmdaDetails,
                     dalnoDorUnits_Validate_10_IsProgramInList,
                     dalnoDorUnits_Validate_10_ProgramIndexInList,
@@ -232,11 +232,11 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
                    
                      // Both dates start at the default date. They are ref outputs that the
                      // preparation call below may overwrite with dates taken from the salary data.
-                     var _BH_Validate_10_TkufaStart = DalnoDorConst_0.L_BH_DefaultDate;
-                        DateTime _BH_Validate_10_TkufaStop = DalnoDorConst_0.L_BH_DefaultDate;
+                     var _BH_Validate_10_TkufaStart = BH_CommonConst_0.L_BH_DefaultDate;
+                        DateTime _BH_Validate_10_TkufaStop = BH_CommonConst_0.L_BH_DefaultDate;
 
-                        DalnoDorUnits_Validate_2.P_BH_Validate_Program_OneTkufa_SalAndHafrashotDuringTkufa_OneSalAndHafrashot_PrepareValidationOf_NumDt_Date(
-                            Tlt_BH_ProgramType.Null,// In order to take DalnoDorConst_0.L_BH_DefaultDate into account, so no need to care about program type
+                        BH_CommonUnits_Validate_2.P_BH_Validate_Program_OneTkufa_SalAndHafrashotDuringTkufa_OneSalAndHafrashot_PrepareValidationOf_NumDt_Date(
+                            Tlt_BH_ProgramType.Null,// In order to take BH_CommonConst_0.L_BH_DefaultDate into account, so no need to care about program type
                             dalnoDorUnits_Validate_10_SalAndHafrashotDuringTkufa.Lt_SalAndHafrashotDuringTkufa,
                             dalnoDorUnits_Validate_10_Lt_IsHafrashaShotefetAtPresent,
                             dalnoDorUnits_Validate_10_keletControlBasicDetails_Lt_SalAndHafrashotDuringTkufa.S_PropertyNameInErrorMessages,
@@ -254,7 +254,7 @@ namespace DalnoDor.DalnoDorUnits.dalnoDorUnits_Validate_10_ForNameSpace
                     // guarantees that index exists. The dates derived just above are passed
                     // alongside the original TkufaStart and TkufaStop properties, so both sets are
                     // available to it.
-                    DalnoDorUnits_Validate_9.P_BH_Validate_Program_OneTkufatData_SalAndHafrashotDuringTkufa_SingleTashlum_PrepareAndValidate(
+                    BH_CommonUnits_Validate_9.P_BH_Validate_Program_OneTkufatData_SalAndHafrashotDuringTkufa_SingleTashlum_PrepareAndValidate(
                         dalnoDorUnits_Validate_10_IsProgramInList,
                         dalnoDorUnits_Validate_10_ProgramIndexInList,
                         dalnoDorUnits_Validate_10_Suffix,

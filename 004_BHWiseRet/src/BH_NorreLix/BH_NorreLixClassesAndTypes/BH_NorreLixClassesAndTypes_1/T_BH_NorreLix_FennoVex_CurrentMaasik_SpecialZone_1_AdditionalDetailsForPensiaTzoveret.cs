@@ -3,21 +3,21 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
+namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
   /// <summary>
   /// Holds the extra figures for the pension top-up part of the screen. Reset,
   /// ResetNumbersOnTheScreen and CopyFrom must be kept in step with the field list; a field added
   /// here but left out of them survives a reset or is dropped on copy.
   /// </summary>
-  public class T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret : T_OneBaseGenericClass {
-    #region private members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+  public class T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret : T_OneBaseGenericClass {
+    #region private members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
     /// <summary>
     /// Created once with the object and exposed only through a getter, so callers always share this
     /// one instance; Reset and CopyFrom change its contents rather than replacing it.
     /// </summary>
     private T_BH_General_Calculated_FromUser_Number m_DetailsFor_2_33=new T_BH_General_Calculated_FromUser_Number();
-    #endregion //private members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
-    #region properties and members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #endregion //private members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #region properties and members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
     /// <summary>
     /// Starts as MustBeSpecified after Reset, a third state besides Show and Hide, so code reading
     /// it must not treat it as a plain two-way flag.
@@ -42,8 +42,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
     /// </summary>
     public void Reset_Lt_Show() { Lt_Show=Tlt_BH_Bool.Hide;}
     // ----
-    #endregion //properties and members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
-    #region public methods of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #endregion //properties and members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #region public methods of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
     // ----
     /// Reset the class to a good value to start
     // ----
@@ -66,7 +66,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
       // unlike in Reset.
       DetailsFor_2_33.ResetNumbersOnTheScreen();
     }
-    public void CopyFrom(T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret source)
+    public void CopyFrom(T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret source)
     {
       // Reset runs first so that anything the field list below leaves out ends at its start value
       // rather than keeping a stale one.
@@ -79,8 +79,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
       // instance with the source.
       DetailsFor_2_33.CopyFrom(source.DetailsFor_2_33);
     }
-    #endregion //public methods of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
-    #region public methods for T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #endregion //public methods of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #region public methods for T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
     // ----
     public void GetControlBasicDetails
     (
@@ -195,7 +195,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
 				#endregion //NumDb_HekefMisraMeshuklal_FromUser
       );
     }
-    #endregion //public methods for T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
+    #endregion //public methods for T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret
     // ----
   }
   // ----

@@ -3,13 +3,13 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
+namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
   /// <summary>
   /// Sick-day payout details in the Tlt_BH_Bool form. It matches the _Kelet class field for field,
   /// so changes to the field list should be made in both.
   /// </summary>
-  public class T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala : T_OneBaseGenericClass {
-    #region private members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+  public class T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala : T_OneBaseGenericClass {
+    #region private members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
     #region ZviratYemeiMahalaAccordintToTkufatAvoda
     /// <summary>
     /// Created with the object and reachable only through a getter. Reset and CopyFrom change its
@@ -20,8 +20,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
     #region ShoviYomMahala
     private T_BH_General_Calculated_FromUser_Number m_ShoviYomMahala=new T_BH_General_Calculated_FromUser_Number();
     #endregion //ShoviYomMahala
-    #endregion //private members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
-    #region properties and members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #endregion //private members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #region properties and members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
     /// <summary>
     /// Can hold MustBeSpecified as well as Show or Hide. Reset puts it in that state, so readers
     /// must handle three values.
@@ -56,8 +56,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
     public string Aux_S_ManakPidionYemeiMahala_Explaination;
     public string Aux_S_ShoviYomMahala_Explaination;
     // ----
-    #endregion //properties and members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
-    #region public methods of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #endregion //properties and members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #region public methods of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
     // ----
     /// Reset the class to a good value to start
     // ----
@@ -93,7 +93,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
       ZviratYemeiMahalaAccordintToTkufatAvoda.ResetNumbersOnTheScreen();
       ShoviYomMahala.ResetNumbersOnTheScreen();
     }
-    public void CopyFrom(T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala source)
+    public void CopyFrom(T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala source)
     {
       // Reset first, so every field ends up either copied from the source or back at its start
       // value.
@@ -117,8 +117,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
       ZviratYemeiMahalaAccordintToTkufatAvoda.CopyFrom(source.ZviratYemeiMahalaAccordintToTkufatAvoda);
       ShoviYomMahala.CopyFrom(source.ShoviYomMahala);
     }
-    #endregion //public methods of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
-    #region public methods for T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #endregion //public methods of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #region public methods for T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
     /// <summary>
     /// Sets the text each field shows in error messages and the key the error wizard uses for it.
     /// The keys match the member names, so renaming a member means updating its key string here
@@ -258,7 +258,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1 {
 				#endregion //ShoviYomMahala
       );
     }
-    #endregion //public methods for T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
+    #endregion //public methods for T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala
     // ----
   }
 }

@@ -3,16 +3,16 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
+namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 {
   /// <summary>
   /// Holds the same set of fields as the Tlt_BH_Bool-based sick-day class, but keeps visibility and
   /// eligibility as plain ints and uses the _Kelet number type. Any field change should be matched
   /// in both classes.
   /// </summary>
-  public class T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet : T_OneBaseGenericClass
+  public class T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet : T_OneBaseGenericClass
   {
-    #region private members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
+    #region private members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
     #region ZviratYemeiMahalaAccordintToTkufatAvoda
     /// <summary>
     /// Made once and exposed read-only, so Reset and CopyFrom act on this instance and never
@@ -23,8 +23,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
     #region ShoviYomMahala
     private T_BH_General_Calculated_FromUser_Number_Kelet m_ShoviYomMahala=new T_BH_General_Calculated_FromUser_Number_Kelet();
     #endregion //ShoviYomMahala
-    #endregion //private members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
-    #region properties and members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
+    #endregion //private members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
+    #region properties and members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
     // regular boolean : 0 -> HideScreen, 1 -> ShowScreen
     // multi language boolean : 1 -> HideScreen, 2 -> ShowScreen
     public int Lt_Show;
@@ -73,8 +73,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
     /// For more info about multi language boolean : see the description of type for multi language boolean Tlt_BH_Bool
     /// </summary>
     public void Reset_Lt_Show() {Lt_Show=0;}
-    #endregion //properties and members of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
-    #region public methods of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
+    #endregion //properties and members of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
+    #region public methods of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
     // ----
     /// Reset the class to a good value to start
     // ----
@@ -110,7 +110,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
       ZviratYemeiMahalaAccordintToTkufatAvoda.ResetNumbersOnTheScreen();
       ShoviYomMahala.ResetNumbersOnTheScreen();
     }
-    public void CopyFrom(T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet source)
+    public void CopyFrom(T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet source)
     {
       // Reset first, so any field not copied below returns to its start value instead of keeping
       // an old one.
@@ -135,6 +135,6 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
       ZviratYemeiMahalaAccordintToTkufatAvoda.CopyFrom(source.ZviratYemeiMahalaAccordintToTkufatAvoda);
       ShoviYomMahala.CopyFrom(source.ShoviYomMahala);
     }
-    #endregion //public methods of T_BH_NorreLix_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
+    #endregion //public methods of T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala_Kelet
   }
 }

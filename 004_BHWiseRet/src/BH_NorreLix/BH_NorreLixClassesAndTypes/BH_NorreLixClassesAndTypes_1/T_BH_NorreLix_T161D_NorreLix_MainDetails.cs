@@ -1,6 +1,6 @@
-namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
+namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 {
-    using BH_PelnoLio.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_0;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
@@ -17,7 +17,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
     /// detail object is created with its owner and is only exposed through a read-only property, so
     /// callers cannot replace it, only fill, reset or copy into it.
     /// </summary>
-    public class T_BH_NorreLix_T161D_NorreLix_MainDetails : T_OneBaseGenericClass
+    public class T_BH_WiseRet_T161D_WiseRet_MainDetails : T_OneBaseGenericClass
     {
     #region Fields
 
@@ -59,8 +59,8 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
         T_BH_Name_Kelet m_Name = new T_BH_Name_Kelet();
         public T_BH_Name_Kelet Name { get { return m_Name; } }
 
-        T_BH_NorreLix_T161D_NorreLix_MainDetails_Benzug m_Benzug = new T_BH_NorreLix_T161D_NorreLix_MainDetails_Benzug();
-        public T_BH_NorreLix_T161D_NorreLix_MainDetails_Benzug Benzug { get { return m_Benzug; } }
+        T_BH_WiseRet_T161D_WiseRet_MainDetails_Benzug m_Benzug = new T_BH_WiseRet_T161D_WiseRet_MainDetails_Benzug();
+        public T_BH_WiseRet_T161D_WiseRet_MainDetails_Benzug Benzug { get { return m_Benzug; } }
 
         T_BH_TeudatZehut m_TeudatZehut = new T_BH_TeudatZehut();
         public T_BH_TeudatZehut TeudatZehut { get { return m_TeudatZehut; } }
@@ -162,7 +162,7 @@ namespace BH_NorreLix.BH_NorreLixClassesAndTypes.BH_NorreLixClassesAndTypes_1
         /// directly, and nested objects are filled through their own CopyFrom, so the two instances
         /// never share a nested object. A null source throws on the first access.
         /// </summary>
-        public void CopyFrom(T_BH_NorreLix_T161D_NorreLix_MainDetails source)
+        public void CopyFrom(T_BH_WiseRet_T161D_WiseRet_MainDetails source)
         {
             this.S_HelpString = source.S_HelpString;
             this.S_LeshonitName = source.S_LeshonitName;

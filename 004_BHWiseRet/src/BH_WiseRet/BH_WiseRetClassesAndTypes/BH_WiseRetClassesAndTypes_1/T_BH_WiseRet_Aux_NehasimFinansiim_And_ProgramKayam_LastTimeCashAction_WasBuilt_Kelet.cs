@@ -6,9 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Continue;
 
-using BH_Common.BH_CommonClasses;
 using System.Linq.Expressions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_15;
 namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1

@@ -5,7 +5,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using System;
 using BH_Common;
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_0_ForNameSpace;
+using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0_ForNameSpace;
 
 
 namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1

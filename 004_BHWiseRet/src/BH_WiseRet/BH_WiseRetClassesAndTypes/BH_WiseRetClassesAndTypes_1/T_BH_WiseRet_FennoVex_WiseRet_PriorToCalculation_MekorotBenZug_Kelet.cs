@@ -1,8 +1,5 @@
 using System;
-using Bet_Ixvatix_Common.BH_CommonClassesAndFunctions.BH_CommonClassesAndFunctions_0;
-using Bet_Ixvatix_Common.BH_CommonClassesAndFunctions.BH_CommonClassesAndFunctions_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_Basic;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;

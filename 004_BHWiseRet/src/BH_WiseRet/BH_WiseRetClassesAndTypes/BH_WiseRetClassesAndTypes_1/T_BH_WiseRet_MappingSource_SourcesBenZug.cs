@@ -7,7 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 
 using BH_Common.BH_CommonList;
-using BH_Common.BH_CommonList.BH_CommonList_0;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 

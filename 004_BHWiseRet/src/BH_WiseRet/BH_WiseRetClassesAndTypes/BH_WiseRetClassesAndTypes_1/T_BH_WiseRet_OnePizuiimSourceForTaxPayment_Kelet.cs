@@ -2,16 +2,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
-using BH_Common.BH_CommonSql.BH_CommonSqlClassesAndTypes.BH_CommonSqlClassesAndTypes_0;
 
-using BH_Common.BH_ExceptionsClassesAndTypes.BH_ExceptionsClassesAndTypes_0;
 
-using BH_Common.BH_LogicClassesAndTypes.BH_LogicClassesAndTypes_EnumTypes;
 
-using BH_Common.BH_SystemClassesAndTypes.BH_SystemClassesAndTypes_0;
 
-using BH_Common.BH_WpfClassesAndTypes.BH_WpfClassesAndTypes_0;
-using BH_Common.BH_WpfClassesAndTypes.BH_WpfClassesAndTypes_EnumTypes;
 
 using System;
 using System.Windows;
@@ -21,11 +15,9 @@ using System.Windows;
 
 using static BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0;
 
-using static BH_Common.BH_CommonSql.BH_CommonSqlFunctions.BH_CommonSqlFunctions_4;
 
 using static BH_Common.BH_WpfClassesAndTypes.BH_WpfGlobalMembers.BH_WpfGlobalMembers_0_ForNameSpace.BH_WpfGlobalMembers_0;
 
-using static BH_Common.BH_WpfFunctions.BH_WpfFunctions_4;
 
 using static BH_Common.BH_WpfClassesAndTypes.BH_WpfGlobalMembers.BH_WpfGlobalMembers_3_ForNameSpace.BH_WpfGlobalMembers_3;
 
@@ -33,11 +25,8 @@ using static BH_WiseRet.BH_WiseRetGlobalMembers.BH_WiseRetGlobalMembers_1_ForNam
 
 using static BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.BH_WiseRetClassesAndTypes_1_PreDeclarations;
 
-using static BH_Common.BH_ExceptionsClassesAndTypes.BH_ExceptionsClassesAndTypes_0.BH_ExceptionsClassesAndTypes_0_PreDeclarations;
 
-using static BH_WiseRet.BH_WiseRetEngine.BH_WiseRetEngine_K;
 
-using BH_Common.BH_CommonSql.BH_CommonSqlClassesAndTypes.BH_CommonSqlClassesAndTypes_EnumTypes;
 
 
 

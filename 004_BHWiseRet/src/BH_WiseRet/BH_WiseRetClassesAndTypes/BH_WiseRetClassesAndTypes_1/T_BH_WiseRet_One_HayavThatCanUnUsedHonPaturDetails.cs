@@ -8,10 +8,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_BasicOne;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_CommonConst = BH_Common.BH_CommonConst;
 
 namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 {

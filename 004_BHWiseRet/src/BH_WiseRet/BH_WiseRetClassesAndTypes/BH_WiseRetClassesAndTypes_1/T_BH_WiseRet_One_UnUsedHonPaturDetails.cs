@@ -8,8 +8,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_BasicOne;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1

@@ -13,7 +13,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonConst ;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace ;
 using BH_Common.BH_CommonUnits ;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_ForNameSpace ;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace ;
 
 

@@ -7,20 +7,13 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;    //For BH_Common
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;//For Special lists
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;//For Special lists
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CommonChar;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CommonDecimalNumber;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CommonString;
 
-using BH_Common.BH_CommonDataBase.BH_CommonDataBaseClassesAndTypes.BH_CommonDataBaseClassesAndTypes_BaseNumberZero;
-using BH_Common.BH_CommonDataBase.BH_CommonDataBaseClassesAndTypes.BH_CommonDataBaseClassesAndTypes_BaseNumberOne;
-using BH_Common.BH_CommonDataBase.BH_CommonDataBaseClassesAndTypes.BH_CommonDataBaseClassesAndTypes_BaseNumberTwo;
 
-using BH_Common.BH_CommonFiles.BH_CommonFilesClassesAndTypes.BH_CommonFilesClassesAndTypes_BaseNumberOne;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
+using BH_CommonClassesAndTypes_BaseOne = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 {
     /// <summary>

@@ -7,13 +7,8 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_8_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_domain_BH_WiseRetDef_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Network;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_domain_BH_WiseRetDef_Validation_1_ForNamespace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_domain_BH_WiseRetNishomData_1_ForNamespace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_domain_BH_WiseRetPrata_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -23,14 +18,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using BH_WizeRet.BH_WizeRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 
 
  
 
-using BH_WizeRet.BH_WizeRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
@@ -41,7 +36,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_1
+    static partial class BH_WiseRetUnits_1
     {
         public static void P_BH_WiseRet_PrepareFutureCalculation_CurrentYearIncome(DateTime bH_WiseRetUnits_1_CalculationDate,DateTime bH_WiseRetUnits_1_FutureRequiredDate,T_BH_OneTofes106_Kelet bH_WiseRetUnits_1_Present_CurrentYearIncome_Kelet, T_BH_OneTofes106_Kelet ref_bH_WiseRetUnits_1_Future_CurrentYearIncome_Kelet)
         {

@@ -15,7 +15,7 @@ using T_BH_WiseRet_SimpleGuiLevel_TagmulimAndKizvaEvent_Kelet = BH_WizeRet.BH_Wi
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 	{
-	static class BH_WiseRetUnits_1
+	static partial class BH_WiseRetUnits_1
 		{
 		#region
 		/// <summary>

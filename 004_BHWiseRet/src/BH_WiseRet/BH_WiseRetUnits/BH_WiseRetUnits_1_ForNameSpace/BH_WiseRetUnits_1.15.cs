@@ -2,7 +2,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 {
-	static internal class BH_WiseRetUnits_1
+	static internal partial class BH_WiseRetUnits_1
 	{
 		public static void P_BH_WiseRet_PutFinalDatesAndActualProprties_WebWiseRet_TargetAndConstrain(BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_WebWiseRet_TargetAndConstrain
 		  ref_bH_WiseRetUnits_1_WebWiseRet_TargetAndConstrain)

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
     /// Each method here fills one client item in place, through the reference it is given, before
     /// the engine calculates with it. No method keeps state between calls.
     /// </summary>
-    static class BH_WiseRetUnits_1
+    static partial class BH_WiseRetUnits_1
     {
         /// <summary>
         /// Finalizes one KupatKemelLehashkaah. The order is fixed: reset the interest settings, set

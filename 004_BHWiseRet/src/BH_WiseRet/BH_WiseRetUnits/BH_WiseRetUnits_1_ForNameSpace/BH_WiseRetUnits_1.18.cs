@@ -17,7 +17,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
   {
-  static class BH_WiseRetUnits_1
+  static partial class BH_WiseRetUnits_1
     {
 
 

@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace {
     /// Lookup and matching helpers for the payout and earlier-withdrawal lists used by the
     /// retirement tax engine.
     /// </summary>
-    internal static class BH_WiseRetUnits_1
+    internal static partial class BH_WiseRetUnits_1
     {
         /// <summary>
         /// Returns the position of the first entry in the list that matches the given source, or

@@ -10,7 +10,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
     /// <summary>
     /// BH_WiseRetUnits_1
     /// </summary>
-    static internal class BH_WiseRetUnits_1
+    static internal partial class BH_WiseRetUnits_1
     {
         //##############################################################################################################
 

@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
    /// Static helpers that sort severance records by funding source, merge them back, and set the
    /// calculation target from the slider.
    /// </summary>
-   internal static class BH_WiseRetUnits_1
+   internal static partial class BH_WiseRetUnits_1
    {
       /// <summary>
       /// Every record goes to exactly one output list, and each output gets a copy, so changing an

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
     /// constant event group onto a working one. Every sort here is a bubble sort that swaps only on
     /// a strict date difference, so items with equal dates keep their relative order.
     /// </summary>
-    static class BH_WiseRetUnits_1
+    static partial class BH_WiseRetUnits_1
     {
         // =================== 
         // =================== ba+7+ba   SORT_T_BH_WiseRet_HistoriatMaasikim_By_StartDate

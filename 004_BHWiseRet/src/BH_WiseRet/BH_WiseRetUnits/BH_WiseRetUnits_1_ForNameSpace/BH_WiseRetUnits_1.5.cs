@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
     /// Bubble sorts for the tax-calculation lists and the cash-action source list. Every method
     /// reorders the list it is given in place, swapping only neighbours, and returns nothing.
     /// </summary>
-    static class BH_WiseRetUnits_1
+    static partial class BH_WiseRetUnits_1
     {
         /// <summary>
         /// Orders the list by NumDt_StartDate. With bH_WiseRetUnits_1_FirstIsOldest set, a pair is

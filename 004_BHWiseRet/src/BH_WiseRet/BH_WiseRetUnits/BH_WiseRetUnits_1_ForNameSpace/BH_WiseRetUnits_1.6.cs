@@ -21,7 +21,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 {
-   internal static class BH_WiseRetUnits_1
+   internal static partial class BH_WiseRetUnits_1
    {
       //--------------------------------------------------------------------------------
       public static bool F_BH_WiseRet_IsThereMaasikTkufatAvodaInHistoriatMaasikim_ToThatProgramTkufatAvoda_AndIfYes_ReturnItsIndex

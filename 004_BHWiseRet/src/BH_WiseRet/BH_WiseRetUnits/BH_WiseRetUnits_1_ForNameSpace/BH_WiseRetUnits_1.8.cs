@@ -24,7 +24,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 {
-   internal static class BH_WiseRetUnits_1
+   internal static partial class BH_WiseRetUnits_1
    {
       #region Public, internal Methods -----------------
       /// <summary>

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
     /// Holds the step that turns the client's present financial assets into the values they are
     /// projected to have on a chosen future date.
     /// </summary>
-    internal static class BH_WiseRetUnits_1
+    internal static partial class BH_WiseRetUnits_1
     {
         /// <summary>
         /// Fills the future asset objects, their Kelet counterparts, the three allocation component

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
     //===============================================
     // FULL
     //===============================================
-    internal static class BH_WiseRetUnits_1
+    internal static partial class BH_WiseRetUnits_1
     {
 
         //===============================================

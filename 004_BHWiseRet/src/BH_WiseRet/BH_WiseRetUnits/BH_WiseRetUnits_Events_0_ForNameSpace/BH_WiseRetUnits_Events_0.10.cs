@@ -1,21 +1,17 @@
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_Common.BH_CommonEnums;
 using BH_Common_EnumsLt = BH_Common.BH_CommonEnums.BH_Common_BasicEnums_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WiseRetClassesAndTypes_12Lt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.BH_WiseRetClassesAndTypes_12Lt;
 using BH_WiseRetClassesAndTypes_13Lt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.BH_WiseRetClassesAndTypes_13Lt;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1Lt;
-using BH_Common.BH_CommonErrors;
 using BH_Common_StringResourcesLt = BH_Common.BH_CommonStringResources.BH_Common_StringResources_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_0
+    internal static partial class BH_WiseRetUnits_Events_0
     {
 
 

@@ -2,13 +2,11 @@ using System;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClasses;
-using BH_Common.BH_CommonClasses.BH_CommonClasses_General;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_0
+    internal static partial class BH_WiseRetUnits_Events_0
     {
         /// <summary>
         /// Copies the simple-GUI kizva and hivun selection into the hivun definition and always

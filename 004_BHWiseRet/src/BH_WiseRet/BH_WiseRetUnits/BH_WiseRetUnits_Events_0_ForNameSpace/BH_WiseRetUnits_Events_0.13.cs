@@ -20,7 +20,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_0
+    internal static partial class BH_WiseRetUnits_Events_0
     {
         /// <summary>
         /// Returns the smallest NumDb_ItratHonPtura among the events strictly after the given

@@ -8,7 +8,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_0
+    internal static partial class BH_WiseRetUnits_Events_0
     {
 
         /// <summary>

@@ -9,53 +9,20 @@ using System.Runtime.ExceptionServices;
 using System.Security;
 
 using BH_Common;
-using BH_Common.BH_CommonActionProgress;
-using BH_Common.BH_CommonActionResult;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes_Calculation_0;
-using BH_Common.BH_CommonClassesAndTypes_Calculation_1;
-using BH_Common.BH_CommonClassesAndTypes_MessageAccess;
-using BH_Common.BH_CommonFunctions;
-using BH_Common.BH_CommonFunctions_Basic_0;
-using BH_Common.BH_CommonFunctions_Basic_1;
-using BH_Common.BH_CommonFunctions_Basic_2;
-using BH_Common.BH_CommonFunctions_Basic_3;
-using BH_Common.BH_CommonFunctions_Calculation_0;
-using BH_Common.BH_CommonFunctions_Calculation_1;
-using BH_Common.BH_CommonFunctions_Calculation_2;
-using BH_Common.BH_CommonFunctions_Calculation_3;
-using BH_Common.BH_CommonFunctions_MessageAccess;
-using BH_Common.BH_CommonGenFunctions;
-using BH_Common.BH_CommonGenFunctions_1_StringComparison;
-using BH_Common.BH_CommonGenFunctions_2_MathAndRound;
-using BH_Common.BH_CommonGenFunctions_3_DateAccess;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.P_Common;
 
 
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Basic_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Calculation_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Calculation_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Calculation_2;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Calculation_3;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Calculation_4;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Yeshut_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Common;
 
 
-using BH_WizeRet.BH_WiseRetForAPI.BH_WiseRetForAPI_Basic_0;
-using BH_WizeRet.BH_WiseRetList;
-using BH_WizeRet.BH_WiseRetList.BH_WiseRetTableListEntry;
-using BH_WizeRet.BH_WiseRetTools;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
     {
@@ -64,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
     /// and fund kind, and that check which options are allowed for budgeted and veteran pension
     /// plans.
     /// </summary>
-    static class BH_WiseRetUnits_Events_0
+    static partial class BH_WiseRetUnits_Events_0
         {
         /// <summary>
         /// Returns the most annuity that can be commuted from one program, as a capital amount: the

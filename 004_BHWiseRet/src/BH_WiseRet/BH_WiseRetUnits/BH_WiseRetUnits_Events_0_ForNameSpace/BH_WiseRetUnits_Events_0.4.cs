@@ -4,7 +4,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
     // יחידות לפענוח בקשת ההיוון הראשית ===================================================================
-    internal static class BH_WiseRetUnits_Events_0
+    internal static partial class BH_WiseRetUnits_Events_0
     {
         // מה סוג הקצבה המבוקש על פי בקשת ההיוון הראשית ===================================================================================
         public static Tlt_BH_Kizva9a_Nature F_BH_WiseRet_GetRequestFor_KizvaNature_AccordingToMainHivunOptionRequest(

@@ -1,7 +1,7 @@
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WizeRetClassesAndTypes_Lt_AllTlt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WiseRetClassesAndTypes_1 = BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRetClassesAndTypes_5 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
@@ -12,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace {
     /// Static helpers that move annuity data between the annuity-sequence events and the central
     /// taxation calculation. They also build per-program totals and the fund-type order.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_0 {
+    internal static partial class BH_WiseRetUnits_Events_0 {
         /// <summary>
         /// BH_WiseRet_PrepareRezefKizva_AddMaxAvailableMeshalemetKizvaAndLoMeshalemetLekizva_OneProgram == P
         ///

@@ -1,7 +1,5 @@
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Num;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Num.BH_CommonClassesAndTypes_Num_Date;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;

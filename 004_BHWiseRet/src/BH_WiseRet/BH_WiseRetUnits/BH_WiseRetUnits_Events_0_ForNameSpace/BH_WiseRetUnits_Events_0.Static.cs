@@ -7,7 +7,7 @@ using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.T
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_0
+    static partial class BH_WiseRetUnits_Events_0
     {
 
         /// <summary>

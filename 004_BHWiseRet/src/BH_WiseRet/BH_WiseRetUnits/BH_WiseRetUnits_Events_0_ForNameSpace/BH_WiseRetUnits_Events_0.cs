@@ -11,7 +11,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_0
+    internal static partial class BH_WiseRetUnits_Events_0
     {
         /// <summary>
         /// Returns the index of the first entry in the group whose Lt_EventName equals the

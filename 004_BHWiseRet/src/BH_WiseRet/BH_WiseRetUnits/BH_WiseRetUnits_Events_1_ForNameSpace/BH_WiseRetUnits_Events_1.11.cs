@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
     using System;
 
-	internal static class BH_WiseRetUnits_Events_1
+	internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Sets the remaining one-time withdrawal allowance for each savings period (before and

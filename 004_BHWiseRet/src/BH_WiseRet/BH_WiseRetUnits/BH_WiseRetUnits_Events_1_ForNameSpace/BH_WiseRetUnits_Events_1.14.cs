@@ -2,13 +2,7 @@ using System;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonStringTables.BH_CommonStringTables_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonStringTables.BH_CommonStringTables_01_General;
-using BH_Common.BH_CommonStringTables.BH_CommonStringTables_02_OUR_Errors_Strings;
-using BH_Common.BH_CommonStringTables.BH_CommonStringTables_04_Programming_Errors_Strings;
-using BH_Common.BH_CommonStringTables.BH_CommonStringTables_Messages;
-using BH_Common.BH_CommonStringTables.BH_CommonStringTables_98_GuiReadOnlyFields;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -27,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// calculation reads. They hold no state of their own, and every result is written into the
     /// record the caller passes in.
     /// </summary>
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
 
         /// <summary>

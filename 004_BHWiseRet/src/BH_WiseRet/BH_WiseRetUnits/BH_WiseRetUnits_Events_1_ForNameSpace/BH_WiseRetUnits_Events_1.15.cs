@@ -18,7 +18,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
 	//===========================================================================================================
-	internal static class BH_WiseRetUnits_Events_1
+	internal static partial class BH_WiseRetUnits_Events_1
 	{
 		//===========================================================================================================
 		public static void P_BH_WiseRet_PutOneKizvaProgram_Into_OneKizva9bShotefetForTaxCalculation

@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     //
     // CLASS
     //
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         //
         // 1. TAX CALCULATION DATA - PENSION IN COMPUTER - PIZUIIM

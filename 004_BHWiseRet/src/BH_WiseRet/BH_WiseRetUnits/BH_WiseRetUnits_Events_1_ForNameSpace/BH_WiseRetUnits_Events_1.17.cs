@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// Both methods only append to the tax data passed in. Neither clears it, so calling one twice
     /// adds its grants again.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
 
         /// <summary>

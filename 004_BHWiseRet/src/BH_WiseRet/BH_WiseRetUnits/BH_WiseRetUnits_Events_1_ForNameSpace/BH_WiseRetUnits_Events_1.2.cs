@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using System;
 
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Records a pension continuity request for the past leaving event: it marks the request,

@@ -1,9 +1,3 @@
-using BH_GlobalVariables_ForSolution.BH_GlobalVariables_ForSolution_EnumTypes;
-using BH_GlobalVariables_ForSolution.BH_GlobalVariables_ForSolution_Functions;
-using BH_GlobalVariables_ForSolution.BH_GlobalVariables_ForSolution_Interfaces;
-using BH_GlobalVariables_ForSolution.BH_GlobalVariables_ForSolution_Objects;
-using BH_GlobalVariables_ForSolution.BH_GlobalVariables_ForSolution_Classes;
-using BH_GlobalVariables_ForSolution.BH_GlobalVariables_ForSolution_Global_Variables;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
@@ -15,7 +9,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Scans the whole source list for pensions flagged as using exempt capital from exempt

@@ -2,9 +2,6 @@ using System;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes2;
-using BH_Common._GeneratedTlt;
-using BH_Common._GeneratedFastTable;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_0_ForNameSpace;
@@ -33,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// Calculation steps for the simple GUI level annuity and commutation items. All work is done
     /// by writing into the objects passed in; nothing is returned.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         #region UserSection Header 
         #endregion

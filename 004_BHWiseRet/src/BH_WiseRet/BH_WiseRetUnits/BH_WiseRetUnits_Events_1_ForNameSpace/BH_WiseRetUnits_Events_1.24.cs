@@ -9,7 +9,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    static internal class BH_WiseRetUnits_Events_1
+    static internal partial class BH_WiseRetUnits_Events_1
     {
         #region Internal Static Methods
 

@@ -12,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// event. Every total is rebuilt from zero on each call, so the method can be run again after
     /// any program changes.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Will calc the data at PostEventCalculatedData

@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Adds one severance detail for a single program with continuity of pension or continuity

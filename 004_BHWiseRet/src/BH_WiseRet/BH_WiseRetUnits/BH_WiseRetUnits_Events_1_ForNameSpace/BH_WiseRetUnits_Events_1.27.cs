@@ -14,7 +14,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Sets which relief options are offered for one exemption request after the user enters

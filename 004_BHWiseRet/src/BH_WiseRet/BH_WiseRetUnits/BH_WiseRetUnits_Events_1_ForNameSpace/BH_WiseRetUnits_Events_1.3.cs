@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 	/// Works on one program's annuity-start event. It fills the event's pre-event data and amount
 	/// fields in place, and splits the work into indexation, annuity and balance parts.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_1
+	internal static partial class BH_WiseRetUnits_Events_1
 	{
 		/// <summary>
 		/// Picks the indexation rule for this program. The one-time-deposit test comes first, so a

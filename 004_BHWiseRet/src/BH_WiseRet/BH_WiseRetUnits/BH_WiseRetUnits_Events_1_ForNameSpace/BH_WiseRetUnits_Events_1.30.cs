@@ -10,7 +10,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         #region Functions
 

@@ -12,7 +12,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         public static void P_BH_WiseRet_AzivatAvoda_PrepareResultOf_Inheritance_Rezerva_Miscellaneous_From_TagmulimHon(T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation bH_WiseRetUnits_Events_1_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation , T_BH_WiseRet_ProgramKayamUsingTagmulimHonEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimHon , T_BH_DetailsForCalculating_ReverseMashkantah bH_WiseRetUnits_Events_1_DetailsForCalculating_ReverseMashkantah , T_BH_Inheritance_ForPelet ref_bH_WiseRetUnits_Events_1_Inheritance , T_BH_Rezerva_ForPelet ref_bH_WiseRetUnits_Events_1_Rezerva , T_BH_Miscellaneous_ForPelet ref_bH_WiseRetUnits_Events_1_Miscellaneous)
         {

@@ -3,14 +3,13 @@
 using System;
 #region Using_Directives
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Boolen_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DataBase_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 #endregion
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Appends one row to the ref list for each entry in Data, in the same order; rows already

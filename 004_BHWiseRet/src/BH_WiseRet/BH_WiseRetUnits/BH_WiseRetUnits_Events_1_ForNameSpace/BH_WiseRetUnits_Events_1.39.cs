@@ -22,7 +22,7 @@
         /// Helpers for retirement events: filling a tax-form income-source entry, describing exempt
         /// severance amounts, and deciding on an exemption request.
         /// </summary>
-        internal static class BH_WiseRetUnits_Events_1
+        internal static partial class BH_WiseRetUnits_Events_1
         {
             public static void
                 P_BH_WiseRet_Add_OneSourceOfPizuiimOrHivunimForTaxCalculation_Into_OneT116C_Nispah_Section2_OnePirteiHahnasah_Pelet

@@ -7,7 +7,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
-	internal static class BH_WiseRetUnits_Events_1
+	internal static partial class BH_WiseRetUnits_Events_1
 	{
 		#region - f_BH_WiseRet_PtorRequest_SplitOneComplexHivunIntoSimpleHivun
 		#if f_BH_WiseRet_PtorRequest_SplitOneComplexHivunIntoSimpleHivun

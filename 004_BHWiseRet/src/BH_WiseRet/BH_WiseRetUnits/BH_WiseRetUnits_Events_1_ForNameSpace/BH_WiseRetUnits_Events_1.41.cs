@@ -5,7 +5,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-  internal static class BH_WiseRetUnits_Events_1
+  internal static partial class BH_WiseRetUnits_Events_1
   {
     /// <summary>
     /// Splits each record that holds two conversion periods into a main record (kept at its index)

@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// the advisory note, fix the final commuted amount and period, and split spread amounts across
     /// sources.
     /// </summary>
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
 
        

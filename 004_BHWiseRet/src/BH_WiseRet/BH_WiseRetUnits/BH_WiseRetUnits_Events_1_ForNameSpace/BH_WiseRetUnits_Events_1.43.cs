@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
 
 
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
 
         static public string P_BH_WiseRet_AzivatAvoda_PrepareTaxCalculationData_Prisot_Kizva9aHivunKadin_OneDate_S_Header(DateTime BirthDate, DateTime NumDt_HivunDate, T_BH_WiseRet_ListOfOneHivunKizva9aKadinSource_For_T116C HivunKizvaotDetails_AfterZimzum_Sources)

@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// list while doing so. Unmatched earlier entries are dropped, and unmatched new entries keep
     /// their recalculated values.
     /// </summary>
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         // FinalizationWhen_WithReset_Is_False
         public static void P_BH_WiseRet_Into_PtorRequestEvent_2012_FinalizationWhen_WithReset_Is_False_OnFinalKlass(T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012 bH_WiseRetUnits_Events_1_PtorRequestEvent_2012_AtStart, T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012 ref_bH_WiseRetUnits_Events_1_PtorRequestEvent_2012)

@@ -23,7 +23,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 { 
-   internal static class BH_WiseRetUnits_Events_1
+   internal static partial class BH_WiseRetUnits_Events_1
    {
       public static void P_BH_WiseRet_Into_SimpleGuiLevel_KerenHishtalmutEvent_FinalizationWhen_WithReset_Is_False(T_BH_WiseRet_ListOfOne_SimpleGuiLevelKerenHishtalmut_Kelet bH_WiseRetUnits_Events_1_SimpleGuiLevel_KerenHishtalmutEvent_Kelet_AtStart,
                                                                                                                   T_BH_WiseRet_ListOfOne_SimpleGuiLevelKerenHishtalmut_Kelet ref_bH_WiseRetUnits_Events_1_SimpleGuiLevel_KerenHishtalmutEvent_Kelet)

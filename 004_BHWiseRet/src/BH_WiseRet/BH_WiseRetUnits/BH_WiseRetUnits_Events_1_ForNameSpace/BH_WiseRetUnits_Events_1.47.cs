@@ -14,7 +14,7 @@ using System.Collections.Generic;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Applies the same stage 2 usage reduction to each of the four kinds of available

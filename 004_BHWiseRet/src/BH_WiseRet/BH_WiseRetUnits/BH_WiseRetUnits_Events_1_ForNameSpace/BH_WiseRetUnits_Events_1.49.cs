@@ -1,11 +1,12 @@
 using System;
 
-using BH_Common.BH_CommonConstants;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonClassesAndTypes;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WiseRetLogunUnits_UI_WinForm_Grid_TaxCalculation;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_CommonUnits_General_0_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_WizeRetClassesAndTypes_5 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 
 
 ///////////////////
@@ -14,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
     // Ignore Spelling: Bl
 
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
 
 

@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// flow into tax breakdowns, prepare validation data for existing programs and financial
     /// assets, and move exempt-capital use from late exempt pensions to earlier dates.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         #region W. 
         /// <summary>

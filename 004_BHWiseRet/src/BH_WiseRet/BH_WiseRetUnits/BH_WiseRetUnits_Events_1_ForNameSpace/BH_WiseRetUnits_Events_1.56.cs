@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// Division is a two phase process, the first phase is being prepared by the main program, the second phase is being prepared by the executed program itself.
     /// A program that not responds with the right values for both phases is an invalid program, and will not execute event`s instructions
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         #region My regions
         public static bool F_BH_WiseRet_RezefKizva_IsRequestForMainProgramDivision(T_BH_WiseRet_ListOfOneRezefKizvaEvent bH_WiseRetUnits_Events_1_ListOfOneRezefKizvaEvent, ref int ref_bH_WiseRetUnits_Events_1_MainProgramIndexInList)

@@ -5,24 +5,19 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using System.Xml.Serialization;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Units_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Units_3_ForNameSpace;
 using BH_Common;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_GenInput_2_ForNameSpace;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Division_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Auxiliary;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_WiseRet.BH_WiseRetUnits;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal  static class BH_WiseRetUnits_Events_1
+    internal  static partial class BH_WiseRetUnits_Events_1
     {
 /// <summary>
 /// Splits a main program's previously paid amounts between the main program and its secondary

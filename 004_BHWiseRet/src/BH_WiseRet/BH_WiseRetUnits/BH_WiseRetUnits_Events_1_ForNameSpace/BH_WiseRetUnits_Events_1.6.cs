@@ -6,7 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-internal static class BH_WiseRetUnits_Events_1
+internal static partial class BH_WiseRetUnits_Events_1
 {
 	/// <summary>
 	/// Appends to the given list and does not clear it first, so entries already in it stay ahead

@@ -19,7 +19,7 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace {
-    internal static class BH_WiseRetUnits_Events_1 {
+    internal static partial class BH_WiseRetUnits_Events_1 {
         /// <summary>
         /// Applies the central employer-wide payout choice to one item. Values at or below 0.0099
         /// count as zero, so rounding leftovers never switch a payout on.

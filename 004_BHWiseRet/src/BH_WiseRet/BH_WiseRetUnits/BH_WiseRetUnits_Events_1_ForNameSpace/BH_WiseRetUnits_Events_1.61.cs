@@ -8,14 +8,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_TimeDate_0_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InitTables_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TimeDate_0;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt_Object;
-using BH_Common.BH_CommonConst.BH_CommonConst_3_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Object_5;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
@@ -32,14 +24,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
     using BH_Common;
 
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_TimeDate_0_ForNameSpace;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InitTables_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_TimeDate_0;
-    using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_0;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt_Object;
-    using BH_Common.BH_CommonConst.BH_CommonConst_3_ForNameSpace;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Object_5;
     /// <summary>
     /// Converts event family and event pairs to and from integer codes. Each family selects its own
     /// event table in BH_WiseRetConst_1, so an event code has meaning only together with its family
@@ -47,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// halting families and the same special code 10000, so that a pair converted one way converts
     /// back to itself.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// ------LastUpdate: 20170130----------------------
         /// 

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// and whether the main program has used or leftover amounts. Every amount test uses the same
     /// tolerance of 0.00999999, so amounts at or below about one hundredth count as nothing.
     /// </summary>
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         #region Get string
 

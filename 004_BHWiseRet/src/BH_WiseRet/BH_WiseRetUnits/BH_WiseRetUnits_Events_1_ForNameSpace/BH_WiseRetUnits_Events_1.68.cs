@@ -2,7 +2,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         public static void P_BH_WiseRet_FillOneElementOf_ProgramKayamRezefKizvaUsageOfmimushAsKizva(
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva bH_WiseRetUnits_Events_1_MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva,

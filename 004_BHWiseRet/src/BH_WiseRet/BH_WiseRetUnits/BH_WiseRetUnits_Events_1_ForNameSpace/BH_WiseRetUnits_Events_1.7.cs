@@ -12,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// limits from the requested amount option, the other books a single draw against one program's
     /// remaining balance for one combination.
     /// </summary>
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 	/// values, redirect severance money that funds a pension into a dedication, and compute the
 	/// annuity conversion factors for each program.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_1
+	internal static partial class BH_WiseRetUnits_Events_1
 	{
 
 

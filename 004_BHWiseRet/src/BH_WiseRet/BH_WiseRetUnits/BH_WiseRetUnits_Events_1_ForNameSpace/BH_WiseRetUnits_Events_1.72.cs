@@ -20,24 +20,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Nn;
-    using BH_Common.BH_CommonEvents.BH_CommonEvents_2011_ForNameSpace;
-    using BH_Common.BH_CommonEvents.BH_CommonEvents_2012_ForNameSpace;
-    using BH_Common.BH_CommonEvents.BH_CommonEvents_BaseClass;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonList.BH_CommonList_List_0;
-    using BH_Common.BH_CommonList.BH_CommonList_List_1;
-    using BH_Common.BH_CommonList.BH_CommonList_List_2;
-    using BH_Common.BH_CommonList.BH_CommonList_List_3;
-    using BH_Common.BH_CommonList.BH_CommonList_List_5;
-    using BH_Common.BH_CommonList.BH_CommonList_T_1_ForNameSpace;
-    using BH_Common.BH_CommonList.BH_CommonList_Template;
-    using BH_Common.BH_CommonList.BH_CommonList_Leaf;
-    using BH_Common.BH_CommonTree.BH_CommonTree_BaseTreeWithThreeLevel_2;
 
     #endregion
 
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// This converts as much of one item's embodied pension as the allowed limit permits. The

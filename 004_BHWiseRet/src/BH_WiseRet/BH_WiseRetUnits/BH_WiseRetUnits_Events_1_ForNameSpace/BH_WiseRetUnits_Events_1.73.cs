@@ -1,10 +1,8 @@
-using BH_Common.BH_CommonConst.BH_CommonConst_BasicDefinition_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using System;
-using BH_Common.BH_CommonConst.BH_CommonConst_BasicDefinition_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
@@ -24,7 +22,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         #region public static void P_BH_WiseRet_TaxCalculationData_Calculate_Prisot_Automatic_PrepareAllOptionsToBeTested_BothDirection_When_ThereIsNot_ManakThatCanPrisaBackwardOnly(T_BH_OneManakPrisaForTaxCalculation bH_WiseRetUnits_Events_1_GlobalPrisaRequestDef, T_BH_ListOfOneManakPrisaForTaxCalculation_AutoRequest ref_bH_WiseRetUnits_Events_1_ListOfOneManakPrisaForTaxCalculation_AutoRequest)
         /// <summary>

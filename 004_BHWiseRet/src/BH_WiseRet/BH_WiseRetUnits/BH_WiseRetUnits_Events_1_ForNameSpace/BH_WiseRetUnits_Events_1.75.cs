@@ -3,7 +3,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     /// <summary>
     /// These event handlers work in place on the objects passed to them and return nothing.
     /// </summary>
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Splits one severance component off entry 0 of the request into a new dated entry. The

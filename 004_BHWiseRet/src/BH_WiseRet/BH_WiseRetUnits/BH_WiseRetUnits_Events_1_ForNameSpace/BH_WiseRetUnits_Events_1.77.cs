@@ -27,7 +27,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_1
+    static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Spreads the remaining exempt amount over the request's sources and moves it from taxable

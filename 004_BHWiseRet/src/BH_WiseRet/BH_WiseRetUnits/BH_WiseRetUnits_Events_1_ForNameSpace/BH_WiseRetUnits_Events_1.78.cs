@@ -17,7 +17,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
   {
   //--------------------------------------------------------------------------------------------------------------------
-  internal static class BH_WiseRetUnits_Events_1
+  internal static partial class BH_WiseRetUnits_Events_1
     {
     //------------------------------------------------------------------------------------------------------------------
     #region Create

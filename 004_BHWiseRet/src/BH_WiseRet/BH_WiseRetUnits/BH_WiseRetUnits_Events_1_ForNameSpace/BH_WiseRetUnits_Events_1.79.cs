@@ -1,12 +1,8 @@
 using System;
 
-using BH_WizeRet.BH_WiseRetKeletPelet;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_2.BH_WiseRetUnits_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_3.BH_WiseRetUnits_3_ForNameSpace;
 
 
 using BH_Common;
-using BH_Common.BH_CommonKeletPelet;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
@@ -17,19 +13,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_4.BH_WiseRetUnits_4_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_5;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_1_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         /// <summary>
         /// Builds the header lines of the cash-withdrawal report. It states whether a withdrawal is

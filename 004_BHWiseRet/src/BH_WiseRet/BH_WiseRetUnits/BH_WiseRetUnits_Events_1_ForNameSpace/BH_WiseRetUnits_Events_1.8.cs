@@ -2,7 +2,7 @@ using Tlt_BH_WiseRest_CombinationOf_Kizva9aNature_SugKupa = BH_WizeRet.BH_WiseRe
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         public static void P_BH_WiseRet_UtilizeProgramKayamUsingTagmulimKizva_MakeActualHivun_OneProgram(
             bool bH_WiseRetUnits_Events_1_Hivun_Kadin,

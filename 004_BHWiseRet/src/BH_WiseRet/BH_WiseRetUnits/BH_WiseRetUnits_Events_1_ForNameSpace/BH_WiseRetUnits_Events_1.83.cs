@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
         #region P_BH_WiseRet_AzivatAvoda_PrepareTaxCalculationData_Prisot_FinalStage_GlobalPrisaRequestDef_SingleDate_SingleManak
 

@@ -21,8 +21,8 @@ using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
 
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
@@ -35,7 +35,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
   /// These are static helpers that fill caller-owned result objects in place. They return nothing,
   /// so all output travels through the reference-type parameters.
   /// </summary>
-  static class BH_WiseRetUnits_Events_1
+  static partial class BH_WiseRetUnits_Events_1
   {
 
     #region Maargim Less

@@ -15,7 +15,7 @@ using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_Common
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_1
+    internal static partial class BH_WiseRetUnits_Events_1
     {
 
 

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     /// Event procedures that turn earlier lump-sum commutations and employment-leaving events into
     /// entries on the pension and contribution data they act on.
     /// </summary>
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         //------------------BH-Procedure-Unit-BH_WiseRetUnits_Events_2-Start------------------
         //-------------P_BH_WiseRet_PutOneKizvaProgram_Into_ListOfOneKizva9aShotefetForTaxCalculation_RezefKizvaToKizva_EndHivunLetkufaMugbelet----------start

@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Hivun9a_1_0_ForNameSpace;
 /// $I(Per class) *NOT* session dependect
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace{
 	/// $I(Per class) *NOT* session dependect
-	static class BH_WiseRetUnits_Events_2{
+	static partial class BH_WiseRetUnits_Events_2{
 
 /// <summary>
 /// Applies exempt capital to one lump-sum request, either the recognised or the entitled kind,

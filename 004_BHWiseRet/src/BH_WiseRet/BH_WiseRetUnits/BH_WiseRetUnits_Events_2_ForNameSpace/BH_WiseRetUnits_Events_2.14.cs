@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     /// groups it by date into the target's Data, and then fills in each group's tax-method text and
     /// header.
     /// </summary>
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// Annuity entries: each date group gets the same method text, with the rate limit inserted

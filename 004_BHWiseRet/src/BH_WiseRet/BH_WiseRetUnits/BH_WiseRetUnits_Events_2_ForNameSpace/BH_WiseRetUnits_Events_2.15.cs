@@ -15,7 +15,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    internal static class     BH_WiseRetUnits_Events_2
+    internal static partial class     BH_WiseRetUnits_Events_2
     {    
 
 

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 	/// <summary>
 	/// Event routines that turn accrual and usage data into display and tax-calculation records.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_2
+	internal static partial class BH_WiseRetUnits_Events_2
 	{
 		/// <summary>
 		/// Expands every dated entry of an active request into the target, then sets the target's

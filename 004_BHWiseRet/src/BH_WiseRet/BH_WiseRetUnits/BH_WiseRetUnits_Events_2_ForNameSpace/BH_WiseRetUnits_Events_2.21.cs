@@ -40,7 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
     // this namespace has functions with 'Events' for 2 levels will be used
 
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
 
         /// <summary>

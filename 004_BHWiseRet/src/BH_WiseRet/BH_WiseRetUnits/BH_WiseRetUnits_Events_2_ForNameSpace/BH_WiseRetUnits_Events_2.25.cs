@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 	/// Turns pension-continuity events into program entries for the retirement calculation. The
 	/// class holds no state, so every result goes into the caller's list and counter.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_2
+	internal static partial class BH_WiseRetUnits_Events_2
 	{
 		/// <summary>
 		/// Adds up to two entries to the Data list for one event: one for severance money in the

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     /// <summary>
     /// Holds the step that turns earlier withdrawals of a single plan into pension-usage entries.
     /// </summary>
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// Appends to the output list one entry for each earlier withdrawal of the plan that is

@@ -16,7 +16,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_9_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// Turns one program's earlier severance withdrawal, kept under pension continuity, into at

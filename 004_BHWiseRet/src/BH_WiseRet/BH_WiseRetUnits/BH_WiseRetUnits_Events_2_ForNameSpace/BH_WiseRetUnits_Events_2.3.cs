@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_0_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         #region Public Methods
 

@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
 
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// Splits a main program into itself and a new secondary one for this event type. The order

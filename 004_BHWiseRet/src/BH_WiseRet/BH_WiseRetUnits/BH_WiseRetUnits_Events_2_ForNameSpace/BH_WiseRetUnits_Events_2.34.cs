@@ -1,24 +1,19 @@
 using System;
-using BH_Common.BH_CommonDictionaries;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Bs;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_GI;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Calculations_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Calculations_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
     /// <summary>
     /// Service unit
     /// </summary>
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         #region RezefKizva
 

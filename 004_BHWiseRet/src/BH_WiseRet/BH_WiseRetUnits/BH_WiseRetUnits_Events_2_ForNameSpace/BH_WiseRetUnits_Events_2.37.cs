@@ -1,13 +1,5 @@
-using BH_Common.BH_Common_ConnectorAndData;
-using BH_Common.BH_Common_ConnectorToExternalProgram;
-using BH_Common.BH_Common_GlobalDefinitions.BH_Common_Mefathim.BH_Common_MefatyBaseWithoutParent.BH_Common_MefatyBaseWithoutParent_External;
-using BH_Common.BH_Common_GlobalDefinitions.BH_Common_Mefathim.BH_Common_MefatyBaseWithoutParent.BH_Common_MefatyBaseWithoutParent_Model;
-using BH_Common.BH_Common_GlobalDefinitions.BH_Common_Mefathim.BH_Common_MefatyBaseWithoutParent.BH_Common_MefatyBaseWithoutParent_View;
-using BH_Common.BH_Common_GlobalDefinitions.BH_Common_Mefathim.BH_Common_MefatyBaseWithoutParent.BH_Common_PropertyChanged;
-using BH_Common.BH_Common_ProgramData;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.BH_BH_WizeRetClassesAndTypes_Lt_FromFiles;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
@@ -17,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     /// decision fields in ZviraAndInstructions are written through ref parameters, so the callers
     /// read them back after each call.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// For each employer, the central MeshihatKizva decision is applied first to the employer's

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 	/// finalized without a reset. Every method returns without change when either the current list
 	/// or the saved list is empty.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_2
+	internal static partial class BH_WiseRetUnits_Events_2
 		{
         //  ===================================================================
         public static void P_BH_WiseRet_PutProgramKayam_KupatGemal_Lehishtalmut_Into_ProgramKayamMimushKerenHishtalmutEvent_UnifyingMeshihatKerenHishtalmutInProgram_WhenRequired

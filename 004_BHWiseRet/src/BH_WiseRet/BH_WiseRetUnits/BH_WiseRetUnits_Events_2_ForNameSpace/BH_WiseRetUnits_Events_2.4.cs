@@ -9,7 +9,7 @@ using Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram = BH_WizeRet.BH_Wi
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// Works through one commutation stage. Program groups are visited in the given priority

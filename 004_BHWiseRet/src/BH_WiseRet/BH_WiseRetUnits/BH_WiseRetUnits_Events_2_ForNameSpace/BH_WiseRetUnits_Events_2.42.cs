@@ -16,7 +16,7 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         public static void P_BH_WiseRet_Create_MimushCurrentPizuiimEvent_SourcesTaxPayment_ProgramKayamWithPizuiimHon(DateTime bH_WiseRetUnits_Events_2_WiseRet_Def_CalculationDateSetUp_NumDt_RequestedDateOfCalculationDate, T_BH_WiseRet_ProgramKayamWithPizuiimHon bH_WiseRetUnits_Events_2_ProgramKayamWithPizuiimHon, T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment ref_bH_WiseRetUnits_Events_2_MimushCurrentPizuiimEvent_SourcesTaxPayment_Sources)
         {

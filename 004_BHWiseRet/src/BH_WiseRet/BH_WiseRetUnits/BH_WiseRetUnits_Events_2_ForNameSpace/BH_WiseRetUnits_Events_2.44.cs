@@ -21,7 +21,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
 
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         public static void P_BH_WiseRet_Create_ProgramKayamWithPizuiim_MaanakShanimOdfot_Takzivit_SingleProgram(bool BH_WiseRetUnits_Events_2_IsComplexGuiLevel, DateTime BH_WiseRetUnits_Events_2_NumDt_RequestedDateOfCalculationDate, T_BH_OnePensiaTakzivit BH_WiseRetUnits_Events_2_Takzivit_SingleProgram, T_BH_WiseRet_ProgramKayamWithPizuiim_MaanakShanimOdfot ref_BH_WiseRetUnits_Events_2_ProgramKayamWithPizuiim_MaanakShanimOdfot)
         {

@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 	using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace.BH_WiseRetUnits_Events_1;
 
 
-	internal static class BH_WiseRetUnits_Events_2
+	internal static partial class BH_WiseRetUnits_Events_2
 	{
 
 		/// <summary>

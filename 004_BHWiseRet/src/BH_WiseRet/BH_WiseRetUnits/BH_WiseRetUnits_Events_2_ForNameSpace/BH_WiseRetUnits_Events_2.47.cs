@@ -25,7 +25,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-	static class BH_WiseRetUnits_Events_2
+	static partial class BH_WiseRetUnits_Events_2
 	{
 		#region P_BH_WiseRet_Into_MimushCurrentPizuiimEvent_FinalizationWhen_WithReset_Is_False_TaxPayment
 		/// <summary>

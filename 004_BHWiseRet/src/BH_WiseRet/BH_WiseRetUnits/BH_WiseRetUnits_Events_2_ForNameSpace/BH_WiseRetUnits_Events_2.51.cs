@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         public static bool F_BH_WiseRet_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Is_Any_S_Description_Equlas_SpecificString_InList_Including_ListOfPossibleContainedStrings(bool bH_WiseRetUnits_Events_2_ChkDate, DateTime bH_WiseRetUnits_Events_2_TashlumDate, string bH_WiseRetUnits_Events_2_S_Description, Tlt_BH_MoneySpecificSource bH_WiseRetUnits_Events_2_Lt_MoneySpecificSource, T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet bH_WiseRetUnits_Events_2_OneProgram, T_BH_ListOfOneString bH_WiseRetUnits_Events_2_ListOfPossibleContainedStrings, ref int ref_bH_WiseRetUnits_Events_2_S_Description_UsageIndex)
         {

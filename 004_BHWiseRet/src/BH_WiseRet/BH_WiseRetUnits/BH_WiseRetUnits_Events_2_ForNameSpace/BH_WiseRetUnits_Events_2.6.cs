@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_2
+    internal static partial class BH_WiseRetUnits_Events_2
     {
         public static void P_BH_WiseRet_CalculateUsingTagmulimHonEvent_PreEventCalculatedData_ProgramKayamUsingTagmulimHon_OneProgram(DateTime bH_WiseRetUnits_Events_2_CalculationDate,
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Events_2_Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim,

@@ -13,7 +13,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
         /// <summary>
         /// Applies each program's own specific-program event in list order, one program at a time;

@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hon_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace {
-	internal static class BH_WiseRetUnits_Events_2 {
+	internal static partial class BH_WiseRetUnits_Events_2 {
 		/// <summary>
 		/// Spreads the leftover severance first into the pension program for maximum rezef, then
 		/// over the programs of each combination in the order given by

@@ -7,16 +7,9 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonEnums;
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DateTimeUnits_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_ForProgram;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SpecialCommandsParser_2_ForNameSpace_2;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Utilities;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Utilities.BH_CommonUnits_Utilities_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validity_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
@@ -28,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
     /// Holds the end-of-capitalisation event; the per-entry filling is shared with
     /// BH_WiseRetUnits_Events_1.
     /// </summary>
-    static class BH_WiseRetUnits_Events_2
+    static partial class BH_WiseRetUnits_Events_2
     {
 
 		/// <summary>

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// tax-calculation data, turn continuity-of-pension programs into usage entries and gather tax
     /// to pay. Results are written into the passed-in objects.
     /// </summary>
-    static class BH_WiseRetUnits_Events_3
+    static partial class BH_WiseRetUnits_Events_3
     {
         public static void P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9aHivunKadin_FinalStage(T_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012 bH_WiseRetUnits_Events_3_DetailedPtorRequest,
             T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation bH_WiseRetUnits_Events_3_ListOfOneHivunKizva9aKadinForTaxCalculation,

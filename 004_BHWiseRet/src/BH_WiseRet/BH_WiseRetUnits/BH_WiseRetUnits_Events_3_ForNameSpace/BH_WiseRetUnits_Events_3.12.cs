@@ -20,7 +20,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         /// <summary>
         /// Applies unused exempt capital to future taxable pension payments. The steps are: reset

@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// for using compensation money toward a leaving-work event. Both return true only when every
     /// check they run passes, and report refusals through the ref flags and message.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         // This filter function also handles the updating of the error messagge (for the request or the denial)
         public static bool F_BH_WiseRet_RezefKizva_DivisionUnifyingProgram_ExecuteRequestForMainProgramDivision_IsValidDivisionRequest(bool bH_WiseRetUnits_Events_3_IsAnyUsedAmountInMainProgram, T_BH_DivisionProgram_Instructions bH_WiseRetUnits_Events_3_MainProgram_DivisionProgram_Instructions, double bH_WiseRetUnits_Events_3_Itrat_Pizuiim_Kizva, double bH_WiseRetUnits_Events_3_Itrat_Pizuiim_KupaLoMeshalemetLekizva, ref bool ref_bH_WiseRetUnits_Events_3_PizulRequestWhenNoZviraLeft, ref bool ref_bH_WiseRetUnits_Events_3_TotalDivisionIsZero, ref bool ref_bH_WiseRetUnits_Events_3_AllDivisionInstructionIs100Percent, ref bool ref_bH_WiseRetUnits_Events_3_SpecificPizulRequestWhenNoSpecificZviraLeft, ref bool ref_bH_WiseRetUnits_Events_3_TotalDivisionIs_Not_Zero, ref bool ref_bH_WiseRetUnits_Events_3_RequestFullDivisionWhileAllAmountAreSteelUnUsed, ref String ref_bH_WiseRetUnits_Events_3_PizulRequestWhenNoZviraLeft_ProprtyString)

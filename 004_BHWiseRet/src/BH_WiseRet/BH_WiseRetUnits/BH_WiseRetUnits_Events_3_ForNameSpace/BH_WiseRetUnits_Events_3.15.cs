@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// <summary>
     /// ביחידה זאת מרכזים את המתודות האמתיות 
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         /// <summary>
         /// ל ongoing מדברים על תקצבים נוכחיים 

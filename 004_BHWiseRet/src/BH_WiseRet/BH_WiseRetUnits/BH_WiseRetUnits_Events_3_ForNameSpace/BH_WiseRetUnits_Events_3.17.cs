@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Events_3
+	internal static partial class BH_WiseRetUnits_Events_3
 	{
 		//BH_WiseRet_ConvertHaratahFromRezefKizvaInMimushPrevoiuosPizuiimUndedRezefPizuiim_SingleMaasik_SingleProgram()
 		public static void P_BH_WiseRet_ConvertHaratahFromRezefKizvaInMimushPrevoiuosPizuiimUndedRezefPizuiim_SingleMaasik_SingleProgram(//input:

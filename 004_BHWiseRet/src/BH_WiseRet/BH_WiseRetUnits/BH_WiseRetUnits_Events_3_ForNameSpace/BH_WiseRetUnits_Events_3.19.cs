@@ -27,7 +27,7 @@ using BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         /// <summary>
         /// Works out the annuity withdrawal for one program under a continuing payment event.

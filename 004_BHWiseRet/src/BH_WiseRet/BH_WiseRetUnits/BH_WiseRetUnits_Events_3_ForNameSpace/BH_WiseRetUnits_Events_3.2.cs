@@ -4,7 +4,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_6;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// Entry points that combine the per-program commutation steps from BH_WiseRetUnits_Events_1
     /// and BH_WiseRetUnits_Events_2 into whole-event calculations.
     /// </summary>
-    static class BH_WiseRetUnits_Events_3
+    static partial class BH_WiseRetUnits_Events_3
     {
 
     //================================================================

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// <summary>
     /// Third class of BH_WiseRet event units.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         /// <summary>
         /// Records one program's one-time withdrawal of capital savings on leaving a job: fills the

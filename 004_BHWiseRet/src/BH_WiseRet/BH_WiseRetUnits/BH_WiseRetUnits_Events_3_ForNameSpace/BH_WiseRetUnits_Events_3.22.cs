@@ -1,7 +1,7 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 {
     // Update data in kizva
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         public static void P_BH_WiseRet_Into_SimpleGuiLevel_TagmulimAndKizvaEvent_FinalizationWhen_WithReset_Is_False_SimpleGuiLevelKizvaAndHivun_OneProgram_UpdateAuxiliary(System.DateTime bH_WiseRetUnits_Events_3_NumDt_RequestedDateOfCalculationDate, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_One_SimpleGuiLevelKizvaAndHivun_Kelet ref_BH_WiseRetUnits_Events_3_Final_Program)
         {

@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// <summary>
     /// Splits an event's outstanding tax among its funding sources in the global priority order.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         public static void P_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment_Calculate_CentralDesicion(double bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_Aux_NumDb_TaxOnPizuiimAtCalculationDate, double bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_NumDb_PreliminaryTaxPaymentMezuman, double bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_NumDb_PreliminaryTaxPaymentHadPeamiRequest_B_IsAmountToPayTheTax_ReadOnly, double bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_NumDb_PreliminaryTaxPaymentHadPeamiRequest_TaxCompensation_ReadOnly, Tlt_General_Allowed_NotAllowed bH_WiseRetUnits_Events_3_Allowed_TaxFromSourcesMoreThenItWas_AtStart, T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment_Kelet bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment_AtStart_Kelet, T_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment, T_BH_ListOfOneStringIntegerPair ref_bH_WiseRetUnits_Events_3_GlobalTaxPayment_OrderForTaxPayment)
         {

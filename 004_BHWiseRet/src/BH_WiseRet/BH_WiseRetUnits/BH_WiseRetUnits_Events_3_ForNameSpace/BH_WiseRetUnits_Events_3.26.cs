@@ -23,7 +23,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;							//
 
  namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace {
 
-    internal static class BH_WiseRetUnits_Events_3 {
+    internal static partial class BH_WiseRetUnits_Events_3 {
 
 		
         public static void P_BH_WiseRet_Create_MimushCurrentPizuiimEvent_SourcesTaxPayment_RezefKizva_ProgramKayamUnderRezefPizuiimWithoutRezefKizva

@@ -17,7 +17,7 @@ using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSp
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 
-internal static class BH_WiseRetUnits_Events_3
+internal static partial class BH_WiseRetUnits_Events_3
 {
     /// <summary>
     /// Runs the non-resetting finalization of the event's tax payment on working copies, then

@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// also fixes the family value and the premium-summary selector that go with that kind, so the
     /// two must be kept matched when a method is added or copied.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         //============================================================================================================BaseBackBitua==================
         //============================================================================================================BaseBackBitua==================

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// method appends to the shared source-details list passed in by the caller and keeps no state
     /// of its own.
     /// </summary>
-    static class BH_WiseRetUnits_Events_3
+    static partial class BH_WiseRetUnits_Events_3
     {
         public static void P_BH_WiseRet_Create_CashAction_AllSourcesDetails_FennoVex_ProgramKayam_PensiaProgram_VatikaBahesder_OneProgram(
                                     T_BH_WiseRet_Create_CashAction_FennoVex_SimpleGui_Aux bH_WiseRetUnits_Events_3_Create_CashAction_FennoVex_SimpleGui_Aux,

@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// <summary>
     /// Adds one cash-action source per investment savings fund, in the order of Data.
     /// </summary>
-    static class BH_WiseRetUnits_Events_3
+    static partial class BH_WiseRetUnits_Events_3
     {
         /// <summary>
         /// v1.0

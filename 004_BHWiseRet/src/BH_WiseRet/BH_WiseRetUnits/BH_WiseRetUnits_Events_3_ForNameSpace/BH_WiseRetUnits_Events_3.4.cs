@@ -28,7 +28,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
 
       

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// These are helpers that append one tax-calculation entry per call, each to the list that
     /// matches the kind of payout.
     /// </summary>
-    static class BH_WiseRetUnits_Events_3
+    static partial class BH_WiseRetUnits_Events_3
     {
 
         /// <summary>

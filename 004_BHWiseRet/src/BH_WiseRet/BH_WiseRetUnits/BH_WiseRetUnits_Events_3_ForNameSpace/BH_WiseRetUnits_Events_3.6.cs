@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// entries. There is one method for the 9a ongoing list and one for the 9b list. Each call
     /// appends exactly one slot and may add more entries through the second step.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
         //---------------------------------------------------------------------------------------------------------------
         public static void P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9aShotefet_KizvaAllreadyPayed_OneKizva(Tlt_BH_WiseRest_InstructionEventMajorOption BH_WiseRetUnits_Events_3_InstructionEventMajorOption, DateTime BH_WiseRetUnits_Events_3_CalculationDate, T_BH_NetunimHishuviim_Kelet BH_WiseRetUnits_Events_3_NetunimHishuviim, T_BH_WiseRet_OneKizvaAllreadyPayed BH_WiseRetUnits_Events_3_OneKizvaAllreadyPayed, T_BH_WiseRet_ListOfOneKizva9aShotefetForTaxCalculation ref_BH_WiseRetUnits_Events_3_ListOfOneKizva9aShotefetForTaxCalculation)

@@ -1,8 +1,5 @@
 using System;
 using System.Diagnostics;
-using BH_CommonGUISupportingClasses.BH_GUI_HtmlWritingSupport;
-using BH_CommonGUISupportingClasses.BH_GUIObjects;
-using BH_CommonGUISupportingClasses.BH_GUIObjects.BH_GUIControlEvents_Source_Targets;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -17,14 +14,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_EventParametres;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_RetirementEng;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_10_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_11_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_12_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_5_ForNameSpace;
@@ -48,7 +41,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
     /// <summary>
     /// This wrapper is used when we need to repeat several Event for several pensia products
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_3
+    internal static partial class BH_WiseRetUnits_Events_3
     {
 
 

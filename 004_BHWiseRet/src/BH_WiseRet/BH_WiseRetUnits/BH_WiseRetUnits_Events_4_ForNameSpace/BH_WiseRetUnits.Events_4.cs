@@ -2,7 +2,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {
         //#D
         public static void P_BH_WiseRet_CalculateActualRezefKizva_GlobalRezefKizva_Preparations

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
     /// a sub-option's results, booking the one-time severance payout, and setting which event
     /// groups can be used.
     /// </summary>
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Builds the final cash flow for one sub-option by adding the cash flow from withdrawing

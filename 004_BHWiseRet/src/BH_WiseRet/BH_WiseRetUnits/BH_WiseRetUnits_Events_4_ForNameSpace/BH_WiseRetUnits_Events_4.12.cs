@@ -3,8 +3,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GUI_1;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_TypeConvert;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
@@ -16,19 +14,16 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
  
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Guy_7_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FormNavigation_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Logic_ForNameSpace ;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Logic_3_ForNameSpace;
 
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Events_4 
+	internal static partial class BH_WiseRetUnits_Events_4 
 	{
 #region GUI_RefreshAllEventGroups -- Primary Logic
 /// <summary>

@@ -21,7 +21,7 @@ using BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
       
         public static void P_BH_WiseRet_ConvertHaratahFromRezefKizvaInMimushPrevoiuosPizuiimUndedRezefPizuiim_SingleMaasik(T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva bH_WiseRetUnits_Events_4_SingleMaasik,

@@ -1,12 +1,10 @@
 using System;
 using System.Linq;
 
-using BH_Common.BH_CommonVariablesAndConsts;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_MemoryObjectClass_3_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
@@ -30,7 +28,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_15_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Splits the program at mainProgramIndexInList into a new program appended to the same

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
     /// These event steps build severance tax-payment sources, run per-program pension-withdrawal
     /// totals, and prepare pension-usage data for a current severance withdrawal.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
         //[-78b-] ---------------------------------------------------------------------------------------------------------------------
         public static void P_BH_WiseRet_Create_MimushCurrentPizuiimEvent_SourcesTaxPayment_AccordingTo_TaxOnPizuiimAtCalculationDate

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 	/// amounts to the totals, then build and trim the groups. Each later step reads what the
 	/// earlier ones wrote into the program list.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_4
+	internal static partial class BH_WiseRetUnits_Events_4
 	{
 
 		// Event Utilize Event

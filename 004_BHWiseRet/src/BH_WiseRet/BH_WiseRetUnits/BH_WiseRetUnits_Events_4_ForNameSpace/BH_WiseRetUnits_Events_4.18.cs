@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 	/// Spreads a tax-exempt severance amount over the sources of the current event, and matches a
 	/// new source against zero-balance sources of an original list.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_4
+	internal static partial class BH_WiseRetUnits_Events_4
 	{
 		/// <summary>
 		/// The exempt amount goes to the sources from the last index backwards, and each source

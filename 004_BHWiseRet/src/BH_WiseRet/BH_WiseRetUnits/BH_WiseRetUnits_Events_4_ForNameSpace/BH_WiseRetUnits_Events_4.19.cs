@@ -14,7 +14,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Merges original and new source lists of the same length. Each new source that matches an

@@ -9,7 +9,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace {
-    internal static class BH_WiseRetUnits_Events_4 {       
+    internal static partial class BH_WiseRetUnits_Events_4 {       
 
         /// <summary>
         /// Recalculates every annuity program in both existing-program lists of the event, passing

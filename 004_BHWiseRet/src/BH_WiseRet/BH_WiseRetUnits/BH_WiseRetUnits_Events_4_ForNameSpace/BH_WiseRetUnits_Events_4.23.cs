@@ -23,7 +23,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.B
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
     // Handle Events along all events of work in WiseProgram.    
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Fills one pension-continuity program entry from a single carry-over event: amounts, net

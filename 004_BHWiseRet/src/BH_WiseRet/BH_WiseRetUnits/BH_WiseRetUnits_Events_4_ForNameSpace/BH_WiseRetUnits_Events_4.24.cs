@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
     /// <summary>
     ///  This class is the namespace of the custom library unit
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
             /// <summary>
             /// Gathers the non-entitled payouts and conversions of every active plan into one list,

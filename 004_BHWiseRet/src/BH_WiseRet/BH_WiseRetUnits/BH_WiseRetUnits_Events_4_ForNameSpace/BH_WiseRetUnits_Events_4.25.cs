@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Adds the tax-relevant annuity record of one existing annuity-paying program to the

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
     /// Builds tax-calculation entries for earlier severance funds and spreads a remaining amount
     /// forward across planned dates and items.
     /// </summary>
-    static internal class BH_WiseRetUnits_Events_4
+    static internal partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Adds one tax-calculation entry for every usage of earlier severance funds that is

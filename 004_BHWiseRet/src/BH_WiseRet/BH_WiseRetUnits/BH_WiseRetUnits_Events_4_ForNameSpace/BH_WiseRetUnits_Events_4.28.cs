@@ -25,7 +25,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {
         #region IN_BH_WiseRet_AzivatAvoda_PrepareTaxCalculationData_Prisot_Pizuiim_OneDate_Seperate_ManakimPrusimDetails_WhenRequired_Including_OnlyHon
 

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
     /// Static helpers that prepare prior records and withdrawal details for the engine's events.
     /// Every method writes into objects passed in by the caller and returns nothing.
     /// </summary>
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {    
         /// <summary>
         /// Builds the prior-record entries for the programs touched by previous withdrawal events

@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_4
+    internal static partial class BH_WiseRetUnits_Events_4
     {
         /// <summary>
         /// Builds one annuity entry for the tax calculation per usage in Sorted_Usage that is

@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
     /// Static helpers for the leaving event. Every method works only through the objects passed in
     /// and keeps nothing between calls.
     /// </summary>
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {
          /// <summary>
          /// Adds salary differences and holiday redemption pay to the detailed spread request for

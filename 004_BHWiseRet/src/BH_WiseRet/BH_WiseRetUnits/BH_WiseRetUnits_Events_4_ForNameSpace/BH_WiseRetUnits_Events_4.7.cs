@@ -1,31 +1,20 @@
 using System;
 using System.Windows.Forms;
-using BH_WiseRet.BH_WiseRetEnumsAndConstAndStructs.BH_WiseRetEnumsAndConstAndStructs_3;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_7;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_8;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_LT;
-using BH_WiseRet.BH_WiseRetConst;
-using BH_WiseRet.BH_WiseRetEnumsAndConstAndStructs.BH_WiseRetEnumsAndConstAndStructs_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRet.BH_WiseRetConst;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 
 
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_1;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_2;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_3;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_4;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_5;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_6;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_7;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_8;
-using BH_Common.BH_CommonClassesAndEnums.BH_CommonClassesAndEnums_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -37,14 +26,12 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonEnumsAndConstAndStructs.BH_CommonEnumsAndConstAndStructs_001;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ErrorManager_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_4
+    static partial class BH_WiseRetUnits_Events_4
     {
         #region DLL
 

@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 	/// Helpers for the job-leaving event that copy withdrawals, already-paid pensions and an empty
 	/// severance-usage event into the calculation structures.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_4
+	internal static partial class BH_WiseRetUnits_Events_4
 	{
 		#region CS 4 Simple Gui - TagmulimAndKizvaEvent For AzivatAvoda Event - Put BH_WiseRet_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim Into T_BH_WiseRet_ProgramKayamUsingTagmulimHonEvent
 		/// <summary>

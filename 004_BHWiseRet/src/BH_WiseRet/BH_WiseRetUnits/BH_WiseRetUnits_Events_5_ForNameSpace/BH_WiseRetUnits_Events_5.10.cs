@@ -14,11 +14,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_WiseRetUnits_Events_4_ForNameSpace;
-    using BH_WiseRetUnits_Events_1_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
-    internal static class BH_WiseRetUnits_Events_5
+    internal static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Converts earlier severance withdrawals under continuous pension rights into the target

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
     /// events of a detailed request. They keep no state of their own and write only to the lists,
     /// the detailed request and the ref arguments passed in.
     /// </summary>
-    static class BH_WiseRetUnits_Events_5
+    static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Picks one of two builders in BH_WiseRetUnits_Events_4, based on whether the new list

@@ -29,7 +29,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 	{
 	//_________________________________________________	
-	   internal static class BH_WiseRetUnits_Events_5
+	   internal static partial class BH_WiseRetUnits_Events_5
         {
 	 //__________________________________________________________________________________________
         //  *** Kizwot  ***

@@ -12,7 +12,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_5
+    internal static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Appends tax data for each program of the event to the shared list, in the order of Data.

@@ -20,7 +20,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
                       
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_5
+    static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Prepares the detailed prisa request for one date, splitting the manakim into their

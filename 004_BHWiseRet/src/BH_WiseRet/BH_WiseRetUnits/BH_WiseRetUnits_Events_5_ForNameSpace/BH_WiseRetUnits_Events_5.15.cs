@@ -1,9 +1,10 @@
 using System;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Events_5
+	internal static partial class BH_WiseRetUnits_Events_5
 	{
 		/// <summary>
 		/// Fills the unused exempt capital details. The auxiliary part is always built first,

@@ -7,7 +7,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
     /// <summary>
     /// Holds no fields; it only passes the arguments on.
     /// </summary>
-    static class BH_WiseRetUnits_Events_5
+    static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Runs the goals in a fixed order: inheritance, reserve, miscellaneous. Each result object

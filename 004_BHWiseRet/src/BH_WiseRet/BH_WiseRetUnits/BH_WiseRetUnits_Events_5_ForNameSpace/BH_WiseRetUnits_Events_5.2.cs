@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
-    internal static class BH_WiseRetUnits_Events_5
+    internal static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// <para> </para>

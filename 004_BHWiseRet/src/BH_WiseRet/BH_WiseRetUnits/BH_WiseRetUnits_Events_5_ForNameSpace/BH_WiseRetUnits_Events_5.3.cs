@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
     /// (MimushKerenHishtalmut); the targets are the anona list and the partial-pension list. Each
     /// method adds the sources' usage lines to a tax-calculation list that the caller supplies.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_5
+    internal static partial class BH_WiseRetUnits_Events_5
         {
 
 

@@ -13,7 +13,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 {
-    static internal class BH_WiseRetUnits_Events_5
+    static internal partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Fills the pension (Kizva9aShotefet) tax-calculation list from earlier severance payouts

@@ -17,7 +17,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 {
-  internal static class BH_WiseRetUnits_Events_5
+  internal static partial class BH_WiseRetUnits_Events_5
   {
     /// <summary>
     /// Goes through every Data entry of the given financial-asset withdrawal and hands each entry's

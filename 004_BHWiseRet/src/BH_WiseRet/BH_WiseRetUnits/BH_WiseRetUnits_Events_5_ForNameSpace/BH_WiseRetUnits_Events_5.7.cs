@@ -1,52 +1,25 @@
 using System;
 
-using BH_Common.BH_CommonFileSystemUnits.BH_CommonFileSystemUnits_Basic_0.BH_CommonFileSystemUnits_Basic_0_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_2;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_InterfaceList_2_0;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AccumulatedDouble.BH_CommonUnits_AccumulatedDouble_Build_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AccumulatedDouble.BH_CommonUnits_AccumulatedDouble_Round_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AccumulatedDouble.BH_CommonUnits_AccumulatedDouble_ToString_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Files_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Image;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_InterfaceList_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_InterfaceList_2;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ListOfInterfaceOfList;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ReadingProvidentFundsFile;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Special_0_A_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Special_1_ForNameSpace;
 
-using BH_Common.BH_CommonList.BH_CommonList_Copy;
-using BH_Common.BH_CommonList.BH_CommonList_ItemInTime_0;
-using BH_Common.BH_CommonList.BH_CommonList_Merge0_ForNameSpace.BH_CommonList_Merge0_Second1_ForNameSpace.BH_CommonList_Merge0_Second1_SecondUnits_ForNameSpace;
 
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Agent;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Basic_0;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Basic_1;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Language;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Message;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Units_Kayam_0;
-using BH_Common.BH_CommonVarAndConst.BH_CommonVarAndConst_Values;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -54,25 +27,19 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonCheckpoint.BH_CommonCheckpoint_ForNameSpace;
-using BH_Common.BH_CommonMessage.BH_CommonMessage_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Special_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_a;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_aa;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Ft;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_5
+    static partial class BH_WiseRetUnits_Events_5
     {
         /// <summary>
         /// Appends to the given list (passed by ref) a readable summary of the withdrawals after

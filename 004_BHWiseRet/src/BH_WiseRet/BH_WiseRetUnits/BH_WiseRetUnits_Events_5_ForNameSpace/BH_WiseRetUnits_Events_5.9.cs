@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 
 	// We have mostly functions following.
 
-	internal static class BH_WiseRetUnits_Events_5
+	internal static partial class BH_WiseRetUnits_Events_5
 	{
         // This procedure is a continuouos of the procedure performed at : F_BH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_Calculate_AccordingToCentralDesicionRegardigAllMaasikim_CalculateAmountToHaveHaratah
 

@@ -38,7 +38,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
     /// then call Preparations. So Preparations always sees Zvira already moved into Rezerva, and an
     /// empty Data list skips that loop.
     /// </summary>
-    static class BH_WiseRetUnits_Events_5
+    static partial class BH_WiseRetUnits_Events_5
     {
         //****************************************************
         // P_BH_WiseRet_Events_GUI_RefreshAllEventGroups

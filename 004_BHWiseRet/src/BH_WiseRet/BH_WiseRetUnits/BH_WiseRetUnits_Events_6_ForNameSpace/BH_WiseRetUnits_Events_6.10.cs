@@ -2,7 +2,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_6
+    internal static partial class BH_WiseRetUnits_Events_6
     {
         /// <summary>
         /// Rebuilds the previous-allocation tax data from the existing programmes. The target is

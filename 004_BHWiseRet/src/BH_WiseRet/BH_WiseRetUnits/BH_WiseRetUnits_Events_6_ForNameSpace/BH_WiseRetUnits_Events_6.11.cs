@@ -1,5 +1,5 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace {
-    internal static class BH_WiseRetUnits_Events_6 {
+    internal static partial class BH_WiseRetUnits_Events_6 {
         /// <summary>
         /// This appends at most one date entry to the caller's list, with one item entry per
         /// grouped item. It changes the list passed in and returns nothing.

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 	/// Static entry point for the work-leaving event. It builds the inheritance, reserve and
 	/// miscellaneous results by feeding the same three result objects to a chain of units.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Events_6
+	internal static partial class BH_WiseRetUnits_Events_6
 	{
 		/// <summary>
 		/// The three result objects are passed by reference and filled in place by every unit

@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 	/// hands the real work to the other event units, and then sums the per-plan results into the
 	/// global object.
 	/// </summary>
-	static internal class BH_WiseRetUnits_Events_6
+	static internal partial class BH_WiseRetUnits_Events_6
 		{
 
 		//------------------------------------------------------------------------

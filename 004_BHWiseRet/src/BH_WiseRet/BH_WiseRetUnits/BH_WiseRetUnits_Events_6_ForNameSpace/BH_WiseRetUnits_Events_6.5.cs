@@ -1,18 +1,12 @@
 using System;
 using System.Xml.XPath;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_05_BH_Tree;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonUnits.BH_NameSpace_Formula;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonUnits.BH_NameSpace_HotAccess;
 //###########################################################################################################################################################
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_NameSpace_Template;
-using BH_Common.BH_CommonUnits.BH_NameSpace_CommonParameters;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_08_HandleXML;
 //###########################################################################################################################################################
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;

@@ -26,7 +26,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Events_6
+    internal static partial class BH_WiseRetUnits_Events_6
     {
         /// <summary>
         /// Copies the user's study-fund choice for the given combination and exemption option into

@@ -25,7 +25,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_6
+    static partial class BH_WiseRetUnits_Events_6
     {
 
 

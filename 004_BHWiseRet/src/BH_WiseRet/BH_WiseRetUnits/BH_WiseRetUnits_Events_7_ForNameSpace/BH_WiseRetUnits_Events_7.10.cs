@@ -2,13 +2,10 @@ using System;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Events_7;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonRatesClassesAndTypes.BH_CommonRatesClassesAndTypes_Lt;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -20,10 +17,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dt_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dt_3_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hash_1_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 
@@ -58,7 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
     /// Orchestrates per-item helpers for the event calculations and writes Hebrew explanation lines
     /// to the report. It keeps no state of its own.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_7
+    internal static partial class BH_WiseRetUnits_Events_7
     {
         /// <summary>
         /// Accumulates exempt and taxable figures from pensions already being paid into the

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
     /// Builds the list of exempt-capital figures used after a pension event: one entry for the
     /// calculation date, then one for each later year in the exemption-rate table.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_7
+    internal static partial class BH_WiseRetUnits_Events_7
     {
         #region UsingTagmulimKizva2012Event
 

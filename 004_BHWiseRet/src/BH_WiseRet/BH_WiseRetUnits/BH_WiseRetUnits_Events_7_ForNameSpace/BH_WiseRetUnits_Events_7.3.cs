@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 	using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace;
 	using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_2_ForNameSpace;
 
-	internal static class BH_WiseRetUnits_Events_7
+	internal static partial class BH_WiseRetUnits_Events_7
 	{
 		/// <summary>
 		/// Applies the central commutation decision in the global event to every programme in the

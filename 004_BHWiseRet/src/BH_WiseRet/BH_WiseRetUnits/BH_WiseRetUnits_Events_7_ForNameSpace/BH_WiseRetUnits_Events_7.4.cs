@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_7
+    static partial class BH_WiseRetUnits_Events_7
     {
         /******************************************************/
         /**** BH_WiseRet_RezefKizvaEventForAzivatAvoda_Event_7 ****/

@@ -7,7 +7,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
     /// Steps for the leaving-a-job event. They turn the savings and pension programs into one-time
     /// withdrawals, annuity parts and preliminary tax-exemption request data.
     /// </summary>
-    internal static class BH_WiseRetUnits_Events_7
+    internal static partial class BH_WiseRetUnits_Events_7
     {
         /// <summary>
         /// Runs the whole leaving-a-job calculation in a fixed order. Each step reads what the

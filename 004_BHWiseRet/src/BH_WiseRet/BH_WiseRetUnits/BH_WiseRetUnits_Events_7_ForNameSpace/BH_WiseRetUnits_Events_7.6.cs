@@ -30,7 +30,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace {
-  internal static class BH_WiseRetUnits_Events_7 {
+  internal static partial class BH_WiseRetUnits_Events_7 {
     /// <summary>
     /// Builds the monthly-pension tax data for a work-leaving event. It collects streams from
     /// pension already paid, existing programs, severance use, capital-to-pension conversions,

@@ -31,7 +31,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 {
-    static class BH_WiseRetUnits_Events_7
+    static partial class BH_WiseRetUnits_Events_7
     {
 
         /// <summary>

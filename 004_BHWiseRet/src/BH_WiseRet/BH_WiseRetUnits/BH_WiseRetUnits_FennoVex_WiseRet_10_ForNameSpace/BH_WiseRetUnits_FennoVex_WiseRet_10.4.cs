@@ -25,10 +25,11 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainValidate_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace;
 using System;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_10
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_10
     {
         /// <summary>
         /// Prepares and runs the retirement-and-recalculation work that happens before the main

@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using GALBENO.ExceptionMgr;
-using BH_WiseRet.BH_WiseRetConnectionToSystemData;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
@@ -12,11 +10,6 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_7;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_8;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_10;
-using BH_WiseRetEngine;
-using BH_Common.BH_CommonImplementation.BH_CommonImplementation_0;
-using BH_Common.BH_CommonFileProcessor.BH_CommonFileProcessor_1;
-using BH_Common.BH_CommonFileProcessor.BH_CommonFileProcessor_2;
-using BH_Common.BH_CommonFileProcessor.BH_CommonFileProcessor_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForNameSpace
 {   

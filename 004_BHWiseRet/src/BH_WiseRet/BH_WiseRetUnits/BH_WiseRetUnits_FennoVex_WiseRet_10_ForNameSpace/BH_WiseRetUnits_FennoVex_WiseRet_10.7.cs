@@ -10,7 +10,7 @@ using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_10
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_10
         {
 
         /// <summary>

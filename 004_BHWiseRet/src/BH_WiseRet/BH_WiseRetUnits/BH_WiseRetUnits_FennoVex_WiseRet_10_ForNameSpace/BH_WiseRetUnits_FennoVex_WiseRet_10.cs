@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
     /// writes into the caller's keleti through ref, and the caller is told where to return through
     /// ReturnFormIdentification.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_10
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_10
     {
         // ! Choose which screen is shown - T161 or T161 2023 - and where to return
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteChoosenMaasik(

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
 using BH_Common;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
@@ -28,7 +27,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
       
       public static void P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_Lt_PriorToCalculation_BackwardIncome(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_BackwardIncome_Kelet bH_WiseRetUnits_FennoVex_1_PriorToCalculation_BackwardIncome_Kelet, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_BackwardIncome_Kelet ref_bH_WiseRetUnits_FennoVex_1_Past_BackwardIncome_Kelet) // end of P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_Lt_PriorToCalculation_BackwardIncome

@@ -17,7 +17,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// Returns true only for the two death-and-prepare-only event types; every other event type

@@ -9,7 +9,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// Filters the lump-sum savings list up to 2008 in place against the current insurance and

@@ -18,7 +18,7 @@ using T_BH_ListOfOneDateAmountStringTrio= BH_Common.BH_CommonClassesAndTypes.BH_
 using T_BH_ListOfOneReportLine          = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-  internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+  internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
   {
     /// <summary>
     /// Writes the start-date conclusion. It lists the net present value for each candidate start

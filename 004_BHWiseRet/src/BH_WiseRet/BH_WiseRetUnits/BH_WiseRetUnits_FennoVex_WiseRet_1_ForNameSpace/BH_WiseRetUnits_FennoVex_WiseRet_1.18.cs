@@ -14,7 +14,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         public static void P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_FindBestStartKizvaTiming_DetermineDates_BasicDates(DateTime bH_WiseRetUnits_FennoVex_1_NumDt_RequestedDateOfCalculationDate, T_BH_WiseRet_MainDetailsForExecuteAutoCalculations bH_WiseRetUnits_FennoVex_1_MainDetails, T_BH_ListOfOneDateAmountStringTrio ref_bH_WiseRetUnits_FennoVex_1_ListOfDatesToMakeCalculations)
         {

@@ -15,12 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonList.BH_CommonList_BaseList.BH_CommonList_BaseList_2;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Money_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_String_1_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace;
 

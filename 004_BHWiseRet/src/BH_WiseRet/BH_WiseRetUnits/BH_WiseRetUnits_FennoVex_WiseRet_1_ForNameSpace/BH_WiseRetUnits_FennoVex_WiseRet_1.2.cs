@@ -6,7 +6,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// P_BH_WiseRet_FennoVex_PutData_Into_HakamtNishomRelated_Template_Present_ZvirotPensioniot

@@ -24,7 +24,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_0_ForNameSpace
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
 
 

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
     /// whether a program must be chosen, apply the chosen option, and move withdrawal dates to the
     /// youngest valid date.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         //two
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteManakPrishaMezumanAndKupaMerkazit_PutResultInto_FennoVex_RezefKizva_ProgramSelection_CreateList_OneProgram(

@@ -24,7 +24,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// Lowers the salary total by 0.1 in the current year and in each past year from the

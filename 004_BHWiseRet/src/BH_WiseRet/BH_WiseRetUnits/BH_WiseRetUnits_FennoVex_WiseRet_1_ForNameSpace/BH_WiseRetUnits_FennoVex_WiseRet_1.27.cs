@@ -1,37 +1,33 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Basic;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_1;
-using BH_Common.BH_CommonList.BH_CommonList_2;
-using BH_Common.BH_CommonList.BH_CommonList_3;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using static BH_Common.BH_CommonUnits.BH_Common_Validate_2_ForNameSpace.BH_Common_Validate_2;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         //-------------------------------------------------------------------------------
         public static void P_BH_WiseRet_FennoVex_Lt_UserClassificationChange_Into_Lt_Oved

@@ -1,13 +1,8 @@
 using System;
 
 using BH_Common;
-using BH_Common.BH_CommonTables;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonClassesAndInterfaces;
-using BH_Common.BH_CommonLog;
-using BH_Common.BH_CommonDB_TableSet_0_WithLookUp;
 using BH_Common.BH_CommonList;
-using BH_Common.BH_CommonPeletUnit;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonKeletPeletUnit;
@@ -19,8 +14,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Conversion_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
-using BH_WiseRet.BH_WiseRetKeletPeletUnits;
-using BH_WiseRet.BH_WiseRetKeletPeletClassesAndTypes;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
@@ -34,7 +28,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
 
 
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_20_ForNameSpace;
 
 
 

@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
     /// Copies employee data between the imported tax-form structure and the planner's records:
     /// pensions and commutations in both directions, plus the current employer's details.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// Rebuilds the planner's pension and commutation rows from the imported pre-retirement

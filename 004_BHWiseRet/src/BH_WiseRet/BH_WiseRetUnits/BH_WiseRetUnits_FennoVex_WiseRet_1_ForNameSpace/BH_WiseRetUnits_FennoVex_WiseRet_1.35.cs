@@ -20,7 +20,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// Sets the inheritance demand's present value. The target is first reduced by the future

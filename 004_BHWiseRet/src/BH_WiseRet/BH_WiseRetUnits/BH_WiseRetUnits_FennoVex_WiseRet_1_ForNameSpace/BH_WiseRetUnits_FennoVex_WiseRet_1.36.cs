@@ -13,7 +13,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         /// <summary>
         /// This collects every cash demand into a single list and then sorts it by priority. The

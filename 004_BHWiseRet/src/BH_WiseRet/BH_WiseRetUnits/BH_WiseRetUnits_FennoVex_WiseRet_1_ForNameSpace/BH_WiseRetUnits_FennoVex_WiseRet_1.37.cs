@@ -5,7 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Kelet.BH_CommonKeletPeletClassesAndTypes_Kelet_PartialClasses;
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
@@ -19,7 +18,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
-  static class BH_WiseRetUnits_FennoVex_WiseRet_1
+  static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
   {
     public static void P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_SingleProgram_SingleYear_Calculate_DeltaPidion_Mukeret_BeginTashlumimInThisYear(
       T_BH_KizvaMukeretCalculation_SeifeiMasDetails bH_WiseRetUnits_FennoVex_1_UpdatedPidion_Mukeret_BeginTashlumimInThisYear,

@@ -21,7 +21,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Time_Fns_1_General_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 //Local NameSpaces - end
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {
@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
     /// Static helpers that fill the report containers shown before the main retirement calculation.
     /// Each method writes its results into the object passed as ref_ or through ref parameters.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_1
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
         // BH_WiseRet_FennoVex_Execute_Actual_PutResultInto_FennoVex_PriorToCalculation_PolicyOfUseingNadlan-start
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PutResultInto_FennoVex_PriorToCalculation_PolicyOfUseingNadlan(T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet bH_WiseRetUnits_FennoVex_1_Nadlan_Kelet,

@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 	/// only in the field read and the Hebrew wording, so a change to one usually belongs in all
 	/// four.
 	/// </summary>
-	internal static class BH_WiseRetUnits_FennoVex_WiseRet_1
+	internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
 	{
 		/// <summary>
 		/// Prepare and Execute [Future] Kizvaot And Hivunim - Put Data Into :PtorRequest_Actual Yes Maanakim And Kizva Mezaka

@@ -1,5 +1,3 @@
-using BH_Common.BH_CommonBasicEnums.BH_CommonBasicEnums_AllLists;
-using BH_Common.BH_CommonBasicEnums.BH_CommonBasicEnums_SimpleTypeD;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
@@ -14,46 +12,22 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Nuamad;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_0_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_10_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_11_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_12_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_1_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_2_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_3_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_4_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_5_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_6_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_7_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_8_ForNameSpace;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonZmaneyTakana.BH_CommonZmaneyTakana_10_ForNameSpace;
-using BH_Common.BH_CommonZmaneyTakana.BH_CommonZmaneyTakana_12_ForNameSpace;
-using BH_Common.BH_CommonZmaneyTakana.BH_CommonZmaneyTakana_5_ForNameSpace;
-using BH_Common.BH_CommonZmaneyTakana.BH_CommonZmaneyTakana_7_ForNameSpace;
-using BH_Common.BH_Financial.BH_Financial_0_ForNameSpace;
-using BH_Common.BH_NvHighMath.BH_NvHighMath_A_1_ForNameSpace;
-using BH_Common.BH_NvHighMath.BH_NvHighMath_A_4_ForNameSpace;
-using BH_Common.BH_NvHighMath.BH_NvHighMath_A_7_ForNameSpace;
-using BH_Common.BH_NvHighMath.BH_NvHighMath_BaseMori_2_ForNameSpace;
-using BH_Common.BH_NvHighMath.BH_NvHighMath_BaseMori_5_ForNameSpace;
-using BH_Common.BH_NvHighMath.BH_NvHighMath_BaseMori_7_ForNameSpace;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_10;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_11;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_5;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_6;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_7;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_8;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_9;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace;
@@ -66,7 +40,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using System;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
-    static internal class BH_WiseRetUnits_FennoVex_WiseRet_2
+    static internal partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         /// <summary>
         /// Passes a single study-fund withdrawal event into the experts' data of one program. Only

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
     /// Static helpers for the FennoVex step. Apart from the matching function, each method
     /// returns nothing and works by changing the objects passed in.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         /// <summary>
         /// Finds the entry for the program of the given Tagmulim_KizvaTill1997_2000 item in the

@@ -21,7 +21,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_RezefKizva_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         /// <summary>
         /// This fills the global exemption request from a retiree's ptor request. Each amount is

@@ -26,7 +26,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         public static void P_BH_WiseRet_FennoVex_GoInto_FennoVex_PriorToCalculatio_AllBut_PreliminaryInformation_Actual_SecondaryLeshoniot
             (

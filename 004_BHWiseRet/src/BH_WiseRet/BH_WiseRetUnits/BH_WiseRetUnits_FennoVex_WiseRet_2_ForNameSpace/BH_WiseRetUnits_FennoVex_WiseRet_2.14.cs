@@ -22,7 +22,7 @@ using static BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpac
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
 
         /// <summary>

@@ -1,6 +1,5 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
-    using BH_Common.BH_CommonAllLists.BH_CommonList.BH_CommonList_BaseList;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -11,26 +10,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 	using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-	using BH_Common.BH_CommonKeletPeletTypes.BH_CommonKeletPeletClassesAndTypes_Basic_2;
-	using BH_Common.BH_CommonKeletPeletTypes.BH_CommonKeletPeletClassesAndTypes_Basic_3;
 	using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_0_ForNameSpace;
 	using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 	using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
-	using BH_Common.BH_CommonKeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_5;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Lt;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
+	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 	using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace;
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
@@ -41,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 	/// amounts against the system's own figures, adding one colour-coded report line per checked
 	/// amount.
 	/// </summary>
-	internal static class BH_WiseRetUnits_FennoVex_WiseRet_2
+	internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
 	{
 		/// <summary>
 		/// Finalises the last salary and employer pension allowance according to the employee type

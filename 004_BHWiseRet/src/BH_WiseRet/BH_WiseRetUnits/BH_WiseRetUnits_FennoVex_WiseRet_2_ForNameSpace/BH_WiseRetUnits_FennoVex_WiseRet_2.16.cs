@@ -1,7 +1,6 @@
 using System;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
@@ -9,7 +8,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
-using BH_WizeRet.GuiHanadasSource.GuiCodes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
@@ -37,7 +35,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
     /// correction and import of tax-authority grant records. Every result is written into the
     /// details object passed in rather than returned.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
 
         #region BH_WiseRet_FennoVex_CurrentMaasikDetailsFinalization_Actual_Zone_1_2_33_Related

@@ -1,7 +1,7 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
     //<BH_Level Begin_Level_151: Namespace: BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         //<BH_Level Begin_Level_51: Code block: static class BH_WiseRetUnits_FennoVex_WiseRet_2>
         public static void P_BH_WiseRet_FennoVex_Calculate_PostCalculation_CreatingForecastForFuturePrisha_InKizvaNeto_And_HadPeamiNeto_Inheritance_Amount_And_ReverseMashkantahAmount(

@@ -7,7 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0_Trio;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
@@ -27,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
    /// Builds the tax-spreading option lists, turns the chosen option into calculation settings, and
    /// records the tax-payment views for each source-tax option.
    /// </summary>
-   static class BH_WiseRetUnits_FennoVex_WiseRet_2
+   static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
      {
     public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePtorRequest_PutDataInto_PrisaRequest_Actual_PreparePrisaOptions_WhenPrisaIs_Possible
                         (

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
     /// Copies a client's chosen uses of assets into the calculation structures, and builds the
     /// Hebrew summary text of the possible tax-exempt severance grants.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         /// <summary>
         /// For each entry of the final real-estate list, copies the Usage of the matching original

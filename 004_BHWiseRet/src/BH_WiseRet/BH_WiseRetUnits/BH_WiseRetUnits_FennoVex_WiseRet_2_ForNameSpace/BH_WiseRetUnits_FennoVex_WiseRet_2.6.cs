@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 /// Post-calculation helpers for the retirement withdrawal run. They copy computed annuity details
 /// back into plan records and append lawful-withdrawal records with a readable description.
 /// </summary>
-internal static class BH_WiseRetUnits_FennoVex_WiseRet_2 {
+internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2 {
 	/// <summary>
 	/// Writes the calculated annuity auxiliary data from the event result back into the
 	/// existing-program lists. Both target lists are indexed with the same position, so the Kelet

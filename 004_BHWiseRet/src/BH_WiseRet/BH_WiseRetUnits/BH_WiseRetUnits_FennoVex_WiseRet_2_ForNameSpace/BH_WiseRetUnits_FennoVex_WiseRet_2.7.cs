@@ -2,9 +2,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 {
     #region Using Directives
 
-    using global::System;
-    using global::System.Collections.Generic;
-    using global::System.Linq;
 
     using BH_Common;
     using BH_Common.BH_CommonClassesAndTypes;
@@ -34,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 
 
     // $2_UDTemplatesPublicName$: BH_WiseRetUnits_FennoVex_WiseRet_2
-    static internal class BH_WiseRetUnits_FennoVex_WiseRet_2
+    static internal partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
         // $$ Procedure Zone Specifier: BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PreaprePart_PrevoiuosPizuiim_Not_UnderRezefKizva_SingleType_OneProgram $$
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PreaprePart_PrevoiuosPizuiim_Not_UnderRezefKizva_SingleType_OneProgram(

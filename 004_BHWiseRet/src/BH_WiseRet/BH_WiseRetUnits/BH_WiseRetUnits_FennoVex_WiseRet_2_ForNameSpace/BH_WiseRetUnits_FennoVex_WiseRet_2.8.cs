@@ -5,7 +5,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
     /// dates, the progress text, which calculations are available, and the shared values they all
     /// use.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_2
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2
     {
 
     /// <summary>

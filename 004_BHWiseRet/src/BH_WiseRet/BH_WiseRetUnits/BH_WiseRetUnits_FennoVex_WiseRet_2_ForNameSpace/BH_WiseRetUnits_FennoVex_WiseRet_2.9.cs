@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 {
-	internal static class				BH_WiseRetUnits_FennoVex_WiseRet_2
+	internal static partial class				BH_WiseRetUnits_FennoVex_WiseRet_2
 	{
 
 		#region F_BH_WiseRet_FennoVex_Set_Lt_AllKizvaot_TakeZvirotTill1997_2000_AsKizvaWithKizvaMezaka_AccordingToTlt_BH_OptimizationCharacteristic					~~~~~~~~~~~~~~~~~~

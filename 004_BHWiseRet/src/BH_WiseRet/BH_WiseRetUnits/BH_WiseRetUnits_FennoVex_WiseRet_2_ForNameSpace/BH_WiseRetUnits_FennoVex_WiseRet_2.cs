@@ -29,7 +29,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FormNavigation_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_2 {
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_2 {
 
         /// <summary>
         /// The common future-template fill always runs first. The pension-specific future income is

@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Adds one entry per tax-exempt severance item above the ceiling. Each entry gets the

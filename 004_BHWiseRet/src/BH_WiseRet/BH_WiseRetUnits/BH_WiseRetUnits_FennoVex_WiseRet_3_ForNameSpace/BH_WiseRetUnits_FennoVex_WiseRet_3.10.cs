@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace;
 
 
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
 
         //------------------

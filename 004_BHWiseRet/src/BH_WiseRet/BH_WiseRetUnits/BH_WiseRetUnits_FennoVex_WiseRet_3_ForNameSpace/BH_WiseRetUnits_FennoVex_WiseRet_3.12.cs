@@ -12,7 +12,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Appends one candidate entry per shown KizvaMezaka program to the given list. When more

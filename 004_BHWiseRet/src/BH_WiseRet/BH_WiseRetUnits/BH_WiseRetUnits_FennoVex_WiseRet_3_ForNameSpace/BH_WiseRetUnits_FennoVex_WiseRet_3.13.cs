@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     /// kizvaot and hivunim, and check whether the current maasik needs a special zone. Every method
     /// writes its results into the Kelet or ref arguments it receives.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         // Ignore Spelling: Calc
         #region  Self Defined Units

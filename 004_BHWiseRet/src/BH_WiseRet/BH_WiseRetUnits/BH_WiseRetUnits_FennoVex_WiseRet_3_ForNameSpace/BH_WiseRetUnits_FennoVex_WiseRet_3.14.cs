@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     /// Builds the preliminary-information report lines for severance pay: the regular case and the
     /// special-zone case.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
 
 

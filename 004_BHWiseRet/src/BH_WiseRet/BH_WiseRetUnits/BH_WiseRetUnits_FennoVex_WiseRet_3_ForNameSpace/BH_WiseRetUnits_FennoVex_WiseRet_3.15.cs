@@ -6,7 +6,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     /// This holds the pension projection to age 60 and the capitalized value of the pension gap,
     /// together with its Hebrew step-by-step explanation.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// This fills the derived fields of the passed object in place and builds its explanation

@@ -15,7 +15,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         #region P_BH_WiseRet_FennoVex_Lt_UserClassificationChange_Include_Lt_OvedHeevir_Section_B_Change
         /// <summary>

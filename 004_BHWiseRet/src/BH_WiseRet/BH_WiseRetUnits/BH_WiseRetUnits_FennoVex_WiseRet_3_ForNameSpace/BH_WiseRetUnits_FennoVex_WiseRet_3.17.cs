@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
    /// Fills the employer-report lists of retirement grants. Each method only appends rows and never
    /// clears a list, so the caller must supply empty lists.
    /// </summary>
-   internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+   internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
    {
       /// <summary>
       /// For each pension program, this writes up to two taxable rows and one tax-exempt row. A row

@@ -6,10 +6,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     using BH_Common.BH_CommonKeletPeletClassesAndTypes;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Report_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Kelet_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
     using System;

@@ -17,10 +17,13 @@ using Tlt_BH_IncomeExactType = BH_Common.BH_CommonClassesAndTypes.BH_CommonClass
 using Tlt_BH_PositionInLine = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine;
 using Tlt_BH_Colour = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Colour;
 using Tlt_BH_BulletType = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType;
+using BH_WiseRetClassesAndTypes_1 = BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WizeRetClassesAndTypes_14 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14;
+using BH_WizeRetClassesAndTypes_9 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 	{
-	static class BH_WiseRetUnits_FennoVex_WiseRet_3
+	static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
 		{
 		/// <summary>
 		/// Adds a report section listing extra allowance, pension and rent income included in the

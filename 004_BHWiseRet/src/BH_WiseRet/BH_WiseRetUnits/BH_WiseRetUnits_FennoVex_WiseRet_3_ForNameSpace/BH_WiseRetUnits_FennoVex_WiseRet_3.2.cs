@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
   /// the configured option priorities. Each method here writes its results into the ref and Kelet
   /// arguments instead of returning a value.
   /// </summary>
-  internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+  internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
   {
     /// <summary>
     /// On exit the major option is always 1 and the future-use value is always 0, whichever

@@ -12,7 +12,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         public static void P_BH_WiseRet_CashAction_Preparation_Reduce_NumDb_TotalRequiredCashAmount_FromZvirot_Preliminary_CalculateReducedDemmands_AccordingToPartialDemmands
         (

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
   /// Reconciles exemption-request option lists with their originals and fills default severance
   /// tax-payment choices.
   /// </summary>
-  internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+  internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
   {
 
 

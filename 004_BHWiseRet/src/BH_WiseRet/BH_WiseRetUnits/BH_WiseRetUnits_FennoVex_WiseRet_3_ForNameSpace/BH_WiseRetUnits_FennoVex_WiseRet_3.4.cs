@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     /// Steps that prepare a withdrawal-planning run. They move data between working records and
     /// their Kelet form and hand the calculation itself to BH_WiseRetUnits_FennoVex_WiseRet_2.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// This is used on every run after the first. It refreshes the final tax-payment sources

@@ -12,14 +12,14 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_8;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Fills the calculation record from the main details for the given screen phase. The

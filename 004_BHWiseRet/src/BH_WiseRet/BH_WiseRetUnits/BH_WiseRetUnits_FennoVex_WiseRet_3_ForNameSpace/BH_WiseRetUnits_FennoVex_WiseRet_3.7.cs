@@ -11,41 +11,15 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ActuarialCutShot_CalcAlefErRound_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ActuarialCutShot_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BaseCommonLv0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_CalcDate_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DateAndTime_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ExceptionsHandling_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GregorianTools_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hebrew_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_List_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_List_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_List_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_List_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mashlemet_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mashlemet_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mashlemet_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Pelet_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Pelet_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Pelet_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ReportUnitKelet_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_StringOutput_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_StringOutput_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Zehut_ForNameSpace;
-using BH_CalcAlefAndRound;
-using BH_Mashlemet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_9;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14;
@@ -57,11 +31,10 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace;
-using JetBrains.Annotations;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Applies each inheritance finance entry to the financial asset-realisation entry at the

@@ -16,7 +16,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Builds one expert-info entry for each previous severance program that is not under a

@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     /// calculations use. Each method fills a "Kelet" list, then copies it into its matching list
     /// through BH_WiseRetKeletUnit_2.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         // V0 Crearte November 2018 : take out from Function P_BH_WiseRet_FennoVex_AutoCalculation_Prepare_ToCallPtorOptions
         public static void P_BH_WiseRet_FennoVex_AutoCalculation_Prepare_PtorRequest(Tlt_BH_Bool bH_WiseRetUnits_FennoVex_WiseRet_3_B_IsPtorOnManakim

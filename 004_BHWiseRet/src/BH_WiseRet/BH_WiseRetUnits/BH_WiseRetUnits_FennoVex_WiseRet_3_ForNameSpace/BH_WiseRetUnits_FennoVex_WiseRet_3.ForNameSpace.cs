@@ -1,11 +1,5 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Structs;
-using BH_Common.BH_CommonDatasetEXensions.BH_CommonDatasetEXensions_0;
-using BH_Common.BH_CommonExceptions.BH_CommonExceptions_0;
-using BH_Common.BH_CommonHelper.BH_CommonHelper_0;
-using BH_Common.BH_CommonMessageBoxes.BH_CommonMessageBoxes_0;
-using BH_Common.BH_CommonMessageBoxes.BH_CommonMessageBoxes_1;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
@@ -24,7 +18,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Builds ranked entries for each earlier severance payout that is not under a

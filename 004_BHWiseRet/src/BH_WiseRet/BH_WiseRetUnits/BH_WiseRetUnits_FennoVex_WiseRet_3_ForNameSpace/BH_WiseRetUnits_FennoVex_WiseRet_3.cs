@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
     /// containers in place and hands per-item or per-case work to
     /// BH_WiseRetUnits_FennoVex_WiseRet_2.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_3
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_3
     {
         /// <summary>
         /// Prepares the pre-calculation screens for the given event type and then sets the form to

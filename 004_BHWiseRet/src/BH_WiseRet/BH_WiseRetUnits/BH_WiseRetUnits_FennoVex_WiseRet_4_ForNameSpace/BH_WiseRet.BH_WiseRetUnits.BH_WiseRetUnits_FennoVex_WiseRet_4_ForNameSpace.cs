@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
     /// Builds the future-annual-investment list for all programs of one client. Each insurance,
     /// pensia and kupat gemel program adds its own row up to retirement age.
     /// </summary>
-    internal static class  BH_WiseRetUnits_FennoVex_WiseRet_4
+    internal static partial class  BH_WiseRetUnits_FennoVex_WiseRet_4
         {
         //......................................................................
         /// <summary>

@@ -11,7 +11,7 @@
 
     namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace
     {
-        static class BH_WiseRetUnits_FennoVex_WiseRet_4
+        static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
         {
             #region Unit_NYetFreeze_11111111
 

@@ -12,7 +12,7 @@ using BH_WiseRetClassesAndTypes = BH_WizeRet.BH_WiseRetClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_4
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
     {
         /// <summary>
         /// Trims withdrawal demands so they fit within the available net cash, updates the cash

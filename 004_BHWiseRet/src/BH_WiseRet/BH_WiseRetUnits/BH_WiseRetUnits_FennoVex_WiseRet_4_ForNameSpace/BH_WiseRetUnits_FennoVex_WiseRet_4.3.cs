@@ -1,16 +1,12 @@
 using System;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_Time_3_ForNameSpace;
-
-using BH_WizeRet.BH_WiseRetClasses.BH_WizeRet_17.BH_WizeRetClasses.BH_WiseRet_Data;
 
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_General_1;
+
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
@@ -22,8 +18,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
-using BH_WizeRet.BH_WiseRetUnit.BH_WiseRetUnit_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Basic_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace;
@@ -37,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
     /// requests and per-policy savings to the routines in BH_WiseRetUnits_FennoVex_WiseRet_3 and
     /// BH_WiseRetUnits_FennoVex_WiseRet_2.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_4
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
     {
         /// <summary>
         /// Fills the Tagmulim withdrawal data from the Hon (till 2008) and Kizva (1997-2000)

@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
     /// final split and sort severance withdrawals into their HonAndFinance targets for the tax
     /// calculation.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_4
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
     {
         /// <summary>
         /// Builds the basic financial part of the combined list. It does this by appending, through

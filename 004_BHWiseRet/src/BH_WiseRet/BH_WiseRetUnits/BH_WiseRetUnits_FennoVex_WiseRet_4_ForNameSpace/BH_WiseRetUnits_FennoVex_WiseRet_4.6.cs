@@ -29,7 +29,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace {
-    static class BH_WiseRetUnits_FennoVex_WiseRet_4 {
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_4 {
         public static void P_BH_WiseRet_FennoVex_PutValueInto_Lt_Update_Auxiliary_NumDb_CalculatedKizva_ReadOnly_Into_NumDb_KizvaMegulemetAmount(T_BH_WiseRet_FennoVex_FutureKizvaotAndHivunim_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FennoVex_FutureKizvaotAndHivunim_Kelet) {
             // Only used when the inner distribution of the kizva foris in several programs is required                            
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FennoVex_FutureKizvaotAndHivunim_Kelet.Details.ProgramKayamUsingTagmulimKizva.Data.Count > 0) {

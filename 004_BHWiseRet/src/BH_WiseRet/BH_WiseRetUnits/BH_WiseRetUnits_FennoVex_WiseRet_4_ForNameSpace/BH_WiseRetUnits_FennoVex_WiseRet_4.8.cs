@@ -22,7 +22,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace
 {
-	static class BH_WiseRetUnits_FennoVex_WiseRet_4
+	static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
 	{
         #region 'P_BH_WiseRet_FennoVex_CurrentMaasikNameChange_Actual'
         /// <summary>

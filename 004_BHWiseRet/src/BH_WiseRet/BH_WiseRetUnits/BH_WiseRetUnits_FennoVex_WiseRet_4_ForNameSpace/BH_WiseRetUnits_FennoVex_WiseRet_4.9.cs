@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
     /// Static helpers with no fields. Each method writes only into the objects it is given, so
     /// callers own every result object and must create it before the call.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_4
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
     {
 
 		/// <summary>

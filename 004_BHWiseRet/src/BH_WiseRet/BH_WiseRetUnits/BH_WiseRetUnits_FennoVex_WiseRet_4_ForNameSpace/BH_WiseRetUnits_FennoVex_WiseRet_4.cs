@@ -21,7 +21,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_4
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_4
     {
         /// <summary>
         /// This moves the future annuity and lump-sum program data and the global pension settings

@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
     /// Calculation steps for the retirement event that fill the exemption request, the sources used
     /// to pay tax, and the capital and finance data. All state lives in the objects passed in.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_5
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_5
     {
         #region P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteFutureKizvaotAndHivunim_PutDataInto_PtorRequest_Actual_Yes_MaanakimAndKizvaMezaka
 

@@ -32,7 +32,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
     /// for automatic calculations. None of them keep state; all results go into the objects passed
     /// in.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_5
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_5
     {
         /// <summary>
         /// Updates the final container from the original one, and does so only when the original

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
     /// list for the automatic calculations, and builds the summary report for the requested
     /// spreading of severance-grant tax.
     /// </summary>
-    internal static class BH_WiseRetUnits_FennoVex_WiseRet_5
+    internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_5
     {
         /// <summary>
         /// Adds every program of this insurance type to the shared list, one program at a time, but

@@ -12,6 +12,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameSpace
@@ -21,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
     /// single-item routine in BH_WiseRetUnits_FennoVex_WiseRet_4. An empty list leaves everything
     /// unchanged.
     /// </summary>
-    static class BH_WiseRetUnits_FennoVex_WiseRet_5
+    static partial class BH_WiseRetUnits_FennoVex_WiseRet_5
     { 
      
         public static void P_BH_WiseRet_FennoVex_Calculate_FuturePrisha_Preparation_HonAndFinance_Nadlan(T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PolicyOfUseingNadlan_Kelet bH_WiseRetUnits_FennoVex_5_PolicyOfUseingNadlan, double bH_WiseRetUnits_FennoVex_5_DistanceInYearsUntilFuturePrisha, T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Nadlan_Kelet)

@@ -3,8 +3,6 @@ using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonDepenentClassesAndTypes;
-using BH_Common.BH_CommonEventsClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_Common.BH_CommonUnits;

@@ -9,7 +9,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_10_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonNamesAndCodes.BH_CommonNamesAndCodes_1;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;

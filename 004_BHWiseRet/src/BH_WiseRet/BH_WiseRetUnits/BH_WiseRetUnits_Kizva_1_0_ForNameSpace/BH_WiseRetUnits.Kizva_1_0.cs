@@ -12,19 +12,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DT_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BASE_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_IO_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_IO_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Messages1_0_ForNameSpace;
 
 
 

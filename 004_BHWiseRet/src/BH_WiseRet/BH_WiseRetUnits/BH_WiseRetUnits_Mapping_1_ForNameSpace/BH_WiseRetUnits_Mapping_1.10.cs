@@ -12,7 +12,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Mapping_1
+	internal static partial class BH_WiseRetUnits_Mapping_1
 	{
 		/// <summary>
 		/// Returns the monthly annuity of the first existing program that matches the mapped

@@ -11,7 +11,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Mapping_1
+    static partial class BH_WiseRetUnits_Mapping_1
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Mapping_1
+    static partial class BH_WiseRetUnits_Mapping_1
     {
         /// <summary>
         /// Returns the pension amount that one program contributed through an earlier withdrawal

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
     /// balances after part of a balance is used, the split of used balances by category, the
     /// exemption flag, and the component that holds a sort column.
     /// </summary>
-    internal static class BH_WiseRetUnits_Mapping_1
+    internal static partial class BH_WiseRetUnits_Mapping_1
     {
         /// <summary>
         /// Copies the GUI-level annuity data into the report item, then builds the text forms of

@@ -11,12 +11,11 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1.BH_WiseRetUnits_Mapping_1_KelalimZihuy_0;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
    {
-   static class BH_WiseRetUnits_Mapping_1
+   static partial class BH_WiseRetUnits_Mapping_1
       {
       /// <summary>
       /// Fills the list with one pair per mapping source record, holding the value of the chosen

@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
     /// writes to a copy would be lost. No method checks its input: every numeric field is converted
     /// as it is, and every text field is written on every call.
     /// </summary>
-    internal static class BH_WiseRetUnits_Mapping_1
+    internal static partial class BH_WiseRetUnits_Mapping_1
     {
         /// <summary>
         ///  Part Of P_BH_WiseRet_ActualMapping_PrepareOutput.

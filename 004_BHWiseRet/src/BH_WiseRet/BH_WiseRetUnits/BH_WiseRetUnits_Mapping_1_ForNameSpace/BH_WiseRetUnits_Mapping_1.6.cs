@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
 
     using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
     #endregion
-    internal static class BH_WiseRetUnits_Mapping_1
+    internal static partial class BH_WiseRetUnits_Mapping_1
     {
         /// <summary>
         /// Fills the interest part of the mapping source of an existing program from a

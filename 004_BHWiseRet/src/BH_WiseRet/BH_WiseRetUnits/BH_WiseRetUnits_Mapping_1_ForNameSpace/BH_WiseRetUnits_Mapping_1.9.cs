@@ -3,20 +3,20 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CompanyObjects;
-using BH_Common.BH_CommonTypes;
-using BH_Common.BH_CommonTypes.BH_CommonTypes_CompanyObjects;
-using BH_Common.BH_CommonLibraryGeneral;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRetClassesAndTypes_1 = BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WizeRetClassesAndTypes_5 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRetClassesAndTypes_Lt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
     {
-        internal static class BH_WiseRetUnits_Mapping_1
+        internal static partial class BH_WiseRetUnits_Mapping_1
         {
             /// <summary>
             /// Returns the sum of positive annuity amounts for this program across all earlier

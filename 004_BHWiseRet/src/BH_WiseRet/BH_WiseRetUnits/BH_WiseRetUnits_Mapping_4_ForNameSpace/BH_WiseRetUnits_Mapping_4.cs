@@ -1,9 +1,6 @@
 using System;
 
 using BH_Common;
-using BH_Common.RunMode;
-using BH_Common.BH_CommonFunctions;
-using BH_Common.BH_CommonConstants;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;

@@ -4,22 +4,18 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1; 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DateTime_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Boolen_0_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT; 
 
-using BH_Common.BH_CommonTables.BH_CommonTables_1;
-using BH_Common.BH_CommonTables.BH_CommonTables_LT;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2; 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Boolen_2_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3; 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -31,7 +27,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15;
 
-using BH_WizeRet.BH_WiseRetTables.BH_WiseRetTables_Lt;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_UserKey_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_1_ForNameSpace;

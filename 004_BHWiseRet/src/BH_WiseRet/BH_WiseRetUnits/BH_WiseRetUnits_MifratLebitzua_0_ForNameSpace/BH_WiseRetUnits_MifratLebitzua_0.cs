@@ -1,18 +1,12 @@
 using System;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
-using BH_WiseRet.BH_WiseRetClasses;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
-using BH_Hashvaot.BH_HashvaotClassesAndTypes.BH_HashvaotClassesAndTypes_RemazKodName;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_SelfDefineDState;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_Common.BH_CommonClasses;
-using BH_WiseRet.BH_WiseRetClasses.BH_WiseRetClasses_Pteraot_Or_Mugbelet;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WiseRet.BH_WiseRetProcedures.BH_WiseRetProcedures_ClassesRelated;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_0_ForNameSpace
 {
     /**

@@ -10,7 +10,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
     using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-    internal static class BH_WiseRetUnits_MifratLebitzua_1
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         /// <summary>
         /// Adds one source block to the report: a header, the current dated line, and every later

@@ -19,7 +19,7 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_1
+    static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
                 
 

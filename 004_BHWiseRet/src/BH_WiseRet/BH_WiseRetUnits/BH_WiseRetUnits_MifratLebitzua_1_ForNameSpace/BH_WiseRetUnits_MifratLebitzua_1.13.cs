@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
     /// This class appends action-list items to a list owned by the caller and never removes any.
     /// Each call adds exactly two items, one item or none.
     /// </summary>
-    static class BH_WiseRetUnits_MifratLebitzua_1
+    static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         //Short: --------  P_BH_WiseRet_FillOneItemOfMifratLebitzua_Tozar_TelnofenDira ----------
 

@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
     /// Helpers that turn withdrawn-money descriptions into the enum codes used by the one-time tax
     /// items, and that append annual-return alerts to a list of tax items.
     /// </summary>
-    internal static class BH_WiseRetUnits_MifratLebitzua_1
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
 
         #region 1.  Conversions

@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_1
+    static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_MifratLebitzua_1
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         public static void P_BH_WiseRet_CreateMifratLebitzuaLists_TozarimDetails_Actual_AddAnonot_RikuzTozarimDetails(
             int bH_WiseRetUnits_MifratLebitzua_1_Number,

@@ -15,7 +15,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
    {
-   internal static class BH_WiseRetUnits_MifratLebitzua_1
+   internal static partial class BH_WiseRetUnits_MifratLebitzua_1
       {
       /// <summary>
       /// Appends a colored heading, one descriptive line and one blank line, in that order, to the

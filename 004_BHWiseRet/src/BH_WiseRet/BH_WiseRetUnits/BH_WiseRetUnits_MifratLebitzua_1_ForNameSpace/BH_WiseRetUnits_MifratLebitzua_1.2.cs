@@ -4,9 +4,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 
-using BH_WizeRet.BH_WiseRetTables;
-using BH_WizeRet.BH_WiseRetTables.BH_WizeRetTables_GlobalForWiseRet;
-using BH_WizeRet.BH_WiseRetTables.BH_WizeRetTables_ExcelDocsFromUserGlobal;
 
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -23,7 +20,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_1
+    static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         public static void P_BH_WiseRet_Create_And_FillOneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_MoneyTransfare(
             DateTime BH_WiseRetUnits_MifratLebitzua_1_NumDt_TrnsfareDate,

@@ -20,7 +20,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_C
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
 {
-    static internal class BH_WiseRetUnits_MifratLebitzua_1
+    static internal partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         #region P_BH_WiseRet_CreateMifratLebitzuaLists_Details_ByTozarim_StandartSource_Pensioni_PrepareTextLineOfMaanak
         /// <summary>

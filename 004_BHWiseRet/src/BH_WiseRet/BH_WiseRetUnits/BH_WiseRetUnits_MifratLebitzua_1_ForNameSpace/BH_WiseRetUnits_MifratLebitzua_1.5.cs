@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
 	/// list passed in. Date, amount and explanation are built into a single string, and the money's
 	/// origin goes into a separate source-and-destination record attached to the same line.
 	/// </summary>
-	internal static class BH_WiseRetUnits_MifratLebitzua_1
+	internal static partial class BH_WiseRetUnits_MifratLebitzua_1
 	{
 		/// <summary>
 		/// Severance pay. Only the closing clause of the text depends on where the severance money

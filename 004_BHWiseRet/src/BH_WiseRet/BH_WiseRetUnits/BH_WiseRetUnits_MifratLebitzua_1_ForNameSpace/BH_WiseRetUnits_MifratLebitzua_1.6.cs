@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
     using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
     using System;
 
-    internal static class BH_WiseRetUnits_MifratLebitzua_1
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         /// <summary>
         /// Builds one report line for tax due on a withdrawal or commutation that is not lawful.

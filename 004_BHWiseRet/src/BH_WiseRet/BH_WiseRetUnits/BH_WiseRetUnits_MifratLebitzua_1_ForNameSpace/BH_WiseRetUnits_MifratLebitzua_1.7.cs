@@ -1,7 +1,6 @@
 using System;
 
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2_New;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
@@ -17,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
 
   // class of member: BH_WiseRetUnits_MifratLebitzua_1
 
-  internal static class BH_WiseRetUnits_MifratLebitzua_1
+  internal static partial class BH_WiseRetUnits_MifratLebitzua_1
   {
     //------------
   

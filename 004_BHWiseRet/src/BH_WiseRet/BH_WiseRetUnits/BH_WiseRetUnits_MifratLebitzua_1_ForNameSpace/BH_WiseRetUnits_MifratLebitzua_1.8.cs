@@ -10,7 +10,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
     /// Each method here adds exactly one line to the report list it receives and returns nothing.
     /// Callers decide which alerts or withdrawals produce a line at all.
     /// </summary>
-    static class BH_WiseRetUnits_MifratLebitzua_1
+    static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         /// <summary>
         /// Builds one alert line for the end of a time-limited commutation of a pension. It reports

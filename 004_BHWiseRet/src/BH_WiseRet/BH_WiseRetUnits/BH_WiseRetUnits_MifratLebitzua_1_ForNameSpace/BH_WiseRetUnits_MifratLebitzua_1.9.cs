@@ -7,7 +7,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_0_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    internal static class BH_WiseRetUnits_MifratLebitzua_1///    //Program-Unit7 
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_1///    //Program-Unit7 
     {
         /// <summary>
         /// Appends one execution-plan entry for a 9a pension payment and fills it from the given

@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_MifratLebitzua_1
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_1
     {
         /// <summary>
         /// Appends to the caller's list; entries already on it stay, and a program found there is

@@ -1,5 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_MS;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -19,15 +18,8 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BH_Files_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BH_Lt_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_FilesTrans_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_FormatAndXml_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_FormatAndXml_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_yArchive_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetConstantAndUserMessages.BH_WiseRetConstantAndUserMessages_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -45,19 +37,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_17;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_General_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_General_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_Mifrat_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_Sachar_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_Tik_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_User_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParameters.BH_WiseRetParameters_YearKayam_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetParametersInternal.BH_WiseRetParametersInternal_ForNameSpace;
-using BH_WizeRet.BH_WiseRetObjectsAndTools.BH_WiseRetObjectsAndTools_Objects_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetObjectsAndTools.BH_WiseRetObjectsAndTools_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetObjectsAndTools.BH_WiseRetObjectsAndTools_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetObjectsAndTools.BH_WiseRetObjectsAndTools_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetobjects.BH_WiseRetobjects_2_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace;
@@ -73,7 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     /// tax passes the epsilon test. The list argument collects every item, and the ref flag reports
     /// whether this withdrawal was placed on cash flow.
     /// </summary>
-    internal static class BH_WiseRetUnits_MifratLebitzua_2
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_2
         { //Function
         
         //  --P_BH_WiseRet_FillOneItemOfMifratLebitzua_Tozar_MeshiatHadPeami_SheloKadinRelated_OneDate_OneMeshiha

@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     /// Builds execution-plan line items for one-off tax payments. Each method appends to the list
     /// passed in and never removes or reorders items already there.
     /// </summary>
-    internal static class BH_WiseRetUnits_MifratLebitzua_2
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
         /// <summary>
         /// Adds one tax-payment item for each usage flagged as a one-off tax payment, across all

@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_2
+    static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
 
         /// <summary>

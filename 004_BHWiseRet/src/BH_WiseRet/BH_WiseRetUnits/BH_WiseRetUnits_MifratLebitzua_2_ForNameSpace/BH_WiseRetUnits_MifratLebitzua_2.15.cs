@@ -9,7 +9,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 	using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LO;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;

@@ -19,7 +19,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_2
+    static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
         public static void P_BH_WiseRet_CreateMifratLebitzuaLists_Details_ByTozarim_StandartSource_Pensioni_SheloKadin(bool bH_WiseRetUnits_MifratLebitzua_2_IsComplexGui, Tlt_BH_WiseRest_MifratLebitzua_MasterSubject bH_WiseRetUnits_MifratLebitzua_2_MasterSubject, string bH_WiseRetUnits_MifratLebitzua_2_MasterSubject_String, T_BH_WiseRet_ListOfOneItemOfMifratLebitzua bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua, T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails, T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_2_TozarimDetails)
         {

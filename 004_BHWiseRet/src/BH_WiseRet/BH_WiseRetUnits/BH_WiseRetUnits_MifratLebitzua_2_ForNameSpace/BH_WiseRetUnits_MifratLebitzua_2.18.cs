@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     /// Builds the per-withdrawal detail lines and the single summary entry for withdrawals from an
     /// annuity stream.
     /// </summary>
-    static class BH_WiseRetUnits_MifratLebitzua_2
+    static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
       /// <summary>
       /// Each item adds one detail line per source plan. Every such line is led by a header with

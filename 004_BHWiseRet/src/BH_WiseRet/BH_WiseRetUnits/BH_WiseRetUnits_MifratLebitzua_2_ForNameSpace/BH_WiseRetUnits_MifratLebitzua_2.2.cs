@@ -8,9 +8,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonInternalFunctions;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletDefinitions;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletVariables;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
@@ -42,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
   /// explains a fixed-term annuity and where its money comes from. Neither method changes its
   /// inputs. Both create local placeholder objects and pass them to the shared text builders.
   /// </summary>
-  internal static class BH_WiseRetUnits_MifratLebitzua_2
+  internal static partial class BH_WiseRetUnits_MifratLebitzua_2
   {
   //**************************************************************************************
   //**************************************************************************************

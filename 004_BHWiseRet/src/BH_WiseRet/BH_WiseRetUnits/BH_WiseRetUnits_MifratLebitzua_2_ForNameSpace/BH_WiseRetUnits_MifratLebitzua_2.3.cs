@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     /// Family:                         MifratLebitzua, 
     /// Family Full Definition:         MifratLebitzua -> MifratLebitzua_2
     /// </summary>
-    internal static class BH_WiseRetUnits_MifratLebitzua_2
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
         /// <summary>
         /// Builds the report text for one 9b annuity at a given date: an opening sentence naming

@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     /// Builds the transfer instructions for the implementation plan, moving money into the program
     /// that pays the annuity or kizva. Every method appends to the list passed in by the caller.
     /// </summary>
-    static class BH_WiseRetUnits_MifratLebitzua_2
+    static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
         /// <summary>
         /// Adds one transfer instruction that moves money from a pension program into the program

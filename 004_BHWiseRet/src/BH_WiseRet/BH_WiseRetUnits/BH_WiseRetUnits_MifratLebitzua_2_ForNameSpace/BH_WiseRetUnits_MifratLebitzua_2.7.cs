@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     /// returns nothing. Entries are added in the order their inputs are walked, so reordering loops
     /// or calls reorders the output.
     /// </summary>
-    static class BH_WiseRetUnits_MifratLebitzua_2
+    static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
         //-------------------------------------------------------------------------------------
         public static void P_BH_WiseRet_CreateMifratLebitzuaSource_Pensioni_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_OneDate_OneProgram

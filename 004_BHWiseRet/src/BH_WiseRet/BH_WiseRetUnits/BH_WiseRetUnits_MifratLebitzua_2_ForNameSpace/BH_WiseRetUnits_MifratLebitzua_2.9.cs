@@ -13,7 +13,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_MifratLebitzua_2
+    internal static partial class BH_WiseRetUnits_MifratLebitzua_2
     {
         /// <summary>
         /// Appends up to two items to the caller's list for one one-off withdrawal. First, a

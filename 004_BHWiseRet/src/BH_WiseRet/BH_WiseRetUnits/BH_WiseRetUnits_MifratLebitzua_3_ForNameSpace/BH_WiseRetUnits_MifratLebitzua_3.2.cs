@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpa
 	/// <summary>
 	/// CreateMifratLebitzuaLists_TozarimDetails's Sub Section
 	/// </summary>
-	internal static class BH_WiseRetUnits_MifratLebitzua_3
+	internal static partial class BH_WiseRetUnits_MifratLebitzua_3
 	{
 
 		/// <summary>

@@ -6,7 +6,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpace
 {
-  internal static class BH_WiseRetUnits_MifratLebitzua_3
+  internal static partial class BH_WiseRetUnits_MifratLebitzua_3
   {
     /// <summary>
     /// Builds the execution-list rows for one 9a pension transfer, from a fund that does not pay a

@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpa
     /// sorted into one line list per action type, then written under a main heading and one
     /// sub-heading per non-empty type.
     /// </summary>
-    static class BH_WiseRetUnits_MifratLebitzua_3
+    static partial class BH_WiseRetUnits_MifratLebitzua_3
     {
 
 

@@ -18,7 +18,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_3
+    static partial class BH_WiseRetUnits_MifratLebitzua_3
     {
         /// <summary>
         /// Adds three lines in a fixed order: surplus pay, vacation redemption, then pension

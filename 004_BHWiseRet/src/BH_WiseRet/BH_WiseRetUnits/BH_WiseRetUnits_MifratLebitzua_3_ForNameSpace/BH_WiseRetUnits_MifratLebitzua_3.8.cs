@@ -8,7 +8,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_3
+    static partial class BH_WiseRetUnits_MifratLebitzua_3
     {
         public static void P_BH_WiseRet_CreateMifratLebitzuaLists_TozarimDetails_AddPizuiim(bool bH_WiseRetUnits_MifratLebitzua_3_IsRezefPizuiim, T_BH_WiseRet_ListOfOneItemOfMifratLebitzua bH_WiseRetUnits_MifratLebitzua_3_ListOfOneItemOfMifratLebitzua, T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_3_RikuzTozarimDetails, T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_3_TozarimDetails)
         {

@@ -25,7 +25,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_MifratLebitzua_3
+    static partial class BH_WiseRetUnits_MifratLebitzua_3
     {
      
         /// <summary>

@@ -6,6 +6,10 @@ using BH_Common.BH_CommonClassesAndTypes;
 
 using BH_WiseRet.BH_WiseRetUnits;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_5_ForNameSpace;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_15 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_15;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_6_ForNameSpace
 {

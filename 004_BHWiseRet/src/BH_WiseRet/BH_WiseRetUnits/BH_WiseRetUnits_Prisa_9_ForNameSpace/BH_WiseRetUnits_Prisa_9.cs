@@ -1,32 +1,10 @@
 using System;
 
-using BH_Common.BH_AxisS;
 
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects;
-using BH_Common.BH_AxisS.BH_AxisS_MyDataTables;
-using BH_Common.BH_AxisS.BH_AxisS_Objects;
 
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_10_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_9_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_8_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_7_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_6_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_5_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_4_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_3_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_2_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_1_Default;
-using BH_Common.BH_AxisS.BH_AxisS_ByObjects.BH_AxisS_0_Default;
 
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports;
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports.BH_AxisSImports;
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports.BH_AxisS_RelativeClassImports;
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports.BH_AxisS_StructImports;
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports.BH_AxisS_EnumImports;
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports.BH_AxisS_SimpleTypesImports;
-using BH_Common.BH_AxisS.BH_AxisS_Object_0_Imports.BH_AxisS_ReferencesClassImports;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;

@@ -25,6 +25,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_8_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_9_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_10_ForNameSpace

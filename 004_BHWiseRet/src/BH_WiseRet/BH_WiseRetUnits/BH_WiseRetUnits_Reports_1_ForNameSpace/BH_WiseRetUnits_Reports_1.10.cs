@@ -2,7 +2,6 @@
 
 using System;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_GD;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -14,22 +13,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Const;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_1;
-using BH_Common.BH_CommonList.BH_CommonList_2;
-using BH_Common.BH_CommonList.BH_CommonList_3;
-using BH_Common.BH_CommonList.BH_CommonList_4;
-using BH_Common.BH_CommonList.BH_CommonList_5;
-using BH_Common.BH_CommonList.BH_CommonList_6;
-using BH_Common.BH_CommonList.BH_CommonList_7;
-using BH_Common.BH_CommonList.BH_CommonList_8;
-using BH_Common.BH_CommonList.BH_CommonList_9;
-using BH_Common.BH_CommonList.BH_CommonList_SortList;
-using BH_Common.BH_CommonList.BH_CommonList_Utils;
 
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace.BH_CommonUnits_Time_3;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Time_5_ForNameSpace.BH_CommonUnits_Time_5;
@@ -37,15 +24,13 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_C
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_GD;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClasses_LT;
 
 #endregion // using...
 
@@ -55,7 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     /// Static helpers that append Hebrew report lines for the final results screen; each method
     /// only appends to the list it is given and never clears it.
     /// </summary>
-    static class BH_WiseRetUnits_Reports_1
+    static partial class BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Returns a single Hebrew sentence describing the national-insurance present values

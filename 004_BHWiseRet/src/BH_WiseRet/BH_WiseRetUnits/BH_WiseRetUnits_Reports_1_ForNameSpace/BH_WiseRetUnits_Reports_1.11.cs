@@ -4,26 +4,23 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     {
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_0_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_DateAlefBeth_8_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_5_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_13_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_12_ForNameSpace;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;/*T_BH_List*/
-    using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_17_ForNameSpace;
  
     /// <summary>
     /// Static helpers that append Hebrew text lines to report line lists and copy report data into
     /// output objects. They keep no state of their own.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
         {
         
         #region Syntax_P_BH_WiseRet_FillDetailsAfter_AzivatAvoda_Result_IntoFinalization_DataGolmi_ProgKayam_ComplexGui

@@ -11,7 +11,7 @@ using System;
 
 {
 
- internal static class BH_WiseRetUnits_Reports_1
+ internal static partial class BH_WiseRetUnits_Reports_1
 
 {
     /// <summary>

@@ -5,40 +5,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_One_Person;
-using BH_Common.BH_CommonClassesAndTypes.BH_Interfaces;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Pelet_1;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_01;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_4;
-using BH_Common.BH_CommonList.BH_CommonList_01;
-using BH_Common.BH_CommonList.BH_CommonList_01_Kelet;
-using BH_Common.BH_CommonList.BH_CommonList_01_Pelet_1;
-using BH_Common.BH_CommonList.BH_CommonList_01_Pelet_2;
-using BH_Common.BH_CommonList.BH_CommonList_01_Pelet_3;
-using BH_Common.BH_CommonList.BH_CommonList_01_Pelet_4;
-using BH_Common.BH_CommonList.BH_CommonList_02;
-using BH_Common.BH_CommonList.BH_CommonList_03;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_UnitList;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_02;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1_Sugei_paramaterim_areca;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1_Sugei_paramaterim_tkufot;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1_Sugei_paramaterim_tkufot.BH_WizeRetClassesAndTypes_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1_Sugei_paramaterim_tkufot.BH_WizeRetClassesAndTypes_4;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1_Sugei_paramaterim_tkufot.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1_Sugei_paramaterim_tkufot.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2_Reports;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6_Defaults;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
@@ -57,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     /// financial assets page. Every method appends to the lists it is given and never clears them,
     /// so calling one twice duplicates its lines.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Fills the follow-up actions section for a leaving event where severance continuity was

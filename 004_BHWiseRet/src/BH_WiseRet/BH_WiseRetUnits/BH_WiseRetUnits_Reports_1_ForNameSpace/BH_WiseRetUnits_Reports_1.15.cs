@@ -22,7 +22,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_0_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
     //------------------------------------------------
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
     {
         //------------------------------------------------
         //--------------------------------------------

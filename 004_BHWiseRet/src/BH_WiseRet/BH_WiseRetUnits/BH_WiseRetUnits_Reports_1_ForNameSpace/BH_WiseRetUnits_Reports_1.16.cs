@@ -4,8 +4,6 @@ using System;
 
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_02;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_02_2;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -15,10 +13,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
@@ -27,7 +21,6 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
 
-using BH_Common.BH_CommonKeletPeletMemberChecks.BH_CommonKeletPeletMemberChecks_0;
 
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
@@ -37,7 +30,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 
 
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_LT;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {

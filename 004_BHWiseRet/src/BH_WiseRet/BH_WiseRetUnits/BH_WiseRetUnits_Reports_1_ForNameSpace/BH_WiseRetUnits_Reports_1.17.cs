@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
   {
-  internal static class BH_WiseRetUnits_Reports_1
+  internal static partial class BH_WiseRetUnits_Reports_1
     {
     /// <summary>
     /// Returns true only when at most one severance payer is involved in total. That total is the

@@ -20,7 +20,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_1
+    static partial class BH_WiseRetUnits_Reports_1
     {
         #region Section2_Create
 

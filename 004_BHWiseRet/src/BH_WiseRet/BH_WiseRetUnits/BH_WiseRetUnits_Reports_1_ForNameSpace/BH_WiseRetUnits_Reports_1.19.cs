@@ -8,18 +8,11 @@ using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClasses
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dates_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Files_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Lines_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mezahim_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Words_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Words_1_ForNameSpace;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
-using BH_Common.BH_CommonLogFilesManagementUnits.BH_CommonLogFilesManagementUnits_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -28,7 +21,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class  BH_WiseRetUnits_Reports_1
+    static partial class  BH_WiseRetUnits_Reports_1
 
     {
 

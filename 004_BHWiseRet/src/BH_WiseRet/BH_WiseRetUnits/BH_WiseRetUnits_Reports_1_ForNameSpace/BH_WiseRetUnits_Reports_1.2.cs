@@ -16,7 +16,7 @@ using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_1
+    static partial class BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Fills the opening part of form 161A for a new submission. The form is always marked as

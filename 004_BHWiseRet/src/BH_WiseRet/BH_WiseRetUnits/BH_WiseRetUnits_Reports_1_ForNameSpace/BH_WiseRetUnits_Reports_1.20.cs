@@ -3,23 +3,14 @@ using System;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_SessionData;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_PublicInformationClasses;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ApplicationFile_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DynamicList_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GlobalVars_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GlobalVars_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GlobalVars_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GlobalVars_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GlobalVars_5_ForNameSpace;
 
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
@@ -28,7 +19,7 @@ using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClasses
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
   {
-  internal static class BH_WiseRetUnits_Reports_1
+  internal static partial class BH_WiseRetUnits_Reports_1
     {
 
     /// <summary>

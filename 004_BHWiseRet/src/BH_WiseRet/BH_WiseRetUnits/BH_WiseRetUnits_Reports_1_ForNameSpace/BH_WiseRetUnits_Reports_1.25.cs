@@ -6,12 +6,11 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 
-using BH_WiseRet.BH_WiseRetClasses;
 using BH_WiseRet.BH_WiseRetUnits;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
-using BH_WiseRet.BH_WiseRetDocsReports;
 
-using BH_Common.BH_IndexVirableLenAndOrder_10_ForBH_SOF;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_CommonKeletPeletClassesAndTypes_Lt = BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
 
 
@@ -22,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     ///<summary>   Summary description for BH_WiseRetUnits_ForReports_1_Class.cs .
     ///</summary>
     ///<seealso cref="BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List{T}"/>
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
     {
 
 

@@ -1,17 +1,11 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    using global::BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-    using global::BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
-    using global::BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
-    using global::BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3;
-    using global::BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_4;
-    using global::BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_0_0_ForNameSpace;
 
     /// <summary>
     /// Matches request items against the employee's request rows, and splits a request-row list
     /// into pages of fourteen.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Finds the first row with the same payer type code, the same payer identity and the same

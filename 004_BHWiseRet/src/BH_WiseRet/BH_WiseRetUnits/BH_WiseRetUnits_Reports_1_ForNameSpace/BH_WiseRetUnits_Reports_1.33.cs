@@ -20,7 +20,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.B
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_1
+    static partial class BH_WiseRetUnits_Reports_1
     {
 
 		/// <summary>

@@ -22,7 +22,7 @@ using BH_WiseRetKeletPelet_5 = BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_1
+    static partial class BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Writes the employee-request comment text for a severance-continuity event. The two

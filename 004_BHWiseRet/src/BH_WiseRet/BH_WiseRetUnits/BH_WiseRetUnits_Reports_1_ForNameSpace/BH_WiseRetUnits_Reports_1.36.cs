@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     /// Static builders for the two withholding letters. Each method fills a local line list top to
     /// bottom, so line order is print order, then copies it into the nispah's Data.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
         {
 
         /// <summary>

@@ -20,7 +20,7 @@ using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_1 
+    static partial class BH_WiseRetUnits_Reports_1 
     {
 
 

@@ -1,6 +1,5 @@
 using System;
 
-using BH_Common.BH_CommonClasses;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
@@ -16,18 +15,13 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 using static BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2.BH_CommonKeletPeletClassesAndTypes_2_ForNameSpace.BH_CommonKeletPeletClassesAndTypes_2;
-using static BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.BH_WiseRetUnits_ForNamespace.BH_WizeRetClassesAndTypes_2_AddTfasim;
 using static BH_WiseRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_9.BH_WiseRetKeletPeletClassesAndTypes_9_ForNamespace.BH_WiseRetKeletPeletClassesAndTypes_9;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetObjectUnits;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.BH_CommonClassesAndTypes_Basic_1_ForNamespace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetObjectUnits.BH_WiseRetObjectManager;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1.BH_WiseRetUnits_ForNamespace;
 using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.BH_WizeRetClassesAndTypes_3_ForNameSpace.BH_WizeRetClassesAndTypes_3;
 using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.BH_WizeRetClassesAndTypes_Lt_ForNameSpace.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Builds the cover-letter page as two line lists: the prefix gets the date, addressee

@@ -21,7 +21,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_1
+    static partial class BH_WiseRetUnits_Reports_1
     {
         public static void P_BH_WiseRet_Fill_OneT161A_Section2_TashlumAndZviratZehuiotFromOtherWorks_Pelet (
 

@@ -13,7 +13,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace //BH_WiseRetUnits_Reports_1_ForNameSpace
 {
 	///////////////////////////////////////////////////////
-	internal static class BH_WiseRetUnits_Reports_1 //BH_WiseRetUnits_Reports_1
+	internal static partial class BH_WiseRetUnits_Reports_1 //BH_WiseRetUnits_Reports_1
     {
         /// <summary>
         /// Adds exactly one bulleted line to the summary list at either GUI level. The list must be

@@ -23,7 +23,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_1{
+    internal static partial class BH_WiseRetUnits_Reports_1{
 
         public static void P_BH_WiseRet_CreateReports_161_PreliminaryPart(
 

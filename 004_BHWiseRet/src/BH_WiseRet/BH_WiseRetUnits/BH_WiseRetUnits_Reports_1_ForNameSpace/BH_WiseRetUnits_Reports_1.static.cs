@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     /// report list. Each helper only appends lines and never clears the list, so lines appear in
     /// call order.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_1
+    internal static partial class BH_WiseRetUnits_Reports_1
     {
 
         #region "P_BH_WiseRet_CreateReports_T161_2023_Nispah_Summation_Tax_When_NotRequest_RezefPizuiim_WithTax_IncomeDetails"

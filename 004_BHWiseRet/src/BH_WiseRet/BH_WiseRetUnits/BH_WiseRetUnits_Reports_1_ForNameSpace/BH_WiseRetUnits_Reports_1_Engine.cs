@@ -9,17 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_15;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_18;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_19;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_20;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_21;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_22;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_23;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_24;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_25;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_35;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_36;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
@@ -32,25 +22,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonList.BH_CommonList_Introducer;
 
-    using BH_Common.BH_CommonMessages.BH_ErrorsAndMessages;
 
-    using BH_Common.BH_CommonCollection1.BH_CommonCollection1_1;
 
     using BH_Common.BH_CommonKeletPeletClassesAndTypes;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
-    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_4;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_7;
-    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_9;
-    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_11;
-    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_15;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
     using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_KeletPeletCommon1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_TargetAndConstrain_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
@@ -59,13 +41,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_22;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Arei0;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_17;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_20;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_27;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
 
     internal static partial class BH_WiseRetUnits_Reports_1

@@ -5,7 +5,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
     /// final-results summary text, the severance-continuity line of section 11, and future exempt
     /// grant rows for appendix 5 of Form 161D.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_2
+    internal static partial class BH_WiseRetUnits_Reports_2
     {
         /// <summary>
         /// Appends one sheet per entry in the page list, so the output list grows by

@@ -21,7 +21,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_2
+    static partial class BH_WiseRetUnits_Reports_2
     {
 
         /// <summary>

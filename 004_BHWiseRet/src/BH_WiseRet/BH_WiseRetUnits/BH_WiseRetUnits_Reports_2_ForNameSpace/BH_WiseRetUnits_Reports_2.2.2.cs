@@ -2,24 +2,18 @@ using System.Linq;
 
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_Common.BH_CommonGlobalConstConvert;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonGlobalConstConvert;
 
 
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_1_ForNameSpace.BH_CommonUnits_Prisa_1;
-using static BH_WiseRet.BH_WiseRet_CommonClassesAndTypes.BH_WiseRet_CommonClassesAndTypes_22;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using static BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.BH_WiseRetClassesAndTypes_0_Caller;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;

@@ -12,7 +12,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_2
+    static partial class BH_WiseRetUnits_Reports_2
     {
 
         /// <summary>

@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Reports_2
+	internal static partial class BH_WiseRetUnits_Reports_2
 	{
 		/// <summary>
 		/// Builds the cover page from the client's sex, name and address, then appends its lines to

@@ -13,7 +13,7 @@ using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClasses
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_2
+    internal static partial class BH_WiseRetUnits_Reports_2
     {
         /// <summary>
         /// Adds one appendix entry for each exempt part of each grant whose start date is on or

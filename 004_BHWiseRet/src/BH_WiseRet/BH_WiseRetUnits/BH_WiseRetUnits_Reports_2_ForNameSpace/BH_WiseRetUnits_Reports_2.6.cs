@@ -20,7 +20,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_2
+    static partial class BH_WiseRetUnits_Reports_2
     {
         #region Code Paturim
         #region Zone - 1161D

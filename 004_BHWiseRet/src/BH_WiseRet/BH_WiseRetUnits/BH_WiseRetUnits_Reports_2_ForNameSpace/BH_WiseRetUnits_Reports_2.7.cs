@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 	using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_0_ForNameSpace;
 	using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace;
 
-	internal static class BH_WiseRetUnits_Reports_2
+	internal static partial class BH_WiseRetUnits_Reports_2
 	{
 		/// <summary>
 		/// Writes the additional detail page for one pension: a centred blue header with the case

@@ -11,6 +11,7 @@ using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClasses
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace;
+using BH_CommonClassesAndTypes_Basic_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace //bh:WIZ_For.NameSpace.WizReportsUseCsharp
 {
@@ -19,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace //bh
     /// totals, turns amounts into display text, and applies exemption and rezef pizuiim requests to
     /// the matching entries.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_2
+    internal static partial class BH_WiseRetUnits_Reports_2
     {
         /// <summary>
         /// Builds the main section from the detail list plus the A 10 and A 11 section totals. The

@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
     /// appends lines to the report list it is given, and the caller must pass a list that is not
     /// null, because every append uses the null-forgiving operator and would throw on null.
     /// </summary>
-    static class BH_WiseRetUnits_Reports_3
+    static partial class BH_WiseRetUnits_Reports_3
     {
         //===============================================================================
         //===============================================================================

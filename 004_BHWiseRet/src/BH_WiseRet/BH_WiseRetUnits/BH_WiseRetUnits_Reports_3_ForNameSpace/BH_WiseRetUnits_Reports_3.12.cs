@@ -17,7 +17,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_3
+    internal static partial class BH_WiseRetUnits_Reports_3
     {
         /// <summary>
         /// Stores the required (hayav) minimum amount used with the exempt maximum, both as a

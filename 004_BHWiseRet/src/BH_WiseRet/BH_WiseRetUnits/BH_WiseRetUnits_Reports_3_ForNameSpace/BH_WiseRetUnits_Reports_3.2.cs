@@ -3,20 +3,20 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace {
     using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace.BH_WiseRetUnits_Reports_1;
     using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace.BH_WiseRetUnits_Reports_2;
     using System;
-    using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
-    using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15;
-    using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-    using static BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
-    using static BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
-    using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-    using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-    using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+    using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
+    using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     /// <summary>
     /// Builds tax-form data for leaving work: one payment row for severance above the exempt
     /// ceiling, and the set of forms that are needed.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_3 {
+    internal static partial class BH_WiseRetUnits_Reports_3 {
         // BH_WiseRetUnits_Reports_3_0.bas
         public static void P_BH_WiseRet_CreateOneT161_Section8_TashlumAndZviratZehuiot_Pelet_FromPensioni_KizvaAndKupaLoMeshalemetLekizva_For_PizuiimOverTikra(Tlt_BH_Bool BH_WiseRetUnits_Reports_3_SibatHaprisha_Is_Lt_Mavet, DateTime BH_WiseRetUnits_Reports_3_NumDt_TashlumDate, double BH_WiseRetUnits_Reports_3_NumDb_PizuiimPturimOverTikra, double BH_WiseRetUnits_Reports_3_NumDb_PizuiimPturimOverTikra_NominalPart, double BH_WiseRetUnits_Reports_3_NumDb_ZviraNosefet, string BH_WiseRetUnits_Reports_3_S_MisparPolisaOrHeshbon, TLt_BH_KupatGemelInsurancePensia_Family BH_WiseRetUnits_Reports_3_Family, T_BH_OneMezahehMaavid BH_WiseRetUnits_Reports_3_MezahehProgram, T_BH_ProgramGeneralDetailsForMeshihatKsafim BH_WiseRetUnits_Reports_3_ProgramGeneralDetails, T_BH_OneTkufa_Kelet BH_WiseRetUnits_Reports_3_TkufatHafrasha, T_BH_WiseRet_ListOfOneT161_Section8_TashlumAndZviratZehuiot_Pelet ref_BH_WiseRetUnits_Reports_3_Section8_TashlumAndZviratZehuiot_Manakim) {
             // The first argument is fixed to false, and the payer code depends only on the family,

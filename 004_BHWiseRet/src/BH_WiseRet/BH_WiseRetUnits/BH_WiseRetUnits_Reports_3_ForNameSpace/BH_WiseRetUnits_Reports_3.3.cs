@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
     /// Builds the pages of the advisory report in a fixed order: instruction, first page, then each
     /// optional page whose flag in the Instruction object equals 1.
     /// </summary>
-    static class BH_WiseRetUnits_Reports_3
+    static partial class BH_WiseRetUnits_Reports_3
     {
 
 

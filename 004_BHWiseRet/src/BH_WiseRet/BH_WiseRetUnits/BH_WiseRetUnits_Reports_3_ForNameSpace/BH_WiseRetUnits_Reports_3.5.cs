@@ -18,7 +18,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_3
+    internal static partial class BH_WiseRetUnits_Reports_3
     {
         /// <summary>
         /// Appends one section 4.3 row for each planned pension instruction flagged as 9a with a

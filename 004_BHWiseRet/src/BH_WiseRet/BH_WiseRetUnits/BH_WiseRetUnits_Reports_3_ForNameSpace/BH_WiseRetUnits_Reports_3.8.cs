@@ -31,7 +31,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 {
-internal static class BH_WiseRetUnits_Reports_3
+internal static partial class BH_WiseRetUnits_Reports_3
 {
 
 /// <summary>

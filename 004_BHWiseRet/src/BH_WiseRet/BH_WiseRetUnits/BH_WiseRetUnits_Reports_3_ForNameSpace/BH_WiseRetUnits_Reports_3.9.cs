@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 {
 
 
-    internal static class BH_WiseRetUnits_Reports_3
+    internal static partial class BH_WiseRetUnits_Reports_3
     {
 
 

@@ -1,7 +1,4 @@
 using System;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_Masach;
-using BH_Common.BH_CommonAllMyStaticClasses;
-using BH_Common.BH_CommonAllMyStaticClasses.BH_CommonAllMyStaticClasses_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -12,31 +9,18 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Combined_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Charts_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Evaluations_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Global_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Tables_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Global_GeneralForEvaluations_ForNameSpace;
-using BH_WizeRet.BH_WiseRetGraphicClassesAndTypes;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Tables_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Charts_4_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Global_GeneralForEvaluations_SpecificCalc_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Common_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Global_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_3
+    internal static partial class BH_WiseRetUnits_Reports_3
     {
         public static void P_BH_WiseRet_CreateReports_161_TashlumAndZviratZehuiot_Manakim_Pizuiim_Mezuman
             (Tlt_BH_Bool bH_WiseRetUnits_Reports_3_SibatHaprisha_Is_Lt_Mavet, T_BH_OneMezahehMaavid bH_WiseRetUnits_Reports_3_MezahehMaavid,

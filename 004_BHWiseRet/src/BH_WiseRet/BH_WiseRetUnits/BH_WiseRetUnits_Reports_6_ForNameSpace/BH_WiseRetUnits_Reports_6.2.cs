@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using BH_Common;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_9_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_1_ForNameSpace;
@@ -13,7 +12,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_IncomeTax_6_ForNameSpace.BH
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
 {
-    static class BH_WiseRetUnits_Reports_6
+    static partial class BH_WiseRetUnits_Reports_6
     {
         /// <summary>
         /// This fills the section-3 request list, one row per pension program carrying an amount

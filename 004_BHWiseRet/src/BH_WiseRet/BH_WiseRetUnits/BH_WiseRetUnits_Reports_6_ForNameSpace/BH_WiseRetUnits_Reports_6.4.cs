@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
     /// Builds the severance-payment, employer-deposit and liable-deposit sections of the 2023
     /// report, and the appendices that hold the full details behind each section.
     /// </summary>
-    internal static class BH_WiseRetUnits_Reports_6
+    internal static partial class BH_WiseRetUnits_Reports_6
     {
         /// <summary>
         /// Fills the section on employer deposits from one of two sources and then builds its

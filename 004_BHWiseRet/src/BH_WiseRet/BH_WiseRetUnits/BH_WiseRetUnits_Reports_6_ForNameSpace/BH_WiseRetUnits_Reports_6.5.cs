@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
 	/// <summary>
 	/// All Vars Are Named Using the standard format: Type(Lt/St/Num/Dt/...)_Usage(ReadOnly/ReadWrite/Pelet/...)_Name
 	/// </summary>
-	internal static class BH_WiseRetUnits_Reports_6
+	internal static partial class BH_WiseRetUnits_Reports_6
 	{
 		/// <summary>
 		/// Fills section A12: flags whether the pension-eligible severance is within the ceiling

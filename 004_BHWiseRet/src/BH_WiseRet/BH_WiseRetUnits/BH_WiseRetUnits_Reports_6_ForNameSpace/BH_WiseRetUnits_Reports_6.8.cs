@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Reports_6
+    internal static partial class BH_WiseRetUnits_Reports_6
     {
         /// <summary>
         /// Fills the Section 2.4 source details from the settled employers other than the chosen

@@ -37,6 +37,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace ;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace ;
 
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace ;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0;
 
 
 

@@ -1,3 +1,4 @@
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_8_ForNameSpace
 {
     using System;

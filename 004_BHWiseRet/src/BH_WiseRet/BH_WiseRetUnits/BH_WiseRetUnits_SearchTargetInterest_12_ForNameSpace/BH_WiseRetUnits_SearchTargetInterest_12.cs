@@ -1,3 +1,4 @@
+using BH_WiseRet_MainEvents_UntilStopFlag_ForNameSpace = BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_UntilStopFlag_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SearchTargetInterest_12_ForNameSpace
 {
     using System;

@@ -10,7 +10,6 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_8_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_11_ForNameSpace;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_main;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;

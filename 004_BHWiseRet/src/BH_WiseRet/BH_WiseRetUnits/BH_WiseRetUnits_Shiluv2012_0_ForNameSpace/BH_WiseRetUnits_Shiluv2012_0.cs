@@ -2,8 +2,8 @@ using System;
 using BH_Common;
 using BH_WizeRet;
 
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
 
 

@@ -4,6 +4,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_Tax_0_ForNameSpace;
 using System;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_1_0_ForNameSpace
 {

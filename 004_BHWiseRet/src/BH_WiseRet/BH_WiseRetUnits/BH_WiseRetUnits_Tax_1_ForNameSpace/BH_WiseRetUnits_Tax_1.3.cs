@@ -17,14 +17,11 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1b;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 
-using BH_Common.BH_CommonConsts.BH_CommonConsts_3;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2_Comparer;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
@@ -35,17 +32,12 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_5_ForNameSpace;
-using BH_Common.BH_CommonConsts.BH_CommonConsts_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_3_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_LT;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Ravak_0_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Ravak_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Tax_1
+    internal static partial class BH_WiseRetUnits_Tax_1
     {
         /// <summary>
         /// Merges the old-age pension amounts of both spouses into one yearly list and loads it

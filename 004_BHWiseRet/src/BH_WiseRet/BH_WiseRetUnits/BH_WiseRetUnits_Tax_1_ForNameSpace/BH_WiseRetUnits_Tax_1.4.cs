@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
     /// Tax-step helpers that turn dated payout data into yearly rows of the cash-flow table. They
     /// change the table passed in and return nothing.
     /// </summary>
-    static class BH_WiseRetUnits_Tax_1
+    static partial class BH_WiseRetUnits_Tax_1
     {
 
         /// <summary>

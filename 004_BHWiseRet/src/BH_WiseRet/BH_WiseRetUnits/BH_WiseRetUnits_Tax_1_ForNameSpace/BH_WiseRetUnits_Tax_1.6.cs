@@ -3,8 +3,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_T;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_U;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
@@ -19,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
     /// Turns pension events into dated income entries and loads them into the yearly cash-flow
     /// table passed in by the caller. Both methods only add to that table; they never clear it.
     /// </summary>
-    static class BH_WiseRetUnits_Tax_1
+    static partial class BH_WiseRetUnits_Tax_1
         {
         /// <summary>
         /// Loads early withdrawals made while still employed. For each record, the periodic amounts

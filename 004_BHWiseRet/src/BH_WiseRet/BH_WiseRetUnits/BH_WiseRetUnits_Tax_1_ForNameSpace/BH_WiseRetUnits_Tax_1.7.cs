@@ -14,7 +14,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Tax_1
+    internal static partial class BH_WiseRetUnits_Tax_1
     {
         #region BH_WiseRet_AzivatAvodaEventTaxCalculation_Functions
 

@@ -6,7 +6,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
     /// series and loads them into the cash-flow table. Each series is built per payment and then
     /// merged across payments.
     /// </summary>
-    static class BH_WiseRetUnits_Tax_1
+    static partial class BH_WiseRetUnits_Tax_1
     {
         /// <summary>
         /// Does nothing unless the severance block is active. Each entry in Data is one payment

@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
     /// <summary>
     /// Tax preparation units for redemptions made under a pension annuity sequence.
     /// </summary>
-    internal static class BH_WiseRetUnits_Tax_1
+    internal static partial class BH_WiseRetUnits_Tax_1
         {
         #region L_None
 

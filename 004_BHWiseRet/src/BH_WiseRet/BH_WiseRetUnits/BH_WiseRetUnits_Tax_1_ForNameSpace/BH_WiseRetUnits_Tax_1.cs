@@ -10,6 +10,9 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Zkifa_6_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_5 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
 {

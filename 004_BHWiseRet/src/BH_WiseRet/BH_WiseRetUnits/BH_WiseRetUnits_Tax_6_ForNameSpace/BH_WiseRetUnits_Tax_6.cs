@@ -10,7 +10,6 @@ using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WiseRet.BH_WiseRetUnits;
 
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_PrintAndPdf_1_ForNamespace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_6_ForNameSpace
 {
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace;

@@ -6,7 +6,6 @@ using System.IO.Compression;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_T;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -56,7 +55,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Date validations for the employee-leaving form. Each method adds its error to the ErrorData
     /// object it receives rather than returning a result.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         #region R-F-1492       P_BH_WiseRet_Validate_OnePresentTaasukaAndMaasik_When_Tofes161Metaken
 

@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 	/// last employer of that continuity chain, and writes the Hebrew explanation lines into the
 	/// caller's list.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Validtae_1
+	internal static partial class BH_WiseRetUnits_Validtae_1
 	{
 		/// <summary>
 		/// Results come back only through side effects: the ref problem flag and lines added to the

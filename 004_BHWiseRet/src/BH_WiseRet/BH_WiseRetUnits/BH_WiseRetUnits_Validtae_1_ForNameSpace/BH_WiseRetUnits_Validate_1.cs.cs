@@ -16,7 +16,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
 
         #region Rezef Kizva

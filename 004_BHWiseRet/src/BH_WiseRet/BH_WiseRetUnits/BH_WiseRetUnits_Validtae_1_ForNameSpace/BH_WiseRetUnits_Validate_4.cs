@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     {
     #region Internal Static Class BH_WiseRetUnits_Validtae_1
 
-    internal static class
+    internal static partial class
         BH_WiseRetUnits_Validtae_1
         {
 

@@ -12,40 +12,24 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonConst.BH_CommonConst_Basic_1;
-using BH_Common.BH_CommonConst.BH_CommonConst_Basic_0;
-using BH_Common.BH_CommonConst.BH_CommonConst_Basic_2;
-using BH_Common_Engine;
 
-using BH_Common.BH_CommonDebugAndTrace.BH_CommonDebugAndTrace_1;
-using BH_Common.BH_CommonDebugAndTrace.BH_CommonDebugAndTrace_4;
 
-using BH_Common.BH_CommonLinqExtensions;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
-using BH_Common.BH_CommonStrings.BH_CommonStrings_1;
-using BH_Common.MiscUnits.BH_Common_RandomUnits.BH_Common_RandomUnits_Base_1;
 
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetExtentions;
 using BH_WizeRet.BH_WiseRetConst;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.Base;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_Common_Engine.BH_CommonUnits.BH_CommonUnits_ExtractPutYearsMonthsDaysHH_SS_XXXX.BH_CommonUnits_PutYearsMonthsDaysHH_SS_XXXX;
-using BH_Common_Engine.Base;
 
-using BH_WiseRetEngine.BH_WiseRetUnits.BH_Common_Engine_Units;
-using BH_Common_Engine.BH_CommonUnits.BH_CommonUnits_IssurNumber_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Runs four independent checks, so one call can add several errors to the error data.

@@ -37,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation steps for the job-exit event when a forecast of a future exit is requested. Each
     /// step only adds errors to the caller's error data and never throws on a failed check.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Runs two checks in order. First, the stop date of the chosen job-exit entry must equal

@@ -16,7 +16,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the future retirement prediction choice for a job-leaving event. It never

@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// exists. It has no fields, so each call works only on its arguments and on the locals it
     /// creates.
     /// </summary>
-    static internal class BH_WiseRetUnits_Validtae_1
+    static internal partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Gathers the wizard's answers for the candidate's existing plans, then validates and

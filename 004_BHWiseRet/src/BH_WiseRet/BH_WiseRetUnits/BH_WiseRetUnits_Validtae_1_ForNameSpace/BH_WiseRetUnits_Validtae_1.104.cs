@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Static report-instruction validators; each one appends messages to the T_BH_ErrorData passed
     /// in and never clears what is already there.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// The following validation method produces error messages according to the validation rules.

@@ -25,7 +25,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// This method validates a request to set one interest rate for profit-sharing financial

@@ -1,17 +1,8 @@
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonList.BH_CommonList_Error;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_02_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_03_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Unsorted;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_04_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes___ErrorExecution_05_Lt_1;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_Prisha_1;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_01_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1___Error_1_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 
 
@@ -39,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// here returns a value or throws on a failed rule. A failure is only recorded, so the caller
     /// decides what to do with the collected errors.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks that each "of what" selector can be satisfied by the employer's program list. The

@@ -15,7 +15,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Purpose: cross-checks the Haratah choice against the pension (Kizva) choice for one item

@@ -5,28 +5,18 @@ using BH_Common.BH_CommonUnits;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetConst;
 using BH_WizeRet.BH_WiseRetUnits;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1; 
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1; 
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_FormattedStringForErrorMessages_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_FormattedStringForErrorMessages_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_4_ForNameSpace; 
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_6_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_FromBHCalculate_0_ForNameSpace;
-using BH_Common.BH_CommonConstants;
-using BH_Common.BH_CommonUnits.Pragot_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_2_ForNameSpace;
-using bH_WiseRet_Engine; 
-using BH_WiseRet.BH_WiseRetSqlDbUnits.Sql_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace; 
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_0_ForNameSpace; 
-using BH_Common.BH_CommonUnits.bH_CommonUnits_ExtractInfo_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_HazuotMulZahar_0_ForNameSpace; 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetSqlDbUnits.Sql_2_ForNameSpace; 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace 
 { 
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         #region Validate Mimush Prevoiuos Pizuiim under rezef kizva - Main haratah  
         /// <summary>

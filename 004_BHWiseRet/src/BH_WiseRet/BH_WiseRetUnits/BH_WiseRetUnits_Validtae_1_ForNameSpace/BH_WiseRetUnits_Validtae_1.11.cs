@@ -10,20 +10,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonConst.BH_CommonConst_0;
     using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-    using BH_Common.BH_CommonLoggingSystems.Void;
-    using BH_Common.BH_CommonTextFiles;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1.Who_Call_BH_CommonUnits_Validate_1;
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
     using BH_WiseRet.BH_WiseRetClassesAndTypes;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
     using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0;
 
     #endregion using
 
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
 
         /// <summary>

@@ -23,7 +23,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace {
-	static class BH_WiseRetUnits_Validtae_1 {
+	static partial class BH_WiseRetUnits_Validtae_1 {
 		public static void P_BH_WiseRet_ValidaeMislaka_PriorTo_CreateHakamatMuamadTemplateFromMislakaData_NishomData_YeshutLakoachFound(Tlt_BH_UserDef_UserInstructuonForMislaka_ErrorLevelForDisplay bH_WiseRetUnits_Mislaka_1_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay, T_BH_Mislaka_Mimshak bH_WiseRetUnits_Mislaka_1_Mimshak, T_BH_ErrorData ref_bH_WiseRetUnits_Mislaka_1_ErrorData, T_BH_Mislaka_YeshutLakoach ref_bH_WiseRetUnits_Mislaka_1_YeshutLakoach_ToBeUsed) {
 			var isYeshutLakoachFound = new bool();
 			var errorLines = new T_BH_ListOfOneString();

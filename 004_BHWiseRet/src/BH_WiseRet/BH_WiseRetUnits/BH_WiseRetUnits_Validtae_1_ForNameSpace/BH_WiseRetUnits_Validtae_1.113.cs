@@ -6,7 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
   /// defaults are set. It also holds the check for loading original programs for former-employer
   /// severance.
   /// </summary>
-  internal static class BH_WiseRetUnits_Validtae_1
+  internal static partial class BH_WiseRetUnits_Validtae_1
   {
   public static void P_BH_WiseRet_ValidaeMislaka_PriorTo_SetManufacturerDefault_Present_ProgramKayam_FromOneXmlFile_FromOneYeshutYatzran_FromOneMuzar_FromPnePolisa_MaslulBituach(
     Int32 bH_WiseRetUnits_Mislaka_1_KOD_MEZAHE_YATZRAN,

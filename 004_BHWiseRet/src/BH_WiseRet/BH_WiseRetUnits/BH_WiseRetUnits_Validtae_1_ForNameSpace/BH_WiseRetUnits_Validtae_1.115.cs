@@ -4,17 +4,12 @@ using System.Windows;
 using System.Windows.Controls;
 using BH_WizeRet.BH_WiseRetConst;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_Abstract_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Validate_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_Dov_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_PensiaPassword__UnitTest_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -29,7 +24,7 @@ using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-  static class BH_WiseRetUnits_Validtae_1
+  static partial class BH_WiseRetUnits_Validtae_1
   {
     /// <summary>
     /// Appends explanation lines to the caller's list and sets NumDb_AbsoluteMaxValue on the amount

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// only appends to the shared error data through BH_CommonUnits_Validate_3 and never throws or
     /// returns a result, so callers read the outcome from the error data they passed in.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
 
         /// <summary>

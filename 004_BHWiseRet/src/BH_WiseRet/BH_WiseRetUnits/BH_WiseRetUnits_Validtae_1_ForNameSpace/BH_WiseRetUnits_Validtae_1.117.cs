@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         static public void P_BH_WiseRet_Validate_UsingTagmulimKizvaMeshihaHadPeamitDef_PostCalculation_ChkActualAmountHadPeami_Vs_MaximuumHadPeami
             (bool bH_WiseRetUnits_Validtae_1_IsItemInList,

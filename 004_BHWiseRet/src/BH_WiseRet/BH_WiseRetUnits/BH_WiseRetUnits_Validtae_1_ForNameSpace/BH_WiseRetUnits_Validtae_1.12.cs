@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
     using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         public static void P_BH_WiseRet_Validate_SortedMisraHelkit_CurrentMisraHelkit (string bH_WiseRetUnits_Validtae_1_TkufotHalatMisraHelkitInWhatSuffix,
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_1_Additional_ListOfPropertyFullErrorWizardDetails_UpperLevel,

@@ -36,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// error to the ErrorData it is given and never throws for invalid values, so callers can run
     /// several checks and gather every problem.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         #region public static void P_BH_WiseRet_Validate_internetVersion_Actual_Lt_IsPredictionOfFuturePrisha(DateTime bH_WiseRetUnits_Validtae_1_CalculationDate, DateTime bH_WiseRetUnits_Validtae_1_InternetVersion_PrishaDate_NumDt_Date, Tlt_BH_WiseRet_IsPredictionOfFuturePrisha bH_WiseRetUnits_Validtae_1_InternetVersion_Lt_IsPredictionOfFuturePrisha, T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_IsPredictionOfFuturePrisha, T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_PrishaDate, T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
         /// <summary>

@@ -8,7 +8,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// continuity; every step appends Hebrew error text to the shared error data instead of
     /// throwing.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         //BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim
         public static void P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual_OverlappingItemsWithSameMezahehMaavid

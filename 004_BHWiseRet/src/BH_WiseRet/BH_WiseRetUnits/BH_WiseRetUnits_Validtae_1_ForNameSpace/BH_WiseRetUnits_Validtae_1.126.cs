@@ -10,7 +10,6 @@ using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 
-using BH_Common.BH_CommonList.BH_CommonList_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
@@ -27,7 +26,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
 
         public static void P_BH_Validate_OneKizvaMeshulemet_HivunKizvaInPast_TkufatHivunWhenLetkufaMugbelet

@@ -1,7 +1,5 @@
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 
@@ -26,7 +24,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Prepares the additional property used to validate the birth date on the main-details

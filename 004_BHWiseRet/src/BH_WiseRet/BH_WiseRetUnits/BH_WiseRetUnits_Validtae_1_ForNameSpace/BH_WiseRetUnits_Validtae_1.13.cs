@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
     
 //========================================================================================================================================
-        internal static class BH_WiseRetUnits_Validtae_1
+        internal static partial class BH_WiseRetUnits_Validtae_1
         {
 //========================================================================================================================================
 // Business-Logics Project: BH_WiseRet

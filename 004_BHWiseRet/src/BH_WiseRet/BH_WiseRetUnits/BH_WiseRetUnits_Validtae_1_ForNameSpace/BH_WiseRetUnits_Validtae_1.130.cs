@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         /// Validation of commutation requests on a single payment item. It only adds entries to the
         /// error data it receives and returns nothing.
         /// </summary>
-        internal static class BH_WiseRetUnits_Validtae_1
+        internal static partial class BH_WiseRetUnits_Validtae_1
         {
               /// <summary>
               /// Checks one commutation item of one program. It adds at most one error entry when

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation steps for the retirement calculation input. Each method adds its findings to the
     /// shared error data passed in and returns nothing. Callers inspect that error data afterwards.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the tax-deduction transfer date. With a deduction, the date must lie between the

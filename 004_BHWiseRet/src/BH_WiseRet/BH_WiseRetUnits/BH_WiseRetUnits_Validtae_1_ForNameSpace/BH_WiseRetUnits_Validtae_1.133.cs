@@ -6,13 +6,9 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_main_temp;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_ENM.BH_WiseRetClassesAndTypes_ENM_WiseRetHivun_ForNameSpace;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LL;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LP;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -23,61 +19,24 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ENM.BH_CommonClassesAndTypes_ENM_Common_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ENM.BH_CommonClassesAndTypes_ENM_ErrorWizardFields_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_DBRiva_0;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicPerson_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicPerson_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicPerson_4 ; 
 
 
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_Sugim_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_Pelet_0_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_KeletPelet_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dt_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Num_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ControlDisplayPrisha_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Dt_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Sys_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Control_DropDownListEmptyOptionForAnyDropDownList_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Control_DropDownList_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicPerson_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SugimMecutzar_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_11_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace; 
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace; 
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicPerson_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicPRoperty_12_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_ToStr_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_MashTav_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_MashTavHeader_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Str_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_ForErrorWizard;
-using BH_Common.BH_CommonList.BH_CommonList_WholeErrorWizard;
-using BH_Common.BH_CommonList.BH_CommonList_SugimMecutzar_1;
-using BH_Common.BH_CommonList.BH_CommonList_BasicPerson_4 ; 
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_KeletClassesAndTypes;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Control_DropDownListEmptyOptionForAnyDropDownList;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Control_DropDownList;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Control_BH_Date;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
@@ -86,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// amount of one pension item. Results are collected in the error data passed by reference, so
     /// no step throws or stops the caller.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the request definition before calculation. First it prepares the property

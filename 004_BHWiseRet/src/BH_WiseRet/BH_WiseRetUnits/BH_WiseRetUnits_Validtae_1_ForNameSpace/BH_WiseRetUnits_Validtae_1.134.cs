@@ -41,7 +41,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// linked fields into local lists, then passes them to the shared validators, which write any
     /// problem into the error data passed in.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the annuity start date of one item. It runs only when the option says all members

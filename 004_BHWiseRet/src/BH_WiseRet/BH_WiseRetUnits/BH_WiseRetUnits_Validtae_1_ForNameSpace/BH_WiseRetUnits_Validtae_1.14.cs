@@ -1,25 +1,16 @@
 using System;
 
 
-using BH_WiseRet.BH_WiseRetHolder.BH_WiseRetHolder1Typs2;
 
-using BH_WiseRet.BH_WiseRetConst;
+using BH_WizeRet.BH_WiseRetConst;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 
-using BH_WiseRet.BH_WizeRetPrivateData.BH_WiseRetExtraDBTables;
 
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
 
-using BH_Common.BH_CommonGeneral;
-using BH_Common.BH_CommonEnums;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_DataTable_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Sql_1_ForNamaSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_PathsAndFilesNames_2_ForNameSpace;
 
 
-using BH_Common.BH_CommonGeneral.BH_CommonGenral_2PropertiesForFunctionality_1;
-using BH_Common.BH_CommonGeneral.BH_CommonGenral_2PropertiesForFunctionality_2;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -33,12 +24,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_8;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_BaseListViewIternal;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
 
@@ -49,7 +38,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// the error data that is passed in, and returns nothing. The caller reads the outcome from
     /// that error data.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
 
     #region Progress Message

@@ -18,7 +18,7 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         public static void P_BH_WiseRet_Validate_T_BH_WiseRet_WebWiseRet_TeudatZehut_Password_Name_Kelet
             (

@@ -21,7 +21,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.B
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks that, under automatic target-and-constraint work, both withdrawal settings unify

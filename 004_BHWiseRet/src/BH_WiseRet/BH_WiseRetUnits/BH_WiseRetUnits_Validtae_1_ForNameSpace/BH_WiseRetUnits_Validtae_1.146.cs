@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Pre-export checks on an employer's handling contacts; each method appends at most one error
     /// to the shared error data and never throws on a failed check.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         //************************************************************************************************************
         public static void P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_PreliminaryGoremMetapelDetails

@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace {
     /// Validation method P_BH_WiseRet_Validate_T161D_WiseRet_EventType_Actual_FennoVex_T161_2023_Helek_B_FromUser_BakashotHaovedRegardingMaanakim_Manakim_SingleManak
     /// to perform.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1 {
+    internal static partial class BH_WiseRetUnits_Validtae_1 {
 
         /// <summary>
         /// This function checks manakIndex, bH_WiseRetUnits_Validtae_1_ErrorValue, bH_WiseRetUnits_Validtae_1_GroupHeaderString, bH_WiseRetUnits_Validtae_1_Suffix, bH_WiseRetUnits_Validtae_1_EventString, bH_WiseRetUnits_Validtae_1_Lt_UserClassification_String, bH_WiseRetUnits_Validtae_1_Lt_OvedHeevir_Section_B_String, bH_WiseRetUnits_Validtae_1_SingleManak, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_EventType, bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_UserClassification, bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_OvedHeevir_Section_B, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis various validation rules,

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// the check that blocks a future retirement before a current one exists. Each method only
     /// fills error data and never throws or returns a result.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the accrued sick-day value the user entered against the computed one for the work

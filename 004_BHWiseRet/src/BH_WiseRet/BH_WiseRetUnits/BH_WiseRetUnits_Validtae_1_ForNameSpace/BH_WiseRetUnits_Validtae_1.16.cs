@@ -14,12 +14,10 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_String_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_String_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks every derived full-time period against the minimum period definition. If any

@@ -1,10 +1,7 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0_For_BH_CommonClassesAndTypes_General;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonList;
-using BH_Common.BH_CommonList.BH_CommonList_0_For_BH_CommonList_Basic;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.BH_WiseRetClassesAndTypes_0_0;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
 using   BH_Common.BH_CommonClassesAndTypes;
@@ -14,30 +11,21 @@ using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0.BH_WiseRetClassesAndTypes_0_2.BH_WiseRetClassesAndTypes_0_10_For_All_BH_WiseRetClassesAndTypes;
+using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
 
-using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0.BH_WiseRetClassesAndTypes_0_2.Basic;
 using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 using   BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
-using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.BH_WiseRetClassesAndTypes_0_0;
 
 
 
-using   BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.BH_WiseRetClassesAndTypes_0_0.BH_WiseRetClassesAndTypes_0_0_BasicBh_WiseRet;
 
 
 using   BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
 using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.BH_CommonClassesAndTypes_0_1;
-using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0__2;
-using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.BH_CommonClassesAndTypes_0_3;
-using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.BH_CommonClassesAndTypes_0_4;
-using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.BH_CommonClassesAndTypes_0_5;
 using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
@@ -45,27 +33,22 @@ using   BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3
 using   BH_Common.BH_CommonUnits;
 
 
-using   BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using   BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using   BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using   BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
 using   BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 
-using   BH_Common.BH_CommonConstants.BH_CommonConstants_0__0;
 
 
 
-using   BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0;
-using   BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0._2;
-using   BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0._2._3;
-using   BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0._2._3._4;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
     /// <summary>
     /// for 'BH_WiseRetUnits_Validtae_1'
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
 
         #region P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_HashlamatHovVetekPizuiim

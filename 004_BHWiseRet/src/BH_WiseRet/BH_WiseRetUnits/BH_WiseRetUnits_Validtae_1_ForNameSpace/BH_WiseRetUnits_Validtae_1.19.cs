@@ -1,10 +1,6 @@
 using ww = BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
@@ -13,10 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonList.BH_CommonList_BasicError_0;
-using BH_Common.BH_CommonList.BH_CommonList_BasicError_1;
-using BH_Common.BH_CommonList.BH_CommonList_BasicError_2;
-using BH_Common.BH_CommonList.BH_CommonList_BasicError_3;
 using WzA = BH_Common.BH_CommonFixedArray.BH_CommonFixedArray_Basic_1;
 using WzAserial = BH_Common.BH_CommonFixedArray.BH_CommonFixedArray_Basic_Serial_1;
 using lt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -45,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// lists. It reports through the common validation units into the shared T_BH_ErrorData, which
     /// every call passes along and appends to.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Cross-checks the security-forces cash-grant amount against the additional property

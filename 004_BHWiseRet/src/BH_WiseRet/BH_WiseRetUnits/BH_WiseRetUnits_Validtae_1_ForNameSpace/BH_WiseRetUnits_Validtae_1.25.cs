@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
   /// This class holds validation routines for the portfolio of an existing pension holder. Each
   /// routine writes its findings into the error data passed in.
   /// </summary>
-  internal static class BH_WiseRetUnits_Validtae_1 
+  internal static partial class BH_WiseRetUnits_Validtae_1 
   {
 
 

@@ -30,7 +30,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
     //{B713397F-00F5-4773-B41D-91D5F26BEE31}
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         //{E34DDFA8-A48F-4819-8BFC-2EBF6BC09FF8}
         public static void P_BH_WiseRet_Get_AdditionalPropertiesForValidationThatIsUsing_DeathDate_And_BirthDate_And_Sex(

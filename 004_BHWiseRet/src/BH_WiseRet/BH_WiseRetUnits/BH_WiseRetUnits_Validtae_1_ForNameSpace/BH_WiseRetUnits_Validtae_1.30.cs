@@ -4,7 +4,6 @@ using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonUnits;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicList_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
@@ -14,7 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Validtae_1
+	internal static partial class BH_WiseRetUnits_Validtae_1
 	{
 
 		public static void	P_BH_WiseRet_Validate_Past_Vs_ProgramKayam_RezefKizvaSubject_OneTkufaOfHistoriatMaasikim_WithRequest_WhenThereAre_No_Details (	

@@ -1,19 +1,11 @@
 using BH_Common;
 
-using BH_Common.BH_CommonEnums.BH_CommonEnums_ErrorTypes_1_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_Calc_1_ForNameSpace;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_Validate_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_ShurotPirsumIndication_1_ForNameSpace;
+using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonList;
 
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetEnums.BH_WiseRetEnums_0_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0_ForNameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
@@ -24,7 +16,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
@@ -36,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation routines for retirement units. Each routine adds its errors to the given
     /// T_BH_ErrorData and does not return a result.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the "end of severance-pay continuity" entry of one past employment period. It

@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// where continuity ended is matched to the amount set aside for it at the start. The ending
     /// amount must then fall inside the future-value range derived from that starting amount.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         #region BODY
 

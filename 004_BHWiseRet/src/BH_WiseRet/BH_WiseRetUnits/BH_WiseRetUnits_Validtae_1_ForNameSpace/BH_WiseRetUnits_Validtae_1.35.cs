@@ -5,7 +5,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 	/// pension-continuity request. All errors are reported under category 3 with code 20096, under
 	/// the continuity group header.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Validtae_1
+	internal static partial class BH_WiseRetUnits_Validtae_1
 	{
 		/// <summary>
 		/// Errors are appended to the error data and never thrown. The tkufa index is the position

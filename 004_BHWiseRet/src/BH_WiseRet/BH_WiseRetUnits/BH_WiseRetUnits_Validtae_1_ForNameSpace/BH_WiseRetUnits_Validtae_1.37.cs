@@ -7,22 +7,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Pelet;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Pelet.BH_CommonClassesAndTypes_Pelet_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.BH_CommonKeletPeletClassesAndTypes_Lt_Lt_0_0;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Pelet;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Pelet.BH_CommonKeletPeletClassesAndTypes_Pelet_Pelet_01;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Pelet.BH_CommonKeletPeletClassesAndTypes_Pelet_Pelet_03;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Pelet.BH_CommonKeletPeletClassesAndTypes_Pelet_Pelet_05;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_SimpleList_0_0_0_1_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_SimpleList_0_0_0_2_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_TrackingList;
-using BH_Common.BH_CommonList.BH_CommonList_TrackingList.BH_CommonList_TrackingList_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
@@ -44,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation rules that compare a period's end-of-pension-continuity events against the
     /// tax-exempt severance grants recorded for the same period.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Each grant whose nature is an additional exemption from reversing pension continuity is

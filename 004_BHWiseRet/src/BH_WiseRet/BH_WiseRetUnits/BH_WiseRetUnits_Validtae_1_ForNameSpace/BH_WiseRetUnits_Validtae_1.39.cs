@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
    /// Holds validation steps for the employer history. Each step adds an error to the shared error
    /// data and never throws a validation error of its own.
    /// </summary>
-   internal static class BH_WiseRetUnits_Validtae_1
+   internal static partial class BH_WiseRetUnits_Validtae_1
    {
       /// <summary>
       /// Procedure checks if last employer in list, at end of tenure of employees, has been selected for a review of severance pay continuity.<br></br>

@@ -19,7 +19,7 @@ using BH_WizeRetClassesAndTypes = BH_WizeRet.BH_WiseRetClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the fixed date of one past employment period against a window that depends on

@@ -17,7 +17,7 @@ using BH_WiseRetClassesAndTypes = BH_WizeRet.BH_WiseRetClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Decides for one employment period whether tax-exempt severance grants may be received,

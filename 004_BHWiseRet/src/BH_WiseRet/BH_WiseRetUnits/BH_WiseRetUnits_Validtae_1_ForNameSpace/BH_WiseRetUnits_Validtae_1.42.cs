@@ -2,29 +2,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace {
     
     // Imports
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.BH_CommonClassesAndTypes_Class_Basic_0_ForNameSpace;
     using BH_Common.BH_CommonConst.BH_Tax_0_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.BH_CommonClassesAndTypes_Class_Basic_1_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.BH_CommonClassesAndTypes_Class_2_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.BH_CommonClassesAndTypes_Class_BasicError_1_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.BH_CommonClassesAndTypes_Class_BasicError_2_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3.BH_CommonClassesAndTypes_Class_BasicError_3_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4.BH_CommonClassesAndTypes_Class_BasicError_4_ForNameSpace;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5.BH_CommonClassesAndTypes_Class_BasicError_5_ForNameSpace;
     using System;
     
         // Class BH_WiseRetUnits_Validtae_1
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Returns true only when pension continuity was granted, severance continuity is not still

@@ -13,29 +13,22 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_RequestList;
 
-using BH_Common.BH_CommonInLtKaytanDesign;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_StringForVars;
-using BH_Common.BH_CommonConst.BH_CommonConst_StringsSpacial;
-using BH_Common.BH_CommonConst.BH_CommonConst_Numbers;
-using BH_Common.BH_CommonConst.BH_CommonConst_Chars;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
-using BH_WizeRet.BH_WiseRetConst.BH_WizeRetConst_HistoriatMaasikim_0;
 
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
 
 

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Static validation unit for the pension and severance tax calculation; it only appends errors
     /// to the error data passed in and never throws for a failed check.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// תפקיד הנוהל בולידציה זה הוא לוודא שבמידה וקיימת הפרשה במסגרת המעסיק העכשווי (ולא העבר) לא קיימים סכומים ברצף קצבה ו/או ברצף פיצויים במסגרת תקופת ההפרשה

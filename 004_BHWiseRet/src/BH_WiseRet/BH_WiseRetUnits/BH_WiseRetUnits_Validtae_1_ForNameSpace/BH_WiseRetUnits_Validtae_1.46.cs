@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Static validation helpers for the pension-continuation choices. Each finding is appended to
     /// the caller's error data as a wizard error with code 60026.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
 
         #region F_BH_WiseRet_Validate_IfThereIsAmountThatCanHaveRezefKizva

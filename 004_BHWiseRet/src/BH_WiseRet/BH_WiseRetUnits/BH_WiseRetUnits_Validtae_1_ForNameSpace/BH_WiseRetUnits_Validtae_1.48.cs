@@ -22,7 +22,7 @@ using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
     //*****For Classes
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
 
 //****

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
     using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
-    static internal class BH_WiseRetUnits_Validtae_1
+    static internal partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks that the sorted past-income rows cover exactly the years from 2000 through the

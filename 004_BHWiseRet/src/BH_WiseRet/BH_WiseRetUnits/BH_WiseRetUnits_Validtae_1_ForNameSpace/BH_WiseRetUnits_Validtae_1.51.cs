@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
    /// main option chosen for it. Findings are reported only by appending entries to the error data
    /// passed in, and each later stage runs only if the stage before it added nothing.
    /// </summary>
-   internal static class BH_WiseRetUnits_Validtae_1
+   internal static partial class BH_WiseRetUnits_Validtae_1
    {
 
       /// <summary>

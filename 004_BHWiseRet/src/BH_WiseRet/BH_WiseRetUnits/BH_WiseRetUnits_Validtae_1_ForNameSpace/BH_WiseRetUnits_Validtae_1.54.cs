@@ -1,19 +1,19 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using static BH_Common.BH_CommonConst.BH_CommonConst_Main_1_ForNameSpace.BH_CommonConst_Main_1;
     using static BH_Common.BH_CommonConst.BH_CommonConst_Units_1_ForNameSpace.BH_CommonConst_Units_1;
     using static BH_Common.BH_CommonErrors.BH_CommonErrors_1_ForNameSpace.BH_CommonErrors_1;
     using static BH_Common.BH_CommonKeletPeletConst.BH_CommonKeletPeletConst_Pelet_1_ForNameSpace.BH_CommonKeletPeletConst_Pelet_1;
-    using static BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
+    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_Pelet_2_ForNameSpace.BH_CommonUnits_Pelet_2;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_Transmit_6_ForNameSpace.BH_CommonUnits_Transmit_6;
-    using static BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace.BH_CommonUnits_Validate_1;
+    using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace.BH_CommonUnits_Validate_1;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2;
-    using static BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3;
+    using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace.BH_CommonUnits_Validate_5;
-    using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using static BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1;
     using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace.BH_WiseRetUnits_Events_0;
 
@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Failures are appended to the shared error data as error 60029 under the option's group
     /// header.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         // 
         // indexed by: 

@@ -1,4 +1,4 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt ;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT ;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4 ;
@@ -13,14 +13,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1 ;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_4 ;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3 ;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1 ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0 ;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList ;
-using BH_Common.BH_CommonList.BH_CommonList_WriterAndReader ;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT ;
 
@@ -46,7 +42,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 ;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-	static class BH_WiseRetUnits_Validtae_1
+	static partial class BH_WiseRetUnits_Validtae_1
 	{
         /// <summary>
         /// Validates the discount-factor settings of one item's benefit calculation. Errors are

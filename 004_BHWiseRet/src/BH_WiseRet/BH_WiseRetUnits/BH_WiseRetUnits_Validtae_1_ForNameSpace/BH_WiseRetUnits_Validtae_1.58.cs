@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 { //##############################################################################
   //##############################################################################
   //------------------------------------------------------------------------------
-internal static class BH_WiseRetUnits_Validtae_1
+internal static partial class BH_WiseRetUnits_Validtae_1
 { //Begin  : BH_WiseRetUnits_Validtae_1
 
 /// <summary>

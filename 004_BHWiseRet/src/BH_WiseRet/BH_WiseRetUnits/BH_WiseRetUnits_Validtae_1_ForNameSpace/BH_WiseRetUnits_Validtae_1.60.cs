@@ -13,19 +13,17 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_7_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Others_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_10_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_11_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_12_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
@@ -33,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
    /// Validations for the pension lump-sum (hivun) request limited to 25% over up to five years. It
    /// works on the Mukeret and Mezaka percentages side by side.
    /// </summary>
-   internal static class BH_WiseRetUnits_Validtae_1
+   internal static partial class BH_WiseRetUnits_Validtae_1
    {
 
 

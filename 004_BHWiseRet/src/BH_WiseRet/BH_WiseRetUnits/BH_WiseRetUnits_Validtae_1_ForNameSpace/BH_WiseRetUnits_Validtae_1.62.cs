@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// This class holds validation routines that check a pension-usage event against the global
     /// pension-usage settings.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1//גמל סכומים
+    internal static partial class BH_WiseRetUnits_Validtae_1//גמל סכומים
     {
         #region P_Template
         /// <summary>

@@ -18,7 +18,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         public static void P_BH_WiseRet_Validate_UsingTagmulimKizvaAmountDef_GlobalUsingTagmulimKizva_Basic_MainHivunOptionRequest_Vs_PensiatMinimumDefinitionForHivunLimits
             (

@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// its failure by updating the shared T_BH_ErrorData it is given rather than by returning a
     /// value.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Adds one error to ref_bH_WiseRetUnits_Validtae_1_ErrorData when all three nested

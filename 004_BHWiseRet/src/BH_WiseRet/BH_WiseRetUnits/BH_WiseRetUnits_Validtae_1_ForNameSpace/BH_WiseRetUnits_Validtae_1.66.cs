@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// against the exemption request on the severance grant. Each method only appends an error to
     /// the shared error data and returns nothing.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Reports an error when the pension and commuted-pension options put conflicting limits on

@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// category 3 with code 60032 under the same group header. Each later stage runs only if the
     /// earlier stages added no category-3 error, so a user sees the most basic problem first.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the four major-option selectors on the event. The four ref strings are only

@@ -21,7 +21,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         public static void P_BH_Validate_OverlappingInHistoriatMaasikim(
             string bH_WiseRetUnits_Validtae_1_ListOfOneTkufaInWhatSubject, 

@@ -5,6 +5,8 @@ using BH_Common.BH_CommonList;
 using BH_CommonClassesAndTypes = BH_Common.BH_CommonClassesAndTypes;
 using BH_CommonKeletPeletClassesAndTypes = BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_WiseRet.BH_WiseRetUnits;
+using BH_WizeRetClassesAndTypes_12 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
+using BH_WizeRetClassesAndTypes_Lt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
@@ -12,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation rules for the combined exemption request on severance fund, pension and
     /// commutation. Problems are recorded as category 3 errors with code 60038.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the major option selector against the request's amounts and sub-selectors. The

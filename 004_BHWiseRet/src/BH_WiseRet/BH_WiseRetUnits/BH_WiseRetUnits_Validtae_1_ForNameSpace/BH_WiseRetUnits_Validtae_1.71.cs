@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Static validation helpers for leaving-work exemption events. Each one appends Hebrew errors
     /// to the supplied error data and never clears it.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the request to use the unused exempt-capital balance in the future for a

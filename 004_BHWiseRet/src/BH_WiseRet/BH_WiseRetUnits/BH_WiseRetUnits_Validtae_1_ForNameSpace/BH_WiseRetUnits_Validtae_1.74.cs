@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation rules for the planning wizard. Each rule appends to the ErrorData it is given and
     /// never throws for a rule violation.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the usage tables of the earlier-severance-payments event, for payments kept

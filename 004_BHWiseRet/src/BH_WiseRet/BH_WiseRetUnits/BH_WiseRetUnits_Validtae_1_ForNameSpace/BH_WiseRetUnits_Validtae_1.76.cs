@@ -19,6 +19,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
+using bH_CommonUnits_Validate_3_ForNameSpace = BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {

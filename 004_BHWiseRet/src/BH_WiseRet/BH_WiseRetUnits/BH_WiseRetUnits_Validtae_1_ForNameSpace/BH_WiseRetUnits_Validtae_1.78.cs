@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// work runs in this order: a usage-limit check, then preparation, then rule validation, then
     /// adding the parts for future calculation.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates one lump-sum withdrawal and, if it passes, adds its parts. Errors are only

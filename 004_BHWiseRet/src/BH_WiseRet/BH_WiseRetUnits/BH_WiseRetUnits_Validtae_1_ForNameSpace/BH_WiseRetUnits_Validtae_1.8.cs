@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation rules comparing HistoriatMaasikim with HistoriaTaasukatit. Results are reported
     /// through the T_BH_ErrorData passed in, never by return value.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
 
         #region Copied Methods

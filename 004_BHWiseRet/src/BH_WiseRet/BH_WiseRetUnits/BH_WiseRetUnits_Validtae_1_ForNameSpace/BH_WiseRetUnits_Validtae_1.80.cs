@@ -16,7 +16,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the tax-calculation and spreading option for the event and records any errors in

@@ -30,7 +30,7 @@ using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-	static class BH_WiseRetUnits_Validtae_1
+	static partial class BH_WiseRetUnits_Validtae_1
 	{
 		#region > P_BH_WiseRet_Validate_HarataFromRezefKizvaEvent_Vs_ManakPizuimmLeshiurin
 

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 	/// Validation of the personal-details block of a retirement calculation template. The class
 	/// holds no state, so every call starts from fresh local objects.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Validtae_1
+	internal static partial class BH_WiseRetUnits_Validtae_1
 	{
 		/// <summary>
 		/// Checks the required fields first. It then checks whether the wealth marks and the decile

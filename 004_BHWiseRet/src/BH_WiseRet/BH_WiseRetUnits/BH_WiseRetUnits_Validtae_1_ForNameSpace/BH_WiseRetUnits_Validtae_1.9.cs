@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// and group header. The first validation also fills in the main-grant flags and dates that the
     /// second one reads.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         //One Tkufa Of Historiat Maasikim, Sorted Manak Pizuiim Patur, Relation Between Maanakim, Single Maanak Rashi
         public static void P_BH_WiseRet_Validate_OneTkufaOfHistoriatMaasikim_SortedManakPizuiimPatur_RelationBetweenMaanakim_SingleMaanakRashi(

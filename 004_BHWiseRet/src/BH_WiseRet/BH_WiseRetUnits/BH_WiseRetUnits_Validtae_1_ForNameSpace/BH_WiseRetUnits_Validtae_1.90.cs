@@ -18,10 +18,12 @@ using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet;
+using BH_CommonUnits_Validate_3_ForNameSpace = BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
+using BH_CommonUnits_Validate_5_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the first payment date of annuities in the template. The date must not fall

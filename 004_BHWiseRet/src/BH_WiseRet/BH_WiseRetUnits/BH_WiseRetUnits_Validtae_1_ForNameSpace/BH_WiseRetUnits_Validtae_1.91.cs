@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Validation steps for one period of the work record. Each method reports any problem into the
     /// error data it is given, using error group 3 and code 60003.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Runs when detailed history is flagged for a period that is not salaried. Every

@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
    using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
    using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_1 {
+    internal static partial class BH_WiseRetUnits_Validtae_1 {
 
 			/// <summary>
 			/// Validates one period of a combined employment-and-employer record when the status

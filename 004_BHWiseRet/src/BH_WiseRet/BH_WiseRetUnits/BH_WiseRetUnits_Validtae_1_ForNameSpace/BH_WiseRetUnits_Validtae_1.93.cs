@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// the self-employed flag, and the start dates, each against the 18th birthday and the
     /// calculation date. Errors accumulate in the shared error data object.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// The date checks read PropertyValueToBeUsed.NumDt_Value from the birth date and the

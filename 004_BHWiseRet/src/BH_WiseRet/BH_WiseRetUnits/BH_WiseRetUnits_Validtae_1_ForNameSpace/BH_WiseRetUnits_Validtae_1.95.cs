@@ -23,7 +23,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_1
+    internal static partial class BH_WiseRetUnits_Validtae_1
     {
         #region P_BH_WiseRet_Actual_Validate_SetManufacturerDefault_Template_Present_ProgrmsStartDate_Vs_OldestTkufaStartDate_SingleProgram
         public static void P_BH_WiseRet_Actual_Validate_SetManufacturerDefault_Template_Present_ProgrmsStartDate_Vs_OldestTkufaStartDate_SingleProgram(

@@ -2,20 +2,13 @@ using BH_Common;
 using BH_WizeRet;
 
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Sub_3_Mimush_PrevoiuosPizuiim_UnderRezefKizva_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace;
 
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_Sug_0_GreekLetters_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 
 
-using BH_Common.BH_CommonUnits.bH_CommonUnits_BasicControls_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
-using BH_Common.BH_CommonConstants.bH_CommonConstants_Basic_ForNameSpace;
-using BH_Common.BH_CommonConstants.bH_CommonConstants_Basic_1_ForNameSpace;
-using BH_Common.BH_CommonConstants.bH_CommonConstants_BasicError_ForNameSpace;
-using BH_Common.BH_CommonConstants.bH_CommonConstants_BasicError_2_ForNameSpace;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
@@ -26,7 +19,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Enum_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -38,7 +30,6 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_Common.BH_CommonLists.BH_CommonLists_CPH;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Static validation helpers for the retirement exemption request. They hold no state of their
     /// own, and every result is written into the error data object the caller passes in.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Checks the required choices of a 2012 tax exemption request on pension, lump-sum

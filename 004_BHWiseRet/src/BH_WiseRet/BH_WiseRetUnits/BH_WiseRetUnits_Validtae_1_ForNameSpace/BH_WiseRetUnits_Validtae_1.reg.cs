@@ -5,7 +5,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     /// Every problem it finds is added to the shared error data passed by ref, under category 3 and
     /// code 60034.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_1
+    static partial class BH_WiseRetUnits_Validtae_1
     {
         /// <summary>
         /// Validates the commutation selectors and the percentage fields that must stay at zero. It

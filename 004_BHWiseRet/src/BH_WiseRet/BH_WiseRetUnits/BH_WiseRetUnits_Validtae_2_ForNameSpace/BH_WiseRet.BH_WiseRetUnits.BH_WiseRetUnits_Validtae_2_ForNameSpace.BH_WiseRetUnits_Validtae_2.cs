@@ -21,7 +21,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 /// program. It keeps no state, so calls are independent of each other, and the only output is
 /// whatever the delegated check writes into the error data passed to it.
 /// </summary>
-internal static class BH_WiseRetUnits_Validtae_2
+internal static partial class BH_WiseRetUnits_Validtae_2
 {
 
 /// <summary>

@@ -1,25 +1,7 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    using global::System;
-    using global::System.Collections.Generic;
-    using global::System.Text;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using global::BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-    using global::BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-    using global::BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-    using global::BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         #region Public static methods
 

@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// This holds validation steps for the retirement wizard that append errors to a shared error
     /// collection instead of throwing.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// This validates how the main pension amount is set for budget-funded or

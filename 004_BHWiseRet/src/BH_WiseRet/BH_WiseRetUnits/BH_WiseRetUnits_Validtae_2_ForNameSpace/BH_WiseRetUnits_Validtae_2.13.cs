@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace {
     /// pension into a lump sum. Every error is written into category 3 of the shared error data
     /// under code 60034.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Reports an unset or Automatic main option, then an option these plans do not allow, then

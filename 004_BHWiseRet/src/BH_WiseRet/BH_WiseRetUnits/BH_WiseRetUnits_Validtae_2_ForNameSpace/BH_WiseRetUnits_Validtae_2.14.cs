@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Validation for the lump sum settings of an annuity carried over from a job. It holds only
     /// static members and keeps no state between calls.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
 
         /// <summary>

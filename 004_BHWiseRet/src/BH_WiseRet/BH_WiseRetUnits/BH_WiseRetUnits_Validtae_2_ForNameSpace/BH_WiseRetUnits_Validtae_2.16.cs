@@ -24,7 +24,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Validates one planned withdrawal from a further-education fund at retirement, in three

@@ -20,16 +20,13 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
-using BH_Common.BH_CommonUnits.BH_CommonStringsUnits.BH_CommonStringsUnits.BH_CommonStringsUnits_1.BH_CommonStringsUnits_1;
-using BH_Common.BH_CommonUnits.BH_CommonStringsUnits.BH_CommonStringsUnits.BH_CommonStringsUnits_2;
-using BH_Common.BH_CommonUnits.BH_CommonDateTimeUnits.BH_CommonDateTimeUnits_2;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Validates each lump-sum withdrawal planned for one program by delegating to the

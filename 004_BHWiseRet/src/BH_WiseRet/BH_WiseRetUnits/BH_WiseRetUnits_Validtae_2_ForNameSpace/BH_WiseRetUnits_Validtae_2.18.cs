@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Validation unit for a request to exempt a lawful commutation of a qualifying or recognized
     /// pension.
     /// </summary>
-    static internal class BH_WiseRetUnits_Validtae_2
+    static internal partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// First checks entitlement for each pension type that has a positive amount. If neither is

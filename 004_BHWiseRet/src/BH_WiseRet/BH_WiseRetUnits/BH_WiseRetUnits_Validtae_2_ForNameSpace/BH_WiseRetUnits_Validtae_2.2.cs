@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Checks for the sorted status periods and for the employer history against the employment
     /// history. All findings go into the shared T_BH_ErrorData passed in, and nothing is returned.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
         {
         /// <summary>
         /// Validates the sorted status periods. The steps run in order: the active flag, then the

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// the NumDb_AbsoluteMaxValue of the amount details objects the caller passes in, and that
     /// change lasts after the method returns.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
 
         #region P_BH_WiseRet_Validate_PtorOnKizvaAndHivunRequest_HivunPaturMukeretOrMezakaPrefernce_ChkZakautLeptorToHivun_Global

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Holds only the multi-program check for the existing-program template. The single-program
     /// rule itself lives in BH_WiseRetUnits_Validtae_1.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
 
         /// <summary>

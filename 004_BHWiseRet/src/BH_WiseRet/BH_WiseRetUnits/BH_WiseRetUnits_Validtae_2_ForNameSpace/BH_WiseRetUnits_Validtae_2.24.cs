@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Static holder for the step that checks, one plan family at a time, that each existing plan's
     /// start date is not earlier than the client's oldest recorded employment period.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Runs the single-program start-date check once for each of the nineteen plan families

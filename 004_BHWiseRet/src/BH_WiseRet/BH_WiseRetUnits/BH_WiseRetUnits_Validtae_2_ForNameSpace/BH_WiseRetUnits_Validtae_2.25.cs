@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// caller's error data only when no use, annuity withdrawal or reversal is defined; when the
     /// check passes, the ref error data is left untouched.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Checks a single program. If the helper finds no non-general rezerva usage, it raises

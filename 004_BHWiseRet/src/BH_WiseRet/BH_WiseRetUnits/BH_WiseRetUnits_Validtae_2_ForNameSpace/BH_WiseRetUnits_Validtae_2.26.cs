@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Validation routines for the tax-payment sources and for the form-allocation instructions.
     /// All errors are accumulated into the error data passed by ref.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
 
         /// <summary>

@@ -11,29 +11,22 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
-using BH_WiseRet.BH_WiseRetClasses.BH_WiseRetClasses_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_3_ForNameSpace;
+using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace;
+using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace;
 
-using BH_WiseRet.BH_WiseRetConstants.BH_WiseRetConstants_01_ForNameSpace;
-using BH_WiseRet.BH_WiseRetConstants.BH_WiseRetConstants_03_ForNameSpace;
-using BH_WiseRet.BH_WiseRetConstants.BH_WiseRetConstants_69201_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-   static class BH_WiseRetUnits_Validtae_2
+   static partial class BH_WiseRetUnits_Validtae_2
    {
       /// <summary>
       /// Adds one warning to the error data when the two-stage capitalization option was chosen

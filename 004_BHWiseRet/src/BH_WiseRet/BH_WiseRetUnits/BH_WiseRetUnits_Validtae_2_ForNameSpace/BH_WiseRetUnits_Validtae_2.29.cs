@@ -28,7 +28,7 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    internal static  class BH_WiseRetUnits_Validtae_2
+    internal static  partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Validates the severance-continuity event of a job-leaving retirement step. All errors

@@ -23,7 +23,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    static internal class BH_WiseRetUnits_Validtae_2
+    static internal partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Checks a requested withdrawal-and-asset-mapping event. The interface level must permit

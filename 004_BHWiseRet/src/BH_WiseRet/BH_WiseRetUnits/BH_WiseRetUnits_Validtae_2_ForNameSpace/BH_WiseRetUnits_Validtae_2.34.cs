@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Validtae_2
+	internal static partial class BH_WiseRetUnits_Validtae_2
 	{
 		/// <summary>
 		/// Checks that the insurer and the insurance program family of one policy can be

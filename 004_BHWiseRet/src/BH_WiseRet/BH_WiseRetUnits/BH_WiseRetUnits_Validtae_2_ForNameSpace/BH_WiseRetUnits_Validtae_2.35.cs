@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// This class holds the checks for the event-instruction option selector. Each check adds its
     /// errors to the error data that the caller supplies and returns nothing.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
 
 

@@ -8,7 +8,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonDirectLists;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
@@ -16,27 +15,16 @@ using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
-using BH_WiseRet.BH_WiseRetConst;
-using BH_WiseRet.BH_WiseRetMaclt_SwitchLt;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_6_ForNameSpace;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_7_ForNameSpace;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_8_ForNameSpace;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_9_ForNameSpace;
-using BH_WiseRet.BH_WiseRetProgram.BH_WiseRetProgram_Basic_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Main_ForNameSpace;
+using BH_WizeRet.BH_WiseRetConst;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_Templates_ForNameSpace;
-using BH_WiseRet.BH_WiseRetValuesClasses;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
     /// <summary>
     /// Holds the amount-pair validation for pension events. It is stateless, and all state passes
     /// through the parameters.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Validates the two requested monthly amounts of one pension event: the amount from funds

@@ -17,7 +17,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
         public static void P_BH_WiseRet_Validate_YeudLeKizvaAmountDef_NumDb_Amount_Total(
             bool bH_WiseRetUnits_Validate_2_IsUsedRequestForKizvaAmount,

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// an old pension plan under a special arrangement. Every finding is appended to the shared
     /// error data as a category 3 error, code 60027.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Runs only for old pension plan programs under a special arrangement; for any other

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Holds the check that compares a one-time withdrawal of accumulated contributions with the
     /// chosen date of one-time exercise.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Checks one withdrawal definition against the chosen exercise date, once for each of the

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Checks that pension (kizva) priorities fit with the priorities of the other demand groups.
     /// The main-GUI check is for an instruction event; the web checks are for the automatic GUI.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
 
         /// <summary>

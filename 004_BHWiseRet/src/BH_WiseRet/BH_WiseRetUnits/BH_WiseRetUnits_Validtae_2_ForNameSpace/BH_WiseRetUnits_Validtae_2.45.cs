@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// through BH_CommonUnits_Validate_3. None of these helpers return a result. They report only
     /// through the ref error data and flags.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Reports one error when the regret (Haratah) instruction is "regret the amount left after

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Validation for one planned exempt commutation entry (T161D). Errors are accumulated in the
     /// shared error data under category 3 and code 60062, with the T161D group header.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         #region T161D FutureInstructionAndHivunimPturim
 

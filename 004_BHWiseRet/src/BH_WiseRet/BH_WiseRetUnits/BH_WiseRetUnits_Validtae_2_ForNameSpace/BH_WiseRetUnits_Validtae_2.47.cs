@@ -30,7 +30,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// The main procedure of validation when it comes to Validation of the T161D main details.

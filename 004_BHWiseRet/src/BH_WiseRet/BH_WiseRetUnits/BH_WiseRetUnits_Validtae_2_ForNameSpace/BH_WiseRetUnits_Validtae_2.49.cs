@@ -35,7 +35,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Validation steps for the retirement and severance wizard. Each method appends any errors it
     /// finds to the shared error data passed in and does not clear earlier entries.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Checks that the tax deducted at source does not exceed the severance the employer paid

@@ -22,7 +22,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace {
-    internal static class BH_WiseRetUnits_Validtae_2 {
+    internal static partial class BH_WiseRetUnits_Validtae_2 {
         /// <summary>
         /// Validates one job against the last employer of its severance-pay continuity chain. Both
         /// index arguments point into the wizard's Data list, which must hold at least max(index)+1

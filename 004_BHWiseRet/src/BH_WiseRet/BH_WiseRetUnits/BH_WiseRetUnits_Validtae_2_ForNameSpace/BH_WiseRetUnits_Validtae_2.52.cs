@@ -21,7 +21,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Checks the work stop date against every unpaid-leave period in the sorted list, and

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
   using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace ;
   using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace ;
   using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace ;
-  internal static  class BH_WiseRetUnits_Validtae_2
+  internal static  partial class BH_WiseRetUnits_Validtae_2
   {
     /// <summary>
     /// Validates one planned future payment before the calculation runs: first its description,

@@ -22,7 +22,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Warns when mandatory demands exist but none has a priority different from Medium. Every

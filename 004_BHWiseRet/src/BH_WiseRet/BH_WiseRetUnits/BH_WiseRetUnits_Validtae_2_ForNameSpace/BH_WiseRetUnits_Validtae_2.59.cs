@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// <summary>
     /// This class contains procedures for validations of users' input such as values of cells in the wizard.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// This procedure validates an instance of the <c>T_BH_WiseRet_OnePresentTaasukaAndMaasik</c> class.

@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// after the job ends, and checks on severance grants paid in instalments. All members are
     /// static and keep no state between calls.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Returns false when the post-employment status rules out exempt grants, or when the

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// the user's wizard answers. It reports each failure only through the ErrorData passed in;
     /// nothing is returned or thrown.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Raises one error, and only when all three conditions hold: the chosen event type

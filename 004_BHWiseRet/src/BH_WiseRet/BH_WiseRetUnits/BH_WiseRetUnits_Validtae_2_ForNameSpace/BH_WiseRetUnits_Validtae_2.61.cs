@@ -30,7 +30,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 /// Validation of the retirement-calculation user instructions that checks the fixation-of-rights
 /// flag against the legal retirement date.
 /// </summary>
-internal static class BH_WiseRetUnits_Validtae_2
+internal static partial class BH_WiseRetUnits_Validtae_2
 {
 
 

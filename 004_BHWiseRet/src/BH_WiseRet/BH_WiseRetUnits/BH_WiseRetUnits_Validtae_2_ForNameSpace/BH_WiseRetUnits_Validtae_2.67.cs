@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 {
-	internal static  class BH_WiseRetUnits_Validtae_2 
+	internal static  partial class BH_WiseRetUnits_Validtae_2 
 	{
 		/// <summary>
 		/// Validates the additional details for a budget pension in special zone 1. The selections

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// This class adds the looping, the gating between stages and the stop-at-first-problem
     /// control. All findings go into the shared ErrorData.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// Runs the continuity-of-pension checks for one past employment period in two stages. The

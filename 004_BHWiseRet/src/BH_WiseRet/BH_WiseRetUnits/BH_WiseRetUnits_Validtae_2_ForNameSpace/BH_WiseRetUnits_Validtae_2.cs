@@ -13,7 +13,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_10_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// Validation steps for part-time employment periods. They share one error report and record
     /// field descriptions for the error wizard.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_2
+    static partial class BH_WiseRetUnits_Validtae_2
     {
         /// <summary>
         /// This method validates one sorted list of part-time periods. Errors are always appended

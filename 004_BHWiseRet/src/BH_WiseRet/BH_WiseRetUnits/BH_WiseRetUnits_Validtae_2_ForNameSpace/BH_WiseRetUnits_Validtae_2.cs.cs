@@ -6,7 +6,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
     /// the helpers that prepare the validation context those checks need. Errors are appended to
     /// the shared error data passed in; no method here throws on a failed check.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_2
+    internal static partial class BH_WiseRetUnits_Validtae_2
     {
         #region P_BH_WiseRet_Validate_WiseRet_Def_ResultDisplay
         /// <summary>

@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
   /// under code 60038 with error level L_3, and each later stage runs only if the earlier stages
   /// added no category-3 error.
   /// </summary>
-  internal static class BH_WiseRetUnits_Validtae_2
+  internal static partial class BH_WiseRetUnits_Validtae_2
   {
     /// <summary>
     /// The method returns nothing. Callers read the result from

@@ -17,7 +17,7 @@
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Validates the list of present employment and income periods. Errors go into the error

@@ -21,15 +21,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace {
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_5_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Internet_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Internet_1_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Internet_2_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Internet_3_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Internet_4_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
+    using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_3_ForNameSpace;
+    using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
@@ -41,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace {
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
     
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
 
 
     {

@@ -15,7 +15,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Financial;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
@@ -48,7 +47,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 	/// shared error data passed in. The caller's objects are changed only through the ref string
 	/// and the ref additional-property object.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Validtae_3
+	internal static partial class BH_WiseRetUnits_Validtae_3
 		{
 		/// <summary>
 		/// Runs in three stages, in a fixed order. First it validates the main amount option

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// steps before it added no errors to category 3 of the shared error data. A later check
     /// therefore never reports on data that an earlier check has already rejected.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// All checks write into ref_bH_WiseRetUnits_Validate_3_ErrorData, and nothing is returned.

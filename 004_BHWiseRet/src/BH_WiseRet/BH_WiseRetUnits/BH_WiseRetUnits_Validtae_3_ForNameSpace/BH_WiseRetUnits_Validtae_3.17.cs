@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// Stateless validation helpers. All results are written into the supplied T_BH_ErrorData or
     /// the ref flag, and nothing is returned.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
         #region Methods
 

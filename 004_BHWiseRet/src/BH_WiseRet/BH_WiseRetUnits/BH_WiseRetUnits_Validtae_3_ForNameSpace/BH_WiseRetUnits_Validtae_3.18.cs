@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_2_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
         public static void P_BH_WiseRet_Validate_MimushTargetAndConstrain_DatesAndPriorities_BetweenAllDemmands_RezervaDemmand_Vs_InheritanceDemmand
         (int bH_WiseRetUnits_Validate_3_MinYearDistanceBetweenDemmands , DateTime bH_WiseRetUnits_Validate_3_NumDt_RequestedDateOfCalculationDate , DateTime bH_WiseRetUnits_Validate_3_DeathDate , 

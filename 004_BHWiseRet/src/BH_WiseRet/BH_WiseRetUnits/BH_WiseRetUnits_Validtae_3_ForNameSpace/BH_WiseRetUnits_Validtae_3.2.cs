@@ -1,14 +1,7 @@
 using BH_Common;
 using BH_Common.BH_CommonConst;
-using BH_Common.BH_CommonConst.BH_CommonConst_ControlProperty_1_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_ControlProperty;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_4_Times_1_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_Extensions.BH_CommonList_Extensions_ErrorData_1_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_Extensions.BH_CommonList_Extensions_ErrorDataForCategory_1_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_Extensions.BH_CommonList_Extensions_FullErrorDetails_UnDefined_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ErrorCodes_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
@@ -19,7 +12,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -44,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// the shared T_BH_ErrorData, together with a property path that the error wizard uses to point
     /// at the offending setting.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_3
+    static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Prepares the maintenance-driven hierarchy and validation control properties that later

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// reports savings recorded under severance continuity when an exempt past employer is also
     /// flagged for it. Every error goes into the ref ErrorData under category 3.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
 //════════════════════════════════════════════════════════════════════════════════════════════
 //════════════════════════════════════════════════════════════════════════════════════════════

@@ -3,9 +3,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicProperty_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicProperty_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicProperty_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -15,31 +12,15 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_2_ForNameSpace;
-using BH_Common.BH_CommonList.BH_CommonList_0;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_Containers_And_Items_0;
-using BH_Common.BH_CommonList.BH_CommonList_Containers_And_Items_1;
-using BH_Common.BH_CommonList.BH_CommonList_Containers_And_Items_2;
-using BH_Common.BH_CommonList.BH_CommonList_Containers_And_Items_3;
-using BH_Common.BH_CommonList.BH_CommonList_Containers_And_Items_4;
-using BH_Common.BH_CommonList.BH_CommonList_One_Of_Each_0;
-using BH_Common.BH_CommonList.BH_CommonList_One_Of_Each_1;
-using BH_Common.BH_CommonList.BH_CommonList_One_Of_Each_2;
-using BH_Common.BH_CommonList.BH_CommonList_One_Of_Each_3;
-using BH_Common.BH_CommonList.BH_CommonList_One_Of_Each_4;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_AxleStaticDetails;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_AxleStaticAndGlobalInformation_ForNameSpace;
 
 
 
@@ -47,7 +28,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
 
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace;
 
 
@@ -56,7 +37,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_3
+    static partial class BH_WiseRetUnits_Validtae_3
     {
         //==================================================================================================================
         public static void P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012_KizvaAndHivun_OneProgram_DualItem

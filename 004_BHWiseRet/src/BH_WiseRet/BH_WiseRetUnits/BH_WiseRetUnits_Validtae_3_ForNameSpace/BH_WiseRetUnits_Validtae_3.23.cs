@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace {
  /// 60037 and the same group header, so errors from every check here land under one heading in the
  /// error report.
  /// </summary>
- internal static class BH_WiseRetUnits_Validtae_3 {
+ internal static partial class BH_WiseRetUnits_Validtae_3 {
 
 
  #region F_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012_KizvaAndHivun_OneProgram_SingleItem

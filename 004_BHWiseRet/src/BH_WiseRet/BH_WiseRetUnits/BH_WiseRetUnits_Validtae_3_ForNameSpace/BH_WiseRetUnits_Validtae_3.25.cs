@@ -34,7 +34,7 @@ using BH_WiseRetUnits_Validtae_2 = BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Va
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Checks the current work period's stop date in two steps, first against the status

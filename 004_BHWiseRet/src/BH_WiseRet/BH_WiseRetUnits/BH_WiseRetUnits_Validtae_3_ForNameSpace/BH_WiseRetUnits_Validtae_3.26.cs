@@ -25,7 +25,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 {
-    static internal class BH_WiseRetUnits_Validtae_3
+    static internal partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Validates the spouse's income sources in stages: seniority, then pension amount, then

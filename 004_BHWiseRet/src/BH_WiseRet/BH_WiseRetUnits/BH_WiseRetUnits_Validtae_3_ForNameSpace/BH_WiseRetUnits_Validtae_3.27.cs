@@ -9,12 +9,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Date_And_Time;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Detailed_Functions;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_File_1_BufferData;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_KamutAvoda;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_main;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
@@ -35,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// annuities and commutations and the exemption amounts claimed on them before entitlement by
     /// age.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_3
+    static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Runs the single-program validation on every program in ProgramKayamUsingTagmulimKizva

@@ -25,7 +25,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 {
-	static class BH_WiseRetUnits_Validtae_3
+	static partial class BH_WiseRetUnits_Validtae_3
 	{
 		/// <summary>
 		/// Validation run before a candidate is exported to the handling representative. Checks run

@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// appended to the shared error data passed in by the caller, and nothing is thrown or
     /// returned, so callers inspect that error data afterwards.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_3
+    static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Validates the requested future retirement date. The death date acts as the upper limit,

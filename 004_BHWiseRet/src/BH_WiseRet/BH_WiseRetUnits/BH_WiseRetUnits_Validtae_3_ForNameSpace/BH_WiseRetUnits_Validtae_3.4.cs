@@ -3,7 +3,7 @@ using BH_Common;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     {
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
         {
         /// <summary>
         /// This validates one employment period's pension-continuity data in a fixed order: the

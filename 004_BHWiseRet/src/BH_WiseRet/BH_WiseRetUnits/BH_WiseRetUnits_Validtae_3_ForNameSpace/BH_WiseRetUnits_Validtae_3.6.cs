@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// Validates the central-fund part of the severance event when an employee leaves work. Every
     /// error is added to the shared error data passed by reference, and nothing is returned.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
     {
         /// <summary>
         /// Runs the central-fund validation in a fixed order: the active flag first, then the

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
  /// Validation steps that run after calculation for a program using tagmulim kizva with a hivun
  /// definition.
  /// </summary>
- internal static class BH_WiseRetUnits_Validtae_3
+ internal static partial class BH_WiseRetUnits_Validtae_3
  {
   /// <summary>
   /// Checks that the actual hivun percent at each mimush date does not exceed the program maximum.

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// return the same result. The objects passed in for the date setup, the error data and the
     /// additional properties are changed in place.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_3
+    internal static partial class BH_WiseRetUnits_Validtae_3
 	{
 // ----------------------------------------------------------------------------------------------------------------------
         #region Validation Regions

@@ -27,7 +27,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_4
+    internal static partial class BH_WiseRetUnits_Validtae_4
     {
         public static void P_BH_WiseRet_Validate_PtorOnManakPizuiimOnKizvaAndHivunRequest_MainPtorOptionRequest_KizvaMezaka
             (

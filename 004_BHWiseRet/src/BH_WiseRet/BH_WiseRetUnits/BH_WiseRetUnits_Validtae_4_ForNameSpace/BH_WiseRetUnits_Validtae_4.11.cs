@@ -1,5 +1,5 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace {
-    internal static class BH_WiseRetUnits_Validtae_4 {
+    internal static partial class BH_WiseRetUnits_Validtae_4 {
         /// <summary>
         /// Validates the commutation-exemption selector and the commutation amount for one request,
         /// adding any failures to the passed error data. Each stage runs only if the stage before

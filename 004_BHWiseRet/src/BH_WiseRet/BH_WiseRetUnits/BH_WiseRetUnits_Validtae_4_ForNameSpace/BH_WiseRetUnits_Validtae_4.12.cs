@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// a savings plan, first on the sorted employer history and then in the employer-history output
     /// records.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_4
+    static partial class BH_WiseRetUnits_Validtae_4
     {
         public static void P_BH_WiseRet_PostValidate_Regarding_HistoriatMaasikim_BeginRezefKizvaDetails(
 

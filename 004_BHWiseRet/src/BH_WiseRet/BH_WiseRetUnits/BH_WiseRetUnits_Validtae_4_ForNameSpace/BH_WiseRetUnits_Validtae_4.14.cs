@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace {
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace;
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_4 {
+    internal static partial class BH_WiseRetUnits_Validtae_4 {
         /// <summary>
         /// Compares the program's start date against the earliest start date among the employment
         /// periods. The history-only minimum and the combined history-and-present minimum are both

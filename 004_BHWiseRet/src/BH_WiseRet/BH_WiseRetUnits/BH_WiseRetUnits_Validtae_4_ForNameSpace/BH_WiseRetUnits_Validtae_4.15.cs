@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// Kept static, with no fields. Each call builds all of its working objects locally, so calls
     /// share no state except the objects passed in.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_4
+    static partial class BH_WiseRetUnits_Validtae_4
     {
         /// <summary>
         /// Validates a manufacturer-default template for the client's current state. It first has

@@ -1,5 +1,4 @@
 using BH_Common;
-using BH_Common.BH_CommonChecksUnits.BH_CommonExistUnits;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -13,34 +12,26 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonConst.BH_CommonConst_Basic_0;
-using BH_Common.BH_CommonConst.BH_CommonConstsForErrorsDetailsWizard;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_7_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2_Basic;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2_Basic.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7_PnimiyutClasses;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetConst;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_ErrorsUnitsWizard_4_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_ErrorsUnitsWizard_5_ForNameSpace;
 using System;
 using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails;
 using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails;
@@ -60,7 +51,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// withdrawal and regret. The other screens one product read from a clearinghouse file before a
     /// template is built from it.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_4
+    static partial class BH_WiseRetUnits_Validtae_4
         {
             /// <summary>
             /// Checks one employer, or all employers, for the rule that pension withdrawal must

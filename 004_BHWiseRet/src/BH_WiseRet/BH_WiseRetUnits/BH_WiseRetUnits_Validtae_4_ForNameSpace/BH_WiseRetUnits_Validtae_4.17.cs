@@ -19,7 +19,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 {
-        internal static class BH_WiseRetUnits_Validtae_4
+        internal static partial class BH_WiseRetUnits_Validtae_4
         {
                 /// <summary>
                 /// This validates the amount definition of one ongoing pension event in stages and

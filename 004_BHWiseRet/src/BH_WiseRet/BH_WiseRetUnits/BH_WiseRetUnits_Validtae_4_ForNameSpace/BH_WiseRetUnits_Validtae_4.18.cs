@@ -32,7 +32,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// spacing of one-time future demands. Every method here adds its findings to the shared error
     /// data it is given. None of them throws for a validation failure.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_4
+    internal static partial class BH_WiseRetUnits_Validtae_4
     {
         /// <summary>
         /// Validates the usages of one severance-pay type for one program. The steps run in a fixed

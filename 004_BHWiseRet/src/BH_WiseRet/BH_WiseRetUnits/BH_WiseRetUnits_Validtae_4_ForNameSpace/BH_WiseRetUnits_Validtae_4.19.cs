@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 	/// <summary> 
 	///  Validation of athe whole wizard
 	/// </summary>
-	internal static class BH_WiseRetUnits_Validtae_4 
+	internal static partial class BH_WiseRetUnits_Validtae_4 
 	{
         #region local P_BH_WiseRet_Validate_MimushTargetAndConstrain_DatesAndPriorities_BetweenAllDemmands_List_Vs_InheritanceDemmand  
         /// <summary> 

@@ -32,19 +32,14 @@ using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
 
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits_Sort.BH_WiseRetUnits_Sort_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Split_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_3_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.bH_CommonUnits_0_Dt_ForNameSpace;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits_Kefel.BH_WiseRest_KefelBasicUnits_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits_Kefel.BH_WiseRest_KefelUnits_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 { 
@@ -53,7 +48,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// history. Every method writes any failure into the error data it is given, and none of them
     /// returns a value.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_4
+    static partial class BH_WiseRetUnits_Validtae_4
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_4
+    internal static partial class BH_WiseRetUnits_Validtae_4
     {
 
         /// <summary>

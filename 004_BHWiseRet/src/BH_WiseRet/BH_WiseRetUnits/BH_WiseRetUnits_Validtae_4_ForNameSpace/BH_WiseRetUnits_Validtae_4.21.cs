@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// date. Every step writes its findings into the shared T_BH_ErrorData passed by the caller and
     /// returns nothing.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_4
+    internal static partial class BH_WiseRetUnits_Validtae_4
     {
         /// <summary>
         /// Validates one program's annuity and indexation settings in stages. Each later stage runs

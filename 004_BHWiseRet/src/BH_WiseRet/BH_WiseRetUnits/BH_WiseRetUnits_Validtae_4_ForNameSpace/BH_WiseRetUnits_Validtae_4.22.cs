@@ -28,7 +28,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 {
-  internal static class BH_WiseRetUnits_Validtae_4
+  internal static partial class BH_WiseRetUnits_Validtae_4
   {
     /// <summary>
     /// Validates one usage of a financial asset. It builds the list of dedications allowed for the

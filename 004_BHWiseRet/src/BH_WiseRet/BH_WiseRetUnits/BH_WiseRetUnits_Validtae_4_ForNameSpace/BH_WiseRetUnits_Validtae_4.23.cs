@@ -21,7 +21,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_4
+    static partial class BH_WiseRetUnits_Validtae_4
     {
         #region public static
         /// <summary>

@@ -25,7 +25,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Validtae_4
+	internal static partial class BH_WiseRetUnits_Validtae_4
 	{
 		/// <summary>
 		/// Validates the exempt part of a past pension exemption entry for the three pension types

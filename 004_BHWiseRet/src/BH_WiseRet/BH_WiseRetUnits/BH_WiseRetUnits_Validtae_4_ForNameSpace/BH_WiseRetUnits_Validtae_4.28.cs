@@ -15,7 +15,7 @@
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 	namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 	{
-	    internal static class BH_WiseRetUnits_Validtae_4
+	    internal static partial class BH_WiseRetUnits_Validtae_4
 		{
 			/// <summary>
 			/// Validates the two payment-alternative lists for an event. Each non-empty list first

@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace {
     /// Builds, for the validation wizard, chains of employment periods linked by moves to
     /// affiliated companies, and attaches each chain's earlier periods to the period that ends it.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_4 {
+    internal static partial class BH_WiseRetUnits_Validtae_4 {
 
         //===========================================================================
         public static void P_BH_WiseRet_PrepareDataRelatedTo_ValidationOfHistoriatMaasikimHevraShluva_ForValidationWizard(T_BH_WiseRet_HistoriatMaasikim bH_WiseRetUnits_Validtae_4_HistoriatMaasikim, T_BH_ListOfOne_TkufaOfHistoriatMaasikimThatAzivtAvodaIsTo_HevraShluva_ForValidationWizard bH_WiseRetUnits_Validtae_4_ListOfOne_TkufaOfHistoriatMaasikim_GeneralData_ForValidationWizard, T_BH_HistoriatMaasikimForValidationWizard ref_bH_WiseRetUnits_Validtae_4_HistoriatMaasikimForValidationWizard) {

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     /// Validation for the centrally decided lump-sum event. Errors are only ever appended to the
     /// error data passed by the caller, never removed.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_4
+    internal static partial class BH_WiseRetUnits_Validtae_4
     {
 
 

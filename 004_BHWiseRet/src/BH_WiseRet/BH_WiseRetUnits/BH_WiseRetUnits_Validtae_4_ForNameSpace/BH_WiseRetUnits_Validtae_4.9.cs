@@ -19,18 +19,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_2_ForNameSpace;
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_WiseRet.BH_CommonUnits_WiseRet_0;
     using BH_WiseRet.BH_WiseRetClassesAndTypes;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Calc_7_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace;
     using BH_WizeRet;
 
-    internal static class BH_WiseRetUnits_Validtae_4
+    internal static partial class BH_WiseRetUnits_Validtae_4
     {
         //***********************************************************************************************************
         //***********************************************************************************************************

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// taken, and then whether the two agree. All results go into the shared error data passed in;
     /// nothing is returned.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Errors are appended to the shared error data. The method relies on category 3 counts

@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
         /// call to the shared validator in BH_WiseRetUnits_Validtae_4, with its own limitation,
         /// hierarchy, control details, show flag and sorted list.
         /// </summary>
-        internal static class BH_WiseRetUnits_Validtae_5
+        internal static partial class BH_WiseRetUnits_Validtae_5
     {
         
                /// <summary>

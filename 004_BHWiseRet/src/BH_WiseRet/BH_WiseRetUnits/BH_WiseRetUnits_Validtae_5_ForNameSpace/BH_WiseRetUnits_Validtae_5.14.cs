@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// <summary>
     /// Operates on FennoVex_RezefKizva type.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Validate FennoVex_RezefKizva property validation procedure.

@@ -12,7 +12,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace {
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_base;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 
     using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace;
@@ -27,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace {
     /// Validation for the requested-exemption section of the return wizard. Errors are not
     /// returned; they are added to the T_BH_ErrorData passed in by the caller.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5 {
+    internal static partial class BH_WiseRetUnits_Validtae_5 {
 
 
         //מצב המערכת - פטור מבוקש - אובייקט ראשי

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// Static validation steps for the severance-tax screen and the results screen. Each method
     /// adds its findings to the caller's error data instead of throwing or returning them.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
 
         #region Validate

@@ -15,7 +15,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace;
     using System;
 
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Validates one one-time lump-sum withdrawal program. Its capital part and its annuity

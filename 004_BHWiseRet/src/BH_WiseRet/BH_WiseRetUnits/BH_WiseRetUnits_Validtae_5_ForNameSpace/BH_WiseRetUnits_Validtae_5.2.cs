@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// Validation steps for the employer history that compare past employment periods with existing
     /// plans, and check that a new employer was recorded where one is required.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Validates one employment period against one existing plan. Pension continuity is checked

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace {
     /// Validation entry points for single retirement-planning items. Each method runs the checks in
     /// stages and stops at the first stage that adds a validation error.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5 {
+    internal static partial class BH_WiseRetUnits_Validtae_5 {
         /// <summary>
         /// The error category that every before-and-after count in this class compares.
         /// </summary>

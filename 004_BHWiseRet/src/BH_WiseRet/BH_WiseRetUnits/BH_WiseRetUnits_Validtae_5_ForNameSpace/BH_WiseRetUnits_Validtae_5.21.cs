@@ -37,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// Validation routines for inheritance assets within the financial section of the planning
     /// engine.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_5
+    static partial class BH_WiseRetUnits_Validtae_5
     {
         #region Internal procedures
 

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 	//
 	//	Class
 	//
-	internal static class BH_WiseRetUnits_Validtae_5
+	internal static partial class BH_WiseRetUnits_Validtae_5
 	{
 		//
 		// Validate _HonAndFinance_Nadlan_OneNadlan_Actual

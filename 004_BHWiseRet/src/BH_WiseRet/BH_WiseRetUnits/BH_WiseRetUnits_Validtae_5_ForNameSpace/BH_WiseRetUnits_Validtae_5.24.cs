@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 /// and the resulting retirement date. Every problem is added to the error data as a category-3
 /// error with code 60055.
 /// </summary>
-internal static class BH_WiseRetUnits_Validtae_5
+internal static partial class BH_WiseRetUnits_Validtae_5
 {
     /// <summary>
     /// Adds errors to ref_bH_WiseRetUnits_Validtae_5_Validate_ErrorData and never throws. It

@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 	/// for the withdrawal request options. Every problem found is added to the T_BH_ErrorData
 	/// passed in by the caller. Nothing is thrown for invalid input and nothing is returned.
 	/// </summary>
-	static class BH_WiseRetUnits_Validtae_5
+	static partial class BH_WiseRetUnits_Validtae_5
 	{
 
         //=====================================================================================

@@ -6,7 +6,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_6_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Validates the payment options requested for the payment sequence, for the event type

@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// option, whether amounts are entered where they are not allowed, and whether the source is
     /// eligible for the exempt Hivun.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_5
+    internal static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Adds any errors to ref_bH_WiseRetUnits_Validate_5_ErrorData and returns nothing. Errors

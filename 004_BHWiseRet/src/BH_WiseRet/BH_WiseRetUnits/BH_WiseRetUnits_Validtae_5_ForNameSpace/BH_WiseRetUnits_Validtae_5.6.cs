@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_T_BH_NetunimHishuviim_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;

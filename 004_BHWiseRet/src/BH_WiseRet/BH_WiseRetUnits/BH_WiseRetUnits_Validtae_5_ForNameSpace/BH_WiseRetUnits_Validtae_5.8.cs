@@ -16,7 +16,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_5
+    static partial class BH_WiseRetUnits_Validtae_5
     {
 
         #region validations for haratah

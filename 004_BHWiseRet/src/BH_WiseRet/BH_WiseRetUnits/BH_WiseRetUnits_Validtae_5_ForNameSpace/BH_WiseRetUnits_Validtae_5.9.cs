@@ -30,7 +30,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_5
+    static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Extra checks on the instruction for one program. Three checks run in a fixed order, and

@@ -36,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
     /// Validation stages for one employment record; each stage adds to the shared error data, and a
     /// method stops at the first stage that raises the error count.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_5
+    static partial class BH_WiseRetUnits_Validtae_5
     {
         /// <summary>
         /// Runs the checks on status periods (Halat) and reduced-scope periods (MisraHelkit) for

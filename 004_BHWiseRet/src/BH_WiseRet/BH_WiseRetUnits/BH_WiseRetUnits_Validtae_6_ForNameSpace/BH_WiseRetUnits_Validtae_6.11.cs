@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// Static entry point that turns an event type into the flags used by the shared
     /// prior-to-calculation validation.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_6
+    static partial class BH_WiseRetUnits_Validtae_6
     {
     /// <summary>
     /// Decides which optional checks apply from the event type, then hands every input to the

@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// both-ways option as entries. Only when none of these was added does it run the past-income
     /// checks or the automatic-option checks.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_6
+    internal static partial class BH_WiseRetUnits_Validtae_6
     {
         /// <summary>
         /// Function P_BH_WiseRet_Validate_FennoVex_WiseRet_PrisaRequest_Actual

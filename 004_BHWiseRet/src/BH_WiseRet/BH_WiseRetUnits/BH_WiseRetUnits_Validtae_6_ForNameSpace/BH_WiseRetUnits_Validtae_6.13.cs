@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_6
+    internal static partial class BH_WiseRetUnits_Validtae_6
     {
         /// <summary>
         /// Validates the pension-or-cash choice by sending it to the validator for the chosen

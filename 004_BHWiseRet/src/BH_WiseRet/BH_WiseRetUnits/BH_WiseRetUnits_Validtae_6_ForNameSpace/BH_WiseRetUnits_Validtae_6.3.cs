@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// then the global-work properties, the period, the mekadem, and finally the single-manak or
     /// minimum-pension limit checks. Errors are appended to the ErrorData passed in.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_6
+    internal static partial class BH_WiseRetUnits_Validtae_6
     {
 
 

@@ -20,7 +20,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     {
-    internal static class BH_WiseRetUnits_Validtae_6
+    internal static partial class BH_WiseRetUnits_Validtae_6
         {
         /// <summary>
         /// Validates the indexation definition of one program whose ongoing annuity is funded by

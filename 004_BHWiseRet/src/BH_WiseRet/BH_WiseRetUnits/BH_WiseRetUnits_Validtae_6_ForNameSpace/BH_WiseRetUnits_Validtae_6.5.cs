@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// each against the maximum, both together against the maximum, the Mukeret or Mezaka
     /// preference, then the two ManakPizuiim checks.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_6
+    internal static partial class BH_WiseRetUnits_Validtae_6
     {
         //P_BH_WiseRet_Validate_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Request
         public static void P_BH_WiseRet_Validate_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Request

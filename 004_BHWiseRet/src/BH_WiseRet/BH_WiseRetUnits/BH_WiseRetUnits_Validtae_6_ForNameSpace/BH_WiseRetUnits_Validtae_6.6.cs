@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// under continued pension rights. All results are written into the error data argument, and
     /// nothing is returned.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_6
+    static partial class BH_WiseRetUnits_Validtae_6
     {
         /// <summary>
         /// This thin wrapper sends one paid pension's amounts, dates and control details to the

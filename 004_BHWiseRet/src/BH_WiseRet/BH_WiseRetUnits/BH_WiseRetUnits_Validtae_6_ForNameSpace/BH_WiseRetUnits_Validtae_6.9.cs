@@ -32,7 +32,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// loading. Every method adds its findings to the error data passed in by the caller instead of
     /// returning a result.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_6
+    static partial class BH_WiseRetUnits_Validtae_6
     {
         // **** P_BH_WiseRet_Validate_WebWiseRet_TazrimDemands >>
         public static void P_BH_WiseRet_Validate_WebWiseRet_TazrimDemands_IncludePriorities_Actual(

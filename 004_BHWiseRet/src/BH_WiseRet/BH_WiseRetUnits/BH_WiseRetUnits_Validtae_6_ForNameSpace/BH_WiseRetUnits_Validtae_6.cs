@@ -17,7 +17,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
@@ -29,15 +28,7 @@ using static BH_Common.BH_CommonLT.bH_CommonLT_1_ForNameSpace.BH_CommonLT_1;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.BH_CommonClassesAndTypes_0_H2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.BH_CommonClassesAndTypes_5_H2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.BH_CommonClassesAndTypes_BasicError_1_H2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.BH_CommonClassesAndTypes_BasicError_2_H2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3.BH_CommonClassesAndTypes_BasicError_3_H2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.BH_CommonClassesAndTypes_Basic_0_H2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.BH_CommonClassesAndTypes_1_H2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.BH_CommonClassesAndTypes_4_H2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 
@@ -49,7 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     /// Validation steps for the job history. The class holds no state. All results are written into
     /// the ErrorData passed in.
     /// </summary>
-    static internal class BH_WiseRetUnits_Validtae_6
+    static internal partial class BH_WiseRetUnits_Validtae_6
     {
         /// <summary>
         /// Validates the yearly income list the user entered for one past job period. Errors and

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// Holds the staged validation of one employer's instructions and the per-record checks of
     /// clearing-house data.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_7
+    static partial class BH_WiseRetUnits_Validtae_7
     {
         /// <summary>
         /// Validates one employer's instructions for using earlier severance money under continuous

@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// Its ref parameters are filled for the caller: the option-linked property, the hierarchy and
     /// control details for sources usage, and the coefficients of funds that do not pay a pension.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_7
+    static partial class BH_WiseRetUnits_Validtae_7
 	{
         #region תאריך ושעת יצירה של יוניט זה : 16/10/2021_20_36_09
 

@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
 {
-	internal static class BH_WiseRetUnits_Validtae_7
+	internal static partial class BH_WiseRetUnits_Validtae_7
 	{
 		public static void P_BH_WiseRet_Validate_WebWiseRet_ShiriunDemands_IncludePriorities_Actual
 		(

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// Runs the past-versus-plan and past-versus-present checks as stage chains. Each stage is
     /// gated on the count of category 3 errors, so a stage can assume the one before it added none.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_7
+    static partial class BH_WiseRetUnits_Validtae_7
     {
         /// <summary>
         /// Three stages against the existing plan: amounts, then dates, then the continuity

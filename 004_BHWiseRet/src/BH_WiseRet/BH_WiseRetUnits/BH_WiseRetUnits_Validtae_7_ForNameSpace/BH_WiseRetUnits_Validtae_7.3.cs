@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// <summary>
     /// All the class
     /// </summary>
-    static internal class BH_WiseRetUnits_Validtae_7
+    static internal partial class BH_WiseRetUnits_Validtae_7
     {
 
 

@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// Static validation entry point for one lump-sum-as-pension item. It keeps no state, and all
     /// results go into the error data passed by reference.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_7
+    internal static partial class BH_WiseRetUnits_Validtae_7
     {
         /// <summary>
         /// Validates one entry that uses a lump sum as a continuing pension. Only business-rule

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// capitalization; it holds no state of its own, so every result comes back through the error
     /// data argument and the objects it passes on.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_7
+    static partial class BH_WiseRetUnits_Validtae_7
         {
         /// <summary>
         /// The four leading flags and totals are passed through unchanged to the detailed

@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_2_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_4_ForNameSpace;
 
-    internal static class BH_WiseRetUnits_Validtae_7 {
+    internal static partial class BH_WiseRetUnits_Validtae_7 {
 
         /// <summary>
         /// Validates one tax-exempt severance grant of one employment period. It checks the grant

@@ -21,7 +21,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_6_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_7
+    internal static partial class BH_WiseRetUnits_Validtae_7
     {
         /// <summary>
         /// Validates one employer period, present or past, and blocks calculation when a tax-exempt

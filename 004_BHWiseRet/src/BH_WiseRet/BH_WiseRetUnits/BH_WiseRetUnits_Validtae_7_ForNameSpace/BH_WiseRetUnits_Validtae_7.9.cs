@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// Static holder for the per-period checks of one earlier employment period. It keeps no state,
     /// so every call starts from fresh locals.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_7
+    static partial class BH_WiseRetUnits_Validtae_7
     {
 
         #region *** ================== ... P_BH_Validate_CompactHistoriaTaasukatit_OneTkufa_Sahir ================== ***

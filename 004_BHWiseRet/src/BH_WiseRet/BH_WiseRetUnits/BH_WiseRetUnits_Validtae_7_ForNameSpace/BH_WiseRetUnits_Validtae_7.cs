@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
     /// group runs only when the groups before it added no category 3 error, so the wizard shows the
     /// earliest failures first instead of errors that follow from them.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_7
+    internal static partial class BH_WiseRetUnits_Validtae_7
     {
 
         /// <summary>

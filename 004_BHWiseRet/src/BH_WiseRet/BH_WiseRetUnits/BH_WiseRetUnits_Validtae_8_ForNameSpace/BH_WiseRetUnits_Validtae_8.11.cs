@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// Holds the top-level validation for this event group. It only sequences calls into the other
     /// validation classes and keeps no state of its own.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_8
+    internal static partial class BH_WiseRetUnits_Validtae_8
 
 
     {

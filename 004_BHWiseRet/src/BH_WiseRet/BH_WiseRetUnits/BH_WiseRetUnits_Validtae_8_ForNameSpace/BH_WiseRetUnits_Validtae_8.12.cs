@@ -20,7 +20,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_8
+    internal static partial class BH_WiseRetUnits_Validtae_8
     {
         public static void P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual_OneMaavid_ListOfOneManakPizuiimPatur_AmountAndTashlumDate(
             bool bH_WiseRetUnits_Validtae_8_Is_TikNikuiim_And_MezahehMaavid_S_Name_RepresentAzmaiForManakAvtalaLeazmai,

@@ -36,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// calculation-target page. Every step adds its findings to a T_BH_ErrorData it receives and
     /// does not own, so errors from earlier steps stay in it.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_8
+    internal static partial class BH_WiseRetUnits_Validtae_8
     {
 
         #region

@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// adds its errors to the shared error data, and a stage runs only while no new errors have
     /// been counted.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_8
+    internal static partial class BH_WiseRetUnits_Validtae_8
     {
         /// <summary>
         /// Checks the screens in a fixed order and stops after the first screen that adds errors of

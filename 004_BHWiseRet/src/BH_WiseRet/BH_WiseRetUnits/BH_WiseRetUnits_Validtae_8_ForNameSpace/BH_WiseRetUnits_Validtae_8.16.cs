@@ -11,8 +11,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 
-using BH_Common.BH_CommonGeneralFunctions.BH_CommonGeneralFunctions_Availabel_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
@@ -30,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// Entry point for checking the withdrawal request options of one pension-event record. It
     /// holds no state, so calls do not affect each other except through the objects passed in.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_8
+    static partial class BH_WiseRetUnits_Validtae_8
     {
 
 

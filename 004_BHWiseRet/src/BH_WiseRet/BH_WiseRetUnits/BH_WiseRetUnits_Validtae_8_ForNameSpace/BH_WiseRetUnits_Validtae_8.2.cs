@@ -6,7 +6,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// Holds one validation step of level 2. It keeps no state of its own; everything comes in
     /// through parameters.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_8
+    static partial class BH_WiseRetUnits_Validtae_8
     {
         /// <summary>
         /// Validates the event in which existing programs are used for tagmulim or a one-time

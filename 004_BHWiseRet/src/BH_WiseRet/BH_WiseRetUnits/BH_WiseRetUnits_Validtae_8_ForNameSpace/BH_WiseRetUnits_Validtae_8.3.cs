@@ -18,7 +18,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CalendarError_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_ShiftingZvirot_5_ForNameSpace;
@@ -33,7 +32,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// This class checks the per-program decisions for each existing program drawn on as a pension
     /// event. It stops at the first program that adds category-3 errors.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_8
+    internal static partial class BH_WiseRetUnits_Validtae_8
     {
         #region P_BH_WiseRet_Validate_UsingTagmulimKizva2012EventEvent_SpecificDesicionForEachProgram
         /// <summary>

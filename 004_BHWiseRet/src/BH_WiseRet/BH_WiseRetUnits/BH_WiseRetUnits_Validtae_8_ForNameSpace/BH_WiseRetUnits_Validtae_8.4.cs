@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 	/// program, and for the global exemption request. They add problems to the shared error data
 	/// passed by the caller and do not throw for them.
 	/// </summary>
-	internal static class BH_WiseRetUnits_Validtae_8
+	internal static partial class BH_WiseRetUnits_Validtae_8
 		{
 		/// <summary>
 		/// Validates one decision that covers all existing programs. It first builds the combined

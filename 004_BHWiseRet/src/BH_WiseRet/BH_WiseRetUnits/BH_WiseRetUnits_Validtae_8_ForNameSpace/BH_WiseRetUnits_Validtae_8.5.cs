@@ -12,7 +12,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_8
+    static partial class BH_WiseRetUnits_Validtae_8
     {
         public static void P_BH_WiseRet_Validate_PtorRequestEvent_2012_SpecificDesicion(
             string bH_WiseRetUnits_Validate_8_Suffix,

@@ -21,7 +21,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_8
+    static partial class BH_WiseRetUnits_Validtae_8
     {
         /// <summary>
         /// Validates the exempt severance grant list of one employment period. Every report from

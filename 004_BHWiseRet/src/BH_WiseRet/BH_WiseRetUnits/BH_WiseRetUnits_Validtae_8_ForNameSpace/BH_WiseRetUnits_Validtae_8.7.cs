@@ -58,7 +58,7 @@ namespace  BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
     /// Validations over the sorted employer history. Each method adds its findings to the error
     /// data passed in and returns nothing.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_8
+    internal static partial class BH_WiseRetUnits_Validtae_8
     {
         /// <summary>
         /// Builds the global axis of tax-exempt grants across all employers. If one grant exceeds

@@ -26,7 +26,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_8
+    static partial class BH_WiseRetUnits_Validtae_8
     {
         /// <summary>
         /// Validates, for the employer chosen when leaving work, that the severance continuity

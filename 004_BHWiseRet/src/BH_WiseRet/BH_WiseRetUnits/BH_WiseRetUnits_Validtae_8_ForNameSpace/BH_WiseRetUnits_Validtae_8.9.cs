@@ -3,7 +3,7 @@
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_8
+    static partial class BH_WiseRetUnits_Validtae_8
     {
         /// <summary>
         /// Routes one severance-use instruction to the detailed check that matches its scope: one

@@ -10,7 +10,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 {
 	#region P_BH_WiseRet_Validate_FennoVex_WiseRet_FutureKizvaotAndHivunim_Actual
-	internal static class BH_WiseRetUnits_Validtae_9
+	internal static partial class BH_WiseRetUnits_Validtae_9
 	{
 		/// <summary>
 		/// Validates future pensions and capitalisations by gathering error-wizard context, dates

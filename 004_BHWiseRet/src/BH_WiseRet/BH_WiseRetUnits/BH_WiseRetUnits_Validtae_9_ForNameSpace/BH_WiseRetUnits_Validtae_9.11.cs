@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
     using Tlt_BH_WiseRet_T161_UserClassification = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_T161_UserClassification;
     using Tlt_BH_WiseRet_T161_OvedHeevir_Section_B = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_T161_OvedHeevir_Section_B;
 
-    internal static class BH_WiseRetUnits_Validtae_9
+    internal static partial class BH_WiseRetUnits_Validtae_9
     {
         /// <summary>
         /// Validates one actual event through ordered stages. They are: basic and original-form

@@ -8,42 +8,12 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnList;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnPlanList;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnRunTime;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnString_000;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnString_000_2Ref;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnString_000_Seltion;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnString_000_ZeroPlan;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnString_IntWithSearch;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnString_ZeroWithSearch;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ActOnT_OneSelectiondtring;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_00;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Command_0_11;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ExportFormats;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ExportFormats_Binary;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_FuncString_DictionaryT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_FuncTwoString_DictionaryT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Import_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Info;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_5Filter;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_5GoTo;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_6;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_InputSelection_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ManageGuiScreenData;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ManageLocalTree;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_ManageSystemDictionaries;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_RunTimeDelegates;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 {
@@ -51,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
     /// Static holder with no fields, so each call works only on its arguments and the objects it
     /// builds itself.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_9
+    internal static partial class BH_WiseRetUnits_Validtae_9
     {
         /// <summary>
         /// Validation entry for the event that compares actual with future retirement. The error

@@ -32,7 +32,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
     /// purpose				: 	Static Class representing general units
     /// which all belongs to a sngle unit test.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_9
+    internal static partial class BH_WiseRetUnits_Validtae_9
     {
         /// <summary>
         /// validates the using tagmulim kizva 2012 event that belongs to azivat avoda

@@ -1,13 +1,9 @@
-using BH_Common.BH_NumericalLegalTypes;
-using BH_Common.BH_RegularLegalLanguage;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Potr_del;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeeRetClassesAndTypes_Potr_9;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace;
@@ -18,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
     /// Validates a tax-relief request on leaving work in stages, each stage gated on no new
     /// category-3 errors since entry.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_9
+    static partial class BH_WiseRetUnits_Validtae_9
     {
 
 

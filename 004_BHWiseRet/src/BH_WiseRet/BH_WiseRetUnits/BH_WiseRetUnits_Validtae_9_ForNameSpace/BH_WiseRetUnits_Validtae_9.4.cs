@@ -24,7 +24,7 @@ using BH_Common.BH_CommonConst;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_9
+    static partial class BH_WiseRetUnits_Validtae_9
     {
         /// <summary>
         /// Validates one past employment period at the given index of the work history and fills

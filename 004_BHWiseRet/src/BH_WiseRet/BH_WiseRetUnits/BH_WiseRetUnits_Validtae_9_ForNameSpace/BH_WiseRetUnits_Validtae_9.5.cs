@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 	/// Post-event checks for retirement data, plus the check of tax-exempt severance grants against
 	/// the exemption left for each work period.
 	/// </summary>
-	static class BH_WiseRetUnits_Validtae_9
+	static partial class BH_WiseRetUnits_Validtae_9
 	{
 
 		/// <summary>

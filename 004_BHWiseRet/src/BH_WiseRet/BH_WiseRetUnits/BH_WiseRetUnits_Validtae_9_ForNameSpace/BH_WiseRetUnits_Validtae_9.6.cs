@@ -20,7 +20,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_9
+    static partial class BH_WiseRetUnits_Validtae_9
     {
         /// <summary>
         /// Validates the past employment-history part of a manufacturer-default template and adds

@@ -30,7 +30,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_9
+    static partial class BH_WiseRetUnits_Validtae_9
     {
 
 

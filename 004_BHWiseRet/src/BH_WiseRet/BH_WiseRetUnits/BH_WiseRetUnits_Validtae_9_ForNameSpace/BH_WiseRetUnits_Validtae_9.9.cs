@@ -44,7 +44,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_7_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_9
+    static partial class BH_WiseRetUnits_Validtae_9
     {
 
         public static void P_BH_WiseRet_Validate_T161D_WiseRet_FutureManakimPturim_Actual(DateTime bH_WiseRetUnits_Validtae_9_NumDt_RequestedDateOfCalculationDate,

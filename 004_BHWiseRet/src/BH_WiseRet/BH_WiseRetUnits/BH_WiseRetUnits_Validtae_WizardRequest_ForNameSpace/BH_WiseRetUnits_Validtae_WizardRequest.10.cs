@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// place a validation error on a field of the main-details part of the return form. Nothing is
     /// kept between calls, and every result goes into objects the caller passes in.
     /// </summary>
-    internal static class
+    internal static partial class
         BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>

@@ -2,8 +2,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WiseRet_0.BH_WiseRetUnits_IdentifyAndReturnWizardDetails_ForNameSpace.BH_WiseRetUnits_IdentifyAndReturnWizardDetails_ForClass.BH_WiseRetUnits_IdentifyAndReturnWizardDetails;
-using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WiseRet_0.BH_WiseRetUnits_IdentifyAndReturnWizardDetails_ForNameSpace.BH_WiseRetUnits_IdentifyAndReturnWizardDetails_ForClass.BH_WiseRetUnits_RetriveWizardDetails_ForFile_WdqdFennoVex_WiseRet_MainDetails;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {
@@ -11,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Stateless entry point for wizard-request validation; every list and record is created per
     /// call, so concurrent calls share nothing held here.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Validates the property hierarchy of a wizard request for identifying a return form. The

@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Static helpers for the wizard-request validation steps of the retirement units. This method
     /// keeps no state between calls, so everything it produces goes back through the ref arguments.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Fills the three caller refs for the event-type usages. The hierarchy and control details

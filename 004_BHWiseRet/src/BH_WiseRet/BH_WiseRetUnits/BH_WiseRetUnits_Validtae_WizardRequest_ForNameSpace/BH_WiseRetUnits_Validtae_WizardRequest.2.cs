@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Holds no fields. Every call allocates its own lists and control details, so separate calls
     /// share no state through this class.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Builds, for one exempt amount entry of one employer-history period, the property path

@@ -5,7 +5,7 @@
       /// result reaches the caller through the ref suffix string, plus whatever its callees put
       /// into the list argument.
       /// </summary>
-      internal static class BH_WiseRetUnits_Validtae_WizardRequest
+      internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
       {
           /// <summary>
           /// Gathers the pension-income section's property hierarchy and control details for the

@@ -1,25 +1,11 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_main;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_ExceptionHandling;
-using BH_Common.BH_CommonUnits.BH_Exception_Handling;
  
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_main.BH_WiseRetUnits_main_StructClasses_For_ProceduresParameters;
-
-using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_main.BH_WiseRetUnits_BasicUnitsPerAssemblyClassType_BH_WiseRet;
-using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_main.BH_WiseRetUnits_EnumsDeclarationsStructClassesProceduresFunctions_BH_WiseRet;
-using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_main.BH_WiseRetUnits_ProceduresPerAssemblyClassType_BH_WiseRet;
 
 
 
-using static BH_Common.BH_CommonUnits.BH_Boolean_Handling.BH_Boolean_Handling;
-using static BH_Common.BH_CommonUnits.BH_DateAndTime_Handling.BH_DateAndTime_Handling;
-using static BH_Common.BH_CommonUnits.BH_Strings_Array_Handling.BH_Strings_Arrays_Handling;
-using static BH_Common.BH_CommonUnits.BH_Strings_Handling.BH_Strings_Handling;
-using static BH_Common.BH_CommonUnits.BH_Exception_Handling.BH_Exception_Handling;
-using static BH_Common.BH_CommonUnits.BH_Exception_Handling.BH_Exception_ProceduresPerAssemblyClassType_BH_Common;
-using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_main.BH_WiseRetUnits_EnumsDeclarationsStructClassesProceduresFunctions_BH_WiseRet.EnumNotInUse_For_BH_WiseRetUnits_Validtae_WizardRequest_BH_WiseRet;
+
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 
@@ -29,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Static helpers that validate a wizard request. They build the property-name hierarchies and
     /// the location text used in error messages.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Walks one user's wizard data from the root, down through the pension funds and the

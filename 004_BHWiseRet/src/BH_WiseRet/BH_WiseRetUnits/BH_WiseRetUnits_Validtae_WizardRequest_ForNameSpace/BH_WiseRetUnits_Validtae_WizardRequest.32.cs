@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Static helpers with no fields, so each call starts from freshly allocated locals and leaves
     /// no state behind except what it writes into the objects the caller passes in.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Builds the required-item entry for the plan-for-report field under ProgramKayam in the

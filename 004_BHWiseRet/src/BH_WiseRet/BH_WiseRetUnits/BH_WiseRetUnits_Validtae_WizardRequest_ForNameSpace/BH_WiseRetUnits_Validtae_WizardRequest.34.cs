@@ -9,7 +9,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// This method fills the caller's validation entry for a required item in three steps.

@@ -7,7 +7,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// A static holder with no fields. The only state this step touches is in its arguments and in
     /// the lists it creates for each call.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Builds the chain of property names so far for the return form identification section. It

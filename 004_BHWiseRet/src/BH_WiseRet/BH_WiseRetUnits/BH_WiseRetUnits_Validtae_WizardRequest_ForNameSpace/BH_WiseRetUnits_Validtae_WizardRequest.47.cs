@@ -1,5 +1,4 @@
 #region libraries
-global using BH_CommonClassesAndTypesAndGlobalVariablesOnlyAndEnumsOnly;
 global using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;

@@ -1,14 +1,7 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Db_8;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Value_35;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Value_30;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_WizardRequests_NishomData;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_WizardRequests_Nishom;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_WizardRequests_Nishom_PropertyForValidationOf;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_WizardRequests_NishomData_PropertyForValidationOf;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_0;
@@ -24,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// These are stateless helpers. Each call builds its own lists, so concurrent calls share no
     /// data here.
     /// </summary>
-    internal static  class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static  partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
 
 

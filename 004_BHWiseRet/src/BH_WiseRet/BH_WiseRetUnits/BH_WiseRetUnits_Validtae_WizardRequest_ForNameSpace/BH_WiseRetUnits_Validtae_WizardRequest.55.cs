@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Static helpers for locating wizard validation errors. Each method returns its result by
     /// copying it into a list the caller provides, rather than by return value.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Builds the property-name chain for past data so a validation error can be located. The

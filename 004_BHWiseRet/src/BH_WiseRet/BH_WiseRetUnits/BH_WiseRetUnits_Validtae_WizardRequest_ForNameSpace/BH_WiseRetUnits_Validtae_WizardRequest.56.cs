@@ -9,7 +9,7 @@ using System.Collections.Generic;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Registers the active status entry of one given employer record as an extra property to

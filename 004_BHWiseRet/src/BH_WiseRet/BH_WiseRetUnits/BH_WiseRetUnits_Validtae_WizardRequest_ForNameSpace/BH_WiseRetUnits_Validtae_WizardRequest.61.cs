@@ -12,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// paths and control details that the validation wizard needs, either for the selected case or
     /// for all four cases.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Builds the property path for the combined-option case picked by the exemption choice and

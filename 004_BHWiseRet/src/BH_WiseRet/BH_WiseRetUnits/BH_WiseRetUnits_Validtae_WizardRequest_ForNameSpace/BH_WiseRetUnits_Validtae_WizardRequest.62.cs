@@ -1,8 +1,6 @@
-using BH_Error.BH_ErrorUnits;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Inner_Events;
 
 using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.BH_NameSpace_ActionTypesDynamic_0;
 using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.BH_NameSpace_AssetTypes_0;
@@ -29,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails receives the caller's list.
     /// Slots 1 to 6 and slot 11 are the same in all four.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Collects the property-name hierarchy for the Ptira event groups. The last parameter is

@@ -6,7 +6,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
-    using static BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Present.BH_WiseRetUnits_Present;
 
     /// <summary>
     /// Each routine here walks the return's data tree one level at a time and does not return a
@@ -14,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// existing instance, not null. Parameters prefixed "ref_" are ordinary reference parameters,
     /// not C# ref parameters. The callee fills the caller's object in place and cannot replace it.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
    /// lists Present filled. The collected data is handed to the validation objects that the caller
    /// supplies.
    /// </summary>
-   internal static class BH_WiseRetUnits_Validtae_WizardRequest
+   internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
       {
 
 

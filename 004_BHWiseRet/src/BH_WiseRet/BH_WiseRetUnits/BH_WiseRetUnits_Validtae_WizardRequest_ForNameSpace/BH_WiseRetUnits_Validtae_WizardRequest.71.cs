@@ -12,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// sections: future assets, yearly factors and all event groups. The class is static and holds
     /// no fields, so the only state is the caller's objects and the locals each call creates.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// For the Future section, builds the path of property names and its input-control details,

@@ -8,7 +8,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// parameter a new object inside these methods would never reach the caller. Only calls made on
     /// the object passed in are seen outside.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest {
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest {
 
 
         /// <summary>

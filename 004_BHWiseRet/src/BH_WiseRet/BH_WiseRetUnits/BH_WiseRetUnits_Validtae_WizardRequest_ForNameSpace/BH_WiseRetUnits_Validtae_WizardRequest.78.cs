@@ -1,19 +1,19 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-  using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-  using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+  using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+  using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 
-  using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-  using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+  using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+  using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
   internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
   {
 

@@ -7,10 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_AllUnits.BH_WiseRetUnits_Hierarchy;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_AllUnits.BH_WiseRetUnits_BackServices;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_AllUnits.BH_WiseRetUnits_Basic;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BackServices;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace {
     static partial class BH_WiseRetUnits_Validtae_WizardRequest {

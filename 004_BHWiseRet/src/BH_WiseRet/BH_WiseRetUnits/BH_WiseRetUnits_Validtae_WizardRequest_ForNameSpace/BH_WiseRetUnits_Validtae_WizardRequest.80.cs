@@ -7,23 +7,13 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameS
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_21;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_17;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 
-using BH_Common.BH_CommonEnums.BH_CommonEnums_Basic_0;
 
-using BH_Common.BH_CommonEnums.BH_CommonEnums_BasicError_1;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_BasicError_9;
-using BH_Common.BH_CommonEnums.BH_CommonEnums_BasicError_2;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Stream_5;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_2;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_12;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_18;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {

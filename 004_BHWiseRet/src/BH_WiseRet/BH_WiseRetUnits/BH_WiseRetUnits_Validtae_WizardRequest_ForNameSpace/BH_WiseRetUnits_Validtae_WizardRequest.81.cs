@@ -10,7 +10,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// sub-properties and hands one of the results back to the caller. Results travel through
     /// caller-owned objects passed in, so callers must construct those objects beforehand.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
 
 

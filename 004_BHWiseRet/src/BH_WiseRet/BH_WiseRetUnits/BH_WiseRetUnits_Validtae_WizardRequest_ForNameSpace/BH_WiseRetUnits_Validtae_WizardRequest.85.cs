@@ -5,7 +5,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {
-   internal static class BH_WiseRetUnits_Validtae_WizardRequest
+   internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
    {
 
         /// <summary>

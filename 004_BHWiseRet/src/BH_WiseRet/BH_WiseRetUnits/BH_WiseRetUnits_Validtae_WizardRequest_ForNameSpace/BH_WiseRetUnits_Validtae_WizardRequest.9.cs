@@ -9,7 +9,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Static holder for the wizard-request step of validation. It keeps no state, so each call
     /// works only on the objects passed in and the locals it creates.
     /// </summary>
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
         /// <summary>
         /// Loads the wizard variables used to identify the return form, then records them on the

@@ -10,7 +10,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
     /// Stateless helpers: each method works only on its arguments and keeps nothing between calls,
     /// so calls for different users do not interact.
     /// </summary>
-    static class BH_WiseRetUnits_Validtae_WizardRequest
+    static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
 
         /// <summary>

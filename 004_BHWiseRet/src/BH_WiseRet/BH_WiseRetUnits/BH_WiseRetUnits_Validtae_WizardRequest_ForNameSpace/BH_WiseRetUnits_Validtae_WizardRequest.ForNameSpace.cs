@@ -11,7 +11,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_Validtae_WizardRequest
+    internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     {
 /// <summary>
 /// Gathers the control details for the current user from a new T_BH_OneKizvaMeshulemet. Only the

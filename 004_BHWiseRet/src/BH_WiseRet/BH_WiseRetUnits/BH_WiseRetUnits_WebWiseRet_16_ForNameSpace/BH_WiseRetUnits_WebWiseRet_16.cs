@@ -9,7 +9,6 @@ using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes ;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonLibrary;
 using BH_Common.BH_CommonList ;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
@@ -29,7 +28,6 @@ using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_2_ForNameSpac
 using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_15_ForNameSpace.BH_WiseRetUnits_WebWiseRet_15 ;
 using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace.BH_WiseRetUnits_FennoVex_WiseRet_3 ;
 using System.Collections.Generic;
-using BH_Common.BH_CommonLibrary.BH_CommonString;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_16_ForNameSpace

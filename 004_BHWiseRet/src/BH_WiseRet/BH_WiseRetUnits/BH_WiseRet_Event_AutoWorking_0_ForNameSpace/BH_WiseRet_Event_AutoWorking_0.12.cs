@@ -7,7 +7,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_0
+    static partial class BH_WiseRet_Event_AutoWorking_0
     {
         public static double F_BH_WiseRet_CashAction_Calculate_BrutoAmount_From_NetoAmount
         (     double bH_WiseRet_Event_AutoWorking_0_CurrentSourceReduction_Net,

@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_CommonUnits.Modules.BH_CommonModule_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
@@ -13,7 +12,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_0
+    internal static partial class BH_WiseRet_Event_AutoWorking_0
     {
         /// <summary>
         /// Finalization for an existing program in a continuous pension sequence. It copies the

@@ -10,7 +10,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace {
-    internal static class BH_WiseRet_Event_AutoWorking_0 {
+    internal static partial class BH_WiseRet_Event_AutoWorking_0 {
         /// <summary>
         /// Builds the total net annuity from all sources before this request. The target is filled
         /// in place and must already be allocated by the caller.

@@ -12,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
 
     //-----------------------------------------------------------------------------
 
-    internal static class BH_WiseRet_Event_AutoWorking_0
+    internal static partial class BH_WiseRet_Event_AutoWorking_0
 
 		{
 

@@ -14,7 +14,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
  
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace 
-{ 					internal static  class BH_WiseRet_Event_AutoWorking_0 
+{ 					internal static  partial class BH_WiseRet_Event_AutoWorking_0 
   { public static void P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_TryToUseHonPatur_PtorRequest_Preliminary 
   ( 					/*ref*/ T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet ref_bH_WiseRet_Event_AutoWorking_0_PtorRequestEvent_2012 
  ) { 

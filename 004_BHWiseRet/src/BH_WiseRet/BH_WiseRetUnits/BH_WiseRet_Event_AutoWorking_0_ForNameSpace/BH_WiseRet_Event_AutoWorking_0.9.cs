@@ -16,7 +16,7 @@ using BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_0
+    static partial class BH_WiseRet_Event_AutoWorking_0
     {
 
         #region P_BH_WiseRet_CreateNew_T_BH_WiseRet_One_AvailableZvirotTypeToMakeTozar_Mekadmim

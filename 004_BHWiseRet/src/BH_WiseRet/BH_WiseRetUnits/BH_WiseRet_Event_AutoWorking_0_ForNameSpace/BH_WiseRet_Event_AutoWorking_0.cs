@@ -11,7 +11,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_0
+    internal static partial class BH_WiseRet_Event_AutoWorking_0
     {
         #region Take Decisions
         /// <summary>

@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
     /// Builds tax-reduction input items from one-time income and withdrawal data, and adds one-time
     /// withdrawal amounts into the request results.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_0
+    internal static partial class BH_WiseRet_Event_AutoWorking_0
     {
         /// <summary>
         /// Adds one income item per entry, using no severance breakdown. If the list is empty,

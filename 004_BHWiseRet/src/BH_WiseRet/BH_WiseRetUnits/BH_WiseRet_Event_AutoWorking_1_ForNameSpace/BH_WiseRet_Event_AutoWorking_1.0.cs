@@ -17,7 +17,7 @@ using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForName
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// When the current extra payment is above one cent and the mode is part exempt, part

@@ -15,7 +15,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_C
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// For a requested net monthly pension, collects the year indexes from the start year

@@ -2,12 +2,6 @@ using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_11_1_Kelet;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14_Kelet;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_2_1_Kelet;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_3_11_Kelet;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_3_11_Kelet.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4_4_Kelet;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
@@ -16,10 +10,8 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_Const_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_HaratotOfOnePiece_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
@@ -36,7 +28,7 @@ using Tlt_BH_WiseRet_PreventAllHaratahConstrain_InclueKaspeiKizva = BH_WizeRet.B
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// Records one used-source entry for each available source that belongs to the requested

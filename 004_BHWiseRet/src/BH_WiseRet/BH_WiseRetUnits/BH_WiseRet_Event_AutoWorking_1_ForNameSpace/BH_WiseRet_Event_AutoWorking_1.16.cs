@@ -5,54 +5,24 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4x2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Lt;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_S;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Vs;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Y;
+    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
-    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3x4;
-    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3x7;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonList.BH_CommonList_External_1;
-    using BH_Common.BH_CommonList.BH_CommonList_External_2;
-    using BH_Common.BH_CommonList.BH_CommonList_External_3;
-    using BH_Common.BH_CommonList.BH_CommonList_External_4;
-    using BH_Common.BH_CommonList.BH_CommonList_External_4x1;
-    using BH_Common.BH_CommonList.BH_CommonList_External_4x2;
-    using BH_Common.BH_CommonList.BH_CommonList_External_4x3;
-    using BH_Common.BH_CommonList.BH_CommonList_External_5;
-    using BH_Common.BH_CommonList.BH_CommonList_External_6;
-    using BH_Common.BH_CommonList.BH_CommonList_External_7;
-    using BH_Common.BH_CommonList.BH_CommonList_External_8;
-    using BH_Common.BH_CommonList.BH_CommonList_External_9;
-    using BH_Common.BH_CommonList.BH_CommonList_External_Other;    
-    using BH_Common.BH_CommonList.BH_CommonList_External_ComparerByDate;
-    using BH_Common.BH_CommonList.BH_CommonList_External_ComparerByDouble;
-    using BH_Common.BH_CommonStarter.BH_CommonStarter_2;
-    using BH_Common.BH_CommonStarter.BH_CommonStarter_3;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Calculation_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_1x0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Event_Helper_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_OnRequest_StatusData_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_OnRequest_StatusData_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_S;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6S_Erroe_Warning;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 
     /// <summary>
@@ -60,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// that can be capitalised, and they build the Hebrew progress and report header texts. Every
     /// amount is shown rounded to whole shekels, and a zero amount shows as a blank string.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
 
     {
         // בדיקה האם קיים סוג צבירה זמין ליצירת תוצר שניתן להוון

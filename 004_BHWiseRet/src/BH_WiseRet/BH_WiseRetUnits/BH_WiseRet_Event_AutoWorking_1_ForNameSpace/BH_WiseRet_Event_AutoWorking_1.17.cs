@@ -9,7 +9,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
 
         public static void P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_ReqularRequest_WenNeto_IsGreaterThen_Request(System.DateTime bH_WiseRet_Event_AutoWorking_1_StartDate,

@@ -16,7 +16,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
         public static void P_BH_WiseRet_Set_KizvaMimushDate_Or_HadPeamiMimushDate_ForCreatinHadPeami_AccordingTo_Lt_OriginalRequest(
             Boolean bH_WiseRet_Event_AutoWorking_1_IsPreparing_HadPeamiMimushDate_InTheProgramItSelf,

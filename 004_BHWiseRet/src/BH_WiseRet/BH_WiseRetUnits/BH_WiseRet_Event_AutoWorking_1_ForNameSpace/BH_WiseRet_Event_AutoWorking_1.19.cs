@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
     // internal static Class BH_WiseRet_Event_AutoWorking_1 :: Units starts with prefix "F_BH" and returns a value - at least single value, or multiply values (like class, array, list)
     // internal static Class BH_WiseRet_Event_AutoWorking_1 :: Units starts with prefix "P_BH" and doesn't return a value.
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         #region SingleRequest // Constrain : MimushTargetAndConstrain_MimushConstrainPhase 
 

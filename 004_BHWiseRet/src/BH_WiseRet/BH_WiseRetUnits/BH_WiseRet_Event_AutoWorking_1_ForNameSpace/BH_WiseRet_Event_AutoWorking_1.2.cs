@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
   using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
   using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
   using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace;
-  internal static class BH_WiseRet_Event_AutoWorking_1
+  internal static partial class BH_WiseRet_Event_AutoWorking_1
   {
     /// <summary>
     /// Turns the pension-capital event into a single automatic maximum lump-sum usage. The usage

@@ -2,8 +2,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_original_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_original_8;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace;
@@ -20,7 +18,7 @@ using System.Linq;
  
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-	internal static class BH_WiseRet_Event_AutoWorking_1
+	internal static partial class BH_WiseRet_Event_AutoWorking_1
 	{
 		/// <summary>
 		/// Writes the exempt pension request into the detailed entry at the given index after the

@@ -26,7 +26,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
     //Internal Static Class - Starts 
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
 
 

@@ -22,7 +22,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     {
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
         {
 //-------------------------------------------------------------------------------------------------------------------------------------------------------
 

@@ -2,7 +2,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         static public void P_BH_WiseRet_Execute_PrisaRequestEvent_AutoWorking_Prepare_MaximumKizvaShotefet_Or_MaximumHadPeami_PreliminaryCalculationPriorToTargetAndConstarin_PrisaBackward(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot ref_bH_WiseRet_Event_AutoWorking_1_Prisot)
         {

@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// whether a pension continuity can be cancelled, and Hebrew report remarks for savings that
     /// could not be used.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// Fills both parts of the target record from the same inputs. FullDetails is updated

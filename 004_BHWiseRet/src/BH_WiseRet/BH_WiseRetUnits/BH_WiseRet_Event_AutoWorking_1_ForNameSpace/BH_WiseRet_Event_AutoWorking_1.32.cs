@@ -24,7 +24,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-   static class BH_WiseRet_Event_AutoWorking_1
+   static partial class BH_WiseRet_Event_AutoWorking_1
    {
         public static void P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_Preparations_AuxData_Prepare_AuxAboutPizuiimHayavimHon_UsingHonPatur
             (T_BH_ListOfOneDatePrisaForTaxCalculation_Kelet bH_WiseRet_Event_AutoWorking_1_PrisaRequest_DetaildPrisaRequestDef_Data,

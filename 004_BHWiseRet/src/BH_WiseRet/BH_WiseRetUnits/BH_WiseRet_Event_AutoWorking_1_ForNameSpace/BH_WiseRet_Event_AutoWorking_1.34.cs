@@ -30,7 +30,7 @@ using Tlt_BH_WiseRest_ManakPizuiimRelatedTo_GilZakaut_And_32Years_AmountStatus =
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// Updates the after-exemption tax-reduction details year by year. It only acts when the

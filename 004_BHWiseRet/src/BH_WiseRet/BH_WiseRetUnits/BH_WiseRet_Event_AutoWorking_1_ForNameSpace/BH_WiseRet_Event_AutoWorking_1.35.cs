@@ -4,7 +4,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// increase, find the years holding one-time income, and build per-source yearly total-income
     /// details.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// Gives each source a rank band, adds the source index to the rank, then sorts the list in

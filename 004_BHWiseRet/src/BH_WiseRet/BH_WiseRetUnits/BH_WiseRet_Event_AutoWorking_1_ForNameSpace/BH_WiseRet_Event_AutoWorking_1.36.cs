@@ -18,7 +18,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-	internal static class BH_WiseRet_Event_AutoWorking_1
+	internal static partial class BH_WiseRet_Event_AutoWorking_1
 		{
 		/// <summary>
 		/// Adds a new one-time-withdrawal record to the list and fills it from the used-withdrawal

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 	/// Helpers for the AutoWorking event. They total taxable gross by year, look up earlier usages,
 	/// classify how a one-time amount was produced, and split gross amounts across requests.
 	/// </summary>
-	internal static class BH_WiseRet_Event_AutoWorking_1
+	internal static partial class BH_WiseRet_Event_AutoWorking_1
 	{
 		///<summary>
 		/// BH_WiseRet_Create_BrutoAmountRequiredToPayTax_AllYears_ThatHadBeCalculatedPreviouslyWhwnpartOfManakWasPaturDueTo_TkufatAvodaOverGilZakaut_And_32Years()

@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// Steps of the automatic pension-increase flow. Every method changes the objects it is given
     /// in place and returns nothing, except the report-text builder.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
         {
 //-----------------
 ///<summary>

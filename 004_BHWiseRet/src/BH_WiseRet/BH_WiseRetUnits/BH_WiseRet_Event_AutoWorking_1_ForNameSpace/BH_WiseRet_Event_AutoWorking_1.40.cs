@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// Helper routines for the automatic-working event. They merge one-time grants, build report
     /// and diagnostic text, and reduce the balance of financial sources.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// Marks later duplicates of the same grant in place by extending their descriptions. The

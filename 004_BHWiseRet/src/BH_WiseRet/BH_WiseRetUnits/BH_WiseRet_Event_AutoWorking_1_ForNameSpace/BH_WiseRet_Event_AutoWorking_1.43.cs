@@ -8,7 +8,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -19,23 +19,16 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetUnits;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_1;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_3;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_3_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_4;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_5;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_6;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_7;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_8;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_NotInNameSpace;
+using BH_CommonUnits_General_3_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
     /// <summary>
     /// Helper routines for automatic withdrawal planning: ordering sources, deciding if exempt
     /// capital may be used, and adjusting the tax reduction once it has been used.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         #region P_BH_WiseRet_Sort_ListOfOne_AvailableZvirotTypeToMakeTozar_WithEqual_NumInt_RankWhenTozarIs_Kizva_And_NumDb_MekademHamaratHonLekizva_AccordingTo_Interest
         /// Description: P_BH_WiseRet_Sort_ListOfOne_AvailableZvirotTypeToMakeTozar_WithEqual_NumInt_RankWhenTozarIs_Kizva_And_NumDb_MekademHamaratHonLekizva_AccordingTo_Interest

@@ -5,9 +5,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Interfaces;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Tech_2;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Tech_6;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
@@ -15,8 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_5_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_7_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_8_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Technical_2_ForNameSpace;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
@@ -28,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// Decision and preparation steps for automatic working; each method halts the program on input
     /// it does not handle instead of returning a default.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         // BH_WiseRetUnits_01_010
         public static void P_BH_WiseRet_GetPrisaDef_AccordingTo_TazrimRequest_IncomeType_Lt_ZvirotTypeToMakeTozar(

@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// whether using HonPatur raised net income, writing the HonPatur report lines, and merging
     /// duplicate Zvirot entries.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// Moves a partial solution into the final objects. This runs when no Zvirot are left or

@@ -7,18 +7,12 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Zman_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AutoWorking_Base_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AutoWorking_Base_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_JazonKasap_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tkufot_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_AutoWorking_Base_7_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -28,23 +22,13 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Pizuim_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Pizuim_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Pizuim_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Hon_4_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Hivun_5_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_RezefKizva_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_AutoWorking_Base_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_AutoWorking_Base_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_All_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_AccordingTo_S_Ovf_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
 
         /// <summary>

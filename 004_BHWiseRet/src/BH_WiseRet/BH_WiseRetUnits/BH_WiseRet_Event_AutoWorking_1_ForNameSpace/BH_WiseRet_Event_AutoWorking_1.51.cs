@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// <summary>
     /// function
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_1
+    static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// when Pizuiim creates tax, the tax of the source matching the given HadPeamiUsedManakIndex is reduced by the remaining tax reduction

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
     /// This class builds the Hebrew report sentences for lump-sum and annuity results. Each
     /// function returns or appends text only; none of them changes its inputs.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_1
+    internal static partial class BH_WiseRet_Event_AutoWorking_1
     {
         /// <summary>
         /// This returns the sentence that explains how the one-time amount was produced for the

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
 	//BH_WiseRet_Event_AutoWorking_2
 
-	static class BH_WiseRet_Event_AutoWorking_2
+	static partial class BH_WiseRet_Event_AutoWorking_2
 	{
 		// p_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_UsingPrevoiuosPizuiim_UnderRezefKizva_Lt_FutureHaratah_WhenOdef 
 

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     /// moved to exempt income, work out how much to move, and pass each move to the handler for its
     /// income type.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
         /// <summary>
         /// Returns true only when the request date falls in the range where an exemption on the

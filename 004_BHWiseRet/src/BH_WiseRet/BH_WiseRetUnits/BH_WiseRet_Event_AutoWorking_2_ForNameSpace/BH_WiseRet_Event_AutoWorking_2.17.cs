@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     /// These steps serve automatic working on requests. They build the current exemption balance,
     /// check whether an income type can use it, and set the monthly amount each program yields.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
         /// <summary>
         /// This builds the current exemption balance details into the given output object. The

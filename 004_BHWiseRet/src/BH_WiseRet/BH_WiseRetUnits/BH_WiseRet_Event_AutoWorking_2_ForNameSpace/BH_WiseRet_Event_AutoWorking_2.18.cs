@@ -1,5 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Debug_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
@@ -21,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     /// pension-continuity sources may fund a one-time withdrawal, and builds remark text for unused
     /// exemption report lines.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_2
+    internal static partial class BH_WiseRet_Event_AutoWorking_2
     {
         #region PrisaAndHadPeami_Data
         #region EvaluatingTaxCalculationDataEvent_ForPrisa

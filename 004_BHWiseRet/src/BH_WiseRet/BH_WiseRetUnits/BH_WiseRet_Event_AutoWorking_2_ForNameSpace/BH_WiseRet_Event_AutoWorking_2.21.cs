@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     /// This prepares tax-reduction income entries and the GilZakaut and 32-year split used when
     /// producing a HadPeami from RezefKizva.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_2
+    internal static partial class BH_WiseRet_Event_AutoWorking_2
     {
         /// <summary>
         /// Entries are appended to the ref list in a fixed sequence. The marker entry comes first

@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_2
+    internal static partial class BH_WiseRet_Event_AutoWorking_2
     {
         /// <summary>
         /// Fills the details for producing a one-off payment from a pension stream. Method,

@@ -1,22 +1,15 @@
 using System;
 
-using BH_Common.BH_CommonClasses;
-using BH_Common.BH_CommonUnits.CommonUnits_Utils;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax;
-using BH_Common.BH_CommonConstants;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_TaxEvents_Related;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Errors_Om_Kisrot;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Global_Resouces;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
-using static BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
-using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -31,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 	/// Works out the yearly increase across the Madregot Mas and the Bruto amount each HadPeami
 	/// needs to pay its tax.
 	/// </summary>
-	static class BH_WiseRet_Event_AutoWorking_2
+	static partial class BH_WiseRet_Event_AutoWorking_2
 	{
 		//             P_BH_WiseRet_CalculateMaxBasicAnualHahanasahIncrease_WithCrossingMadregotMas_And_CalculateBrutoAmountUsedToPayTax_New20211222 
 		public static void P_BH_WiseRet_CalculateMaxBasicAnualHahanasahIncrease_WithCrossingMadregotMas_And_CalculateBrutoAmountUsedToPayTax_New20211222

@@ -20,7 +20,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 	{
-	internal static class BH_WiseRet_Event_AutoWorking_2
+	internal static partial class BH_WiseRet_Event_AutoWorking_2
 		{
 		public static double F_BH_WiseRet_CalculateMaxBasicAnualHahanasahIncrease_WithoutCrossingMadregotMas_And_CalculateBrutoAmountUsedToPayTax_FineTuning_NotUsedSince_20211122
 											(

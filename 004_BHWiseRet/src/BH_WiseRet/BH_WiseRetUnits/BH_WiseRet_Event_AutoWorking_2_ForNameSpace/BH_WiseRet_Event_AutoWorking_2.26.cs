@@ -23,7 +23,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_2
+    internal static partial class BH_WiseRet_Event_AutoWorking_2
     {
 
         public static Int32 F_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_UsingRezefKizva_ProgramKayamRezefKizva_Lt_Immediate_MimushCurrentPizuiim_FindNewUsageIndex(

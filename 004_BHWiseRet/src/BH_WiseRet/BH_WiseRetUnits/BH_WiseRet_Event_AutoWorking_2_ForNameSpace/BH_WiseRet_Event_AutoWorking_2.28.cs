@@ -30,7 +30,7 @@ using System.Runtime.CompilerServices;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
 
 		#region P_BH_WiseRet_MimushTargetAndConstrain_IncreaseKizva_WithSpecialTreatment_RezefKizva_ProgramKayamRezefKizva_ToCreateKizvaMezaka_And_HadPeami_Finalization_CreateBrutoForTax_ByImmediate_SingleAmount_Lt_NotSpecial_Split_DetailsOfAllUsedZviraThatAreIncludedInThisZvira

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     /// type value and hands the search to that list. A type with no case goes to the common stop
     /// routine instead of being searched.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
         // BH_WiseRet_Event_AutoWorking_2_01
         // BH_WiseRet_Event_AutoWorking_2_0100

@@ -1,23 +1,10 @@
 using System;
 
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_General;
-using BH_Common.BH_CommonList.BH_CommonList_KeletEtPelet;
-using BH_Common.BH_CommonList.BH_CommonList_KeletEtPelet_BankWithAndWithoutLoans;
-using BH_Common.BH_CommonList.BH_CommonList_KeletEtPelet_Pirata;
-using BH_Common.BH_CommonList.BH_CommonList_KeletEtPelet_ProgramAndUserId;
-using BH_Common.BH_CommonList.BH_CommonList_KeletEtPelet_ShiyurimWithDividents;
-using BH_Common.BH_CommonList.BH_CommonList_Mekademim;
-using BH_Common.BH_CommonList.BH_CommonList_Mekademim_BankLeAritonim;
-using BH_Common.BH_CommonList.BH_CommonList_Mekademim_Others;
-using BH_Common.BH_CommonList.BH_CommonList_ToInt32;
-using BH_Common.BH_CommonList.BH_CommonList_Zvirot;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_4;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -36,14 +23,8 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Pirata_Others;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_HisavonShnatiAndOthers;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_HisavonShnatiAndOthers.BH_WizeRetClassesAndTypes_SingleMaslulPrismaAndOthers;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_HisavonShnatiAndOthers.BH_WizeRetClassesAndTypes_Log;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_HisavonShnatiAndOthers.BH_WizeRetClassesAndTypes_Shyur;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace;
@@ -58,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 	/// Final steps after an asset was chosen to produce a one-time amount, the choice of tax-exempt
 	/// capital, checks on unused assets and the orderings of candidate assets.
 	/// </summary>
-	internal static class BH_WiseRet_Event_AutoWorking_2
+	internal static partial class BH_WiseRet_Event_AutoWorking_2
 	{
     
         #region P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_FinalizationRelatedTo_HivunOrHaratah_For_InheritanceRezervaSpecificPurpose_CalculateAmounts_SingleRequest_SingleZvira

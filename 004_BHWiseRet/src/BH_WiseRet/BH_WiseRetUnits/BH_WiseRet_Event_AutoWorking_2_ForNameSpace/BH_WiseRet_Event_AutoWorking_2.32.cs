@@ -23,7 +23,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     {
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
         {
         /// <summary>
         /// Applies the exempt capital available for the period containing the KizvaMezaka start

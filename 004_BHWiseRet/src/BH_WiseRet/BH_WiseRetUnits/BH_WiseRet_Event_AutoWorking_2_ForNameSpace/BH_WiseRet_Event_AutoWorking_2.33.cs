@@ -23,7 +23,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
 
         /// <summary>

@@ -5,13 +5,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1; // fo
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3; // for classes - direct inheritance
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4; // for classes - direct inheritance
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5; // for classes - direct inheritance
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_CBH; // for classes - direct inheritance
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_DataStructure_ForMatrix; // for classes - direct inheritance
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Clima; // for classes - direct inheritance
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8; // for classes - direct inheritance
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt; // for classes - direct inheritance
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1; // for classes - direct inheritance
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1; // for classes - direct inheritance
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2; // for classes - direct inheritance
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3; // for classes - direct inheritance
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4; // for classes - direct inheritance
@@ -45,21 +42,13 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_18; // for 
 
 using System.Data; // for DataRow - direct inheritance
 
-using BH_WizeRet.BH_WiseRetWorkLib; // for classes - direct inheritance
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.Bu_WizeRetClassesAndTypes_WorkData_2; // for BU - direct inheritance
-using BH_UpdateSystem_BasicServices; // for adding more DLL
 
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_BE_1; // for BE - direct inheritance
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_BE_1;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_BE_3; // for BE - direct inheritance
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_BE_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 
 
-using BH_CommonWork.BH_CommonClassesAndTypes_LIN; // for LIN - direct inheritance
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT; // for LT - direct inheritance
 
@@ -68,20 +57,17 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
-using BH_CommonWork.BH_CommonWorkClassesAndTypes;
 
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes; // for classes - direct inheritance
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1; // for classes - direct inheritance
-using BH_WizeRet.BH_WiseRetWorkLib; // for classes - direct inheritance
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1; // for classes - direct inheritance
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.Bu_WizeRetClassesAndTypes_WorkData_2; // for BU - direct inheritance
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
         //_________________________________________________________________________________________
         //_________________________________________________________________________________________

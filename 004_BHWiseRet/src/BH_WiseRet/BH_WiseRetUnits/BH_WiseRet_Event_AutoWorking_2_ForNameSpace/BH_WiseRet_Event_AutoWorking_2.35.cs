@@ -11,7 +11,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
     //----------------------------------------------------------------------------------
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
         //-------- 250.015	במחברת דוח – מתייחס למחברת משבר הון פטור
         public static void P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Parolog_Lt_MimushTargetAndConstrain_HonPatur(T_BH_WiseRet_ListOfOne_RequestForTazrim bH_WiseRet_Event_AutoWorking_2_ListOfOneRequestForTazrim_Final, T_BH_ListOfOneReportLine ref_bH_WiseRet_Event_AutoWorking_2_Details_LocalForFullReport) //-- 261.005.0212

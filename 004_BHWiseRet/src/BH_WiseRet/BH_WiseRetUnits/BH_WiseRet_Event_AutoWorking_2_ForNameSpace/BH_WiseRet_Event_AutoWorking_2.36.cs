@@ -74,11 +74,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_POST_60;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_10_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_11_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_12_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_13_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_14_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_15_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
@@ -89,8 +84,8 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_8_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -105,7 +100,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_2
+    internal static partial class BH_WiseRet_Event_AutoWorking_2
     {
         
         /// <summary>

@@ -9,7 +9,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-	internal static class BH_WiseRet_Event_AutoWorking_2
+	internal static partial class BH_WiseRet_Event_AutoWorking_2
 	{
         /// <summary>
         /// Spreads the tax reduction for one item over the sources that pay the tax. The reduction

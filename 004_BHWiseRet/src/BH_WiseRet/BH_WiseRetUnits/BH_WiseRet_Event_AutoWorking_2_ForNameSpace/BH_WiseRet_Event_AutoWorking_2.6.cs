@@ -8,7 +8,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 {
-    static internal class BH_WiseRet_Event_AutoWorking_2//Level 1 First
+    static internal partial class BH_WiseRet_Event_AutoWorking_2//Level 1 First
     {
         #region Level 2 First
 

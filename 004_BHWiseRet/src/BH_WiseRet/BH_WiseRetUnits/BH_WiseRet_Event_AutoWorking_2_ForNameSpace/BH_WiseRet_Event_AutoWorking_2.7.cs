@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
     /// pension that meets a net target, ranking funding sources, and booking severance withdrawals
     /// into yearly income.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_2
+    static partial class BH_WiseRet_Event_AutoWorking_2
     {
         public static int F_BH_WiseRet_GetIndexOfRequest_In_T_BH_WiseRet_ListOfOne_RequestForTazrim(
                        T_BH_WiseRet_One_RequestForTazrim bH_WiseRet_Event_AutoWorking_2_OneRequest,

@@ -24,7 +24,7 @@ using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.T
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_3
+    internal static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// Builds the final error text for the case where the reduced-request passes still found no

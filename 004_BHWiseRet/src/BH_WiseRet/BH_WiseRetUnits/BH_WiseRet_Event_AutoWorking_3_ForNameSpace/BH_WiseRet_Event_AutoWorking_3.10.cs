@@ -28,7 +28,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_3
+    static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// Returns the extra net monthly pension that the tax-exempt capital can yield on the

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
     /// one program's earlier payouts. The work itself is delegated to
     /// BH_WiseRet_Event_AutoWorking_2.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_3
+    static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// Works out the preliminary one-off amount needed at the calculation date to fund the

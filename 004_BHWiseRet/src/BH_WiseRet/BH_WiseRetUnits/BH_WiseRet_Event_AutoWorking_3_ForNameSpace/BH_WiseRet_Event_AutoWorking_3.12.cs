@@ -1,6 +1,6 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_3
+    internal static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// This sets the requested start date for one existing programme and fills its preliminary

@@ -1,6 +1,5 @@
 using System;
 
-using ExtensionMethods;
 
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
@@ -10,7 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_Exceptions;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_6_ForNameSpace;

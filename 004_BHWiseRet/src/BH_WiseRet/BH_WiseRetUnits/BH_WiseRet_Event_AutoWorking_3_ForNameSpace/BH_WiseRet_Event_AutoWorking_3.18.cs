@@ -13,10 +13,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Engine_0;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Engine_3;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
@@ -26,14 +23,13 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_Units_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
     // Calculating the required tax reduction danya for partly income given as hon patur.
     // The required tax reduction danya is required depending on the sort of the income - אם שייך לפקודה 163ה2 או לא.
 
-    internal static class BH_WiseRet_Event_AutoWorking_3
+    internal static partial class BH_WiseRet_Event_AutoWorking_3
     {
         public static void P_BH_WiseRet_Update_TaxReductionFullDetails_AfterUsingHonPatur_BasicLoad(
             double bH_WiseRet_Event_AutoWorking_3_CurrentManak_BrutoAmountShiftedFromHayavToPatur,

@@ -25,7 +25,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_3
+    static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// One pass that raises the yearly pension income without crossing tax brackets, then

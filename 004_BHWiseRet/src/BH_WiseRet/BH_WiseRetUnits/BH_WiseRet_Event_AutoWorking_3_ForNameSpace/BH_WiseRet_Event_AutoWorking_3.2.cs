@@ -1,5 +1,5 @@
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
@@ -27,7 +27,6 @@ using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClasses
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_7;
 
-using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace;
 
@@ -52,21 +51,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_4_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_5_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_Calculate_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Optimize_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_10_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_12_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_String_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_10_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_Calculate_8_ForNameSpace;
 
 
 
@@ -74,7 +63,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Date_Calculate_8_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_3
+    static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// Merges the unused funds of the secondary plan at mishniProgramIndexInList into the

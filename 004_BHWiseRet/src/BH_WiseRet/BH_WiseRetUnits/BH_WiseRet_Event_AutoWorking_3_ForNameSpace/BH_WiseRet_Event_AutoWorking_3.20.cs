@@ -1,18 +1,18 @@
 using System;
 using BH_Common;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_1_ForNameSpace.BH_CommonUnits_1;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace.BH_CommonUnits_Finance_2;
@@ -22,14 +22,14 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace.BH_CommonUni
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramHishuvi_7_ForNameSpace.BH_CommonUnits_ProgramHishuvi_7;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_10_ForNameSpace.BH_CommonUnits_ProgramKayam_10;
 using static BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_9_ForNameSpace.BH_CommonUnits_Anona_9;
-using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
-using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
-using static BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using static BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Calculate_2_ForNameSpace.BH_WiseRetUnits_Calculate_2;
 using static BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Event_AutoWorking_4_ForNameSpace.BH_WiseRetUnits_Event_AutoWorking_4;
 using static BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_Calculate_0_ForNameSpace.BH_WiseRetUnits_Calculate_0;
 using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_21;
-using static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace.BH_WiseRet_Event_AutoWorking_2;
 using static BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
@@ -37,7 +37,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace {
-  static class BH_WiseRet_Event_AutoWorking_3 {
+  static partial class BH_WiseRet_Event_AutoWorking_3 {
     /// <summary>
     /// Works out the extra monthly saving needed for a requested net monthly pension and writes it
     /// into AdditionalMonthlyRequired on the result.

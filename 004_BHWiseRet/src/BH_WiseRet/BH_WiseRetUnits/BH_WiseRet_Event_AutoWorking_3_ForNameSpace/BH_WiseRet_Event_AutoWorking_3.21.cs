@@ -1,6 +1,5 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using System.Windows.Forms;
-using BH_ConstantsAndFunctionsLibrary;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common;

@@ -25,7 +25,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
     //P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_HadPeami_When_Aux_B_ProduceRequestedIsSuccess_Is_False
-    internal static class BH_WiseRet_Event_AutoWorking_3
+    internal static partial class BH_WiseRet_Event_AutoWorking_3
     {
         //P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_HadPeami_When_Aux_B_ProduceRequestedIsSuccess_Is_False
 

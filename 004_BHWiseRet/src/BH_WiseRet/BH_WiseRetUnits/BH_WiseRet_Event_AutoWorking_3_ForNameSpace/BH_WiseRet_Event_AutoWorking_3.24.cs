@@ -12,7 +12,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace {
 
-    static class BH_WiseRet_Event_AutoWorking_3 {
+    static partial class BH_WiseRet_Event_AutoWorking_3 {
 
         /// <summary>
         /// Routes one request's exemption claim to one of two routines by the phase flag in the

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
     /// source actually used for a requested pension. Each method appends to the list it is given
     /// and then fills only the entry it just appended.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_3
+    internal static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// Appends one available source for severance already paid under pension continuity, for a

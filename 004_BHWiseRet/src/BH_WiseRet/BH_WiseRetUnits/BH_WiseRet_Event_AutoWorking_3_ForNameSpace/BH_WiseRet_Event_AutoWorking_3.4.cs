@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
    /// These routines record how one source took part in producing a Tozar. The record is filled in
    /// place on the object passed by the caller.
    /// </summary>
-   internal static class BH_WiseRet_Event_AutoWorking_3
+   internal static partial class BH_WiseRet_Event_AutoWorking_3
    {
 
 

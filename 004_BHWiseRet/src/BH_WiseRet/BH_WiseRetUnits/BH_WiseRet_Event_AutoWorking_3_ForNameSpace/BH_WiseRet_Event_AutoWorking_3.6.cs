@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
     /// Writes report lines for the sources used to meet a payout request, trims duplicate source
     /// usage, and copies original request amounts into the final requests.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_3
+    static partial class BH_WiseRet_Event_AutoWorking_3
     {
         // Energy_Level_5_Plus
 

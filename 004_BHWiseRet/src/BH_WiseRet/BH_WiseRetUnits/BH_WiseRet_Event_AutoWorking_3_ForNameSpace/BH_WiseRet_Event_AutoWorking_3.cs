@@ -19,7 +19,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_3
+    static partial class BH_WiseRet_Event_AutoWorking_3
     {
         /// <summary>
         /// Sets the maximum-reserve choice for previous severance funds that are not under pension

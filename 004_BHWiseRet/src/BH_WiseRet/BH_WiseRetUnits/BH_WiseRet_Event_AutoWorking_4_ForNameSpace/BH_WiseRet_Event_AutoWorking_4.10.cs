@@ -26,7 +26,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_4
+    internal static partial class BH_WiseRet_Event_AutoWorking_4
     {
         /// <summary>
         /// Fills the aux data used to bring the pension up to the minimum pension. The minimum

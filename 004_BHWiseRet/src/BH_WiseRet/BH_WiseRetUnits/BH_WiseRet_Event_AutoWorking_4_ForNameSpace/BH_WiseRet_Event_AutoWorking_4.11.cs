@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
     /// routine. The apply method only chooses which worker to call, based on the item's family,
     /// type and severance direction.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
  
         //----------------------------------------------------------

@@ -1,19 +1,15 @@
 using System;
 using BH_Common; 
 using BH_Common.BH_CommonConst; 
-using BH_Common.BH_CommonShared0;
-using BH_Common.BH_CommonShared1;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetConst.BH_WizeRetConst_1_ForNameSpace;
+using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_1_ForNameSpace;
 using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace.BH_WiseRet_Event_AutoWorking_2;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
         /// <summary>
         /// Works out the used withdrawal date and the income type for one withdrawal, stops on

@@ -1,5 +1,4 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace {
-	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_amHofshim;
 	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
@@ -27,13 +26,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_2;
 
 	using System;
 	using System.Resources;
 	
 
-	internal static class BH_WiseRet_Event_AutoWorking_4 {
+	internal static partial class BH_WiseRet_Event_AutoWorking_4 {
 		
 		/// <summary>
 		/// Hands a pension-from-savings request for a continuing plan straight to the shared

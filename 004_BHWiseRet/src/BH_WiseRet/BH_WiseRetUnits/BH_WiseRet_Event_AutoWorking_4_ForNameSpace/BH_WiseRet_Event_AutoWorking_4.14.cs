@@ -27,7 +27,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
         /// <summary>
         /// Spreads tax reductions held per tax-payment source over the withdrawals that use them.

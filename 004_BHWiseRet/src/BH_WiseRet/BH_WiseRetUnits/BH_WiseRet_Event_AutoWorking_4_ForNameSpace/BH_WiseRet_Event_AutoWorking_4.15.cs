@@ -8,7 +8,7 @@ using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_4
+    internal static partial class BH_WiseRet_Event_AutoWorking_4
     {
 
         //=================================================================

@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
 
-    internal static class BH_WiseRet_Event_AutoWorking_4
+    internal static partial class BH_WiseRet_Event_AutoWorking_4
     {
         /// <summary>
         /// Sends a one-time tax reduction to the routine for the given manak type. Each routine

@@ -18,7 +18,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
         //***************************
 

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
     /// to the routines in the _2, _3 and _4_0 units. Totals and lists passed in are added to in
     /// place, and results are not returned.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
 
         /// <summary>

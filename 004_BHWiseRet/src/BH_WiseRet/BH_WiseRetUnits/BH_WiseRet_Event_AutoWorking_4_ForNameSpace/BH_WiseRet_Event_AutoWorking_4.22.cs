@@ -2,24 +2,9 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 {
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-    using global::BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
-    using global::BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-    using global::BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Consts;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-    using global::BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
         /// <summary>
         /// This applies one tax-payment source's reduction to the requests in list order. It stops

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
     /// These builders append entries to a list of available option types. Each method handles one
     /// program, identified by its index or passed in directly.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_4
+    static partial class BH_WiseRet_Event_AutoWorking_4
     {
         /// <summary>
         /// This chooses which amount to hand to the single-type builder according to the money

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 	/// the post-calculation program list from the prior-calculation list and then places the chosen
 	/// program's amounts into it.
 	/// </summary>
-	internal static class BH_WiseRet_Event_AutoWorking_4
+	internal static partial class BH_WiseRet_Event_AutoWorking_4
 	{
 		/// <summary>
 		/// Takes the requested program from the post-calculation list, resets that list to the

@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
     /// Steps for producing a one-time payout: marking eligible sources, recording the sources used,
     /// and working out the gross amount before tax.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_4
+    internal static partial class BH_WiseRet_Event_AutoWorking_4
     {
 
         /// <summary>

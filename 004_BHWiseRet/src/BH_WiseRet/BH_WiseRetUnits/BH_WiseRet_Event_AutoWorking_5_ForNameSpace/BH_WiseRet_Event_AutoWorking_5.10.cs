@@ -1,6 +1,5 @@
 using System;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -17,7 +16,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
@@ -26,66 +25,24 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 
-using BH_Common.BH_CommonBankClassesAndTypes.BH_CommonBankClassesAndTypes_0;
 
-using BH_Common.BH_CommonBasicUnit.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;
 
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_1_ListsAndObjects;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_2_SQL;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_4_Debug;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_5_GeneralFunctions;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_Numeric;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_dateTime;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Bank_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_3_strings;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_LogHira_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SQL_2;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_6_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_LogHira_1;
 
-using BH_Common.BH_CommonStaticVariablesUnit.BH_CommonStaticVariables1_Logger;
 
-using BH_Common.BH_CommonErrorsAndWarningsUnits.BH_CommonErrorsAndWarningUnits_1;
 
-using BH_Common.BH_CommonDataBase.BH_CommonDB_3_GetData;
 
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_DemmandLetters_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_DemmandLetters_DatesSetings_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Finance_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Funds_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Funds_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_HashlamaZchaut_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hon_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_NetunimHishuviim_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_PdfDot_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_2_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_4_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_5_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_6_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SettingTazrim_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SettingTazrim_6_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Sikumim_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tozarim_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tozarim_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tozarim_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tozarim_4_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tozarim_5_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tozarim_6_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Ugma_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Zvirot_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Zvirot_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Zvirot_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Zvirot_4_ForNameSpace;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
@@ -111,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
    /// constraints are drawn after leaving a job, and takes a one-time amount from a main program by
    /// splitting it into a secondary part.
    /// </summary>
-   static class BH_WiseRet_Event_AutoWorking_5
+   static partial class BH_WiseRet_Event_AutoWorking_5
    {
 
 

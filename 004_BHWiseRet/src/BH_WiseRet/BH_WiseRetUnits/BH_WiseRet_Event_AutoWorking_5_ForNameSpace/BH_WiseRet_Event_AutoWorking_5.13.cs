@@ -40,7 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     /// methods write into the object passed as their ref_ argument, so the caller's object is the
     /// output.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_5
+    static partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>
         /// Runs phase 1 and then phase 2 on the caller's list of available sources. Both phases

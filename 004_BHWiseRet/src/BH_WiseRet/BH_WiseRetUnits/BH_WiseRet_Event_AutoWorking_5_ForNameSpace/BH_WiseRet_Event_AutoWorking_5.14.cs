@@ -3,7 +3,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
     using System.Runtime;
     
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>
         /// Reports whether the sources used for one payout request include any that count as

@@ -16,7 +16,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_5 //Event
+    internal static partial class BH_WiseRet_Event_AutoWorking_5 //Event
     {
         /// <summary>
         /// Builds the list of personal-savings sources used to raise the pension, then records in

@@ -4,41 +4,18 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_PublishingToOut;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_PublishingToOut.BH_CommonClassesAndTypes_PublishingToOut_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Variables;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
-using BH_Common.BH_CommonList.BH_CommonList_NumericTypes;
-using BH_Common.BH_CommonList.BH_CommonList_PublishingToOut.BH_CommonList_PublishingToOut_1;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_FileSupport_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_ActuarCalcs_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Compare_2_ByPersonId_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_FileHandling_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_FromOuterApp_6B_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_HadPeamiDraft_20_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_HadPeami_5_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_HadPeami_7_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_KizvaCalc_10_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_KizvaCalc_9c_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_KizvaCalc_9h_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_LibraryPartsLt_7_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MimushTargetAndConstrain_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_PruteOrgani_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_WorkingFieldsPrepare_8_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva_20_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva_31_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_OutsideApp_ForNameSpace;
 using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
@@ -46,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     /// <summary>
     /// This class is within the DLL!
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
         #region B Produce Request For Tazrim
 

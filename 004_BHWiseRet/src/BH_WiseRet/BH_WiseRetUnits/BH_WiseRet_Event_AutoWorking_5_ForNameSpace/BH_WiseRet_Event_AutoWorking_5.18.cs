@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     /// and net amounts are known. Everything it changes is reached through the objects passed in,
     /// so callers see the results in their own source and held-product objects.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
 
         /// <summary>

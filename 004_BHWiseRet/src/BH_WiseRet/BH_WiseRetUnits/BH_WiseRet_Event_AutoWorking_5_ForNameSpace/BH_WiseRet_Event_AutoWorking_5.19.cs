@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace //+ZNumForWorkspace
 {
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1; //+ZNumForWorkspace
+    using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1; //+ZNumForWorkspace
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2; //+ZNumForWorkspace
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4; //+ZNumForWorkspace
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5; //+ZNumForWorkspace
@@ -25,42 +25,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LimiItems;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Debug_0_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Messages_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Str_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_Huge_1_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
+    using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
-    using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_0_ForNameSpace;
-    using BH_WizeRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
-    using BH_WizeRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
+    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
-    using BH_WizeRet.BH_WiseRetUnits.BH_WiseRet_ElementsUnit_13_ForNameSpace;
 
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_ElementsUnit_11_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_ElementsUnit_1_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_ElementsUnit_6_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_ElementsUnit_9_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
 
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_0_ForNameSpace;
-    using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_6_ForNameSpace;
 
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
     using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace;
     using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace; //+ZNumForWorkspace
-    static class BH_WiseRet_Event_AutoWorking_5
+    static partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>
         /// Folds one auxiliary (fictive) request back into the real request it was split from.

@@ -1,5 +1,4 @@
 using BH_Common;
-using BH_Common.BH_Common_Interfaces;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
 
@@ -7,7 +6,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
     /// <summary>Represents <see cref="BH_WiseRet_Event_AutoWorking_5"/> class item.</summary>
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
         #region Internal functions*****************************************
 

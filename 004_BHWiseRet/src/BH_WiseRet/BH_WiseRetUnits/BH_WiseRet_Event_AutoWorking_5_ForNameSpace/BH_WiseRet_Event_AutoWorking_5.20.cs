@@ -26,7 +26,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
 
 

@@ -1,56 +1,19 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_5;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_11;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_1;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_2;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_10;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_14;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_15;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_16;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_17;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_18;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_19;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_20;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_22;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_23;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_24;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_26;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_27;
-using BH_WizeRet.BH_WiseRetLT.BH_WizeRetLT_AndSwitch;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_2_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_5_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_10_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_11_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_13_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_14_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_15_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_General_16_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_8_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_9_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_10_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_12_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_18_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_21_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_CashAction_Reduce_22_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
-   internal static  class BH_WiseRet_Event_AutoWorking_5
+   internal static  partial class BH_WiseRet_Event_AutoWorking_5
    {
       /// <summary>
       /// Removes one financial source from the client's holdings once a cash action has reduced it,

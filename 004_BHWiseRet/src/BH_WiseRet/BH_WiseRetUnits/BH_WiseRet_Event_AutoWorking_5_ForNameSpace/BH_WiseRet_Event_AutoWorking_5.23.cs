@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     /// reference type, so the removals are seen by the caller even though it is not passed with
     /// ref.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
 
         // Removes a program from the client's holdings when it no longer appears

@@ -1,11 +1,9 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Profile;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_WizeRet.BH_WiseRetGlobalParameters.BH_WiseRetGlobalParameters_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 
 
 
@@ -17,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     /// pair to AutoWorking_4, differing only in the enum values and the withdrawal collection they
     /// read.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_5
+    static partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>
         /// Appends to the list passed in and never clears it, so calling both methods on one list

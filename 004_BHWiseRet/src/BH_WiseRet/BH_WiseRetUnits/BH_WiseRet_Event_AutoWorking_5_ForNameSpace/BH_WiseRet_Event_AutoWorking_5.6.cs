@@ -6,7 +6,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
     /// Automatic handling of pension requests drawn from an existing program under the 2012 Shiluv
     /// rules, when leaving work.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_5
+    static partial class BH_WiseRet_Event_AutoWorking_5
     {
         #region Public Methods
 

@@ -1,3 +1,4 @@
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -22,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 
 
     // BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>
         /// Writes the report block for one monthly pension request that was enlarged during target

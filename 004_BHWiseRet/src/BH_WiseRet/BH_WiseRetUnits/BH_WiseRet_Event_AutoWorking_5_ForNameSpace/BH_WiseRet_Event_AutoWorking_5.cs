@@ -20,7 +20,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using System;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_5
+    internal static partial class BH_WiseRet_Event_AutoWorking_5
     {
         /// <summary>
         /// Meets a monthly pension request from the main program at mainProgIndex_InKelet. Each

@@ -4,7 +4,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// Decides which payments can use the exempt capital left on the requested date, and records
     /// that usage for programs built from current payments.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         /// <summary>
         /// Returns true when the combined start total or at least one zvira can use the exempt

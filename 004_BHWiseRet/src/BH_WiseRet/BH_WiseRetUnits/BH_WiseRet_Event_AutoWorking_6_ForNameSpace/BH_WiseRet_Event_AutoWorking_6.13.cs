@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
   /// <summary>
   /// Report epilogue steps and the tax-source rebuild used by the exercise-and-constraint phase.
   /// </summary>
-  internal static class BH_WiseRet_Event_AutoWorking_6
+  internal static partial class BH_WiseRet_Event_AutoWorking_6
   {
     /// <summary>
     /// Applies tax-exempt capital to one program in three passes: capital, the fund that does not

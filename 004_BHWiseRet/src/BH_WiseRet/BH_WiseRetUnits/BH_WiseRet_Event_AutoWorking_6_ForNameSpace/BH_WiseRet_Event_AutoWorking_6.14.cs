@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt; 
 
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         public static bool F_BH_WiseRet_IsSpecificRequestForTazrim_HasZvirotToBeUsed(
             DateTime bH_WiseRet_Event_AutoWorking_6_NumDt_PreCalculatedDateOfCreatingHadPeami,

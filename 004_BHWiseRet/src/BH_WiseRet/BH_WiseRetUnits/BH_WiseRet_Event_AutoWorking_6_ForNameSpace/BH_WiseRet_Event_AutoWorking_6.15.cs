@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// Static helpers that find the largest monthly pension increase the accumulated savings can
     /// fund, then finalize the result into a monthly amount.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         /// <summary>
         /// Runs the basic calculation once at the full limit. If that run reports the exempt total

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
    /// for inheritance, reserve or a specific purpose. Each method only dispatches or sequences
    /// calls; the amounts are computed by the units it calls.
    /// </summary>
-   internal static class BH_WiseRet_Event_AutoWorking_6 
+   internal static partial class BH_WiseRet_Event_AutoWorking_6 
    {
      /// <summary>
      /// Routes a withdrawal from a single pension-type source by its master source. Every accepted

@@ -12,7 +12,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_main;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -25,9 +24,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Common_Ent;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Error;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Resources;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace;
@@ -41,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// pension's net amount or an annuity's. The numbered comments mark the section each step
     /// belongs to.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         //===============================================================================================================================
         public static void P_BH_WiseRet_1stTimeCreate_AllUsedManakimNeyegiaIshit(

@@ -23,7 +23,7 @@ using BH_WiseRet.BH_WiseRetUnits;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         /// <summary>
         /// This records how one current-savings program is used after tax-exempt capital is

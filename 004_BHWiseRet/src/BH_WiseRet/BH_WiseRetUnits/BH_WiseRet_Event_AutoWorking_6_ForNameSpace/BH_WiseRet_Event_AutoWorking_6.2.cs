@@ -62,7 +62,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// b) <br />
     /// bH_WiseRet_Event_AutoWorking_6_MekademHamaratHonLekizva - The amount from ledger (from original mekaddem hamarat) that is used
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         // Converted Methods:
         #region Converted Methods

@@ -14,7 +14,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// Removes, per source of a planned cash withdrawal, the values left with nothing after
     /// reduction.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_6
+    static partial class BH_WiseRet_Event_AutoWorking_6
     {
         public static  void P_BH_WiseRet_FennoVex_CashAction_RemoveSourcesWithNoValuesAfterReduction(
             T_BH_WiseRet_ListOfOne_SourceDetailsForCashAction BH_WiseRet_Event_AutoWorking_6_Aux_FullDetails,

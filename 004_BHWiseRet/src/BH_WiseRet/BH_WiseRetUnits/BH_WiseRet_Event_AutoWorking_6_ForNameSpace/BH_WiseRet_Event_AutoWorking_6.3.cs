@@ -22,7 +22,7 @@ using System;
 //===========================================================================================================================================
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 {
-   static class BH_WiseRet_Event_AutoWorking_6
+   static partial class BH_WiseRet_Event_AutoWorking_6
    {
       /// <summary>
       /// Works out a requested withdrawal for a single usage type when an identical usage already

@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// methods share the put, fill, get and locate sequence and differ only in how the amount and
     /// reserve are prepared before it.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_6
+    static partial class BH_WiseRet_Event_AutoWorking_6
     {
         /// <summary>
         /// This handles a request that no existing usage matches. It prepares the maximum draw

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// leaving-work event. It has one method for a program without an identical usage and one for a
     /// program with one.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_6
+    static partial class BH_WiseRet_Event_AutoWorking_6
     {
 
         /// <summary>

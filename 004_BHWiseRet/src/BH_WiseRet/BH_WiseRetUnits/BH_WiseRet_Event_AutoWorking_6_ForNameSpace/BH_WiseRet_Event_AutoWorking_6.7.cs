@@ -10,7 +10,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         public static void P_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_Preparations(T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain BH_WiseRet_Event_AutoWorking_6_AuxData, double BH_WiseRet_Event_AutoWorking_6_NumDb_ExistingKizvaNeto_Monthly_PriorTo_ProduceRequestedKizva, T_BH_WiseRet_One_HadPeamiRequest BH_WiseRet_Event_AutoWorking_6_HadPeamiRequest, T_BH_WiseRet_ForMimushConstrain_ProduceRequestedHadPeami_PreparedDetails ref_BH_WiseRet_Event_AutoWorking_6_PreparedDetails_HadPeami)
         {

@@ -10,6 +10,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 {
@@ -18,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// and each branch reads only the sub-request that matches that type. A branch is a no-op if
     /// the matching sub-request is unused.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_6
+    static partial class BH_WiseRet_Event_AutoWorking_6
     {
         /// <summary>
         /// Details is appended to in place, and in every branch the request's own lines are written

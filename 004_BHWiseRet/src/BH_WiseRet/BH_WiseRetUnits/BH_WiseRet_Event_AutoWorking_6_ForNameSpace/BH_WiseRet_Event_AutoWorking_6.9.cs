@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
     /// from earlier severance payments kept under pension continuity, and that book the result of
     /// one source once it has produced a pension.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_6
+    internal static partial class BH_WiseRet_Event_AutoWorking_6
     {
         /// <summary>
         /// Produces the requested pension from one employer's earlier severance payments under

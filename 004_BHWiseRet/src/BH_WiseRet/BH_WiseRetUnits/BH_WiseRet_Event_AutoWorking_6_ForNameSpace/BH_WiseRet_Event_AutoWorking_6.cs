@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 	/// severance without a pension. It returns the monthly amount, the one-time amount, the
 	/// capitalisation factor and the accumulations flag through ref parameters.
 	/// </summary>
-	static class BH_WiseRet_Event_AutoWorking_6
+	static partial class BH_WiseRet_Event_AutoWorking_6
 	{
 		public static void P_BH_WiseRet_MimushConstrain_ProduceRequestedKizva_UsingRezefKizva_ProgramKayamRezefKizva //BH_WiseRet_Event_AutoWorking_6
 			(

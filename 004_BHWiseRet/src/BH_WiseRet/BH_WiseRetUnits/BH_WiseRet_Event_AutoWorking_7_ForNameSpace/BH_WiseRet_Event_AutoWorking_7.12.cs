@@ -1,7 +1,6 @@
 // System
 using System;
 
-using BH_Master;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -13,20 +12,13 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Administrastion_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Boolen_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Error_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Financial_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Financial_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Financial_3_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Int_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_String_0_ForNameSpace;
 
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
@@ -44,7 +36,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_7
+    static partial class BH_WiseRet_Event_AutoWorking_7
     {
         public static void P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_Actual_FoolLoop_SingleManak
         (

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
     /// Steps of the automatic planning run: preparing the first iteration, checking whether a
     /// pension request needs special handling, and finalising a pension increase.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_7
+    internal static partial class BH_WiseRet_Event_AutoWorking_7
     {
         /// <summary>
         /// Prepares the first iteration for using tax-exempt capital on a one-time grant. The two

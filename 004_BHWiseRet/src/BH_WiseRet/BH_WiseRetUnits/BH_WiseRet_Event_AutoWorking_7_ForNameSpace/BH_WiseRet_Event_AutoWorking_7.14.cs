@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
     /// Static steps for automatic pension-increase work: a search for the largest increase that
     /// savings can fund after tax, and the finalization of an increase from one fund.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_7
+    static partial class BH_WiseRet_Event_AutoWorking_7
     {
 
         

@@ -35,6 +35,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_3_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 {
@@ -43,7 +44,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
          /// sum from that program by immediate severance payout, refreshes the plan data and builds
          /// the matching report lines.
          /// </summary>
-         internal static class BH_WiseRet_Event_AutoWorking_7
+         internal static partial class BH_WiseRet_Event_AutoWorking_7
     {
         /// <summary>
         /// Works on the program at sourceProgramToBeUsedIndex_InKelet and changes the Kelet in

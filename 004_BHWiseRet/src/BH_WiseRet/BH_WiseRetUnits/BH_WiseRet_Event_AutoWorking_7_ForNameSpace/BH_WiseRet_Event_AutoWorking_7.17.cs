@@ -21,7 +21,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 {
-  internal static class BH_WiseRet_Event_AutoWorking_7
+  internal static partial class BH_WiseRet_Event_AutoWorking_7
   {
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_7
+    internal static partial class BH_WiseRet_Event_AutoWorking_7
     {
         /// <summary>
         /// This is a consistency check only. The basic savings amount used to pay tax must total

@@ -12,7 +12,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 {
-    internal static class BH_WiseRet_Event_AutoWorking_7
+    internal static partial class BH_WiseRet_Event_AutoWorking_7
     {
         /// <summary>
         /// Sends the result of applying unused exempt capital on to another request, not the one

@@ -16,7 +16,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 	/// list of options that may not be used. Both lists are only passed on, never replaced, so the
 	/// caller must create them before calling.
 	/// </summary>
-	internal static class BH_WiseRet_Event_AutoWorking_7
+	internal static partial class BH_WiseRet_Event_AutoWorking_7
 	{
 		/// <summary>
 		/// Handles the two sources under RezefKizva: Kizva and KupaLoMeshalemetLekizva. Each flag

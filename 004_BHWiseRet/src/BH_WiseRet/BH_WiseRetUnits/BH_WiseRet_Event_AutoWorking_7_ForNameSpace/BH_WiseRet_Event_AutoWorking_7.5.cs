@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
     /// not-allowed list, with one flag deciding per option. Every call reads its data from the same
     /// SubOption_Kelet object passed in.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_7
+    internal static partial class BH_WiseRet_Event_AutoWorking_7
     {
 
 

@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
     /// plan, reruns the dependent calculations and returns the gross amounts, the net amount and
     /// the accrued flag through the ref parameters.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_7
+    static partial class BH_WiseRet_Event_AutoWorking_7
     {
       
 

@@ -11,7 +11,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1_50_1_2012_Fixation;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 
@@ -65,7 +64,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
     /// fund-type outputs; otherwise it restores the saved event state and records post-constraint
     /// errors.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_7
+    static partial class BH_WiseRet_Event_AutoWorking_7
     {
         /// <summary>
         /// The Kelet, error data and list parameters are class instances filled in place, and the

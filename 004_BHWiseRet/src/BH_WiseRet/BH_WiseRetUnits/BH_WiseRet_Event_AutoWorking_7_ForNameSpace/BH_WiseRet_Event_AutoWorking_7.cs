@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
     /// BH_WiseRet_Event_AutoWorking_6, and then refreshes the read-only preliminary data of the
     /// leaving-work event in the Kelet.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_7
+    static partial class BH_WiseRet_Event_AutoWorking_7
     {
 
         /// <summary>

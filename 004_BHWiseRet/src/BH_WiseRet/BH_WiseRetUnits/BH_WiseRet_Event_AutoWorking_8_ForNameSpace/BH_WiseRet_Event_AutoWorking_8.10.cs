@@ -43,6 +43,7 @@ using BH_CommonUnits_0 = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNa
 using BH_CommonUnits_1 = BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace.BH_CommonUnits_General_1;
 using BH_CommonUnits_2 = BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace.BH_CommonUnits_General_2;
 using BH_CommonUnits_3 = BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace.BH_CommonUnits_General_3;
+using BH_CommonClassesAndTypes_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
 {
@@ -51,7 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
    /// effects appear through those objects and through the ref parameters, not through return
    /// values.
    /// </summary>
-   internal static class BH_WiseRet_Event_AutoWorking_8
+   internal static partial class BH_WiseRet_Event_AutoWorking_8
    {
       /// <summary>
       /// This prepares a single pass of the pension increase. It computes the maximum the remaining

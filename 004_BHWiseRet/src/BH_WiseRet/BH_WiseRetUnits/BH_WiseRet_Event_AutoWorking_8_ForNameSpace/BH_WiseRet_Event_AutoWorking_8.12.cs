@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     /// Entry point that finalizes the other payout requests once the tax-free capital exemption was
     /// applied to one request. It holds no state, and all work is done on the lists passed in.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_8 //  Automatic Running  BH_WiseRet_Event_055_ToUseHonPatur - Act - Processing - used internally
+    internal static partial class BH_WiseRet_Event_AutoWorking_8 //  Automatic Running  BH_WiseRet_Event_055_ToUseHonPatur - Act - Processing - used internally
     {
 
         /// <summary>

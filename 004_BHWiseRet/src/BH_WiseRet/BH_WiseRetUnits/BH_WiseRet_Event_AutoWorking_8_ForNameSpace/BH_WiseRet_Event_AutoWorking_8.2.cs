@@ -1,5 +1,11 @@
 using System;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
+using BH_WizeRetClassesAndTypes_12 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
+using BH_WizeRetClassesAndTypes_16 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
+using BH_WizeRetClassesAndTypes_17 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_17;
+using BH_WizeRetClassesAndTypes_5 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRetClassesAndTypes_6 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
+using BH_WizeRetClassesAndTypes_Lt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
 {
@@ -9,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     /// adjusts it for the instruction's major option, converts it to its Kelet form, and files both
     /// forms back under the same pair.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_8
+    static partial class BH_WiseRet_Event_AutoWorking_8
     {
         /// <summary>
         /// Prepares the study-fund withdrawal event. The option pair selects the sub-option both

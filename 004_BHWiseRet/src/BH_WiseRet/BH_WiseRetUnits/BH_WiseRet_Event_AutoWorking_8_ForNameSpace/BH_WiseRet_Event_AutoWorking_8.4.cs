@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     /// 1) direct changes to the  T_BH_WiseRet_Kelet unit 
     /// 
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_8
+    static partial class BH_WiseRet_Event_AutoWorking_8
     {
         /// <summary>
         /// Makes the requested Tozar from the Keren Hishtalmut of one program and one Meshiha in

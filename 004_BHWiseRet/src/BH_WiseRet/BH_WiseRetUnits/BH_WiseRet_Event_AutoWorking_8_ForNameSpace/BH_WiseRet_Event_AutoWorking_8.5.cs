@@ -1,7 +1,6 @@
 using System;
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonClasses;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace;
@@ -28,7 +27,7 @@ using BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_8
+    static partial class BH_WiseRet_Event_AutoWorking_8
     {
         /// <summary>
         /// Builds the realising-target-and-constraints section into the given report, which is

@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     /// chosen in the details object, and writes the results back through the ref outputs, the Kelet
     /// and the error data.
     /// </summary>
-    static class BH_WiseRet_Event_AutoWorking_8
+    static partial class BH_WiseRet_Event_AutoWorking_8
    
     {
            /// <summary>

@@ -16,6 +16,8 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_CommonUnits_General_0_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_CommonUnits_General_2_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     {
@@ -23,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     /// Steps of the constraint phase that use exempt capital on pensions from severance pay, and
     /// the preparation that raises a pension from remaining savings.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_8
+    internal static partial class BH_WiseRet_Event_AutoWorking_8
         {
         /// <summary>
         /// Applies exempt capital to the pension or annuity created from current severance pay in

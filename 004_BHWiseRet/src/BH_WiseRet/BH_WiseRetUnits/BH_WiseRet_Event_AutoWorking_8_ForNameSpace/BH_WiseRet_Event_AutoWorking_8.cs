@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
     /// pattern: copy the current event out of the leave-work record, adjust it for the chosen goal,
     /// build its Kelet twin, then write both back under the same sub-option keys.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_8
+    internal static partial class BH_WiseRet_Event_AutoWorking_8
     {
         #region P_BH_WiseRet_Execute_MimushPrevoiuosPizuiimEventForAzivatAvodaEvent_AutoWorking_Prepare
         /// <summary>

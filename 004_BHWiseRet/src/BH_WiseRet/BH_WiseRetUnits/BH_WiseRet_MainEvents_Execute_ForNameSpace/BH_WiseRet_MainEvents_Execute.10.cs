@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
 {
     //
     //Level 0
-    static class BH_WiseRet_MainEvents_Execute
+    static partial class BH_WiseRet_MainEvents_Execute
     {
         /// <summary>
         /// Runs the study fund realisation event for leaving a job after the data was entered:

@@ -37,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
     /// Finalization passes true for asset conversion and false for the exemption request, so the
     /// two events finalize in different ways.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Execute
+    internal static partial class BH_WiseRet_MainEvents_Execute
         {
         // **************************************************************************
         //   

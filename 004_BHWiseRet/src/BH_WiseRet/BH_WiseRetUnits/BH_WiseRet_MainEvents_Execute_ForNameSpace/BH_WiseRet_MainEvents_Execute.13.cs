@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
   //:::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::
   //:::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::::
   //>
-  internal static class BH_WiseRet_MainEvents_Execute
+  internal static partial class BH_WiseRet_MainEvents_Execute
   {
     #region FormsEvents
     //=============================================================================================

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
     /// Entry points that run an event after its data has been entered. Each one validates first and
     /// then works on the caller's objects, which are passed in and changed in place.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Execute
+    internal static partial class BH_WiseRet_MainEvents_Execute
     {
         /// <summary>
         /// Runs the leave-of-employment event after data entry. The order of steps matters:

@@ -54,7 +54,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
     /// Entry points for the end-of-employment event. Each one validates first and runs the
     /// calculation only while the error data still reports that calculation is available.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Execute
+    internal static partial class BH_WiseRet_MainEvents_Execute
     {
         /// <summary>
         /// Runs the tax calculation after data entry. The caller's kelet object is validated and

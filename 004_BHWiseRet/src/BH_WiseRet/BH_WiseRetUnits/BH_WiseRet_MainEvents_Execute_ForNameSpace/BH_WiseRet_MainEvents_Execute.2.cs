@@ -34,7 +34,7 @@ using System;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
 {
-    static class BH_WiseRet_MainEvents_Execute
+    static partial class BH_WiseRet_MainEvents_Execute
     {
         /// <summary>
         /// Validates the saved plan, refreshes every event group for display and decides where the

@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
     /// Entry points for the leaving-work events. Each method validates first and runs the actual
     /// event only when validation reports that a calculation is available.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Execute
+    internal static partial class BH_WiseRet_MainEvents_Execute
     {
 
         // Execute =============================================

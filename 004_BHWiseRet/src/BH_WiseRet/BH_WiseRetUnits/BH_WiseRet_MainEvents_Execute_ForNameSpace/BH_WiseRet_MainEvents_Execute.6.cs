@@ -11,7 +11,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
     /// objects, so nothing carries over between calls except what is written into the ref
     /// arguments.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Execute
+    internal static partial class BH_WiseRet_MainEvents_Execute
     {
         /// <summary>
         /// Order matters: validate, prepare source-usage instructions, optionally estimate a death

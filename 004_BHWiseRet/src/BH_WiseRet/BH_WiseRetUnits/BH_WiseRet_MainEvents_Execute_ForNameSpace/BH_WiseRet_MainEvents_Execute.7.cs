@@ -21,7 +21,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
 	using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 	// this function is called after entering all data for tagmulim / kizva / events. to start the calculation and the gui pages
-	internal static class BH_WiseRet_MainEvents_Execute
+	internal static partial class BH_WiseRet_MainEvents_Execute
 	{
 
 		#region P_BH_WiseRet_Execute_UsingTagmulimKizvaEventForAzivatAvodaEvent_AfterEnterData

@@ -23,7 +23,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
 {
-    static class BH_WiseRet_MainEvents_Execute
+    static partial class BH_WiseRet_MainEvents_Execute
     {
         /// <summary>
         /// This validates and then calculates the retirement-benefit leaving-work event. The Kelet,

@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
     using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 
-    static class BH_WiseRet_MainEvents_Execute
+    static partial class BH_WiseRet_MainEvents_Execute
     {
         #region P_BH_WiseRet_Load_ProgramKayam_ForZvirotPizuiim_From_ProgramKayam
         public static void P_BH_WiseRet_Load_ProgramKayam_ForZvirotPizuiim_From_ProgramKayam(T_BH_WiseRet_UserDef_Kelet bH_WiseRet_MainEvents_Execute_UserDef_Kelet, T_BH_WiseRet_Kelet ref_bH_WiseRet_MainEvents_Execute_WiseRet_Kelet, T_BH_ErrorData ref_bH_WiseRet_MainEvents_Execute_ErrorData, T_BH_FormIdentification ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification)

@@ -8,14 +8,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using BH_Common.BH_CommonList.BH_CommonList_5;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_1_ForNameSpace;
-using BH_Common.BH_CommonMainUnits;
-using BH_Common.BH_CommonMainUnits.BH_CommonUnits_EventsData_1_ForNameSpace;
-using BH_Common.BH_CommonMainUnits.BH_CommonUnits_EventsData_2_ForNameSpace;
-using BH_Common.BH_CommonMainUnits.BH_CommonUnits_EventsData_3_ForNameSpace;
-using BH_Common.BH_CommonMainUnits.BH_CommonUnits_EventsData_4_ForNameSpace;
-using BH_Common.BH_CommonMainUnits.BH_CommonUnits_EventsData_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
@@ -27,7 +20,6 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_22_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_Common.BH_CommonMainUnits.BH_CommonUnits_EventsData_7_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
@@ -43,7 +35,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace
     /// Entry points for the event validation stage: one passes the event groups of a client on to
     /// the detailed validator, the other checks a request made on the asset-transfer mapping table.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Validate
+    internal static partial class BH_WiseRet_MainEvents_Validate
         {
         /// <summary>
         /// Only forwards its inputs to P_BH_WiseRet_RequestValidate_Events and adds the locals that

@@ -20,7 +20,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace
   /// data, form identification, user definitions and plan data are all filled in by the engine
   /// through the objects the caller passes in.
   /// </summary>
-  static class BH_WiseRet_MainEvents_Validate
+  static partial class BH_WiseRet_MainEvents_Validate
   {
     //=================================================================================================
     //=================================================================================================

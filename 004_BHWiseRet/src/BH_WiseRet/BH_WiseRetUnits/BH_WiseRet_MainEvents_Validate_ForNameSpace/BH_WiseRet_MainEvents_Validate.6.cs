@@ -1,5 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonStaticClasses;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WiseRet.BH_WiseRetUnits;
 
@@ -13,7 +12,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace
     /// A_No is passed by ref. Change the shared steps in all three together, or the sources will
     /// start validating differently.
     /// </summary>
-    static internal class BH_WiseRet_MainEvents_Validate
+    static internal partial class BH_WiseRet_MainEvents_Validate
     {
 
 

@@ -15,7 +15,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace
     /// builds its own selection of validation steps and then hands off to the shared validator in
     /// BH_WiseRetUnits_Validtae_22.
     /// </summary>
-    internal static class BH_WiseRet_MainEvents_Validate
+    internal static partial class BH_WiseRet_MainEvents_Validate
     {
                                                 /// <summary>
                                                 /// Validates using the study fund (KerenHishtalmut)

@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace
     /// three methods repeat the same steps and differ only in the flag values and arguments noted
     /// inside them.
     /// </summary>
-    static class BH_WiseRet_MainEvents_Validate
+    static partial class BH_WiseRet_MainEvents_Validate
     {
         /// <summary>
         /// This runs validation for the retirement-request stage. Only the property-name hierarchy

@@ -1,3 +1,11 @@
+using BH_CommonClassesAndTypes_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_CommonClassesAndTypes_4 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_CommonClassesAndTypes_Basic_1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_CommonUnits_General_0_ForNameSpace = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_WiseRetUnits_5_ForNameSpace = BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_5_ForNameSpace;
+using BH_WizeRetClassesAndTypes_11 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRetClassesAndTypes_13 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
+using BH_WizeRetClassesAndTypes_main = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
 {
     using BH_Common.BH_CommonClassesAndTypes;
@@ -6,7 +14,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     using BH_WizeRet.BH_WiseRetClassesAndTypes;
     using BH_WizeRet.BH_WiseRetUnits;
 
-    using BH_WiseRet_MainUnit_ForNameSpace;
     
 
 
@@ -16,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
          /// case data and error data are the objects the steps read and update, so callers should
          /// pass the same instances through a session.
          /// </summary>
-         public static class BH_WiseRet_MainUnit
+         public static partial class BH_WiseRet_MainUnit
          {
             /// <summary>
             /// This entry has an empty body: calling it changes nothing in the case data or the

@@ -16,7 +16,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_MeshihatKsafim_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Mislaka_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_Mislaka_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace;
 
 
@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     /// target, NotAllowed, and, where it applies, validation initiated by the user. Results come
     /// back only through the Kelet, ErrorData and FormIdentification objects the caller passes in.
     /// </summary>
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     /// the error data and the return form identification. Results reach the caller through those
     /// objects.
     /// </summary>
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
       public static void P_BH_WiseRet_GuiStartUp_Call(T_BH_WiseRet_UserDef_Kelet bH_WiseRet_MainUnit_UserDef_Kelet,T_BH_WiseRet_Kelet bH_WiseRet_MainUnit_Kelet,T_BH_ErrorData ref_bH_WiseRet_MainUnit_ErrorData,T_BH_FormIdentification ref_bH_WiseRet_MainUnit_ReturnFormIdentification)
     {

@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace {
     using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Validate_ForNameSpace.BH_WiseRet_MainEvents_Validate;
     using static BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_1_ForNameSpace.BH_WiseRetUnits_WebWiseRet_1;
 
-    public static class BH_WiseRet_MainUnit {
+    public static partial class BH_WiseRet_MainUnit {
         /// <summary>
         /// Passes straight through to the worker with the same arguments.
         /// </summary>

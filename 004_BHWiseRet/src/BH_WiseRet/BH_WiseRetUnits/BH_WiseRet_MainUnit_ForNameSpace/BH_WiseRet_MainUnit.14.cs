@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     /// result display, administrator mode, user-initiated validation) and passes the caller's
     /// kelets and error object on to the event units.
     /// </summary>
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
         
         /// <summary>

@@ -16,7 +16,7 @@ using BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_UntilStopFlag_ForNameSpac
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
 {
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
         /// <summary>
         /// This call should be used after the user has inserted

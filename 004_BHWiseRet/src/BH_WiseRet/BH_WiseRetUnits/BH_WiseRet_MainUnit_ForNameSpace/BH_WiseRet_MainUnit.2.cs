@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
 /// constants that unit needs. Error data and the return form identification pass straight through,
 /// so the callee reports errors and the next screen in the caller's own objects.
 /// </summary>
-public static class BH_WiseRet_MainUnit
+public static partial class BH_WiseRet_MainUnit
 {
 /// <summary>
 /// This step is forwarded to the common handler, tagged with the ManakimPturim screen property and

@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     /// so one screen flow cannot mix rule sets. Each method only builds fresh working objects and
     /// forwards to the shared event procedures. No state is kept in this class between calls.
     /// </summary>
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
         
         /// <summary>

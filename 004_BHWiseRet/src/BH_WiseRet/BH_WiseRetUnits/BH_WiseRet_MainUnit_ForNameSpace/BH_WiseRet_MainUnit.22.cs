@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
   /// exemption with no spreading (Lt_PtorOnManak_NoPrisa). Callers therefore never pass these
   /// options themselves, and each other combination needs its own entry point.
   /// </summary>
-  public static class BH_WiseRet_MainUnit
+  public static partial class BH_WiseRet_MainUnit
   {
     //*** 856467 *** BH_WiseRet_MainUnit *** Tax Calculation Event for Azivat Avoda Event *** Klita, Fill Read Only Preliminary Data *** Call GUI
 

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     /// executor knows which form is calling. State changes go into the Kelet object and its
     /// sub-objects rather than into return values.
     /// </summary>
-    public  static class BH_WiseRet_MainUnit
+    public  static partial class BH_WiseRet_MainUnit
     {
         public  static void P_BH_WiseRet_FennoVex_WiseRet_PriorExportMuamadToClient_Call(T_BH_WiseRet_UserDef_Kelet  bH_WiseRet_MainUnit_UserDef_Kelet, T_BH_WiseRet_Kelet  ref_bH_WiseRet_MainUnit_Kelet, T_BH_ErrorData  ref_bH_WiseRet_MainUnit_ErrorData, T_BH_FormIdentification  ref_bH_WiseRet_MainUnit_ReturnFormIdentification, T_BH_WiseRet_DetailsForExportMuamadToClient_Pelet  ref_bH_WiseRet_MainUnit_DetailsForExportMuamadToClient)
         {

@@ -1,9 +1,12 @@
 using System;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
+using BH_WizeRetClassesAndTypes_11 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRetClassesAndTypes_Lt = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRetClassesAndTypes_main = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
 {
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
         /// <summary>
         /// Runs the shared processing that follows the pension totals screen for the FennoVex

@@ -25,7 +25,7 @@ using BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecut
 using BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_6_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
-public static class BH_WiseRet_MainUnit
+public static partial class BH_WiseRet_MainUnit
 {
     // P_BH_WiseRet_FennoVex_WiseRet_ExecuteAfterProgramKayam_Call                         Call
     public static void P_BH_WiseRet_FennoVex_WiseRet_ExecuteAfterProgramKayam_Call(

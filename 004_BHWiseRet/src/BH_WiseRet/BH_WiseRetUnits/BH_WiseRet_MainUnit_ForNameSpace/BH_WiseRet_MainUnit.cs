@@ -8,7 +8,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
     /// identification. Results come back through those shared objects, and no method returns a
     /// value.
     /// </summary>
-    public static class BH_WiseRet_MainUnit
+    public static partial class BH_WiseRet_MainUnit
     {
         /// <summary>
         /// This entry point runs the online version validation and post-validation only. Any

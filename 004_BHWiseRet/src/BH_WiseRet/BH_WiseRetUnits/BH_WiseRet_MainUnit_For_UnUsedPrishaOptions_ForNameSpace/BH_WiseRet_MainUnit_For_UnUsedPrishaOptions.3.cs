@@ -1,4 +1,3 @@
-using ServerRelatedStuff_00;
 
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;

@@ -1,18 +1,9 @@
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonConstants;
-using BH_Common.BH_CommonErrorMessages;
-using BH_Common.BH_CommonFunctions_AspxCS;
-using BH_Common.BH_CommonProcedures_AspxCS;
-using BH_Common.BH_CommonWebGridFunctions_AspxCS;
-using BH_Common.BH_CommonWebGridFunctions_Their;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WiseRet.BH_WiseRetConstants;
-using BH_WiseRet.BH_WiseRetTables;
 using BH_WiseRet.BH_WiseRetUnits;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_For_UnUsedPrishaOptions_ForNameSpace;
-using BH_WiseRet.BH_WiseRetViews;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_For_UnUsedPrishaOptions_ForNameSpace
 {
@@ -22,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
     /// trailing withReset flag; others of the same kind do not. A caller that picks one of these
     /// methods by option name has to match that exact signature.
     /// </summary>
-    public static class BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
+    public static partial class BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
 
     {
         #region 'P_BH_WiseRet_Execute_PrisaRequestEventForAzivatAvodaEvent_AfterEnterData_NushatShiluvTil2012_PtorOnManak_YesPrisa_Call'

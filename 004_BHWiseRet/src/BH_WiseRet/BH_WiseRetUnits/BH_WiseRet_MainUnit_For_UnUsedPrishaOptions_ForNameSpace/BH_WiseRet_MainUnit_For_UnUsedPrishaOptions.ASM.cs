@@ -13,7 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
     /// of them take the same four arguments in the same order. Every body is empty, so no argument
     /// is read or changed, and nothing is written to the error data.
     /// </summary>
-    public static class BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
+    public static partial class BH_WiseRet_MainUnit_For_UnUsedPrishaOptions
     {
 
         #region action: create a no Prisa type for 2012 and 2012 on  (based on the without reset and partial commited estimate)

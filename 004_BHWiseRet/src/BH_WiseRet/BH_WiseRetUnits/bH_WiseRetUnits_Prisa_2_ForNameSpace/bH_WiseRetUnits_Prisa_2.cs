@@ -12,12 +12,9 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_String_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Math_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_1_ForNameSpace;
 

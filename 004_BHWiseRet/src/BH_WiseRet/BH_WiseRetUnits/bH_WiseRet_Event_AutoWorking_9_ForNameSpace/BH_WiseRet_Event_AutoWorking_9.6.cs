@@ -21,7 +21,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
 {
-    static class BH_WiseRet_Event_AutoWorking_9
+    static partial class BH_WiseRet_Event_AutoWorking_9
     {
         /// <summary>
         /// Checks one request against the sources left over from a previous annuity sequence after

@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
     /// Static helper for the leaving-work event. It builds the full and short target-and-constraint
     /// reports and the list of fund sources from which a product may be made.
     /// </summary>
-    internal static class BH_WiseRet_Event_AutoWorking_9
+    internal static partial class BH_WiseRet_Event_AutoWorking_9
     { // class BH_WiseRet_Event_AutoWorking_9
         /// <summary>
         /// Builds both report variants, copies each into its Kelet counterpart, then copies the

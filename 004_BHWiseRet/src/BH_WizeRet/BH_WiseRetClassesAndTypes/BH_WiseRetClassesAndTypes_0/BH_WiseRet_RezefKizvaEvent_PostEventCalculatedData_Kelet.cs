@@ -4,11 +4,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicError_5_2;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_General;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_PrintException_4;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Print_3;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     //This class stores general information that related to event of the selected wiseRet.
     public class T_BH_WiseRet_RezefKizvaEvent_PostEventCalculatedData_Kelet : T_OneBaseGenericClass

@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicDate_1;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;

@@ -3,15 +3,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Units_2;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicSystemStrings_ForNameSpace;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Database_3;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_General;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_PrintException_4;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Print_3;
 
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_Database_3.BH_CommonUnits_Database_O_OneColumn;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
     /// <summary>
     /// Form-side view of one event. The flags are ints where 1 means true and 0 means false.

@@ -5,34 +5,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicStruct_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicStruct_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicStruct_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicStruct_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicInterface_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicInterface_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseTwo;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Base;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseTwoMoreDerivedClass;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOneMoreDerivedClass;
 //-------------------
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_0;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_0_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_WingMessageForFileErrors_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_DateTimeFunctions_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_1;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_1_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_Basic_0_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_Basic_1_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_Basic_0;
-using BH_Common.BH_CommonObjects.BH_CommonObjects_0;
-using BH_Common.BH_CommonConst.BH_CommonConst_0;
 //----------------
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_ErrorsForImplementation_ForNameSpace;
-using BH_Common.BH_CommonFunctions.BH_CommonFunctions_Basic_1;
 //-------------------
 
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0 {

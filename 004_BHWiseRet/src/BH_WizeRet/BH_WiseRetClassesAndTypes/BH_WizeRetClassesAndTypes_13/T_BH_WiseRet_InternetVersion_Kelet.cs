@@ -1,4 +1,3 @@
-using BH_Common.BH_ServicesForNameSpace ;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 using BH_Common;

@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_ServicesForNameSpace ;
 
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;

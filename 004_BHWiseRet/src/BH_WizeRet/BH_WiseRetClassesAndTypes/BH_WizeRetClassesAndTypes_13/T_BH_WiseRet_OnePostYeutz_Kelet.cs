@@ -1,5 +1,4 @@
 using System;
-using BH_Common.BH_ServicesForNameSpace ;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 
 using BH_Common;

@@ -1,16 +1,9 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0; 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Limits_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Advanced_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_O;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Advanced_2_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Strutc_1_1_ForNameSpace;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Basic_0; 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_BasicError_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 

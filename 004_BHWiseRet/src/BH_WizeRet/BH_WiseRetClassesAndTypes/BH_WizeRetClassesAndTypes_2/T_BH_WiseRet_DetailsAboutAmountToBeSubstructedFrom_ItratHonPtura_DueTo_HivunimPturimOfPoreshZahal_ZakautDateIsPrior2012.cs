@@ -1,11 +1,8 @@
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetLocalUtils;
-using BH_WiseRet.BH_WiseRetLocalUtils.BH_WiseRetLocalUtils_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.SystemFileCommuncationComands; 
 
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
 {

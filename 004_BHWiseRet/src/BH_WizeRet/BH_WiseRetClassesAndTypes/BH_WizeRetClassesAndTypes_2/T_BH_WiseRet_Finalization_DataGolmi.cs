@@ -7,18 +7,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
-using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonClass;
-using BH_Common.BH_Interface;
-using BH_Common.BH_Message;
-using BH_Common.BH_Utils;
 
-using BH_WizeRet.BH_WiseRetConsts;
-using BH_WizeRet.BH_WizeRetConsts.BH_WizeRetConsts_0;
 
 
 

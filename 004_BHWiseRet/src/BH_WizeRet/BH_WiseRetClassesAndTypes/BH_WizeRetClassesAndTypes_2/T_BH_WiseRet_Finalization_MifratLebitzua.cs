@@ -9,13 +9,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonClass;
-using BH_Common.BH_Interface;
-using BH_Common.BH_Message;
-using BH_Common.BH_Utils;
 
-using BH_WizeRet.BH_WiseRetConsts;
-using BH_WizeRet.BH_WizeRetConsts.BH_WizeRetConsts_0;
 
 
 

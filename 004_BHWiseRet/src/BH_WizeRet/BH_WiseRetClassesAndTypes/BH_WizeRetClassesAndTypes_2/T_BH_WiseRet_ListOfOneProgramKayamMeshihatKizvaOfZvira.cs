@@ -7,7 +7,6 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
     using BH_WiseRet.BH_WiseRetClassesAndTypes;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
-    using BH_WiseRet.BH_WiseRetClassesAndTypes_3;
 
 
 

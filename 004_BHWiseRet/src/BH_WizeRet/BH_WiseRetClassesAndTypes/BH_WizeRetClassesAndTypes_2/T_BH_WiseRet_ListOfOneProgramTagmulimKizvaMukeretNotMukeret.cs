@@ -4,9 +4,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
     using BH_WiseRet;
     using BH_WiseRet.BH_WiseRetClassesAndTypes;
-    using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-    using BH_WiseRet.BH_WiseRetClassesAndTypes_3;
 
 
     /// <summary>

@@ -1,21 +1,14 @@
 using System.Collections.Generic;
 
 
-using BH_Common.BH_ApplEnvironment;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.DBRelatedSources;
 using System.Runtime.CompilerServices;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1._2Constants;
-using BH_WizeRet.BH_ApplGlblVarsParams;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_Common.BH_ApplController;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.BHApplLogic_AE_2.BH_WizeRetApplLogic_Worker_2;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.BHApplLogic_AE;
 
 
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3

@@ -3,7 +3,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using BH_Common.BH_CommonnConstNativeTypes_0_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
@@ -14,13 +13,10 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 
 
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_0;
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_1;
-using BH_WiseRet.BH_WiseRetErrorMessages.BH_WiseRetErrorMessages_0;
 
 #endregion
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3

@@ -3,7 +3,7 @@ using System;
 
 using BH_Common; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne; using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0; using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0; using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 {

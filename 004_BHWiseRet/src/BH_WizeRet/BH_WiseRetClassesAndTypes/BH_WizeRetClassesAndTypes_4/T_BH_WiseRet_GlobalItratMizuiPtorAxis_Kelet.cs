@@ -1,5 +1,4 @@
 using BH_Common;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Utils;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;

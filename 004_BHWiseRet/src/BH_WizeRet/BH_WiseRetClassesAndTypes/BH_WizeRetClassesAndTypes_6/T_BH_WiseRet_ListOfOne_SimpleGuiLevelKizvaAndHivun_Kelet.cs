@@ -1,5 +1,4 @@
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.StringMethods;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using System;
 

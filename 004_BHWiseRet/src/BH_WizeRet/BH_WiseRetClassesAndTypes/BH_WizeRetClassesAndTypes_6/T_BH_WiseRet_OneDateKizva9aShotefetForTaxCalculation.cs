@@ -3,16 +3,8 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetConstEnum;
-using BH_WizeRet.BH_WiseRetConstFunc;
-using BH_WizeRet.BH_WiseRetConstFunc.BH_WiseRetConstFunc_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetEnum;
 
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonConstClasses;
-using BH_Common.BH_CommonEnums;
-using BH_Common.BH_CommonFunc;
-using BH_Common.BH_CommonFunc.BH_CommonFunc_0_ForNameSpace;
 
 using System;
 

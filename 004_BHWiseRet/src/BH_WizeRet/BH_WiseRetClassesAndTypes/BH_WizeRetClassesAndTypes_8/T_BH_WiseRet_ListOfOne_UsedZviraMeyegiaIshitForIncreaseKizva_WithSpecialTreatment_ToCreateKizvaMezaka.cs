@@ -12,11 +12,6 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
 	using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 
-	using BH_WizeRetClassesAndTypes_6;
-	using BH_WizeRetClassesAndTypes_4;
-	using BH_WizeRetClassesAndTypes_7;
-	using BH_WizeRetClassesAndTypes_5;
-	using BH_WizeRetClassesAndTypes_Lt;
 
 
 

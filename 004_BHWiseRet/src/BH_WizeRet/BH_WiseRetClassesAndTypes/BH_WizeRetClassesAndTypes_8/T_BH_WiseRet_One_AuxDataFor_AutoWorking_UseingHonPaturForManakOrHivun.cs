@@ -1,3 +1,4 @@
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
 {
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -7,7 +8,6 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-    using BH_Common.BH_CommonClassesAndTypes.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;

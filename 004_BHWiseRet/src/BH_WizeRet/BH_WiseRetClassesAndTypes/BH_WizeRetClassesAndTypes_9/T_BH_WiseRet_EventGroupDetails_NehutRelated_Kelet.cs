@@ -1,5 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_KeletEngine_3;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 

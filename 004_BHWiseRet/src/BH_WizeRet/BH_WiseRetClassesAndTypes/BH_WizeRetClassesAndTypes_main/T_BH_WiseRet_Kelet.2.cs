@@ -30,7 +30,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main
     /// Root object for one client's planning data. Every part is created with the object and only
     /// ever reset or copied into, never replaced, so the getters below never return null.
     /// </summary>
-    public class T_BH_WiseRet_Kelet : T_OneBaseGenericClass
+    public partial class T_BH_WiseRet_Kelet : T_OneBaseGenericClass
     {
         #region Publics
 

@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.BH_ValidationPendingMessages;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 
 namespace BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace

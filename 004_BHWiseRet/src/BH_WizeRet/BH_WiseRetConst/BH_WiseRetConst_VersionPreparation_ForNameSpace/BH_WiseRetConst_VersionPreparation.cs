@@ -1,7 +1,5 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonStringOperations.BH_CommonStringOperations_0;
-using BH_Common.BH_CommonStringOperations.BH_CommonStringOperations_1;
 using System;
 
 namespace BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_VersionPreparation_ForNameSpace

@@ -531,7 +531,7 @@ namespace BH_WizeRet
         /// Moves event results and current-year income between their working types and their stored
         /// text forms.
         /// </summary>
-        static class BH_WiseRetKeletUnit_1
+        static partial class BH_WiseRetKeletUnit_1
         {
             /// <summary>
             /// Fills the working event result from its stored form: the report is rebuilt from

@@ -1,5 +1,3 @@
-using BH_Common.BH_CommonDataTableAllFiles;
-using BH_Common.BH_CommonFaStrecturim;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
 namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2

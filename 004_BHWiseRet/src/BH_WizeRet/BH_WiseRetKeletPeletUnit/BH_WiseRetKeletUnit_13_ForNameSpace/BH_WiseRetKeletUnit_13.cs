@@ -1,12 +1,10 @@
 using BH_Common.BH_CommonClassesAndTypes      . BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes      . BH_CommonClassesAndTypes_12;
-using BH_Common.BH_CommonClassesAndTypes      . BH_CommonClassesAndTypes_25;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes    . BH_WizeRetClassesAndTypes_12;
 using BH_WizeRet.BH_WiseRetClassesAndTypes    . BH_WizeRetClassesAndTypes_16;
 using BH_WizeRet.BH_WiseRetClassesAndTypes    . BH_WizeRetClassesAndTypes_17;
 
-using BH_Common.BH_CommonOtherUnits.BH_CommonOtherUnits_00_ForNameSpace;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace;

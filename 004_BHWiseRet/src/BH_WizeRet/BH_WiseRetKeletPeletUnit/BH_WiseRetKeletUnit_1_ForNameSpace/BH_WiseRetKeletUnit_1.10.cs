@@ -13,7 +13,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// not create new top-level objects. Only fields named in a method are copied; any other field
     /// of the target keeps its previous value.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {     
         /// <summary>
         /// This copies one tax-calculation severance entry into its stored form. Flags and list

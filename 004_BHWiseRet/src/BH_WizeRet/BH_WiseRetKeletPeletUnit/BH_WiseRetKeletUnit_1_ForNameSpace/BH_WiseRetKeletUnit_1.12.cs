@@ -2,18 +2,13 @@ using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Num_;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_S_;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_0_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_5_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_7_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_8_ForNameSpace;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_Num_0_ForNameSpace;
-using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_Plus2MegaSecond1Transaction_ForNameSpace;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_InMemoryDB_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
@@ -24,7 +19,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// All members write into a target object passed in by the caller and create nothing. With the
     /// direct member access here, a null source or target throws a NullReferenceException.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// This copies a pension-savings withdrawal from the engine record into the form record. It

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using ShareBasic;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
@@ -10,7 +9,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// writes onto a target the caller supplies. Paired methods must copy the same members, so a
     /// field added to a type needs an assignment in both directions.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Copies one date's figures in one direction only, working record into stored form. Dates,

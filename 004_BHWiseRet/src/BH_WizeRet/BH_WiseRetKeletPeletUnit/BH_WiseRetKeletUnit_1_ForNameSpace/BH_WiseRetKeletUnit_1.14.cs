@@ -8,7 +8,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// in mirrored pairs, and each pair must carry the same set of fields so that a round trip
     /// loses nothing.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Fills an existing internal record from its Kelet counterpart, overwriting every listed

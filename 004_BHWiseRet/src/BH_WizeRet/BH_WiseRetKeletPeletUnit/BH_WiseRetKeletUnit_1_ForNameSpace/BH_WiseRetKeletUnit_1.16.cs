@@ -9,7 +9,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
     // **************************************************
 
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
 
         // **************************************************

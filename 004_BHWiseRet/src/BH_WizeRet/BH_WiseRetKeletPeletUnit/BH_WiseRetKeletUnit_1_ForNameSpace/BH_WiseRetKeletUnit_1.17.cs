@@ -3,7 +3,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 {
-   static class BH_WiseRetKeletUnit_1
+   static partial class BH_WiseRetKeletUnit_1
     {
         //<><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><><>
         public static void P_BH_WiseRet_Put_Finalization_RikuzTozarimDetails_Into_Finalization_RikuzTozarimDetails_Kelet(T_BH_ListOfOneReportLine bH_WiseRetKeletUnit_1_RikuzTozarimDetails, T_BH_ListOfOneReportLine_Pelet ref_bH_WiseRetKeletUnit_1_RikuzTozarimDetails_Kelet)

@@ -10,7 +10,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 
-static class BH_WiseRetKeletUnit_1
+static partial class BH_WiseRetKeletUnit_1
 {
     /// <summary>
     /// This fills the transfer form from the working object. The two report summaries are copied

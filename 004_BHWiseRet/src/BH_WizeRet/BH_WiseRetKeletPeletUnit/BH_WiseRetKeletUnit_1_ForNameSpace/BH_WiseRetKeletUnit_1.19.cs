@@ -12,7 +12,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// directions exist, they must handle the same fields with matching converters, or a value
     /// saved and loaded back comes out changed.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {
 
         /// <summary>

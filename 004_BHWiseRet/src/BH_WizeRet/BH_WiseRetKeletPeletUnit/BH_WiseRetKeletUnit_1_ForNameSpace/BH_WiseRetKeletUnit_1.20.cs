@@ -11,7 +11,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
   /// their flat exchange types. Each pair must convert every field in both directions so that a
   /// record survives a round trip unchanged.
   /// </summary>
-  internal static class BH_WiseRetKeletUnit_1
+  internal static partial class BH_WiseRetKeletUnit_1
   {
     /// <summary>
     /// Writes a real-estate sale instruction into its flat form. Only the active flag and the

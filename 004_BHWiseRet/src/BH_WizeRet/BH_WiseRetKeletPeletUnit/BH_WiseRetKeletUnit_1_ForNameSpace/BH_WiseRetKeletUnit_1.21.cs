@@ -14,7 +14,7 @@ using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 {
     //Start: Unit: BH_WiseRetKeletUnit_1
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Fills an existing internal payment-source record from its exchange form. Stored integer

@@ -1,6 +1,6 @@
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 
-internal static class BH_WiseRetKeletUnit_1
+internal static partial class BH_WiseRetKeletUnit_1
 {
     /// <summary>
     /// Copies report mapping details and all their lines from the working object into the stored

@@ -13,7 +13,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
    /// handled the same way in the other, so that a setting read in and written back keeps its
    /// value.
    /// </summary>
-   internal static class BH_WiseRetKeletUnit_1     
+   internal static partial class BH_WiseRetKeletUnit_1     
    {
 
       /// <summary>

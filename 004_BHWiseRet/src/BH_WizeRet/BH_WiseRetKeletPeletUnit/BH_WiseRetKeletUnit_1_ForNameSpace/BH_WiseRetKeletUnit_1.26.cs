@@ -17,7 +17,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// When a field is added to a screen record, both methods of its pair must be changed, or the
     /// field is lost on a round trip.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// This turns the live calculation-screen state into its transfer form. Texts are copied as

@@ -5,7 +5,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// Each screen has a pair of methods, one per direction. A field added to either type needs a
     /// line in both methods, or it will survive only one direction of the round trip.
     /// </summary>
-    internal static  class BH_WiseRetKeletUnit_1
+    internal static  partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Fills the working loading screen from its stored form. It writes onto the target object

@@ -16,7 +16,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// target object the caller already created, and no method creates or returns a new object.
     /// Yes/no flags are stored as numbers in the Kelet form and as Tlt_BH_Bool in the engine form.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {
         
         

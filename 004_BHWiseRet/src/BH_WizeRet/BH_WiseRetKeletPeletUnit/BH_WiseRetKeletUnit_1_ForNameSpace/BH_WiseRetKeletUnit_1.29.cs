@@ -27,7 +27,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// Copies data between the transfer records and the internal models. Every method writes into a
     /// target the caller supplies and returns nothing; the target must not be null.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_1
+    internal static partial class BH_WiseRetKeletUnit_1
     {
 
 

@@ -8,11 +8,6 @@ using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_7_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_8_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_9_ForNameSpace;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1_NameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_NameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3_NameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4_NameSpace;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5_NameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
@@ -30,7 +25,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// methods of a pair must copy the same members, or a round trip through the exchange form
     /// loses whatever one side leaves out.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Copies the spouse's income sources from the exchange form. Scalars are assigned

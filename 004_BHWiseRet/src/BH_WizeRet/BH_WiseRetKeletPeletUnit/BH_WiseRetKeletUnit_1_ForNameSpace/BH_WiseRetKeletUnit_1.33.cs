@@ -5,7 +5,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// records. Each method writes into the target it is given and returns nothing, so the caller
     /// must supply an existing target object.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Copies main personal details from the engine record into the Kelet record. Scalar

@@ -13,7 +13,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// forms. Each method writes into the second argument and returns nothing, so the caller owns
     /// and supplies both objects.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Saves one annuity source into its stored form. Flags and choices become integers and

@@ -9,7 +9,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 	/// target and any nested members it fills must already exist. Each pair of methods mirrors the
 	/// other field for field, so a field added to one direction belongs in the reverse method too.
 	/// </summary>
-	internal static class BH_WiseRetKeletUnit_1
+	internal static partial class BH_WiseRetKeletUnit_1
 	{
 		/// <summary>
 		/// Fills the internal record from its _Kelet counterpart. Each assignment reads only from

@@ -2,14 +2,11 @@ using BH_WizeRet;
 using BH_Common;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_CommonCenterNS.BH_CommonCenterUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnit_0_Params_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUtil.BH_WiseRetUnit_0_Params_ForNameSpace;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 {
-    static class BH_WiseRetKeletUnit_1 
+    static partial class BH_WiseRetKeletUnit_1 
     {
         /// <summary>
         /// Fills a working user-instructions form from its stored record. The target is passed in

@@ -13,7 +13,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
    /// working records, which hold them as enum values. Each pair of methods should stay symmetric
    /// so that a record stored and then loaded gives back the same values.
    /// </summary>
-   internal static class BH_WiseRetKeletUnit_1
+   internal static partial class BH_WiseRetKeletUnit_1
      {
      
       /// <summary>

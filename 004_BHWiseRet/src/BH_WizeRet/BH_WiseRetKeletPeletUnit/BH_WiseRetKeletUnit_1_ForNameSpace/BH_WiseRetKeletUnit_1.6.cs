@@ -7,7 +7,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// pair of methods must stay symmetric: a field added to one direction has to be added to the
     /// other, or a save-and-reload round trip will silently drop or reset it.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Fills the storage form of the payout/advance definition from the working object. Plain

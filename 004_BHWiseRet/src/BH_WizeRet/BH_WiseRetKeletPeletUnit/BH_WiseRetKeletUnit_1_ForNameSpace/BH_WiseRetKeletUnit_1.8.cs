@@ -1,12 +1,8 @@
 using BH_Common.BH_CommonUnits;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_DataForTax_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_1_General_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Taarich_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_19;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
@@ -15,7 +11,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// Converters between the input and tax-calculation forms of withdrawal records. Every method
     /// copies one record and keeps no state of its own.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Copies one non-capitalised withdrawal from its input form into its tax-calculation form.

@@ -10,7 +10,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
     /// record type here is copied in only one direction: early withdrawals go into storage, and
     /// severance records come back from it.
     /// </summary>
-    static class BH_WiseRetKeletUnit_1
+    static partial class BH_WiseRetKeletUnit_1
     {
         /// <summary>
         /// Fills an existing stored-form object from an early-withdrawal record; no new object is

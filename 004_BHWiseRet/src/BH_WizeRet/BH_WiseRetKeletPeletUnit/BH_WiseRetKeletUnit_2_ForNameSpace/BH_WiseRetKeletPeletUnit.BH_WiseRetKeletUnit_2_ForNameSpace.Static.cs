@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// returns nothing. Each flag is converted between its stored integer form and the working
     /// boolean type on the way through.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Working form to stored form for existing programs with severance pay. The target's list

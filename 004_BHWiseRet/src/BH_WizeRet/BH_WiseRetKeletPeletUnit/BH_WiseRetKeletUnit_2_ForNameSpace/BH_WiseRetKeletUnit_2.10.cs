@@ -17,7 +17,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// methods must stay mirror images of each other so that a save followed by a load gives back
     /// the same values.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         #region Interface
         #region P_BH_WiseRet_Put_OneItemOfMifratLebitzua_GeneralAlertRelatedToTozar_Kizva_Into_OneItemOfMifratLebitzua_GeneralAlertRelatedToTozar_Kizva_Kelet

@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// method for each direction. Every method writes into a target object the caller has already
     /// made, and the nested lists in it are rebuilt from scratch.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
 
         #region "Events"

@@ -19,7 +19,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// method fills a destination the caller already holds and never replaces it, so both arguments
     /// must be non-null.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Copies one stored trio into its screen form. The reverse copy must get the same

@@ -1,7 +1,6 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonInterfaces.BH_CommonInterfaces_LT;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0_Trio;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
@@ -16,17 +15,15 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_General_About_Platform;
 using BH_Common.BH_CommonUnits;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_BH_ListOf_BH_DB_Features_ForTaxCalculationsAndReporting;
   namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 {
     /// <summary>
     /// Static copy routines between the engine's working records and their exchange form. Every
     /// routine writes into a target the caller creates and passes in, and nothing is returned.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
        /// <summary>
        /// Rebuilds the whole exchange-form option list from the working list, one element at a

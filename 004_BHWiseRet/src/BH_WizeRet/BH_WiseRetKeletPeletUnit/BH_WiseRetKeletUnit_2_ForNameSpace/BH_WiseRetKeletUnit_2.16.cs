@@ -19,7 +19,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// caller must supply that target already built, along with its nested usage and detail
     /// objects.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Working model to Kelet form for one one-time-withdrawal record with its Hon and Kizva

@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// method must also be added to its twin. Otherwise a round trip leaves that member at whatever
     /// the destination held before.
     /// </summary>
-    static internal class BH_WiseRetKeletUnit_2
+    static internal partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Kelet-to-engine copy of the details that reduce the tax-free capital balance because of

@@ -13,7 +13,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// Static converters between the _Kelet stored types and their working types. They keep no
     /// state of their own between calls, so each call depends only on the objects passed in.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Fills an existing working object from its stored form, changing the target in place

@@ -19,7 +19,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// stops the copy part way. Each pair of methods has to stay symmetric: a field added to one
     /// direction but not the other will not survive a round trip.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_T161_OvedPert_AdditionalDetails_Kelet_Into_T_BH_WiseRet_T161_OvedPert_AdditionalDetails(
             T_BH_WiseRet_T161_OvedPert_AdditionalDetails_Kelet bH_WiseRetKeletUnit_4_T161_OvedPert_AdditionalDetails_Kelet,

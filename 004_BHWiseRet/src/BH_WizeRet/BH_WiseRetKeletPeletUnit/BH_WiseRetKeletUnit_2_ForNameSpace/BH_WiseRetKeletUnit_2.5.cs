@@ -10,7 +10,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// working form. Each method writes into a target the caller supplies; neither allocates the
     /// event itself.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_2
+    internal static partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Fills the working event from the stored one. The scalar fields are overwritten. The

@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 	/// working form, in both directions. The two methods mirror each other, so a field added to one
 	/// should be added to the other in the same place. Otherwise a round trip silently drops it.
 	/// </summary>
-	static class BH_WiseRetKeletUnit_2
+	static partial class BH_WiseRetKeletUnit_2
 	{
 
 /////////////////////////////////////////////////////////

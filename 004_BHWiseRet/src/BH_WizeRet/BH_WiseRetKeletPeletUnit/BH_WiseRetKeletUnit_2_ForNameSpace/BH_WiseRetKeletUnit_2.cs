@@ -5,7 +5,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
     /// calculation. Each method fills the object passed as its last argument and returns nothing,
     /// so the caller owns and supplies both objects.
     /// </summary>
-    static class BH_WiseRetKeletUnit_2
+    static partial class BH_WiseRetKeletUnit_2
     {
         /// <summary>
         /// Copies one work period's general data from the stored form into the working form. Each

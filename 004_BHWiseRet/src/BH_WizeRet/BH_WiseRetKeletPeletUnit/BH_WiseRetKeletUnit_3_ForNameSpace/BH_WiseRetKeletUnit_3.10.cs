@@ -11,7 +11,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// <summary>
     /// BH_WiseRetKeletUnit_3
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         /// <summary>
         /// P_BH_WiseRet_Put_OneKizva9aShotefetForTaxCalculation_Kelet_Into_OneKizva9aShotefetForTaxCalculation

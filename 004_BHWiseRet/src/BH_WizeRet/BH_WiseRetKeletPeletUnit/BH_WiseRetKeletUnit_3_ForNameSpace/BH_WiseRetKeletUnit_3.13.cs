@@ -6,7 +6,7 @@ using CommonKeletUnit_2 = BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
   {
-  public static class BH_WiseRetKeletUnit_3
+  public static partial class BH_WiseRetKeletUnit_3
     {
     /// <summary>
     /// Copies one pension stream from its working form into its transfer form. Flags and the option

@@ -10,7 +10,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// Each method overwrites the target's name, show flag and whole item list. Item contents are
     /// copied by the matching per-item method in BH_WiseRetKeletUnit_2.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
 
         /// <summary>

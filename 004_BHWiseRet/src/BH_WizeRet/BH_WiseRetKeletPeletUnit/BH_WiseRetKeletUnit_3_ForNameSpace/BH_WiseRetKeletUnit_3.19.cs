@@ -14,7 +14,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// already exist. Each "Into_..._Kelet" method must stay symmetric with its reverse method, so
     /// that a saved plan loads back unchanged.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3 {
+    public static partial class BH_WiseRetKeletUnit_3 {
         /* Data relationship :
             T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance ==(This Unit)==> T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet [{List=>Lis_T_WiseRet_OneInheritance}]
         */

@@ -20,7 +20,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// of employer history. Every method writes into an output object supplied by the caller and
     /// returns nothing.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
 	{
         /// <summary>
         /// Copies one employment period's severance-grant details from user input into the engine's

@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// item. Reordering these steps breaks the index pairing between the source and destination
     /// lists.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         /// <summary>
         /// Copies study-fund events from the screen form into the transfer form. Each item is

@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// overwrites the target in place. Each list on the target is cleared and then rebuilt to the
     /// same length and order as the source list.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         /// <summary>
         /// Copies a working KizvaAllreadyPayed into its Kelet form. The "ref_" prefix on the target

@@ -1,21 +1,19 @@
-using BH_WizeRet.BH_WiseRetWebWizeRetPeletUnit.BH_WiseRetUnit_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
-using BH_CommonUnits;
 using BH_WizeRet.BH_WiseRetUnits;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetRules.BH_WiseProccess;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
+using BH_CommonUnits = BH_Common.BH_CommonUnits;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
 {
-         public static class BH_WiseRetKeletUnit_3
+         public static partial class BH_WiseRetKeletUnit_3
        {
       /// <summary>
       /// Copies a central cash action from the exchange form into the internal form. Coded numbers

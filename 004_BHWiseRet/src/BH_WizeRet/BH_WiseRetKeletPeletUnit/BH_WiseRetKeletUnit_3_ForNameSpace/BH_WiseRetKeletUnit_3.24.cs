@@ -1,4 +1,3 @@
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Int.BH_CommonUnitsClassesAndTypes.BH_CommonClassesAndTypes_1_Int;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -13,7 +12,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// fields are overwritten. A field added to one direction needs adding to the other, or it is
     /// lost on a round trip.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         //Func
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_Kelet_Into_T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone

@@ -16,7 +16,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// engine's working event. The class has no fields, so nothing is carried from one call to the
     /// next through it.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
 
     {
         public static void P_BH_WiseRet_Put_OneRezefKizvaEvent_Kelet_Into_OneRezefKizvaEvent(

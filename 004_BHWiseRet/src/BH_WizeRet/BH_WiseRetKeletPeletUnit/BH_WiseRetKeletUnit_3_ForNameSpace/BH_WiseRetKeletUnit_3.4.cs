@@ -8,9 +8,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Std_1_Report;
 // InsertHere CopyHelp AllUsingInKelet End
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
@@ -19,7 +17,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// These are copies between the working form and the input form of planned events. Each method
     /// writes into a target the caller supplies and returns nothing.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         // PutHere CopyHelp CopyFunction ForKelet Start
 

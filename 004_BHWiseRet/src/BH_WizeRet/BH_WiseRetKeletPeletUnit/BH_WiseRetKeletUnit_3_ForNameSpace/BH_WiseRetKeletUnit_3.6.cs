@@ -14,7 +14,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// method copies the fields one by one into a target object the caller has already created;
     /// none of them allocates the target or its nested members.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         /// <summary>
         /// Exchange to internal. Flags and the option arrive as exchange values and are turned into

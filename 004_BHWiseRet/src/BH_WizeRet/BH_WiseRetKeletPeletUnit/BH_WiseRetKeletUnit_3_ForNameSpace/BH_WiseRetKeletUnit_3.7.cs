@@ -23,7 +23,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// Conversion from the input form ("Kelet") of one earlier severance-pay withdrawal, made
     /// outside an annuity sequence, into the working model. It holds no state of its own.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         /// <summary>
         /// Overwrites the target passed by reference field by field from the input. The flags are

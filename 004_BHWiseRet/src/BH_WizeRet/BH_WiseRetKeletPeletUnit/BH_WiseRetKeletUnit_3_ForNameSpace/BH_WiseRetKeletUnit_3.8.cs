@@ -14,7 +14,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
 {
-	public static class BH_WiseRetKeletUnit_3
+	public static partial class BH_WiseRetKeletUnit_3
 	{
 		/// <summary>
 		/// Copies one recorded event into its transfer record. The target object is filled in

@@ -16,7 +16,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
     /// returns nothing. Nested lists are appended to the target and never cleared, so each target
     /// list is expected to start empty.
     /// </summary>
-    public static class BH_WiseRetKeletUnit_3
+    public static partial class BH_WiseRetKeletUnit_3
     {
         /// <summary>
         /// Copies one dated capitalisation record from its _Kelet form into the engine form,

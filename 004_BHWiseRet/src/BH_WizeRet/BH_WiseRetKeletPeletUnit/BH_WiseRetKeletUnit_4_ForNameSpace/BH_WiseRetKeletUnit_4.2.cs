@@ -9,7 +9,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
     /// added to one side has to be added to both, or it silently falls back to whatever the target
     /// object already held.
     /// </summary>
-    static class BH_WiseRetKeletUnit_4
+    static partial class BH_WiseRetKeletUnit_4
     {
         /// <summary>
         /// Fills an existing working-form event from its stored form. The target is written in

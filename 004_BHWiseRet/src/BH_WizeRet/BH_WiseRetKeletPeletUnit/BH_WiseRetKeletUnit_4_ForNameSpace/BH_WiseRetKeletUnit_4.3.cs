@@ -14,7 +14,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
     /// form. Each Put method fills the target passed as its last argument and never returns a new
     /// object, so callers must supply it already constructed.
     /// </summary>
-    static class BH_WiseRetKeletUnit_4
+    static partial class BH_WiseRetKeletUnit_4
     {
         /// <summary>
         /// Output direction for the pension fund use event. Flags go from Tlt_BH_Bool to int and

@@ -15,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
     /// Copying between working records and transfer records. Each direction has its own method, and
     /// every method writes into a target the caller supplies.
     /// </summary>
-    static class BH_WiseRetKeletUnit_4
+    static partial class BH_WiseRetKeletUnit_4
     {
         /// <summary>
         /// Copies one past severance use kept under pension continuity from the working record into

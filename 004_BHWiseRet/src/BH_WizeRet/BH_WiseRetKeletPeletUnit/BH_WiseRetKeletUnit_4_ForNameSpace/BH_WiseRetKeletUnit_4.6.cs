@@ -6,7 +6,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
     using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
     // ReSharper disable once UnusedType.Global
-    internal static class BH_WiseRetKeletUnit_4
+    internal static partial class BH_WiseRetKeletUnit_4
     {
         // ReSharper disable once UnusedMember.Global
         public static void

@@ -10,7 +10,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
     /// The name is assigned directly, the show flag is converted between int and Tlt_BH_Bool, and
     /// the details are handed to the copiers in units 1 and 3.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_4 {
+    internal static partial class BH_WiseRetKeletUnit_4 {
         /// <summary>
         /// Incoming direction for the study fund. The target is filled in place rather than
         /// replaced, so it must not be null, and neither may its Details object.

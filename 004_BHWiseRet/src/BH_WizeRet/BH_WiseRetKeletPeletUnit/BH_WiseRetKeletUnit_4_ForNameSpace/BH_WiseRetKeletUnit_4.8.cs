@@ -4,6 +4,9 @@ using BH_CommonKeletUnit_2 = BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUni
 using BH_WiseRetKeletUnit_1 = BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace.BH_WiseRetKeletUnit_1;
 using BH_WiseRetKeletUnit_3 = BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace.BH_WiseRetKeletUnit_3;
 using BH_WelTlt_0_0 = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt;
+using BH_WizeRetClassesAndTypes_12 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
+using BH_WizeRetClassesAndTypes_4 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+using BH_WizeRetClassesAndTypes_7 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
 {
@@ -12,7 +15,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
     /// structures, in both directions. Each pair of methods must stay symmetric: a field added to
     /// one direction has to be added to the other, or a round trip silently drops it.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_4
+    internal static partial class BH_WiseRetKeletUnit_4
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
     /// instructions and leaving-employment pension tax data. Each method writes into the second
     /// argument and reads the first one only.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_5
+    internal static partial class BH_WiseRetKeletUnit_5
     {
         public static void P_BH_WiseRet_Put_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet_Into_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event(T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet bh_WiseRetKeletUnit_5_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet, T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event ref_BH_WiseRetKeletUnit_5_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event)
         {            

@@ -13,7 +13,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
     /// Static helpers that copy between the in-memory model and its exchange ("Kelet") records;
     /// nothing here keeps state, so the result depends only on the arguments passed.
     /// </summary>
-    internal static class BH_WiseRetKeletUnit_5
+    internal static partial class BH_WiseRetKeletUnit_5
     {
         /// <summary>
         /// Fills the exchange record of a pension-and-annuity event from the in-memory model. The

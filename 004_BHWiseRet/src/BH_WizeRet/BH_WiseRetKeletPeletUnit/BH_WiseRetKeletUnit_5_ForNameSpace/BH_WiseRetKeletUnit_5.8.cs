@@ -1,6 +1,5 @@
 using System;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
@@ -20,7 +19,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
  /// passed on as a destination, must already exist, because the nested copy helpers receive those
  /// members directly as their targets.
  /// </summary>
- internal static class BH_WiseRetKeletUnit_5 //T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet
+ internal static partial class BH_WiseRetKeletUnit_5 //T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet
  {
   /// <summary>
   /// Copies every item of the exchange list into the working list, in source order. The destination

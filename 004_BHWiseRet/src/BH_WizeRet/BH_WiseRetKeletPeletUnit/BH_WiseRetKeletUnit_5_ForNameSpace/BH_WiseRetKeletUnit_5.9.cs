@@ -10,7 +10,7 @@ using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace;
 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
 {
-    internal static class BH_WiseRetKeletUnit_5
+    internal static partial class BH_WiseRetKeletUnit_5
     {
  #region W66_AzivatAvodaKizvaWeb
 

@@ -27,7 +27,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
     /// existing members, so those members must already exist on the destination. The reverse event
     /// method passes its bool only to the two ProgramKayam conversions; the other fields ignore it.
     /// </summary>
-    static class BH_WiseRetKeletUnit_5
+    static partial class BH_WiseRetKeletUnit_5
     {
 
 

@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Linq; using System.IO; using BH_Common.BH_CommonUnits.BH_CommonUnits_BitTuchenet_0; using BH_Common.BH_CommonUnits.BH_CommonUnits_CorItaklut_0; using BH_Common.BH_AdditionalSupportUnits.BH_AdditionalSupportUnits_0; using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt;
+using System; using System.Collections.Generic; using System.Linq; using System.IO; 
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_8_ForNameSpace
 {
 /// <summary>

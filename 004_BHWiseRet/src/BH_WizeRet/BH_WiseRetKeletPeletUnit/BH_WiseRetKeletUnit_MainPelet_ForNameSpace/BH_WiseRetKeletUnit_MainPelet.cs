@@ -1,11 +1,5 @@
 namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_MainPelet_ForNameSpace
 {
-    using BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
-    using BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-    using BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
-    using BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_main;
-    using BH_WiseRetKeletPeletUnit.BH_WiseRetPeletUnit_3_ForNameSpace;
-    using BH_WiseRetKeletPeletUnit.BH_WiseRetPeletUnit_4_ForNameSpace;
     using BH_WiseRetKeletPeletUnit.BH_WiseRetPeletUnit_6_ForNameSpace;
     using System;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;

@@ -14,7 +14,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_0
+    internal static partial class BH_WiseRetUnits_0
     {
         public static void P_BH_WiseRet_RemoveItemsWith_ZeroMisraPercent_From_SortedMisraHelkit(T_BH_WiseRet_T161_Section7_MisraHelkit
             ref_bH_WiseRetUnits_0_SortedMisraHelkit)

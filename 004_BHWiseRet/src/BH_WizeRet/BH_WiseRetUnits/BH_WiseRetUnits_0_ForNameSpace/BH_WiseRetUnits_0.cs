@@ -12,7 +12,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
     /// descriptions, money categories, line types and feature flags. Each method is a pure switch,
     /// except that the FuturePrisha check also fills the list it is given.
     /// </summary>
-    internal static class BH_WiseRetUnits_0
+    internal static partial class BH_WiseRetUnits_0
     {
         /// <summary>
         /// Returns the source phrase for a severance fund source and, for the three grant sources,

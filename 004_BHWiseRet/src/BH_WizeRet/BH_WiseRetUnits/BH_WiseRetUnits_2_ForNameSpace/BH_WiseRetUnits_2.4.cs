@@ -29,7 +29,7 @@ using System;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
 {
-    internal static class BH_WiseRetUnits_2
+    internal static partial class BH_WiseRetUnits_2
     {
         #region P_BH_WiseRet_PrepareFutureCalculation
 

@@ -6,52 +6,24 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_20;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_22;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_24;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_25;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_28;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_2;
 //############################################
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT._ZLegacy;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_inter_0;
 //****************************
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonEnums;
 //############################################
-using BH_Common.BH_CommonGUI;
-using BH_Common.BH_CommonGUI.BH_CommonGUI_0;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_GUI_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_GUI_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DataBase_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DataBase_0_Utility_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DataBase_0_Utility_PELNOTRO_Common_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_DataBase_0_Connections_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GUI_2_IfUnitsDataBase_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_GUI_7_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mihdar_9_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mihdar_9_BTM_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Mihdar_9_BTM_Mimshak1_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_XY_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_Basic_0_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SqlServerOperations_PELNOTRO_Common_DBO_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SqlServerOperations_PELNOTRO_Common_DBO_IsolatedFunctions_ForNameSpace;
-using BH_Common.BH_CommonUnits.BH_CommonUnits_SqlServerOperations_Basic_1_ForNameSpace;
 //##############################################
-using BH_WiseRet.BH_WiseRetCommon;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
@@ -59,23 +31,17 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1_ForNameSpace;
-using BH_WizeRet.BH_WiseRetBLDtb.BH_WiseRetBLDtb_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;//must be because of formats
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_0_ForNameSpace;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_InMimshaks_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetBL_CB.BH_WiseRetBLCB_nnnn_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace;
-using BH_WiseRet.BH_WiseRetConst.BH_WiseRetConst_GuiStatusMassage_2_Services_ForNameSpace;
-using BH_WiseRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletPeletUnit_1_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_2_0_ForNameSpace;
+using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace;
 
 
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
 {
     //###################################################################################################
-    static class BH_WiseRetUnits_2
+    static partial class BH_WiseRetUnits_2
     {
         //##########################
         // public static

@@ -20,7 +20,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
     /// Static helpers that match a pension program against lists of earlier payouts and tax-payment
     /// sources, and copy employer and user details into the working model.
     /// </summary>
-    internal static class BH_WiseRetUnits_2 
+    internal static partial class BH_WiseRetUnits_2 
     {
         /// <summary>
         /// Returns true only when a list entry is identical to the given program by its general

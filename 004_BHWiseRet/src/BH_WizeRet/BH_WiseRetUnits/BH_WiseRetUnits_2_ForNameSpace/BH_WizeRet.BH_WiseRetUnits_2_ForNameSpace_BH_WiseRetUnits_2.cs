@@ -12,7 +12,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
     /// One entry point per holding list. Each one walks its list from the first record to the last
     /// and sets the final dates and actual properties of every record's usage.
     /// </summary>
-    internal static class BH_WiseRetUnits_2
+    internal static partial class BH_WiseRetUnits_2
     {
         /// <summary>
         /// Processes the TagmulimHon_Till2008 list. An empty Details.Data list leaves the holding

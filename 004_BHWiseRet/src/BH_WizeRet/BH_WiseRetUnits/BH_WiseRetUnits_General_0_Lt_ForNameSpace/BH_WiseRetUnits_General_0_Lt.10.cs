@@ -3,7 +3,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
-     internal static class BH_WiseRetUnits_General_0_Lt
+     internal static partial class BH_WiseRetUnits_General_0_Lt
       {
 
              /// <summary>

@@ -2,7 +2,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
-    static class BH_WiseRetUnits_General_0_Lt
+    static partial class BH_WiseRetUnits_General_0_Lt
     {
         /// <summary>
         /// Decodes a stored code for the "all manakim" variant. Valid codes are 0 to 2. Any other

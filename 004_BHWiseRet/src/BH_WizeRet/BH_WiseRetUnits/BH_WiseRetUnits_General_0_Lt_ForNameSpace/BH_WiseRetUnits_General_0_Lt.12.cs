@@ -8,7 +8,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 	/// int-to-enum and enum-to-int switches of a pair must stay mirror images, or a value will not
 	/// survive a round trip through its code.
 	/// </summary>
-	static class BH_WiseRetUnits_General_0_Lt
+	static partial class BH_WiseRetUnits_General_0_Lt
 	{
 		/// <summary>
 		/// Maps a lump-sum withdrawal code from 0 to 5 to its choice. Any other code, including a

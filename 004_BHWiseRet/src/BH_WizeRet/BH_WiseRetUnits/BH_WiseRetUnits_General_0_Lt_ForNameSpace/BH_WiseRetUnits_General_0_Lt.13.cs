@@ -8,7 +8,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     /// (one program, one employer, all employers), so a stored code can only be read with the
     /// converter of the scope that wrote it.
     /// </summary>
-    internal static class BH_WiseRetUnits_General_0_Lt
+    internal static partial class BH_WiseRetUnits_General_0_Lt
     {
         /// <summary>
         /// One-employer table: the codes 0 to 4 follow the order of the cases below.

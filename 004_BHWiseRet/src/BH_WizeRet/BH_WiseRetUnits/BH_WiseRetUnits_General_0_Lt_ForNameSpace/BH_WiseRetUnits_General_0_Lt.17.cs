@@ -6,7 +6,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
-    static class BH_WiseRetUnits_General_0_Lt
+    static partial class BH_WiseRetUnits_General_0_Lt
     {
         /// <summary>
         /// Converts a one-time taxable payment subject to its stored numeric code. Each code must

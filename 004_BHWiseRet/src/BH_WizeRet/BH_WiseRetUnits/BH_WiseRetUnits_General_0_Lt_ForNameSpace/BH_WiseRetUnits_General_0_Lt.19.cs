@@ -8,7 +8,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     /// throws, for a value it does not list. A new enum member needs a case in each related method,
     /// or it silently gets the fallback.
     /// </summary>
-    static class BH_WiseRetUnits_General_0_Lt
+    static partial class BH_WiseRetUnits_General_0_Lt
     {
 
         /// <summary>

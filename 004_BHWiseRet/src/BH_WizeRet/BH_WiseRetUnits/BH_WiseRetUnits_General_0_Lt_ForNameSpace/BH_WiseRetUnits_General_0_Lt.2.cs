@@ -4,7 +4,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
-	internal static class BH_WiseRetUnits_General_0_Lt
+	internal static partial class BH_WiseRetUnits_General_0_Lt
 	{
 		/// <summary>
 		/// Turns a stored code into a grant type. Codes 0 to 3 map to the four grant types. Any

@@ -3,17 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 
-using BH_Common.BH_Table;
 
-using BH_Common.BH_Int_Point;
-using BH_Common.BH_Point;
-using BH_Common.BH_Float_Point;
-using BH_Common.BH_Size;
-using BH_Common.BH_ListOf_EvenHandler_To_SendData_AndObject;
-using BH_Common.GraphModule.BH_InitMainFormOfRetirment;
-using BH_Common.GraphModule.BH_EnumClassLine;
-using BH_Common.BH_Enum;
-using BH_Common.BH_ListOf;
 
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;

@@ -1,22 +1,14 @@
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
     using System.Dynamic;
-    using Telerik.Windows.Data;
-    using BH_Common.BH_CommonUnits.BH_CommonUnits_ForNameSpace;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-    using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_ForNameSpace;
-    using BH_WizeRet.BH_WorkSheetTemplate.BH_WorkSheetTemplate_ForNameSpace;
-    using BH_WizeRet.BH_WiseRetApplicationRibbon.BH_WiseRetApplicationRibbon_ForNameSpace;
-    using BH_WizeRet.BH_ErrorWizardFrame.BH_ErrorWizardFrame_ForNameSpace;
-    using BH_WizeRet.BH_TabulutCalculationFrame.BH_TabulutCalculationFrame_ForNameSpace;
-    using BH_WizeRet.BH_SummaryResultFrame.BH_SummaryResultFrame_ForNameSpace;
 
     /// <summary>
     /// Converts between error-wizard steps and retirement event types and their numeric codes and
     /// string keys. The mappings are not all mutual inverses, so check each pair before relying on
     /// a round trip.
     /// </summary>
-    internal static class BH_WiseRetUnits_General_0_Lt
+    internal static partial class BH_WiseRetUnits_General_0_Lt
     {
             /// <summary>
             /// Gives each wizard step a fixed code from 0 to 24, following the declared case order.

@@ -4,7 +4,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace {
     /// Hebrew display label. Each enum has a pair of methods that must agree code for code, so a
     /// value written with the Int method reads back unchanged through the Get method.
     /// </summary>
-    internal static class BH_WiseRetUnits_General_0_Lt {
+    internal static partial class BH_WiseRetUnits_General_0_Lt {
         /// <summary>
         /// Turns a stored event-type code into the enum. Only codes 0 to 7 are recognised. Any
         /// other code, including a negative one, yields Null instead of throwing, so callers must

@@ -8,7 +8,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     /// <summary>
     /// in this class we implement the casting.and convertions
     /// </summary>
-    static class BH_WiseRetUnits_General_0_Lt
+    static partial class BH_WiseRetUnits_General_0_Lt
     {
         /// <summary>
         /// Reads a stored withdrawal-type code. 0 is retirement and 1 is withdrawal of funds. Any

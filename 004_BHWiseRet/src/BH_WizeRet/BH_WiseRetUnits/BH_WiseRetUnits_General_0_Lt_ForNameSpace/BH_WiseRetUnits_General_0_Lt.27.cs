@@ -7,7 +7,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     /// display text. The int codes are the stored form, so changing a code in one direction means
     /// changing it in the other too, or stored values will read back as a different option.
     /// </summary>
-    static class BH_WiseRetUnits_General_0_Lt 
+    static partial class BH_WiseRetUnits_General_0_Lt 
     {
         /// <summary>
         /// Writes the stored code for how tax is paid from sources: 0 means no tax, 1 automatic, 2

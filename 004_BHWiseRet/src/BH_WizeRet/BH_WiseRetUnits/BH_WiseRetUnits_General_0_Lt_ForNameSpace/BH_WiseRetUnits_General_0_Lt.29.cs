@@ -3,7 +3,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
-	static class BH_WiseRetUnits_General_0_Lt 
+	static partial class BH_WiseRetUnits_General_0_Lt 
 	{
 		//===================================================================
 		// Tlt_BH_WiseRest_YeudLekizvaOptionRequest_For_T161_UserRequest

@@ -1,7 +1,6 @@
 //
-using BH_CommonUnits;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Sawya;
+using BH_CommonUnits = BH_Common.BH_CommonUnits;
 //
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {

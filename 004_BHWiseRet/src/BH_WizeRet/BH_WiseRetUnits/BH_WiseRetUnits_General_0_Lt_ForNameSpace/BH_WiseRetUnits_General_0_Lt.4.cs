@@ -5,12 +5,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     using System.Xml.Serialization;
     using System.Data.SqlClient;
 
-    using BH_CommonGenreReuse.BH_Errors;
-    using BH_CommonGenreReuse.WcfConstructHelper;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-    using BH_CommonGenreReuse.CommonForBhCommon;
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_IetzugeiGemel;
-    using BH_WizeRet.BH_WiseRetClsLt.BH_WiseRetClsLt_BillingAndReports;
 
     static partial class BH_WiseRetUnits_General_0_Lt
     {

@@ -1,6 +1,3 @@
-using BH_Common.BH_ClassesAndTypes;
-using BH_Common.BH_ClassesAndTypes.Custom;
-using BH_Common.BH_NameSpaces.BH_MainNamespace_0.BH_MainNamespace_0_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace

@@ -1,8 +1,5 @@
-using BH_BLLCommon;
-using BH_DLLCommon;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Common;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
@@ -12,7 +9,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     /// continuous annuity) has its own numbering, so the same enum value can get a different code
     /// on each screen. Pick the method that matches the screen.
     /// </summary>
-    internal static class BH_WiseRetUnits_General_0_Lt
+    internal static partial class BH_WiseRetUnits_General_0_Lt
     {
         /// <summary>
         /// Single fund, continuous-annuity mode: reads codes 0 to 4. This is the reverse of the

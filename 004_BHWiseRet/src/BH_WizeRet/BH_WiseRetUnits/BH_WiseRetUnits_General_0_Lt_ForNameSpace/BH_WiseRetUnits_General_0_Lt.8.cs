@@ -1,10 +1,4 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Ml;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Ml;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1_Ml;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_LogicInputOutput_0_Ml;
-using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_UtilitiesForLogicIO_0_Ml;
-using HebrewHandler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Remoting.Contexts;
 

@@ -8,7 +8,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
     /// must keep the same code table. Otherwise a stored choice will come back as a different
     /// option when it is read again.
     /// </summary>
-    internal static class BH_WiseRetUnits_General_0_Lt
+    internal static partial class BH_WiseRetUnits_General_0_Lt
     {
         /// <summary>
         /// Reads a stored code for the main drawing option. Only 0 to 8 are recognised. Any other

@@ -5,7 +5,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 {
-    static class BH_WiseRetUnits_General_0_Lt
+    static partial class BH_WiseRetUnits_General_0_Lt
     {
         #region enum Tlt_BH_WiseRest_FamilyOfEvents
         /// <summary>

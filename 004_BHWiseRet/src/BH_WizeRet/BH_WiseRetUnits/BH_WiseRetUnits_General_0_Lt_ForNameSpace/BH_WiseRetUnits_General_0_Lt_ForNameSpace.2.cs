@@ -2,13 +2,7 @@ using System.Web;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-using BH_UtilitiesGeneral;
-using BH_UtilitiesData;
-using BH_DBObjectsAndWS;
-using BH_DBObjectsAndWS.BH_TableClassGeneratorSolution.BH_TableClassGenerator;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Zr;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_So;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
