@@ -15,14 +15,11 @@ using System.Data.SqlClient;
 
 using BH_Common;
 
-using BH_WizeRet_Gui.Base;
 using BH_WizeRet_Gui.Components.Base;
 
 using BH_Common.BH_CommonClassesAndTypes;
 
-using BH_BL_Utils;
 
-using BH_CodeMessageGui;
 
 using NLog ;
 

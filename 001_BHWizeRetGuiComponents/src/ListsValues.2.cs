@@ -3,14 +3,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using BH_Common;
 using BH_Calculators;
-using BH_WizeRet_Engine;
-using BH_WizeRet_GUI.Components;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using BH_WizeRet_Gui.Components;
-using BH_WizeRet_GUI;
-using BH_WizeRet_GUI.Objects;
-using BH_WizeRet_Engine.Objects;
 using NLog;
 
 namespace BH_WizeRet_Gui.Components

@@ -1,7 +1,5 @@
 #region using directives
 
-using BH_WizeRet_Engine.Managers;
-using BH_WizeRet_Gui.Containers;
 
 #endregion
 

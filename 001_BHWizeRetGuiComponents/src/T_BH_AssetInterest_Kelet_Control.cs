@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BH.UI.Components;
 using DevExpress.XtraCharts.Localization;
-using BH.UI.Components.Constants;
-using BH.UI.Components.Utils;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
@@ -76,38 +73,38 @@ namespace BH_WizeRet_Gui.Components
 
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH.UI.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup8 = new BH.UI.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup3 = new BH.UI.Components.BH_VerticalGroup();
-            this.NumDb_Interest_Master = new BH.UI.Components.BH_NumEdit();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDb_Interest_Master = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.button1 = new System.Windows.Forms.Button();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup4 = new BH.UI.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDb_InterestProgKayam_Insurance = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestProgKayam_Insurance = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label3 = new System.Windows.Forms.Label();
-            this.NumDb_InterestProgKayam_Pensia = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestProgKayam_Pensia = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label4 = new System.Windows.Forms.Label();
-            this.NumDb_InterestProgKayam_KupatGemel = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestProgKayam_KupatGemel = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH.UI.Components.BH_VerticalGroup();
-            this.bH_VerticalGroup5 = new BH.UI.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label5 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_PikadonMezuman = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_PikadonMezuman = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label6 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_SaveProgram = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_SaveProgram = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label7 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_NehesNadlan = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_NehesNadlan = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label8 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_NehesMenaiot = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_NehesMenaiot = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label9 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_Inheritance = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_Inheritance = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label10 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_PolisaFinansit = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_PolisaFinansit = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label11 = new System.Windows.Forms.Label();
-            this.NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah = new BH.UI.Components.BH_NumEdit();
+            this.NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.bH_VerticalGroup8.SuspendLayout();

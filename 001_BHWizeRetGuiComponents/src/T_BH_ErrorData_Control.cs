@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_WizeRet_Engine;
 using BH_WizeRet_Gui.Components.UtilityForms;
 using System.IO;
 using RichTextBoxLinks;

@@ -1,7 +1,5 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonTemplates;
-using BH_Common.BH_CommonUtils;
 using BH_WizeRet_Gui.Components.T_BH_NishomGeneralData;
 using System.Linq.Expressions;
 

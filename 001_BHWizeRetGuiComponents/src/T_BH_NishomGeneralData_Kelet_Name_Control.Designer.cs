@@ -28,12 +28,12 @@ namespace BH_WizeRet_Gui.Components {
 			this.T_BH_Name_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Name_Kelet_Control();
 			this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
 			this.label4 = new System.Windows.Forms.Label();
-			this.Num_Birth = new BH_Controls.BH_DateTimePicker();
+			this.Num_Birth = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
 			this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
 			this.label5 = new System.Windows.Forms.Label();
-			this.TeudatZehut = new BH_Controls.BH_NumEdit();
+			this.TeudatZehut = new BH_WizeRet_Gui.Components.BH_NumEdit();
 			this.label6 = new System.Windows.Forms.Label();
-			this.Lt_Sex = new BH_Controls.BH_ComboBox();
+			this.Lt_Sex = new BH_WizeRet_Gui.Components.BH_ComboBox();
 			this.flowLayoutPanel4.SuspendLayout();
 			this.flowLayoutPanel2.SuspendLayout();
 			this.flowLayoutPanel3.SuspendLayout();
@@ -155,12 +155,12 @@ namespace BH_WizeRet_Gui.Components {
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
         private System.Windows.Forms.Label label5;
-        private BH_Controls.BH_NumEdit TeudatZehut;
+        private BH_WizeRet_Gui.Components.BH_NumEdit TeudatZehut;
         private System.Windows.Forms.Label label6;
-        private BH_Controls.BH_ComboBox Lt_Sex;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_Sex;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.Label label4;
-        private BH_Controls.BH_DateTimePicker Num_Birth;
+        private BH_WizeRet_Gui.Components.BH_DateTimePicker Num_Birth;
         private T_BH_Name_Kelet_Control T_BH_Name_Kelet_Control1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel4;
     }

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using BH_Common.BH_ExceptionUtils;
-using BH_Controls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 namespace BH_WizeRet_Gui.Components {
     public partial class T_BH_NishomGeneralData_Kelet_Name_Control : BH_ControlsBase {

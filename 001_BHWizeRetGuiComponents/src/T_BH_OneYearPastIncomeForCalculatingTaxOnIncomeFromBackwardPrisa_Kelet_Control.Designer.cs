@@ -1,6 +1,3 @@
-using BH_Common.BH_SubClasses;
-using BH_WizeRet_Gui.Docs;
-using BH_WizeRet_Gui.Docs.Data;
 
 namespace BH_WizeRet_Gui.Components
 {

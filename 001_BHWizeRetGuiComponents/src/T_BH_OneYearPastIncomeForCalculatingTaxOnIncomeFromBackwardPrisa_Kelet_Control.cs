@@ -1,7 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_Common.BH_SubClasses;
-using BH_WizeRet_Gui.Docs;
-using BH_WizeRet_Gui.Docs.Data;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 

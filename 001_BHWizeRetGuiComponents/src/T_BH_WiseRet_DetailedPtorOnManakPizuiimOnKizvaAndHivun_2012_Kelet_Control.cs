@@ -5,12 +5,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
-using BH_WizeRet_Engine.BH_WizeRetInterfaces.ClassInterfaces;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
-using BH_ControlUtils;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet_Gui.Components.Base;
-using BH_GuiUtils;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using System.Runtime;
 
@@ -56,7 +53,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         ///</summary>
         private void InitializeComponent()
         {
-            Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             panel1 = new System.Windows.Forms.Panel();
             panel2 = new System.Windows.Forms.Panel();
             flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
@@ -187,7 +184,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
 
         #endregion
-        private BH_WizeRet_Gui.Components.Base.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;

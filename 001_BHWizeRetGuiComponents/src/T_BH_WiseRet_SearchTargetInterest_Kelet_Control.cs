@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 using BH_WizeRet_Gui.Properties;
-using BH_WzRet_FunctionsForCall;
 
 namespace BH_WizeRet_Gui.Components
 {

@@ -28,7 +28,7 @@ namespace WebSupergoo.ABCpdf8
                 var html = PdfTools.TempFile(".html");
                 File.WriteAllText(html, HtmlDocument(body.ToString(), PageCss(pages[start])), new UTF8Encoding(false));
                 var pdf = PdfTools.TempFile(".pdf");
-                PdfTools.HtmlFileToPdf(html, pdf, pages[start].Width, pages[start].Height, 0, 0, 0, 0, null);
+                PdfTools.HtmlFileToPdf(html, pdf, pages[start].Width, pages[start].Height, 0, 0, 0, 0, null, true);
                 int count = PdfTools.CountPages(pdf);
                 if (count != end - start + 1) throw new IOException("The HTML of " + (end - start + 1) + " pages came out as " + count + " pages.");
                 drawnFiles.Add(pdf);
@@ -36,6 +36,15 @@ namespace WebSupergoo.ABCpdf8
             }
 
             bool anyImported = pages.Exists(p => p.SourcePdf != null);
+            if (anyImported)
+            {
+                for (int i = 0, first = 0; i < drawnFiles.Count; i++)
+                {
+                    drawnFiles[i] = PdfTools.WithoutPageBackground(drawnFiles[i], pages[first].Width);
+                    first += PdfTools.CountPages(drawnFiles[i]);
+                }
+            }
+
             if (!anyImported && drawnFiles.Count == 1)
             {
                 File.Copy(drawnFiles[0], path, true);
@@ -107,8 +116,8 @@ namespace WebSupergoo.ABCpdf8
         private static string PageCss(DocPage page)
         {
             // The box is a little shorter than the page so that rounding never spills it onto a second page.
-            return string.Format(CultureInfo.InvariantCulture, ".page{{position:relative;overflow:hidden;width:{0}pt;height:{1}pt;page-break-after:always;}} .page.last{{page-break-after:auto;}}",
-                page.Width, Math.Max(1, page.Height - 1));
+            return ".page{position:relative;overflow:hidden;width:" + HtmlText.Pt(page.Width) + ";height:" + HtmlText.Pt(Math.Max(1, page.Height - 1)) +
+                   ";page-break-after:always;} .page.last{page-break-after:auto;}";
         }
 
         private static void AppendPage(StringBuilder body, DocPage page, bool last)
@@ -116,22 +125,23 @@ namespace WebSupergoo.ABCpdf8
             body.Append(last ? "<div class=\"page last\">" : "<div class=\"page\">");
             foreach (var item in page.Items)
             {
-                var box = string.Format(CultureInfo.InvariantCulture, "left:{0}pt;top:{1}pt;width:{2}pt;height:{3}pt;",
-                    item.Left, page.Height - item.Top, Math.Max(0, item.Right - item.Left), Math.Max(0, item.Top - item.Bottom));
+                var box = "left:" + HtmlText.Pt(item.Left) + ";top:" + HtmlText.Pt(page.Height - item.Top) + ";width:" + HtmlText.Pt(Math.Max(0, item.Right - item.Left)) +
+                          ";height:" + HtmlText.Pt(Math.Max(0, item.Top - item.Bottom)) + ";";
                 switch (item.Kind)
                 {
                     case DocItemKind.Fill:
                         // A border, unlike a background, is always printed.
-                        body.AppendFormat(CultureInfo.InvariantCulture, "<div class=\"item\" style=\"left:{0}pt;top:{1}pt;width:{2}pt;height:0;border-top:{3}pt solid {4};\"></div>",
-                            item.Left, page.Height - item.Top, Math.Max(0, item.Right - item.Left), Math.Max(0, item.Top - item.Bottom), item.Color);
+                        body.Append("<div class=\"item\" style=\"left:").Append(HtmlText.Pt(item.Left)).Append(";top:").Append(HtmlText.Pt(page.Height - item.Top))
+                            .Append(";width:").Append(HtmlText.Pt(Math.Max(0, item.Right - item.Left))).Append(";height:0;border-top:")
+                            .Append(HtmlText.Pt(Math.Max(0, item.Top - item.Bottom))).Append(" solid ").Append(item.Color).Append(";\"></div>");
                         break;
                     case DocItemKind.Image:
                         body.Append("<img class=\"item\" style=\"").Append(box).Append("\" src=\"").Append(item.ImageSource).Append("\">");
                         break;
                     default:
                         body.Append("<div class=\"item\" style=\"").Append(box).Append("\"><table class=\"box\"><tr><td class=\"box\" style=\"");
-                        body.AppendFormat(CultureInfo.InvariantCulture, "vertical-align:{0};text-align:{1};font-size:{2}pt;color:{3};font-family:{4};",
-                            HtmlText.VerticalAlign(item.VPos), HtmlText.Align(item.HPos), item.FontSize, item.Color, item.FontFamily);
+                        body.AppendFormat(CultureInfo.InvariantCulture, "vertical-align:{0};text-align:{1};font-size:{2};color:{3};font-family:{4};",
+                            HtmlText.VerticalAlign(item.VPos), HtmlText.Align(item.HPos), HtmlText.Pt(item.FontSize), item.Color, item.FontFamily);
                         body.Append("\">").Append(item.Html).Append("</td></tr></table></div>");
                         break;
                 }

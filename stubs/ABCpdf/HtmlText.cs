@@ -9,6 +9,18 @@ namespace WebSupergoo.ABCpdf8
     internal static class HtmlText
     {
         /// <summary>
+        /// wkhtmltopdf (Debian's build) prints a CSS point as 0.7683 of a PDF point; lengths are
+        /// written this much larger so that they come out at their size on the page.
+        /// </summary>
+        internal const double CssScale = 1.30152;
+
+        /// <summary>A length in PDF points as a CSS length.</summary>
+        internal static string Pt(double points)
+        {
+            return (points * CssScale).ToString("0.###", CultureInfo.InvariantCulture) + "pt";
+        }
+
+        /// <summary>
         /// ABCpdf's own tags and attributes as HTML: &lt;stylerun hpos=…&gt; becomes an aligned block,
         /// and the paragraph spacing attributes of &lt;p&gt; become margins.
         /// </summary>
@@ -24,8 +36,7 @@ namespace WebSupergoo.ABCpdf8
                 var before = Regex.Match(attributes, @"spacebefore\s*=\s*['""]?([0-9.]+)", RegexOptions.IgnoreCase);
                 var after = Regex.Match(attributes, @"spaceafter\s*=\s*['""]?([0-9.]+)", RegexOptions.IgnoreCase);
                 attributes = Regex.Replace(attributes, @"\s(spacebefore|spaceafter)\s*=\s*['""]?[0-9.]+['""]?", string.Empty, RegexOptions.IgnoreCase);
-                return string.Format(CultureInfo.InvariantCulture, "<p style=\"margin:{0}pt 0 {1}pt 0\"{2}>",
-                    before.Success ? Parse(before.Groups[1].Value) : 0, after.Success ? Parse(after.Groups[1].Value) : 0, attributes);
+                return "<p style=\"margin:" + Pt(before.Success ? Parse(before.Groups[1].Value) : 0) + " 0 " + Pt(after.Success ? Parse(after.Groups[1].Value) : 0) + " 0\"" + attributes + ">";
             }, RegexOptions.IgnoreCase);
             return html;
         }

@@ -202,15 +202,15 @@ namespace WebSupergoo.ABCpdf8
                 html.Append("<tr style=\"page-break-inside:avoid;\">");
                 foreach (var cell in m_Rows[r])
                 {
-                    html.AppendFormat(CultureInfo.InvariantCulture, "<td style=\"padding:{0}pt;vertical-align:{1};{2}{3}\">",
-                        CellPadding, vertical, cell.Fill != null ? "background-color:" + cell.Fill + ";" : string.Empty,
-                        m_Framed ? "border:0.5pt solid #000;" : string.Empty);
+                    html.AppendFormat(CultureInfo.InvariantCulture, "<td style=\"padding:{0};vertical-align:{1};{2}{3}\">",
+                        HtmlText.Pt(CellPadding), vertical, cell.Fill != null ? "background-color:" + cell.Fill + ";" : string.Empty,
+                        m_Framed ? "border:" + HtmlText.Pt(0.5) + " solid #000;" : string.Empty);
                     foreach (var part in cell.Parts)
                     {
                         var text = part as TextPart;
                         if (text != null)
-                            html.AppendFormat(CultureInfo.InvariantCulture, "<div style=\"font-size:{0}pt;text-align:{1};color:{2};font-family:{3};\">{4}</div>",
-                                text.FontSize, HtmlText.Align(text.HPos), text.Color, text.FontFamily, text.Html);
+                            html.AppendFormat(CultureInfo.InvariantCulture, "<div style=\"font-size:{0};text-align:{1};color:{2};font-family:{3};\">{4}</div>",
+                                HtmlText.Pt(text.FontSize), HtmlText.Align(text.HPos), text.Color, text.FontFamily, text.Html);
                         else
                             html.Append(((PDFTable)part).ToHtml());
                     }

@@ -5,15 +5,10 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using CalraVoWRCalc;
-using CalraVoWRCalc.MountPionLife;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using CalraVoWR_DataAccess;
-using CalraVoWR_DataAccess.User;
-using CalraVoWRCalc.DataAccessLayers;
 
 namespace BH_WizeRet_Gui
 {

@@ -1,21 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Literals;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
-using BH_WizeRet.BH_WiseRetManager;
 using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_main;
-using BH_WizeRet_Gui.Forms.T161D;
-using BH_WizeRet_Gui.Components.Base.ConfirmationForms;
-using BH_WizeRet_Gui.Forms.GeneralForms;
 
 namespace BH_WizeRet_Gui
 {

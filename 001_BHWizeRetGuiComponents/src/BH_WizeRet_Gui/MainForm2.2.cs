@@ -5,12 +5,9 @@
 using System.Linq.Expressions;
 
 
-using ABCpdf_BH_Document_DotNet;
 
 using BH_Common;
-using BH_OutputReadyDataElements;
 
-using BH_Common.BH_CommonAttributes;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -22,11 +19,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_18;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_19;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_30;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_31;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_32;
 
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
@@ -34,8 +26,8 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
@@ -55,25 +47,17 @@ using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.T_BH_NishomGeneralData;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_GecaAtMachon;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.WiseMekadem;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.WisePitzui;
 
 using BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls;
-using BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.WiseMekadem;
-using BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.WisePitzui;
 
 using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls;
-using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.WisePitzui;
 
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.EventGroups_Controls;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.EventSettings_Controls;
 
 using BH_WizeRet_Gui.Components.T_BH_Shonot_Controls;
 
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls.Tzub_Axzaka;
 
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_Controls;
 
@@ -83,13 +67,11 @@ using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.I
 
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Prisha_Controls;
 using BH_WizeRet_Gui.Components.Events_Controls;
-using BH_WizeRet_Gui.Components.Events_Controls.MuamadCare;
 using BH_WizeRet_Gui.Components.Web;
 using BH_WizeRet_Gui.Components.T161D;
 using BH_WizeRet_Gui.Components.T_FennoVex;
 
 using BH_Calculators;
-using BH_Common.BH_Utilities;
 
 using NLog;
 

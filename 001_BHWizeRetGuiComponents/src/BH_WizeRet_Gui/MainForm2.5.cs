@@ -11,9 +11,7 @@ using static BH_WizeRet_Gui.MainCallerModule;
 using System.Security.Cryptography;
 
 using System.Diagnostics;
-using BH_Calculators.BH_Calculators_1;
-using BH_WizeRet.BH_Wise_Ret___General___Tables.BH_Wise_Ret___Tables;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using NLog;
 using Logger=BH_WizeRet.BH_Logger.Logger;
@@ -23,15 +21,9 @@ using BH_WizeRet_Gui.Management;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components;
 
-using BH_WizeRet_Gui.BH_WizeRet_Gui.BH_Muamadim.Mumim___Components.BH_Wise_Ret___Module___Muamad___Mumim___Components;
-using BH_WizeRet_Tools;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using BH_WizeRet.HebrewDay_Ver_1;
-using BH_WizeRet.BH_Logger;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4.BH_WizeRetClassesAndTypes_4_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11.BH_WizeRetClassesAndTypes_11_6;
 
 namespace BH_WizeRet_Gui
 {

@@ -1,6 +1,5 @@
 using BH_Calculators;
 using BH_Calculators.BH_CalculatorsClassesAndTypes;
-using BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndTypes_43;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -8,7 +7,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Management;
-using BH_WizeRet_Gui.UI;
 using static BH_WizeRet_Gui.MainCallerModule;
 using NLog;
 using System;
@@ -18,11 +16,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using BH_WizeRet_Engine;
 using BH_WizeRet_Gui.Components.UtilityForms;
-using BH_WizeRet_Gui.Components.Controls;
 using System.IO.Compression;
-using BH_WizeRet.BH_WiseRetFunctions.BH_WizeRetFunctions_1;
 
 namespace BH_WizeRet_Gui
 {

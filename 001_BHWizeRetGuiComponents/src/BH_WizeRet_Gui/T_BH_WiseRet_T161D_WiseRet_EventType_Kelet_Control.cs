@@ -13,10 +13,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 
-using BH_Components.BH_Calculators;
 using BH_Common;
-using BH_Common.T_BH_OneMezahehMaavid;
-using BH_Common.T_BH_WiseRet;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;

@@ -28,7 +28,7 @@ namespace BH_WizeRet_Gui.Components.Base
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup_Container = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup_Container = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.label1 = new System.Windows.Forms.Label();
             this.linkLabel2 = new System.Windows.Forms.LinkLabel();

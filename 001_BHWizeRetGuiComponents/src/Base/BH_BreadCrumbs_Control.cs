@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using BH_CommonPlugin;
-using BH_CalculationsEngine;
-using BH_WizeRet_Gui.Bookmarks.BookmarkClasses;
+using static BH_WizeRet_Gui.Bookmarks.BookmarkClasses;
 
 namespace BH_WizeRet_Gui.Components.Base
 {

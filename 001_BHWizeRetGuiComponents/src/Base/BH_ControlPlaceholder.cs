@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Diagnostics;
 using BH_WizeRet_Gui;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Base;
 
 namespace BH_WizeRet_Gui.Components.Base
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0_Trio;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Base;
 
 
 namespace BH_WizeRet_Gui.Components.Base
@@ -143,10 +142,10 @@ namespace BH_WizeRet_Gui.Components.Base
 
         private void InitializeComponent()
         {
-            this.flowLayoutPanel1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Base.T_BH_LayoutPanel();
-            this.bH_CheckBox1 = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
-            this.bH_CheckBox2 = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
-            this.bH_CheckBox3 = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.flowLayoutPanel1 = new BH_WizeRet_Gui.Components.T_BH_LayoutPanel();
+            this.bH_CheckBox1 = new BH_WizeRet_Gui.Components.BH_CheckBox();
+            this.bH_CheckBox2 = new BH_WizeRet_Gui.Components.BH_CheckBox();
+            this.bH_CheckBox3 = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.flowLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BH.Calculators;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common;
 using BH_WizeRet_Gui.Components;

@@ -1,7 +1,6 @@
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
 using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.AzivatAvoda_0_ListRoot;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Prisot;
 using System.ComponentModel;
 using System.Windows.Forms;

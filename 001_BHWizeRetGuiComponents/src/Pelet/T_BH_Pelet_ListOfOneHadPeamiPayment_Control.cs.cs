@@ -6,7 +6,6 @@ using BH_Common;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2;
 
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Controller;
 using System;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
 

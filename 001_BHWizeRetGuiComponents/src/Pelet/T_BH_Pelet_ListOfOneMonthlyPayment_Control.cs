@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.BH_CommonEnums;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2;
-using BH_Common.BH_CommonUtils;
 using BH_WizeRet_Gui.Components.Base;
 using System.Resources;
 
@@ -48,12 +46,12 @@ namespace BH_WizeRet_Gui.Components.Pelet
         private void InitializeComponent()
         {
             this.linkLabel6 = new System.Windows.Forms.LinkLabel();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.תיאור = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();

@@ -42,9 +42,9 @@ namespace BH_WizeRet_Gui.Components.Pelet
             DevExpress.XtraCharts.PieSeriesView pieSeriesView1 = new DevExpress.XtraCharts.PieSeriesView();
             DevExpress.XtraCharts.SideBySideBarSeriesLabel sideBySideBarSeriesLabel1 = new DevExpress.XtraCharts.SideBySideBarSeriesLabel();
             this.chartControl = new DevExpress.XtraCharts.ChartControl();
-            this.bH_VerticalGroup_Header = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup_Header = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.S_Header = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup_Footer = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup_Footer = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.S_Footer = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.chartControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(simpleDiagram1)).BeginInit();

@@ -7,13 +7,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_main;
-using BH_WizeRet_Gui.Reporsts.Muamad;
 using WebSupergoo.ABCpdf8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_WizeRet_Gui.Components.Reports.GeneratePdf;
-using BH_WizeRet_Gui.Components.Reports.GeneratePdf.Muamad;
-using BH_WizeRet_Gui.Components.Reports.GeneratePdf.NameForm;
-using BH_WizeRet_Gui.Components.Reports.GeneratePdf.ScondApplication;
 using NLog;
 using System.Linq;
 

@@ -6,9 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
-using BH_WizeRet.BH_WiseRetClassesAndTypes_Basic;
-using BH_WizeRet.BH_WiseRetClassesAndTypes_Basic.BH_WiseRetClassesAndTypes_Basic_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet_Gui.Components.Base;
 
 

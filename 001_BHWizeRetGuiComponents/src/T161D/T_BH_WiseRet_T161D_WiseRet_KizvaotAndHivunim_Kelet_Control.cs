@@ -5,11 +5,9 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using BH_Common;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_Common.BH_CommonList.BH_CommonList_OperralList;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_WizeRet_ClassLibrary;
 using BH_WizeRet_Gui.Components.Base;
 
 

@@ -27,16 +27,16 @@ namespace BH_WizeRet_Gui.Components.T161D
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.buttonContinue = new BH_WizeRet_Gui.Components.Base.BH_ButtonWeb();
-            this.linkLabel_Help = new BH_WizeRet_Gui.Components.Base.BH_LinkLabelWeb();
-            this.bH_LinkLabelWeb_YouTube = new BH_WizeRet_Gui.Components.Base.BH_LinkLabelWeb();
-            this.linkLabel_Contact = new BH_WizeRet_Gui.Components.Base.BH_LinkLabelWeb();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.linkLabel1 = new BH_WizeRet_Gui.Components.Base.BH_LinkLabelWeb();
-            this.S_Descrition = new BH_WizeRet_Gui.Components.Base.BH_HelpLabelWeb();
-            this.bh_verticalGroup_Main = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.buttonContinue = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.linkLabel_Help = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.bH_LinkLabelWeb_YouTube = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.linkLabel_Contact = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.linkLabel1 = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.S_Descrition = new BH_WizeRet_Gui.Components.BH_HelpLabelWeb();
+            this.bh_verticalGroup_Main = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_MiscellaneousDef_Kelet_Control1 = new T_BH_WiseRet_MiscellaneousDef_Kelet_Control();
             this.bH_VerticalGroup_ButtonPanel.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();
@@ -227,15 +227,15 @@ namespace BH_WizeRet_Gui.Components.T161D
         #endregion
 
         private T_BH_WiseRet_MiscellaneousDef_Kelet_Control t_BH_WiseRet_MiscellaneousDef_Kelet_Control1;
-        private Base.BH_VerticalGroup bH_VerticalGroup_ButtonPanel;
-        private Base.BH_ButtonWeb buttonContinue;
-        private Base.BH_LinkLabelWeb linkLabel_Help;
-        private Base.BH_LinkLabelWeb linkLabel_Contact;
-        private Base.BH_VerticalGroup bH_VerticalGroup2;
-        private Base.BH_VerticalGroup bH_VerticalGroup9;
-        private Base.BH_LinkLabelWeb linkLabel1;
-        private Base.BH_HelpLabelWeb S_Descrition;
-        private Base.BH_VerticalGroup bh_verticalGroup_Main;
-        private Base.BH_LinkLabelWeb bH_LinkLabelWeb_YouTube;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup_ButtonPanel;
+        private BH_WizeRet_Gui.Components.BH_ButtonWeb buttonContinue;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb linkLabel_Help;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb linkLabel_Contact;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup9;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb linkLabel1;
+        private BH_WizeRet_Gui.Components.BH_HelpLabelWeb S_Descrition;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bh_verticalGroup_Main;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb bH_LinkLabelWeb_YouTube;
     }
 }

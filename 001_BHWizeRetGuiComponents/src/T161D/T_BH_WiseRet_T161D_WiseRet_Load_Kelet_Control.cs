@@ -7,7 +7,6 @@ namespace BH_WizeRet_Gui.Components.T161D
     using System.Linq;
     using System.Windows.Forms;
     using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-    using BH_WiseRet.BH_WiseRetDefinitions;
     using BH_WizeRet_Gui.Components.Base;
     public partial class T_BH_WiseRet_T161D_WiseRet_Load_Kelet_Control : BH_WebControl_Base
     {

@@ -43,7 +43,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tabControl2 = new System.Windows.Forms.TabControl();
             this.tabPage_PastIncome = new System.Windows.Forms.TabPage();
-            this.t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1 = new BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control();
+            this.t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1 = new BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control();
             this.tabPage_Income = new System.Windows.Forms.TabPage();
             this.bH_VerticalGroup2 = new BH_VerticalGroup();
             this.t_BH_Zkifot_Income_Payment_Kelet_CurrentYearIncome_Control1 = new BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment.T_BH_Zkifot_Income_Payment_Kelet_CurrentYearIncome_Control();

@@ -1,4 +1,3 @@
-using BH_Base;
 using BH_Calculators;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -10,11 +9,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_Parameters;
-using BH_Common.BH_ServerCalls.BH_ParametersClientServerCalls.BH_ParamsStructs;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
-using BH_WizeRet.BH_WiseRetClient.BH_WiseRetParamsGlobalMethods;
 using BH_WizeRet_Gui.Components.Pelet;
 using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls;
 using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrimDemands_Conrols;

@@ -29,7 +29,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_NishomGeneralData
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.Lt_BenZugStatus = new BH_WizeRet_Gui.Components.Base.BH_ComboBox();
+            this.Lt_BenZugStatus = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -74,7 +74,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_NishomGeneralData
     partial class T_BH_Benzug_Kelet_Control
     {
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_WizeRet_Gui.Components.Base.BH_ComboBox Lt_BenZugStatus;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_BenZugStatus;
       private BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8.T_BH_Benzug_Kelet _data;
     }
 }

@@ -297,7 +297,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.flowLayoutPanel2.SuspendLayout();
@@ -415,7 +415,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
         private BH_WizeRet_Gui.Components.Base.BH_TabControlList bH_TabControlList1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.LinkLabel linkLabelAdd;
-        private BH_WizeRet_Gui.Components.Base.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.LinkLabel linkLabelDelete;

@@ -44,7 +44,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.panel2.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
             this.panel1.SuspendLayout();

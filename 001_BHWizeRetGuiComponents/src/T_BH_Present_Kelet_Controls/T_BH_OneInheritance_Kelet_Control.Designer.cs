@@ -49,7 +49,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
             this.NumDb_AnualRefrenceInterest = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label4 = new System.Windows.Forms.Label();
             this.NumDb_AnualInterest_Or_Rate = new BH_WizeRet_Gui.Components.BH_NumEdit();
-            this.t_BH_DateOption_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.T_BH_DateOption_Kelet_Control();
+            this.t_BH_DateOption_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_DateOption_Kelet_Control();
             this.bH_VerticalGroup3.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();

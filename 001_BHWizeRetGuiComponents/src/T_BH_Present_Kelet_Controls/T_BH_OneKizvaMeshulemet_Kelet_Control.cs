@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.BindingEngine;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls

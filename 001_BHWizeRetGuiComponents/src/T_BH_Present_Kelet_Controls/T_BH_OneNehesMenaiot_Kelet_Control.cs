@@ -123,20 +123,20 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
         {
             // NameOf takes the property from the expression, so renaming a record property keeps
             // these bindings in step at compile time.
-            BindGui(S_Name, Utils.BindUtils.NameOf(() => _data.S_Name));
-            BindGui(Lt_OfenKabalatHanehes, Utils.BindUtils.NameOf(() => _data.Lt_OfenKabalatHanehes));
-            BindGui(NumDb_OriginalNominalValue, Utils.BindUtils.NameOf(() => _data.NumDb_NominalOriginalValue));
-            BindGui(NumDt_PurchaseDate, Utils.BindUtils.NameOf(() => _data.NumDt_PurchaseDate));
-            BindGui(NumDb_CurrentValue, Utils.BindUtils.NameOf(() => _data.NumDb_CurrentValue));
-            BindGui(NumDb_FutureAnualInvesmentUntilPrishaAge, Utils.BindUtils.NameOf(() => _data.NumDb_FutureAnualInvesmentUntilPrishaAge));
-            BindGui(t_BH_ListOfOne_AssetComponent_Kelet_Control1, Utils.BindUtils.NameOf(() => _data.AssetDetails.AssetComponent));
+            BindGui(S_Name, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.S_Name));
+            BindGui(Lt_OfenKabalatHanehes, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.Lt_OfenKabalatHanehes));
+            BindGui(NumDb_OriginalNominalValue, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.NumDb_NominalOriginalValue));
+            BindGui(NumDt_PurchaseDate, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.NumDt_PurchaseDate));
+            BindGui(NumDb_CurrentValue, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.NumDb_CurrentValue));
+            BindGui(NumDb_FutureAnualInvesmentUntilPrishaAge, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.NumDb_FutureAnualInvesmentUntilPrishaAge));
+            BindGui(t_BH_ListOfOne_AssetComponent_Kelet_Control1, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.AssetDetails.AssetComponent));
 
 
             // The indexation fields sit on _data.HazmadaDetails, not on _data itself.
-            BindGui(Lt_HazmadaType, Utils.BindUtils.NameOf(() => _data.HazmadaDetails.Lt_HazmadaType));
-            BindGui(NumDb_HadbakatInflationWhenUpdate, Utils.BindUtils.NameOf(() => _data.HazmadaDetails.NumDb_HadbakatInflationWhenUpdate));
-            BindGui(NumDb_AnualRefrenceInterest, Utils.BindUtils.NameOf(() => _data.HazmadaDetails.NumDb_AnualRefrenceInterest));
-            BindGui(NumDb_AnualInterest_Or_Rate, Utils.BindUtils.NameOf(() => _data.HazmadaDetails.NumDb_AnualInterest_Or_Rate));
+            BindGui(Lt_HazmadaType, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.HazmadaDetails.Lt_HazmadaType));
+            BindGui(NumDb_HadbakatInflationWhenUpdate, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.HazmadaDetails.NumDb_HadbakatInflationWhenUpdate));
+            BindGui(NumDb_AnualRefrenceInterest, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.HazmadaDetails.NumDb_AnualRefrenceInterest));
+            BindGui(NumDb_AnualInterest_Or_Rate, BH_WizeRet_Gui.Components.BindUtils.NameOf(() => _data.HazmadaDetails.NumDb_AnualInterest_Or_Rate));
 
         }
 

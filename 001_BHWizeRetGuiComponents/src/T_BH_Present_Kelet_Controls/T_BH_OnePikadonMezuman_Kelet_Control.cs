@@ -3,13 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BH_Common.BH_CommonClassesAndTypes.BH_CustomClassesAndTypes.BH_CustomObservableObjects;
-using BH_Common.BH_CommonClassesAndTypes.BH_CustomClassesAndTypes.BH_ClassesAndCollections;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_EnumsAndOtherTypes;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClasses;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CustomClassesAndTypes.BH_BaseClasses;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
 { 

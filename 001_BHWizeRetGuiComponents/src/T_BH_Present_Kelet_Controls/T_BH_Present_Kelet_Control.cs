@@ -4,13 +4,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using BH_WizeRet_Contracts.Contracts;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_WizeRet_Gui.Components.Pelet;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions;
-using BH_WizeRet_Engine.BH_WiseRetEngine_3;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
 {

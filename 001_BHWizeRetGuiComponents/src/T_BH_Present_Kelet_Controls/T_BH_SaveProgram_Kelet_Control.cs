@@ -4,14 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components;
-using BH_Calculators.BH_Extensions;
 using BH_Calculators;
 using BH_Common;
-using BH_Common.Params;
-using BH_Extensions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.Utils;
 using BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls

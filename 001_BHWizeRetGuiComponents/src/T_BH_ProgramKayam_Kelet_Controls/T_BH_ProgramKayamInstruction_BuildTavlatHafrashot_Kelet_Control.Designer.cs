@@ -29,20 +29,20 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.Lt_BuildOPtion = new BH_WizeRet_Gui.BH_ComboBox();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_BuildOPtion = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDt_LastHafrashaDate = new BH_WizeRet_Gui.BH_DateTimePicker();
+            this.NumDt_LastHafrashaDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.button2 = new System.Windows.Forms.Button();
-            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.button1 = new System.Windows.Forms.Button();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
-            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();
             this.groupBox1.SuspendLayout();

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using bh.common.valueObjects;
 using BH_Common;
-using BH_WizeRet_Gui_Extentions;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls

@@ -35,8 +35,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
             this.t_BH_PensiaProgram_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.T_BH_PensiaProgram_ForZvirotPizuiim_Kelet_Control();
             this.tabPage_Gemel = new System.Windows.Forms.TabPage();
             this.t_BH_KupatGemalProgram_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.T_BH_KupatGemelProgram_ForZvirotPizuiim_Kelet_Control();
-            this.bH_VerticalGroup2 = new BH_Common.BH_VerticalGroup();
-            this.bH_VerticalGroup23 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup23 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.button4 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.tabControl_TopMost.SuspendLayout();

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 
 using System.Linq.Expressions;
-using BH_Common.Attributes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
@@ -12,7 +11,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
 {
-    public partial class T_BH_ProgramKayam_ForZvirotPizuiim_Kelet_Control : BH_Common.BH_ControlsBase
+    public partial class T_BH_ProgramKayam_ForZvirotPizuiim_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase
     {
 
         #region private props
@@ -26,8 +25,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
         System.Windows.Forms.TabPage tabPage_Gemel;
         BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.T_BH_KupatGemelProgram_ForZvirotPizuiim_Kelet_Control t_BH_KupatGemalProgram_Kelet_Control1;
         bool _initialized = false;
-        private BH_Common.BH_VerticalGroup bH_VerticalGroup2;
-        private BH_Common.BH_VerticalGroup bH_VerticalGroup23;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup23;
         private System.Windows.Forms.Button button4;
         private System.Windows.Forms.Button button2;
 

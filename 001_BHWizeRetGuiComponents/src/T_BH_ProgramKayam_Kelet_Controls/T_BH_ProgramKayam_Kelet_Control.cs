@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using BH_WizeRet_Gui.Components.Grid.DataSource;
-using BHComponents.CommonControls;
-using BH_WizeRet_Common.T_BH_Common_Controls;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_WizeRet_Gui.Components.TypeEditors;
-using BHComponents;
-using BH_Controls;
 using BH_Common;
-using BH_WizeRet_Gui.Components.Grid;
-using BHComponents.Grid;
-using BH_Common.BusinessLogic;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Native;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
@@ -24,7 +15,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using BH_WizeRet_Common.T_BH_Common_Controls.BHComponents_FSM2015_Common_Wrappers.TypeEditors;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
@@ -866,17 +856,17 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
       // Binds each child to its member of _data by name. Each child here must match its LinkData
       // target. The pie charts are not bound.
       if (!_initialized) return;
-      BindGui(t_BH_InsuranceProgram_Kelet_Control1, UiExpression.NameOf<T_BH_InsuranceProgram_Kelet>(() => _data.Insurance));
-      BindGui(t_BH_PensiaProgram_Kelet_Control1, UiExpression.NameOf<T_BH_PensiaProgram_Kelet>(() => _data.Pensia));
-      BindGui(t_BH_KupatGemalProgram_Kelet_Control1, UiExpression.NameOf<T_BH_KupatGemalProgram_Kelet>(() => _data.KupatGemal));
-      BindGui(t_BH_ProgramKayam_ForZvirotPizuiim_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayam_ForZvirotPizuiim_Kelet>(() => _data.ProgramKayam_ForZvirotPizuiim));
-      BindGui(t_BH_ProgramKayamForReport_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayamForReport_Kelet>(() => _data.ProgramKayamForReport_ReadOnly));
-      BindGui(t_BH_ProgramKayamInstruction_Siluk_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayamInstruction_Siluk_Kelet>(() => _data.ProgramKayamInstruction.Siluk));
-      BindGui(t_BH_ProgramKayamInstruction_BuildTavlatHafrashot_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayamInstruction_BuildTavlatHafrashot_Kelet>(() => _data.ProgramKayamInstruction.BuildTavlatHafrashot));
-      BindGui(t_BH_ProgramKayamInstruction_Calculate_ProgramKayamForReport_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayamInstruction_Calculate_ProgramKayamForReport_Kelet>(() => _data.ProgramKayamInstruction.Calculate_ProgramKayamForReport));
-      BindGui(t_BH_ProgramKayamInstruction_KizvaMukeretCalculationOption_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayamInstruction_KizvaMukeretCalculationOption_Kelet>(() => _data.ProgramKayamInstruction.KizvaMukeretCalculationOption));
-      BindGui(t_BH_ProgramKayamHafrashatPizuiimOverTikra_Kelet_Control1, UiExpression.NameOf<T_BH_ProgramKayamHafrashatPizuiimOverTikra_Kelet>(() => _data.ProgramKayam_HafrashatPizuiimOverTikra));
-      BindGui(ProgramKayam_KizvaMukeretCalculation, UiExpression.NameOf<T_BH_KizvaMukeretCalculation_ProgramKayamDetails_Kelet>(() => _data.ProgramKayam_KizvaMukeretCalculation));
+      BindGui(t_BH_InsuranceProgram_Kelet_Control1, BindUtils.NameOf<T_BH_InsuranceProgram_Kelet>(() => _data.Insurance));
+      BindGui(t_BH_PensiaProgram_Kelet_Control1, BindUtils.NameOf<T_BH_PensiaProgram_Kelet>(() => _data.Pensia));
+      BindGui(t_BH_KupatGemalProgram_Kelet_Control1, BindUtils.NameOf<T_BH_KupatGemalProgram_Kelet>(() => _data.KupatGemal));
+      BindGui(t_BH_ProgramKayam_ForZvirotPizuiim_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayam_ForZvirotPizuiim_Kelet>(() => _data.ProgramKayam_ForZvirotPizuiim));
+      BindGui(t_BH_ProgramKayamForReport_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayamForReport_Kelet>(() => _data.ProgramKayamForReport_ReadOnly));
+      BindGui(t_BH_ProgramKayamInstruction_Siluk_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayamInstruction_Siluk_Kelet>(() => _data.ProgramKayamInstruction.Siluk));
+      BindGui(t_BH_ProgramKayamInstruction_BuildTavlatHafrashot_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayamInstruction_BuildTavlatHafrashot_Kelet>(() => _data.ProgramKayamInstruction.BuildTavlatHafrashot));
+      BindGui(t_BH_ProgramKayamInstruction_Calculate_ProgramKayamForReport_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayamInstruction_Calculate_ProgramKayamForReport_Kelet>(() => _data.ProgramKayamInstruction.Calculate_ProgramKayamForReport));
+      BindGui(t_BH_ProgramKayamInstruction_KizvaMukeretCalculationOption_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayamInstruction_KizvaMukeretCalculationOption_Kelet>(() => _data.ProgramKayamInstruction.KizvaMukeretCalculationOption));
+      BindGui(t_BH_ProgramKayamHafrashatPizuiimOverTikra_Kelet_Control1, BindUtils.NameOf<T_BH_ProgramKayamHafrashatPizuiimOverTikra_Kelet>(() => _data.ProgramKayam_HafrashatPizuiimOverTikra));
+      BindGui(ProgramKayam_KizvaMukeretCalculation, BindUtils.NameOf<T_BH_KizvaMukeretCalculation_ProgramKayamDetails_Kelet>(() => _data.ProgramKayam_KizvaMukeretCalculation));
     }
     
     bool _initialized = false;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BH_Common;
-using BH_WizeRet_Gui.Components.Messages_Controls.T_BH_Shonot_Controls;
-using BH_WizeRet_Gui.Components.Super_Controls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;

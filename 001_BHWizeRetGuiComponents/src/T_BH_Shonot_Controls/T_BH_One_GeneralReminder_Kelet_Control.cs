@@ -91,11 +91,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_Shonot_Controls
         private void InitializeComponent()
         {
             this.flowLayoutPanel9 = new System.Windows.Forms.FlowLayoutPanel();
-            this.S_Text = new BH_WizeRet_Gui.BH_TextBox();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.S_Text = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.NumDt_Date = new BH_WizeRet_Gui.BH_DateTimePicker();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDt_Date = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel9.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();

@@ -6,7 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.T_BH_NishomGeneralData;
-using BH_BasicControls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Shonot_Controls {
 	/// <summary>
@@ -148,18 +147,18 @@ namespace BH_WizeRet_Gui.Components.T_BH_Shonot_Controls {
 			this.t_BH_Notes_Control1 = new BH_WizeRet_Gui.Components.Base.T_BH_Notes_Control();
 			this.t_BH_Address_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_NishomGeneralData.T_BH_Address_Kelet_Control();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
-			this.bH_VerticalGroup6 = new BH_BasicControls.BH_VerticalGroup();
+			this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.t_BH_Name_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Shonot_Controls.T_BH_Name_Kelet_Control();
-			this.bH_VerticalGroup5 = new BH_BasicControls.BH_VerticalGroup();
+			this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.t_BH_Communicate_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_NishomGeneralData.T_BH_Communicate_Kelet_Control();
-			this.bH_VerticalGroup2 = new BH_BasicControls.BH_VerticalGroup();
-			this.Lt_1stLevel = new BH_BasicControls.BH_ComboBox();
-			this.Lt_2ndLevel = new BH_BasicControls.BH_ComboBox();
-			this.bH_VerticalGroup4 = new BH_BasicControls.BH_VerticalGroup();
+			this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+			this.Lt_1stLevel = new BH_WizeRet_Gui.Components.BH_ComboBox();
+			this.Lt_2ndLevel = new BH_WizeRet_Gui.Components.BH_ComboBox();
+			this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.groupBox7 = new System.Windows.Forms.GroupBox();
 			this.flowLayoutPanel9 = new System.Windows.Forms.FlowLayoutPanel();
-			this.bH_VerticalGroup1 = new BH_BasicControls.BH_VerticalGroup();
+			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.groupBox3.SuspendLayout();
 			this.bH_VerticalGroup6.SuspendLayout();

@@ -27,14 +27,14 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup();
-            this.bH_VerticalGroup5 = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.radioButton_DefaultFolder = new System.Windows.Forms.RadioButton();
             this.radioButton_CustomFolder = new System.Windows.Forms.RadioButton();
-            this.bH_VerticalGroup3 = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup();
-            this.S_MuamadimFolder = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_TextBox();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.S_MuamadimFolder = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
@@ -180,14 +180,14 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls
 
         #endregion
 
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox3;
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup bH_VerticalGroup2;
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
         private System.Windows.Forms.RadioButton radioButton_DefaultFolder;
         private System.Windows.Forms.RadioButton radioButton_CustomFolder;
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup bH_VerticalGroup3;
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_TextBox S_MuamadimFolder;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_MuamadimFolder;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.Label label1;

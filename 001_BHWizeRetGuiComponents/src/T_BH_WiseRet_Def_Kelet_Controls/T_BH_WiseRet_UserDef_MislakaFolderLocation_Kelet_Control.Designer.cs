@@ -28,11 +28,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.S_MislakaFolderLocation = new BH_WizeRet_Gui.BH_TextBox();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.S_MislakaFolderLocation = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.bH_VerticalGroup1.SuspendLayout();
@@ -131,11 +131,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls
 
         private BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_0.T_BH_WiseRet_UserDef_MislakaFolderLocation_Kelet _data;
 
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox3;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup2;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup3;
-        private BH_WizeRet_Gui.BH_TextBox S_MislakaFolderLocation;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_MislakaFolderLocation;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
 

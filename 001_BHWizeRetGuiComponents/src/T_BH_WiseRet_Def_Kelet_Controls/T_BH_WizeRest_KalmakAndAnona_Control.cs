@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_WizeRet_GUI;
 using BH_WizeRet_Gui.Components.T_BH_Interest_Kelet_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls

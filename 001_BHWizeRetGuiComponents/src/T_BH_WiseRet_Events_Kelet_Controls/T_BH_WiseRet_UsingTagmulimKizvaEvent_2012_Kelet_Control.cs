@@ -4,14 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using BH_Calculators;
 using BH_WizeRet;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet.BH_WiseRetEnums.BH_WiseRetEnums_1;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
-using BH_WizeRet.BH_WiseRetEnums.BH_WiseRetEnums_2;
 using System.Linq.Expressions;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimKizva;
-using BH_Calculators.BH_Calculators_1;
 
 
 

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_WizeRet_Gui.AppCommon;
-using BH_WizeRet_Gui.Components.Controls;
-using BH_WizeRet_Gui.Components.Controls.GridControls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
 {
@@ -41,7 +38,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Controls.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.panel2.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
@@ -152,7 +149,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
         #endregion
 
         private System.Windows.Forms.Panel panel1;
-        private BH_WizeRet_Gui.Components.Controls.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
         private System.Windows.Forms.LinkLabel linkLabelAdd;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;

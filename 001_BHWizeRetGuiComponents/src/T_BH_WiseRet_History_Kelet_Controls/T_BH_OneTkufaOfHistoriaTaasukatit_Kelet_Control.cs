@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Components.BaseListControls;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
@@ -110,18 +109,18 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
 
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumDt_StartDate = new BH_WizeRet_Gui.Components.Base.BH_DateTimePicker();
+            this.NumDt_StartDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDt_StopDate = new BH_WizeRet_Gui.Components.Base.BH_DateTimePicker();
+            this.NumDt_StopDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
-            this.Lt_NishomStatusMas = new BH_WizeRet_Gui.Components.Base.BH_ComboBox();
+            this.Lt_NishomStatusMas = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.t_BH_OneMezahehMaavid_Kelet_Control1 = new BH_WizeRet_Gui.Components.Base.T_BH_OneMezahehMaavid_Kelet_Control();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.bH_VerticalGroup3.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();

@@ -3,14 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Components.BaseListControls;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_HistoriatMaasikim_Kelet_Controls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_OneTkufaOfMaasikim_Kelet_Controls;
 using BH_Common;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
@@ -210,7 +207,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.flowLayoutPanel2.SuspendLayout();

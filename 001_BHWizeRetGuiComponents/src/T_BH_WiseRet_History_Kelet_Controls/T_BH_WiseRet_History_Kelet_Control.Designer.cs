@@ -28,15 +28,15 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
         /// </summary>
         private void InitializeComponent()
         {
-			this.bH_TabControl1 = new BH_Controls.BH_TabControl();
+			this.bH_TabControl1 = new BH_WizeRet_Gui.Components.BH_TabControl();
 			this.tabPage1 = new System.Windows.Forms.TabPage();
-			this.t_BH_HistoriaTaasukatit_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_HistoriaTaasukatit_Kelet_Control();
+			this.t_BH_HistoriaTaasukatit_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_HistoriaTaasukatit_Kelet_Control();
 			this.tabPage2 = new System.Windows.Forms.TabPage();
-			this.t_BH_WiseRet_HistoriatMaasikim_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_HistoriatMaasikim_Kelet_Control();
+			this.t_BH_WiseRet_HistoriatMaasikim_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_WiseRet_HistoriatMaasikim_Kelet_Control();
 			this.tabPage7 = new System.Windows.Forms.TabPage();
 			this.t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1 = new BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
-			this.t_BH_WiseRet_PostYeutz_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_PostYeutz_Kelet_Control();
+			this.t_BH_WiseRet_PostYeutz_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_WiseRet_PostYeutz_Kelet_Control();
 			this.bH_TabControl1.SuspendLayout();
 			this.tabPage1.SuspendLayout();
 			this.tabPage2.SuspendLayout();
@@ -159,7 +159,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls
 
         #endregion
 
-        private BH_Controls.BH_TabControl bH_TabControl1;
+        private BH_WizeRet_Gui.Components.BH_TabControl bH_TabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
         private T_BH_HistoriaTaasukatit_Kelet_Control t_BH_HistoriaTaasukatit_Kelet_Control1;

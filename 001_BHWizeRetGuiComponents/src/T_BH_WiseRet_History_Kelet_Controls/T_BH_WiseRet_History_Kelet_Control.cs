@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using BH_Common.BH_ExceptionUtils;
-using BH_Controls;
-using BH_Controls.BH_EditBoxes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
 

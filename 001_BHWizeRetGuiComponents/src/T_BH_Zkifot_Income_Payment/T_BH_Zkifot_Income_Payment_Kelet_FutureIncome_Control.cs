@@ -4,7 +4,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonTemplates;
+using BH_WizeRet_Gui.Components.T_FennoVex.Subs;
 using BH_WizeRet_Gui.Components.Base;
 using System.Windows.Forms;
 

@@ -4,7 +4,7 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.Pelet;
 using BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim;

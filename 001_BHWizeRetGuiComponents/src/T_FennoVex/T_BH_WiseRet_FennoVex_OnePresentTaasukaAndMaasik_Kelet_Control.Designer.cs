@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BH_Common;
-using BH_Common.Utils;
 using BH_WizeRet_Gui.Components.Base;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex

@@ -8,6 +8,7 @@ using BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControls.Fi
 using BH_WizeRet_Gui.Components.T_FennoVex.Subs;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using System.Diagnostics;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex

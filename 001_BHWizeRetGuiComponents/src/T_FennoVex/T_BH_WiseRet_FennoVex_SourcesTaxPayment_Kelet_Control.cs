@@ -6,7 +6,6 @@ using System.Linq;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet.GUI.BH_WizeRetClassesGui;
 
 
 

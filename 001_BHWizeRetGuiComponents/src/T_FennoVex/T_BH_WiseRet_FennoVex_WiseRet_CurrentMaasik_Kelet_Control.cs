@@ -5,11 +5,7 @@ using System.IO;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_WizeRet_Engine.BH_WizeRetEngine;
-using EventRetireReport;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using WorkEventKelet;
-using Global;
 using BH_WizeRet_Gui.Components.Base;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex

@@ -8,7 +8,6 @@ using BH_WizeRet_Gui.Components.UserDef;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions;
 using BH_WizeRet_Gui.Components.Events_Controls.MeshihatKsafim;
 using System.Linq.Expressions;
-using Utils;
 using BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment;
 using BH_WizeRet_Gui.Components.T161D.Subs;
 using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrimDemands_Conrols;

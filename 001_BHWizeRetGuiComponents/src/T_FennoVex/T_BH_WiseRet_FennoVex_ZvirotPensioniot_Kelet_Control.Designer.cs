@@ -29,17 +29,17 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
         private void InitializeComponent()
         {
             this.t_BH_ProgramKayam_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_ProgramKayam_Kelet_Control();
-            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.buttonContinue = new BH_WizeRet_Gui.BH_ButtonWeb();
-            this.bH_ButtonWeb_Calculate = new BH_WizeRet_Gui.BH_ButtonWeb();
-            this.bH_ButtonWeb_Import = new BH_WizeRet_Gui.BH_ButtonWeb();
-            this.linkLabel_Help = new BH_WizeRet_Gui.BH_LinkLabelWeb();
-            this.bH_LinkLabelWeb_YouTube = new BH_WizeRet_Gui.BH_LinkLabelWeb();
-            this.linkLabel_Contact = new BH_WizeRet_Gui.BH_LinkLabelWeb();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.linkLabel1 = new BH_WizeRet_Gui.BH_LinkLabelWeb();
-            this.S_Descrition = new BH_WizeRet_Gui.BH_HelpLabelWeb();
+            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.buttonContinue = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.bH_ButtonWeb_Calculate = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.bH_ButtonWeb_Import = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.linkLabel_Help = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.bH_LinkLabelWeb_YouTube = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.linkLabel_Contact = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.linkLabel1 = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.S_Descrition = new BH_WizeRet_Gui.Components.BH_HelpLabelWeb();
             this.bH_VerticalGroup_ButtonPanel.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup9.SuspendLayout();
@@ -251,17 +251,17 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
 
         #endregion
 
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup_ButtonPanel;
-        private BH_WizeRet_Gui.BH_ButtonWeb buttonContinue;
-        private BH_WizeRet_Gui.BH_LinkLabelWeb linkLabel_Help;
-        private BH_WizeRet_Gui.BH_LinkLabelWeb linkLabel_Contact;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup1;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup9;
-        private BH_WizeRet_Gui.BH_LinkLabelWeb linkLabel1;
-        private BH_WizeRet_Gui.BH_HelpLabelWeb S_Descrition;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup_ButtonPanel;
+        private BH_WizeRet_Gui.Components.BH_ButtonWeb buttonContinue;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb linkLabel_Help;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb linkLabel_Contact;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup9;
+        private BH_WizeRet_Gui.Components.BH_LinkLabelWeb linkLabel1;
+        private BH_WizeRet_Gui.Components.BH_HelpLabelWeb S_Descrition;
         private BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_ProgramKayam_Kelet_Control t_BH_ProgramKayam_Kelet_Control1;
-        private BH_WizeRet_Gui.BH_ButtonWeb bH_ButtonWeb_Import;
-        private BH_WizeRet_Gui.BH_ButtonWeb bH_ButtonWeb_Calculate;
+        private BH_WizeRet_Gui.Components.BH_ButtonWeb bH_ButtonWeb_Import;
+        private BH_WizeRet_Gui.Components.BH_ButtonWeb bH_ButtonWeb_Calculate;
         private BH_LinkLabelWeb bH_LinkLabelWeb_YouTube;
     }
 }

@@ -1,4 +1,3 @@
-using BH_WizeRet_Gui.Classes.MainClasses;
 using BH_WizeRet_Gui.Components.Base;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex

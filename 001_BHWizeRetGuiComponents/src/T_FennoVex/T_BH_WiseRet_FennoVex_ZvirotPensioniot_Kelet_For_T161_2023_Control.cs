@@ -3,15 +3,10 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 
-using BH_WizeRet_Gui.Classes.MainClasses;
-using BH_WizeRet_Gui.Classes.Translates;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.MainCallGateways;
 
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypesForCallParameters_1;
 
-using BH_WizeRet_Gui.MainCallGateways.MainCallerModule.Classes.ExpHelpUtils;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex
 {

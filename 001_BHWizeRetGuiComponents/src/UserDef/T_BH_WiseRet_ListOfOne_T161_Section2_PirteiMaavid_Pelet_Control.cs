@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using BH_UC_Base;
-using BH_UC_Base.Calc;
-using BH_UC_Base.Describers;
-using BH_UC_Base.Enums;
-using BH_UC_Base.Icons;
 using BH_Common;
-using WRTasksFlowLib;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
 

@@ -1,10 +1,6 @@
 #region Using Directives
 
 using System.Windows.Forms;
-using BH_WizeRet_Common;
-using BH_WizeRet_Common.BH_CommonClasses_1;
-using BH_WizeRet_Common.BH_StandartValuesProvider;
-using BH_WizeRet_Engine;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 #endregion
 

@@ -2,10 +2,6 @@
 
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_UC_Base;
-using BH_UC_Base.Utilities;
-using BH_UtilitiesAndWinControls;
-using BH_WizeRet_Engine;
 using bhMessageBoxAdvForm = BH_UtilitiesAndWinControls.bhMessageBoxAdvForm;
 
 #endregion

@@ -6,7 +6,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 namespace BH_WizeRet_Gui.Components.UserDef
 {
     // ReSharper disable once InconsistentNaming
-    public partial class T_BH_WiseRet_UserInstructuonForKerenHishtalmut_Kelet_Control : BH_WizeRet_Gui.Components.Base.BH_ControlsBase
+    public partial class T_BH_WiseRet_UserInstructuonForKerenHishtalmut_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase
     {
         private T_BH_WiseRet_UserInstructuonForKerenHishtalmut_Kelet _data;
 

@@ -2,19 +2,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BH_WizeRet.BH_ManagersAndHandlers;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_EnumsAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
 
 
 using BH_Calculators;
-using BH_Calculators.BH_EnumsAndTypes;
-using BH_Calculators.BH_WiseRet_Parmeters;
-using BH_Calculators.BH_CalcRetParmObject;
-using BH_Calculators.BH_WiseRet_Tables;
 
-using BH_UserControls.BH_BaseUserControls;
 
 
 

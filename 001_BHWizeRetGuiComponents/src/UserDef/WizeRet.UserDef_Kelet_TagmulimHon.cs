@@ -3,19 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 
-using BH_WizeRet.BH_ManagersAndHandlers;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_EnumsAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
 
 
 using BH_Calculators;
-using BH_Calculators.BH_EnumsAndTypes;
-using BH_Calculators.BH_WiseRet_Parmeters;
-using BH_Calculators.BH_CalcRetParmObject;
-using BH_Calculators.BH_WiseRet_Tables;
 
-using BH_UserControls.BH_BaseUserControls;
 
 
 

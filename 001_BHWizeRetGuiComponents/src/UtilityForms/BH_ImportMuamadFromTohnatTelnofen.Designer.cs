@@ -30,28 +30,28 @@ namespace BH_WizeRet_Gui.Components.UtilityForms
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label3 = new System.Windows.Forms.Label();
-            this.MezahehMaavid_TikNikuiim_NumInt_Number = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.MezahehMaavid_TikNikuiim_NumInt_Number = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
             this.MezahehMaavid_S_Name = new System.Windows.Forms.ComboBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label4 = new System.Windows.Forms.Label();
-            this.bH_NumEdit1 = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup11 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_NumEdit1 = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup11 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label5 = new System.Windows.Forms.Label();
-            this.textBox_ImportFolder = new BH_WizeRet_Gui.BH_TextBox();
-            this.bH_ButtonWeb1 = new BH_WizeRet_Gui.BH_ButtonWeb();
-            this.bH_ButtonImport_FromSalaryProgram = new BH_WizeRet_Gui.BH_ButtonWeb();
+            this.textBox_ImportFolder = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.bH_ButtonWeb1 = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.bH_ButtonImport_FromSalaryProgram = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
             this.bH_VerticalGroup4.SuspendLayout();
             this.bH_VerticalGroup5.SuspendLayout();
             this.bH_VerticalGroup6.SuspendLayout();

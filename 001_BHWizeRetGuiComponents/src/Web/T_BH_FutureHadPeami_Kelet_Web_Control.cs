@@ -168,10 +168,10 @@ namespace BH_WizeRet_Gui.Components.Web
             this.linkLabel6 = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
             this.flowLayoutPanel_AddDeleteLinks = new System.Windows.Forms.FlowLayoutPanel();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label_Age = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();

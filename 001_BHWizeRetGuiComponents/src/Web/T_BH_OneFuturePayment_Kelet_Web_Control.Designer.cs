@@ -1,5 +1,4 @@
 using BH_WizeRet;
-using BH_WizeRet.CommonGuiTools;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Linq.Expressions;
 
 using BH_WizeRet;
-using BH_WizeRet.CommonGuiTools;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common;

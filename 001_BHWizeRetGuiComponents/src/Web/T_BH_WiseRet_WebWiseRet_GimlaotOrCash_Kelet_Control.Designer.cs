@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Extentions;
-using BH_WizeRet_Gui.Components.Events_Controls.T_Elements_Events_General;
 
 namespace BH_WizeRet_Gui.Components.Web
 {

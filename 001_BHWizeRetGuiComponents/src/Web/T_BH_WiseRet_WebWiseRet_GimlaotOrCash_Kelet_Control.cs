@@ -6,8 +6,6 @@ using System.IO;
 using System.Linq;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Extentions;
-using BH_WizeRet_Gui.Components.Events_Controls.T_Elements_Events_General;
 using BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WizeRet_Gui.Components.Web

@@ -55,16 +55,16 @@ namespace BH_WizeRet_Gui.Components.Web
             this.t_BH_WiseRet_WebWiseRet_SpecialDef_Kelet_Control1 = new BH_WizeRet_Gui.Components.Web.T_BH_WiseRet_WebWiseRet_SpecialDef_Kelet_Control();
             this.tabPage_Results = new System.Windows.Forms.TabPage();
             this.t_BH_WiseRet_WebWiseRet_Result_Kelet_Control1 = new BH_WizeRet_Gui.Components.Web.T_BH_WiseRet_WebWiseRet_Result_Kelet_Control();
-            this.bH_MainBottomPanel = new BH_WizeRet.BH_VerticalGroup();
-            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet.BH_VerticalGroup();
-            this.buttonCalculate = new BH_WizeRet.BH_ButtonWeb();
-            this.bH_ButtonResultFinish = new BH_WizeRet.BH_ButtonWeb();
-            this.S_Descrition = new BH_WizeRet.BH_HelpLabelWeb();
+            this.bH_MainBottomPanel = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.buttonCalculate = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.bH_ButtonResultFinish = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.S_Descrition = new BH_WizeRet_Gui.Components.BH_HelpLabelWeb();
             this.timer_FlashButton = new System.Windows.Forms.Timer(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
             this.pictureBox_HeaderLogo = new System.Windows.Forms.PictureBox();
-            this.t_BH_LayoutPanel2 = new BH_WizeRet.T_BH_LayoutPanel();
+            this.t_BH_LayoutPanel2 = new BH_WizeRet_Gui.Components.T_BH_LayoutPanel();
             this.label_TabHeaderTitle = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tabControl1.SuspendLayout();
@@ -600,10 +600,10 @@ namespace BH_WizeRet_Gui.Components.Web
 
         #endregion
 
-        private BH_WizeRet.BH_VerticalGroup bH_MainBottomPanel;
-        private BH_WizeRet.BH_VerticalGroup bH_VerticalGroup_ButtonPanel;
-        private BH_WizeRet.BH_ButtonWeb buttonCalculate;
-        private BH_WizeRet.BH_HelpLabelWeb S_Descrition;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_MainBottomPanel;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup_ButtonPanel;
+        private BH_WizeRet_Gui.Components.BH_ButtonWeb buttonCalculate;
+        private BH_WizeRet_Gui.Components.BH_HelpLabelWeb S_Descrition;
         private T_BH_WiseRet_WebWiseRet_Gimlaot_Kelet_Control t_BH_WiseRet_WebWiseRet_GimlaotOrCash_Kelet_Control1;
         private T_BH_WiseRet_WebWiseRet_Nehasim_Kelet_Control t_BH_WiseRet_WebWiseRet_Nehasim_Kelet_Control1;
         private System.Windows.Forms.TabControl tabControl1;
@@ -630,7 +630,7 @@ namespace BH_WizeRet_Gui.Components.Web
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.PictureBox pictureBox_HeaderLogo;
-        private BH_WizeRet.BH_ButtonWeb bH_ButtonResultFinish;
+        private BH_WizeRet_Gui.Components.BH_ButtonWeb bH_ButtonResultFinish;
         private System.Windows.Forms.TabPage tabPage_UserDef;
         private T_BH_WiseRet_WebWiseRet_UserDef_Kelet_Control t_BH_WiseRet_WebWiseRet_UserDef_Kelet_Control1;
         private System.Windows.Forms.TabPage tabPage_NehasimPre;

@@ -32,7 +32,7 @@ namespace BH_WizeRet_Gui.Components.Web
             this.tabPage_Rikuz = new System.Windows.Forms.TabPage();
             this.tabControl5 = new System.Windows.Forms.TabControl();
             this.tabPage7 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup14 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup14 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ProgramKayamForReport_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_ProgramKayamForReport_Controls.T_BH_ProgramKayamForReport_Kelet_Control();
             this.tabPage10 = new System.Windows.Forms.TabPage();
             this.tabControl_Pensionim = new System.Windows.Forms.TabControl();
@@ -49,7 +49,7 @@ namespace BH_WizeRet_Gui.Components.Web
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.tabControl6 = new System.Windows.Forms.TabControl();
             this.tabPage6 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup13 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup13 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_NehasimFinansiimForReport_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_NehasimFinansiimForReport_Kelet_Control();
             this.tabPage2_Charts = new System.Windows.Forms.TabPage();
             this.tabControl_Charts_Finance = new System.Windows.Forms.TabControl();
@@ -67,11 +67,11 @@ namespace BH_WizeRet_Gui.Components.Web
             this.t_BH_Pelet_PieGraph_Pelet_Control_AssetAllocation = new BH_WizeRet_Gui.Components.Pelet.T_BH_Pelet_PieGraph_Pelet_Control();
             this.tabPage_DetailsAboutMaximumTozarim = new System.Windows.Forms.TabPage();
             this.t_BH_ListOfOneReportLine_Kelet_Control1 = new BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControls.Finalization.T_BH_ListOfOneReportLine_Kelet_Control();
-            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.buttonContinue = new BH_WizeRet_Gui.BH_ButtonWeb();
-            this.linkLabel_Help = new BH_WizeRet_Gui.BH_LinkLabelWeb();
-            this.linkLabel_Contact = new BH_WizeRet_Gui.BH_LinkLabelWeb();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup_ButtonPanel = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.buttonContinue = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.linkLabel_Help = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.linkLabel_Contact = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox_PreliminaryInformation = new System.Windows.Forms.GroupBox();
             this.PreliminaryInformation = new BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControls.Finalization.T_BH_ListOfOneReportLine_Kelet_Control();
             this.tabControl2.SuspendLayout();

@@ -13,7 +13,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.ControlsClasses;
 
 namespace BH_WizeRet_Gui.Components.Web
 {

@@ -2,22 +2,16 @@ using System;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Interfaces;
-using BH_WizeRet_Gui.Components.Managers;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
-using BH_DbEngine.Meta;
 using BH_WizeRet_Gui.Components;
-using BH_WizeRet_Gui.Interfaces;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using BH_Calculators.BH_Calc.BH_WebManager;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_29;
 using System.Diagnostics;
 
 

@@ -5,7 +5,6 @@ using BH_Calculators;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
-using BH_WizeRet.BH_WiseKeletPeletClassesAndTypes.ShuroutAzivatNehasim;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
@@ -13,7 +12,6 @@ using BH_WizeRet_Gui.Components.Base;
 using System.Linq.Expressions;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
-using BH_WizeRet.Gui.Html;
 
 namespace BH_WizeRet_Gui.Components.Web
 {

@@ -1,12 +1,8 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.COMMON;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using BH_Common.EnumGet;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
-using BH_WizeRet_Gui.FieldsAndForms;
-using BH_WizeRet_Gui.Functions.General;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using System;
 
 namespace BH_WizeRet_Gui.Components.Web

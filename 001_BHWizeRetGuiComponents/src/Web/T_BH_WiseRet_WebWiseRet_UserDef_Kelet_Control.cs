@@ -17,6 +17,7 @@ using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrim
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions;
 using BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment;
 using BH_WizeRet_Gui.Components.T_FennoVex.Subs;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 
 namespace BH_WizeRet_Gui.Components.Web
 {

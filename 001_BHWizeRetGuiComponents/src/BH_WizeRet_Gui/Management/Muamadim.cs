@@ -7,7 +7,6 @@ using System.IO;
 using System.Diagnostics;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
-using BH_WizeRet.BH_WiseRetEnums;
 using DevExpress.Utils.Zip;
 using BH_WizeRet_Gui.Components.Base;
 using System.Reflection;

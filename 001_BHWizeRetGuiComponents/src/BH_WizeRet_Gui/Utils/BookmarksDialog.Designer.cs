@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using BH_WizeRet_Gui.Bookmarks.BookmarkClasses;
+using static BH_WizeRet_Gui.Bookmarks.BookmarkClasses;
 using BH_WizeRet_Gui.Components;
 
 namespace BH_WizeRet_Gui.Utils

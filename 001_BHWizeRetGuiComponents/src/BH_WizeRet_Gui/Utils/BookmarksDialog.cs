@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Bookmarks.BookmarkClasses;
+using static BH_WizeRet_Gui.Bookmarks.BookmarkClasses;
 using BH_WizeRet_Gui.Components;
 
 namespace BH_WizeRet_Gui.Utils

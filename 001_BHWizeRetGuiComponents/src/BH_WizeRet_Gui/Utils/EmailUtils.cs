@@ -6,7 +6,6 @@ using System.Net.Mail;
 using System.Threading;
 using System.IO;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1_Quat;
 using System.Net.Mime;
 
 namespace BH_WizeRet_Gui.Utils

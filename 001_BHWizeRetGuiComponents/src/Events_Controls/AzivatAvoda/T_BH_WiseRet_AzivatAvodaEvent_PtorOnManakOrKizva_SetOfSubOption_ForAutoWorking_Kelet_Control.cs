@@ -7,7 +7,6 @@ using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
-using AllMyFunctions;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using ComplexGridEx;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.MeshihatKsafim
 {

@@ -1,4 +1,3 @@
-using BH_Tools;
 
 namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
 {

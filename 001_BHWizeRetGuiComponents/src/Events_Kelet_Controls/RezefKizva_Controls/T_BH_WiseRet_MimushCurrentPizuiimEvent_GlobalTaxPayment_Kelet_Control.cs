@@ -3,7 +3,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_WiseRet;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet_Gui.Editors;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls {

@@ -5,8 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using System.Linq.Expressions;
-using GALBENO;
-using GALBENO.WS.Net;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 
 namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls

@@ -28,22 +28,22 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox_ProgramDetails = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label13 = new System.Windows.Forms.Label();
-            this.S_GeneralDescription = new BH_WizeRet_Gui.BH_TextBox();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.S_GeneralDescription = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.S_Company_ReadOnly = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_Company_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.t_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_ZviraAndInstructions_Kelet_Control1 = new BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_ZviraAndInstructions_Kelet_Control();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_PostCalculation_Kelet_Control1 = new BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_PostCalculation_Kelet_Control();
             this.t_BH_DivisionUnifyingProgramDetails_Kelet_Control1 = new BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.TagmulimKizva.T_BH_DivisionUnifyingProgramDetails_Kelet_Control();
             this.bH_VerticalGroup2.SuspendLayout();

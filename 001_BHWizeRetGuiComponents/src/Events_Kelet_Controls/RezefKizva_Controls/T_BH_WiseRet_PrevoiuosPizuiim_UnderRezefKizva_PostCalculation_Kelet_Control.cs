@@ -1,21 +1,9 @@
 using System;
 using System.Windows.Forms;
-using BH_WizeRet_Engine.Codes.WiseRetRegular.Static;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_DM.DataModel.DevExtentions_Start.BhRulyItemsControls.Decimal_Nekudatit_Controls;
-using BH_DM.DataModel.DevExtentions_Start.BhRulyItemsControls.Date_Controls;
-using BH_DM.DataModel.DevExtentions_Start.BhRulyItemsControls.Combos_Controls;
-using BH_DM.DataModel.DevExtentions_Start.BhRulyItemsControls.GroupsCotrols;
-using BH_DM.DataModel.DevExtentions_Start.BhRulyItemsControls;
 using BH_WizeRet_Gui.Components.Base;
-using WizeRetUtils.Wise_Retirement_Utils.ExternalServices.PatursExternalService;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1_ExternalServices;
-using WizeRetUtils.Wise_Retirement_Utils.ExternalServices.PatursExternalService.PatursExternalService_Dummy;
-using WizeRetUtils.Wise_Retirement_Utils.Policies_Models;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
-using BH_DM.Interfaces.RulyLogicInterfaces;
-using BH_WizeRet_Engine.Codes.Ms.Static.Policies_Syncronizer.Policies_XML_MCR_Async.Python;
 
 namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
 {

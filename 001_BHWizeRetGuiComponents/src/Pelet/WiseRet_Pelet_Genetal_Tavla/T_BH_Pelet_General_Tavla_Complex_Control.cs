@@ -11,16 +11,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using System.Drawing;
-using BH_WizeRet_Gui.Components.Pelet.WiseRet_Kelet_Tavla_Astana;
-using BH_WizeRet_Gui.Components.Pelet.WiseRet_Common;
 using Point = System.Drawing.Point;
 
 using Size = System.Drawing.Size;
 using BH_WizeRet_Gui.Components.Base;
 
-using BH_WizeRet_Gui.Components.Common.WiseRet_Dialog;
-using BH_WizeRet_Gui.Components.Common;
-using BH_WizeRet_Gui.Components.KeletPelet;
 
 namespace BH_WizeRet_Gui.Components.Pelet.WiseRet_Pelet_Genetal_Tavla
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Base;
 
 namespace BH_WizeRet_Gui.Components.T161D.Subs
 {
@@ -40,12 +39,12 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.flowLayoutPanel1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Base.T_BH_LayoutPanel();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.flowLayoutPanel1 = new BH_WizeRet_Gui.Components.T_BH_LayoutPanel();
             this.bH_VerticalGroup2.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup3.SuspendLayout();

@@ -30,12 +30,12 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
         /// </summary>
         private void InitializeComponent()
         {
-			this.bH_VerticalGroup1 = new BH_ControlsLibrary.BH_VerticalGroup();
+			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.bH_VerticalGroup2 = new BH_ControlsLibrary.BH_VerticalGroup();
+			this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.ProgramKayam = new BH_WizeRet_Gui.Components.T161D.Subs.T_BH_WiseRet_ListOf_One_FutureAnualInvesmentUntilPrishaAge_Kelet_Control();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
-			this.bH_VerticalGroup3 = new BH_ControlsLibrary.BH_VerticalGroup();
+			this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.NehasimFinansiim = new BH_WizeRet_Gui.Components.T161D.Subs.T_BH_WiseRet_ListOf_One_FutureAnualInvesmentUntilPrishaAge_Kelet_Control();
 			this.bH_VerticalGroup1.SuspendLayout();
 			this.groupBox1.SuspendLayout();
@@ -145,12 +145,12 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
 
 		#endregion
 
-		private BH_ControlsLibrary.BH_VerticalGroup bH_VerticalGroup1;
+		private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
 		private BH_WizeRet_Gui.Components.T161D.Subs.T_BH_WiseRet_ListOf_One_FutureAnualInvesmentUntilPrishaAge_Kelet_Control ProgramKayam;
 		private System.Windows.Forms.GroupBox groupBox1;
-		private BH_ControlsLibrary.BH_VerticalGroup bH_VerticalGroup2;
+		private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
 		private System.Windows.Forms.GroupBox groupBox2;
-		private BH_ControlsLibrary.BH_VerticalGroup bH_VerticalGroup3;
+		private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
 		private BH_WizeRet_Gui.Components.T161D.Subs.T_BH_WiseRet_ListOf_One_FutureAnualInvesmentUntilPrishaAge_Kelet_Control NehasimFinansiim;
     }
 }

@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_CommonWinForms;
-using BH_ControlsLibrary;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_WizeRet_BLL.Classes;
 
 namespace BH_WizeRet_Gui.Components.T161D.Subs
 {

@@ -1,5 +1,3 @@
-using BH.App.Common;
-using BH.GuiControls;
 
 namespace BH_WizeRet_Gui.Components.T161D.Subs {
     public partial class T_BH_WiseRet_One_FutureAnualInvesmentUntilPrishaAge_Kelet_Control {

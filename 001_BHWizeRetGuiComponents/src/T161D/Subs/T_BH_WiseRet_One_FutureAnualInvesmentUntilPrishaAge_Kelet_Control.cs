@@ -1,14 +1,10 @@
-using BH_WiseRet.BizServices;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_4;
-using BH_WiseRet.BH_WiseRetConst;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetConst;
 
-using BH.App.Common;
-using BH.GuiControls;
-using BH.General.Common.BH_WiseRetClassesAndTypes123;
 
 namespace BH_WizeRet_Gui.Components.T161D.Subs {
     public partial class T_BH_WiseRet_One_FutureAnualInvesmentUntilPrishaAge_Kelet_Control:BH_ControlsBase {

@@ -1,7 +1,6 @@
 using BH_WizeRet_Gui.Components.Base;
 using System;
 using System.Windows.Forms;
-using BH_CommonUtils;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
  
  
@@ -154,34 +153,34 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
         private void InitializeComponent()
         {
  
-            this.bh_verticalGroup = new BH_VerticalGroups.BH_VerticalGroup();
-            this.bH_VerticalGroup24 = new BH_VerticalGroups.BH_VerticalGroup();
-this.bH_VerticalGroup32 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.bh_verticalGroup = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup24 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+this.bH_VerticalGroup32 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_VerticalGroups.BH_VerticalGroup();
-            this.bH_VerticalGroup5 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.Lt_MasterFamily = new BH_WizeRet_Gui.Components.Base.BH_ComboBox();
-            this.bH_VerticalGroup6 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.Lt_MasterFamily = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
-            this.Lt_Company = new BH_WizeRet_Gui.Components.Base.BH_ComboBox();
-            this.bH_VerticalGroup31 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.Lt_Company = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.bH_VerticalGroup31 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox12 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup29 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.bH_VerticalGroup29 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label22 = new System.Windows.Forms.Label();
-            this.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart = new BH_WizeRet_Gui.NumEdit.BH_NumEdit();
+            this.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup18 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.bH_VerticalGroup18 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup19 = new BH_VerticalGroups.BH_VerticalGroup();
-            this.bH_VerticalGroup7 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.bH_VerticalGroup19 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label5 = new System.Windows.Forms.Label();
-            this.NumDt_StartKizvaDate = new BH_WizeRet_Gui.DateWithHours.BH_DateTimePicker();
+            this.NumDt_StartKizvaDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup20 = new BH_VerticalGroups.BH_VerticalGroup();
-            this.bH_VerticalGroup10 = new BH_VerticalGroups.BH_VerticalGroup();
+            this.bH_VerticalGroup20 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label4 = new System.Windows.Forms.Label();
-            this.NumDb_KizvaMegulemetAtStartDate = new BH_WizeRet_Gui.NumEdit.BH_NumEdit();
+            this.NumDb_KizvaMegulemetAtStartDate = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bh_verticalGroup.SuspendLayout();
             this.bH_VerticalGroup24.SuspendLayout();
             this.bH_VerticalGroup32.SuspendLayout();
@@ -551,35 +550,35 @@ this.bH_VerticalGroup32 = new BH_VerticalGroups.BH_VerticalGroup();
         }
 
 
-        private BH_VerticalGroups.BH_VerticalGroup bh_verticalGroup;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup31;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bh_verticalGroup;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup31;
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup2;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
         private System.Windows.Forms.Label label1;
-        private BH_WizeRet_Gui.Components.Base.BH_ComboBox Lt_MasterFamily;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup6;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_MasterFamily;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup6;
         private System.Windows.Forms.Label label2;
-        private BH_WizeRet_Gui.Components.Base.BH_ComboBox Lt_Company;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_Company;
         private System.Windows.Forms.GroupBox groupBox12;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup29;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup29;
         private System.Windows.Forms.Label label22;
-        private BH_WizeRet_Gui.NumEdit.BH_NumEdit NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart;
  
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup24;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup24;
         private System.Windows.Forms.GroupBox groupBox5;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup18;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup18;
         private System.Windows.Forms.GroupBox groupBox6;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup19;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup7;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup19;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup7;
         private System.Windows.Forms.Label label5;
-        private BH_WizeRet_Gui.DateWithHours.BH_DateTimePicker NumDt_StartKizvaDate;
+        private BH_WizeRet_Gui.Components.BH_DateTimePicker NumDt_StartKizvaDate;
         private System.Windows.Forms.GroupBox groupBox7;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup20;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup10;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup20;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup10;
         private System.Windows.Forms.Label label4;
-        private BH_WizeRet_Gui.NumEdit.BH_NumEdit NumDb_KizvaMegulemetAtStartDate;
-        private BH_VerticalGroups.BH_VerticalGroup bH_VerticalGroup32;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_KizvaMegulemetAtStartDate;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup32;
 
         #endregion
     }

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BH_ControlsUtils;
 using BH_Common;
 using BH_WiseRet;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;

@@ -1,4 +1,3 @@
-using BH_Controls;
 
 namespace BH_WizeRet_Gui.Components.T161D.Subs
 {
@@ -35,11 +34,11 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
             this.tabPage_BackwardIncome = new System.Windows.Forms.TabPage();
             this.bH_VerticalGroup3 = new BH_VerticalGroup();
             this.bH_VerticalGroup_Backward_Big = new BH_VerticalGroup();
-            this.t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1 = new BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control();
+            this.t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1 = new BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control();
             this.bH_VerticalGroup_Backward_Simple = new BH_VerticalGroup();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.bH_VerticalGroup2 = new BH_VerticalGroup();
-            this.MeyegiahIshsit_ForSimpleCase = new BH_WizeRet_Gui.Components.T_BH_ListOfOne_StringYear_ReadOnly_AmountPair_Control();
+            this.MeyegiahIshsit_ForSimpleCase = new BH_WizeRet_Gui.Components.T161D.Subs.T_BH_ListOfOne_StringYear_ReadOnly_AmountPair_Control();
             this.t_BH_ListOfOneReportLine_Kelet_Control1 = new BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControls.Finalization.T_BH_ListOfOneReportLine_Kelet_Control();
             this.tabPage_CurrentYearIncome = new System.Windows.Forms.TabPage();
             this.bH_VerticalGroup4 = new BH_VerticalGroup();
@@ -466,7 +465,7 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage_BackwardIncome;
         private BH_VerticalGroup bH_VerticalGroup3;
-        private BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1;
+        private BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control t_BH_Zkifot_Income_Payment_Kelet_BackwardIncome_Control1;
         private BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControls.Finalization.T_BH_ListOfOneReportLine_Kelet_Control t_BH_ListOfOneReportLine_Kelet_Control1;
         private System.Windows.Forms.TabPage tabPage_CurrentYearIncome;
         private BH_VerticalGroup bH_VerticalGroup4;

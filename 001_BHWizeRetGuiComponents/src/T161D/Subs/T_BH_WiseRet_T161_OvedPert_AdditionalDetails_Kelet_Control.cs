@@ -3,17 +3,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_Controls;
-using BH_Tools;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControls.Finalization;
 using BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment;
 using BH_WizeRet_Gui.Components.T_FennoVex.Subs;
-using BH_WizeRet_Gui.GuiUtils;
 
 namespace BH_WizeRet_Gui.Components.T161D.Subs
 {
-   public partial class T_BH_WiseRet_T161_OvedPert_AdditionalDetails_Kelet_Control : BH_Controls.BH_ControlsBase
+   public partial class T_BH_WiseRet_T161_OvedPert_AdditionalDetails_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase
     {
 
         #region data members

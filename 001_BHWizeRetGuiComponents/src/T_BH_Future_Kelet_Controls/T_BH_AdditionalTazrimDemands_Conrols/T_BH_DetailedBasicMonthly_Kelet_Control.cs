@@ -4,15 +4,10 @@ using System.Linq.Expressions;
 using System.ComponentModel;
 using System.Drawing;
 
-using BH_WizeRet_FrontLogic;
-using Converters;
 
-using BH_Common.BH_Infrastracture;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.Localization;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_WizeRet_Gui.Components.BH_SourceAndCategories_Controls.T_BH_Budget_Kelet_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrimDemands_Conrols
 {

@@ -7,13 +7,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTa
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-    using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions.T_BH_WiseRet_InstructionEvent_Kelet_Control;
+    using static BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions.T_BH_WiseRet_InstructionEvent_Kelet_Control;
     using BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment;
     using BH_WizeRet_Gui.Components.Base;
-    using BH_WizeRet_Engine.BH_Engine;
-    using BH_WizeRet_Engine.BH_Engine.Context;
-    using BH_WizeRet_Gui.Components.Base.BH_Dialog_Box;
-    using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_FuturePayment_Kelet_Controls;
 
     #endregion Using Directives
 

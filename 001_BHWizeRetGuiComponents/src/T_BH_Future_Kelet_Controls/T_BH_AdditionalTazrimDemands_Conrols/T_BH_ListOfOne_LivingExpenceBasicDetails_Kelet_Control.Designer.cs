@@ -37,7 +37,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTa
             this.panel2 = new System.Windows.Forms.Panel();
             this.bH_VerticalGroup2 = new BH_VerticalGroup();
             this.S_Total_ReadOnly = new System.Windows.Forms.Label();
-            this.NumInt_Amount = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumInt_Amount = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.panel1.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();
             this.groupBox1.SuspendLayout();

@@ -1,4 +1,3 @@
-using BH_WizeRet_Gui.Components.D_Common_Controls.V2013_01;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrimDemands_Conrols
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_WizeRet_Gui.Components.D_Common_Controls.V2013_01;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrimDemands_Conrols
 {

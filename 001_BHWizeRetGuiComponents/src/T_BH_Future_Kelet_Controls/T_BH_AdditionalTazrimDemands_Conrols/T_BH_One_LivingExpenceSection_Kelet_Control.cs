@@ -45,7 +45,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTa
 
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListOfOne_LivingExpenceBasicDetails_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_AdditionalTazrimDemands_Conrols.T_BH_ListOfOne_LivingExpenceBasicDetails_Kelet_Control();
             this.bH_VerticalGroup1.SuspendLayout();
             this.SuspendLayout();

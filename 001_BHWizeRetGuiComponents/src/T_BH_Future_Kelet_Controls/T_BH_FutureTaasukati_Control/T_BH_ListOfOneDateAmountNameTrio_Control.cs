@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using BH_Common;
 using BH_Common.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 

@@ -3,14 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components;
-using BH_Calculators.BH_Extensions;
 using BH_Calculators;
 using BH_Common;
-using BH_Common.Params;
-using BH_Extensions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
-using BH_Common.Utils;
 using BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_FutureTaasukati_Control;
 
 namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_FutureTaasukati_Control
@@ -64,7 +60,7 @@ public partial class T_BH_ListOfOneDateAmountPair_Control : BH_ControlsBase
     {
         // The loop below reads Controls[i] for each item, so the panel must end up with
         // _data.Count children of this type in data order.
-        BH_WizeRet_Gui.Components.Base.BH_ControlsBase.ClearFlowPanel(
+        BH_WizeRet_Gui.Components.BH_ControlsBase.ClearFlowPanel(
             this.flowLayoutPanel1, _data.Count, typeof(T_BH_OneDateAmountPair_Kelet_Control));
         
         for (int i = 0; (i < _data.Count); i++)

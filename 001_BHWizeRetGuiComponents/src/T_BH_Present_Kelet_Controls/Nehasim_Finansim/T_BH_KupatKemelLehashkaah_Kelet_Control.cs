@@ -3,14 +3,13 @@ using System.Windows.Forms;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_CommonControlsCode.BhControlDataBase;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
 {
-	public class T_BH_KupatKemelLehashkaah_Kelet_Control : Components.Base.BH_ControlsBase
+	public class T_BH_KupatKemelLehashkaah_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase
 	{
 		private System.Windows.Forms.LinkLabel linkLabelDeleteAll;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BH_CommonControls.BH_ControlsLibrary;
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
 {
   public partial class T_BH_NehasimFinansiim_Kelet_Control
@@ -64,11 +63,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
     {
       this.tabControl2 = new System.Windows.Forms.TabControl();
       this.tabPage_Pikdonot = new System.Windows.Forms.TabPage();
-      this.t_BH_PikadonMezuman_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_PikadonMezuman_Kelet_Control();
+      this.t_BH_PikadonMezuman_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.T_BH_PikadonMezuman_Kelet_Control();
       this.tabPage_SaveProgram = new System.Windows.Forms.TabPage();
-      this.t_BH_SaveProgram_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_SaveProgram_Kelet_Control();
+      this.t_BH_SaveProgram_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.T_BH_SaveProgram_Kelet_Control();
       this.tabPage_NehesNadlan = new System.Windows.Forms.TabPage();
-      this.t_BH_NehesNadlan_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_NehesNadlan_Kelet_Control();
+      this.t_BH_NehesNadlan_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.T_BH_NehesNadlan_Kelet_Control();
       this.tabPage_NehesMenaiot = new System.Windows.Forms.TabPage();
       this.t_BH_NehesMenaiot_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_NehesMenaiot_Kelet_Control();
       this.tabPage_PolisaFinansit = new System.Windows.Forms.TabPage();
@@ -76,7 +75,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
       this.tabPage_KupatKemelLehashkaah = new System.Windows.Forms.TabPage();
       this.t_BH_KupatKemelLehashkaah_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_KupatKemelLehashkaah_Kelet_Control();
       this.tabPage_Nehes_Shonot = new System.Windows.Forms.TabPage();
-      this.t_BH_Nehes_Shonot_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_Inheritance_Kelet_Control();
+      this.t_BH_Nehes_Shonot_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.T_BH_Inheritance_Kelet_Control();
       this.tabPage_Rikuz = new System.Windows.Forms.TabPage();
       this.tabControl1 = new System.Windows.Forms.TabControl();
       this.tabPage1 = new System.Windows.Forms.TabPage();

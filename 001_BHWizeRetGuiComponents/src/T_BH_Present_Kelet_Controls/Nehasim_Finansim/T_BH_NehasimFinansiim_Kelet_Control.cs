@@ -1,10 +1,7 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
-using NsBH_6_Basic;
-using BH_CommonControls.BH_ControlsLibrary;
 using DevExpress.XtraGrid.Columns;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using PropertyDataBinding;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim

@@ -29,26 +29,26 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
         private void InitializeComponent()
         {
             this.label18 = new System.Windows.Forms.Label();
-            this.NumDb_OriginalNominalValue = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_OriginalNominalValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label6 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox13 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel13 = new System.Windows.Forms.FlowLayoutPanel();
             this.label17 = new System.Windows.Forms.Label();
-            this.Lt_Company = new BH_WizeRet_Gui.BH_ComboBox();
+            this.Lt_Company = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.S_MisparPolisaOrHeshbon = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_MisparPolisaOrHeshbon = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.NumDt_StartDate = new BH_WizeRet_Gui.BH_DateTimePicker();
+            this.NumDt_StartDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.NumDb_CurrentValue = new BH_WizeRet_Gui.BH_NumEdit();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDb_CurrentValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.t_BH_Interest_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Interest_Kelet_Controls.T_BH_Interest_Kelet_Control();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup11 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup11 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListOfOne_AssetComponent_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_ListOfOne_AssetComponent_Kelet_Control();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumDb_FutureAnualInvesmentUntilPrishaAge = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_FutureAnualInvesmentUntilPrishaAge = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup3.SuspendLayout();
             this.groupBox13.SuspendLayout();
             this.flowLayoutPanel13.SuspendLayout();

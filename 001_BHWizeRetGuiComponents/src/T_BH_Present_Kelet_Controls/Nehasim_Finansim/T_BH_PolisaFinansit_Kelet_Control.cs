@@ -4,8 +4,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
     using System.Windows.Forms;
     using System.Linq;
     using System.Linq.Expressions;
-    using BH_EventClasses;
-    using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.MyKupot;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
     using BH_WizeRet_Gui.Components.Base;
 
@@ -165,7 +163,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();

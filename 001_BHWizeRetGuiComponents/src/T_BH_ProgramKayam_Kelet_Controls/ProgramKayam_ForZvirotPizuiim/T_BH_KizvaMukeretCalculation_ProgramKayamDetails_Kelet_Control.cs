@@ -1,8 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.MedicalPoolCalculation_Callbacks;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
-using BH_WizeRet_Engine.ModCom.MemoryDatabase;
 using BH_WizeRet_Gui.Components.Web;
 using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs;
 using System;
@@ -148,17 +146,17 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_TabControl1 = new BH_WizeRet_Gui.Components.Web.BH_TabControl();
+            this.bH_TabControl1 = new BH_WizeRet_Gui.Components.BH_TabControl();
             this.tabPage1_AllYearsDetails = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.AllYearsDetails = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.T_BH_KizvaMukeretCalculation_ListOf_OneYearDetails_Kelet_Control();
             this.tabPage_ProgramsDetails = new System.Windows.Forms.TabPage();
             this.ProgramsDetails = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs.T_BH_KizvaMukeretCalculation_ListOfOne_ProgramFullDetails_Kelet_Control();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.bH_ButtonWeb1 = new BH_WizeRet_Gui.Components.Web.BH_ButtonWeb();
-            this.bH_ButtonWeb6 = new BH_WizeRet_Gui.Components.Web.BH_ButtonWeb();
-            this.linkLabel1 = new BH_WizeRet_Gui.Components.Web.BH_LinkLabelWeb();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_ButtonWeb1 = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.bH_ButtonWeb6 = new BH_WizeRet_Gui.Components.BH_ButtonWeb();
+            this.linkLabel1 = new BH_WizeRet_Gui.Components.BH_LinkLabelWeb();
             this.bH_TabControl1.SuspendLayout();
             this.tabPage1_AllYearsDetails.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();

@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.BH_FennoVex_AtechaItemsConfig.AtechaItemsConfig_NameAddress_Structured.AtechaItemsConfig_NameAddress_Structured_Kelet_Control_Subs;
-using BH_WizeRet_Gui.Components.BH_FennoVex_AtechaSpecification.AtechaSpecification_TabU_TabUMashlim.AtechaSpecification_MainDataGroup_Kelet_Control_Subs;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.Insurance;
-using BH_WizeRet_Gui.Components.T_FennoVex.T_ExportToXml;
-using BH_WizeRet_WiseRet_Engine;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting.Export.Pdf;
 using DevExpress.XtraTab;

@@ -2,7 +2,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
 {
     using System.Windows.Forms;
     using System.Linq.Expressions;
-    using BH_EventClasses;
     using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 

@@ -3,12 +3,8 @@ using System.Windows.Forms;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_WizeRet.BL.Entities;
-using BH_WizeRet.BL.Interfaces;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Mezakim;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_EndTkufatAvodaDetailsForCalculations;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim

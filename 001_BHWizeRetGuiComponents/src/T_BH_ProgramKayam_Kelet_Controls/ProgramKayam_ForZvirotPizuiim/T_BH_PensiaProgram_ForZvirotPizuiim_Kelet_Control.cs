@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Infrastructure;
-using BH_WizeRet_Gui.Infrastructure.Levels;
-using BH_WizeRet_Gui.Infrastructure.Tabs;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using System.Collections.Generic;

@@ -2,13 +2,11 @@ using System.ComponentModel;
 using System.Transactions;
 using System.Windows.Forms;
 using BH_Calculators;
-using BH_Calculators.Taarifa;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using BH_WizeRet_Engine;
 using BH_WizeRet_Gui.Components.Base;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls

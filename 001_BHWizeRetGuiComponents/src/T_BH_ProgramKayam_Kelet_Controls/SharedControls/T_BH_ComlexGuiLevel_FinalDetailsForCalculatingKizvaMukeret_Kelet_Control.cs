@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using BH_WizeRet_GUI.Components.T_BH_ProgramKayam_Kelet_Controls.GeneralControls;
 
-using BH_Common.BH_Utils;
-using BH_CommonPension;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_GuiLevels;
+using static BH_WizeRet_Gui.Components.BH_GuiLevels;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BH_ControlsStorage;
-using BH_ControlsStorage.CommonSimpleControls;
-using BH_ControlsStorage.ComplexSimpleControls;
-using BH_ControlsStorage.CustomControls;
-using BH_ControlsStorage.MacroSimpleControls;
 using BH_Common;
 using BH_WizeRet_Gui;
 using System.ComponentModel;

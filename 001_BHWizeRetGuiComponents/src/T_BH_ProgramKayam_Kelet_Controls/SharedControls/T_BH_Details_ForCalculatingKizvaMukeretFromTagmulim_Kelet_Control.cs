@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Utils;
 using BH_Common;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;

@@ -3,8 +3,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
     using BH_WizeRet_Gui.Components.Base;
     using System.Windows.Forms;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
-    using BH_Common.BH_CommonList.BH_CommonList_BaseEnumList;
-    using BH_WizeRet_Engine.EngineClasses;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;

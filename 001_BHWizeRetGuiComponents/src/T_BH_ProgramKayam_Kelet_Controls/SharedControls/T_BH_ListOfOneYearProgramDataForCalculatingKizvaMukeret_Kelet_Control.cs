@@ -4,9 +4,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
     using System.Linq;
     using System.Windows.Forms;
     using BH_WizeRet_Gui.Components.Base;
-    using BH_WizeRet_Engine.WizeRetCLR;
-    using BH_WizeRet_Gui.ExtensionMethods;
-    using BH_WizeRet_Gui.Classes.DesignPatterns.ChangeManager;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 

@@ -28,16 +28,16 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label10 = new System.Windows.Forms.Label();
-            this.Lt_IsNiud = new BH_WizeRet_Gui.BH_ComboBox();
+            this.Lt_IsNiud = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumDt_1stVetekDate_AccordingTo_TAARICH_HITZTARFUT_RISHON = new BH_WizeRet_Gui.BH_DateTimePicker();
+            this.NumDt_1stVetekDate_AccordingTo_TAARICH_HITZTARFUT_RISHON = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.label11 = new System.Windows.Forms.Label();
-            this.S_Explain = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_Explain = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.bH_VerticalGroup1.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.flowLayoutPanel4.SuspendLayout();

@@ -6,8 +6,6 @@ using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
 using System.Windows.Forms;
 using System;
-using BH_WizeRet_Gui.Components.Validation;
-using BH_WizeRet_Gui.Components.Brokers;
 
 
 

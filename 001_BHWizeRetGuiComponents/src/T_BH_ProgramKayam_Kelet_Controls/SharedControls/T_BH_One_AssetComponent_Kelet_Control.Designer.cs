@@ -28,9 +28,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         /// </summary>
         private void InitializeComponent()
         {
-            this.NumDb_PercentFromTotal = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.Lt_AssetType = new BH_WizeRet_Gui.BH_ComboBox();
+            this.NumDb_PercentFromTotal = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_AssetType = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.bH_VerticalGroup4.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -5,13 +5,8 @@ using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_37;
-using BH_WizeRet_Gui.Bl;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Base.Templates;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls;
-using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls.HisachonPilutiFaratiKelet_Controls;
-using Utils;
 using BH_StringUtils = BH_WizeRet_Gui.BH_StringUtils;
 using Permission = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14.Permission;
 

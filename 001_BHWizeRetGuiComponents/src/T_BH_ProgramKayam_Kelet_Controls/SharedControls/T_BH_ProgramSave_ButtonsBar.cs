@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Controls;
-using BH_Common.BH_CommonList.BH_CommonList_1;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
-using BH_Common.BH_CommonList.BH_CommonList;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
 

@@ -5,9 +5,7 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4_1.BH_CommonTypes_SubClass;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8.BH_Calculators;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 

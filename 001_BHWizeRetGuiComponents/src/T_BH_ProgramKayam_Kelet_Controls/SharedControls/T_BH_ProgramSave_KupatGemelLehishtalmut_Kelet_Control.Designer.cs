@@ -29,15 +29,15 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         private void InitializeComponent()
         {
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup1 = new BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumDb_Total = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_Total = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDb_Maavid = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_Maavid = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label4 = new System.Windows.Forms.Label();
-            this.NumDb_Oved = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_Oved = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label3 = new System.Windows.Forms.Label();
-            this.NumDb_RealProfitPartTotalDueToPremiaAboveTikra = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_RealProfitPartTotalDueToPremiaAboveTikra = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox3.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();
             this.SuspendLayout();
@@ -170,7 +170,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox3;
-        private BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.Label label1;
         private BH_NumEdit NumDb_Total;
         private System.Windows.Forms.Label label2;

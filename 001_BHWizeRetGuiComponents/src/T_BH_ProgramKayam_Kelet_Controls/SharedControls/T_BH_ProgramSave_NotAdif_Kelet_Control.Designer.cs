@@ -1,5 +1,3 @@
-using BH_WpfCommonControls;
-using BH_WpfCommonControls.BH_GridControl;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls
 {

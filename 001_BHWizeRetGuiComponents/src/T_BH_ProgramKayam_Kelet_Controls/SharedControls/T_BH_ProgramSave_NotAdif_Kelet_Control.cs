@@ -1,7 +1,4 @@
 using System;
-using BH_WpfCommonControls;
-using BH_WpfCommonControls.BH_GridControl;
-using org.bh.datamodel.CommonDataAccess;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;

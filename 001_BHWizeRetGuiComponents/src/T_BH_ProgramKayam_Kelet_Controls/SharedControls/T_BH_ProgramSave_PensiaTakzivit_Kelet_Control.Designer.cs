@@ -29,12 +29,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup8 = new BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup();
-            this.NumDb_Total = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup1 = new BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDb_Total = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox_NumDb_ManakShanimOdfot = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup();
-            this.NumDb_ManakShanimOdfot = new BH_WizeRet_Gui.BH_NumEdit();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDb_ManakShanimOdfot = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox1.SuspendLayout();
             this.bH_VerticalGroup8.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();
@@ -149,11 +149,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup bH_VerticalGroup8;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup8;
         private BH_NumEdit NumDb_Total;
-        private BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox_NumDb_ManakShanimOdfot;
-        private BH_Common.BH_CommonClassesAndTypes.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
         private BH_NumEdit NumDb_ManakShanimOdfot;
 
 

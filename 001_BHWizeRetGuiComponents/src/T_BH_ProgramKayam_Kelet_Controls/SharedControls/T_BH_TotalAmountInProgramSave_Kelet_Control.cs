@@ -1,6 +1,5 @@
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
-using Lib_Utils;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

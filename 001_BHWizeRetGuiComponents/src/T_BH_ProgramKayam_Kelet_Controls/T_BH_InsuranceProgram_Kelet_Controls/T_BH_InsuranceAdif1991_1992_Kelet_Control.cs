@@ -160,7 +160,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
     private void linkLabelDelete_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
     {
       // A return of -1 means no tab has focus, and that case is refused before any change is made.
-      int indexTab = Components.Base.FocusUtils.GetFocusedChildOfList(t_BH_ListControl1);
+      int indexTab = BH_WizeRet_Gui.Components.FocusUtils.GetFocusedChildOfList(t_BH_ListControl1);
       if (indexTab == -1)
       {
         #region Message

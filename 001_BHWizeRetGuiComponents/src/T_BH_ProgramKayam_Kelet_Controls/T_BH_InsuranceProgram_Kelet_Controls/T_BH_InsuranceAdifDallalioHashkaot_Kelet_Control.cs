@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using BH_ConvertUtils;
 using BH_Common;
 using BH_WizeRet_Gui.Components.Base;
-using BH_Sign;
-using BH_BE_Common;
-using BH_Sql;
-using BH_WizeRet_Reports_Engine;
 using System.ComponentModel;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
@@ -166,7 +161,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
     private void linkLabelDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
       // A return of -1 means no tab has focus, and that case is refused before any change is made.
-      int indexTab = Components.Base.FocusUtils.GetFocusedChildOfList(t_BH_ListControl1);
+      int indexTab = BH_WizeRet_Gui.Components.FocusUtils.GetFocusedChildOfList(t_BH_ListControl1);
       if (indexTab == -1)
       {
         #region Message

@@ -32,8 +32,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
-            this.panel1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
+            this.panel1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListControl1 = new BH_WizeRet_Gui.Components.Base.T_BH_ListControl();
             this.flowLayoutPanel2.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -149,8 +149,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.LinkLabel linkLabelAdd;
         private System.Windows.Forms.LinkLabel linkLabelDeleteAll;
-        private BH_WizeRet_Gui.Components.Base.BH_CheckBox Lt_IsActive;
-        private BH_WizeRet_Gui.Components.Base.BH_VerticalGroup panel1;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup panel1;
         private BH_WizeRet_Gui.Components.Base.T_BH_ListControl t_BH_ListControl1;
         private System.Windows.Forms.LinkLabel linkLabelDelete;
     }

@@ -28,8 +28,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
         /// </summary>
         private void InitializeComponent()
         {
-            this.panel1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.panel1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
@@ -146,11 +146,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 {
     partial class T_BH_InsuranceKlasiMeoravTrom1991_Kelet_Control
     {
-        private BH_WizeRet_Gui.Components.Base.BH_VerticalGroup panel1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup panel1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.LinkLabel linkLabelAdd;
         private System.Windows.Forms.LinkLabel linkLabelDeleteAll;
-        private BH_WizeRet_Gui.Components.Base.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
         private BH_WizeRet_Gui.Components.Base.T_BH_ListControl t_BH_ListControl1;
         private System.Windows.Forms.LinkLabel linkLabelDelete;
       private BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12.T_BH_InsuranceKlasiMeoravTrom1991_Kelet _data;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using System.Drawing;
-using BH_WizeRet_Calculator.Code.CommonCode;
-using BH_AbstractLibrary;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls
 {

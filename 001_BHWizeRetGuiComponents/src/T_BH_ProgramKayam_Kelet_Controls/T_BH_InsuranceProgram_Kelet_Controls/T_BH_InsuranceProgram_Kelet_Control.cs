@@ -1,10 +1,8 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
-using BH_Common.BH_Utils;
 using BH_WizeRet_Gui.Components;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WizeRet.Back_Office.Forms;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls
 {

@@ -12,7 +12,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using BH_WizeRet_Gui.Components.WorkerModel;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
 using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs;

@@ -13,7 +13,6 @@ using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
 using System.Linq.Expressions;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
 using BH_WizeRet_Gui.Properties;
-using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.Utils;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls
@@ -51,8 +50,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 
             // Both savings parts offer the same interest list. The designer leaves DataSource null
             // and SelectedBhValue at -1, so nothing is selected until SetDataToUI runs.
-            Lt_IsNormalInterest_A.DataSource = Properties.ListsValues.Interest_TsuahMuvtahat;
-            Lt_IsNormalInterest_B.DataSource = Properties.ListsValues.Interest_TsuahMuvtahat;
+            Lt_IsNormalInterest_A.DataSource = BH_WizeRet_Gui.Components.ListsValues.Interest_TsuahMuvtahat;
+            Lt_IsNormalInterest_B.DataSource = BH_WizeRet_Gui.Components.ListsValues.Interest_TsuahMuvtahat;
 
             // The additional plan-definition control gets its own option list for the data known
             // at plan start.

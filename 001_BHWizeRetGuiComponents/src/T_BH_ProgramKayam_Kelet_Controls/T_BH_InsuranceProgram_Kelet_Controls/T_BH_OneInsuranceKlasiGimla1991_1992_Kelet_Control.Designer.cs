@@ -1,7 +1,3 @@
-using BH_WizeRet_Gui.MyControlsAndComponents;
-using BH_WizeRet_Gui.MyControlsAndComponents.VirtualControls;
-using BH_ControlsLib.MyControlsAndComponents.MyControlsAndComponents_Calculators;
-using BH_ControlsLib.MyControlsAndComponents.MyControlsAndComponents_Basic;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;

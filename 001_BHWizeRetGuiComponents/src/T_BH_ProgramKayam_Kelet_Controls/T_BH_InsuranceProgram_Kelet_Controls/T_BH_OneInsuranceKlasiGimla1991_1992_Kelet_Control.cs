@@ -1,11 +1,6 @@
 using System.Windows;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using BH_WizeRet_Gui.MyControlsAndComponents;
-using BH_Algorithm;
-using BH_WizeRet_Gui.MyControlsAndComponents.VirtualControls;
-using BH_ControlsLib.MyControlsAndComponents.MyControlsAndComponents_Calculators;
-using BH_ControlsLib.MyControlsAndComponents.MyControlsAndComponents_Basic;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
@@ -19,7 +14,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
 using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs;
-using BH_Common.BH_BusinessExceptions;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls
 {

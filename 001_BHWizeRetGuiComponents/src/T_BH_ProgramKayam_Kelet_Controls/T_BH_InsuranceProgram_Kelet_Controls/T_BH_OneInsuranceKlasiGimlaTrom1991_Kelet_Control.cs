@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
-using BH_CommonWizeRet_Lib;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
-using BH_CommonWizeRet_Gui;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls
 {

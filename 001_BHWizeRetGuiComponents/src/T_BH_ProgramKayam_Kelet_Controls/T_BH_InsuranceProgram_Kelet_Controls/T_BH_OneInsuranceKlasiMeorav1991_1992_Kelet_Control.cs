@@ -7,9 +7,6 @@ using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
-using BH_WizeRet_Gui.GuiDatabinding;
-using BH_WizeRet_Gui.PublicUtils.GuiLeveling;
-using BH_WizeRet_Engine.AssetZvira;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_InsuranceProgram_Kelet_Controls {
     // ReSharper disable once InconsistentNaming

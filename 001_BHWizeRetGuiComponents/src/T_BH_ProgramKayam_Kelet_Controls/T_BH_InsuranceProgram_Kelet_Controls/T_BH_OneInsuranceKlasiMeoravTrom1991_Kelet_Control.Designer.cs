@@ -28,56 +28,56 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_TabControl1 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_TabControl();
+            this.bH_TabControl1 = new BH_WizeRet_Gui.Components.BH_TabControl();
             this.tabPage4 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_GeneralProgramKayam_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_GeneralProgramKayam_Kelet_Control();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
-            this.Lt_IsNormalInterest = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_ComboBox();
-            this.NumDb_SpecialInterest = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_NumEdit();
+            this.Lt_IsNormalInterest = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.NumDb_SpecialInterest = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.label1 = new System.Windows.Forms.Label();
-            this.Lt_NispahKizva = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_ComboBox();
+            this.Lt_NispahKizva = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.t_BH_SpecificAddditinalGeneralProgramKayam_Klasi_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_SpecificAddditinalGeneralProgramKayam_Klasi_Kelet_Control();
             this.t_BH_NiudDetails_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_NiudDetails_Kelet_Control();
             this.tabPage_AssetDetails = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup10 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListOfOne_AssetComponent_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_ListOfOne_AssetComponent_Kelet_Control();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ProgramSave_DateOption_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_ProgramSave_DateOption_Kelet_Control();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage5 = new System.Windows.Forms.TabPage();
             this.t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls.T_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ProgramSave_NotAdif_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_ProgramSave_NotAdif_Kelet_Control();
             this.tabPage9 = new System.Windows.Forms.TabPage();
             this.tabControl2 = new System.Windows.Forms.TabControl();
             this.tabPage6 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls.T_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control();
             this.tabPage7 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ProgramSave_NotAdif_Kelet_Control2 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_ProgramSave_NotAdif_Kelet_Control();
             this.tabPage8_Details_MeidaKizvaMukeret = new System.Windows.Forms.TabPage();
             this.t_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_Details_ForCalculatingKizvaMukeretFromTagmulim_Kelet_Control();
             this.tabPage_SimpleGuiLevel_GeneralProgramKayam = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control();
             this.t_BH_NiudDetails_Kelet_Control2 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_NiudDetails_Kelet_Control();
             this.tabPage_SimpleGuiLevel_SaveAmounts = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup9 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control();
             this.tabPage_SimpleGuiLevel_FuturePrishaDetails = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup11 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup11 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol();
             this.tabPage_KizvaMukeretCalculationFullDetails = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup12 = new BH_WizeRet_Gui.Components.BH_Ctrls.BH_VerticalGroup();
+            this.bH_VerticalGroup12 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.KizvaMukeretCalculationFullDetails = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs.T_BH_KizvaMukeretCalculation_One_ProgramFullDetails_Kelet_Control_ForSinglePlan();
             this.bH_TabControl1.SuspendLayout();
             this.tabPage4.SuspendLayout();
@@ -748,26 +748,26 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
         T_BH_ProgramKayam_Kelet_Controls_Context _guiContext = T_BH_ProgramKayam_Kelet_Controls_Context.Insurance_KlasiMeoravTrom1991;
 
 
-        private BH_Ctrls.BH_TabControl bH_TabControl1;
+        private BH_WizeRet_Gui.Components.BH_TabControl bH_TabControl1;
         private System.Windows.Forms.TabPage tabPage4;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
         private SharedControls.T_BH_GeneralProgramKayam_Kelet_Control t_BH_GeneralProgramKayam_Kelet_Control1;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
-        private BH_WizeRet_Gui.Components.BH_Ctrls.BH_ComboBox Lt_IsNormalInterest;
-        private BH_WizeRet_Gui.Components.BH_Ctrls.BH_NumEdit NumDb_SpecialInterest;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_IsNormalInterest;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_SpecialInterest;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.TabPage tabPage1;
         private T_BH_TkufaDataInProgramKayam_Controls.T_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control t_BH_ListOfOneTkufaDataInProgramKayam_Kelet_Control1;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.Label label1;
-        private BH_WizeRet_Gui.Components.BH_Ctrls.BH_ComboBox Lt_NispahKizva;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_NispahKizva;
       
      
         private System.Windows.Forms.TabPage tabPage9;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
         private T_BH_TkufaDataInProgramKayam_Controls.T_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control t_BH_HafrashaDataInProgramKayam_HadPeami_Kelet_Control1;
       
        
@@ -775,26 +775,26 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage5;
         private System.Windows.Forms.TabPage tabPage2;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup4;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup4;
         private SharedControls.T_BH_ProgramSave_NotAdif_Kelet_Control t_BH_ProgramSave_NotAdif_Kelet_Control1;
         private System.Windows.Forms.TabControl tabControl2;
         private System.Windows.Forms.TabPage tabPage6;
         private System.Windows.Forms.TabPage tabPage7;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
         private SharedControls.T_BH_ProgramSave_NotAdif_Kelet_Control t_BH_ProgramSave_NotAdif_Kelet_Control2;
        
         private System.Windows.Forms.TabPage tabPage_SimpleGuiLevel_GeneralProgramKayam;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup8;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup8;
         private SharedControls.T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control t_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Control1;
        
         private System.Windows.Forms.TabPage tabPage_SimpleGuiLevel_SaveAmounts;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup9;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup9;
         private SharedControls.T_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control t_BH_SimpleGuiLevel_SaveAmounts_Kelet_Control1;
 
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup7;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup7;
         private SharedControls.T_BH_SpecificAddditinalGeneralProgramKayam_Klasi_Kelet_Control t_BH_SpecificAddditinalGeneralProgramKayam_Klasi_Kelet_Control1;
         private System.Windows.Forms.TabPage tabPage_AssetDetails;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup10;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup10;
        
         private SharedControls.T_BH_ListOfOne_AssetComponent_Kelet_Control t_BH_ListOfOne_AssetComponent_Kelet_Control1;
         private SharedControls.T_BH_NiudDetails_Kelet_Control t_BH_NiudDetails_Kelet_Control1;
@@ -804,10 +804,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
       
 
         private System.Windows.Forms.TabPage tabPage_SimpleGuiLevel_FuturePrishaDetails;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup11;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup11;
         private SharedControls.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol t_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet_Conrol1;
         private System.Windows.Forms.TabPage tabPage_KizvaMukeretCalculationFullDetails;
-        private BH_Ctrls.BH_VerticalGroup bH_VerticalGroup12;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup12;
         private Web.KizvaMukeretCalculationTable.Tabs.T_BH_KizvaMukeretCalculation_One_ProgramFullDetails_Kelet_Control_ForSinglePlan KizvaMukeretCalculationFullDetails;
         
        

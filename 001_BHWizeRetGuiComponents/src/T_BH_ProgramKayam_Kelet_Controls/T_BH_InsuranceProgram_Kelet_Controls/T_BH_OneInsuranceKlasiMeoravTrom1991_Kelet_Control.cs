@@ -2,9 +2,7 @@ using System.Windows.Forms;
 
 
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
-using BH_WizeRet_Gui.Components.BH_Ctrls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
-using BH_WizeRet.BL;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;

@@ -1,6 +1,5 @@
 using BH_Common;
 using BH_Calculators;
-using BH_WizeRet_Engine;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
 

@@ -5,8 +5,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_KupatG
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
-    using BH_Current;
-    using BH_WizeRet_ABC.Pdfs;
     using BH_WizeRet_Gui;
     using BH_WizeRet_Gui.Components;
     using BH_WizeRet_Gui.Components.Base;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
-using BH_CommonWinForms;
 using BH_WizeRet_Gui.Components.Base;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_KupatGemalProgram_Kelet_Controls

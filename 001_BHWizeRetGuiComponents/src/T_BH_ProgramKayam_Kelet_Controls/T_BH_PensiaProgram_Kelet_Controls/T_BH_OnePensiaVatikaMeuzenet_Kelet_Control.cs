@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_CommonUtilsCS;
-using BH_WizeRet_Engine.C_BH_ParttContractMoney;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls;
-using BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;

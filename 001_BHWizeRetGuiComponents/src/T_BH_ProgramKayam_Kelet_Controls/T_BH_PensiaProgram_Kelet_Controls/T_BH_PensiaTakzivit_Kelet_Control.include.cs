@@ -6,16 +6,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Pensia
     using System.Collections.Generic;
     using System.Linq.Expressions;
     using System;
-    using BH_HtmlRepProduce.Enums;
-    using BH_HtmlRepProduce.Components;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
-    using BH_GlobalSettings;
-    using BH_ToolTipUtils;
-    using BH_WizeRet_CalcTemplatesDll.Doch.T_BH_ProgramKayam_Kelet_DochGenerators;
     using BH_WizeRet_Gui.Components.Base;
-    using BH_WizeRet_CalcTemplatesDll.Doch;
-    using BH_WizeRet_CalcTemplatesDll.Doch.Rep;
-    using DotNetAbiDLL;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
     

@@ -1,5 +1,4 @@
 using BH_WizeRet_Gui.Components.Base;
-using BH_CommonForms;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_ProgramKayamForReport_Controls
 {

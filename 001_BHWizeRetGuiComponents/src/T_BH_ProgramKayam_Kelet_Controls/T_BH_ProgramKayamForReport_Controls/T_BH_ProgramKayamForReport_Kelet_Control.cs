@@ -4,7 +4,6 @@ using System.IO;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_WizeRet_Gui.Components.Base;
-using BH_CommonForms;
 using System.Text;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_ProgramKayamForReport_Controls

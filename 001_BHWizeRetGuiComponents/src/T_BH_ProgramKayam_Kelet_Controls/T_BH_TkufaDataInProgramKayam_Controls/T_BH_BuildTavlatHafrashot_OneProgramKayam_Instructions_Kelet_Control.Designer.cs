@@ -1,4 +1,3 @@
-using BH_WizeRet_Gui.Components.Super_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaDataInProgramKayam_Controls
 {

@@ -1,6 +1,5 @@
 using System;
 using BH_Common;
-using BH_WizeRet_Gui.Components.Super_Controls;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using System.Windows.Forms;

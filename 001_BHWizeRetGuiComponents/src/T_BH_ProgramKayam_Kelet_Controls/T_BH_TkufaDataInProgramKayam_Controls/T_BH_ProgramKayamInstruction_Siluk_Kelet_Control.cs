@@ -49,20 +49,20 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaD
         /// </summary>
         private void InitializeComponent() {
             this.label1 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup1 = new BH_Common.BH_VerticalGroup();
-            this.bH_VerticalGroup2 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup3 = new BH_Common.BH_VerticalGroup();
-            this.bH_VerticalGroup4 = new BH_Common.BH_VerticalGroup();
-            this.Lt_SilukOPtion = new BH_Common.BH_ComboBox();
-            this.bH_VerticalGroup5 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_SilukOPtion = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDt_SilukDate = new BH_Common.BH_DateTimePicker();
+            this.NumDt_SilukDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.button2 = new System.Windows.Forms.Button();
-            this.bH_VerticalGroup7 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.button1 = new System.Windows.Forms.Button();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
-            this.bH_VerticalGroup8 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -317,7 +317,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaD
             // The help text says the button settles all paid plans as of the requested date and
             // cancels their contribution periods.
             string str = "לחיצה על הכפתור תבצע סילוק לכל התוכניות המשולמות לתאריך המבוקש ותבטל תקופות הפרשה ואיברים בטבלת ההפרשות בהתאם.";
-            BH_Common.MessageUtils.MessageUtils.ShowMessage(str);
+            MessageUtils.ShowMessage(str);
         }
 
 

@@ -1,4 +1,4 @@
-using MainCallerModule;
+using static BH_WizeRet_Gui.MainCallerModule;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls
 {

@@ -1,13 +1,7 @@
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.Cmp_WizeRetUILogic_AzivatAvoda_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.Cmp_WizeRetUILogic_AzivatAvoda_5;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.LogicManagement.ConstDefinitions;
-using BH_WizeRet.BH_WiseRetGlobalUtils.BH_CommonLib.BH_CommonTypes;
-using BH_WizeRetClasses.Components.Cmp_UIBaseLogic;
 using BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.TagmulimKizva;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimKizva;
-using Utils.BH_ControlsBase;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.UsingTagmulimKizva_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls
 {

@@ -28,14 +28,14 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup2 = new BH_UC_Base.CUBaseControls.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox_ShitatHot = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup6 = new BH_UC_Base.CUBaseControls.BH_VerticalGroup();
-            this.Lt_UsingTagmulimHonEventMajorOption = new BH_UC_Base.CUBaseControls.BH_ComboBox();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_UsingTagmulimHonEventMajorOption = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.button_Lt_SetGlobal_To_DoNot = new System.Windows.Forms.Button();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup5 = new BH_UC_Base.CUBaseControls.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_OneUsingTagmulimHonEvent_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon.T_BH_WiseRet_OneUsingTagmulimHonEvent_Kelet_Control();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.t_BH_WiseRet_ProgramKayamUsingTagmulimHonEvent_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon.T_BH_WiseRet_ProgramKayamUsingTagmulimHonEvent_Kelet_Control();

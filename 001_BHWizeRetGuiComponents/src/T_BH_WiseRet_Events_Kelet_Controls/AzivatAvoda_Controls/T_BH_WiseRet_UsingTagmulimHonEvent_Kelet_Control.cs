@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BH_Common;
-using BH_UC_Base.CUBaseBindings;
-using BH_UC_Base.CUBaseControls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;

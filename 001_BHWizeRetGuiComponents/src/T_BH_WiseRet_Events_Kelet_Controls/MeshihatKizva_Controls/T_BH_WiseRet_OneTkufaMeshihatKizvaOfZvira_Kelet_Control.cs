@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BH_Calculators.BH_FunctionsClasses.BH_FunctionalityClasses.BH_UI;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;

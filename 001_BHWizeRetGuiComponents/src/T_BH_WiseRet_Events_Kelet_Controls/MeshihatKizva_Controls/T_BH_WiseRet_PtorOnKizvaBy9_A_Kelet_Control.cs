@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using BH_Calculators.BH_FunctionsClasses.BH_FunctionalityClasses.BH_UI;
-using BH_Calculators.BH_FunctionsClasses.BH_FunctionalityClasses.DbConnection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_WizeRet;
-using BH_WizeRet.BH_DataAccess;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatKizva_Controls

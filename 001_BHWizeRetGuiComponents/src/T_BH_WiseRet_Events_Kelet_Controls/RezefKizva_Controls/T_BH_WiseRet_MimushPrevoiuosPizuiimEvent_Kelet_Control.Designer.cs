@@ -1,6 +1,6 @@
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls
 {
-    public partial class T_BH_WiseRet_MimushPrevoiuosPizuiimEvent_Kelet_Control : BH_WizeRet_Gui.Components.Base.BH_ControlsBase, BH_WizeRet_Gui.Components.Base.IDynamicConstructor
+    public partial class T_BH_WiseRet_MimushPrevoiuosPizuiimEvent_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase, BH_WizeRet_Gui.Components.Base.IDynamicConstructor
     {
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage_PizuiimNotUnderRezefKizva;
@@ -11,14 +11,14 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
         private Controls.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox_MimushMethod_NotUnderRezefKizva_Combo;
         private Controls.BH_VerticalGroup bH_VerticalGroup2;
-        private Components.Base.BH_ComboBox Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_MajorOption;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_MajorOption;
         private System.Windows.Forms.TabControl tabControl3;
         private System.Windows.Forms.TabPage tabPage5;
         private System.Windows.Forms.TabPage tabPage6;
         private Controls.BH_VerticalGroup bH_VerticalGroup3;
         private System.Windows.Forms.GroupBox groupBox_MimushMethod_UnderRezefKizva_Combo;
         private Controls.BH_VerticalGroup bH_VerticalGroup4;
-        private Components.Base.BH_ComboBox Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorOption;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorOption;
         private T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control t_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control1;
         private Controls.BH_VerticalGroup bH_VerticalGroup5;
         private T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control t_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control1;
@@ -64,29 +64,29 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
             this.tabPage_PizuiimNotUnderRezefKizva = new System.Windows.Forms.TabPage();
             this.tabControl2 = new System.Windows.Forms.TabControl();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.t_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Control();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox_MimushMethod_NotUnderRezefKizva_Combo = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
-            this.Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_MajorOption = new BH_WizeRet_Gui.Components.Base.BH_ComboBox();
-            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_MajorOption = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.button_Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot = new System.Windows.Forms.Button();
 
             this.tabPage_PizuiimUnderRezefKizva = new System.Windows.Forms.TabPage();
             this.tabControl3 = new System.Windows.Forms.TabControl();
             this.tabPage5 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva_Kelet_Control1 = new BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva_Kelet_Control();
             this.tabPage6 = new System.Windows.Forms.TabPage();
             this.t_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet_Control();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox_MimushMethod_UnderRezefKizva_Combo = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
-            this.Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorOption = new BH_WizeRet_Gui.Components.Base.BH_ComboBox();
-            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorOption = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.bH_VerticalGroup8 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.button_Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot = new System.Windows.Forms.Button();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.linkLabel2 = new System.Windows.Forms.LinkLabel();

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
-using BH_WizeRet.BhInterfaces.BhInterfaces_1;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;

@@ -46,10 +46,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
             this.bH_VerticalGroup8 = new Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.bH_VerticalGroup6 = new Components.BH_VerticalGroup();
-            this.t_BH_WiseRet_OneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_OneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control();
+            this.t_BH_WiseRet_OneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_OneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control();
             this.groupBox_ZvirotPizuiimDetails = new System.Windows.Forms.GroupBox();
             this.bH_VerticalGroup7 = new Components.BH_VerticalGroup();
-            this.t_BH_WiseRet_ListOfOneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_ListOfOneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control();
+            this.t_BH_WiseRet_ListOfOneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls.T_BH_WiseRet_ListOfOneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control();
             this.bH_VerticalGroup11 = new Components.BH_VerticalGroup();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.tabControl1 = new System.Windows.Forms.TabControl();

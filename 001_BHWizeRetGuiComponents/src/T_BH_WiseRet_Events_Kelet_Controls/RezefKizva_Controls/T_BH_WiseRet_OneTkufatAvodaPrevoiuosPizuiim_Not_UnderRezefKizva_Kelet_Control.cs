@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_WizeRet_Gui.Lib;
 using BH_Calculators;
 using BH_WizeRet;
 

@@ -9,10 +9,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
-using BH_WizeRet.Implementations.Events.Kelet.RezefKizvaEvent;
-using BH_WizeRet_Gui.Components.BH_WiseRet_Extensions;
-using BH_WizeRet.WiseRetData_Extensions;
-using BH_WizeRetWeb;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using BH_WizeRet;
-using Bll;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls
 {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
-using BH_Common.CommonEnums;
-using EventsDisplay.CommonEnums;
 using BH_WizeRet_Gui.Components.Base;
 
 

@@ -4,16 +4,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_
     using System.Drawing;
     using System.Windows.Forms;
     using System.Linq.Expressions;
-    using BH_WizeRet_Gui.Controls_Base;
-    using BH_WizeRet_Engine.Core;
-    using BH_WizeRet_Engine.DataObjects;
-    using BH_WizeRet_Engine.DataObjects.Extensions;
-    using BH_Common.BH_Utils;
-    using BH_Common.BH_Win_Utils;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
-    using BH_WizeRet_Gui.Components._Dialogs.CustomerWealth;
     using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls;
-    using BH_Controls;
     
     
     //Control Class of T_BH_One_SetManufacturerDefault_Template_Present_ProgramKayam_SingleProgram_Kelet

@@ -49,23 +49,23 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumDt_StartDate = new BH_WizeRet_Gui.BH_DateTimePicker();
+            this.NumDt_StartDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
-            this.Lt_NishomStatusMas = new BH_WizeRet_Gui.BH_ComboBox();
+            this.Lt_NishomStatusMas = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_OneMezahehMaavid_Kelet_Control1 = new BH_WizeRet_Gui.Components.Base.T_BH_OneMezahehMaavid_Kelet_Control();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDb_Sal = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumDb_Sal = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label126 = new System.Windows.Forms.Label();
-            this.NumInt_NumberOfHalat_AndOr_NumberOfMisraHelkit = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.NumInt_NumberOfHalat_AndOr_NumberOfMisraHelkit = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.bH_VerticalGroup3.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();

@@ -1,24 +1,12 @@
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using BH_WizeRet.TemplatesAndDML;
-using BH_WizeRet.BH_WiseRetConstants.BH_WiseRetConstants_Interfaces;
-using BH_WizeRet.BH_WiseRetConstants;
-using BH_WizeRet.BH_WiseRetConstants.BH_WiseRetConstants_7.MenuCrudOpConstants;
-using BH_WizeRet.DataAccessLayer;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.ClassBhReport;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10.ClassBhOsefReport;
-using BH_WizeRet.BH_WiseRetExtentions;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WizeRet.BH_WiseRetTemplatesExtentions;
-using BH_WizeRet.BH_WiseRetConstants.BH_WiseRetConstants_1;
-using BH_WizeRet.BH_WiseRetConstants.BH_WiseRetConstants_6;
-using BH_WizeRet.BH_WiseRetConstants.BH_WiseRetConstants_3.TabsExtentionsConstants;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_Controls
 {

@@ -1,20 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WizeRECommon.Messages;
-using WizeRECommon.Help;
-using WizeRECommon.Resources;
-using BH_WiseRetServices;
-using BH_WizeRetClassesAndTypes;
-using BH_CommonClassesAndTypes;
-using BH_WiseRetCommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet_Gui.Management;
-using BH_WizeRet_Engine.Kelet.WizeRE_Kelet_Controller;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_WiseRet_HistoriatMaasikim_Kelet_Controls
 {
-	using Utils.BH_Windows_Forms;
 
 	/// <summary>
 	/// One row editing a pension-annuity start or end record, bound field by field to the record
@@ -183,15 +182,15 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_Wis
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {
-						this.bH_VerticalGroup1 = new Utils.BH_Windows_Forms.BH_VerticalGroup();
-			this.Lt_MasterFamilyInDetailsWhenPensia = new Utils.BH_Windows_Forms.BH_ComboBox();
-			this.Lt_Company = new Utils.BH_Windows_Forms.BH_ComboBox();
-			this.S_Name = new Utils.BH_Windows_Forms.BH_TextBox();
-			this.TikNikuiim_NumInt_Number = new Utils.BH_Windows_Forms.BH_NumEdit();
-			this.S_MisparPolisaOrHeshbon = new Utils.BH_Windows_Forms.BH_TextBox();
-			this.NumDb_Amount = new Utils.BH_Windows_Forms.BH_NumEdit();
-			this.Lt_EndingRezefKizvaMethod = new Utils.BH_Windows_Forms.BH_ComboBox();
-			this.NumDt_EndDate = new Utils.BH_Windows_Forms.BH_DateTimePicker();
+						this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+			this.Lt_MasterFamilyInDetailsWhenPensia = new BH_WizeRet_Gui.Components.BH_ComboBox();
+			this.Lt_Company = new BH_WizeRet_Gui.Components.BH_ComboBox();
+			this.S_Name = new BH_WizeRet_Gui.Components.BH_TextBox();
+			this.TikNikuiim_NumInt_Number = new BH_WizeRet_Gui.Components.BH_NumEdit();
+			this.S_MisparPolisaOrHeshbon = new BH_WizeRet_Gui.Components.BH_TextBox();
+			this.NumDb_Amount = new BH_WizeRet_Gui.Components.BH_NumEdit();
+			this.Lt_EndingRezefKizvaMethod = new BH_WizeRet_Gui.Components.BH_ComboBox();
+			this.NumDt_EndDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
 			this.bH_VerticalGroup1.SuspendLayout();
 			this.SuspendLayout();
 			// 

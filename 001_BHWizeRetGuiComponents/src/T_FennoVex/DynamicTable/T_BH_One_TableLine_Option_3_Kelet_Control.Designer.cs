@@ -28,10 +28,10 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.DynamicTable
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.S_Header = new System.Windows.Forms.Label();
-            this.NumDb_SalValue = new BH_WizeRet_Gui.BH_NumEdit();
-            this.Lt_PizuiimPercentType = new BH_WizeRet_Gui.BH_ComboBox();
+            this.NumDb_SalValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.Lt_PizuiimPercentType = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.S_Tagmulim = new System.Windows.Forms.Label();
             this.bH_VerticalGroup1.SuspendLayout();
             this.SuspendLayout();
@@ -112,11 +112,11 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.DynamicTable
 
         #endregion
 
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.Label S_Header;
-        private BH_WizeRet_Gui.BH_NumEdit NumDb_SalValue;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_SalValue;
         private System.Windows.Forms.Label S_Tagmulim;
-        private BH_WizeRet_Gui.BH_ComboBox Lt_PizuiimPercentType;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_PizuiimPercentType;
 
     }
 }

@@ -6,7 +6,7 @@ using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.I
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_7;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Experts
 {

@@ -28,8 +28,8 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Experts
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabel6 = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();

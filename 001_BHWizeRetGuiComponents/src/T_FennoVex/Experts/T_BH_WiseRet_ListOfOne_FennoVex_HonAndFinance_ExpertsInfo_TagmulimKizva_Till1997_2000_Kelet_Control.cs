@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using BH_WizeRet_Gui;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1.BH_WiseRetClassesAndTypes_1_0_Pair;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WizeRet_Gui.Services;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Experts
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.ComboBoxes.T_NoyTnua_ComboBoxes.ComboBoxes_Anenv;
 using BH_WizeRet_Gui.Components.T_FennoVex.Experts;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 

@@ -6,7 +6,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_WizeRet_Gui;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet_Gui.Services;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

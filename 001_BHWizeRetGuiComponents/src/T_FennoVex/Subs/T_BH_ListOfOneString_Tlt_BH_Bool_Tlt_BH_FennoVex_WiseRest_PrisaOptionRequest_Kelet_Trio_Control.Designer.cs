@@ -28,7 +28,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.flowLayoutPanel1 = new BH_WizeRet_Gui.T_BH_LayoutPanel();
+            this.flowLayoutPanel1 = new BH_WizeRet_Gui.Components.T_BH_LayoutPanel();
             this.bH_CheckBox1 = new BH_CheckBox();
             this.bH_CheckBox2 = new BH_CheckBox();
             this.bH_CheckBox3 = new BH_CheckBox();

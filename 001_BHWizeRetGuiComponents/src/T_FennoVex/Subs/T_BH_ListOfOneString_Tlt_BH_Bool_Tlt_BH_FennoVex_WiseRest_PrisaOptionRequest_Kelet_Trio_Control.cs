@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
-using BH_WizeRet_Context;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

@@ -2,18 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BH_CommonClassesAndTypes;
 
 using BH_Common;
 using BH_Common.BH_CommonConst;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonDecl;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Kupot;
 
-using BH_CalculatorsData.Input;
 
-using BH_CommonGuiUI;
-using BH_CommonGuiUI.BH_CommonForms;
 
 using RR = BH_WizeRet_Gui.Properties.Resources;
 

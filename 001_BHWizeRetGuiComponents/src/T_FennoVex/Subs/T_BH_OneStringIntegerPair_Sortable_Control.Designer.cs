@@ -28,7 +28,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.linkLabel_up = new System.Windows.Forms.LinkLabel();
             this.linkLabel_down = new System.Windows.Forms.LinkLabel();
             this.S_Text = new System.Windows.Forms.Label();

@@ -1,9 +1,6 @@
 using System;
-using BH_Calculators.BH_Calculator_2_Finance_5;
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
-using BH_WizeRet_Gui.Utilities;
-using BH_WizeRet_Engine_3;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Components.T_WiseUsage.Subs;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

@@ -28,8 +28,8 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabel6 = new System.Windows.Forms.LinkLabel();
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
@@ -126,8 +126,8 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 
         #endregion
 
-        private BH_WizeRet_Gui.Components.Base.BH_VerticalGroup bH_VerticalGroup4;
-        private BH_WizeRet_Gui.Components.Base.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup4;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
         private System.Windows.Forms.LinkLabel linkLabelAdd;
         private System.Windows.Forms.LinkLabel linkLabel6;
         private System.Windows.Forms.LinkLabel linkLabelDeleteAll;

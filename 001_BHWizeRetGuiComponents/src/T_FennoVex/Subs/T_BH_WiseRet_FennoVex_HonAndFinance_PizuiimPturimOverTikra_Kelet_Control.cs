@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System;
 using BH_Common;
 using System.Linq;
-using BH_WizeRet.BhGuiControHelpers;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;

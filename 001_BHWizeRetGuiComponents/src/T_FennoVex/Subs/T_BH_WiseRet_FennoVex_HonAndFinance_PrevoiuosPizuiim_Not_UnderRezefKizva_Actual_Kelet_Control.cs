@@ -2,14 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_Warnings.General;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_Warnings.Table_A;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_Warnings.Table_B;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_Warnings.Table_C;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_Warnings.Structure;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_Warnings.WizePrisha.TofsBePizuimTziboriyimPensyoniyimNenuligim;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
@@ -20,7 +14,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
     /// 45.   פירוט פיצויים שנמשכו ביתרת זכות ולא תחת רזרבת
     ///קיזוז בתקופת ההתחשבנות
     /// </summary>
-    public partial class T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Actual_Kelet_Control : BH_WizeRet_Gui.Components.Base.BH_ControlsBase
+    public partial class T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Actual_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase
     {
 
         private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8.T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Actual_Kelet _data;

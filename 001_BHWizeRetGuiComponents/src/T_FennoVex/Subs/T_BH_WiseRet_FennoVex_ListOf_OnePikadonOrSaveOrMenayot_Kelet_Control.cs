@@ -8,7 +8,6 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
     using BH_Common;
-    using BH_Common.BH_ControlsAndWindows.Base_Windows;
 
     public partial class T_BH_WiseRet_FennoVex_ListOf_OnePikadonOrSaveOrMenayot_Kelet_Control : BH_ControlsBase
     {

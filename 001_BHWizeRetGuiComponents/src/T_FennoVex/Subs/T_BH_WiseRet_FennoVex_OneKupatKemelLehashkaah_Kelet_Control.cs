@@ -130,24 +130,24 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.bH_VerticalGroup1 = new BH_Common.BH_VerticalGroup();
-            this.General_Lt_Company = new BH_Common.BH_ComboBox();
-            this.General_S_MisparPolisaOrHeshbon = new BH_Common.BH_TextBox();
-            this.General_NumDt_StartDate = new BH_Common.BH_DateTimePicker();
-            this.General_NumDb_NominalOriginalValue = new BH_Common.BH_NumEdit();
-            this.General_NumDb_CurrentValue = new BH_Common.BH_NumEdit();
-            this.General_Interest_NumDb_Interest = new BH_Common.BH_NumEdit();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.General_Lt_Company = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.General_S_MisparPolisaOrHeshbon = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.General_NumDt_StartDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
+            this.General_NumDb_NominalOriginalValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.General_NumDb_CurrentValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.General_Interest_NumDb_Interest = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control1 = new BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control();
-            this.bH_VerticalGroup2 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.Numdb_Amount_Header = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup3 = new BH_Common.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label6 = new System.Windows.Forms.Label();
-            this.NumDb_FutureAnualInvesmentUntilPrishaAge = new BH_Common.BH_NumEdit();
+            this.NumDb_FutureAnualInvesmentUntilPrishaAge = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();
             this.bH_VerticalGroup3.SuspendLayout();

@@ -28,19 +28,19 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.S_Name = new BH_WizeRet_Gui.BH_TextBox();
-            this.NumDb_CurrentValue = new BH_WizeRet_Gui.BH_NumEdit();
-            this.NumDb_Intetrest = new BH_WizeRet_Gui.BH_NumEdit();
-            this.Lt_StatusShimush = new BH_WizeRet_Gui.BH_ComboBox();
-            this.NumDb_MonthlyRent = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.S_Name = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.NumDb_CurrentValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_Intetrest = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.Lt_StatusShimush = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.NumDb_MonthlyRent = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
             this.Numdb_Amount_Header = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control1 = new BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();

@@ -1,5 +1,4 @@
 using BH_WizeRet;
-using BH_WizeRet.CommonGuiTools;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

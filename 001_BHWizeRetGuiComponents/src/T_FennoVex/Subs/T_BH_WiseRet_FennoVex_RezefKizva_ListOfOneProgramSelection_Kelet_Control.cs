@@ -9,7 +9,6 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 
 using BH_WizeRet;
-using BH_WizeRet.CommonGuiTools;
 using System.Linq.Expressions;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs

@@ -1,6 +1,3 @@
-using BH_BorutShared_Gui;
-using BH_WizeRet_Common;
-using BH_WizeRet_Gui.Windows;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

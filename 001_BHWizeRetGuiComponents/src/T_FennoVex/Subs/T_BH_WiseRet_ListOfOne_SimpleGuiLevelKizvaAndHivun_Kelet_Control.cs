@@ -2,19 +2,10 @@ using System;
 using System.Linq;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet_Common.BH_CommonCalculators;
-using BH_WizeRet_Gui.Windows.Settings;
-using BH_WizeRet_Calculator;
-using BH_WizeRet_Calculator.BH_CalcSimple2;
-using BH_WizeRet_Calculator.BH_CalcSimple2.BH_CalcSimple2_General;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
-using BH_WizeRet_Gui.Windows;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
-using BH_BorutShared_Gui;
 using System.Windows.Forms;
-using BH_WizeRet_Common;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_30_Optional_BH_WadeIncome2LoadOptions;
 
 
 

@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using BH_ControlsLib;
-using BH_UtilitiesGeneral;
 using DevExpress.XtraEditors;
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

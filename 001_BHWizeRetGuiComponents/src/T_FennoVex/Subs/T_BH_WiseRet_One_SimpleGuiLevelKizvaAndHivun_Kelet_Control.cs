@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using BH_ControlsLib;
-using BH_UtilitiesGeneral;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 

@@ -1,14 +1,11 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BH_Common.BH_CommonUtilsFormatting;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_Controls.ControlsTree;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using BH_Controls.WebForms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;

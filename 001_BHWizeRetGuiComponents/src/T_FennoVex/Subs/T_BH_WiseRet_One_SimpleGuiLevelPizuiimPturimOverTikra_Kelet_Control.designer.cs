@@ -55,14 +55,14 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
             this.bH_VerticalGroup1 = new BH_VerticalGroup();
             this.bH_VerticalGroup2 = new BH_VerticalGroup();
             this.label13 = new System.Windows.Forms.Label();
-            this.S_GeneralDescription = new BH_WizeRet_Gui.Components.Base.BH_TextBox();
+            this.S_GeneralDescription = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.bH_VerticalGroup3 = new BH_VerticalGroup();
             this.label10 = new System.Windows.Forms.Label();
-            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.Components.Base.BH_TextBox();
+            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label11 = new System.Windows.Forms.Label();
-            this.S_Company_ReadOnly = new BH_WizeRet_Gui.Components.Base.BH_TextBox();
+            this.S_Company_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label12 = new System.Windows.Forms.Label();
-            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.Components.Base.BH_TextBox();
+            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control1 = new BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control();
             
             bH_VerticalGroup5.SuspendLayout();

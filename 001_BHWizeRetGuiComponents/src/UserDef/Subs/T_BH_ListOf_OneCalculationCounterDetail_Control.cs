@@ -7,9 +7,6 @@ using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_WizeRet_Gui;
-using BH_WizeRet_Gui.Business.BindingGui;
-using BH_WizeRet_Gui.Business.BusUserDef;
-using BH_WizeRet_Gui.DataSetTypes_1.Subs;
 
 namespace BH_WizeRet_Gui.Components.UserDef.Subs
 {

@@ -26,7 +26,7 @@ namespace BH_WizeRet_Gui.Components.UserDef.Subs
         private void InitializeComponent()
         {
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
-            this.panel2 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.panel2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
@@ -119,7 +119,7 @@ namespace BH_WizeRet_Gui.Components.UserDef.Subs
 
         #endregion
         private Base.BH_TabControlList bH_TabControlList1;
-        private Base.BH_VerticalGroup panel2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup panel2;
         private FlowLayoutPanel flowLayoutPanel2;
         private LinkLabel linkLabelAdd;
         private LinkLabel linkLabelDelete;

@@ -22,22 +22,22 @@ namespace BH_WizeRet_Gui.Components.UserDef.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
-            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumInt_TotalCalculations = new BH_WizeRet_Gui.Components.Base.BH_NumEdit();
+            this.NumInt_TotalCalculations = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumInt_TotalCalculations_ForCharge = new BH_WizeRet_Gui.Components.Base.BH_NumEdit();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.NumInt_TotalCalculations_ForCharge = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListOf_OneCalculationCounterDetail_Control1_Full = new BH_WizeRet_Gui.Components.UserDef.Subs.T_BH_ListOf_OneCalculationCounterDetail_Control();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListOf_OneCalculationCounterDetail_Control2_ForCharge = new BH_WizeRet_Gui.Components.UserDef.Subs.T_BH_ListOf_OneCalculationCounterDetail_Control();
-            this.bH_TabControl1 = new BH_WizeRet_Gui.Components.Base.BH_TabControl();
+            this.bH_TabControl1 = new BH_WizeRet_Gui.Components.BH_TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.bH_VerticalGroup1.SuspendLayout();
@@ -306,7 +306,7 @@ namespace BH_WizeRet_Gui.Components.UserDef.Subs
         private System.Windows.Forms.GroupBox groupBox2;
         private BH_VerticalGroup bH_VerticalGroup7;
         private T_BH_ListOf_OneCalculationCounterDetail_Control t_BH_ListOf_OneCalculationCounterDetail_Control2_ForCharge;
-        private BH_WizeRet_Gui.Components.Base.BH_TabControl bH_TabControl1;
+        private BH_WizeRet_Gui.Components.BH_TabControl bH_TabControl1;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
     }

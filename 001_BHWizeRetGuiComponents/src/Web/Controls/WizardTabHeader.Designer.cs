@@ -28,7 +28,7 @@ namespace BH_WizeRet_Gui.Components.Web.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.t_BH_LayoutPanel2 = new BH_WizeRet_Gui.T_BH_LayoutPanel();
+            this.t_BH_LayoutPanel2 = new BH_WizeRet_Gui.Components.T_BH_LayoutPanel();
             this.label1 = new System.Windows.Forms.Label();
             this.t_BH_LayoutPanel2.SuspendLayout();
             this.SuspendLayout();
@@ -69,7 +69,7 @@ namespace BH_WizeRet_Gui.Components.Web.Controls
 
         #endregion
 
-        private BH_WizeRet_Gui.T_BH_LayoutPanel t_BH_LayoutPanel2;
+        private BH_WizeRet_Gui.Components.T_BH_LayoutPanel t_BH_LayoutPanel2;
         private System.Windows.Forms.Label label1;
     }
 }

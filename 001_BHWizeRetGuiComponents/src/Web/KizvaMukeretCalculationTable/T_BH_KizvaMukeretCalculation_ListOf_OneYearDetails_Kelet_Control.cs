@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_WizeRet;
-using BH_WizeRet.CommonGuiTools;
 
 namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BH_Common;
 using System.Linq.Expressions;
-using BH_WizeRet_Gui.Components.AGenericDropDown.BaseClasses;
 using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
@@ -52,11 +51,11 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup_client = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
-            this.NumInt_Year_ReadOnly = new BH_WizeRet_Gui.Components.Web.BH_VirtualNumEdit();
-            this.NumInt_MonthNumber = new BH_WizeRet_Gui.Components.Web.BH_VirtualNumEdit();
-            this.NumDb_AnualNetTsua = new BH_WizeRet_Gui.Components.Web.BH_VirtualNumEdit();
+            this.bH_VerticalGroup_client = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumInt_Year_ReadOnly = new BH_WizeRet_Gui.Components.BH_VirtualNumEdit();
+            this.NumInt_MonthNumber = new BH_WizeRet_Gui.Components.BH_VirtualNumEdit();
+            this.NumDb_AnualNetTsua = new BH_WizeRet_Gui.Components.BH_VirtualNumEdit();
             this.TashlumimTotal_ReadOnly = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control();
             this.TashlumimPaturNotPatur = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner.T_BH_KizvaMukeretCalculation_One_YearBasicDataTashlimimFromYazran_TashlumimPart_Control();
             this.Tikrot_ReadOnly = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control();
@@ -66,7 +65,7 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
             this.CurrentPidion_Mukeret_BeginTashlumimInThisYear = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control();
             this.UpdatedPidion_Mukeret_BeginTashlumimInThisYear = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control();
             this.DeltaPidion_Mukeret_BeginTashlumimInThisYear = new BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control();
-            this.bH_VerticalGroup_Hidden = new BH_WizeRet_Gui.Components.Web.BH_VerticalGroup();
+            this.bH_VerticalGroup_Hidden = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.bH_VerticalGroup_client.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();
             this.SuspendLayout();

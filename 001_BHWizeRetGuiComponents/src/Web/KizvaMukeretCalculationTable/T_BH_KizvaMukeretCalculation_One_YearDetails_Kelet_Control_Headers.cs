@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
-using BH_Common.BH_DB_and_Files_Functions;
 using BH_Common;
-using BL;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner;
-using BH_Common.XtraGridHelpers;
 
 
 namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable

@@ -1,13 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using BH_UC_Base;
-using BH_UC_Base.Calc;
-using BH_UC_Base.Describers;
-using BH_UC_Base.Enums;
-using BH_UC_Base.Icons;
-using BH_UC_Base.List;
 using BH_Common;
-using WRTasksFlowLib;
 using System.Drawing;
 using BH_WizeRet;
 using BH_WizeRet_Gui;

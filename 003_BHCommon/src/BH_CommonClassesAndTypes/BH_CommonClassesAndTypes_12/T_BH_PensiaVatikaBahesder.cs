@@ -34,24 +34,25 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12
         }
 
         /// <summary>
-        /// Fills the label details of Lt_IsActive and of Data, and copies the parent hierarchy into
-        /// each output list with that field's details appended. userIdentification is not read.
+        /// Labels this collection for the error wizard: ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel
+        /// gets the parent hierarchy with this collection's details appended, and
+        /// ref_HierarchyOfProprtiesNamesUntillNow a copy of the parent hierarchy, on which each item
+        /// builds its own path. ref_KeletControlBasicDetails_ForItems carries the label each item
+        /// takes as its suffix. userIdentification is not read.
         /// </summary>
         public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow,
             T_BH_UserIdentification userIdentification,
-            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Lt_IsActive,
-            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Data,
-            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Lt_IsActive,
-            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Data)
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel,
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_ForItems)
         {
-            ref_KeletControlBasicDetails_Lt_IsActive.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_IsActive";
-            ref_KeletControlBasicDetails_Lt_IsActive.S_PropertyNameInErrorMessages = "וותיקה בהסדר - קיים";
+            ref_KeletControlBasicDetails.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "VatikaBahesder";
+            ref_KeletControlBasicDetails.S_PropertyNameInErrorMessages = "וותיקה בהסדר";
+            ref_KeletControlBasicDetails_ForItems.S_PropertyNameInErrorMessages = "וותיקה בהסדר";
 
-            ref_KeletControlBasicDetails_Data.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "VatikaBahesder";
-            ref_KeletControlBasicDetails_Data.S_PropertyNameInErrorMessages = "וותיקה בהסדר";
-
-            ref_HierarchyOfProprtiesNamesUntillNow_Lt_IsActive.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails_Lt_IsActive);
-            ref_HierarchyOfProprtiesNamesUntillNow_Data.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails_Data);
+            ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
+            ref_HierarchyOfProprtiesNamesUntillNow.CopyFrom(hierarchyOfProprtiesNamesUntillNow);
         }
 
         public void CopyFrom(T_BH_PensiaVatikaBahesder source)

@@ -11,7 +11,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
       Null = 0,
       Lt_AllKizvaotHasTheSameKizvaOption = 1,
-      Lt_EachKizvaHasIndividualKizvaOption = 2
+      Lt_EachKizvaHasIndividualKizvaOption = 2,
+      P_Initial = 3,
+      Lt_1 = 4,
+      Fixed = 5,
+      UnDefine = 6,
+      Valid = 7,
+      KizvaOption = 8,
+      Lt_SKizvaUniqForAllPrograms = 9
     }
 
     #endregion

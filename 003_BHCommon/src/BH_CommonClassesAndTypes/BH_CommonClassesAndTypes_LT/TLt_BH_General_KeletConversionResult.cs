@@ -12,7 +12,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Null = 0,
         Lt_Nill = 1,
         Lt_Ok = 2,
-        Lt_NotOk = 3
+        Lt_NotOk = 3,
+        e_Conversion_IsSucceed = 4,
+        e_Conversion_Failed = 5,
+        e_Conversion_Succeed = 6
     }
 
     #endregion

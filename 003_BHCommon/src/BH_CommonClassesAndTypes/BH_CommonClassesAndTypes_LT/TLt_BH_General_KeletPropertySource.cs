@@ -11,7 +11,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         Lt_Internal = 1,
-        Lt_Mislaka = 2
+        Lt_Mislaka = 2,
+        e_ST_ExactNameEnd = 3
     }
 
     #endregion

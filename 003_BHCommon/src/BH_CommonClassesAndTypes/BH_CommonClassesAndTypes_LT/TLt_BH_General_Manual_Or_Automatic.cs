@@ -11,7 +11,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         Lt_Manual = 1,
-        Lt_Automatic = 2
+        Lt_Automatic = 2,
+        NotSet = 3,
+        L_BH_Auto = 4,
+        General_Automatic = 5,
+        Manual = 6,
+        UnDefined_0 = 7,
+        Automatic_2 = 8,
+        Manual_1 = 9
     }
 
     #endregion

@@ -11,7 +11,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         Lt_AsLateManak = 1,
-        Lt_AsHarata = 2
+        Lt_AsHarata = 2,
+        FullPeriodForPtorAsManak = 3,
+        Lt_HarataOneBlockEnough = 4
     }
 
     #endregion

@@ -220,7 +220,20 @@ Lt_KupaMerkazitLepizuiim_YelinLapidot = 184,
 /// <summary>
 /// Highest value is 185; the next new entry takes 186.
 /// </summary>
-Lt_KupaMerkazitLepizuiim_Meitav = 185
+Lt_KupaMerkazitLepizuiim_Meitav = 185,
+Lt_Insurance_Adif = 186,
+Lt_Insurance_Klasi = 187,
+e_Empty = 188,
+Lt_Undefined = 189,
+Lt_AllCompaniesSelected = 190,
+None = 191,
+v0_Undefined = 192,
+no = 193,
+Lt_Tzvira = 194,
+UnDefined = 195,
+Lt_None = 196,
+_Unknown = 197,
+KupaEmpty = 198
 }
 
     #endregion

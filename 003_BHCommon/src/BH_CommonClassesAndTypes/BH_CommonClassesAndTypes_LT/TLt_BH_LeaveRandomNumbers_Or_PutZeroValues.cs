@@ -12,7 +12,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         Lt_LeaveRandomNumbers = 1,
-        Lt_PutZeroValues = 2
+        Lt_PutZeroValues = 2,
+        BH_PutZeroValues = 3
     }
 
     #endregion

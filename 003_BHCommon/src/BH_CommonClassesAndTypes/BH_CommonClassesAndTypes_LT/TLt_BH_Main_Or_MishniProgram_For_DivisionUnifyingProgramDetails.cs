@@ -11,7 +11,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
       Null = 0,
       Lt_Main = 1,
-      Lt_Mishni = 2
+      Lt_Mishni = 2,
+      Lt_True = 3
     }
 
     #endregion

@@ -12,7 +12,10 @@ public enum TLt_BH_MasterFamilyOfKupatGemelInsurancePensia
 Null = 0,
 Lt_Insurance = 1,
 Lt_Pensia = 2,
-Lt_KupatGemel = 3
+Lt_KupatGemel = 3,
+LT_BH_MasterFamily_Pensia = 4,
+BH_MasterFamilyOfKupatGemelKerenHishtalamut = 5,
+ProgramHaTicun = 6
 }
 
     #endregion

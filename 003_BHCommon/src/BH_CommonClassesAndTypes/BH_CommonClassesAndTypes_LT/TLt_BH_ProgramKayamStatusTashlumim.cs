@@ -13,7 +13,13 @@ Null = 0,
 Lt_Meshulemet = 1,
 Lt_Mesuleket = 2,
 Lt_HafkadaHadPeamit = 3,
-Lt_TomTkufa = 4
+Lt_TomTkufa = 4,
+Lt_Silek = 5,
+Lt_HafkadaPaveta = 6,
+Lt_Paid = 7,
+Lt_MafsikimNow_WasntCurrentSave = 8,
+Paid = 9,
+Lt_Paid_3 = 10
 }
 
     #endregion

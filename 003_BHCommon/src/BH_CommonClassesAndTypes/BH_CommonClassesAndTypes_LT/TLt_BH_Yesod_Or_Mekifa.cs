@@ -15,7 +15,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         /// <summary>
         /// By its name this value is meant only for clearing-house input, not for ordinary choices.
         /// </summary>
-        Lt_Klalit_UsedOnlyForMislakaKelet = 3
+        Lt_Klalit_UsedOnlyForMislakaKelet = 3,
+        UnDefined = 4,
+        Yesod = 5,
+        _KerenYesod = 6
     }
 
     #endregion

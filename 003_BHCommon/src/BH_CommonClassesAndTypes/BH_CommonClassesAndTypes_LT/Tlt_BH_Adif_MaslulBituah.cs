@@ -14,7 +14,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_ShumBituahMuvtah = 2,
         Lt_MultiplicationOfSalary = 3,
         Lt_HakzaahLehisahon = 4,
-        Lt_NetSave = 5
+        Lt_NetSave = 5,
+        PremiaTashlumim = 6,
+        TshuotMisdpekLeVisod = 7
     }
 
     #endregion

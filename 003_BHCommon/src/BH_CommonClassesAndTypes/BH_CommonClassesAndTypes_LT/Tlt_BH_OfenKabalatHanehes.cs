@@ -9,6 +9,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
          BrachaPrivatit,
          KoacUsduty,
          KoacBeYachid,
+         Lt_Kniah = 4,
+         Lt_Yerusha = 5,
+         Lt_Matana = 6
   
         
     }

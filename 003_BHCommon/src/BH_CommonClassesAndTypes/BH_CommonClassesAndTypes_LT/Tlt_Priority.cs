@@ -19,5 +19,21 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         /// though it carries no priority of its own.
         /// </summary>
         aLt_NoPriority_But_PatOfMaximizeTarget_Or_IncreaseAfterPartialSolution,
+        UnInitialized,
+        E_BH_Non,
+        Important,
+        Lt_TemchysOtherObligations,
+        AddTazrim,
+        NoAction,
+        Undefined,
+        Lt_7,
+        Lt_None,
+        Medium,
+        Lt_0,
+        Lt_Highest,
+        Tashlum_Ondox_Ex_Now,
+        Tashlum_Ondox_Ex_Now_And_El_Ex_Anona,
+        E,
+        Lt_Priority_0_No_Defined
     }
 }

@@ -21,7 +21,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         /// <summary>
         /// רצף קיצבה ורצף פיצויים ללא קיצבה
         /// </summary>
-        Lt_RezefKizva_And_RezefPizuiimWithoutRezefKizva
+        Lt_RezefKizva_And_RezefPizuiimWithoutRezefKizva,
+        Lt_IsProgram_RezefKizva,
+        InKizvaInstitZikyon_NoNikayon,
+        InKizvaInstitZikyon_WithNikayon,
+        LoKizvaAvoidaButRezefHon,
+        ProgramOfRezefKizva,
+        ProgramOfRezefPizuiimUnderAvoda,
+        Lt_IsBottomRezef,
+        Lt_IsRezefPizuiimWithoutRezefKizva
 
     }
 }

@@ -18,6 +18,16 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         /// סוף תקופה
 
         /// </summary>
-        Lt_EndPeriod
+        Lt_EndPeriod,
+        Lt_BeforeNextMonthTimeStamp,
+        TimeStampTimingE_ENDofPeriod,
+        DisconintousAndBeginning,
+        Nominal,
+        Lt_EndOfTerm,
+        Bt_EndOfPeriod,
+        Lt_Beginning,
+        Start,
+        Shuntuiot_Tifulim_Or_Anuit_Or_ManaiSigirut_SofHachodeshLifnei_BashuraNiutralit,
+        UpToThisDate
     }
 }

@@ -28,6 +28,11 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
         /// </summary>
         public const int L_BH_Lt_Company_ForProgramFrom_T_BH_ListOfOne_KupaCompany_And_MezahehCompany_GeneralProgram_InputValue = 99999999;
         public const string S_L_BH_Lt_Company_ForProgramFrom_T_BH_ListOfOne_KupaCompany_And_MezahehCompany_GeneralProgram = "גוף מוסדי כללי. הזנת פרטים ידנית";
+        /// <summary>
+        /// Error category 3, the general input errors category, for errors that do not block the
+        /// calculation.
+        /// </summary>
+        public const int L_ErrorType_3_NotDesblockingError = 3;
 
 
         #region "Vector adresses for output"

@@ -666,9 +666,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
             // that every program below writes into.
             ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            // Here activity is compared with TLt_BH_Bool.Lt_True, whereas the policy-number
+            // Here activity is compared with Tlt_BH_Bool.Lt_True, whereas the policy-number
             // searches compare Lt_IsActive with 1.
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 // The original index before sorting is passed so that messages refer to the
@@ -706,7 +706,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data.Count - 1); Li_ProgramNo++)
@@ -740,7 +740,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data.Count - 1); Li_ProgramNo++)
@@ -774,7 +774,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data.Count - 1); Li_ProgramNo++)
@@ -808,7 +808,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data.Count - 1); Li_ProgramNo++)
@@ -845,7 +845,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data.Count - 1); Li_ProgramNo++)
@@ -882,7 +882,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data.Count - 1); Li_ProgramNo++)
@@ -920,7 +920,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data.Count - 1); Li_ProgramNo++)
@@ -956,7 +956,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
 
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data.Count - 1); Li_ProgramNo++)
@@ -992,7 +992,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data.Count - 1); Li_ProgramNo++)
                 {
@@ -1027,7 +1027,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
 
             ref_bH_CommonUnits_Insurance_3_InsuranceUL.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Insurance_3_UserIdentification, Laux_Shared_ListOfMustBeFilodProperties, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, Laux_Shared_ProgramName, Laux_Shared_ProgramOriginallyIndex);
 
-            if (ref_bH_CommonUnits_Insurance_3_InsuranceUL.Lt_IsActive == TLt_BH_Bool.Lt_True)
+            if (ref_bH_CommonUnits_Insurance_3_InsuranceUL.Lt_IsActive == Tlt_BH_Bool.Lt_True)
             {
                 for (int Li_ProgramNo = 0; Li_ProgramNo <= (ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data.Count - 1); Li_ProgramNo++)
                 {

@@ -62,7 +62,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
         ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByFamilies.Footer.AddOne().S_Value =
             "בנוסף למתואר בגרף, קיימת פנסיה תקציבית בסך " +
             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_ProgramKayam_2_Total_Zvirot_NumDb_AdditionalPensiaZvura,
-             0, T_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "ש'ח.";
+             0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "ש'ח.";
       }
 
       int I_Index_Program = 0;
@@ -86,7 +86,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
         ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByFamilies.S_TavlaHeader = 
           "צבירת נכסים פנסיוניים כוללת בסך " +
           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_ProgramKayam_2_Total,
-                 0, T_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
+                 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
         //Display all the rest
         for (I_Index_Program = 0; I_Index_Program <= BH_ListOfOne_ProgramKayanSourceFor_ZvirotDisributionByFamilies.Count - 1; I_Index_Program = I_Index_Program + 1)
@@ -133,7 +133,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
         ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByTypes.Footer.AddOne().S_Value = 
             "בנוסף למתואר בגרף, קיימת פנסיה תקציבית בסך " +
             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_ProgramKayam_2_Total.Zvirot.NumDb_AdditionalPensiaZvura,
-             0, T_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "ש'ח.";
+             0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "ש'ח.";
       }
 
       // With a zero or negative total, no header and no sectors are set. Only the footer for the
@@ -144,7 +144,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
         ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByTypes.S_TavlaHeader =
           "צבירת נכסים פנסיוניים כוללת בסך " +
           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_ProgramKayam_2_Total.Zvirot.NumDb_Total, 0,
-                    T_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
+                    Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
 
         //kupot pizuim
@@ -232,7 +232,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 
         //Table header
         ref_bH_CommonUnits_ProgramKayam_2_NezilutZvirotPizuiimByTypes.S_TavlaHeader = "סך צבירות פיצויים " +
-          BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(BH_CommonUnits_ProgramKayam_2_TotalPizuimComponenet, 0, T_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
+          BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(BH_CommonUnits_ProgramKayam_2_TotalPizuimComponenet, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
         //Calcualte pizuimNezilim
         double BH_CommonUnits_ProgramKayam_2_PizuimNezilim = BH_CommonUnits_ProgramKayam_2_TotalPizuimComponenet -
@@ -307,7 +307,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 
       //Data header
       ref_bH_CommonUnits_ProgramKayam_2_PensioniAssetAllocation.S_TavlaHeader = "צבירת נכסים פנסיוניים כוללת בסך " +
-           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_ProgramKayam_2_Total, 0, T_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
+           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_ProgramKayam_2_Total, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
 
 

@@ -1,6 +1,3 @@
-using BH_Controls;
-using BH_ControlsCommonControls;
-using BH_ControlsCommonControls.Containers;
 using BH_WiseRet;
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
 {
@@ -35,10 +32,10 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
 			this.flowLayoutPanel_AddDeleteLinks = new System.Windows.Forms.FlowLayoutPanel();
 			this.linkLabel6 = new System.Windows.Forms.LinkLabel();
 			this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
-			this.bH_VerticalGroup4 = new BH_Controls.BH_VerticalGroup();
-			this.bH_VerticalGroup3 = new BH_Controls.BH_VerticalGroup();
-			this.bH_VerticalGroup1 = new BH_Controls.BH_VerticalGroup();
-			this.bH_VerticalGroup2 = new BH_Controls.BH_VerticalGroup();
+			this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+			this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+			this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.label7 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.label_Tedirut = new System.Windows.Forms.Label();

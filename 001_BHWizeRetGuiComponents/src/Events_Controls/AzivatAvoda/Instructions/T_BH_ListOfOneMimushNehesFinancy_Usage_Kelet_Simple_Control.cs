@@ -1,16 +1,6 @@
 using System.Windows.Forms;
-using BH_Controls;
 using BH_WiseRet;
-using BH_CalculatorsAndTests;
-using BH_Controls.Common;
-using BH_ControlsCommonControls;
-using BH_ControlsCommonControls.Settings;
-using BH_CommonWizeRet.Properties;
-using BH_WiseRet.BH_WiseRetCalculators.BH_WiseRetCalculators_01;
-using BH_WiseRet.BH_WiseRetCalculators.BH_WiseRetCalculators_07;
-using BH_CommonUtils.BhFloat;
 using System;
-using BH_WiseRet.BH_WiseRetHandlers.BH_WiseRetHandlers_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions {

@@ -30,12 +30,12 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
         /// </summary>
         private void InitializeComponent()
         {
-			this.NumDb_Amount = new BH_ControlsLibrary.BH_NumEdit();
-			this.bH_VerticalGroup4 = new BH_ControlsLibrary.BH_VerticalGroup();
-			this.S_DedicationExplain = new BH_ControlsLibrary.BH_TextBox();
-			this.NumDt_Date = new BH_ControlsLibrary.BH_DateTimePicker();
-			this.NumInt_AnonaTkufotTashlum = new BH_ControlsLibrary.BH_NumEdit();
-			this.Lt_Tadirut = new BH_ControlsLibrary.BH_ComboBox();
+			this.NumDb_Amount = new BH_WizeRet_Gui.Components.BH_NumEdit();
+			this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+			this.S_DedicationExplain = new BH_WizeRet_Gui.Components.BH_TextBox();
+			this.NumDt_Date = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
+			this.NumInt_AnonaTkufotTashlum = new BH_WizeRet_Gui.Components.BH_NumEdit();
+			this.Lt_Tadirut = new BH_WizeRet_Gui.Components.BH_ComboBox();
 			this.bH_VerticalGroup4.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -117,11 +117,11 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
 
 		#endregion
 
-		private BH_ControlsLibrary.BH_NumEdit NumDb_Amount;
-		private BH_ControlsLibrary.BH_VerticalGroup bH_VerticalGroup4;
-		private BH_ControlsLibrary.BH_TextBox S_DedicationExplain;
-		private BH_ControlsLibrary.BH_DateTimePicker NumDt_Date;
-		private BH_ControlsLibrary.BH_NumEdit NumInt_AnonaTkufotTashlum;
-		private BH_ControlsLibrary.BH_ComboBox Lt_Tadirut;
+		private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_Amount;
+		private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup4;
+		private BH_WizeRet_Gui.Components.BH_TextBox S_DedicationExplain;
+		private BH_WizeRet_Gui.Components.BH_DateTimePicker NumDt_Date;
+		private BH_WizeRet_Gui.Components.BH_NumEdit NumInt_AnonaTkufotTashlum;
+		private BH_WizeRet_Gui.Components.BH_ComboBox Lt_Tadirut;
     }
 }

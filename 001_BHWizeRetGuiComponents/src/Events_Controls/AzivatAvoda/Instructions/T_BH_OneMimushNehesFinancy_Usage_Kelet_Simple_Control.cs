@@ -1,6 +1,4 @@
 using System;
-using BH_CommonWinForms;
-using BH_ControlsLibrary;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BH_Common.Components;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;

@@ -1,4 +1,3 @@
-using BH_Controls;
 using BH_WiseRet;
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
 {
@@ -27,10 +26,10 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-			this.bH_VerticalGroup1 = new BH_Controls.BH_VerticalGroup();
+			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.S_SourceDetails_ReadOnly = new System.Windows.Forms.Label();
 			this.label22 = new System.Windows.Forms.Label();
-			this.NumDb_CashAmount = new BH_Controls.BH_NumEdit();
+			this.NumDb_CashAmount = new BH_WizeRet_Gui.Components.BH_NumEdit();
 			this.bH_VerticalGroup1.SuspendLayout();
 			this.SuspendLayout();
 			// 

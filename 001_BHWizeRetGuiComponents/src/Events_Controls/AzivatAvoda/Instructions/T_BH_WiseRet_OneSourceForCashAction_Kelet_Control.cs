@@ -2,16 +2,7 @@ using System;
 using System.Windows.Forms;
 using BH_WiseRet;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_Controls;
-using BH_CalculatorsAndTests;
-using BH_WiseRet.BH_WiseRetHandlers.BH_WiseRetHandlers_07;
 using System.Drawing;
-using BH_WiseRet.BH_WiseRetHandlers;
-using BH_ControlsCommonControls;
-using BH_CommonWizeRet.Properties;
-using BH_WiseRet_Engine.Properties;
-using BH_WiseRet.BH_WiseRetCalculators.BH_WiseRetCalculators_01;
-using BH_WiseRet.BH_WiseRetHandlers.BH_WiseRetHandlers_10;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions {
     /// <summary>

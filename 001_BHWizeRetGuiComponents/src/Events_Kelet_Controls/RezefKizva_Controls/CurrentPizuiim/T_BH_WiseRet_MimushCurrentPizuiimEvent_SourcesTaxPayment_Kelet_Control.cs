@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using BH_WizeRet_Gui.Components.Financial_Controls.Kikar_Controls;
-using BH_WizeRet_Gui.FormsControllers;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 

@@ -27,10 +27,10 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls.Cu
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.S_SourceDetails_ReadOnly = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
-            this.NumDb_TaxToPayAmount = new BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_NumEdit();
+            this.NumDb_TaxToPayAmount = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -95,9 +95,9 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls.Cu
 
         #endregion
 
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.Label S_SourceDetails_ReadOnly;
-        private BH_Common.BH_CommonGUI.BH_CommonGUI_0.BH_NumEdit NumDb_TaxToPayAmount;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_TaxToPayAmount;
         private System.Windows.Forms.Label label22;
 
     }

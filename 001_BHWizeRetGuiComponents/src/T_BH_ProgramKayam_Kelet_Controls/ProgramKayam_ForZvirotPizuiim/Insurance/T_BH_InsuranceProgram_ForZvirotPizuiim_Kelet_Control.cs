@@ -3,16 +3,10 @@ using System.Windows.Forms;
 using System.Linq.Expressions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
-using BH_WizeRet_Gui.Components.BH_EmbeddedDoc;
-using BH_WizeRet_Engine.Data;
-using BH_WizeRet_Engine.Calcs;
-using BH_WizeRet_Engine.Base;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Logging;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common;
-using BH_Calculators.Advanced;
 using BH_Calculators;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.Insurance

@@ -28,7 +28,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
         /// </summary>
         private void InitializeComponent()
         {
-            this.t_BH_ListOfOneProgram_ForZvirotPizuiim_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.Insurance.T_BH_ListOfOneProgram_ForZvirotPizuiim_Kelet_Control();
+            this.t_BH_ListOfOneProgram_ForZvirotPizuiim_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.T_BH_ListOfOneProgram_ForZvirotPizuiim_Kelet_Control();
             this.SuspendLayout();
             // 
             // t_BH_ListOfOneProgram_ForZvirotPizuiim_Kelet_Control1

@@ -25,15 +25,15 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {
-			this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+			this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
 			this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
 			this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
 			this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
 			this.panel2 = new System.Windows.Forms.Panel();
-			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
 			this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
-			this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.Base.BH_VerticalGroup();
+			this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.linkLabel_ShowAll = new System.Windows.Forms.LinkLabel();
 			this.linkLabel_ShowFiltered = new System.Windows.Forms.LinkLabel();
 			this.panel1 = new System.Windows.Forms.Panel();
@@ -219,7 +219,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
 		#endregion
 
-		private BH_WizeRet_Gui.Components.Base.BH_CheckBox Lt_IsActive;
+		private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
 		private System.Windows.Forms.LinkLabel linkLabelAdd;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
 		private System.Windows.Forms.LinkLabel linkLabelDelete;
@@ -228,8 +228,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		private System.Windows.Forms.LinkLabel linkLabelDeleteAll;
 		private System.Windows.Forms.Panel panel1;
 		private Components.Base.BH_TabControlList bH_TabControlList1;
-		private Components.Base.BH_VerticalGroup bH_VerticalGroup1;
-		private Components.Base.BH_VerticalGroup bH_VerticalGroup2;
+		private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
+		private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
 		private System.Windows.Forms.LinkLabel linkLabel_ShowAll;
 		private System.Windows.Forms.LinkLabel linkLabel_ShowFiltered;
 	}

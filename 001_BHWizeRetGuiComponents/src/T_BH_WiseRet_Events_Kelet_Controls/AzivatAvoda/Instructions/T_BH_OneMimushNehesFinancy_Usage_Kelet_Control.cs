@@ -1,9 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
-using BH_WizeRet_Engine.BH_EngDataFunctions;
-using BH_WizeRet_Engine.Internals;
 using BH_WizeRet_Gui.Components;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Pensions;
 using System.Windows.Forms;
 using BH_Common;
 

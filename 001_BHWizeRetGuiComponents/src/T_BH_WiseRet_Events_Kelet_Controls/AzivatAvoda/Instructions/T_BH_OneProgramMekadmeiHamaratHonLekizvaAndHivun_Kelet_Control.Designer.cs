@@ -29,24 +29,24 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet_Control));
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup7 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label35 = new System.Windows.Forms.Label();
-            this.S_GeneralDescription = new BH_WizeRet_Gui.BH_TextBox();
-            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.S_GeneralDescription = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.S_Company_ReadOnly = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_Company_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.BH_TextBox();
+            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.NumDb_MaxHivunPercentInProgram = new BH_WizeRet_Gui.BH_NumEdit();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDb_MaxHivunPercentInProgram = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions.T_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control();
             this.label10 = new System.Windows.Forms.Label();
             this.bH_VerticalGroup1.SuspendLayout();
@@ -301,25 +301,25 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
         #endregion
 
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup6;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup7;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup6;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup7;
         private System.Windows.Forms.Label label35;
-        private BH_WizeRet_Gui.BH_TextBox S_GeneralDescription;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_GeneralDescription;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
         private System.Windows.Forms.Label label1;
-        private BH_WizeRet_Gui.BH_TextBox S_KupatGemelInsurancePensia_Family_ReadOnly;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_KupatGemelInsurancePensia_Family_ReadOnly;
         private System.Windows.Forms.Label label2;
-        private BH_WizeRet_Gui.BH_TextBox S_Company_ReadOnly;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_Company_ReadOnly;
         private System.Windows.Forms.Label label3;
-        private BH_WizeRet_Gui.BH_TextBox S_MisparPolisaOrHeshbon_ReadOnly;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_MisparPolisaOrHeshbon_ReadOnly;
         private System.Windows.Forms.GroupBox groupBox5;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
         private Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions.T_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control t_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control1;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.GroupBox groupBox2;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup3;
-        private BH_WizeRet_Gui.BH_NumEdit NumDb_MaxHivunPercentInProgram;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_MaxHivunPercentInProgram;
     }
 }

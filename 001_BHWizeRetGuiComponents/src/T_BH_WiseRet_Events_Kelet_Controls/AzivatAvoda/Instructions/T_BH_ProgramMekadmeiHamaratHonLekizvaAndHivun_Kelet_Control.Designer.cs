@@ -8,9 +8,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 
     using BH_WizeRet_Gui.Components.Base;
-    using BH_WizeRet_Gui.Components.Base.BindTAWeb;
-    using BH_WizeRet_Gui.Components.Base.Utils;
-    using BH_WizeRet_Gui.TAWeb;
 
     using BH_Common.BH_CommonClassesAndTypes;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
@@ -45,7 +42,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.panel2 = new System.Windows.Forms.Panel();
             this.bH_VerticalGroup1 = new BH_VerticalGroup();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.flowLayoutPanel2.SuspendLayout();
             this.panel2.SuspendLayout();
             this.bH_VerticalGroup1.SuspendLayout();

@@ -4,8 +4,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
     using System.Windows.Forms;
 
     using BH_WizeRet_Gui.Components.Base;
-    using BH_WizeRet_Gui.Components.Base.BindTAWeb;
-    using BH_WizeRet_Gui.Components.Base.Utils;
 
     using BH_Common.BH_CommonClassesAndTypes;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;

@@ -1,11 +1,9 @@
 using System.Linq;
 using System.Windows.Forms;
 
-using BH_ControlBase;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls
 {
-    using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_AzatAvoda;
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 	using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 

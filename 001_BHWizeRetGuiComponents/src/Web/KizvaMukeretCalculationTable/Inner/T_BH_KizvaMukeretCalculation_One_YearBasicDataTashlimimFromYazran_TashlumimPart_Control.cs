@@ -1,13 +1,6 @@
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using BH.ST.Common.Shared;
 using DevExpress.XtraEditors;
-using BH.ST.OmegaAdapter.CommonClassesAndTypes;
-using BH_WizeRet_Calculators.Accounting;
-using BH_WizeRet_Common.Gui;
-using BH_WizeRet_Gui.Components.Shared.Enum;
-using BH_WizeRet_Gui.WorkForms.AbstractClasses;
-using BH_WizeRet_BusinessLogic.JournalKeeping;
 
 
 namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
-using BH_WizeRet_Gui.Components.ControlsClasses;
 
 namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner
 {

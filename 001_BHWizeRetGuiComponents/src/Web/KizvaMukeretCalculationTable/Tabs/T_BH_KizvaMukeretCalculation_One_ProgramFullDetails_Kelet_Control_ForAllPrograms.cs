@@ -5,8 +5,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_WizeRet_Gui.Components.ControlsClasses;
-using BH_WizeRet_Gui.Components.Shared;
 using BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner;
 
 namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Tabs

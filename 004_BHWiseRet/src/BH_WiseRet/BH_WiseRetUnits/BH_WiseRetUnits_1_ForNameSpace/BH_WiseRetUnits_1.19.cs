@@ -299,7 +299,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace {
 
         }
         //*****************************************
-        public static DateTime F_BH_WiseRet_Get_1stKizvaMezakaShotefet_StartDate_From_T_BH_WiseRet_ListOfOneDateKizva9aShotefetForTaxCalculation_Kelet(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9aShotefetForTaxCalculation_Kelet bH_WiseRetUnits_1_ListOfOneDateKizva9aShotefetForTaxCalculation)
+        public static DateTime F_BH_WiseRet_Get_1stKizvaMezakaShotefet_StartDate_From_T_BH_WiseRet_ListOfOneDateKizva9aShotefetForTaxCalculation_Kelet(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9aShotefetForTaxCalculation_Kelet bH_WiseRetUnits_1_ListOfOneDateKizva9aShotefetForTaxCalculation)
         {
             // Starting from the maximum date makes the oldest-date call below return the entry's
             // own date.

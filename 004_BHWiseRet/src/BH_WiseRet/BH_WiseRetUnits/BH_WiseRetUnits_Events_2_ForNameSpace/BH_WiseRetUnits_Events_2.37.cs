@@ -18,7 +18,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_Calculate_AccordingToCentralDesicionRegardigAllMaasikim_PostCalculation_SetPositionOfBorerim_MeshihatKizva_TakeAsRequired(
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent bH_WiseRetUnits_Events_2_Global_Lt_MainMeshihatKizvaDef,
-            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva
             )
         {
             // The loop bound is Count - 1 with <=. An empty Data gives -1, so the body never runs
@@ -66,7 +66,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
         public static void P_BH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_Calculate_AccordingToCentralDesicionRegardigAllMaasikim_PostCalculation_SetPositionOfBorerim_Haratah_TakeAsRequired(
             bool bH_WiseRetUnits_Events_2_IncludeMaasikim,
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent bH_WiseRetUnits_Events_2_Global_Lt_MainHaratahDef,
-            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva
             )
         {
             for (int iMaasikIndex = 0; iMaasikIndex <= ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data.Count - 1; iMaasikIndex++)

@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEventForAzivatAvodaEvent_PrepareProgramMekadmeiHamaratHonLekizvaAndHivun
             (BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event BH_WiseRetUnits_Events_4_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva
-            ,BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event BH_WiseRetUnits_Events_4_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva
+            ,BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event BH_WiseRetUnits_Events_4_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva
             ,BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7.T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun  BH_WiseRetUnits_Events_4_AzivatAvodaEvent_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Data
             ,BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6.T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun ref_bH_WiseRetUnits_Events_4_MekadmeiHamaratHonLekizvaAndHivun_Of_KupaLoMeshalemtLikizva
             , BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7.T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun ref_bH_WiseRetUnits_Events_4_MekadmeiHamaratHonLekizvaAndHivun_Of_AllPrograms

@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             BH_CommonClassesAndTypes_LT.Tlt_BH_Sex BH_WiseRetUnits_FennoVex_WiseRet_4_Lt_MuamadSex,
             DateTime BH_WiseRetUnits_FennoVex_WiseRet_4_NumDt_MuamadBirth,
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10.T_BH_WiseRet_FennoVex_HonAndFinance BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance,
-            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PolicyOfUseingNadlan BH_WiseRetUnits_FennoVex_WiseRet_4_PolicyOfUseingNadlan,
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PolicyOfUseingNadlan BH_WiseRetUnits_FennoVex_WiseRet_4_PolicyOfUseingNadlan,
             BH_CommonClassesAndTypes_7.T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun BH_WiseRetUnits_FennoVex_WiseRet_4_MekadmeiHamaratHonLekizvaAndHivun_Of_AllPrograms,
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_ListOfOneNehes_For_CombinedHadPeamiAndKizva BH_WiseRetUnits_FennoVex_WiseRet_4_ListOfOneNehes_For_CombinedHadPeamiAndKizva_KizvaotPart,
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_ListOfOneNehes_For_CombinedHadPeamiAndKizva ref_BH_WiseRetUnits_FennoVex_WiseRet_4_ListOfOneNehes_For_CombinedHadPeamiAndKizva)

@@ -460,7 +460,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
         }
 
         public static void P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_Lt_GoInto_FennoVex_PriorToCalculation_Lt_FindBestStartKizvaTiming_Prepare_RezefKizva(
-            WizeRetTypes7.T_BH_WiseRet_FennoVex_RezefKizva_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva_Kelet,
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_FennoVex_RezefKizva_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva_Kelet,
             WizeRetTypes7.T_BH_WiseRet_FennoVex_RezefKizva ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva)
         {
             // Finding the best start timing prepares RezefKizva exactly as for the maximum kizva
@@ -576,7 +576,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
         }
 
         public static void P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_Lt_GoInto_FennoVex_PriorToCalculation_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizva_Prepare_RezefKizva(
-            WizeRetTypes7.T_BH_WiseRet_FennoVex_RezefKizva_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva_Kelet,
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_FennoVex_RezefKizva_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva_Kelet,
             WizeRetTypes7.T_BH_WiseRet_FennoVex_RezefKizva ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva)
         {
             // A redemption-or-kizva run prepares RezefKizva exactly as for the maximum kizva
@@ -660,7 +660,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
 
         public static void P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_Lt_GoInto_FennoVex_PriorToCalculation_Lt_MaximumHadPeami_Or_MaximumKizva_Prepare_RezefKizva(
             WizeRetLt.Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget bH_WiseRetUnits_FennoVex_WiseRet_7_Lt_Target,
-            WizeRetTypes7.T_BH_WiseRet_FennoVex_RezefKizva_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva_Kelet,
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_FennoVex_RezefKizva_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva_Kelet,
             WizeRetTypes7.T_BH_WiseRet_FennoVex_RezefKizva ref_bH_WiseRetUnits_FennoVex_WiseRet_7_RezefKizva)
         {
             FennoVexUnit6.P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_Lt_GoInto_FennoVex_PriorToCalculation_Lt_MaximumHadPeami_Or_MaximumKizva_Prepare_RezefKizva_Actual(
@@ -818,7 +818,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
             DateTime bH_WiseRetUnits_FennoVex_WiseRet_7_NumDt_MeshihahHadPeamitDate_MinDate,
             DateTime bH_WiseRetUnits_FennoVex_WiseRet_7_NumDt_StartKizvaDate_MinDate,
             WizeRetLt.Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget bH_WiseRetUnits_FennoVex_WiseRet_7_Lt_Target,
-            WizeRetTypes6.T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PolicyOfUseingNadlan bH_WiseRetUnits_FennoVex_WiseRet_7_PolicyOfUseingNadlan,
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PolicyOfUseingNadlan bH_WiseRetUnits_FennoVex_WiseRet_7_PolicyOfUseingNadlan,
             WizeRetTypes10.T_BH_WiseRet_FennoVex_HonAndFinance_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_7_HonAndFinance_Kelet,
             WizeRetTypes10.T_BH_WiseRet_FennoVex_HonAndFinance ref_bH_WiseRetUnits_FennoVex_WiseRet_7_HonAndFinance)
         {

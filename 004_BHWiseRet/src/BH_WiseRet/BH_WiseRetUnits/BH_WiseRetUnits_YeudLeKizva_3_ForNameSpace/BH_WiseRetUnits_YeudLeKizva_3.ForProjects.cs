@@ -67,7 +67,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_3_ForNameSpace
         /// retraction date and folds it into per-date groups, each holding its details and summed
         /// total, exempt and taxable amounts.
         /// </summary>
-        public static void P_BH_WiseRet_Put_HarataFromRezefKizva_MimushPrevoiuosPizuiimt_UnderRezefKizva_Into_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event bH_WiseRetUnits_YeudLeKizva_3_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva ref_bH_WiseRetUnits_YeudLeKizva_3_HarataFromRezefKizva)
+        public static void P_BH_WiseRet_Put_HarataFromRezefKizva_MimushPrevoiuosPizuiimt_UnderRezefKizva_Into_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event bH_WiseRetUnits_YeudLeKizva_3_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva ref_bH_WiseRetUnits_YeudLeKizva_3_HarataFromRezefKizva)
         {
             #region Parameters
 

@@ -76,7 +76,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
               //General
             bool bH_WiseRet_Event_AutoWorking_7_Activate_P_BH_WiseRet_UntilStopFlag
             , ref Int32 ref_bH_WiseRet_Event_AutoWorking_7_SourceIndexeCreatingHadPeamiDemmand
-            , BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Event_AutoWorking_7_UserDef_Kelet 
+            , BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Event_AutoWorking_7_UserDef_Kelet 
             //Input
             , T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain bH_WiseRet_Event_AutoWorking_7_AuxData
             , int sourceProgramToBeUsedIndex_InKelet

@@ -9,11 +9,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
     /// </summary>
     public class T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_Anona : T_OneBaseGenericClass
     {
-        private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateAnonaForTaxCalculation m_Data = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateAnonaForTaxCalculation();
+        private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateAnonaForTaxCalculation m_Data = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateAnonaForTaxCalculation();
         public Tlt_BH_Bool Lt_IsActive;
         public Tlt_BH_Bool AuxLt_IsTaxPayed;
 
-        public BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateAnonaForTaxCalculation Data
+        public BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateAnonaForTaxCalculation Data
         {
             get { return m_Data; }
         }

@@ -9,11 +9,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
     /// </summary>
     public class T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_Kizva9bShotefet : T_OneBaseGenericClass
     {
-        private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation m_Data = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation();
+        private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation m_Data = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation();
         public Tlt_BH_Bool Lt_IsActive;
         public Tlt_BH_Bool AuxLt_IsTaxPayed;
 
-        public BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation Data
+        public BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation Data
         {
             get { return m_Data; }
         }

@@ -7,11 +7,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
     /// </summary>
     public class T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_Kizva9bShotefet_Kelet : T_OneBaseGenericClass
     {
-        private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation_Kelet m_Data = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation_Kelet();
+        private BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation_Kelet m_Data = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation_Kelet();
         public int Lt_IsActive;
         public int AuxLt_IsTaxPayed;
 
-        public BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation_Kelet Data
+        public BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneDateKizva9bShotefetForTaxCalculation_Kelet Data
         {
             get { return m_Data; }
         }

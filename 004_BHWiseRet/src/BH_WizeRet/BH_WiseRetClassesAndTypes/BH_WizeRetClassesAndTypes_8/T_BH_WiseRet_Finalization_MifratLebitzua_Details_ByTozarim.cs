@@ -60,7 +60,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         /// order. Existing entries in ref_FullList are kept, so calling this twice adds the same
         /// details twice.
         /// </summary>
-        public void CreateFullList(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneFinalizationMifratLebitzuaDetail ref_FullList)
+        public void CreateFullList(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneFinalizationMifratLebitzuaDetail ref_FullList)
         {
             Pizuiim.AddDetailsToList(ref_FullList);
             Tagmulim.AddDetailsToList(ref_FullList);

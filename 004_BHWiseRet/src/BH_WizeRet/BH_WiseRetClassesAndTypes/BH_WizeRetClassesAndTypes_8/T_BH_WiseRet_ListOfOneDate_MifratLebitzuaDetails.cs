@@ -33,7 +33,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         /// Lets each entry append its own details to ref_List in list order. Nothing is removed
         /// from ref_List, and an empty list adds nothing.
         /// </summary>
-        public void AddDetailsToList(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_ListOfOneFinalizationMifratLebitzuaDetail ref_List)
+        public void AddDetailsToList(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOneFinalizationMifratLebitzuaDetail ref_List)
         {
             if (Count > 0)
             {

@@ -317,11 +317,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
 
         public String S_TavlaHeader;
 
-        private BH_WiseRetKeletPeletClassesAndTypes_4.T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails
+        private BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1.T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails
             m_LastManakimDetails =
-            new BH_WiseRetKeletPeletClassesAndTypes_4.T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails();
+            new BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1.T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails();
 
-        public BH_WiseRetKeletPeletClassesAndTypes_4.T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails
+        public BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1.T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails
             LastManakimDetails
         {
             get

@@ -102,8 +102,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             // list type changes, the cast throws InvalidCastException at run time, not at compile
             // time.
             Main.Reset();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_4.T_BH_WiseRet_T161A_OneNispah_Section2_2>)Nispah_Section2_2).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_4.T_BH_WiseRet_T161A_OneNispah_Section3>)Nispah_Section3).Clear();
+            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0.T_BH_WiseRet_T161A_OneNispah_Section2_2>)Nispah_Section2_2).Clear();
+            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0.T_BH_WiseRet_T161A_OneNispah_Section3>)Nispah_Section3).Clear();
             ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_1>)Nispah_Section4_1).Clear();
             ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_3>)Nispah_Section4_3).Clear();
             ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_4>)Nispah_Section4_4).Clear();

@@ -36,12 +36,12 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tagm
 
 		private void InitializeComponent()
 		{
-			this.bH_VerticalGroup1 = new BH_Common.BH_VerticalGroup();
+			this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.Lt_Show_MainProgramDetails = new System.Windows.Forms.GroupBox();
-			this.bH_VerticalGroup4 = new BH_Common.BH_VerticalGroup();
+			this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.t_BH_DivisionProgram_Instructions_Kelet_Control1 = new T_BH_DivisionProgram_Instructions_Kelet_Control();
 			this.Lt_Show_MishniProgramDetails = new System.Windows.Forms.GroupBox();
-			this.bH_VerticalGroup5 = new BH_Common.BH_VerticalGroup();
+			this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.button1 = new System.Windows.Forms.Button();
 			this.button2 = new System.Windows.Forms.Button();
 			this.bH_VerticalGroup1.SuspendLayout();

@@ -1,16 +1,13 @@
 using System.Linq;
 using System.Windows.Forms;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_WiseRetEngine;
-using BH_WiseRet_Gui.Misc;
 using System.Linq.Expressions;
-using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_3;
-using BH_WiseRet_Gui.Forms.T_BH_WiseRet_Events_Forms.AzivatAvoda;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.TagmulimKizva

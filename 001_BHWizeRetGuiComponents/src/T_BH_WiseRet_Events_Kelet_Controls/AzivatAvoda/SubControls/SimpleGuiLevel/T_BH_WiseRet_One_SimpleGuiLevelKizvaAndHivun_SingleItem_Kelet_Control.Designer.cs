@@ -1,5 +1,3 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Gui_3;
-using BH_GuiUtilities.Gui;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.SimpleGuiLevel
 {

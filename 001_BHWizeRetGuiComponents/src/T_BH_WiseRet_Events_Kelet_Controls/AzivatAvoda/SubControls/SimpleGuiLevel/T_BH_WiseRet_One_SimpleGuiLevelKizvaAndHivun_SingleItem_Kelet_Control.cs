@@ -2,11 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Binding_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using ListsValues;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Gui_3;
-using BH_GuiUtilities.Gui;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.SimpleGuiLevel
 {
@@ -27,7 +23,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitCombos()
         {
-            Lt_KizvaOption.DataSource = ListsValues.ListsValues.SingleManak_KizvaOption;
+            Lt_KizvaOption.DataSource = ListsValues.SingleManak_KizvaOption;
             BH_GuiLevelsUtils.ShowControl(groupBox_Hivun, BH_GuiLevels.Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluvFrom2012_SimpleGuiLevel_HivunKizva);
             BH_GuiLevelsUtils.ShowControl(groupBox_Markiv_Yehasi, BH_GuiLevels.Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluvFrom2012_SimpleGuiLevel_HivunKizva);
         }

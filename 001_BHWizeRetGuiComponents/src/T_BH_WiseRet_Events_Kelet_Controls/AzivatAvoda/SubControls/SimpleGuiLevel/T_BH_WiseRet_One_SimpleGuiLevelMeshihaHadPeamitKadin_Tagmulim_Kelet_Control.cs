@@ -5,15 +5,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.SimpleGuiLevel;
 using System.Web.UI;
-using BH_WizeRet.BH_Events_Kelet;
-using BH_WizeRet.BH_Events_Kelet.S2_EventBase;
-using BH_WiseRet.BH_General_Kelet;
-using BH_WiseRet.BH_WizeOldContext;
-using BH_WizeRet_Gui.DynamicGui.Frm;
-using BH_WizeRet_Gui.DynamicGui;
-using BH_Calculators.General;
 using BH_Common;
-using BH_WiseRet.BH_GuiBll.BL;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.SimpleGuiLevel
 {

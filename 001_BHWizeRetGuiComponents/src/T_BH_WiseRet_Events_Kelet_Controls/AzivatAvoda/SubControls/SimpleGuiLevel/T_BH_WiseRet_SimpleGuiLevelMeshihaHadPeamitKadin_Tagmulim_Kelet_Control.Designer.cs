@@ -33,7 +33,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
 			this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
 			this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
-			this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+			this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
 			this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
@@ -173,7 +173,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
 		private System.Windows.Forms.LinkLabel linkLabelDelete;
 		private System.Windows.Forms.LinkLabel linkLabelDeleteAll;
-		private Base.BH_CheckBox Lt_IsActive;
+		private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
 		private System.Windows.Forms.Panel panel1;
 		private Base.BH_TabControlList bH_TabControlList1;

@@ -1,12 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BH_WizeRet.BH_WizeRet_UI_Smart_Kits.Controls;
-using BH_WizeRet.BH_DB_UI_GuiLevelsUtils;
-using BH_WisRetNacut;
-using BH_WizeRet.BH_WiseRetEnums;
-using BH_Controls;
-using BH_WiseRetNacut;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.SimpleGuiLevel
@@ -46,33 +40,33 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup2 = new BH_WizeRet.BH_WizeRet_UI_Smart_Kits.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup3 = new BH_WizeRet.BH_WizeRet_UI_Smart_Kits.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.NumDb_MeshihaHadPeamitKadin_ReadOnly = new BH_Controls.BH_NumEdit();
+            this.NumDb_MeshihaHadPeamitKadin_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup4 = new BH_WizeRet.BH_WizeRet_UI_Smart_Kits.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.NumDb_KizvaMezakaMegulemet_ReadOnly = new BH_Controls.BH_NumEdit();
+            this.NumDb_KizvaMezakaMegulemet_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label2 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.NumDb_KizvaMukeretMegulemet_ReadOnly = new BH_Controls.BH_NumEdit();
-            this.NumDb_KizvaMezakaBefoal_ReadOnly = new BH_Controls.BH_NumEdit();
-            this.NumDb_KizvaMukeretBefoal_ReadOnly = new BH_Controls.BH_NumEdit();
+            this.NumDb_KizvaMukeretMegulemet_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_KizvaMezakaBefoal_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_KizvaMukeretBefoal_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label9 = new System.Windows.Forms.Label();
-            this.S_ZakautLeptor_KizvaMezaka_ReadOnly = new BH_Controls.BH_TextBox();
-            this.S_ZakautLeptor_KizvaMukeret_ReadOnly = new BH_Controls.BH_TextBox();
+            this.S_ZakautLeptor_KizvaMezaka_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.S_ZakautLeptor_KizvaMukeret_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.groupBox_hivunim = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup5 = new BH_WizeRet.BH_WizeRet_UI_Smart_Kits.Controls.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label3 = new System.Windows.Forms.Label();
-            this.NumDb_Hivun_SheloKadin_ReadOnly = new BH_Controls.BH_NumEdit();
+            this.NumDb_Hivun_SheloKadin_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label4 = new System.Windows.Forms.Label();
-            this.NumDb_Hivun_Kadin_Mukeret_ReadOnly = new BH_Controls.BH_NumEdit();
+            this.NumDb_Hivun_Kadin_Mukeret_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label5 = new System.Windows.Forms.Label();
-            this.NumDb_Hivun_Kadin_Mezaka_ReadOnly = new BH_Controls.BH_NumEdit();
+            this.NumDb_Hivun_Kadin_Mezaka_ReadOnly = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup2.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.bH_VerticalGroup3.SuspendLayout();

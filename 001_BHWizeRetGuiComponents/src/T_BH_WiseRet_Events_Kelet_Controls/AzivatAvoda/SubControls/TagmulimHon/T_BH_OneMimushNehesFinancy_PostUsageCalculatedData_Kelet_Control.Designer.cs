@@ -1,4 +1,3 @@
-using BH_WizeRet_Gui.BH_Forms_Common;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon
 {

@@ -1,6 +1,4 @@
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_WizeRet_Engine.BH_WizeRet_Engine_1.Guy_WizeRet_Engine;
-using BH_WizeRet_Gui.BH_Forms_Common;
 using System.Windows.Forms;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon

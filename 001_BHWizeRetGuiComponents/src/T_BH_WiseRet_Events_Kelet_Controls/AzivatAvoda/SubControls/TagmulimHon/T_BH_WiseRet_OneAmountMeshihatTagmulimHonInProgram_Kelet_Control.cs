@@ -1,6 +1,5 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using BH_WizeRet_Gui.Util;
 using BH_Calculators;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions;

@@ -726,12 +726,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
             if (_guiContext == GuiContext.Summary)
             {
-                Lt_HonMimushDate_PtorExistanceLimitation.DataSource = BH_WizeRet_Gui.ListsValues.UsingTagmulimHon_HonMimushDate_PtorExistanceLimitation;
+                Lt_HonMimushDate_PtorExistanceLimitation.DataSource = BH_WizeRet_Gui.Components.ListsValues.UsingTagmulimHon_HonMimushDate_PtorExistanceLimitation;
             }
 
             if (_guiContext == GuiContext.Details)
             {
-                Lt_HonMimushDate_PtorExistanceLimitation.DataSource = BH_WizeRet_Gui.ListsValues.UsingTagmulimHon_HonMimushDate_PtorExistanceLimitation;
+                Lt_HonMimushDate_PtorExistanceLimitation.DataSource = BH_WizeRet_Gui.Components.ListsValues.UsingTagmulimHon_HonMimushDate_PtorExistanceLimitation;
             }
 
             UpdateDetailsMode();

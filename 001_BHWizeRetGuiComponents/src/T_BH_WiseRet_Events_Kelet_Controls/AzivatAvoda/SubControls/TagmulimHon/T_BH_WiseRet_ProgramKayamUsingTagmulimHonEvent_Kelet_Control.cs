@@ -7,7 +7,6 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Common.Common_1;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon
 {

@@ -29,7 +29,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		private void InitializeComponent()
 		{
 			this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
-			this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+			this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
 			this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
 			this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
 			this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
@@ -153,7 +153,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		#endregion
 
 		private System.Windows.Forms.LinkLabel linkLabelDelete;
-		private Base.BH_CheckBox Lt_IsActive;
+		private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
 		private System.Windows.Forms.LinkLabel linkLabelAdd;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
 		private System.Windows.Forms.LinkLabel linkLabelDeleteAll;

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using BH_Controls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
-using BH_WizeRet_Gui.Support.Managers.ControlsManagers;
-using BH_WizeRet_Gui.Support.Managers.ControlsManagers.Controls_0;
-using T_BH_WiseRet_GUI_SupportClasses;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimKizva
 {

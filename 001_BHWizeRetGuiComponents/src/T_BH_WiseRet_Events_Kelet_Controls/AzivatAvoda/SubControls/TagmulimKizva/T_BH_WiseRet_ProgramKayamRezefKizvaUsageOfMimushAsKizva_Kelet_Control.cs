@@ -11,10 +11,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
     using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 
     using BH_WizeRet_Gui.Components.Base;
-    using BH_WizeRet_Gui.Components.Base.BindTAWeb;
-    using BH_WizeRet_Gui.Components.Base.Utils;
-    using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.T_BH_WiseRet_ProgramGeneralDetails_Kelet_Controls;
-    using BH_WizeRet_Gui.TAWeb;
 
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
@@ -162,7 +158,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();

@@ -1,8 +1,5 @@
-using BH_Calculators.BH_Common.BH_NumberConversions;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet_DataBaseModel.BH_WiseRetEntity_v5;
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Base_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax
 {

@@ -2,9 +2,6 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Controls;
-using BH_WizeRet_Gui.Tools;
-using DevXpress_UtilsAndCommand;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pikdonot {
   /// <summary>

@@ -3,16 +3,9 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
-using BH_Common.BH_QueryBuilder;
-using BH_Common.BH_QueryDefinitionAndBuilder_9;
-using BH_Common.BH_ResultsUtils;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pikdonot;
-using BH_WizeRet_Gui.Controls;
-using BH_WizeRet_Gui.DevExpressControllers;
-using BH_WizeRet_Gui.Tools;
 using DevExpress.XtraGrid.Views.Grid;
-using DevXpress_UtilsAndCommand;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Prisot
 {

@@ -28,11 +28,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitializeComponent()
         {
-            this.NumInt_Year = new BH_WizeRet_Gui.BH_NumEdit();
-            this.NumDb_AmountParus = new BH_WizeRet_Gui.BH_NumEdit();
-            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.BH_VerticalGroup();
-            this.NumDb_MikdamatMas = new BH_WizeRet_Gui.BH_NumEdit();
-            this.NumDb_TaxPercent = new BH_WizeRet_Gui.BH_NumEdit();
+            this.NumInt_Year = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_AmountParus = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.NumDb_MikdamatMas = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_TaxPercent = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -110,10 +110,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
         #endregion
 
-        private BH_WizeRet_Gui.BH_NumEdit NumInt_Year;
-        private BH_WizeRet_Gui.BH_NumEdit NumDb_AmountParus;
-        private BH_WizeRet_Gui.BH_VerticalGroup bH_VerticalGroup1;
-        private BH_WizeRet_Gui.BH_NumEdit NumDb_MikdamatMas;
-        private BH_WizeRet_Gui.BH_NumEdit NumDb_TaxPercent;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumInt_Year;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_AmountParus;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_MikdamatMas;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_TaxPercent;
     }
 }

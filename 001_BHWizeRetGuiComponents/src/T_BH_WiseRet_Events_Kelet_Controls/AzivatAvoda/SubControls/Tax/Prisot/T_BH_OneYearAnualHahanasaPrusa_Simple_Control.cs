@@ -2,19 +2,11 @@ using System.Windows.Forms;
 using System.Linq.Expressions;
 
 
-using BH_UtilitiesGeneral;
-using BH_UtilitiesWinForms;
 
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
-using BH_Common.BH_CommonClassesAndTypes_0;
 
-using BH_WizeRet_Engine;
-using BH_WizeRet_Engine.BH_TypeInfo;
-using BH_WizeRet_Engine.BH_Server;
 
-using BhWrDalFailSafe;
-using BH_WizeRet_Engine.BH_DalHelpers;
 using T_DataKelet = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneYearAnualHahanasaPrusa_Simple;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Prisot

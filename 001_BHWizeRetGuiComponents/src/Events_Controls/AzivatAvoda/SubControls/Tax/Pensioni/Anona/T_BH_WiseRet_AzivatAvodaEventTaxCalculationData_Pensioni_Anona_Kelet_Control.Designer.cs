@@ -35,7 +35,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.
             this.linkLabelDeleteAll = new System.Windows.Forms.LinkLabel();
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
@@ -171,7 +171,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.
         private System.Windows.Forms.LinkLabel linkLabelDeleteAll;
         private Components.Base.BH_TabControlList bH_TabControlList1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
-        private Components.Base.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
         private System.Windows.Forms.Panel panel1;
 
     }

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Anona;
-using BH_WizeRet_RecsExtension;
-using BH_WizeRet_UiInterface.GuiDataNotification;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 

@@ -1,4 +1,3 @@
-using BH_WizeRet_Gui.Components.D_Common_Controls.V2013_01;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Anona
 {

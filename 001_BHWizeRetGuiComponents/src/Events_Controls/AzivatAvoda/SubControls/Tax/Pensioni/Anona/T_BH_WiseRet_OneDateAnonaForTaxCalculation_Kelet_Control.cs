@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet_Gui.Components.D_Common_Controls.V2013_01;
 
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Anona

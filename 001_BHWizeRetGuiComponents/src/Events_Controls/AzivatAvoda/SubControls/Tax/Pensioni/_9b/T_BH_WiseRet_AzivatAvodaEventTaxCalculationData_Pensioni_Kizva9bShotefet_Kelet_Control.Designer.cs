@@ -33,7 +33,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.
             this.bH_TabControlList1 = new BH_WizeRet_Gui.Components.Base.BH_TabControlList();
             this.panel1 = new System.Windows.Forms.Panel();
             this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
-            this.Lt_IsActive = new BH_WizeRet_Gui.Components.Base.BH_CheckBox();
+            this.Lt_IsActive = new BH_WizeRet_Gui.Components.BH_CheckBox();
             this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
             this.linkLabelDelete = new System.Windows.Forms.LinkLabel();
             this.panel2 = new System.Windows.Forms.Panel();
@@ -170,7 +170,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.
         private BH_WizeRet_Gui.Components.Base.BH_TabControlList bH_TabControlList1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
-        private BH_WizeRet_Gui.Components.Base.BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.BH_CheckBox Lt_IsActive;
         private System.Windows.Forms.LinkLabel linkLabelAdd;
         private System.Windows.Forms.LinkLabel linkLabelDelete;
         private System.Windows.Forms.Panel panel2;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using BH_CommonPlugin;
-using BH_CalculationsEngine;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;

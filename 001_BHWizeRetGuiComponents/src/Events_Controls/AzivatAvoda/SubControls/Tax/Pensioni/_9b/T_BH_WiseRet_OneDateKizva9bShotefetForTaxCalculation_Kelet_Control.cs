@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using BH_WizeRet.Events_Controls.AzivatAvoda.SubControls.Tax.Pensioni;
-using BH_WizeRet.Events_Controls.NechasimSubControls.Tax.Pensioni._9B;
-using BH_WizeRet_Forms.Forms;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.Pensioni._9b
 {

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
-using BH_WizeRet.BH_WizeRetGuiObjects;
 
 using BH_WizeRet;
-using BH_WizeRet.BH_WizeRetEngine.Utils;
 
 namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tax.Pensioni._9b
 {

@@ -17,7 +17,6 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControl
 
     using BH_WizeRet_Gui.Components.Base;
 
-    using BH_Common.BH_CommonDictionary;
     using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 
     public class T_BH_WiseRet_TaxCalculationData_Pensioni_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet_Control : BH_ControlsBase

@@ -6,7 +6,7 @@ using BH_WizeRet_Gui.Components.Base;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata
 {
-    public class T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_Kelet_Control : BH_WizeRet_Gui.Components.Base.BH_ControlsBase
+    public class T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_Kelet_Control : BH_WizeRet_Gui.Components.BH_ControlsBase
     {
         #region Members
 
@@ -238,7 +238,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
                 // Tabs are rebuilt from the data count. Each tab's child control is bound later
                 // through TabInitializing, using the tab's DataIndex as the position in
                 // _data.Data.
-                bH_TabControlList1.PrepareEmptyTabs(typeof(BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control), _data.Data.Count);
+                bH_TabControlList1.PrepareEmptyTabs(typeof(BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control), _data.Data.Count);
 
                 for (int i = 0; i < _data.Data.Count; i++)
                 {
@@ -262,7 +262,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         }
         private void bH_TabControlList1_TabInitializing(object sender, BH_WizeRet_Gui.Components.Base.BH_TabControlList.TabControlListEventArgs e)
         {
-            BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control loBh = e.BhControl as BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control;
+            BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control loBh = e.BhControl as BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control;
 
             // e.DataIndex has to be a valid index into _data.Data when this runs. The tabs are
             // prepared from the same count, so the two agree as long as the list is not changed
@@ -272,7 +272,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         }
         private void bH_TabControlList1_TabUnInitializing(object sender, BH_WizeRet_Gui.Components.Base.BH_TabControlList.TabControlListEventArgs e)
         {
-            BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control loBh = e.BhControl as BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control;
+            BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control loBh = e.BhControl as BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata.T_BH_WiseRet_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Control;
 
             // Write the leaving child's edits back to its item before the tab is reused or
             // dropped, so they are not lost.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BH_WizeRet.BH_EventsAzivatAvoda;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;

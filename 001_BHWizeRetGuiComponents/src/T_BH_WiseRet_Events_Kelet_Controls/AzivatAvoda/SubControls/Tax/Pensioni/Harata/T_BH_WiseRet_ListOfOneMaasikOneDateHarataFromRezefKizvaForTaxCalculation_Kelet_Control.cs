@@ -1,7 +1,5 @@
 using BH_Common;
-using BH_WizeRet.BH_Persona;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
-using BH_WizeRet_Const;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Harata

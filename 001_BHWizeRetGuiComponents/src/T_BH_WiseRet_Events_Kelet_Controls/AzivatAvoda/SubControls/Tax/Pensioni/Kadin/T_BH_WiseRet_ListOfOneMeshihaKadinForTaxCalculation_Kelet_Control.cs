@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using BH_WizeRet;
-using BH_WizeRet_Calculators;
-using BH_WizeRet_Engine;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 

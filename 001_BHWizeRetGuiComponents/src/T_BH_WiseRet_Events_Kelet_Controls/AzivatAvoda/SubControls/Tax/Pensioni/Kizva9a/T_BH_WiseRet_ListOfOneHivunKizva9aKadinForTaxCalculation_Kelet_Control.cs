@@ -7,7 +7,6 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Base.LastTimeSettings;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Kizva9a
 {

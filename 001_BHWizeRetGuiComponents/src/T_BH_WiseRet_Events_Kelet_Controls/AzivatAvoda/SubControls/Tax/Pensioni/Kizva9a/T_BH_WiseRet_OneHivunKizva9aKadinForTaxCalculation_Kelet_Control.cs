@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using BH_UtillsCommon;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Kizva9a

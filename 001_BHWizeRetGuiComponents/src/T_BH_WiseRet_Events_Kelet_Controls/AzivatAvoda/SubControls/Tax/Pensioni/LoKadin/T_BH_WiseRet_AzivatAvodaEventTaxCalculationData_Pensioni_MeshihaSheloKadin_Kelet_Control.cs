@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using BH_WizeRet;
-using BH_WizeRet_Calculators;
-using BH_WizeRet_Engine;
-using BH_WizeRet.BH_WiseRetEngine;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;

@@ -5,14 +5,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 
-using BH_WizeRet_Gui.Components.T_BH_WiseRet_Z_Controls;
 
-using BH.Gui.Common.Controls;
-using BH.Gui.Common.Events;
-using BH.Common.Events;
-using BH.Common.Binding;
-using BH.Common.BhDateTime;
-using BH.Common.SQL;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.LoKadin

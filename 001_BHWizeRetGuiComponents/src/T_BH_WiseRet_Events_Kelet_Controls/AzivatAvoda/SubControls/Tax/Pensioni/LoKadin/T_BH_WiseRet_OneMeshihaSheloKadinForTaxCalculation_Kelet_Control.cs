@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Linq.Expressions;
 
-using BH.WizeRet.Common;
-using BH.WizeRet.Engine;
-using BH.WizeRet.Calculators;
 
 using BH_WiseRet;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;

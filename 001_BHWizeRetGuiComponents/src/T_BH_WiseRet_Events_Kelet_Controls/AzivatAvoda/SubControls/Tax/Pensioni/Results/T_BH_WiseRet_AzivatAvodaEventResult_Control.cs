@@ -1,13 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using BH_Calculators.BH_Calculators;
-using BH_Calculators.BH_Calculators_1_Period.BH_Calculators_1_Period_Powers;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
-using BH_WizeRet.BH_WiseRetClasses;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 using BH_WizeRet_Gui.Components.Base;
-using BH_WizeRet_Gui.Components.Events_Controls.RezefPizuiim_Controls;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 using System.Collections.Generic;
 

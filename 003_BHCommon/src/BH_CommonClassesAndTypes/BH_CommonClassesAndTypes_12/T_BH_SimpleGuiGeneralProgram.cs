@@ -1,0 +1,61 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_11;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12
+{
+    /// <summary>
+    /// The general programs of the simple screens in working form.
+    /// </summary>
+    public class T_BH_SimpleGuiGeneralProgram : T_OneBaseGenericClass
+    {
+        public Tlt_BH_Bool Lt_IsActive;
+
+        private T_BH_ListOfOneSimpleGuiGeneralProgram m_Data = new T_BH_ListOfOneSimpleGuiGeneralProgram();
+        public T_BH_ListOfOneSimpleGuiGeneralProgram Data { get { return m_Data; } }
+
+        public bool IsAnyProgram()
+        {
+            return Data.Count > 0;
+        }
+
+        public override void Reset()
+        {
+            Lt_IsActive = Tlt_BH_Bool.Lt_False;
+            Data.Clear();
+        }
+
+        /// <summary>
+        /// Labels this collection for the error wizard: ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel
+        /// gets the parent hierarchy with this collection's details appended, and
+        /// ref_HierarchyOfProprtiesNamesUntillNow a copy of the parent hierarchy, on which each item
+        /// builds its own path. ref_KeletControlBasicDetails_ForItems carries the label each item
+        /// takes as its suffix. userIdentification is not read.
+        /// </summary>
+        public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow,
+            T_BH_UserIdentification userIdentification,
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel,
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_ForItems)
+        {
+            ref_KeletControlBasicDetails.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "SimpleGuiGeneralProgram";
+            ref_KeletControlBasicDetails.S_PropertyNameInErrorMessages = "תוכניות כלליות";
+            ref_KeletControlBasicDetails_ForItems.S_PropertyNameInErrorMessages = "תוכניות כלליות";
+
+            ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
+            ref_HierarchyOfProprtiesNamesUntillNow.CopyFrom(hierarchyOfProprtiesNamesUntillNow);
+        }
+
+        public void CopyFrom(T_BH_SimpleGuiGeneralProgram source)
+        {
+            Reset();
+            Lt_IsActive = source.Lt_IsActive;
+            Data.CopyFrom(source.Data);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_SetUp_0_ForNameSpace;
+
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
+{
+    /// <summary>
+    /// All the KupatKemelLehashkaah items of the input form, with the flag that says whether they are used.
+    /// </summary>
+    public class T_BH_KupatKemelLehashkaah_Kelet : T_OneBaseGenericClass
+    {
+        public int Lt_IsActive;
+
+        private T_BH_ListOfOneKupatKemelLehashkaah_Kelet m_Data = new T_BH_ListOfOneKupatKemelLehashkaah_Kelet();
+        public T_BH_ListOfOneKupatKemelLehashkaah_Kelet Data { get { return m_Data; } }
+
+        public void Reset_Aux_DoNotMakeValidationOf()
+        {
+            Data.Reset_Aux_DoNotMakeValidationOf();
+        }
+
+        /// <summary>
+        /// Item i takes the interest of source item i; both lists hold the same items in the same
+        /// order.
+        /// </summary>
+        public void PutInterestFromSource(T_BH_KupatKemelLehashkaah_Interest_Kelet source)
+        {
+            for (int i = 0; i <= Data.Count - 1 && i <= source.Data.Count - 1; i++)
+                Data[i].PutInterestFromSource(source.Data[i]);
+        }
+
+        /// <summary>
+        /// Rebuilds ref_Destination with one interest item for each item.
+        /// </summary>
+        public void PutInterestIntoDestination(T_BH_KupatKemelLehashkaah_Interest_Kelet ref_Destination)
+        {
+            ref_Destination.Data.Clear();
+            for (int i = 0; i <= Data.Count - 1; i++)
+                Data[i].PutInterestIntoDestination(ref_Destination.Data.AddOne());
+        }
+
+        public void ResetAmount()
+        {
+            for (int i = 0; i <= Data.Count - 1; i++)
+                Data[i].ResetAmount();
+        }
+
+        /// <summary>
+        /// Starts from Reset and adds numberOf default funds, numbered from the provident fund codes.
+        /// </summary>
+        public void SetManufacturerDefault(DateTime baseDate, int numberOf)
+        {
+            Reset();
+            for (int i = 0; i <= numberOf - 1; i++)
+                Data.AddOne().SetManufacturerDefault(i, BH_CommonConst_SetUp_0.L_BH_KupatGemelCodeMasterCode + BH_CommonConst_SetUp_0.L_BH_KupatGemelCode_KupatKemelLehashkaah, baseDate, 100000);
+            if (Data.Count > 0)
+                Lt_IsActive = 1;
+        }
+
+        public void CopyFrom(bool copyOnlyItemsWithValue, T_BH_KupatKemelLehashkaah_Kelet source)
+        {
+            Reset();
+            Lt_IsActive = source.Lt_IsActive;
+            Data.CopyFrom(copyOnlyItemsWithValue, source.Data);
+        }
+
+        public override void Reset()
+        {
+            Lt_IsActive = 0;
+            Data.Clear();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+{
+    #region Enum Tlt_BH_CategoryIdentification
+
+    public enum Tlt_BH_CategoryIdentification
+    {
+        Null = 0,
+        CategoryIdentification_3 = 1
+    }
+
+    #endregion
+}

@@ -1,0 +1,18 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+{
+    #region Enum Tlt_BH_General_Central_Or_Specific
+
+    public enum Tlt_BH_General_Central_Or_Specific
+    {
+        Null = 0,
+        Lt_CentralDesicion = 1,
+        Lt_SpecificDesicion = 2,
+        Central_Desicion = 3,
+        _1_Central = 4,
+        Lt_Specific_2 = 5,
+        Lt_Central = 6,
+        Lt_Specific = 7
+    }
+
+    #endregion
+}

@@ -1,0 +1,44 @@
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+{
+    #region Enum Tlt_BH_NishomStatusMas
+
+    public enum Tlt_BH_NishomStatusMas
+    {
+        Null = 0,
+        Lt_Sahir = 1,
+        Lt_Azmai = 2,
+        Lt_Muvtal = 3,
+        Lt_LoOved = 4,
+        NoIncomeMaasik = 5,
+        Frozen = 6,
+        Maasik = 7,
+        Fatherless = 8,
+        _1_NishomStatusMas_TerminteredMaasik = 9,
+        L_BH_NishomMeshalem = 10,
+        Lt_NishomStatusMas_D = 11,
+        Muvtal = 12,
+        LoOved = 13,
+        AvodSachForChishuv = 14,
+        AvodZamanSachLoIdua = 15,
+        RetTaha = 16,
+        tv_K = 17,
+        tv_T = 18,
+        tv_B = 19,
+        Sahir = 20,
+        FualIsController = 21,
+        NotYesh = 22,
+        haNishom = 23,
+        azavAvoda = 24,
+        TashlumMelet = 25,
+        StudentStatus = 26,
+        Lt_Employee = 27,
+        Lt_MeselaYehidi = 28,
+        Active = 29,
+        Lt_Sofi = 30,
+        Lt_Maasik = 31,
+        Lt_NishomFound_KaspomatFound_MaasikFound = 32,
+        Lt_ProgramForKizvaMukedemet = 33
+    }
+
+    #endregion
+}
