@@ -80,12 +80,6 @@ namespace BH_WizeRet_Gui
             public string LastAddedToken;
         }
 
-        private class WorkerParams
-        {
-            public MainCallerModule.T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SetOfSubOption_Context guiContext2;
-            public MainCallerModule.T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context guiContext1;
-        }
-
         public enum RootType
         {
             Kelet = 0,

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BH_WizeRet_Gui.Components;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Utils;
-using Microsoft.Win32;
 
 namespace BH_WizeRet_Gui
 {

@@ -18,11 +18,6 @@ namespace BH_WizeRet_Gui.Components.T161D
 {
     public  partial class T_BH_WiseRet_T161D_WiseRet_EventType_Kelet_Control : BH_WebControl_Base
     {
-        public
-            enum GuiMode { Null, T161D, WebPrisha }
-
-        private System.ComponentModel.IContainer components = null;
-        
         /// <summary>
         /// This stays Null until LinkData is called. LinkData throws if it is still Null.
         /// </summary>

@@ -35,7 +35,7 @@ namespace BH_WizeRet_Gui.Components.T161D
             this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
-            this.T_BH_Name_Kelet_Control1 = new BH_WizeRet_Gui.Components.T161D.T_BH_Name_Kelet_Control();
+            this.T_BH_Name_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Name_Kelet_Control();
             this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
             this.label4 = new System.Windows.Forms.Label();
             this.Num_Birth = new BH_WizeRet_Gui.Components.BH_DateTimePicker();

@@ -50,7 +50,7 @@ namespace BH_WizeRet_Gui.Components.T161D
             Lt_CellolarPrefix.DataSource = ListsValues.CellolarPrefix;
             Lt_IsPtor.DataSource = ListsValues.IsPtor;
             Lt_EndTkufaOption.DataSource = ListsValues.EndTkufa_For_Ptor_9_5;
-            Num_NekudotZikuiFromKelet.DataSource = T_BH_NishomGeneralData_Kelet_Zikui_Control.GetNekudotZikuiValues();
+            Num_NekudotZikuiFromKelet.DataSource = BH_WizeRet_Gui.Components.T_BH_NishomGeneralData.T_BH_NishomGeneralData_Kelet_Zikui_Control.GetNekudotZikuiValues();
 
             Benzug_Lt_Sex.DataSource = ListsValues.Sex;
             Benzug_Lt_BenZugStatus.DataSource = ListsValues.BenZugStatus;

@@ -148,7 +148,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Shonot_Controls {
 			this.t_BH_Address_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_NishomGeneralData.T_BH_Address_Kelet_Control();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
 			this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
-			this.t_BH_Name_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Shonot_Controls.T_BH_Name_Kelet_Control();
+			this.t_BH_Name_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Name_Kelet_Control();
 			this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
 			this.t_BH_Communicate_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_NishomGeneralData.T_BH_Communicate_Kelet_Control();
 			this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();

@@ -7,7 +7,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_
 {
     public partial class T_BH_WiseRet_SetManufacturerDefault_Template_Kelet_Control : BH_ControlsBase 
     {
-        private IContainer components = null;
 
         public T_BH_WiseRet_SetManufacturerDefault_Template_Kelet_Control()
         {

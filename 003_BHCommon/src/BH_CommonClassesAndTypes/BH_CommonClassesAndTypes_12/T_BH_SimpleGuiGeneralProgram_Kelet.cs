@@ -15,6 +15,20 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12
         private T_BH_ListOfOneSimpleGuiGeneralProgram_Kelet m_Data = new T_BH_ListOfOneSimpleGuiGeneralProgram_Kelet();
         public T_BH_ListOfOneSimpleGuiGeneralProgram_Kelet Data { get { return m_Data; } }
 
+        public void Set_Reset_Lt_IsActive_AccordingToData()
+        {
+            if (Data.Count > 0)
+                Lt_IsActive = 1;
+            else
+                Lt_IsActive = 0;
+        }
+
+        public void ResetAmount()
+        {
+            for (int i = 0; i <= Data.Count - 1; i++)
+                Data[i].SimpleGuiLevel_SaveAmounts.ResetAmount();
+        }
+
         public bool IsAnyProgram()
         {
             return Data.Count > 0;

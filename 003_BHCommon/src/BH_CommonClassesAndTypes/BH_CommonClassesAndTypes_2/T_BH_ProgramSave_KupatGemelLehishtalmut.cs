@@ -1,6 +1,8 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
 {
@@ -28,6 +30,41 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
         {
             Tagmulim.ResetAmount();
             SimpleGuiLevel_SaveAmounts.ResetAmount();
+        }
+
+        /// <summary>
+        /// Labels this savings record for the error wizard. ref_HierarchyOfProprtiesNamesUntillNow_Global
+        /// is the parent hierarchy with this record's details, ref_HierarchyOfProprtiesNamesUntillNow_Local
+        /// a copy of the parent hierarchy, and ref_HierarchyOfProprtiesNamesUntillNow_Tagmulim the
+        /// path of the tagmulim total, whose details and those of its real-profit part come from
+        /// Tagmulim itself.
+        /// </summary>
+        public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow,
+            T_BH_UserIdentification userIdentification,
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Global,
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Local,
+            T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_Tagmulim,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Tagmulim_Total,
+            T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_Tagmulim_RealProfitPartTotalDueToPremiaAboveTikra)
+        {
+            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow_RealProfitPart = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow_Maavid = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow_Oved = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_Maavid = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_Oved = new T_BH_One_KeletControlBasicDetails();
+
+            ref_KeletControlBasicDetails.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Tagmulim";
+            ref_KeletControlBasicDetails.S_PropertyNameInErrorMessages = "צבירות קרן ההשתלמות";
+
+            ref_HierarchyOfProprtiesNamesUntillNow_Global.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
+            ref_HierarchyOfProprtiesNamesUntillNow_Local.CopyFrom(hierarchyOfProprtiesNamesUntillNow);
+
+            Tagmulim.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(ref_HierarchyOfProprtiesNamesUntillNow_Global, userIdentification,
+                HierarchyOfProprtiesNamesUntillNow_RealProfitPart, ref_HierarchyOfProprtiesNamesUntillNow_Tagmulim,
+                HierarchyOfProprtiesNamesUntillNow_Maavid, HierarchyOfProprtiesNamesUntillNow_Oved,
+                ref_KeletControlBasicDetails_Tagmulim_RealProfitPartTotalDueToPremiaAboveTikra, ref_KeletControlBasicDetails_Tagmulim_Total,
+                KeletControlBasicDetails_Maavid, KeletControlBasicDetails_Oved);
         }
 
         public override void Reset()

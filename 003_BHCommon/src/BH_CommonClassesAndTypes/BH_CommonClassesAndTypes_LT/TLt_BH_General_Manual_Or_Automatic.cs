@@ -18,7 +18,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Manual = 6,
         UnDefined_0 = 7,
         Automatic_2 = 8,
-        Manual_1 = 9
+        Manual_1 = 9,
+        TLt_BH_General_Manual = 10
     }
 
     #endregion

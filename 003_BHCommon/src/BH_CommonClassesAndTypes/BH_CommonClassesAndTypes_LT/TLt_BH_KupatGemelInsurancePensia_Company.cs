@@ -233,7 +233,12 @@ Lt_Tzvira = 194,
 UnDefined = 195,
 Lt_None = 196,
 _Unknown = 197,
-KupaEmpty = 198
+KupaEmpty = 198,
+TLt_BH_KupatGemelInsurancePensia_Company_Lehishtalmut_Keren = 199,
+TLt_BH_KupatGemelInsurancePensia_Company_KupatHishtalmutShchirAb = 200,
+TLt_BH_KupatGemelInsurancePensia_Company_None = 201,
+TLt_BH_KupatGemelInsurancePensia_Company_Unknown = 202,
+Tlt_BH_376_Yalkut = 203
 }
 
     #endregion

@@ -12,7 +12,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
       Null = 0,
       Lt_Main = 1,
       Lt_Mishni = 2,
-      Lt_True = 3
+      Lt_True = 3,
+      TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails = 4
     }
 
     #endregion

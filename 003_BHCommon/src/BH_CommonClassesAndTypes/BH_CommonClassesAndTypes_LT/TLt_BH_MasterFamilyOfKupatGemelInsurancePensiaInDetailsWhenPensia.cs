@@ -61,7 +61,8 @@ KupatGemelLePensia = 47,
 NotCandidateToPensiaRight_UntillTakanat13 = 48,
 Lt_2_Bituach = 49,
 PizuiimMemalchimMezuman_OnlyPlusPandim = 50,
-Lt_MasterOrPensia_MasterWordIsSubPointb = 51
+Lt_MasterOrPensia_MasterWordIsSubPointb = 51,
+TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia_KupaGemel = 52
 }
 
     #endregion

@@ -19,7 +19,8 @@ Lt_HafkadaPaveta = 6,
 Lt_Paid = 7,
 Lt_MafsikimNow_WasntCurrentSave = 8,
 Paid = 9,
-Lt_Paid_3 = 10
+Lt_Paid_3 = 10,
+TLt_IsVigia_PreCalclulateVigiotWasPerformed = 11
 }
 
     #endregion

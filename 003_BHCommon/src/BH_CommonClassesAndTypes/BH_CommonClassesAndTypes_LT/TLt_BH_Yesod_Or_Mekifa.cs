@@ -18,7 +18,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Klalit_UsedOnlyForMislakaKelet = 3,
         UnDefined = 4,
         Yesod = 5,
-        _KerenYesod = 6
+        _KerenYesod = 6,
+        TLt_BH_Yesod_Or_Mekifa_Yesod = 7,
+        TLt_BH_Yesod_Or_Mekifa_Makif = 8
     }
 
     #endregion

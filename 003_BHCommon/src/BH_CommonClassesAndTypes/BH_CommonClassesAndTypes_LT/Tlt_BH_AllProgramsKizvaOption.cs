@@ -42,7 +42,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Bh_Undefined = 35,
         P_Initial = 36,
         Lt_Undefined = 37,
-        Undefined = 38
+        Undefined = 38,
+        Tlt_BH_NA = 39,
+        Tlt_BH_AllProgramsKizvaOption_All = 40
     }
 
     #endregion

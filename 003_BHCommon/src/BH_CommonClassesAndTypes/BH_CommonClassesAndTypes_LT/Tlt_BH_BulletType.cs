@@ -83,7 +83,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         BulletNo = 76,
         Maps = 77,
         BH_RightGollet = 78,
-        LB_BH_BulletType_None = 79
+        LB_BH_BulletType_None = 79,
+        Tlt_BH_BulletType_0_000 = 80,
+        Tlt_Numbers = 81,
+        Tlt_BH_BulletType_CyclePiece = 82,
+        Tlt_BalckDot = 83,
+        Tlt_BH_BulletType__1_7 = 84,
+        Tlt_1_None = 85,
+        Tlt_BeenWhite_1 = 86
     }
 
     #endregion

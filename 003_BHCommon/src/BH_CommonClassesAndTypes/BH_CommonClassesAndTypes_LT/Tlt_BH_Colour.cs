@@ -84,7 +84,22 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Navy = 77,
         Lt_BlueSea = 78,
         BH_RedColour = 79,
-        co_Blue = 80
+        co_Blue = 80,
+        Tlt_BH_Colour_Green = 81,
+        Tlt_BH_Colour_0_Blue = 82,
+        Tlt_BH_Colour_Red = 83,
+        Tlt_DarkAndSeriousBlue1 = 84,
+        Tlt_2_Yellow = 85,
+        Tlt_4_Black = 86,
+        Tlt_BH_Colour_3_Blue = 87,
+        Tlt_BH_Colour_1_Red = 88,
+        Tlt_BH_Colour_LightGreen = 89,
+        Tlt_BH_Colour_LightRed = 90,
+        Tlt_Blue = 91,
+        Tlt_Red = 92,
+        Tlt_BH_Colour_Black = 93,
+        Tlt_Colour_Green = 94,
+        Tlt_2_Blue = 95
     }
 
     #endregion

@@ -73,7 +73,22 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Dt_Parameter1_IS_EARLIER_THEN_PARAMETER_2 = 66,
         IsLessThan = 67,
         LeftDate_After_RightDate = 68,
-        LeftDate_Before_RightDate = 69
+        LeftDate_Before_RightDate = 69,
+        Tlt_BH_DateCompareType_1 = 70,
+        Tlt_BH_DateCompareType_2 = 71,
+        Tlt_BH_Equal = 72,
+        Tlt_BH_Smaller = 73,
+        Tlt_BH_DateCompareType_Date1StartsOnOrAfterDate2StartsAndBefore1Stop = 74,
+        Tlt_BH_date1OnTheLeft = 75,
+        Tlt_BH_date2OnTheLeft = 76,
+        Tlt_BH_FirstDate_IsBefor_SecondDate = 77,
+        Tlt_BH_FirstDate_IsAfter_SecondDate = 78,
+        Tlt_BH_DatesAreEqual = 79,
+        Tlt_BH_FirstDateIsEarlier = 80,
+        Tlt_Left = 81,
+        Tlt_Right = 82,
+        TLT_BH_DateCompareType_Left = 83,
+        TLT_BH_DateCompareType_Right = 84
     }
 
     #endregion

@@ -33,7 +33,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         _None = 26,
         DoNotTake = 27,
         P_Initial = 28,
-        Lt_3 = 29
+        Lt_3 = 29,
+        Tlt_BH_KizvaMezakaFromTagmulimTill2000 = 30
     }
 
     #endregion

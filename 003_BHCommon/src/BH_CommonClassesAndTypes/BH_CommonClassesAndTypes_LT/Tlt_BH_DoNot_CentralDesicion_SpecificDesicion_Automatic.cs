@@ -64,7 +64,25 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_ThereIsSpecificDecisionForEachProgram = 57,
         Lt_Automatically = 58,
         Lt_Central = 59,
-        Lt_Specific = 60
+        Lt_Specific = 60,
+        Tlt_Automatic = 61,
+        Tlt_BH_SpecificDesicion = 62,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_0 = 63,
+        Tlt_BH_CentralDesicion = 64,
+        Tlt_BH_DoNot = 65,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_DoNot = 66,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_1_LehafashKol = 67,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_2_HachlataMerkazit = 68,
+        Tlt_B_SpecificDesicion = 69,
+        Tlt_BH_Automatic = 70,
+        Tlt_BH_Undefined = 71,
+        Tlt_BH_Irrelevant = 72,
+        Tlt_BH_VanRelevantOreRequiredForTagmulimHonim = 73,
+        Tlt_BH_Required = 74,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_1 = 75,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_2 = 76,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_3 = 77,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_4 = 78
     }
 
     #endregion

@@ -18,7 +18,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_GeneralAlertRelatedToTozar = 11,
         Lt_SimpleMale = 12,
         FromRightHeaderReportDateTitle = 13,
-        Lt_Kizvaot = 14
+        Lt_Kizvaot = 14,
+        Tlt_BH_EvarimTypeInMifratLebitzua_Pizuim = 15,
+        Tlt_BH_EvarimTypeInMifratLebizua_MishpatAtzmi = 16,
+        Tlt_2_Evarim_KalimBaKalTozar = 17
     }
 
     #endregion

@@ -20,7 +20,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Greater = 13,
         Lt_BiggestSortedAmount = 14,
         Lt_FirstElementEqualsLowestAmount = 15,
-        Last = 16
+        Last = 16,
+        Tlt_DescendingFirstElement = 17,
+        Tlt_BH_ThereIsNoSortingInThisCase = 18,
+        Tlt_BH_FirstElementOnSortedByAmount_Biggest = 19
     }
 
     #endregion

@@ -31,7 +31,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_OldestTkufa = 24,
         Lt_SortFirst_ElementWithLatestFileDateExists = 25,
         Lt_SortFirst_ElementWithEarliestFileDateExists = 26,
-        FirstElementIsTheOldestItem = 27
+        FirstElementIsTheOldestItem = 27,
+        Tlt_BH_FirstElementOnSortedByDates_SUMMERY_LINE = 28,
+        Tlt_BH_ItemWithHigerNumDateValueInCaseOfEquality = 29,
+        Tlt_BH_FirstElementOnSortedByDatesList_IsTheOldest = 30,
+        Tlt_FirstElementIsTheOldesTkufa = 31,
+        Tlt_Oldest = 32
     }
 
     #endregion

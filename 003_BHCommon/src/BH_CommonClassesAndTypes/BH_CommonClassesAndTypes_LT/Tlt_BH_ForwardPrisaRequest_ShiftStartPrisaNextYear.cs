@@ -28,7 +28,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Ot_BH_UnDef = 21,
         OrigValueWasSetFromToDefaultLT = 22,
         AlTagbil = 23,
-        Lt_RequestShiftPrisaNextYear = 24
+        Lt_RequestShiftPrisaNextYear = 24,
+        Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear_AndCopyInfoToNext = 25
     }
 
     #endregion

@@ -18,7 +18,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Single = 11,
         FutureToShiriunDemands = 12,
         _4_Tazrim = 13,
-        FuturePaymentPerEventMonth = 14
+        FuturePaymentPerEventMonth = 14,
+        Tlt_BH_FuturePaymentType_AccordingToRetirementYear = 15
     }
 
     #endregion

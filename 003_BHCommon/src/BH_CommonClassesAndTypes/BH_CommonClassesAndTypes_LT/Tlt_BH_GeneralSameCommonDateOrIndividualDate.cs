@@ -14,7 +14,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         ONLY_VIA_NUMDT = 7,
         L_Individual = 8,
         P_Initial = 9,
-        Lt_Common_1 = 10
+        Lt_Common_1 = 10,
+        Tlt_BH_GeneralSameCommonDateOrIndividualDate_CommonDateForAllMembers = 11
     }
 
     #endregion

@@ -12,7 +12,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_AllChekbox = 5,
         Lt_ChekboxEqual = 6,
         Lt_ThereIsNoAfter_PtorRequest_GeneralDef_Options_Total = 7,
-        Lt_After_PtorRequest_GeneralDef_Options_Total = 8
+        Lt_After_PtorRequest_GeneralDef_Options_Total = 8,
+        Tlt_BH_UnDefined = 9
     }
 
     #endregion

@@ -10,7 +10,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         AutomaticSystemDecision = 3,
         UserDecision = 4,
         UnInitialized = 5,
-        Lt_UserDecisionInKelet = 6
+        Lt_UserDecisionInKelet = 6,
+        Tlt_BH_Gen_ASD__UserDecisionFromKelet = 7
     }
 
     #endregion

@@ -11,7 +11,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         _1_Central = 4,
         Lt_Specific_2 = 5,
         Lt_Central = 6,
-        Lt_Specific = 7
+        Lt_Specific = 7,
+        Tlt_BH_General_Central_Or_Specific_0 = 8
     }
 
     #endregion

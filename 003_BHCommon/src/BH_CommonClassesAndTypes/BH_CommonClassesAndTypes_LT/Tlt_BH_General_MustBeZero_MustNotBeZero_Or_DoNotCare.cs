@@ -12,7 +12,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         MustNotBeZeroValue = 5,
         Lt_ApplyFld = 6,
         Lt_DoesNotApplyFld = 7,
-        MustNotBeZero = 8
+        MustNotBeZero = 8,
+        Tlt_Must_Not_Be_Zero = 9,
+        Tlt_NumberDoNotCare = 10,
+        Tlt_MustBeZero = 11,
+        Tlt_MustNotBeZero = 12
     }
 
     #endregion

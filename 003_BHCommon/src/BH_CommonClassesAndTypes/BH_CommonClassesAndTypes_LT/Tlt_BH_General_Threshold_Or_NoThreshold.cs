@@ -8,7 +8,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Threshold = 1,
         Lt_NoThreshold = 2,
         Threshold = 3,
-        OrigValueWasSetFromToDefaultLT = 4
+        OrigValueWasSetFromToDefaultLT = 4,
+        Tlt_BH_General_Threshold_Or_NoThreshold_Threshold = 5
     }
 
     #endregion

@@ -6,7 +6,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         Lt_DoNotCare = 1,
-        Lt_True = 2
+        Lt_True = 2,
+        Tlt_BH_DoNotCare = 3,
+        Tlt_BH_True = 4
     }
 
     #endregion

@@ -7,7 +7,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Null = 0,
         Lt_No = 1,
         Lt_Yes = 2,
-        Yes = 3
+        Yes = 3,
+        Tlt_BH_General_Yes = 4
     }
 
     #endregion

@@ -18,7 +18,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         LN = 11,
         Y_Yes = 12,
         DoNotCare = 13,
-        All = 14
+        All = 14,
+        Tlt_BH_General_Yes = 15,
+        Tlt_BH_General_DoNotCare = 16,
+        Tlt_BH_General_Yes_is_DefinetlyYes = 17
     }
 
     #endregion

@@ -108,7 +108,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Level8 = 101,
         Lt_1 = 102,
         Lt_Simple = 103,
-        Lt_SpecialGeneral_1 = 104
+        Lt_SpecialGeneral_1 = 104,
+        Tlt_BH_Simple = 105,
+        Tlt_BH_GuiLevels_FundamentalProject = 106
     }
 
     #endregion

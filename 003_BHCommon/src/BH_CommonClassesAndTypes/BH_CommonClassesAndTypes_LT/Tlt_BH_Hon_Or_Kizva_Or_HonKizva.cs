@@ -9,7 +9,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Kizva = 2,
         Lt_HonKizva = 3,
         LT_ItemType_Hon = 4,
-        UnDefined = 5
+        UnDefined = 5,
+        Tlt_BH_Hon_Or_Kizva_Or_HonKizva_Hon = 6,
+        Tlt_BH_Hon_Or_Kizva_Or_HonKizva_Kizva = 7
     }
 
     #endregion

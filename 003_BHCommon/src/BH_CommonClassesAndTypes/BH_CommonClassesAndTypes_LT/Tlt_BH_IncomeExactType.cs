@@ -423,7 +423,24 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         PnsiaZikna_57 = 416,
         Hatzamada_Maifeh = 417,
         HaznakatRechev = 418,
-        HivunKizvaMukeret = 419
+        HivunKizvaMukeret = 419,
+        Tlt_Hivun150 = 420,
+        Tlt_Revachim = 421,
+        Tlt_YegiaIshitNotKizvaOrAnona = 422,
+        Tlt_SalShaaBasisiMezaka = 423,
+        Tlt_HivunKadinHayavMezakaRezef = 424,
+        Tlt_HivunKadinHayavMezakaTachatRezef = 425,
+        Tlt_ManakPizuiimPatur = 426,
+        Tlt_YitraPizuim2014_ManakPizuiimPatur_HarataFromRezefkizva = 427,
+        Tlt_None = 428,
+        Tlt_BH_PikadonMatmonHordimNehesFinansy = 429,
+        Tlt_BH_PikadonMatbeaAnahNehesFinansy = 430,
+        Tlt_BH_IncomeExactType_Pizuiim = 431,
+        Tlt_BH_IncomeExactType_PizuiimHayav = 432,
+        Tlt_BH_IncomeExactType_RezefNecutskizkai = 433,
+        Tlt_ElementSistem_DirectHashava_BerutoLefiPrisa_BrutoKelali = 434,
+        Tlt_BH_IncomeExactType_18_Manakay_Fix_Adom_Kosher_Bet_Tazrim_From_1_5_2017 = 435,
+        Tlt_BH_IncomeExactType_Meyegia_Ishit = 436
     }
 
     #endregion

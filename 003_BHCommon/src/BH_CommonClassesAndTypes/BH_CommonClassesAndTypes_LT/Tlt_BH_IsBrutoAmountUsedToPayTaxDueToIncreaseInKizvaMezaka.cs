@@ -16,7 +16,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         BH_UsedToPayTaxDueToIncrease = 9,
         Lt_NO = 10,
         B_UseBrutoAmount_ToPayTax = 11,
-        Lt_YesIncreaseInKizvaMezaka = 12
+        Lt_YesIncreaseInKizvaMezaka = 12,
+        Tlt_BH_IsBrutoAmountUsedToPayTaxDueToIncreaseInKizvaMezaka_1 = 13
     }
 
     #endregion

@@ -45,7 +45,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_IsPrisaAndPrisaDirectionForward = 38,
         Lt_WithoutPrisa = 39,
         Lt_BackwardPrisa = 40,
-        Lt_TolChayavimInValuesOfPrismaAccordingToAutomaticResult_SoPrisaIsCaused = 41
+        Lt_TolChayavimInValuesOfPrismaAccordingToAutomaticResult_SoPrisaIsCaused = 41,
+        Tlt_Pitzul = 42,
+        Tlt_BH_IsPrisaAndPrisaDirection_NoPrisa = 43,
+        Tlt_BH_IsPrisaAndPrisaDirection_PrisaForwardOnly = 44,
+        Tlt_BH_IsPrisaAndPrisaDirection_PrisaBackwardOnly = 45,
+        Tlt_BH_IsPrisaAndPrisaDirection_PrisaBothDirections = 46
     }
 
     #endregion

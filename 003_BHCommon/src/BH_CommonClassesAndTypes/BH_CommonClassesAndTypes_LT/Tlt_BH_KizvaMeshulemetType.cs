@@ -68,7 +68,21 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_KizvaMeshulemetRogelOLoMechayev = 61,
         KizvaShiputzim = 62,
         L_0_Unknown = 63,
-        Lt_Meshulemet = 64
+        Lt_Meshulemet = 64,
+        Tlt_BH_KizvaMezaka_Lo_Meshulemet = 65,
+        Tlt_BH_Kizva_9_0166_WithoutKizva_34 = 66,
+        Tlt_BH_Kizva_34 = 67,
+        Tlt_BH_Kizva_Taagoola = 68,
+        Tlt_BH_KizvaMishtaneMeMazonTkufa = 69,
+        Tlt_BH_KizvaMeshulemetType_PensiaHatzavitMehasechem = 70,
+        Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitNifratetMotnit = 71,
+        Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitHatzavitMotnit = 72,
+        Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitRegila = 73,
+        Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitHatavatKizbaBituah = 74,
+        Tlt_BH_KizvaMeshulemetType_1_bBatchaaEfshara_bLifneyPtiraIPuchaAoPerishatMeshek_bNoChevraMenaheletAoLalaKshur_bLoHotefinPeremiaLePeuluyMosadChinuch_kBEvsheharAchar = 75,
+        Tlt_BH_KizvaMeshulemetType_2_bToraaChadasha = 76,
+        Tlt_BH_KizvaMeshulemetType_3_bAcheret = 77,
+        Tlt_BH_KizvaMeshulemet = 78
     }
 
     #endregion

@@ -12,7 +12,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_KizvaShotefet = 5,
         BH_KizvaShotefetOrMegulemet_Shotefet = 6,
         BH_KizvaShotefetOrMegulemet_Shotefet_Alone = 7,
-        KizvaShotefet = 8
+        KizvaShotefet = 8,
+        Tlt_BH_KizvaMegulemet = 9,
+        Tlt_BH_KizvaShotefet = 10
     }
 
     #endregion

@@ -22,7 +22,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Yeida_10a_MeshulemetSource = 15,
         Lt_Pensia = 16,
         L_0_Unknown = 17,
-        Lt_Tofes161 = 18
+        Lt_Tofes161 = 18,
+        Tlt_BH_KizvaSource_Shniya = 19,
+        Tlt_BH_KizvaSource_Reserve = 20
     }
 
     #endregion

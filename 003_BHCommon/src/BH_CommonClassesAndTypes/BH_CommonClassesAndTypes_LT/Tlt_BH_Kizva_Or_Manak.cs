@@ -15,7 +15,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Ptor_OtherSituation = 8,
         Manak = 9,
         Kizva = 10,
-        Anona = 11
+        Anona = 11,
+        Tlt_Anona = 12
     }
 
     #endregion

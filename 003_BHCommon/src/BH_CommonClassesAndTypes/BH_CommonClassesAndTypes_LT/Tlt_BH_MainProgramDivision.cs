@@ -21,7 +21,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Full_FromZviratPizuim = 14,
         ProduceRequestedKizva_GetKizvaAndHivun = 15,
         Divide = 16,
-        Use_CurrentPercentDivision = 17
+        Use_CurrentPercentDivision = 17,
+        TLt_BH_MishniProgramDvik_Or_MainProgramToBeDividedMainProgram = 18
     }
 
     #endregion

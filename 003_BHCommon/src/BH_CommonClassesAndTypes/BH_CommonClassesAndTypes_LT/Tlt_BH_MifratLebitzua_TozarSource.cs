@@ -75,7 +75,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Tokniyot = 68,
         Lt_Mazkaim = 69,
         Lt_Appendix = 70,
-        NONE = 71
+        NONE = 71,
+        Tlt_4_NehasimFinansim = 72
     }
 
     #endregion

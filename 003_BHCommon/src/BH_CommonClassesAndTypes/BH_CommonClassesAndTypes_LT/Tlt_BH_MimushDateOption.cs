@@ -83,7 +83,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Mimush_ByCurrentDate = 76,
         Mimush_ByInputDate = 77,
         Mimush_ByNextMonthAfterRequsetDate = 78,
-        Mimush_ByLastMonthBeforeRequsetDate = 79
+        Mimush_ByLastMonthBeforeRequsetDate = 79,
+        Tlt_BH_MimushDateOption_ZakautLeptorDate = 80
     }
 
     #endregion

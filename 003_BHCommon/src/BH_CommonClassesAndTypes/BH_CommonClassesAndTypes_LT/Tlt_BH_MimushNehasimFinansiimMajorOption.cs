@@ -10,7 +10,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_SpecificDesicion = 3,
         Lt_Automatic = 4,
         Lt_DoNotUse = 5,
-        Lt_ForeAllInRezerva = 6
+        Lt_ForeAllInRezerva = 6,
+        Tlt_BH_MimushNehasimFinansiimMajorOption_1 = 7
     }
 
     #endregion

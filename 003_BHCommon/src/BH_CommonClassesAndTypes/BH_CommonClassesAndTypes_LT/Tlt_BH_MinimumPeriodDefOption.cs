@@ -11,7 +11,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         BH_MinimumPeriodDefOption_CalculateNumberOfDays = 4,
         BH_MinimumPeriodDefOption_UseOther = 5,
         Option1_Giluy_Kitzuv_Melai = 6,
-        Option2_Mutzag_Tuskon = 7
+        Option2_Mutzag_Tuskon = 7,
+        Tlt_BH_MinimumPeriodDefOption_Days = 8,
+        Tlt_BH_MinimumPeriodDefOption_Months = 9,
+        Tlt_BH_MinimumPeriodDefOption_Years = 10
     }
 
     #endregion

@@ -297,7 +297,20 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_ProgramMekifKodem_Ko_Afkadot_Offvatim = 290,
         Lt_ProgramKizvaNoafAkdonit = 291,
         Lt_ProgramRezefKizva = 292,
-        Lt_ProgramOther = 293
+        Lt_ProgramOther = 293,
+        TLT_BH_TagmulimHon = 294,
+        TLT_BH_TagmulimKizva = 295,
+        TLT_BH_MimushKerenHishtalmut = 296,
+        Tlt_BH_MoneySpecificSource_PizuiimHon = 297,
+        Tlt_BH_MoneySpecificSource_PizuiimLeloRezefHoNotPayingKitzvaOrHon = 298,
+        Tlt_BH_MoneySpecificSource_PizuiimKitzva = 299,
+        Tlt_11_Hadpeami = 300,
+        Tlt_BH_MoneySpecificSource_10_Inheritance = 301,
+        Tlt_BH_MoneySpecificSource_Mezuman = 302,
+        Tlt_BH_MoneySpecificSource_KupaMerkazit = 303,
+        Tlt_BH_MoneySpecificSource_ManakHonit = 304,
+        Tlt_BH_MoneySpecificSource_Pitzuim = 305,
+        Tlt_BH_MoneySpecificSource_ManakLoLekitzba = 306
     }
 
     #endregion

@@ -193,7 +193,13 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         e_NehesFin_LaTashlum = 186,
         e_NehesFin_HonSchum = 187,
         e_NehesFin_KupaLoMeshalemetLekizva = 188,
-        e_NehesFin_Kizva = 189
+        e_NehesFin_Kizva = 189,
+        Tlt_BH_NehesFinancy_Type_7_Inheritance = 190,
+        Tlt_BH_NehesFinancy_Type_KupatKemelLehashkaah = 191,
+        Tlt_BH_NehesFinancy_Type_PolisaFinansit = 192,
+        Tlt_PizuiimLefiZikaron = 193,
+        Tlt_PizuiimLeKerenKizvaBenifuit = 194,
+        Tlt_PizuiimLeKerenKizvaYakar = 195
     }
 
     #endregion

@@ -37,7 +37,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Sofi = 30,
         Lt_Maasik = 31,
         Lt_NishomFound_KaspomatFound_MaasikFound = 32,
-        Lt_ProgramForKizvaMukedemet = 33
+        Lt_ProgramForKizvaMukedemet = 33,
+        TLt_Nishom = 34
     }
 
     #endregion

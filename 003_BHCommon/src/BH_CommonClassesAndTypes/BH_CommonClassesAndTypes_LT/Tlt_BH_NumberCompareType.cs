@@ -79,7 +79,20 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Eeq = 72,
         Less = 73,
         Plus1_FirstNumberIsBigger = 74,
-        Minus1_FirstNumberIsSmaller = 75
+        Minus1_FirstNumberIsSmaller = 75,
+        Tlt_2_First_LowerThan_Second = 76,
+        Tlt_BH_number1Smaller = 77,
+        Tlt_BH_number2Smaller = 78,
+        Tlt_BH_FristNumber_ISLarger_SecondNumber = 79,
+        Tlt_BH_NumberCompareType_1st_PtorOnKizva_Vs_2nd_PtorOnManakim = 80,
+        Tlt_BH_FirstNumberIsBigger = 81,
+        Tlt_BH_SecondNumberIsBigger = 82,
+        Tlt_SmallerFirst = 83,
+        Tlt_Left = 84,
+        Tlt_Right = 85,
+        Tlt_FirstValueIsGreetrThenSecondValue = 86,
+        Tlt_FirstValueIsEqualSecondValue = 87,
+        Tlt_FirstValueIsSmallerThenSecondValue = 88
     }
 
     #endregion

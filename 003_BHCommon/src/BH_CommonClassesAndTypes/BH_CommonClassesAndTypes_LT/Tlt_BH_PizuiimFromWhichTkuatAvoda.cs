@@ -44,7 +44,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         First = 37,
         Lt_DefaultNoSpecifiedValue = 38,
         Lt_Undefined = 39,
-        _Null_Undefined_ = 40
+        _Null_Undefined_ = 40,
+        TLt_BH_PizuiimFromWhichTkuatAvoda_IndependetOfTkufotHitchasvut = 41,
+        Tlt_BH_PizuiimFromWhichTkuatAvoda_NoReshima = 42,
+        Lt_MimushPrevoiuosPizuiimEvent_HachnasotPizuiimForEkronHsGeneralPizuiFund = 43,
+        Lt_MimushPrevoiuosPizuiimEvent_HachnasotPizuiimForEkronHsHistegRekesh = 44,
+        Lt_MimushCurrentPizuiim = 45,
+        Lt_MimushCurrentPizuiimApplyEvenWhenLinkedWasHachnasotPizuiim = 46,
+        Lt_MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva = 47
     }
 
     #endregion

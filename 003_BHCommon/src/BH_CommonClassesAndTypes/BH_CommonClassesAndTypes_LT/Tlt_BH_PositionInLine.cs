@@ -72,7 +72,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_AllPositionsAtSamePlace = 65,
         Lt_Start = 66,
         Lt_RightMostInTable = 67,
-        ppc_Center = 68
+        ppc_Center = 68,
+        Tlt_BH_PositionInLine_Center = 69,
+        Tlt_Left = 70,
+        Tlt_1_Right = 71,
+        Tlt_BH_PositionInLine_General1 = 72,
+        Tlt_Center = 73,
+        Tlt_BH_PositionInLine_Right = 74,
+        Tlt_1_CenterPlace = 75,
+        Lt_StartOfLine = 76
     }
 
     #endregion

@@ -42,7 +42,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Shilum_Lepayment_BeYoter = 35,
         Lt_BH_ManakHayavToHavePrisa = 36,
         OrigValueWasSetFromToDefaultLT = 37,
-        AlTagbil = 38
+        AlTagbil = 38,
+        Tlt_BH_PrisaRequest_Zero = 39
     }
 
     #endregion

@@ -20,7 +20,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         UnDefined__0 = 13,
         Pensia__1 = 14,
         PensiaTzoveret__2 = 15,
-        SimplePersonalUnitType = 16
+        SimplePersonalUnitType = 16,
+        Tlt_BH_SpecialZone_1_SugOved_PensiaTakzivit = 17,
+        Tlt_BH_SpecialZone_1_SugOved_PensiaTzoveret = 18,
+        Tlt_BH_SpecialZone_1_SugOved_HeskemIshi = 19
     }
 
     #endregion

@@ -28,7 +28,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Annualy = 21,
         Biannual = 22,
         EighteenMonths = 23,
-        Triennial = 24
+        Triennial = 24,
+        Tlt_BH_TadirutTashlumim_Holech_MeOlomiProgressivi = 25,
+        Tlt_BH_TadirutTashlumim_None = 26
     }
 
     #endregion

@@ -16,7 +16,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_YegiaIshit = 9,
         Lt_No = 10,
         Lt_IsTagmulimHivunTerhutKizva = 11,
-        Lt_Take_Kizva_And_Use_Add_Construct_ForMeyegiaIshit_Anual_3_Real_4_Forecast_Tofes_106 = 12
+        Lt_Take_Kizva_And_Use_Add_Construct_ForMeyegiaIshit_Anual_3_Real_4_Forecast_Tofes_106 = 12,
+        Tlt_MasShuli_YegiaIshit = 13
     }
 
     #endregion

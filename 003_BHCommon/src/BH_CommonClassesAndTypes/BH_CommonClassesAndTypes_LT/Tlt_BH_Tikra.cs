@@ -62,7 +62,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         YmiIledet = 55,
         OS_TOTAL = 56,
         Tikra_For_Finance_Anuiti = 57,
-        Lt_January2003 = 58
+        Lt_January2003 = 58,
+        Tlt_GetTikraOnly = 59,
+        Tlt_BH_Tikra_HonPatur = 60,
+        Tlt_BH_Tikra_DaysInYear = 61,
+        Tlt_BH_Tikra_Im_Notan_0_Bilti_Machyev = 62
     }
 
     #endregion

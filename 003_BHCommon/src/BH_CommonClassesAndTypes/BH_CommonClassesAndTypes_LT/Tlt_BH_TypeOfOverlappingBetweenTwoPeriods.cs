@@ -15,7 +15,16 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_FullyOverlapping_1stIsOverlapping2nd_1stPeriodStartBefore2ndPeriodStart_And_1stPeriodStopAt2ndPeriodStop = 8,
         Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartBefore1stPeriodStart_And_2ndPeriodStopAfter1stPeriodStop = 9,
         Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartAt1stPeriodStart_And_2ndPeriodStopAfter1stPeriodStop = 10,
-        Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartBefore1stPeriodStart_And_2ndPeriodStopAt1stPeriodStop = 11
+        Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartBefore1stPeriodStart_And_2ndPeriodStopAt1stPeriodStop = 11,
+        Tlt_BH_PeriodA_kidmatPeriodB = 12,
+        Tlt_BH_PeriodB_kidamatPeriodA = 13,
+        Tlt_BH_PeriodA_contains_PeriodB = 14,
+        Tlt_BH_twoPeriodsAreIdentical = 15,
+        Tlt_BH_PeriodA_kidmatPeriodA_contains_PeriodB = 16,
+        Tlt_BH_PeriodB_kidmatPeriodA_contains_PeriodB = 17,
+        Tlt_BH_PeriodA_kidmatPeriodA_contains_B_kidmatPeriodB = 18,
+        Tlt_BH_PeriodA_contains_PeriodB_kidmatPeriodB = 19,
+        Tlt_BH_PeriodB_kidamatPeriodA_contains_PeriodA = 20
     }
 
     #endregion

@@ -64,7 +64,20 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         IsWrong = 57,
         MandatoryChecked = 58,
         FixMandatoryInSugestedValue = 59,
-        L_Should_Be_Defined_1 = 60
+        L_Should_Be_Defined_1 = 60,
+        Tlt_BH_TargetPropertimValue0_Tlt_BH_DesiredValueUndesired_Val_1 = 61,
+        Tlt_BH_UnDefined = 62,
+        TLt_BH_UnDefined = 63,
+        Tlt_BH_UdDesired = 64,
+        Tlt_BH_Disable = 65,
+        Tlt_UnDefined = 66,
+        Tlt_UnDesired = 67,
+        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_UnDesired_1 = 68,
+        Tlt_Disable = 69,
+        Tlt_BH_Undefined = 70,
+        Tlt_BH_UDdesired = 71,
+        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_1 = 72,
+        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_2 = 73
     }
 
     #endregion

@@ -7,7 +7,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Null = 0,
         Lt_Unify = 1,
         Lt_DoNotUnify = 2,
-        Unify = 3
+        Unify = 3,
+        Tlt__Unify = 4
     }
 
     #endregion

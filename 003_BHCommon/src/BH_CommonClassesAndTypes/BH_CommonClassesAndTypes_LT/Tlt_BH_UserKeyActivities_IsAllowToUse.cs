@@ -31,7 +31,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_False = 24,
         Lt_True = 25,
         No = 26,
-        Whatever = 27
+        Whatever = 27,
+        Tlt_BH_UserKeyActivities_IsAllowToUse_Yes = 28
     }
 
     #endregion

@@ -14,7 +14,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_CalculateSecondRequest = 7,
         Lt_ValidationBefore_ANU_Activity = 8,
         ClientAndWizardAndPostCalculation = 9,
-        ReturnStage = 10
+        ReturnStage = 10,
+        Tlt_OneTime_Only_For_Run_Time = 11
     }
 
     #endregion

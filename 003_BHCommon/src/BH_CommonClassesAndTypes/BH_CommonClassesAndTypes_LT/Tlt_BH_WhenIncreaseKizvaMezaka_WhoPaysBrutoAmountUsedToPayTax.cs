@@ -28,7 +28,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         TheGovernment = 21,
         TheAmountTheBruto = 22,
         Lt_GetKizvaAndHivun_1 = 23,
-        Lt_2 = 24
+        Lt_2 = 24,
+        Tlt_BH_WhenIncreaseKizvaMezaka_WhoPaysBrutoAmountUsedToPayTax_IsPizuiim_Or_YegiaIshit = 25
     }
 
     #endregion

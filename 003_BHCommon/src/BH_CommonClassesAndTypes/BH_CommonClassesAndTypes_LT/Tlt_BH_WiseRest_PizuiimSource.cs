@@ -110,7 +110,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_InsideAnona = 103,
         Lt_ExternalAnona = 104,
         Lt_ExternalKupat = 105,
-        Lt_WhenFoldingProgramToNewProgramNotRelevantInterestIsTaken = 106
+        Lt_WhenFoldingProgramToNewProgramNotRelevantInterestIsTaken = 106,
+        Tlt_BH_WiseRest_PizuiimSource_0 = 107,
+        Tlt_BH_WiseRest_PizuiimSource_BremaShuraTakinMapri = 108,
+        Tlt_BH_WiseRest_PizuiimSource_ItratPizuimLePatirotMisderiOGil1959OPizuimRaGyoniimLekayizim = 109,
+        Tlt_BH_WiseRest_PizuiimSource_Mapanka = 110,
+        Tlt_BH_WiseRest_PizuiimSource_MapankaMemalehet_SachirHon = 111,
+        Tlt_BH_WiseRest_PizuiimSource_TkufotVehafsakot = 112,
+        Tlt_BH_WiseRest_PizuiimSource_Rezef_And_TkufatRezef = 113
     }
 
     #endregion

@@ -9,7 +9,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_ShoviGemel = 2,
         Lt_ShoviRehev = 3,
         Lt_ShoviR_T_N = 4,
-        Lt_Other = 5
+        Lt_Other = 5,
+        Tlt_BH_Pension = 6
     }
 
     #endregion

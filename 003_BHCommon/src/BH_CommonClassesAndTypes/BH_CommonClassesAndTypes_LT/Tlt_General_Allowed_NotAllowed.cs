@@ -36,7 +36,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Default = 29,
         N_A_notRelevant = 30,
         LtGeneralAllowed_Unknown = 31,
-        BH_AlreadyAssigned = 32
+        BH_AlreadyAssigned = 32,
+        Tlt_General_Allowed = 33,
+        Tlt_General_NotAllowed = 34,
+        Tlt_Allowed = 35,
+        Tlt_NotAllowed = 36
     }
 
     #endregion

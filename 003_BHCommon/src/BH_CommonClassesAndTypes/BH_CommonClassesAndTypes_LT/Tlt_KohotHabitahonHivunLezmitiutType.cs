@@ -75,7 +75,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         PoreshZahal_LoBitchonFictivi_TakkufaKvuahAharey31122011_PatzamBefoal01011985_BettekufaShelaKvuachLevaadeyPener = 68,
         PoreshZahal_LoBitchonFictivi_Tkufa_5Shana_Address_Before20220104_BettekufaShelaKvuachLevaadeyPener = 69,
         PoreshZahal_LoBitchonFictivi_KvuahAharey31122011_PatzamBefoal01011985_BettekufaShelaKvuachLevaadeyPener = 70,
-        PoreshZahal_LoBitchonFictivi_5Shana_Address_Before20220104_BettekufaShelaKvuachLevaadeyPener = 71
+        PoreshZahal_LoBitchonFictivi_5Shana_Address_Before20220104_BettekufaShelaKvuachLevaadeyPener = 71,
+        Tlt_KohotHabitahonHivunLezmitiutType_PreShiluv_Leo_Mevutahim_Bichlal_CodeIs_0109 = 72,
+        Tlt_KohotHabitahonHivunLezmitiutType_PreShiluv_Mevutahim_Bichlal_CodeIs_0110 = 73,
+        Tlt_KohotHabitahonHivunLezmitiutType_PostShiluv_Leo_Mevutahim_Bichlal_CodeIs_0111 = 74,
+        Tlt_KohotHabitahonHivunLezmitiutType_PostShiluv_Mevutahim_Bichlal_CodeIs_0112 = 75,
+        Tlt_KohotHabitahonHivunLezmitiutType_PostShiluv_BaleyAnginaMerokezetBezman_CodeIs_0113 = 76,
+        Tlt_KohotHabitahonHivunLezmitiutType_PostShiluv_BaleyAnginaMerokezYehida_CodeIs_0114 = 77,
+        Tlt_KohotHabitahonHivunLezmitiutType_PostShiluv_BaleyAnginaMerokezetBezman_CodeIs_0115 = 78,
+        Tlt_KohotHabitahonHivunLezmitiutType_PostShiluv_BaleyAnginaMerokezYehida_CodeIs_0116 = 79
     }
 
     #endregion

@@ -36,7 +36,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Keren_Pensia = 29,
         Lt_Polisat_Hisachon = 30,
         Lt_KaspatGemelLiHashkaaNifredet = 31,
-        Lt_KaspatGemelLiHashkaa = 32
+        Lt_KaspatGemelLiHashkaa = 32,
+        Tlt_Mislaka_NetuneiMutzar_SUG_MUTZAR_Kisui = 33
     }
 
     #endregion

@@ -34,6 +34,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Tashlum_Ondox_Ex_Now,
         Tashlum_Ondox_Ex_Now_And_El_Ex_Anona,
         E,
-        Lt_Priority_0_No_Defined
+        Lt_Priority_0_No_Defined,
+        Tlt_Priority_LowPriority
     }
 }

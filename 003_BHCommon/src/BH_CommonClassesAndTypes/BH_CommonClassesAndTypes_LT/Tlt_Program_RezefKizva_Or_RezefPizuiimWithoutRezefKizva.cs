@@ -29,7 +29,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         ProgramOfRezefKizva,
         ProgramOfRezefPizuiimUnderAvoda,
         Lt_IsBottomRezef,
-        Lt_IsRezefPizuiimWithoutRezefKizva
+        Lt_IsRezefPizuiimWithoutRezefKizva,
+        Tlt_Program_RezefKizva,
+        Tlt_Program_RezefPizuiimWithoutRezefKizva_ButWithLastEmployerKizvaPayment,
+        Tlt_Program_RezefPizuiimWithoutRezefKizva,
+        Tlt_Program_RezefPizuim_Without_RezefKizva
 
     }
 }

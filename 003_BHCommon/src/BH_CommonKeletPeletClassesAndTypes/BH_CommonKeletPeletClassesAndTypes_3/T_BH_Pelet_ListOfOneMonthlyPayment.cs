@@ -11,5 +11,14 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
             for (int i = 0; i <= source.Count - 1; i++)
                 AddOne().CopyFrom(source[i]);
         }
+
+        /// <summary>
+        /// Appends a copy of every item of source, in order, to the end of ref_Result.
+        /// </summary>
+        public void AddListTo1st(T_BH_Pelet_ListOfOneMonthlyPayment source, T_BH_Pelet_ListOfOneMonthlyPayment ref_Result)
+        {
+            for (int i = 0; i <= source.Count - 1; i++)
+                ref_Result.AddOne().CopyFrom(source[i]);
+        }
     }
 }

@@ -346,6 +346,26 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
         Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where,
         Lt_ZeroIsEmpty,
         Lt_RetrnNullString,
-        B_EmptySpace
+        B_EmptySpace,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_2_96,
+        Tlt_WriteZero,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_1__CanSetItEmpty,
+        Tlt_2_ZeroAphsharichLiHivaot,
+        Tlt__ShowZeroValueAsZero,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_DisplayZeroValue,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_EmptyString,
+        Tlt_ZeroIsReturned_AsEmptyString,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_EmptyString_0,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_ZeroValueStringOnly_3,
+        Tlt_BH_Pelet_NumberOrSign_AccordingTo_Separatorsand_Precision,
+        Tlt_BH_Pelet_HowToDisplayZeroValueAsString_2_TreatAsZero,
+        Tlt_ReturnEmpty_String,
+        Tlt_AsStringVal,
+        Tlt_WriteRegularZero,
+        TLT_BH_Pelet_HowToDisplayZeroValueAsString_BlankString,
+        TLt_ZeroToEmptyString_SoZeroNotdisplayed,
+        Tlt_UseDefaultFormat,
+        Tlt_DisplayZeroAsZero,
+        Tlt_AsNotPossible
     }
 }

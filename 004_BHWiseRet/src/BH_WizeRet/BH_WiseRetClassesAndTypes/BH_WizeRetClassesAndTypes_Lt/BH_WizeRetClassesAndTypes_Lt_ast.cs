@@ -14,7 +14,6 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt
         Lt_TelAviv,   //0
         Lt_Haifa,     //1
         Lt_Other,       //2
-        Null
     }
 
     /// <summary>

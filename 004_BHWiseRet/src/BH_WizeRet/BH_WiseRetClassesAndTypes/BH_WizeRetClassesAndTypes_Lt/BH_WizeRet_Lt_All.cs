@@ -240,10 +240,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt
     /// </summary>
     public enum Tlt_BH_WiseRest_PensiaTakzivitIriaSource //Tlt for Type lessensioner
     {
-        //Null can only be used with Nullable<Tlt_BH_WiseRest_PensiaTakzivitIriaSource>.
         Lt_TelAviv,   //0
         Lt_Haifa,     //1
         Lt_Other,       //2
+        Null,           //3
     }
     /// <summary>
     /// Each member's code is the salary count minus twelve, so 12 salaries is code 0 and 20

@@ -1,4 +1,4 @@
-namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
 {
     #region Enum Tlt_BH_LevelKindOfError
 

@@ -1,0 +1,236 @@
+namespace BH_WizeRet_Gui.Components.Base
+{
+    partial class T_BH_OneMezahehMaavid_Kelet_Control
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
+            this.label2 = new System.Windows.Forms.Label();
+            this.S_Name = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.TikNikuiim_NumInt_Number = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.flowLayoutPanel4 = new System.Windows.Forms.FlowLayoutPanel();
+            this.label4 = new System.Windows.Forms.Label();
+            this.Lt_IsKohotHabitahon = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.flowLayoutPanel5 = new System.Windows.Forms.FlowLayoutPanel();
+            this.label5 = new System.Windows.Forms.Label();
+            this.Lt_IsHoraah = new BH_WizeRet_Gui.Components.BH_ComboBox();
+            this.labelNoNeedComment = new System.Windows.Forms.Label();
+            this.groupBox1.SuspendLayout();
+            this.flowLayoutPanel1.SuspendLayout();
+            this.flowLayoutPanel2.SuspendLayout();
+            this.flowLayoutPanel3.SuspendLayout();
+            this.flowLayoutPanel4.SuspendLayout();
+            this.flowLayoutPanel5.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.flowLayoutPanel1);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Location = new System.Drawing.Point(0, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(660, 157);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "מזהה מעביד";
+            // 
+            // flowLayoutPanel1
+            // 
+            this.flowLayoutPanel1.AutoScroll = true;
+            this.flowLayoutPanel1.Controls.Add(this.flowLayoutPanel2);
+            this.flowLayoutPanel1.Controls.Add(this.flowLayoutPanel3);
+            this.flowLayoutPanel1.Controls.Add(this.flowLayoutPanel4);
+            this.flowLayoutPanel1.Controls.Add(this.flowLayoutPanel5);
+            this.flowLayoutPanel1.Controls.Add(this.labelNoNeedComment);
+            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.LeftToRight;
+            this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(660, 157);
+            this.flowLayoutPanel1.TabIndex = 0;
+            this.flowLayoutPanel1.WrapContents = true;
+            // 
+            // flowLayoutPanel2
+            // 
+            this.flowLayoutPanel2.AutoSize = true;
+            this.flowLayoutPanel2.Controls.Add(this.label2);
+            this.flowLayoutPanel2.Controls.Add(this.S_Name);
+            this.flowLayoutPanel2.Location = new System.Drawing.Point(3, 3);
+            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
+            this.flowLayoutPanel2.Size = new System.Drawing.Size(650, 30);
+            this.flowLayoutPanel2.TabIndex = 0;
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(3, 6);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(110, 13);
+            this.label2.TabIndex = 0;
+            this.label2.Text = "שם המעביד";
+            // 
+            // S_Name
+            // 
+            this.S_Name.Location = new System.Drawing.Point(3, 3);
+            this.S_Name.Name = "S_Name";
+            this.S_Name.Size = new System.Drawing.Size(200, 20);
+            this.S_Name.TabIndex = 1;
+            // 
+            // flowLayoutPanel3
+            // 
+            this.flowLayoutPanel3.AutoSize = true;
+            this.flowLayoutPanel3.Controls.Add(this.label3);
+            this.flowLayoutPanel3.Controls.Add(this.TikNikuiim_NumInt_Number);
+            this.flowLayoutPanel3.Location = new System.Drawing.Point(3, 39);
+            this.flowLayoutPanel3.Name = "flowLayoutPanel3";
+            this.flowLayoutPanel3.Size = new System.Drawing.Size(650, 30);
+            this.flowLayoutPanel3.TabIndex = 1;
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(3, 6);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(110, 13);
+            this.label3.TabIndex = 0;
+            this.label3.Text = "מספר תיק ניכויים";
+            // 
+            // TikNikuiim_NumInt_Number
+            // 
+            this.TikNikuiim_NumInt_Number.Location = new System.Drawing.Point(3, 3);
+            this.TikNikuiim_NumInt_Number.Name = "TikNikuiim_NumInt_Number";
+            this.TikNikuiim_NumInt_Number.SelectedBhValueDouble = 0D;
+            this.TikNikuiim_NumInt_Number.Size = new System.Drawing.Size(120, 20);
+            this.TikNikuiim_NumInt_Number.TabIndex = 1;
+            // 
+            // flowLayoutPanel4
+            // 
+            this.flowLayoutPanel4.AutoSize = true;
+            this.flowLayoutPanel4.Controls.Add(this.label4);
+            this.flowLayoutPanel4.Controls.Add(this.Lt_IsKohotHabitahon);
+            this.flowLayoutPanel4.Location = new System.Drawing.Point(3, 75);
+            this.flowLayoutPanel4.Name = "flowLayoutPanel4";
+            this.flowLayoutPanel4.Size = new System.Drawing.Size(650, 30);
+            this.flowLayoutPanel4.TabIndex = 2;
+            // 
+            // label4
+            // 
+            this.label4.Location = new System.Drawing.Point(3, 6);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(110, 13);
+            this.label4.TabIndex = 0;
+            this.label4.Text = "כוחות הביטחון";
+            // 
+            // Lt_IsKohotHabitahon
+            // 
+            this.Lt_IsKohotHabitahon.DataSource = null;
+            this.Lt_IsKohotHabitahon.FormattingEnabled = true;
+            this.Lt_IsKohotHabitahon.Location = new System.Drawing.Point(3, 3);
+            this.Lt_IsKohotHabitahon.Name = "Lt_IsKohotHabitahon";
+            this.Lt_IsKohotHabitahon.SelectedBhValue = -1;
+            this.Lt_IsKohotHabitahon.Size = new System.Drawing.Size(200, 21);
+            this.Lt_IsKohotHabitahon.TabIndex = 1;
+            // 
+            // flowLayoutPanel5
+            // 
+            this.flowLayoutPanel5.AutoSize = true;
+            this.flowLayoutPanel5.Controls.Add(this.label5);
+            this.flowLayoutPanel5.Controls.Add(this.Lt_IsHoraah);
+            this.flowLayoutPanel5.Location = new System.Drawing.Point(3, 111);
+            this.flowLayoutPanel5.Name = "flowLayoutPanel5";
+            this.flowLayoutPanel5.Size = new System.Drawing.Size(650, 30);
+            this.flowLayoutPanel5.TabIndex = 3;
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(3, 6);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(110, 13);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "הוראה";
+            // 
+            // Lt_IsHoraah
+            // 
+            this.Lt_IsHoraah.DataSource = null;
+            this.Lt_IsHoraah.FormattingEnabled = true;
+            this.Lt_IsHoraah.Location = new System.Drawing.Point(3, 3);
+            this.Lt_IsHoraah.Name = "Lt_IsHoraah";
+            this.Lt_IsHoraah.SelectedBhValue = -1;
+            this.Lt_IsHoraah.Size = new System.Drawing.Size(200, 21);
+            this.Lt_IsHoraah.TabIndex = 1;
+            // 
+            // labelNoNeedComment
+            // 
+            this.labelNoNeedComment.AutoSize = true;
+            this.labelNoNeedComment.Name = "labelNoNeedComment";
+            this.labelNoNeedComment.TabIndex = 10;
+            this.labelNoNeedComment.Text = "אין צורך במזהה מעביד";
+            this.labelNoNeedComment.Visible = false;
+            // 
+            // T_BH_OneMezahehMaavid_Kelet_Control
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.groupBox1);
+            this.Name = "T_BH_OneMezahehMaavid_Kelet_Control";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Size = new System.Drawing.Size(660, 157);
+            this.groupBox1.ResumeLayout(false);
+            this.flowLayoutPanel1.ResumeLayout(false);
+            this.flowLayoutPanel1.PerformLayout();
+            this.flowLayoutPanel2.ResumeLayout(false);
+            this.flowLayoutPanel2.PerformLayout();
+            this.flowLayoutPanel3.ResumeLayout(false);
+            this.flowLayoutPanel3.PerformLayout();
+            this.flowLayoutPanel4.ResumeLayout(false);
+            this.flowLayoutPanel4.PerformLayout();
+            this.flowLayoutPanel5.ResumeLayout(false);
+            this.flowLayoutPanel5.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
+        private System.Windows.Forms.Label label2;
+        private BH_TextBox S_Name;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
+        private System.Windows.Forms.Label label3;
+        private BH_NumEdit TikNikuiim_NumInt_Number;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel4;
+        private System.Windows.Forms.Label label4;
+        private BH_ComboBox Lt_IsKohotHabitahon;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel5;
+        private System.Windows.Forms.Label label5;
+        private BH_ComboBox Lt_IsHoraah;
+        private System.Windows.Forms.Label labelNoNeedComment;
+    }
+}

@@ -1,0 +1,52 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using Xunit;
+
+namespace Tests.BHCommon
+{
+    /// <summary>
+    /// Typical contributions of a program by its family, and the copy of a list of contribution sets.
+    /// </summary>
+    public class HafrashotTests
+    {
+        [Fact]
+        public void TypicalPensionContributions_Total17Point5_AndAVeteranBasicPensionHasNoSeverance()
+        {
+            var pensia = new T_BH_HafrashaOvedMaavid_Kelet();
+            pensia.MakeTipycalHafrashot(false, false, 0, 0, 0, TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia);
+            Assert.Equal(17.5, pensia.MakeTotal(), 9);
+
+            var vatikaYesod = new T_BH_HafrashaOvedMaavid_Kelet();
+            vatikaYesod.MakeTipycalHafrashot(true, false, 1, 0, 0, TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia);
+            Assert.Equal(0.0, vatikaYesod.NumDb_Piz);
+            Assert.Equal(11.5, vatikaYesod.MakeTotalTagmulim_And_S47(), 9);
+        }
+
+        [Fact]
+        public void TypicalStudyFundContributions_Are2Point5And7Point5_OnlyOnTheStudyFundFields()
+        {
+            var keren = new T_BH_HafrashaOvedMaavid_Kelet();
+            keren.MakeTipycalHafrashot(false, true, 0, 0, 0, TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia);
+            Assert.Equal(10.0, keren.MakeTotalKerenHishralmut(), 9);
+            Assert.Equal(0.0, keren.MakeTotalPizuiimTagmulim_And_S47());
+        }
+
+        [Fact]
+        public void ListCopy_ReplacesTheTargetWithIndependentCopiesOfTheSourceItems()
+        {
+            var source = new T_BH_ListOfOneHafrashaOvedMaavid_Kelet();
+            source.CreateBasicList(2024, 2022);
+            source[1].NumDb_S45 = 7;
+            var target = new T_BH_ListOfOneHafrashaOvedMaavid_Kelet();
+            target.CreateBasicList(2024, 2015);
+
+            target.CopyFrom(source);
+
+            Assert.Equal(3, target.Count);
+            Assert.Equal(7.0, target[1].NumDb_S45);
+            source[1].NumDb_S45 = 1;
+            Assert.Equal(7.0, target[1].NumDb_S45);
+        }
+    }
+}
