@@ -1,4 +1,3 @@
-using ValueRangeRequest = BH_WizeRet_Engine.ValueRangeRequest;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using BH_Common;

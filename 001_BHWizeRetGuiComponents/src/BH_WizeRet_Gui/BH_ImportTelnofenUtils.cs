@@ -12,7 +12,7 @@ using BH_WizeRet_Gui.Management;
 namespace BH_WizeRet_Gui
 {
     /// <summary>
-    /// Reads a client's tax-authority form 161 file, as written by the payroll program, into
+    /// Reads a client's tax-authority form 161 file, as exported by the Telnofen program, into
     /// T_BH_T161_2023_RashutHamisim. The file is the form's XML (or a zip holding that one XML
     /// file); its elements carry the names of the form's members, starting at
     /// EmploymentTerminationInterface, and each child of a list element is one item of the list.

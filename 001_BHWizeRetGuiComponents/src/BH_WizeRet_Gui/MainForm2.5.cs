@@ -14,7 +14,6 @@ using System.Diagnostics;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using NLog;
-using Logger=BH_WizeRet.BH_Logger.Logger;
 
 using BH_WizeRet;
 using BH_WizeRet_Gui.Management;

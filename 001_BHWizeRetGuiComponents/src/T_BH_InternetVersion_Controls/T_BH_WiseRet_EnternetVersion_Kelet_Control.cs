@@ -21,7 +21,7 @@ using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.S
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 using System;
 using System.Windows.Forms;
-using ListsValues = BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls.ListsValues;
+using ListsValues = BH_WizeRet_Gui.Components.ListsValues;
 
 namespace BH_WizeRet_Gui.Components.T_BH_InternetVersion_Controls
 {

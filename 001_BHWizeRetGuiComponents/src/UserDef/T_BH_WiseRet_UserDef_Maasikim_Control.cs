@@ -2,7 +2,6 @@
 
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using bhMessageBoxAdvForm = BH_UtilitiesAndWinControls.bhMessageBoxAdvForm;
 
 #endregion
 

@@ -9,7 +9,6 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 
 
-using RR = BH_WizeRet_Gui.Properties.Resources;
 
 using System.ComponentModel;
 

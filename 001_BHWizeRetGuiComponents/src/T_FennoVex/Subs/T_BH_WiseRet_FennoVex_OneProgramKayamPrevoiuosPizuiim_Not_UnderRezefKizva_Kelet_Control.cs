@@ -1,17 +1,10 @@
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
-using BH_ControlsBase = BH_WizeRetGui.Utils.BH_ControlsBase;
-using BH_SmallCombo = BH_WizeRetGui.Utils.BH_SmallCombo;
-using BH_GuiUtils = BH_WizeRetGui.Utils.BH_GuiUtils;
-using BH_MediumCombo = BH_WizeRetGui.Utils.BH_MediumCombo;
+using BH_ControlsBase = BH_WizeRet_Gui.Components.BH_ControlsBase;
 using BH_WiseRet;
-using BH_Consts=BH_WizeRetGui.Utils.BH_Consts;
-using BH_SmallText=BH_WizeRetGui.Utils.BH_SmallText;
-using BH_MediumText=BH_WizeRetGui.Utils.BH_MediumText;
-using BH_LargeText=BH_WizeRetGui.Utils.BH_LargeText;
-using BH_VerticalGroup=BH_WizeRetGui.Utils.BH_VerticalGroup;
-using BH_TextBox=BH_WizeRetGui.Utils.BH_TextBox;
+using BH_VerticalGroup=BH_WizeRet_Gui.Components.BH_VerticalGroup;
+using BH_TextBox=BH_WizeRet_Gui.Components.BH_TextBox;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {

@@ -13,12 +13,23 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
     public class T_BH_ProgramSave_KupatGemelLehishtalmut : T_OneBaseGenericClass
     {
         public T_BH_Tagmulim_KupatGemelLehishtalmut_Kelet Tagmulim { get { return m_Tagmulim; } }
-        public T_BH_SimpleGuiLevel_SaveAmounts_Kelet SimpleGuiLevel_SaveAmounts { get { return m_SimpleGuiLevel_SaveAmounts; } }
+        public T_BH_SimpleGuiLevel_KupatGemelLehishtalmut_SaveAmounts_Kelet SimpleGuiLevel_SaveAmounts { get { return m_SimpleGuiLevel_SaveAmounts; } }
         public T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet SimpleGuiLevel_FuturePrishaDetails { get { return m_SimpleGuiLevel_FuturePrishaDetails; } }
 
         T_BH_Tagmulim_KupatGemelLehishtalmut_Kelet m_Tagmulim = new T_BH_Tagmulim_KupatGemelLehishtalmut_Kelet();
-        T_BH_SimpleGuiLevel_SaveAmounts_Kelet m_SimpleGuiLevel_SaveAmounts = new T_BH_SimpleGuiLevel_SaveAmounts_Kelet();
+        T_BH_SimpleGuiLevel_KupatGemelLehishtalmut_SaveAmounts_Kelet m_SimpleGuiLevel_SaveAmounts = new T_BH_SimpleGuiLevel_KupatGemelLehishtalmut_SaveAmounts_Kelet();
         T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet m_SimpleGuiLevel_FuturePrishaDetails = new T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet();
+
+        /// <summary>
+        /// Puts the total entered on the simple screen into Tagmulim, shared evenly between the
+        /// employer and the employee parts: 1000 gives 500 to each.
+        /// </summary>
+        public void Split_SimpleGuiLevel_SaveAmounts_Tagmulim_Into_Tagmulim()
+        {
+            Tagmulim.NumDb_Total = SimpleGuiLevel_SaveAmounts.NumDb_Total;
+            Tagmulim.NumDb_Maavid = SimpleGuiLevel_SaveAmounts.NumDb_Total / 2.0;
+            Tagmulim.NumDb_Oved = SimpleGuiLevel_SaveAmounts.NumDb_Total / 2.0;
+        }
 
         public void MultiplyByFactor(Double threshold, Double factor)
         {

@@ -11,11 +11,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
     public class T_BH_ProgramSave_KupatGemelLehishtalmut_Kelet : T_OneBaseGenericClass
     {
         public T_BH_Tagmulim_KupatGemelLehishtalmut_Kelet Tagmulim { get { return m_Tagmulim; } }
-        public T_BH_SimpleGuiLevel_SaveAmounts_Kelet SimpleGuiLevel_SaveAmounts { get { return m_SimpleGuiLevel_SaveAmounts; } }
+        public T_BH_SimpleGuiLevel_KupatGemelLehishtalmut_SaveAmounts_Kelet SimpleGuiLevel_SaveAmounts { get { return m_SimpleGuiLevel_SaveAmounts; } }
         public T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet SimpleGuiLevel_FuturePrishaDetails { get { return m_SimpleGuiLevel_FuturePrishaDetails; } }
 
         T_BH_Tagmulim_KupatGemelLehishtalmut_Kelet m_Tagmulim = new T_BH_Tagmulim_KupatGemelLehishtalmut_Kelet();
-        T_BH_SimpleGuiLevel_SaveAmounts_Kelet m_SimpleGuiLevel_SaveAmounts = new T_BH_SimpleGuiLevel_SaveAmounts_Kelet();
+        T_BH_SimpleGuiLevel_KupatGemelLehishtalmut_SaveAmounts_Kelet m_SimpleGuiLevel_SaveAmounts = new T_BH_SimpleGuiLevel_KupatGemelLehishtalmut_SaveAmounts_Kelet();
         T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet m_SimpleGuiLevel_FuturePrishaDetails = new T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet();
 
         /// <summary>

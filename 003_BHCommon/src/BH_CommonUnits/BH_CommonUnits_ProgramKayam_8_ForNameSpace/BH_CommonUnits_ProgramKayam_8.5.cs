@@ -36,7 +36,7 @@ public static partial class BH_CommonUnits_ProgramKayam_8
       ref_bH_CommonUnits_ProgramKayam_8_EarliestStartDateProgramKayam.B_IsAny_Pensia_Takzivit = true;
       for (int i0 = 0; i0 <= bH_CommonUnits_ProgramKayam_8_Pensia_Takzivit.Data.Count-1; i0++) //Going over all the "maslulim" within the recieved kind
        {
-       T_BH_One_ProgramKayam 
+       T_BH_OnePensiaTakzivit_Kelet 
        bH_CommonUnits_ProgramKayam_8_One_ProgramKayam = bH_CommonUnits_ProgramKayam_8_Pensia_Takzivit.Data[i0];      
        // Each call gets the same result object, so the earliest date builds up across all programs
        // of this kind and across the other kinds passed to it. The order of the calls does not
@@ -70,7 +70,7 @@ public static partial class BH_CommonUnits_ProgramKayam_8
       ref_bH_CommonUnits_ProgramKayam_8_EarliestStartDateProgramKayam.B_IsAnyOther_Then_Lehishtamut_Or_TsuaMuvtahat_Or_Lehashkaa_KupatGemelProgram = true;
       for (int i0 = 0; i0 <= bH_CommonUnits_ProgramKayam_8_Kupat_GemelRegila.Data.Count-1; i0++) //Going over all the "maslulim" within the recieved kind
        {
-       T_BH_One_ProgramKayam 
+       T_BH_OneKupatGemelRegila_Kelet 
        bH_CommonUnits_ProgramKayam_8_One_ProgramKayam = bH_CommonUnits_ProgramKayam_8_Kupat_GemelRegila.Data[i0];      
        // The IsComplex_GUI value is passed through unchanged. Whether it changes which date is
        // taken is decided by the one-program step.
@@ -102,7 +102,7 @@ public static partial class BH_CommonUnits_ProgramKayam_8
       ref_bH_CommonUnits_ProgramKayam_8_EarliestStartDateProgramKayam.B_IsAny_KupatGemel_TsuaMuvtahat = true;
       for (int i0 = 0; i0 <= bH_CommonUnits_ProgramKayam_8_Kupat_GemelTsuaMuvtahat.Data.Count-1; i0++) //Going over all the "maslulim" within the recieved kind
        {
-       T_BH_One_ProgramKayam 
+       T_BH_OneKupatGemelTsuaMuvtahat_Kelet 
        bH_CommonUnits_ProgramKayam_8_One_ProgramKayam = bH_CommonUnits_ProgramKayam_8_Kupat_GemelTsuaMuvtahat.Data[i0];      
        BH_CommonUnits_ProgramKayam_7.P_BH_GetEarliestStartDateProgramKayam_KupatGemal_TsuaMuvtahat_OneProgram
        (bH_CommonUnits_ProgramKayam_8_IsComplex_GUI,
@@ -132,7 +132,7 @@ public static partial class BH_CommonUnits_ProgramKayam_8
       ref_bH_CommonUnits_ProgramKayam_8_EarliestStartDateProgramKayam.B_IsAny_KupatGemel_Lehishtamut = true;
       for (int i0 = 0; i0 <= bH_CommonUnits_ProgramKayam_8_Kupat_GemelLehishtalmut.Data.Count-1; i0++) //Going over all the "maslulim" within the recieved kind
        {
-       T_BH_One_ProgramKayam 
+       T_BH_OneKupatGemelLehishtalmut_Kelet 
        bH_CommonUnits_ProgramKayam_8_One_ProgramKayam = bH_CommonUnits_ProgramKayam_8_Kupat_GemelLehishtalmut.Data[i0];      
        BH_CommonUnits_ProgramKayam_7.P_BH_GetEarliestStartDateProgramKayam_KupatGemal_Lehishtalmut_OneProgram
        (bH_CommonUnits_ProgramKayam_8_IsComplex_GUI,

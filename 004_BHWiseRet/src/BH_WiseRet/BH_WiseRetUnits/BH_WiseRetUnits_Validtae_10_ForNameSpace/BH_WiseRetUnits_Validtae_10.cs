@@ -5,20 +5,30 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace;
 using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_1_ForNameSpace;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_10_ForNameSpace
@@ -261,6 +271,246 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_10_ForNameSpace
                 bH_WiseRetUnits_Validtae_10_NumDt_RequestedDateOfCalculationDate,
                 ref_bH_WiseRetUnits_Validtae_10_WiseRet,
                 ref_bH_WiseRetUnits_Validtae_10_WiseRet_Kelet);
+        }
+
+        /// <summary>
+        /// Validates the event type section of the T161D form or of the FennoVex flow. The event
+        /// type hierarchy starts at the form's root, the error code and the selected option's
+        /// text follow the form kind, and the staged event type checks do the rest. Any other
+        /// form kind stops the program.
+        /// </summary>
+        public static void P_BH_WiseRet_Validate_T161D_WiseRet_EventType_Actual(
+            DateTime bH_WiseRetUnits_Validtae_10_CurrentMaasik_Details_NumDt_StopDate_FromKelet,
+            T_BH_WiseRet_RezefKizvaEvent_Kelet bH_WiseRetUnits_Validtae_10_RezefKizva_Kelet,
+            T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_10_One_AdditionalPropertyForValidationOf_NumDt_BirthDate,
+            T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_10_One_AdditionalPropertyForValidationOf_Lt_Sex,
+            Tlt_BH_Bool bH_WiseRetUnits_Validtae_10_ManakPrishaMezumanAndKupaMerkazit_Aux_HasBeenInLeshonit,
+            Tlt_BH_Bool bH_WiseRetUnits_Validtae_10_Lt_UserExpert,
+            Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget bH_WiseRetUnits_Validtae_10_Calculate_Lt_MainRequiredCalculationTarget,
+            bool bH_WiseRetUnits_Validtae_10_Chk_IsPossibleToHavePrisa,
+            bool bH_WiseRetUnits_Validtae_10_IsPossibleToHavePrisa,
+            Tlt_BH_WiseRest_MeholelName bH_WiseRetUnits_Validtae_10_MeholelName,
+            DateTime bH_WiseRetUnits_Validtae_10_NumDt_BirthDate,
+            Tlt_BH_Sex bH_WiseRetUnits_Validtae_10_Lt_Sex,
+            DateTime bH_WiseRetUnits_Validtae_10_NumDt_RequestedDateOfCalculationDate,
+            Tlt_BH_Bool bH_WiseRetUnits_Validtae_10_Lt_ThisTofes161_IsMekori,
+            T_BH_WiseRet_T161D_WiseRet_EventType bH_WiseRetUnits_Validtae_10_EventType,
+            T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+            T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_10_ErrorData)
+        {
+            int L_ErrorValue = 0;
+            string L_Suffix;
+            string L_EventString = "";
+
+            T_BH_WiseRet L_WiseRet = new T_BH_WiseRet();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_EventType = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOneString_Constant L_GroupHeaderString = new T_BH_ListOfOneString_Constant();
+            T_BH_ListOfOneString Ovf_ListOfOneString = new T_BH_ListOfOneString();
+
+            switch (bH_WiseRetUnits_Validtae_10_MeholelName)
+            {
+                case Tlt_BH_WiseRest_MeholelName.Lt_T161D:
+                    BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_T161D_WiseRet(
+                        bH_WiseRetUnits_Validtae_10_ValidationControlPropertis.UserIdentification,
+                        L_WiseRet,
+                        L_HierarchyOfProprtiesNamesUntillNow_EventType);
+                    L_ErrorValue = 60059;
+                    L_EventString = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_MeholelWiseRet_EventType_T161D(bH_WiseRetUnits_Validtae_10_EventType.Lt_EventType);
+                    break;
+
+                case Tlt_BH_WiseRest_MeholelName.Lt_FennoVex:
+                    BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet(
+                        bH_WiseRetUnits_Validtae_10_ValidationControlPropertis.UserIdentification,
+                        L_WiseRet,
+                        L_HierarchyOfProprtiesNamesUntillNow_EventType);
+                    L_ErrorValue = 60064;
+                    L_EventString = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_MeholelWiseRet_EventType_FennoVex(bH_WiseRetUnits_Validtae_10_EventType.Lt_EventType_AsComeFromTheKelet);
+                    break;
+
+                default:
+                    BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(Ovf_ListOfOneString);
+                    break;
+            }
+
+            L_GroupHeaderString.CopyFrom(BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_EventType_GroupHeaderString);
+            L_Suffix = "ב" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_MeholelNameString_AccordingTo_Tlt_BH_WiseRest_MeholelName(bH_WiseRetUnits_Validtae_10_MeholelName);
+
+            BH_WiseRetUnits_Validtae_9.P_BH_WiseRet_Validate_T161D_WiseRet_EventType_Actual_FennoVex(
+                bH_WiseRetUnits_Validtae_10_CurrentMaasik_Details_NumDt_StopDate_FromKelet,
+                bH_WiseRetUnits_Validtae_10_RezefKizva_Kelet,
+                bH_WiseRetUnits_Validtae_10_One_AdditionalPropertyForValidationOf_NumDt_BirthDate,
+                bH_WiseRetUnits_Validtae_10_One_AdditionalPropertyForValidationOf_Lt_Sex,
+                bH_WiseRetUnits_Validtae_10_ManakPrishaMezumanAndKupaMerkazit_Aux_HasBeenInLeshonit,
+                L_ErrorValue,
+                L_Suffix,
+                L_EventString,
+                bH_WiseRetUnits_Validtae_10_Lt_UserExpert,
+                bH_WiseRetUnits_Validtae_10_Calculate_Lt_MainRequiredCalculationTarget,
+                bH_WiseRetUnits_Validtae_10_Chk_IsPossibleToHavePrisa,
+                bH_WiseRetUnits_Validtae_10_IsPossibleToHavePrisa,
+                bH_WiseRetUnits_Validtae_10_NumDt_BirthDate,
+                bH_WiseRetUnits_Validtae_10_Lt_Sex,
+                bH_WiseRetUnits_Validtae_10_NumDt_RequestedDateOfCalculationDate,
+                bH_WiseRetUnits_Validtae_10_Lt_ThisTofes161_IsMekori,
+                bH_WiseRetUnits_Validtae_10_EventType,
+                L_HierarchyOfProprtiesNamesUntillNow_EventType,
+                L_GroupHeaderString,
+                bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+                ref_bH_WiseRetUnits_Validtae_10_ErrorData);
+        }
+
+        /// <summary>
+        /// Validates the past employers and exempt grants section of the T161D form or of the
+        /// FennoVex flow: each employer in turn while no category-3 error was added, then the
+        /// list-wide checks (identical items, overlapping periods of one employer, and employers
+        /// outside severance continuity), each only while the one before it added none. The ref
+        /// values come back with whether an employer is marked as security forces and that
+        /// employer's stop date.
+        /// </summary>
+        public static void P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual(
+            Tlt_BH_WiseRest_MeholelName bH_WiseRetUnits_Validtae_10_MeholelName,
+            DateTime bH_WiseRetUnits_Validtae_10_NumDt_RequestedDateOfCalculationDate,
+            DateTime bH_WiseRetUnits_Validtae_10_NumDt_Birth,
+            T_BH_WiseRet_UserDef bH_WiseRetUnits_Validtae_10_UserDef,
+            Tlt_BH_Bool bH_WiseRetUnits_Validtae_10_FennoVex_EventType_Lt_Is_MaasikimKodmim,
+            T_BH_WiseRet_T161D_WiseRet_ManakimPturim bH_WiseRetUnits_Validtae_10_ManakimPturim,
+            T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+            T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_10_ErrorData,
+            ref bool ref_bH_WiseRetUnits_Validtae_10_IsMaasikKohotHabitahon,
+            ref DateTime ref_bH_WiseRetUnits_Validtae_10_NumDt_MaasikKohotHabitahonStopDate)
+        {
+            int L_In, L_CountErrors, L_CountErrorsAfter;
+            int L_ErrorValue = 0;
+            string L_Suffix;
+            string L_TkufatAvoda_PratimMezahim;
+
+            T_BH_WiseRet L_WiseRet = new T_BH_WiseRet();
+            T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_ManakimPturim_AdditionalPropertyForValidation = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_Maavidim_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_OneMaavid_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Maavidim = new T_BH_One_KeletControlBasicDetails();
+            T_BH_ListOfOneString_Constant L_GroupHeaderString = new T_BH_ListOfOneString_Constant();
+            T_BH_WiseRet_HistoriatMaasikim L_HistoriatMaasikim = new T_BH_WiseRet_HistoriatMaasikim();
+            T_BH_ListOfOneString Ovf_ListOfOneString = new T_BH_ListOfOneString();
+
+            switch (bH_WiseRetUnits_Validtae_10_MeholelName)
+            {
+                case Tlt_BH_WiseRest_MeholelName.Lt_T161D:
+                    BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_T161D_WiseRet_ManakimPturim(
+                        bH_WiseRetUnits_Validtae_10_UserDef.UserIdentification,
+                        L_WiseRet,
+                        L_ManakimPturim_AdditionalPropertyForValidation);
+                    L_ErrorValue = 60060;
+                    break;
+
+                case Tlt_BH_WiseRest_MeholelName.Lt_FennoVex:
+                    BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_ManakimPturim(
+                        bH_WiseRetUnits_Validtae_10_UserDef.UserIdentification,
+                        L_WiseRet,
+                        L_ManakimPturim_AdditionalPropertyForValidation);
+                    L_ErrorValue = 60065;
+                    break;
+
+                default:
+                    BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(Ovf_ListOfOneString);
+                    break;
+            }
+
+            L_GroupHeaderString.CopyFrom(BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_ManakimPturim_GroupHeaderString);
+            L_Suffix = "ב" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_MeholelNameString_AccordingTo_Tlt_BH_WiseRest_MeholelName(bH_WiseRetUnits_Validtae_10_MeholelName);
+
+            L_HierarchyOfProprtiesNamesUntillNow = L_ManakimPturim_AdditionalPropertyForValidation.RelevantPropertiesFullErrorWizardDetails[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow;
+
+            bH_WiseRetUnits_Validtae_10_ManakimPturim.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
+                L_HierarchyOfProprtiesNamesUntillNow,
+                bH_WiseRetUnits_Validtae_10_ValidationControlPropertis.UserIdentification,
+                L_Maavidim_HierarchyOfProprtiesNamesUntillNow,
+                L_KeletControlBasicDetails_Maavidim);
+
+            // The employers' history is indexed like the employer list, so each employer's
+            // checks can read its own periods.
+            BH_WiseRetUnits_T161D_WiseRet_2.P_BH_WiseRet_T161D_WiseRet_Put_T_BH_WiseRet_ListOfOne_T161D_WiseRet_ManakimPturim_SingleMaavid_Into_T_BH_WiseRet_HistoriatMaasikim(
+                bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim,
+                L_HistoriatMaasikim);
+
+            L_CountErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_10_ErrorData.ErrorData);
+            L_CountErrorsAfter = L_CountErrors;
+
+            //  One employer at a time, while no errors are found;
+            for (L_In = 0; L_CountErrorsAfter == L_CountErrors && L_In <= bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim.Count - 1; L_In++)
+            {
+                L_OneMaavid_HierarchyOfProprtiesNamesUntillNow.CopyHierarchyOfProprtiesNamesUntillNow_And_AddIndexInList(
+                    L_Maavidim_HierarchyOfProprtiesNamesUntillNow,
+                    L_In);
+
+                L_TkufatAvoda_PratimMezahim = BH_CommonUnits_General_1.F_BH_GetStringFromMezahehMaavid_With_TkufatAvoda(
+                    bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim[L_In].TkufatAvoda,
+                    bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim[L_In].MezahehMaavid);
+
+                BH_WiseRetUnits_Validtae_9.P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual_OneMaavid(
+                    bH_WiseRetUnits_Validtae_10_MeholelName,
+                    L_In,
+                    bH_WiseRetUnits_Validtae_10_NumDt_RequestedDateOfCalculationDate,
+                    bH_WiseRetUnits_Validtae_10_NumDt_Birth,
+                    L_TkufatAvoda_PratimMezahim,
+                    L_Suffix,
+                    L_ErrorValue,
+                    L_GroupHeaderString,
+                    L_HistoriatMaasikim,
+                    bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim[L_In],
+                    L_KeletControlBasicDetails_Maavidim,
+                    bH_WiseRetUnits_Validtae_10_UserDef.TimePeriodsDef,
+                    L_OneMaavid_HierarchyOfProprtiesNamesUntillNow,
+                    bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+                    ref_bH_WiseRetUnits_Validtae_10_ErrorData);
+
+                L_CountErrorsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_10_ErrorData.ErrorData);
+            }
+
+            //  Identical items;
+            if (L_CountErrorsAfter == L_CountErrors)
+            {
+                BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual_IdenticalItems(
+                    L_Suffix,
+                    bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim,
+                    L_KeletControlBasicDetails_Maavidim,
+                    L_HierarchyOfProprtiesNamesUntillNow,
+                    bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+                    ref_bH_WiseRetUnits_Validtae_10_ErrorData);
+
+                L_CountErrorsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_10_ErrorData.ErrorData);
+            }
+
+            //  Overlapping periods of the same employer;
+            if (L_CountErrorsAfter == L_CountErrors)
+            {
+                BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual_OverlappingItemsWithSameMezahehMaavid(
+                    L_Suffix,
+                    bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim,
+                    L_KeletControlBasicDetails_Maavidim,
+                    L_HierarchyOfProprtiesNamesUntillNow,
+                    bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+                    ref_bH_WiseRetUnits_Validtae_10_ErrorData);
+
+                L_CountErrorsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_10_ErrorData.ErrorData);
+            }
+
+            //  Employers outside severance continuity;
+            if (L_CountErrorsAfter == L_CountErrors)
+            {
+                BH_WiseRetUnits_Validtae_2.P_BH_WiseRet_Validate_T161D_WiseRet_ManakimPturim_Actual_NonRezefMaavidimInRezefPizuiim(
+                    L_ErrorValue,
+                    L_GroupHeaderString,
+                    L_HierarchyOfProprtiesNamesUntillNow,
+                    L_KeletControlBasicDetails_Maavidim,
+                    bH_WiseRetUnits_Validtae_10_UserDef,
+                    bH_WiseRetUnits_Validtae_10_ManakimPturim.Maavidim,
+                    bH_WiseRetUnits_Validtae_10_ValidationControlPropertis,
+                    ref_bH_WiseRetUnits_Validtae_10_ErrorData);
+            }
+
+            ref_bH_WiseRetUnits_Validtae_10_IsMaasikKohotHabitahon = bH_WiseRetUnits_Validtae_10_ManakimPturim.IsMaasikKohotHabitahon(ref ref_bH_WiseRetUnits_Validtae_10_NumDt_MaasikKohotHabitahonStopDate);
         }
     }
 }
