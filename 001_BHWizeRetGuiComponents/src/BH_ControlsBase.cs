@@ -396,6 +396,14 @@ namespace BH_WizeRet_Gui.Components
             }
         }
 
+        /// <summary>
+        /// Binds to the member path of the expression, as BindGui(aControl, BindUtils.NameOf(expression)).
+        /// </summary>
+        public void BindGui<T>(Control aControl, System.Linq.Expressions.Expression<Func<T>> expression)
+        {
+            BindGui(aControl, BindUtils.NameOf(expression));
+        }
+
         public Control[] GetBindedControls()
         {
             List<Control> l = new List<Control>();

@@ -24,6 +24,39 @@ namespace BH_WizeRet_Gui.Components
         }
 
         /// <summary>
+        /// Dotted member path of a one-parameter lambda: o =&gt; o.A.B gives "A.B"; a lambda that
+        /// ignores its parameter, (T x) =&gt; _data.A, gives "A" as the parameterless form does.
+        /// </summary>
+        public static string NameOf<T>(Expression<Func<T, object>> expression)
+        {
+            var body = expression.Body;
+            // A value-type member is boxed to object, so its access sits inside a conversion.
+            if (body is UnaryExpression)
+                body = ((UnaryExpression)body).Operand;
+            var memberExpression = (MemberExpression)body;
+            List<string> arr = new List<string>();
+            bool fromParameter = false;
+            while (memberExpression != null)
+            {
+                arr.Insert(0, memberExpression.Member.Name);
+                if (memberExpression.Expression is MemberExpression)
+                {
+                    memberExpression = (MemberExpression)memberExpression.Expression;
+                }
+                else
+                {
+                    fromParameter = memberExpression.Expression is ParameterExpression;
+                    memberExpression = null;
+                }
+            }
+            // As in NameAsList, the root member (e.g. the _data field) is dropped; a path that
+            // starts at the lambda's parameter has no such root.
+            if (!fromParameter && arr.Count > 0)
+                arr.RemoveAt(0);
+            return String.Join(".", arr);
+        }
+
+        /// <summary>
         /// Walks the member chain from the innermost access outward, inserting at the front so
         /// names come out in source order. Throws if the body is not a member access.
         /// </summary>

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using BH_Common;
 using BH_Calculators;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using BH_WizeRet_Gui.Components;
 using NLog;
 

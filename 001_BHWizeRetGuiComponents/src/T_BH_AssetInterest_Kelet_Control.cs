@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraCharts.Localization;
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 

@@ -443,7 +443,7 @@ namespace BH_Common
             bH_CommonUnits_Validate_10_KeletControlBasicDetails_AssetDetails,
             bH_CommonUnits_Validate_10_PropertyNamesUntillCurrentProperty_AssetDetails,
             bH_CommonUnits_Validate_10_ValidationControlPropertis,
-            ref_bH_CommonUnits_Validate_10_ErrorData);
+            ref ref_bH_CommonUnits_Validate_10_ErrorData);
           }
          }
         }

@@ -42,7 +42,7 @@ namespace BH_WizeRet_Gui
             /// </summary>
             public BH_ControlsBase bhControl = null;
 
-            public MyTreeNode(string text, Type bhType, RootType bhRootObject, string[] bhLinkPath, TreeNode[] children)
+            public MyTreeNode(string text, Type bhType, RootType bhRootObject, string[] bhLinkPath, TreeNode[] children = null)
             {
                 this.Text = text;
                 this.bhControlType = bhType;
@@ -66,7 +66,7 @@ namespace BH_WizeRet_Gui
                     this.Nodes.AddRange(children);
             }
 
-            public MyTreeNode(string text, Type bhType, RootType bhRootObject, string[] bhLinkPath, TreeNode[] children, object[] linkDataParams)
+            public MyTreeNode(string text, Type bhType, RootType bhRootObject, string[] bhLinkPath, TreeNode[] children, params object[] linkDataParams)
                 : this(text, bhType, bhRootObject, bhLinkPath, children)
             {
                 this.linkDataParams = linkDataParams;

@@ -8,6 +8,8 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
+using BH_WizeRetClassesAndTypes_11 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRetClassesAndTypes_main = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 
 namespace BH_WizeRet_Gui
 {

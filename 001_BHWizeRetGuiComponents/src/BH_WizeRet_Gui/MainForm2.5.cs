@@ -20,8 +20,6 @@ using BH_WizeRet_Gui.Management;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 
 namespace BH_WizeRet_Gui

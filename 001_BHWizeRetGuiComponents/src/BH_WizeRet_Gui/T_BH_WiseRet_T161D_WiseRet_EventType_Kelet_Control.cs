@@ -16,16 +16,11 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_Common;
 
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data;
 using DevExpress.Utils;
 
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
-using DevExpress.XtraCharts.Wizard;
 
 namespace BH_WizeRet_Gui
 {

@@ -53,9 +53,9 @@ namespace BH_WizeRet_Gui.Components.Pelet
         {
             // Binding names come from the data properties, so renaming one keeps the binding in
             // step.
-            BindGui(S_Name, NameOf(() => _data.S_Name));
-            BindGui(NumDb_Amount, NameOf(() => _data.NumDb_Amount));
-            BindGui(NumDt_Date, NameOf(() => _data.NumDt_Date));
+            BindGui(S_Name, BindUtils.NameOf(() => _data.S_Name));
+            BindGui(NumDb_Amount, BindUtils.NameOf(() => _data.NumDb_Amount));
+            BindGui(NumDt_Date, BindUtils.NameOf(() => _data.NumDt_Date));
         } //BindGuiToData
 
     }

@@ -41,7 +41,6 @@ using NLog;
 using System.Xml;
 using System.Xml.Serialization; 
 using WebSupergoo.ABCpdf8;
-using WebSupergoo.ABCpdf8.Atoms;
 using WebSupergoo.ABCpdf8.Objects;
  
 

@@ -12,7 +12,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
     {
       #region Private Fields
       private T_BH_ListOfOne_AssetComponent_Kelet _data = null;
-      private T_BH_One_AssetComponent_Kelet_Control.GuiContext _guiContext = null;
+      private T_BH_One_AssetComponent_Kelet_Control.GuiContext _guiContext;
         #endregion
 
       #region Constructor

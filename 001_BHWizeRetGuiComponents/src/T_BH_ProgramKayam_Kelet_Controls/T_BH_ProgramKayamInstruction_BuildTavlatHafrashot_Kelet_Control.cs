@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common;
+using BH_CommonConst = BH_Common.BH_CommonConst;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls

@@ -29,12 +29,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup1 = new BH_ControlsUtils.BH_VerticalGroup();
-            this.bH_VerticalGroup2 = new BH_ControlsUtils.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup3 = new BH_ControlsUtils.BH_VerticalGroup();
-            this.bH_VerticalGroup4 = new BH_ControlsUtils.BH_VerticalGroup();
-            this.Lt_KizvaMukeretOPtion = new BH_ControlsUtils.BH_ComboBox();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_KizvaMukeretOPtion = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -138,11 +138,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup1;
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup3;
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup4;
-        private BH_ControlsUtils.BH_ComboBox Lt_KizvaMukeretOPtion;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup4;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_KizvaMukeretOPtion;
     }
 }

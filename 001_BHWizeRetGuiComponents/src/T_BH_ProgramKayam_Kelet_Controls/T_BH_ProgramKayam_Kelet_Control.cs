@@ -4,7 +4,6 @@ using System.ComponentModel;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_Common;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;

@@ -4,6 +4,8 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.IO;
+using BH_WiseRetClassesAndTypes_Basic_1 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_1;
+using BH_WizeRetClassesAndTypes_12 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex
 {

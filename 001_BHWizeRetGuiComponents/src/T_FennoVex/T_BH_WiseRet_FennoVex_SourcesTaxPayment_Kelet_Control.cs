@@ -143,15 +143,15 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
 
         protected override void BindGuiToData()
         {
-            BindGui(NumDb_PreliminaryTaxPaymentMezuman, N_OF<double>(() => _data.Details.NumDb_PreliminaryTaxPaymentMezuman));
-            BindGui(NumDb_DeductionTaxAmount, N_OF<double>(() => _data.Details.NumDb_DeductionTaxAmount));
-            BindGui(NumDt_DeductionTaxTransfareDate, N_OF<DateTime>(() => _data.Details.NumDt_DeductionTaxTransfareDate));
+            BindGui(NumDb_PreliminaryTaxPaymentMezuman, BindUtils.NameOf<double>(() => _data.Details.NumDb_PreliminaryTaxPaymentMezuman));
+            BindGui(NumDb_DeductionTaxAmount, BindUtils.NameOf<double>(() => _data.Details.NumDb_DeductionTaxAmount));
+            BindGui(NumDt_DeductionTaxTransfareDate, BindUtils.NameOf<DateTime>(() => _data.Details.NumDt_DeductionTaxTransfareDate));
 
-            BindGui(S_Current_NeedsAndSourcesToPayTax_ReadOnly, N_OF<string>(() => _data.Details.S_Current_NeedsAndSourcesToPayTax_ReadOnly));
+            BindGui(S_Current_NeedsAndSourcesToPayTax_ReadOnly, BindUtils.NameOf<string>(() => _data.Details.S_Current_NeedsAndSourcesToPayTax_ReadOnly));
 
-            BindGui(SourcesTaxPaymentOption, N_OF(() => _data.SourcesTaxPaymentOption));
-            BindGui(t_BH_WiseRet_MimushCurrentPizuiimEvent_GlobalTaxPayment_Kelet_Control1, N_OF(() => _data.Details.GlobalTaxPayment));
-            BindGui(t_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment_Kelet_Control1, N_OF(() => _data.Details.SourcesTaxPayment));
+            BindGui(SourcesTaxPaymentOption, BindUtils.NameOf(() => _data.SourcesTaxPaymentOption));
+            BindGui(t_BH_WiseRet_MimushCurrentPizuiimEvent_GlobalTaxPayment_Kelet_Control1, BindUtils.NameOf(() => _data.Details.GlobalTaxPayment));
+            BindGui(t_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment_Kelet_Control1, BindUtils.NameOf(() => _data.Details.SourcesTaxPayment));
         }
 
         private void buttonContinue_Click(object sender, EventArgs e)

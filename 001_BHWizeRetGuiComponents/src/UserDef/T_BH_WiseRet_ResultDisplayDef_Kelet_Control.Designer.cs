@@ -30,10 +30,10 @@ namespace BH_WizeRet_Gui.Components.UserDef
         {
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup2 = new global::BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new global::BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_ResultDisplayDef_Tazrim_Kelet_Control1 = new global::BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls.T_BH_WiseRet_ResultDisplayDef_Tazrim_Kelet_Control();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.bH_VerticalGroup1 = new global::BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new global::BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_ResultDisplayDef_PtorOnKizvaot9a_Kelet_Control1 = new global::BH_WizeRet_Gui.Components.T_BH_WiseRet_Def_Kelet_Controls.T_BH_WiseRet_ResultDisplayDef_PtorOnKizvaot9a_Kelet_Control();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();

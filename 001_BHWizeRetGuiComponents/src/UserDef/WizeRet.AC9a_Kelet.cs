@@ -87,8 +87,8 @@ namespace BH_WizeRet_Gui.Components.UserDef
         /// </summary>
         protected override void BindGuiToData()
         { 
-            BindGui_CMB(Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov, BindUtils.NameOf<T_BH_WiseRet_NohalNezivut_Kelet>(() => _data.Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov));
-            BindGui_CMB(Lt_Allow150PercentPtorToSahirRagil, BindUtils.NameOf<T_BH_WiseRet_NohalNezivut_Kelet>(() => _data.Lt_Allow150PercentPtorToSahirRagil));
+            BindGui(Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov, BindUtils.NameOf(() => _data.Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov));
+            BindGui(Lt_Allow150PercentPtorToSahirRagil, BindUtils.NameOf(() => _data.Lt_Allow150PercentPtorToSahirRagil));
         }  
 
         protected override void Dispose(bool disposing)

@@ -84,8 +84,8 @@ namespace BH_WizeRet_Gui.Components.UserDef
         {
             // NameOf turns the lambda into the property name string, so the binding follows a
             // rename of the field.
-            BindGui_CMB(Lt_WhenSaveInformationDateIsOld_SetItTo_CalculationDate, BindUtils.NameOf<T_BH_WiseRet_UserInstructuonForMislaka_Kelet>(() => _data.Lt_WhenSaveInformationDateIsOld_SetItTo_CalculationDate));
-            BindGui_CMB(Lt_ErrorLevelDisplay, BindUtils.NameOf<T_BH_WiseRet_UserInstructuonForMislaka_Kelet>(() => _data.Lt_ErrorLevelDisplay));
+            BindGui(Lt_WhenSaveInformationDateIsOld_SetItTo_CalculationDate, BindUtils.NameOf(() => _data.Lt_WhenSaveInformationDateIsOld_SetItTo_CalculationDate));
+            BindGui(Lt_ErrorLevelDisplay, BindUtils.NameOf(() => _data.Lt_ErrorLevelDisplay));
         }
 
         protected override void Dispose(bool disposing)

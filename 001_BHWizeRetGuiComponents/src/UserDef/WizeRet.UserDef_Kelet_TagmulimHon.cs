@@ -82,7 +82,7 @@ namespace BH_WizeRet_Gui.Components.UserDef
         /// </summary>
         protected override void BindGuiToData()
         {
-            BindGui_CMB(Lt_WhenSameDateOfZakautLeptorInDifferentAmountsItemsInProgram, BindUtils.NameOf<T_BH_WiseRet_UserInstructuonForTagmulimHon_Kelet>(() => _data.Lt_WhenSameDateOfZakautLeptorInDifferentAmountsItemsInProgram));
+            BindGui(Lt_WhenSameDateOfZakautLeptorInDifferentAmountsItemsInProgram, BindUtils.NameOf(() => _data.Lt_WhenSameDateOfZakautLeptorInDifferentAmountsItemsInProgram));
         }
 
         protected override void Dispose(bool disposing)

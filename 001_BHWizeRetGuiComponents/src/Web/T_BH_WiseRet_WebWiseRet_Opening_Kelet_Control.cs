@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using System.Linq.Expressions;
 using BH_WizeRet;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;

@@ -347,10 +347,10 @@ namespace BH_WizeRet_Gui.Components.Web
         {
             // Each binding names the data member by expression, so renaming a member keeps the
             // binding path in step; the control order must match LinkData.
-            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control1, BindUtils_13.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.TargetAndConstrain_Takzir));
-            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control2, BindUtils_13.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.TargetAndConstrain_Full));
-            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control3, BindUtils_13.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.TargetAndConstrain_FullWithTotalTazrim));
-            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control4, BindUtils_13.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.MaxDetails));
+            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control1, BindUtils.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.TargetAndConstrain_Takzir));
+            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control2, BindUtils.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.TargetAndConstrain_Full));
+            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control3, BindUtils.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.TargetAndConstrain_FullWithTotalTazrim));
+            BindGui(this.t_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet_Control4, BindUtils.NameOf<T_BH_WiseRet_WebWiseRet_Result_SingleOPtion_Kelet>(() => _data.MaxDetails));
         }
 
 

@@ -56,8 +56,8 @@ namespace BH_WizeRet_Gui.Components.Web
 
         protected override void BindGuiToData()
         {
-            BindGui(PreliminaryInformation, null, BindUtils.NameOf<T_BH_ListOfOneReportLine_Pelet>(() => _data.PreliminaryInformation));
-            BindGui(t_BH_FutureHadPeami_Kelet_Web_Control1, null, BindUtils.NameOf<T_BH_FutureHadPeami_Kelet>(() => _data.SpecificPurpose_HadPeami));
+            BindGui(PreliminaryInformation, BindUtils.NameOf<T_BH_ListOfOneReportLine_Pelet>(() => _data.PreliminaryInformation));
+            BindGui(t_BH_FutureHadPeami_Kelet_Web_Control1, BindUtils.NameOf<T_BH_FutureHadPeami_Kelet>(() => _data.SpecificPurpose_HadPeami));
         }
 
         private void buttonContinue_Click(object sender, EventArgs e)

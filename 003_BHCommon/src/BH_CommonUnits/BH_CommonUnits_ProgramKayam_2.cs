@@ -252,7 +252,7 @@ namespace BH_Common.BH_CommonUnits
                                     ,
                                         T_BH_GeneralProgramKayam_Kelet                          bH_CommonUnits_ProgramKayam_2_General
                                     ,
-                                        T_BH_ChangeMisparPolisaOneProgramKayam_Instructions ref_bH_CommonUnits_ProgramKayam_2_ChangeMisparPolisaOneProgramKayam_Instructions
+                                        ref T_BH_ChangeMisparPolisaOneProgramKayam_Instructions ref_bH_CommonUnits_ProgramKayam_2_ChangeMisparPolisaOneProgramKayam_Instructions
                                     )
             {
 

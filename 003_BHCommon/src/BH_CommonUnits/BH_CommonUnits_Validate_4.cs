@@ -240,16 +240,16 @@ namespace BH_Common.BH_CommonUnits
             // reported directly as a single error, with the status and the flag as the related
             // properties.
             bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
-            P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(isHeaderOfDivisionsInFinalErrorMessage               : false,
-                                                                                                                                          areTherErrorsAfterDivision             : true,
+            P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails               : false,
+                                                                                                                                          bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader             : true,
                                                                                                                                           (/*I for input only*/ Boolean) bH_CommonUnits_Validate_4_IsProgramInList,
                                                                                                                                           (/*I for input only*/ int) bH_CommonUnits_Validate_4_ProgramIndexInList,
                                                                                                                                           /*I for input  only    */bH_CommonUnits_Validate_4_Suffix,
                                                                                                                                           /*I for input  only    */3,
                                                                                                                                           /*I for input  only    */20080,
                                                                                                                                           /*I for input  only    */BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString, /*I for input       */0,
-                                                                                                                                          /*I for input       */lv_keletControlBasicDetails_For_GroupHeadLine : bH_CommonUnits_Validate_4_Tmp_keletControlBasicDetails_For_Lt_IsHafrashaShotefetAtPresent,
-                                                                                                                                          /*I for input       */lv_keletControlBasicDetailsList, lv_RelevantPropertiesFullErrorWizardDetails, lv_RelevantPropertiesDilutionsInformation : lv_HierarchyOfProprtiesNamesUntillNow,
+                                                                                                                                          /*I for input       */bH_CommonUnits_Validate_3_KeletControlBasicDetails : bH_CommonUnits_Validate_4_Tmp_keletControlBasicDetails_For_Lt_IsHafrashaShotefetAtPresent,
+                                                                                                                                          /*I for input       */lv_keletControlBasicDetailsList, lv_RelevantPropertiesFullErrorWizardDetails, bH_CommonUnits_Validate_3_HierarchyOfProprtiesNamesUntillNow : lv_HierarchyOfProprtiesNamesUntillNow,
                                                                                                                                           /*I for input       */lv_BigCategoryInEnglish, bH_CommonUnits_Validate_4_ValidationControlPropertis, ref_bH_CommonUnits_Validate_4_ErrorData);
           }
           else
@@ -373,17 +373,17 @@ namespace BH_Common.BH_CommonUnits
           // Reported as a header-level single error, named after the period table as a whole
           // rather than any one period, since there is no period to point at.
           bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.
-          P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(isHeaderOfDivisionsInFinalErrorMessage               : true,
-                                                                                                                                        areTherErrorsAfterDivision             : true,
+          P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails               : true,
+                                                                                                                                        bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader             : true,
                                                                                                                                         (/*I for input only*/ Boolean) bH_CommonUnits_Validate_4_IsProgramInList,
                                                                                                                                         (/*I for input only*/ int) bH_CommonUnits_Validate_4_ProgramIndexInList,
                                                                                                                                         /*I for input  only    */bH_CommonUnits_Validate_4_Suffix,
                                                                                                                                         /*I for input  only    */3,
                                                                                                                                         /*I for input  only    */20080,
                                                                                                                                         /*I for input  only    */BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString, /*I for input       */0,
-                                                                                                                                        /*I for input       */lv_keletControlBasicDetails_For_GroupHeadLine : bH_CommonUnits_Validate_4_KeletControlBasicDetails_TkufotData,
+                                                                                                                                        /*I for input       */bH_CommonUnits_Validate_3_KeletControlBasicDetails : bH_CommonUnits_Validate_4_KeletControlBasicDetails_TkufotData,
                                                                                                                                         /*I for input       */lv_keletControlBasicDetailsList, lv_RelevantPropertiesFullErrorWizardDetails,
-                                                                                                                                        /*I for input       */lv_RelevantPropertiesDilutionsInformation : bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow,
+                                                                                                                                        /*I for input       */bH_CommonUnits_Validate_3_HierarchyOfProprtiesNamesUntillNow : bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow,
                                                                                                                                         /*I for input       */lv_BigCategoryInEnglish, bH_CommonUnits_Validate_4_ValidationControlPropertis, ref_bH_CommonUnits_Validate_4_ErrorData);
         }
       }

@@ -2,15 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.UI;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace BH_WizeRet_Gui.Management
 {

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
+using BH_CommonClassesAndTypes_3 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
 
 namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim

@@ -79,7 +79,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
       this.tabPage_Rikuz = new System.Windows.Forms.TabPage();
       this.tabControl1 = new System.Windows.Forms.TabControl();
       this.tabPage1 = new System.Windows.Forms.TabPage();
-      this.bH_VerticalGroup1 = new BH_CommonControls.BH_ControlsLibrary.BH_VerticalGroup();
+      this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
       this.t_BH_NehasimFinansiimForReport_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_NehasimFinansiimForReport_Kelet_Control();
       this.tabPage2_Charts = new System.Windows.Forms.TabPage();
       this.tabControl_Charts_Finance = new System.Windows.Forms.TabControl();
@@ -90,7 +90,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
       this.tabPage_MenayotAssetAllocation = new System.Windows.Forms.TabPage();
       this.t_BH_Pelet_PieGraph_Pelet_Control_MenayotAssetAllocation = new BH_WizeRet_Gui.Components.Pelet.T_BH_Pelet_PieGraph_Pelet_Control();
       this.tabPage2 = new System.Windows.Forms.TabPage();
-      this.bH_VerticalGroup2 = new BH_CommonControls.BH_ControlsLibrary.BH_VerticalGroup();
+      this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
       this.t_BH_NehasimFinansiimInstruction_Calculate_NehasimFinansiimForReport_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim.T_BH_NehasimFinansiimInstruction_Calculate_NehasimFinansiimForReport_Kelet_Control();
       this.tabControl2.SuspendLayout();
       this.tabPage_Pikdonot.SuspendLayout();

@@ -184,7 +184,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
             S_NehesName.Text = _data.NehesFinansiIdentifiers.S_NehesName;
             // The default date is the "unset" marker and shows as a blank cell; any other date is
             // formatted with the current culture's short date pattern.
-            NumDt_NezilutDate.Text = _data.NumDt_NezilutDate == BH_CommonConst.L_BH_DefaultDate ? "" : _data.NumDt_NezilutDate.ToShortDateString();             
+            NumDt_NezilutDate.Text = _data.NumDt_NezilutDate == BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate ? "" : _data.NumDt_NezilutDate.ToShortDateString();             
             NumDb_Amount.Text = NumberDisplayToStringOrEmpty(_data.NumDb_Amount);
             NumDb_AmountRent.Text = NumberDisplayToStringOrEmpty(_data.NumDb_AmountRent); 
         }

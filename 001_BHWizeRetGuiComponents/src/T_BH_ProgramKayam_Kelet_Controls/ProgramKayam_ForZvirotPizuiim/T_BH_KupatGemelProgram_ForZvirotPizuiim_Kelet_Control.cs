@@ -3,10 +3,9 @@ using System.Windows.Forms;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim.Insurance;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting.Export.Pdf;
-using DevExpress.XtraTab;
 using BH_Common.BH_CommonClassesAndTypes;
 using System.Collections.Generic;
+using BH_CommonClassesAndTypes = BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKayam_ForZvirotPizuiim
 {

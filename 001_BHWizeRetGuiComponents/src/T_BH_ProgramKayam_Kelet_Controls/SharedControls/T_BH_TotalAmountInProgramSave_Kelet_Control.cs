@@ -3,6 +3,7 @@ using BH_Common.BH_CommonClassesAndTypes;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
 namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedControls
 {

@@ -131,7 +131,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
       // Pending edits in every panel are saved first, so the add call works on current data and no
       // typed values are lost.
       MainCallerModule.Instance.UpdateDataFromUI();
-      MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call((int)BH_ProgramKayam_RowTypes.T_BH_InsuranceAdif1991_1992_Kelet);
+      MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(5);
       // The new policy is assumed to be appended at the end, so the last tab shows it.
       t_BH_ListControl1.SelectLastTab();
     }

@@ -255,8 +255,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 		protected override void BindGuiToData()
 		{
 			if (!_initialized) return;
-			BindGui(Lt_IsActive, _data.GetVarName(() => _data.Lt_IsActive));
-			BindGui(t_BH_ListControl1, _data.GetVarName(() => _data.Data));
+			BindGui(Lt_IsActive, BindUtils.NameOf(() => _data.Lt_IsActive));
+			BindGui(t_BH_ListControl1, BindUtils.NameOf(() => _data.Data));
 		}
 
 

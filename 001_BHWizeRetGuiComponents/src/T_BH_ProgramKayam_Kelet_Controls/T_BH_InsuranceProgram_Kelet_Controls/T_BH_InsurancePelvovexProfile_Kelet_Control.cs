@@ -128,7 +128,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
             // Flush pending edits to the model before the new item is appended, so the rebuild
             // that follows does not lose them.
             MainCallerModule.Instance.UpdateDataFromUI();
-            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call((int)KeletPeletClassKinds.T_BH_OneInsurancePelvovexProfile_Kelet);
+            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(9);
             // The added item is last in the list, so its tab is selected.
             t_BH_ListControl1.SelectLastTab();
         }

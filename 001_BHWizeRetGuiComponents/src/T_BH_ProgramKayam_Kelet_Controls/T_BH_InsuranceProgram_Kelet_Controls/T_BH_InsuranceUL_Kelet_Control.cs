@@ -103,8 +103,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
         {
             if (!_initialized)
                 return;
-            BindGui(Lt_IsActive, _data, nameof(_data.Lt_IsActive));
-            BindGui(t_BH_ListControl1, _data, nameof(_data.Data));
+            BindGui(Lt_IsActive, nameof(_data.Lt_IsActive));
+            BindGui(t_BH_ListControl1, nameof(_data.Data));
         }
 
         private void linkLabelAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -206,7 +206,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
             this.Lt_IsNormalInterest_B.FormattingEnabled = true;
             this.Lt_IsNormalInterest_B.Location = new System.Drawing.Point(191, 3);
             this.Lt_IsNormalInterest_B.Name = "Lt_IsNormalInterest_B";
-            this.Lt_IsNormalInterest_B.SelectedBhValue = ((long)(-1));
+            this.Lt_IsNormalInterest_B.SelectedBhValue = -1;
             this.Lt_IsNormalInterest_B.Size = new System.Drawing.Size(259, 21);
             this.Lt_IsNormalInterest_B.TabIndex = 1;
             // 
@@ -246,7 +246,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
             this.Lt_IsNormalInterest_A.FormattingEnabled = true;
             this.Lt_IsNormalInterest_A.Location = new System.Drawing.Point(194, 3);
             this.Lt_IsNormalInterest_A.Name = "Lt_IsNormalInterest_A";
-            this.Lt_IsNormalInterest_A.SelectedBhValue = ((long)(-1));
+            this.Lt_IsNormalInterest_A.SelectedBhValue = -1;
             this.Lt_IsNormalInterest_A.Size = new System.Drawing.Size(259, 21);
             this.Lt_IsNormalInterest_A.TabIndex = 1;
             // 

@@ -71,10 +71,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
             // Both niud controls follow the same display setting, so this applies whichever tab is
             // in use.
             t_BH_NiudDetails_Kelet_Control1.Visible = BH_GuiLevels.L_BH_ProgramKayam_GuiDisplayZones_Niud.Insurance.KlasiGimla1991_1992.Lt_Display ==
-                                                      uint_GuiDisapplayType.Show;
+                                                      1;
 
             t_BH_NiudDetails_Kelet_Control2.Visible = BH_GuiLevels.L_BH_ProgramKayam_GuiDisplayZones_Niud.Insurance.KlasiGimla1991_1992.Lt_Display ==
-                                                      uint_GuiDisapplayType.Show;
+                                                      1;
         }
 
         /// <summary>

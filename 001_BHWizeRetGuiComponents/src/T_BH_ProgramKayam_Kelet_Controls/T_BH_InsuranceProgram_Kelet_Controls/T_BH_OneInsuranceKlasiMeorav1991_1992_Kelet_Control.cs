@@ -53,9 +53,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 
 
             // Both NiudDetails zones follow the same flag, so either both show or both hide. The
-            // flag is an int compared with the Ken value of BH_BoolLt.
-            t_BH_NiudDetails_Kelet_Control1.Visible = BH_GuiLevels.L_BH_ProgramKayam_GuiDisplayZones_Niud.Insurance.KlasiMeorav1991_1992.Lt_Display == (int)BH_BoolLt.Ken;
-            t_BH_NiudDetails_Kelet_Control2.Visible = BH_GuiLevels.L_BH_ProgramKayam_GuiDisplayZones_Niud.Insurance.KlasiMeorav1991_1992.Lt_Display == (int)BH_BoolLt.Ken;
+            // flag is an int, and 1 shows the zone.
+            t_BH_NiudDetails_Kelet_Control1.Visible = BH_GuiLevels.L_BH_ProgramKayam_GuiDisplayZones_Niud.Insurance.KlasiMeorav1991_1992.Lt_Display == 1;
+            t_BH_NiudDetails_Kelet_Control2.Visible = BH_GuiLevels.L_BH_ProgramKayam_GuiDisplayZones_Niud.Insurance.KlasiMeorav1991_1992.Lt_Display == 1;
         }
 
         /// <summary>

@@ -126,7 +126,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_KupatG
             // Pulls every screen's edits into the data first, so the add-and-refresh that follows
             // does not drop unsaved input.
             MainCallerModule.Instance.UpdateDataFromUI();
-            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call((int)eProgramKayam.KupatGemelTsuaMuvtahat_Kelet);
+            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(18);
             // The new record is assumed to be last in the list, so its tab is selected.
             t_BH_ListControl1.SelectLastTab();
         }

@@ -255,7 +255,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Pensia
             // Pending edits are saved first so the refresh caused by adding a plan does not
             // discard them.
             MainCallerModule.Instance.UpdateDataFromUI();
-            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call((int)P_BH_WiseRet_GuiEnums.KlalitPost1995);
+            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(12);
             // Focuses the plan just added, assumed to be the last one.
             t_BH_ListControl1.SelectLastTab();
         }

@@ -262,7 +262,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Pensia
             // Pending edits are copied into the data first so the add call works on current values
             // and the refresh it causes does not lose them.
             MainCallerModule.Instance.UpdateDataFromUI();
-            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call((int)P_BH_WiseRet_GuiEnums.MesubsedetPost1995);
+            MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(11);
             // Shows the newly added plan, which is assumed to be appended last.
             t_BH_ListControl1.SelectLastTab();
         }

@@ -2,6 +2,7 @@ using BH_WizeRet_Gui.Components.Base;
 using System;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes = BH_Common.BH_CommonClassesAndTypes;
 
 namespace BH_WizeRet_Gui.Components.T_FennoVex.DynamicTable
 {

@@ -28,22 +28,22 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_ControlsUtils.BH_VerticalGroup();
-            this.S_Name = new BH_ControlsUtils.BH_TextBox();
-            this.NumDt_PurchaseDate = new BH_ControlsUtils.BH_DateTimePicker();
-            this.NumDb_PurchaseValue = new BH_ControlsUtils.BH_NumEdit();
-            this.NumDb_CurrentValue = new BH_ControlsUtils.BH_NumEdit();
-            this.NumDb_Intetrest = new BH_ControlsUtils.BH_NumEdit();
-            this.bH_VerticalGroup2 = new BH_ControlsUtils.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.S_Name = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.NumDt_PurchaseDate = new BH_WizeRet_Gui.Components.BH_DateTimePicker();
+            this.NumDb_PurchaseValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_CurrentValue = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.NumDb_Intetrest = new BH_WizeRet_Gui.Components.BH_NumEdit();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.Numdb_Amount_Header = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.bH_VerticalGroup3 = new BH_ControlsUtils.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control1 = new BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control();
             this.label2 = new System.Windows.Forms.Label();
-            this.NumDb_FutureAnualInvesmentUntilPrishaAge = new BH_ControlsUtils.BH_NumEdit();
+            this.NumDb_FutureAnualInvesmentUntilPrishaAge = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.bH_VerticalGroup1.SuspendLayout();
             this.bH_VerticalGroup2.SuspendLayout();
             this.bH_VerticalGroup3.SuspendLayout();
@@ -243,21 +243,21 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 
         #endregion
 
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup1;
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label Numdb_Amount_Header;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private BH_ControlsUtils.BH_TextBox S_Name;
-        private BH_ControlsUtils.BH_NumEdit NumDb_CurrentValue;
-        private BH_ControlsUtils.BH_DateTimePicker NumDt_PurchaseDate;
-        private BH_ControlsUtils.BH_NumEdit NumDb_Intetrest;
-        private BH_ControlsUtils.BH_NumEdit NumDb_PurchaseValue;
-        private BH_ControlsUtils.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_Name;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_CurrentValue;
+        private BH_WizeRet_Gui.Components.BH_DateTimePicker NumDt_PurchaseDate;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_Intetrest;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_PurchaseValue;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
         private T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control1;
         private System.Windows.Forms.Label label2;
-        private BH_ControlsUtils.BH_NumEdit NumDb_FutureAnualInvesmentUntilPrishaAge;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_FutureAnualInvesmentUntilPrishaAge;
     }
 }

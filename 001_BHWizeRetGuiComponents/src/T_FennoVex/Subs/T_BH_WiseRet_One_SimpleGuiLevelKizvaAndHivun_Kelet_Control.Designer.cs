@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 {
     partial class T_BH_WiseRet_One_SimpleGuiLevelKizvaAndHivun_Kelet_Control

@@ -104,8 +104,8 @@ namespace BH_WizeRet_Gui.Components.UserDef.Subs
         protected override void BindGuiToData()
         {
             BindGuiList(
-                control: flowLayoutPanel1,
-                property_1: BindUtils.NameOf(() => _data));
+                flowLayoutPanel1,
+                BindUtils.NameOf(() => _data));
         }
 
 

@@ -10,8 +10,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_WizeRet_Gui.Utils;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -27,12 +27,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         {
             // Priorities match the typed variant below entry for entry, so keep the two tables in
             // step.
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAMAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAMAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
             // The contribution amount is the only field registered with 4 rather than 1.
-            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFRASHA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("S_TAARICH_MADAD", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFRASHA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_TAARICH_MADAD", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
         }
         public override void Reset()
         {
@@ -68,11 +68,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
         public void SetPropertyPriority()
         {
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAMAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFRASHA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("S_TAARICH_MADAD", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAMAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFRASHA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_TAARICH_MADAD", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
         }
         /// <summary>
         /// Two records count as identical when both the employer type and the contribution type
@@ -133,18 +133,18 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             // In this record, every property has 0 as its third value, so that position carries no
             // priority for any field here. Values of 1 mark codes, amounts and names; values of 4
             // mark the management-fee rates and the net return.
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_MASLUL", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_HAFKADA_LEHASHKAA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_TZVIRA_BAMASLUL", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("S_SHEM_MASLUL_HASHKAA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_MASLUL", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_HAFKADA_LEHASHKAA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_TZVIRA_BAMASLUL", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_SHEM_MASLUL_HASHKAA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/, PropertyPriority);
             // Fee rates and the net return use 4 rather than 1 in the first, second and fourth
             // positions.
-            PropertyPriority.SetPropertyPriority("NumDb_SHEUR_DMEI_NIHUL_HAFKADA", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SHEUR_DMEI_NIHUL_HISACHON", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumDb_DMEI_NIHUL_ACHERIM", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumDb_TSUA_NETO", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("S_KOD_MASLUL_HASHKAA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("NumDb_SHEUR_DMEI_NIHUL_HAFKADA", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SHEUR_DMEI_NIHUL_HISACHON", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_DMEI_NIHUL_ACHERIM", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_TSUA_NETO", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_KOD_MASLUL_HASHKAA", 1 /*0001*/, 1 /*0001*/, 0 /*0000*/, 1 /*0001*/, PropertyPriority);
         }
 
         public override void Reset()
@@ -201,17 +201,17 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
         public void SetPropertyPriority()
         {
-            PropertyPriority.SetPropertyPriority("S_SHEM_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_TEUDA_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("S_MISPAR_ZIHUY_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_EMTZAEI_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_TADIRUT_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_CHODESH_YECHUS", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_YOM_GVIYA_BECHODESH", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_OFEN_HATZMADAT_GVIA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("S_SHEM_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_TEUDA_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_MISPAR_ZIHUY_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_EMTZAEI_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_TADIRUT_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_CHODESH_YECHUS", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_YOM_GVIYA_BECHODESH", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_OFEN_HATZMADAT_GVIA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
             // The annual percentage is the only property whose second, third and fourth values are
             // all 0. Only its first position carries a priority (4).
-            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_TAT_SHNATIYOT", 4 /*0100*/, 0 /*0000*/, 0 /*0000*/, 0 /*0000*/);
+            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_TAT_SHNATIYOT", 4 /*0100*/, 0 /*0000*/, 0 /*0000*/, 0 /*0000*/, PropertyPriority);
         }
 
         public override void Reset()
@@ -260,16 +260,16 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
         public void SetPropertyPriority()
         {
-            PropertyPriority.SetPropertyPriority("S_SHEM_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_TEUDA_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("S_MISPAR_ZIHUY_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_EMTZAEI_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_TADIRUT_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_CHODESH_YECHUS", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_YOM_GVIYA_BECHODESH", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_OFEN_HATZMADAT_GVIA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("S_SHEM_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_TEUDA_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_MISPAR_ZIHUY_MESHALEM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_EMTZAEI_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_TADIRUT_TASHLUM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_CHODESH_YECHUS", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_YOM_GVIYA_BECHODESH", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_OFEN_HATZMADAT_GVIA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
             // Same priority pattern as the int-based variant: only the first position is set.
-            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_TAT_SHNATIYOT", 4 /*0100*/, 0 /*0000*/, 0 /*0000*/, 0 /*0000*/);
+            PropertyPriority.SetPropertyPriority("NumDb_ACHUZ_TAT_SHNATIYOT", 4 /*0100*/, 0 /*0000*/, 0 /*0000*/, 0 /*0000*/, PropertyPriority);
         }
 
         public override void Reset()
@@ -325,14 +325,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         {
             // The key for the employer-type field is "NumInt_SUG_MAFKID", without the "HA", unlike
             // the contribution-detail records. The key string has to be used exactly as written.
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_HAFKADA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_MAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_HAFKADA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_MAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
             // Salary and salary month use 4 in all four positions. The type codes and the paid
             // amount use 1 throughout.
-            PropertyPriority.SetPropertyPriority("NumDb_SACHAR_BERAMAT_HAFKADA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFKADA_SHESHULAM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("S_CHODESH_SACHAR", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
+            PropertyPriority.SetPropertyPriority("NumDb_SACHAR_BERAMAT_HAFKADA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFKADA_SHESHULAM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_CHODESH_SACHAR", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
         }
 
         public override void Reset()
@@ -372,12 +372,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
         public void SetPropertyPriority()
         {
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_HAFKADA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_MAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SACHAR_BERAMAT_HAFKADA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFKADA_SHESHULAM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/);
-            PropertyPriority.SetPropertyPriority("S_CHODESH_SACHAR", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_SUG_HAFKADA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_HAFRASHA", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SUG_MAFKID", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SACHAR_BERAMAT_HAFKADA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HAFKADA_SHESHULAM", 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, 1 /*0001*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_CHODESH_SACHAR", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
         }
 
         public override void Reset()

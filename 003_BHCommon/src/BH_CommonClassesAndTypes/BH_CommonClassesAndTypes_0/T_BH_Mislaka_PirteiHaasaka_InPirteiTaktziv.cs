@@ -26,15 +26,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             // keys are plain strings, so renaming a field does not update them. They must stay
             // exactly as the serializer expects: several keys carry a "NumInt_" prefix while the
             // matching field here is named "Lt_".
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_CHISHUV_SACHAR_POLISA_O_HESHBON", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumDb_SACHAR_POLISA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumInt_KOD_OFEN_HATZMADA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("S_TAARICH_MASKORET", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_CHISHUV_SACHAR_POLISA_O_HESHBON", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumDb_SACHAR_POLISA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_KOD_OFEN_HATZMADA", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_TAARICH_MASKORET", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
             // This is the only property in the record whose third value is 0 rather than 4; the
             // other three values match the rest of the record.
-            PropertyPriority.SetPropertyPriority("NumInt_ZAKAUT_LELO_TNAI", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("NumInt_SEIF_14", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
-            PropertyPriority.SetPropertyPriority("S_TAARICH_TCHILAT_TASHLUM", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/);
+            PropertyPriority.SetPropertyPriority("NumInt_ZAKAUT_LELO_TNAI", 4 /*0100*/, 4 /*0100*/, 0 /*0000*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("NumInt_SEIF_14", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("S_TAARICH_TCHILAT_TASHLUM", 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, 4 /*0100*/, PropertyPriority);
         }
 
         public override void Reset()

@@ -117,7 +117,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
                 if (General.Lt_Status == 2)
                     return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
                 else
-                    return CurrentSave.Tagmulim.MakeTotalHon();
+                    return CurrentSave.Tagmulim.MakeTotalHon(0);
             }
             else
                 return CurrentSave.SimpleGuiLevel_SaveAmounts.CalculateTotalTagmulimHon();
@@ -133,7 +133,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
                 if (General.Lt_Status == 2)
                     return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
                 else
-                    return CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000();
+                    return CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000(0);
             }
             else
                 return CurrentSave.SimpleGuiLevel_SaveAmounts.GetTagmulimKizva_Till1997_2000();

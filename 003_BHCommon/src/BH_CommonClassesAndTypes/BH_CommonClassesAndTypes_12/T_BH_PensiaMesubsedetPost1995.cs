@@ -34,11 +34,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12
         }
 
         /// <summary>
-        /// Labels this collection for the error wizard: ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel
-        /// gets the parent hierarchy with this collection's details appended, and
-        /// ref_HierarchyOfProprtiesNamesUntillNow a copy of the parent hierarchy, on which each item
-        /// builds its own path. ref_KeletControlBasicDetails_ForItems carries the label each item
-        /// takes as its suffix. userIdentification is not read.
+        /// Labels this collection for the error wizard: both output lists get the parent hierarchy
+        /// with this collection's details appended; the second is the one each item builds its own
+        /// path on. ref_KeletControlBasicDetails_ForItems carries the label each item takes as its
+        /// suffix. userIdentification is not read.
         /// </summary>
         public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow,
             T_BH_UserIdentification userIdentification,
@@ -52,7 +51,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12
             ref_KeletControlBasicDetails_ForItems.S_PropertyNameInErrorMessages = "מסובסדת משנת 1995 ואילך";
 
             ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
-            ref_HierarchyOfProprtiesNamesUntillNow.CopyFrom(hierarchyOfProprtiesNamesUntillNow);
+            ref_HierarchyOfProprtiesNamesUntillNow.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
         }
 
         public void CopyFrom(T_BH_PensiaMesubsedetPost1995 source)

@@ -149,7 +149,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
             Lt_OfenKabalatHanehes = 0;
 
             Lt_IsDedicatedToSomthingInTheFuture = 0;
-            HazmadaDetails.SetManufacturerDefault(Tlt_BH_Interest_Reassurance.Zvira_VeRivit_Tzmudim_Btahalich, 3.0);
+            HazmadaDetails.SetManufacturerDefault((int)Tlt_BH_Interest_Reassurance.Zvira_VeRivit_Tzmudim_Btahalich, 3.0);
 
             MimushDate.SetManufacturerDefault(0, BH_CommonConst_0.L_BH_DefaultDate, 0);
             AssetDetails.SetManufacturerDefault_Financy(Tlt_BH_NehesFinancy_Type.Lt_NehesMenaiot);

@@ -44,6 +44,20 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
       public  bool IsCalculationAvailable;
       public int NumInt_GuiSourceForErrorMessage;
 
+      /// <summary>
+      /// Categories counted by SpecificCategory_CountNumberOfErrors: 3 is the error level, as in
+      /// AllCategories_IsCalculationIsAvailable.
+      /// </summary>
+      public enum TSpecificCategory
+         {
+         TypeItteration_At_Error_Level = 3
+         }
+
+      public static class Tln_CategoryOfErrors
+         {
+         public const int IsForProgramKayamErrorsOnly = 3;
+         }
+
      private T_BH_ListOfOneErrorData m_ErrorData = new T_BH_ListOfOneErrorData();
       private BH_CommonClassesAndTypes_0.T_BH_ErrorControlSystem m_ErrorControlSystem = new BH_CommonClassesAndTypes_0.T_BH_ErrorControlSystem();
 

@@ -23,11 +23,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
         public T_BH_ListOfOneNehesNadlan Data { get { return m_Data; } }
 
         /// <summary>
-        /// Labels this collection for the error wizard: ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel
-        /// gets the parent hierarchy with this collection's details appended, and
-        /// ref_HierarchyOfProprtiesNamesUntillNow a copy of the parent hierarchy, on which each item
-        /// builds its own path. ref_KeletControlBasicDetails_ForItems carries the label each item
-        /// takes as its suffix. userIdentification is not read.
+        /// Labels this collection for the error wizard: both output lists get the parent hierarchy
+        /// with this collection's details appended; the second is the one each item builds its own
+        /// path on. ref_KeletControlBasicDetails_ForItems carries the label each item takes as its
+        /// suffix. userIdentification is not read.
         /// </summary>
         public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow,
             T_BH_UserIdentification userIdentification,
@@ -41,7 +40,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
             ref_KeletControlBasicDetails_ForItems.S_PropertyNameInErrorMessages = "נכסי נדל\"ן";
 
             ref_HierarchyOfProprtiesNamesUntillNow_PlusThisLevel.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
-            ref_HierarchyOfProprtiesNamesUntillNow.CopyFrom(hierarchyOfProprtiesNamesUntillNow);
+            ref_HierarchyOfProprtiesNamesUntillNow.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, ref_KeletControlBasicDetails);
         }
 
         /// <summary>

@@ -225,7 +225,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9
 
             while (isIs_Any == false && i <= this.Count - 1)
             {
-                if (this[i].Lt_IsDedicatedToSomthingInTheFuture == Tlt_BH_IsDedicatedToSomthingInTheFuture.Kizva || this[i].Lt_IsDedicatedToSomthingInTheFuture == Tlt_BH_IsDedicatedToSomthingInTheFuture.Kizva)
+                if (this[i].Lt_IsDedicatedToSomthingInTheFuture == (int)Tlt_BH_IsDedicatedToSomthingInTheFuture.Kizva || this[i].Lt_IsDedicatedToSomthingInTheFuture == (int)Tlt_BH_IsDedicatedToSomthingInTheFuture.Kizva)
                 {
                     isIs_Any = true;
                 }
@@ -247,7 +247,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9
 
             while (isContained == false && i <= this.Count - 1)
             {
-                if (this[i].Lt_AmountDef == Tlt_BH_HefreshHeshbon.RestOfTheMoneyIfLeft)
+                if (this[i].Lt_AmountDef == (int)Tlt_BH_HefreshHeshbon.RestOfTheMoneyIfLeft)
                 {
                     isContained = true;
                     restOfTheMoneyIfLeftIndexInList = i;

@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
     public class T_BH_Pelet_PieGraph : T_OneBaseGenericClass
     {
         public Tlt_BH_Bool Lt_Show;
-        public int Lt_IsFooter;
+        public bool Lt_IsFooter;
         public string S_LeshonitHeaderInCaseRequired;
         public string S_TavlaHeader;
 
@@ -34,7 +34,7 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
         public override void Reset()
         {
             Lt_Show = Tlt_BH_Bool.Lt_False;
-            Lt_IsFooter = 0;
+            Lt_IsFooter = false;
             S_LeshonitHeaderInCaseRequired = string.Empty;
             S_TavlaHeader = string.Empty;
             Data.Clear();

@@ -19,28 +19,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifDallalioHashkaot,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceAdifDallalioHashkaot.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -57,28 +57,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneInsurancePelvovexProfile.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -95,28 +95,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OneInsuranceUL_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OneInsuranceUL_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OneInsuranceUL_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OneInsuranceUL_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OneInsuranceUL_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OneInsuranceUL_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceUL.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceUL.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceUL.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneInsuranceUL.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -133,28 +133,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaMesubsedetPost1995.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -171,28 +171,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaKlalitPost1995.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -209,28 +209,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaBahesder.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -247,28 +247,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaVatikaMeuzenet.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -285,28 +285,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaTakzivit_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OnePensiaTakzivit_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaTakzivit_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OnePensiaTakzivit_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OnePensiaTakzivit_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OnePensiaTakzivit_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaTakzivit.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaTakzivit.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OnePensiaTakzivit.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4: new BH_Common.
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails: new BH_Common.
 									BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.
 									T_BH_KizvaMukeretCalculation_One_ProgramFullDetails() // Reset Because Takzivit Dont Save Details
 							);
@@ -323,28 +323,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OneKupatGemelRegila_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OneKupatGemelRegila_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OneKupatGemelRegila_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OneKupatGemelRegila_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OneKupatGemelRegila_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OneKupatGemelRegila_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelRegila.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelRegila.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelRegila.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelRegila.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -362,11 +362,11 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 			{
 // BH_2
 				BH_CommonKeletUnit_2.P_BH_Put_SimpleGuiLevel_GeneralProgramKayam_Kelet_Into_SimpleGuiLevel_GeneralProgramKayam( 
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelLehishtalmut,
-							bH_SimpleGuiLevelKelet_GeneralProgramKayam:bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut_Kelet.General.
+							bH_CommonKeletPeletUnit_2_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_2_Family:BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelLehishtalmut,
+							bH_CommonKeletPeletUnit_2_SimpleGuiLevel_GeneralProgramKayam_Kelet:bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_2_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut.General.
 													SimpleGuiLevel_GeneralProgramKayam
 							);
@@ -395,28 +395,28 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 		{
 // BH_10
 			BH_CommonKeletUnit_6.P_BH_Put_OneProgram_SimpleGui_Kelet_Into_OneProgram( 	
-							isCopyFullDetails:true,
-							t_BH_KupatGemelInsurancePensia_Family:BH_Common.BH_CommonClassesAndTypes.
+							bH_CommonKeletPeletUnit_6_IsFamily_Known:true,
+							bH_CommonKeletPeletUnit_6_Family:BH_Common.BH_CommonClassesAndTypes.
 									BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelTsuaMuvtahat,
-							bH_OneSimpleGuiGeneralProgramKelet_GeneralProgramKayam:
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam_Kelet:
 									bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat_Kelet.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							bH_SimpleGuiLevelKelet_SaveAmounts:bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts_Kelet:bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat_Kelet.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							bH_SimpleGuiLevelKelet_FuturePrisha:bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat_Kelet.CurrentSave.
+							bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails_Kelet:bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat_Kelet.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails2:
+							bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails_Kelet:
 									bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat_Kelet.KizvaMukeretCalculationFullDetails,
-							ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_GeneralProgramKayam:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat.General.
 													SimpleGuiLevel_GeneralProgramKayam,
-							ref_bH_SimpleGuiLevel_SaveAmounts:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_SaveAmounts:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat.CurrentSave.
 													SimpleGuiLevel_SaveAmounts,
-							ref_bH_SimpleGuiLevel_FuturePrisha:
+							ref_bH_CommonKeletPeletUnit_6_SimpleGuiLevel_FuturePrishaDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat.CurrentSave.
 													SimpleGuiLevel_FuturePrishaDetails,
-							ref_bH_CommonClassesAndTypes_4_KizvaMukeretCalculation_One_ProgramFullDetails4:
+							ref_bH_CommonKeletPeletUnit_6_KizvaMukeretCalculationFullDetails:
 									ref_bH_CommonKeletPeletUnit_10_OneKupatGemelTsuaMuvtahat.
 													KizvaMukeretCalculationFullDetails
 							);
@@ -434,17 +434,17 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 // BH_3
 				BH_CommonKeletUnit_3.P_BH_Put_T_BH_OneSimpleGuiGeneralProgram_T_BH_SimpleGuiLevel_GeneralProgramKayam_Into_T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet
 								( 	
-								bH_CommonClassesAndTypes_10_OneSimpleGuiGeneralProgram_GeneralProgramKayam:bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram.General,
-								ref_bH_CommonClassesAndTypes_10_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+								bH_CommonKeletPeletUnit_1_GeneralProgramKayam:bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram.General,
+								ref_bH_CommonKeletPeletUnit_1_GeneralProgramKayam_Kelet:
 										ref_bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram_Kelet.General
 								);
 		// SaveAmounts
 // BH_1
 				BH_CommonKeletUnit_1.P_BH_Put_SimpleGuiLevel_SaveAmounts_Into_SimpleGuiLevel_SaveAmounts_Kelet(     
-											bH_SimpleGuiLevel_SaveAmounts: 
+											bH_CommonKeletPeletUnit_1_SimpleGuiLevel_SaveAmounts: 
 											bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram.
 													SimpleGuiLevel_SaveAmounts,
-											ref_bH_SimpleGuiLevel_SaveAmounts_Kelet:
+											ref_BH_CommonKeletPeletUnit_1_SimpleGuiLevel_SaveAmounts_Kelet:
 													ref_bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram_Kelet.
 													SimpleGuiLevel_SaveAmounts
 											);
@@ -462,18 +462,18 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
 // BH_3
 				BH_CommonKeletUnit_3.P_BH_Put_T_BH_OneSimpleGuiGeneralProgram_T_BH_SimpleGuiLevel_GeneralProgramKayam_Kelet_Into_T_BH_SimpleGuiLevel_GeneralProgramKayam
 								( 	
-								bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram_Kelet.General,
-								ref_bH_OneSimpleGuiGeneralProgram_GeneralProgramKayam:
+								bH_CommonKeletPeletUnit_1_GeneralProgramKayam_Kelet:bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram_Kelet.General,
+								ref_bH_CommonKeletPeletUnit_1_GeneralProgramKayam:
 										ref_bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram.General
 								);
 
 		// SaveAmounts
 // BH_1
 				BH_CommonKeletUnit_1.P_BH_Put_SimpleGuiLevel_SaveAmounts_Kelet_Into_SimpleGuiLevel_SaveAmounts(     
-											bH_SimpleGuiLevelKelet_SaveAmounts: 
+											bH_CommonKeletPeletUnit_1_SimpleGuiLevel_SaveAmounts_Kelet: 
 											bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram_Kelet.
 													SimpleGuiLevel_SaveAmounts,
-											ref_bH_SimpleGuiLevel_SaveAmounts:
+											ref_BH_CommonKeletPeletUnit_1_SimpleGuiLevel_SaveAmounts:
 													ref_bH_CommonKeletPeletUnit_10_OneSimpleGuiGeneralProgram.
 													SimpleGuiLevel_SaveAmounts
 											);

@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// and the two date strings are copied unchanged, the deposit kind is translated, and the
         /// per-deposit list is rebuilt.
         /// </summary>
-        public static void P_BH_Put_T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet_Into_T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv ( T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet , ref T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona ) {
+        public static void P_BH_Put_T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet_Into_T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv ( T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet , T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona ) {
             bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.NumDb_TOTAL_HAFKADA = bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.NumDb_TOTAL_HAFKADA ;
             bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.NumDb_HAFKADA_LEHISCHON_A = bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.NumDb_HAFKADA_LEHISCHON_A ;
             bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.NumDb_HAFKADA_LEHISCHON_B = bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.NumDb_HAFKADA_LEHISCHON_B ;
@@ -31,7 +31,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
                     // AddOne must come before the nested copy. The item at index i exists in the
                     // target only after AddOne, and it is then filled in place through ref.
                     bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.PerutHafkadaAchrona.AddOne();
-                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet_Into_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv ( bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.PerutHafkadaAchrona [ i ] , ref bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.PerutHafkadaAchrona [ i ] ) ;
+                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet_Into_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv ( bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.PerutHafkadaAchrona [ i ] , bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.PerutHafkadaAchrona [ i ] ) ;
                 } //for
             } //if
         }
@@ -57,7 +57,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
                     // This is the same append-then-fill step as the reading direction. Each added
                     // item is filled by index, so source item i always lands in target item i.
                     bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.PerutHafkadaAchrona.AddOne();
-                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Into_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet ( bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.PerutHafkadaAchrona [ i ] , ref bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.PerutHafkadaAchrona [ i ] ) ;
+                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Into_T_BH_One_Mislaka_PerutHafkadaAchrona_InPerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet ( bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona.PerutHafkadaAchrona [ i ] , bH_CommonKeletPeletUnit_2_PerutPirteiHafkadaAchrona_Kelet.PerutHafkadaAchrona [ i ] ) ;
                 } //for
             } //if
         }
@@ -74,7 +74,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
                     // For example, three source details give three target details at indexes 0 to
                     // 2.
                     bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder.Details.AddOne();
-                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneManakPrisaDetailsForPrisaOrder_Kelet_Into_T_BH_OneManakPrisaDetailsForPrisaOrder ( bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details [ i ] , ref bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder.Details [ i ] ) ;
+                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneManakPrisaDetailsForPrisaOrder_Kelet_Into_T_BH_OneManakPrisaDetailsForPrisaOrder ( bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details [ i ] , bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder.Details [ i ] ) ;
                 } //for
             } //if
         }
@@ -90,7 +90,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
                     // AddOne comes before the nested copy, because the copy writes into Details[i]
                     // through ref and needs that slot to exist already.
                     bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details.AddOne();
-                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneManakPrisaDetailsForPrisaOrder_Into_T_BH_OneManakPrisaDetailsForPrisaOrder_Kelet ( bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder.Details [ i ] , ref bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details [ i ] ) ;
+                    BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneManakPrisaDetailsForPrisaOrder_Into_T_BH_OneManakPrisaDetailsForPrisaOrder_Kelet ( bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder.Details [ i ] , bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details [ i ] ) ;
                 } //for
             } //if
         }
@@ -109,7 +109,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             // details, not the general income type lookup. Changing which lookup is called changes
             // which codes are accepted.
             bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir.Lt_IncomeExactType = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_IncomeExactType_OnlyForTargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami ( bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.Lt_IncomeExactType ) ; 
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_SimpleBasic_PrisaDef_Kelet_Into_T_BH_SimpleBasic_PrisaDef ( bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.PrisaDef , ref bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir.PrisaDef ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_SimpleBasic_PrisaDef_Kelet_Into_T_BH_SimpleBasic_PrisaDef ( bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.PrisaDef , bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir.PrisaDef ) ;
         }
 
         /// <summary>
@@ -123,14 +123,14 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             // This uses the matching reverse lookup for the same restricted IncomeExactType list,
             // so the codes written out come from the same set that is read back in.
             bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.Lt_IncomeExactType = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_IncomeExactType_OnlyForTargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami ( bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir.Lt_IncomeExactType ) ;
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_SimpleBasic_PrisaDef_Into_T_BH_SimpleBasic_PrisaDef_Kelet ( bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir.PrisaDef , ref bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.PrisaDef ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_SimpleBasic_PrisaDef_Into_T_BH_SimpleBasic_PrisaDef_Kelet ( bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir.PrisaDef , bH_CommonKeletPeletUnit_6_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.PrisaDef ) ;
         }
 
         /// <summary>
         /// Reads the handling body's details: folder path, folder-location kind, name and contact
         /// details.
         /// </summary>
-        public static void P_BH_Put_T_BH_One_GoremMetapelDetails_Kelet_Into_T_BH_One_GoremMetapelDetails ( T_BH_One_GoremMetapelDetails_Kelet bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet , ref T_BH_One_GoremMetapelDetails BH_CommonKeletPeletUnit_3_GoremMetapelDetails ) {
+        public static void P_BH_Put_T_BH_One_GoremMetapelDetails_Kelet_Into_T_BH_One_GoremMetapelDetails ( T_BH_One_GoremMetapelDetails_Kelet bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet , T_BH_One_GoremMetapelDetails BH_CommonKeletPeletUnit_3_GoremMetapelDetails ) {
             BH_CommonKeletPeletUnit_3_GoremMetapelDetails.S_ImportExportNetworkFolderLocation = bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.S_ImportExportNetworkFolderLocation ;
             // The folder-location kind arrives as a code and is translated into the internal list
             // value.
@@ -140,7 +140,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             BH_CommonKeletPeletUnit_3_GoremMetapelDetails.Name.CopyFrom(bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Name);
             // Contact details are copied by a nested copier into the target's own Communicate
             // member, passed by ref.
-            BH_CommonKeletUnit_1.P_BH_Put_Communicate_Kelet_Into_Communicate ( bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Communicate , ref BH_CommonKeletPeletUnit_3_GoremMetapelDetails.Communicate ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_Communicate_Kelet_Into_Communicate ( bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Communicate , BH_CommonKeletPeletUnit_3_GoremMetapelDetails.Communicate ) ;
             BH_CommonKeletPeletUnit_3_GoremMetapelDetails.Lt_ImportExportFrom_Nehasim_FolderLocation = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_GoremMetapelDetails_ImportExportFrom_Nehasim_FolderLocation ( bH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Lt_ImportExportFrom_Nehasim_FolderLocation ) ; 
         }
 
@@ -156,7 +156,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             // CopyFrom fills the target's existing Name, so the exchange form does not share the
             // Name object with the internal form.
             BH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Name.CopyFrom(bH_CommonKeletPeletUnit_3_GoremMetapelDetails.Name);
-            BH_CommonKeletUnit_1.P_BH_Put_Communicate_Into_Communicate_Kelet ( bH_CommonKeletPeletUnit_3_GoremMetapelDetails.Communicate , ref BH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Communicate ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_Communicate_Into_Communicate_Kelet ( bH_CommonKeletPeletUnit_3_GoremMetapelDetails.Communicate , BH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.Communicate ) ;
         }
 
         /// <summary>
@@ -169,9 +169,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             bH_CommonKeletPeletUnit_2_One_TableLine.Lt_Option_ToDisplay = bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Lt_Option_ToDisplay;
             // All three option blocks are always copied, whatever option is chosen for display.
             // The target therefore carries every option, not only the shown one.
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_1_Kelet_Into_T_BH_One_TableLine_Option_1 ( bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_1 , ref bH_CommonKeletPeletUnit_2_One_TableLine.Option_1 ) ;
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_2_Kelet_Into_T_BH_One_TableLine_Option_2 ( bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_2 , ref bH_CommonKeletPeletUnit_2_One_TableLine.Option_2 ) ;
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_3_Kelet_Into_T_BH_One_TableLine_Option_3 ( bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_3 , ref bH_CommonKeletPeletUnit_2_One_TableLine.Option_3 ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_1_Kelet_Into_T_BH_One_TableLine_Option_1 ( bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_1 , bH_CommonKeletPeletUnit_2_One_TableLine.Option_1 ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_2_Kelet_Into_T_BH_One_TableLine_Option_2 ( bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_2 , bH_CommonKeletPeletUnit_2_One_TableLine.Option_2 ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_3_Kelet_Into_T_BH_One_TableLine_Option_3 ( bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_3 , bH_CommonKeletPeletUnit_2_One_TableLine.Option_3 ) ;
         }
 
         /// <summary>
@@ -181,9 +181,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             // The option selector is copied as is, matching the reading direction, so a round trip
             // keeps it unchanged.
             bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Lt_Option_ToDisplay = bH_CommonKeletPeletUnit_2_One_TableLine.Lt_Option_ToDisplay;
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_1_Into_T_BH_One_TableLine_Option_1_Kelet ( bH_CommonKeletPeletUnit_2_One_TableLine.Option_1 , ref bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_1 ) ;
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_2_Into_T_BH_One_TableLine_Option_2_Kelet ( bH_CommonKeletPeletUnit_2_One_TableLine.Option_2 , ref bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_2 ) ;
-            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_3_Into_T_BH_One_TableLine_Option_3_Kelet ( bH_CommonKeletPeletUnit_2_One_TableLine.Option_3 , ref bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_3 ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_1_Into_T_BH_One_TableLine_Option_1_Kelet ( bH_CommonKeletPeletUnit_2_One_TableLine.Option_1 , bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_1 ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_2_Into_T_BH_One_TableLine_Option_2_Kelet ( bH_CommonKeletPeletUnit_2_One_TableLine.Option_2 , bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_2 ) ;
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_One_TableLine_Option_3_Into_T_BH_One_TableLine_Option_3_Kelet ( bH_CommonKeletPeletUnit_2_One_TableLine.Option_3 , bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Option_3 ) ;
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
             if (bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details.Count > 0) {
                 for (int i=0; i <= bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details.Count - 1 ; i++) {
                     bH_WiseRetKeletUnit_1_ExplainationTab.Details.AddOne();
-                    BH_CommonKeletUnit_1.P_BH_Put_OneReportLine_Pelet_Into_OneReportLine ( bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details [ i ] , ref bH_WiseRetKeletUnit_1_ExplainationTab.Details [ i ] ) ;
+                    BH_CommonKeletUnit_1.P_BH_Put_OneReportLine_Pelet_Into_OneReportLine ( bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details [ i ] , bH_WiseRetKeletUnit_1_ExplainationTab.Details [ i ] ) ;
                 } //for
             } //if
         }

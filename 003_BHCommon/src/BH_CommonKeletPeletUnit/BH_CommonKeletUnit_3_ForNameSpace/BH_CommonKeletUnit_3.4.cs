@@ -22,7 +22,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
         (
                           T_BH_OneKupatKemelLehashkaah_Kelet                  bH_CommonKeletPeletUnit_3_OneKupatKemelLehashkaah_Kelet,
 
-            ref           T_BH_OneKupatKemelLehashkaah                        ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah
+            T_BH_OneKupatKemelLehashkaah                        ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah
         )
 
         {
@@ -65,13 +65,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_1.P_BH_Put_Interest_Kelet_Into_Interest
                 (
                         bH_CommonKeletPeletUnit_3_OneKupatKemelLehashkaah_Kelet.Interest,
-                    ref ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah.Interest
+                    ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah.Interest
                  );
 
             BH_CommonKeletUnit_2.P_BH_Put_One_AssetDetails_Kelet_Into_One_AssetDetails_Menayot
             (
                 bH_CommonKeletPeletUnit_3_OneKupatKemelLehashkaah_Kelet.AssetDetails,
-                ref ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah.AssetDetails
+                ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah.AssetDetails
             );
 
             return ;
@@ -126,13 +126,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_1.P_BH_Put_Interest_Into_Interest_Kelet
                 (
                         bH_CommonKeletPeletUnit_3_OneKupatKemelLehashkaah.Interest,
-                    ref ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah_Kelet.Interest
+                    ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah_Kelet.Interest
                  );
 
             BH_CommonKeletUnit_2.P_BH_Put_One_AssetDetails_Into_One_AssetDetails_Menayot_Kelet
             (
                 bH_CommonKeletPeletUnit_3_OneKupatKemelLehashkaah.AssetDetails,
-                ref ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah_Kelet.AssetDetails
+                ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah_Kelet.AssetDetails
             );
 
             return;
@@ -150,7 +150,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
         (
                           T_BH_OnePizuiimPturimOverTikra_Kelet                bH_CommonKeletPeletUnit_3_OnePizuiimPturimOverTikra_Kelet,
 
-            ref           T_BH_OnePizuiimPturimOverTikra                      ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra
+            T_BH_OnePizuiimPturimOverTikra                      ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra
         )
         //--------------------------------------------------------------------------
         {
@@ -186,7 +186,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_1.P_BH_Put_Interest_Kelet_Into_Interest
             (
                     bH_CommonKeletPeletUnit_3_OnePizuiimPturimOverTikra_Kelet.Interest,
-                ref ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.Interest
+                ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.Interest
             );
 
             // General program details and previous employer details are nested blocks, and each is
@@ -194,19 +194,19 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_2.P_BH_Put_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet_Into_T_BH_ProgramGeneralDetailsForMeshihatKsafim
             (
                     bH_CommonKeletPeletUnit_3_OnePizuiimPturimOverTikra_Kelet.ProgramGeneralDetails,
-                ref     ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.ProgramGeneralDetails
+                ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.ProgramGeneralDetails
              );
 
             BH_CommonKeletUnit_2.P_BH_Put_One_PirteiMaasikForRezefKizva_Kelet_Into_One_PirteiMaasikForRezefKizva
             (
                     bH_CommonKeletPeletUnit_3_OnePizuiimPturimOverTikra_Kelet.PrevoiuosPirteiMaasik,
-                ref ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.PrevoiuosPirteiMaasik
+                ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.PrevoiuosPirteiMaasik
             );
 
             BH_CommonKeletUnit_2.P_BH_Put_One_AssetDetails_Kelet_Into_One_AssetDetails_Menayot
             (
                 bH_CommonKeletPeletUnit_3_OnePizuiimPturimOverTikra_Kelet.AssetDetails,
-                ref ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.AssetDetails
+                ref_BH_CommonKeletPeletUnit_2_OnePizuiimPturimOverTikra.AssetDetails
             );
 
             return;
@@ -223,7 +223,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
         public static void P_BH_Put_OneNehesMenaiot_Kelet_Into_OneNehesMenaiot
         (
                 T_BH_OneNehesMenaiot_Kelet  bH_CommonKeletPeletUnit_3_OneNehesMenaiot_Kelet,  
-            ref T_BH_OneNehesMenaiot        ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot    
+            T_BH_OneNehesMenaiot        ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot    
 
         )
         {
@@ -246,7 +246,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_1.P_BH_Put_DateOption_Kelet_Into_MimushDate_In_MimushDateOf_NehasimFinansiim
             ( 
                   bH_CommonKeletPeletUnit_3_OneNehesMenaiot_Kelet.MimushDate,   
-                ref ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot.MimushDate
+                ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot.MimushDate
             );
 
             // The first two arguments are fixed rather than taken from the record. The hazmada
@@ -258,13 +258,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 Tlt_BH_HazmadaType.Lt_ZamudToInterest_RefferenceInterestIsDefinedInTheKelet,
 
                 bH_CommonKeletPeletUnit_3_OneNehesMenaiot_Kelet.HazmadaDetails,                     
-                ref ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot.HazmadaDetails 
+                ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot.HazmadaDetails 
             );
 
             BH_CommonKeletUnit_2.P_BH_Put_One_AssetDetails_Kelet_Into_One_AssetDetails_Menayot
             (
                 bH_CommonKeletPeletUnit_3_OneNehesMenaiot_Kelet.AssetDetails,
-                ref ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot.AssetDetails
+                ref_BH_CommonKeletPeletUnit_2_OneNehesMenaiot.AssetDetails
             );
 
             return;
@@ -283,7 +283,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
         public static void P_BH_Put_OnePikadonMezuman_Kelet_Into_OnePikadonMezuman
         (
                 T_BH_OnePikadonMezuman_Kelet  bH_CommonKeletPeletUnit_3_OnePikadonMezuman_Kelet,     
-            ref T_BH_OnePikadonMezuman        ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman    
+            T_BH_OnePikadonMezuman        ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman    
         )
 
         {
@@ -311,13 +311,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_1.P_BH_Put_DateOption_Kelet_Into_MimushDate_In_NezilutDateOf_NehasimFinansiim
              (
                    bH_CommonKeletPeletUnit_3_OnePikadonMezuman_Kelet.Nezilut,
-                 ref ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.Nezilut
+                 ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.Nezilut
              );
 
             BH_CommonKeletUnit_1.P_BH_Put_DateOption_Kelet_Into_MimushDate_In_MimushDateOf_NehasimFinansiim
             (
                  bH_CommonKeletPeletUnit_3_OnePikadonMezuman_Kelet.UsageDate,
-                ref ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.UsageDate
+                ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.UsageDate
             );
 
             // The fixed arguments are the same as in the NehesMenaiot mapping. Keep the two
@@ -328,7 +328,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 Tlt_BH_HazmadaType.Lt_ZamudToInterest_RefferenceInterestIsDefinedInTheKelet,
 
                     bH_CommonKeletPeletUnit_3_OnePikadonMezuman_Kelet.HazmadaDetails,
-                ref ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.HazmadaDetails
+                ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.HazmadaDetails
             );
 
             // Deposits use the PikadonMezuman variant of the asset-details mapping. The other
@@ -336,7 +336,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
             BH_CommonKeletUnit_2.P_BH_Put_One_AssetDetails_Kelet_Into_One_AssetDetails_PikadonMezuman
             (
                 bH_CommonKeletPeletUnit_3_OnePikadonMezuman_Kelet.AssetDetails,
-                ref ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.AssetDetails
+                ref_BH_CommonKeletPeletUnit_2_OnePikadonMezuman.AssetDetails
             );
 
             return;

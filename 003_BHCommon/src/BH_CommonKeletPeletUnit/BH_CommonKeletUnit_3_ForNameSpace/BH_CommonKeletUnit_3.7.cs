@@ -119,7 +119,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 // Per-element Takzir copy from Kelet to working form.
                 BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet_Into_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir(
                   bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet,
-                  ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet);
+                  ref ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet);
 
               }
 
@@ -159,7 +159,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 // Per-element Takzir copy from working form to Kelet.
                 BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Into_T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet(
                  bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir,
-                 ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet);
+                 ref ref_BH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet);
 
               }
 

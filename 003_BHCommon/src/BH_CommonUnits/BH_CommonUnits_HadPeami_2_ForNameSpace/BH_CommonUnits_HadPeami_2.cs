@@ -33,9 +33,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_2_ForNameSpace
       if (i == 0)
       {
         NumBool_Result = BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAs_Not_Equals(
-        bH_CommonUnits_General_1_Value_1: bH_CommonUnits_HadPeami_2_ListOfOneDouble[0].NumDb_Value,
-        bH_CommonUnits_General_1_Value_2: bH_CommonUnits_HadPeami_2_ListOfOneDouble[1].NumDb_Value,
-        bH_CommonUnits_General_1_Threshold: bH_CommonUnits_HadPeami_2_Threshold
+        bH_CommonUnits_General_1_1st: bH_CommonUnits_HadPeami_2_ListOfOneDouble[0].NumDb_Value,
+        bH_CommonUnits_General_1_2nd: bH_CommonUnits_HadPeami_2_ListOfOneDouble[1].NumDb_Value,
+        bH_CommonUnits_General_1_Epsilon: bH_CommonUnits_HadPeami_2_Threshold
           );
         if (NumBool_Result == true)
         {
@@ -48,9 +48,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_2_ForNameSpace
         if (i == bH_CommonUnits_HadPeami_2_ListOfOneDouble.Count - 1)
         {
         NumBool_Result = BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAs_Not_Equals(
-          bH_CommonUnits_General_1_Value_1: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i].NumDb_Value,
-          bH_CommonUnits_General_1_Value_2: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i - 1].NumDb_Value,
-          bH_CommonUnits_General_1_Threshold: bH_CommonUnits_HadPeami_2_Threshold
+          bH_CommonUnits_General_1_1st: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i].NumDb_Value,
+          bH_CommonUnits_General_1_2nd: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i - 1].NumDb_Value,
+          bH_CommonUnits_General_1_Epsilon: bH_CommonUnits_HadPeami_2_Threshold
           );
         if (NumBool_Result == true)
         {
@@ -62,17 +62,17 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_2_ForNameSpace
       // A middle value must differ from both neighbours. For example, in 0, 500, 0 the 500
       // qualifies, but in 500, 500, 0 the first 500 does not.
       NumBool_Result = BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAs_Not_Equals(
-        bH_CommonUnits_General_1_Value_1: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i].NumDb_Value,
-        bH_CommonUnits_General_1_Value_2: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i - 1].NumDb_Value,
-        bH_CommonUnits_General_1_Threshold: bH_CommonUnits_HadPeami_2_Threshold
+        bH_CommonUnits_General_1_1st: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i].NumDb_Value,
+        bH_CommonUnits_General_1_2nd: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i - 1].NumDb_Value,
+        bH_CommonUnits_General_1_Epsilon: bH_CommonUnits_HadPeami_2_Threshold
         );
         if (NumBool_Result == true)
       {
 
         NumBool_Result = BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAs_Not_Equals(
-          bH_CommonUnits_General_1_Value_1: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i].NumDb_Value,
-          bH_CommonUnits_General_1_Value_2: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i + 1].NumDb_Value,
-          bH_CommonUnits_General_1_Threshold: bH_CommonUnits_HadPeami_2_Threshold
+          bH_CommonUnits_General_1_1st: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i].NumDb_Value,
+          bH_CommonUnits_General_1_2nd: bH_CommonUnits_HadPeami_2_ListOfOneDouble[i + 1].NumDb_Value,
+          bH_CommonUnits_General_1_Epsilon: bH_CommonUnits_HadPeami_2_Threshold
           );
         if (NumBool_Result == true)
         {

@@ -36,22 +36,22 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_6_ForNameSpace
     // No KeletPelet takes part here, so the max future date is only the default date. The loop
     // index is passed so that messages can point to the item.
     BH_CommonUnits_Payment_5.P_BH_PutFinalDatesAndActualProprties_OneFuturePayment(
-      bH_CommonUnits_IsThereAKeletPelet: false,
-      bH_CommonUnits_Payment_5_KeletPelet_MaxFutureDate: BH_CommonConst_0.L_BH_DefaultDate,
+      bH_CommonUnits_Payment_5_IsOfFuturePrisha: false,
+      bH_CommonUnits_Payment_5_Chosen_MaasikForAzivatAvoda_NumDt_StopDate: BH_CommonConst_0.L_BH_DefaultDate,
       bH_CommonUnits_Payment_5_PrishaDate: bH_CommonUnits_Hithayvuiot_6_PrishaDate,
       bH_CommonUnits_Payment_5_NumDt_RequestedDateOfCalculationDate: bH_CommonUnits_Hithayvuiot_6_NumDt_RequestedDateOfCalculationDate,
       bH_CommonUnits_Payment_5_BirthDate: bH_CommonUnits_Hithayvuiot_6_BirthDate,
       bH_CommonUnits_Payment_5_DeathDate: bH_CommonUnits_Hithayvuiot_6_DeathDate,
-      bH_CommonUnits_Payment_5_IndexForAppropriateMessages: i,
-      bH_CommonUnits_Payment_5_FuturePayment: ref_bH_CommonUnits_ProgramKayam_11_HithayvuiotHodshiot.Data[i]
+      bH_CommonUnits_Payment_5_IndexInList: i,
+      ref_BH_CommonUnits_Payment_5_OneFuturePayment: ref_bH_CommonUnits_ProgramKayam_11_HithayvuiotHodshiot.Data[i]
       );
     }
 
     // Sorting comes after all items are finalised, because it works on the finalised values and
     // filters out payments that are no longer relevant from today.
     BH_CommonUnits_Payment_0.P_BH_Sort_ListOfOneFuturePayment_AccordingToPriority(
-      bH_CommonUnits_Payment_0_AreWeFilteringFromTodayOfIrrelevantPayments: true,
-      bH_CommonUnits_Payment_0_ListOfAssortedFuturePaymentsToAnomymize: ref_bH_CommonUnits_ProgramKayam_11_HithayvuiotHodshiot.Data
+      bH_CommonUnits_Payment_0_1stIsHighest: true,
+      ref_BH_CommonUnits_Payment_0_ListOfOneFuturePayment: ref_bH_CommonUnits_ProgramKayam_11_HithayvuiotHodshiot.Data
       );
 
   }

@@ -3,6 +3,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace;
+using T_BH_LT = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
 {

@@ -273,7 +273,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
       // Builds the available retirement tracks and the per-age and per-period base factors for the
       // given sex from the chosen table. It needs the maximum percent already set above.
       BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_2_ForNameSpace.BH_CommonUnits_Insurance_2.P_BH_GetAvailableMaslulPrisha_From_DetailsForMekademHamaratHonLekizvaAndHivun_And_Create_BasicMekademHamaratHonLekizvaByPrishaAge_And_BasicMekademHivunByTkufatHivun_Insurance
-      (bH_CommonUnits_Insurance_3_Sex, Laux_DetailsForMekademHamaratHonLekizvaAndHivun, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+      (bH_CommonUnits_Insurance_3_Sex, Laux_DetailsForMekademHamaratHonLekizvaAndHivun, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
 
     }
 
@@ -288,7 +288,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
               BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_PelvovexProfile_ForNameSpace.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_PelvovexProfile.L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Insurance_PelvovexProfile.ProgramGeneralDetails.NumDb_MaxHivunPercent;
 
       BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_2_ForNameSpace.BH_CommonUnits_Insurance_2.P_BH_GetAvailableMaslulPrisha_From_DetailsForMekademHamaratHonLekizvaAndHivun_And_Create_BasicMekademHamaratHonLekizvaByPrishaAge_And_BasicMekademHivunByTkufatHivun_Insurance
-        (bH_CommonUnits_Insurance_3_Sex, BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_PelvovexProfile_ForNameSpace.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_PelvovexProfile.L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Insurance_PelvovexProfile, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+        (bH_CommonUnits_Insurance_3_Sex, BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_PelvovexProfile_ForNameSpace.BH_CommonConst_MekademHamaratHonAndHivun_1_Insurance_PelvovexProfile.L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Insurance_PelvovexProfile, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
 
     }
 
@@ -321,7 +321,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
       ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetailsForMekademHamaratHonLekizvaAndHivun.CopyFrom(Laux_DetailsForMekademHamaratHonLekizvaAndHivun.ProgramGeneralDetails);
 
       BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_2_ForNameSpace.BH_CommonUnits_Insurance_2.P_BH_GetAvailableMaslulPrisha_From_DetailsForMekademHamaratHonLekizvaAndHivun_And_Create_BasicMekademHamaratHonLekizvaByPrishaAge_And_BasicMekademHivunByTkufatHivun_Insurance
-        (bH_CommonUnits_Insurance_3_Sex, Laux_DetailsForMekademHamaratHonLekizvaAndHivun, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+        (bH_CommonUnits_Insurance_3_Sex, Laux_DetailsForMekademHamaratHonLekizvaAndHivun, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
     }
 
     /// <summary>
@@ -342,22 +342,22 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Yashir:
 
           BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_0_ForNameSpace.BH_CommonUnits_Insurance_3_0.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL_Haphoenix
-                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
           break;
 
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Pelvovex:
           BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_0_ForNameSpace.BH_CommonUnits_Insurance_3_0.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL_Pelvovex
-                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
           break;
 
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Caldatix:
           BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_0_ForNameSpace.BH_CommonUnits_Insurance_3_0.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL_Caldatix
-                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
           break;
 
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Dallalio:
           BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_0_ForNameSpace.BH_CommonUnits_Insurance_3_0.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL_Dallalio
-                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                (bH_CommonUnits_Insurance_3_Sex, bH_CommonUnits_Insurance_3_StartDate, ref_bH_CommonUnits_Insurance_3_ProgramMekadmeiHamaratHonLekizvaAndHivun);
           break;
       }
     }
@@ -654,7 +654,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceKlasiMeoravTrom1991(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-            , ref T_BH_InsuranceKlasiMeoravTrom1991 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991)
+            , T_BH_InsuranceKlasiMeoravTrom1991 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991)
         {
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfIsNormalInterestDifferentOutOf2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -682,7 +682,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeoravTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
 
             }
@@ -696,7 +696,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceKlasiMeorav1991_1992(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-            , ref T_BH_InsuranceKlasiMeorav1991_1992 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992)
+            , T_BH_InsuranceKlasiMeorav1991_1992 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992)
         {
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfIsNormalInterestDifferentOutOf2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -717,7 +717,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                              , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiMeorav1991_1992.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
             }
         }
@@ -729,7 +729,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceKlasiGimlaTrom1991(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-            , ref T_BH_InsuranceKlasiGimlaTrom1991 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991)
+            , T_BH_InsuranceKlasiGimlaTrom1991 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -751,7 +751,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimlaTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
             }
         }
@@ -763,7 +763,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceKlasiGimla1991_1992(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
            , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-           , ref T_BH_InsuranceKlasiGimla1991_1992 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992)
+           , T_BH_InsuranceKlasiGimla1991_1992 ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -784,7 +784,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceKlasiGimla1991_1992.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
             }
 
@@ -797,7 +797,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceAdifTrom1991(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
           , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-          , ref T_BH_InsuranceAdifTrom1991 ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991)
+          , T_BH_InsuranceAdifTrom1991 ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -820,8 +820,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed_Pizuiim, ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed_Tagmulim
-                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
+                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceAdifTrom1991.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
                 }
             }
         }
@@ -834,7 +834,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceAdif1991_1992(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-          , ref T_BH_InsuranceAdif1991_1992 ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992)
+          , T_BH_InsuranceAdif1991_1992 ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -856,7 +856,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceAdif1991_1992.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
             }
 
@@ -871,7 +871,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceAdifHon(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
              , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-          , ref T_BH_InsuranceAdifHon ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon)
+          , T_BH_InsuranceAdifHon ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -893,7 +893,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceAdifHon.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
             }
 
@@ -909,7 +909,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceAdifKizva2001(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
              , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-          , ref T_BH_InsuranceAdifKizva2001 ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001)
+          , T_BH_InsuranceAdifKizva2001 ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -931,7 +931,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed, Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceAdifKizva2001.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest);
                 }
             }
 
@@ -945,7 +945,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceAdifDallalioHashkaot(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
               , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-          , ref T_BH_InsuranceAdifDallalioHashkaot ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot)
+          , T_BH_InsuranceAdifDallalioHashkaot ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -968,8 +968,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedPizuiim, ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim
-                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
+                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceAdifDallalioHashkaot.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
                 }
             }
         }
@@ -981,7 +981,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsurancePelvovexProfile(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-            , ref T_BH_InsurancePelvovexProfile ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile)
+            , T_BH_InsurancePelvovexProfile ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -1003,8 +1003,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedPizuiim, ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim
-                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
-                            , ref ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
+                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
+                            , ref_bH_CommonUnits_Insurance_3_InsurancePelvovexProfile.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
                 }
             }
         }
@@ -1016,7 +1016,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
         ///************************************************************************************
         public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_ProgramKayam_InsuranceProgram_InsuranceUL(Boolean bH_CommonUnits_Insurance_3_IsComplexGui
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Insurance_3_HierarchyOfProprtiesNamesUntillNow, T_BH_UserIdentification bH_CommonUnits_Insurance_3_UserIdentification
-            , ref T_BH_InsuranceUL ref_bH_CommonUnits_Insurance_3_InsuranceUL)
+            , T_BH_InsuranceUL ref_bH_CommonUnits_Insurance_3_InsuranceUL)
         {
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard Laux_Shared_ListOfMustBeFilodProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -1038,8 +1038,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
                             , ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].OriginalIndexInListPriorToSorting, ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].General.NumDt_StartDate.Year
                             , ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].General.FullFamilyDefinition.Family, ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].General.Lt_Company
                             , ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedPizuiim, ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim
-                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
-                            , ref ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
+                            , Laux_Shared_ListOfIsNormalInterestDifferentOutOf2, bH_CommonUnits_Insurance_3_UserIdentification, ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim
+                            , ref_bH_CommonUnits_Insurance_3_InsuranceUL.Data[Li_ProgramNo].Interest.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Tagmulim);
                 }
             }
 

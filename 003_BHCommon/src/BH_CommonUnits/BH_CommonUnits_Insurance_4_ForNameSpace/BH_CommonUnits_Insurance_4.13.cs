@@ -39,7 +39,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
             bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceKlasiMeoravTrom1991(
                     bH_CommonUnits_Insurance_4_InsuranceProgram.KlasiMeoravTrom1991,
 
-                    ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -50,7 +50,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceKlasiMeorav1991_1992(
                      bH_CommonUnits_Insurance_4_InsuranceProgram.KlasiMeorav1991_1992,
 
-                     ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                     ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -65,7 +65,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceKlasiGimlaTrom1991(
                      bH_CommonUnits_Insurance_4_InsuranceProgram.KlasiGimlaTrom1991,
 
-                     ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                     ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -80,7 +80,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceKlasiGimla1991_1992(
                     bH_CommonUnits_Insurance_4_InsuranceProgram.KlasiGimla1991_1992,
 
-                    ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -93,7 +93,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceAdifTrom1991(
                      bH_CommonUnits_Insurance_4_InsuranceProgram.AdifTrom1991,
 
-                     ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                     ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -107,7 +107,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceAdif1991_1992(
                      bH_CommonUnits_Insurance_4_InsuranceProgram.Adif1991_1992,
 
-                     ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                     ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
             }
@@ -120,7 +120,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceAdifHon(
                  bH_CommonUnits_Insurance_4_InsuranceProgram.AdifHon,
 
-                 ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                 ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -134,7 +134,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceAdifKizva2001(
                             bH_CommonUnits_Insurance_4_InsuranceProgram.AdifKizva2001,
 
-                             ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                             ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -148,7 +148,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceAdifDallalioHashkaot(
                       bH_CommonUnits_Insurance_4_InsuranceProgram.AdifDallalioHashkaot,
 
-                       ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                       ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -162,7 +162,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsurancePelvovexProfile(
                        bH_CommonUnits_Insurance_4_InsuranceProgram.PelvovexProfile,
 
-                        ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                        ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 
@@ -175,7 +175,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_4_ForNameSpace
                 bH_CommonUnits_Insurance_4_IsFoundProgramKayamToBeChangeMisparPolisa = BH_CommonUnits_Insurance_3.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance_InsuranceUL(
                      bH_CommonUnits_Insurance_4_InsuranceProgram.UL,
 
-                      ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
+                      ref ref_bH_CommonUnits_Insurance_4_ChangeMisparPolisaOneProgramKayam_Instructions);
 
 
 

@@ -37,59 +37,59 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
                     // handler makes to it is seen by the caller afterwards. The complexity flag is
                     // forwarded unchanged.
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceKlasiMeoravTrom1991(
-                          bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                          bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                           ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceKlasiMeoravTrom1991: bH_CommonUnits_Insurance_5_InsuranceProgram.KlasiMeoravTrom1991, ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeoravTrom1991_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.KlasiMeoravTrom1991);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeorav1991_1992:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceKlasiMeorav1991_1992(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceKlasiMeorav1991_1992: bH_CommonUnits_Insurance_5_InsuranceProgram.KlasiMeorav1991_1992, ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeorav1991_1992_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.KlasiMeorav1991_1992);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimlaTrom1991:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceKlasiGimlaTrom1991(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceKlasiGimlaTrom1991: bH_CommonUnits_Insurance_5_InsuranceProgram.KlasiGimlaTrom1991, ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimlaTrom1991_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.KlasiGimlaTrom1991);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimla1991_1992:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceKlasiGimla1991_1992(
-                        bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                        bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                         ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceKlasiGimla1991_1992: bH_CommonUnits_Insurance_5_InsuranceProgram.KlasiGimla1991_1992, ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimla1991_1992_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.KlasiGimla1991_1992);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifTrom1991:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceAdifTrom1991(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceAdifTrom1991: bH_CommonUnits_Insurance_5_InsuranceProgram.AdifTrom1991, ref_bH_CommonUnits_Insurance_4_InsuranceAdifTrom1991_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.AdifTrom1991);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_Adif1991_1992:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceAdif1991_1992(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceAdif1991_1992: bH_CommonUnits_Insurance_5_InsuranceProgram.Adif1991_1992, ref_bH_CommonUnits_Insurance_4_InsuranceAdif1991_1992_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.Adif1991_1992);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifHon:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceAdifHon(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceAdifHon: bH_CommonUnits_Insurance_5_InsuranceProgram.AdifHon, ref_bH_CommonUnits_Insurance_4_InsuranceAdifHon_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.AdifHon);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifKizva2001:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceAdifKizva2001(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceAdifKizva2001: bH_CommonUnits_Insurance_5_InsuranceProgram.AdifKizva2001, ref_bH_CommonUnits_Insurance_4_InsuranceAdifKizva2001_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.AdifKizva2001);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifDallalioHashkaot:
                     BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceAdifDallalioHashkaot(
-                         bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
+                         bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel,
                          ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceAdifDallalioHashkaot: bH_CommonUnits_Insurance_5_InsuranceProgram.AdifDallalioHashkaot, ref_bH_CommonUnits_Insurance_4_InsuranceAdifDallalioHashkaot_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.AdifDallalioHashkaot);
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile:
 					BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsurancePelvovexProfile(
-						bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel, 
+						bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel, 
 						ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsurancePelvovexProfile: bH_CommonUnits_Insurance_5_InsuranceProgram.PelvovexProfile, ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.PelvovexProfile);
 					break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL:
                     // UL is the last case, so a value that is not listed gets no default handling
                     // and produces no error. A new insurance family added to the enum needs its
                     // own case here, or its programs will not be duplicated.
-                    BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceUL(bH_CommonUnits_Insurance_5_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel, ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceUL: bH_CommonUnits_Insurance_5_InsuranceProgram.UL, ref_bH_CommonUnits_Insurance_4_InsuranceUL_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.UL);
+                    BH_CommonUnits_Insurance_4.P_BH_DuplicateProgramKayam_Insurance_InsuranceUL(bH_CommonUnits_Insurance_4_IsComplexGuiLevel: bH_CommonUnits_Insurance_5_IsComplexGuiLevel, ref_bH_CommonUnits_Insurance_4_DuplicateOneProgramKayam_Instructions: ref_bH_CommonUnits_Insurance_5_DuplicateOneProgramKayam_Instructions, bH_CommonUnits_Insurance_4_InsuranceUL: bH_CommonUnits_Insurance_5_InsuranceProgram.UL, ref_bH_CommonUnits_Insurance_4_InsuranceUL_Kelet: ref_bH_CommonUnits_Insurance_5_InsuranceProgram_Kelet.UL);
                     break;
             }
 
@@ -122,11 +122,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// position and the records it works on. Lt_MasterFamily is Lt_Insurance in every
 				// method of this class.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeoravTrom1991,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeoravTrom1991_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeoravTrom1991,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeoravTrom1991_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeoravTrom1991_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -152,11 +152,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family value must stay Lt_Insurance_KlasiMeorav1991_1992 to match the Kelet
 				// type whose entry is passed.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeorav1991_1992,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeorav1991_1992_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeorav1991_1992,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeorav1991_1992_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiMeorav1991_1992_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -182,11 +182,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family here is Lt_Insurance_KlasiGimlaTrom1991, which matches the entry type
 				// passed in General and Tkufot.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimlaTrom1991,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimlaTrom1991_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimlaTrom1991,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimlaTrom1991_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimlaTrom1991_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -210,11 +210,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family value must agree with the KlasiGimla1991_1992 data passed alongside
 				// it.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimla1991_1992,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimla1991_1992_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimla1991_1992,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimla1991_1992_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceKlasiGimla1991_1992_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -238,11 +238,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family passed is Lt_Insurance_AdifTrom1991, the same family as the Kelet
 				// entry.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifTrom1991,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceAdifTrom1991_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifTrom1991,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceAdifTrom1991_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceAdifTrom1991_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -265,11 +265,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
             {
 				// The family value is Lt_Insurance_Adif1991_1992, matching the data handed over.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_Adif1991_1992,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceAdif1991_1992_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_Adif1991_1992,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceAdif1991_1992_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceAdif1991_1992_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -293,11 +293,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family passed is Lt_Insurance_AdifHon, which agrees with the entry's General
 				// and Tkufot.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifHon,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceAdifHon_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifHon,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceAdifHon_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceAdifHon_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -320,11 +320,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
             {
 				// The family value must stay Lt_Insurance_AdifKizva2001 to match the Kelet passed.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifKizva2001,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceAdifKizva2001_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifKizva2001,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceAdifKizva2001_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceAdifKizva2001_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -348,11 +348,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family passed is Lt_Insurance_AdifDallalioHashkaot, the same family as the
 				// data passed.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifDallalioHashkaot,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceAdifDallalioHashkaot_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifDallalioHashkaot,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceAdifDallalioHashkaot_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceAdifDallalioHashkaot_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 
@@ -373,11 +373,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 			{
 				// The family value is Lt_Insurance_PelvovexProfile, matching the PelvovexProfile entry.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-					Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+					bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsurancePelvovexProfile_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 		}
@@ -400,11 +400,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_5_ForNameSpace
 				// The family passed is Lt_Insurance_UL. As in every closing method here, only
 				// TkufotData_ForNonHadPeamiProgram is passed as the period data.
 				BH_CommonUnits_ProgramKayam_4.P_BH_SilukProgramKayam_ActualSiluk(
-                    Index: b, Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL,
-					Lt_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
-					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
-					ref_bH_CommonUnits_ProgramKayam_4_GeneralAndNonDynamic:
-						ref_bH_CommonUnits_Insurance_4_InsuranceUL_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_Tkufot:
+                    bH_CommonUnits_ProgramKayam_4_IndexInList: b, bH_CommonUnits_ProgramKayam_4_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL,
+					bH_CommonUnits_ProgramKayam_4_MasterFamily: TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Insurance,
+					bH_CommonUnits_ProgramKayam_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam: bH_CommonUnits_Insurance_4_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam, bH_CommonUnits_ProgramKayam_4_ValidationControlPropertis: bH_CommonUnits_Insurance_4_ValidationControlPropertis,
+					bH_CommonUnits_ProgramKayam_4_General:
+						ref_bH_CommonUnits_Insurance_4_InsuranceUL_Kelet.Data[b].General, ref_bH_CommonUnits_ProgramKayam_4_TkufotData:
 						ref_bH_CommonUnits_Insurance_4_InsuranceUL_Kelet.Data[b].TkufotData_ForNonHadPeamiProgram, ref_bH_CommonUnits_ProgramKayam_4_ErrorData: ref_bH_CommonUnits_Insurance_4_ErrorData);
 			}
 

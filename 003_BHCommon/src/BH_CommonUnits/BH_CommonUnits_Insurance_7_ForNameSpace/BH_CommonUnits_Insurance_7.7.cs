@@ -324,7 +324,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
                         bH_CommonUnits_Insurance_7_Sex,
                         bH_CommonUnits_Insurance_7_CalculationDate,
                         bH_CommonUnits_Insurance_7_KlasiMeoravTrom1991.Data[c1],
-                        ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        ref ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                 }
             }
         }
@@ -351,7 +351,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
                         bH_CommonUnits_Insurance_7_Sex,
                         bH_CommonUnits_Insurance_7_CalculationDate,
                         bH_CommonUnits_Insurance_7_KlasiMeorav1991_1992.Data[c1],
-                        ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        ref ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
                         , bH_CommonUnits_Insurance_7_Sex
                         , bH_CommonUnits_Insurance_7_CalculationDate
                         , bH_CommonUnits_Insurance_7_KlasiGimlaTrom1991.Data[Lo_i]
-                        , ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        , ref ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                 }
             }
         }
@@ -56,7 +56,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
                         , bH_CommonUnits_Insurance_7_Sex
                         , bH_CommonUnits_Insurance_7_CalculationDate
                         , bH_CommonUnits_Insurance_7_KlasiGimla1991_1992.Data[Lo_i]
-                        , ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        , ref ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                 }
             }
         }
@@ -78,7 +78,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_7_ForNameSpace
                         , bH_CommonUnits_Insurance_7_Sex
                         , bH_CommonUnits_Insurance_7_CalculationDate
                         , bH_CommonUnits_Insurance_7_AdifTrom1991.Data[Lo_i]
-                        , ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                        , ref ref_bH_CommonUnits_Insurance_7_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                 }
             }
         }

@@ -74,7 +74,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiMeoravTrom1991.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiMeoravTrom1991.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // Only a program not created by the manufacturer default gets its one-time deposit
                 // part finalised. The else branch never touches HadPeamiProgram, so a
@@ -129,7 +129,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiMeorav1991_1992.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiMeorav1991_1992.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // Same rule as the other policy kinds. A program not created by the manufacturer
                 // default has its one-time part finalised first, under this family.
@@ -180,7 +180,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
         {
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiGimlaTrom1991.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiGimlaTrom1991.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // A program not created by the manufacturer default has its one-time part
                 // finalised before its periods.
@@ -231,7 +231,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiGimla1991_1992.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceKlasiGimla1991_1992.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // A program not created by the manufacturer default has its one-time part
                 // finalised first, under the 1991_1992 family.
@@ -285,7 +285,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
           
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifTrom1991.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifTrom1991.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // A program not created by the manufacturer default has its one-time part
                 // finalised before the periods, under the AdifTrom1991 family.
@@ -342,7 +342,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdif1991_1992.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdif1991_1992.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // A program not created by the manufacturer default has its one-time part
                 // finalised first, under the Adif1991_1992 family.
@@ -389,7 +389,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifHon.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifHon.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // A program not created by the manufacturer default has its one-time part
                 // finalised before its periods, under the AdifHon family.
@@ -437,7 +437,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
 
 
           //-------------
-             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifKizva2001.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
+             if(ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifKizva2001.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
              {
                 // A program not created by the manufacturer default has its one-time part
                 // finalised first, under the AdifKizva2001 family.

@@ -25,7 +25,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
             // program finalized. Any other flag value takes the else branch, which finalizes only
             // the periods, so the one-time part of a manufacturer-default program is left as it
             // is.
-            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifDallalioHashkaot.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == Tlt_BH_Bool.False)
+            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifDallalioHashkaot.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.False)
             {
                 // The one-time program is finalized before the periods. Keep this order if the
                 // period step may read values that the one-time step sets.
@@ -56,7 +56,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
         {
             // Only a flag of exactly False adds the one-time program step. Any other value
             // finalizes only the periods.
-            if (ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == Tlt_BH_Bool.False)
+            if (ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.False)
             {
                 BH_CommonUnits_General_2.P_BH_PutFinalDatesAndActualProprties_HadPeamiProgram_Kelet(TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile,
                                        ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile.HadPeamiProgram);
@@ -83,7 +83,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
         {
             // Only a flag of exactly False adds the one-time program step. Any other value
             // finalizes only the periods.
-            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceUL.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == Tlt_BH_Bool.False)
+            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceUL.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.False)
             {
                 // The one-time program is finalized before the periods, the same as for the other
                 // kinds.

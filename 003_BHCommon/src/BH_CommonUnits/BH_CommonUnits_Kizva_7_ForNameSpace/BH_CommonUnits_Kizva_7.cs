@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_7_ForNameSpace
 
         public static void P_BH_PutFinalDatesAndActualProprties_OneKizvaMeshulemet(DateTime bH_CommonUnits_Kizva_7_CalculationDate, DateTime bH_CommonUnits_Kizva_7_BirthDate,
                                                                                    int bH_CommonUnits_Kizva_7_IndexInList,
-                                                                                   ref T_BH_OneKizvaMeshulemet ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet)
+                                                                                   T_BH_OneKizvaMeshulemet ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet)
         {
 
             // Save the caller's position before any sorting, so the pension can be matched back to
@@ -35,15 +35,15 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_7_ForNameSpace
             // refer to the same field and the callee's changes through either one land there. The
             // family and company fields are filled from it in place.
             BH_CommonUnits_ProgramKayam_3.P_BH_FillProgram_MezahehProgram(
-                                        ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Mezaheh_GoremMeshalem, ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Lt_MasterFamily,
-                                        ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Lt_Company, ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Mezaheh_GoremMeshalem);
+                                        ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Mezaheh_GoremMeshalem, ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Lt_MasterFamily,
+                                        ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Lt_Company, ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Mezaheh_GoremMeshalem);
 
-            BH_CommonUnits_General_0.P_BH_PutFinalDatesAndActualProprties_HazmadaDetails(ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.HazmadaDetails);
+            BH_CommonUnits_General_0.P_BH_PutFinalDatesAndActualProprties_HazmadaDetails(ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.HazmadaDetails);
 
             // The information date depends on the start date and the calculation date, and on the
             // information-date object itself, which is passed by ref.
-            ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.InformationDate.NumDt_Date = BH_CommonUnits_Time_0.F_BH_Calculate_ActualInformationDateToBeUsed_In_T_BH_KizvaMeshulemetInformationDate(ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.NumDt_StartDate, bH_CommonUnits_Kizva_7_CalculationDate,
-                                                                                                                                                                      ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.InformationDate);
+            ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.InformationDate.NumDt_Date = BH_CommonUnits_Time_0.F_BH_Calculate_ActualInformationDateToBeUsed_In_T_BH_KizvaMeshulemetInformationDate(ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.NumDt_StartDate, bH_CommonUnits_Kizva_7_CalculationDate,
+                                                                                                                                                                      ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.InformationDate);
 
             // This runs after the identifier has been filled, so whatever the fill step set for
             // this flag, it always ends up false.
@@ -52,8 +52,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_7_ForNameSpace
             // The end of past indexation is worked out from the birth date together with the
             // pension source and the indexation details.
             ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.HivunKizvaInPast.Aux_NumDt_HivunEndDate =
-                BH_CommonUnits_Kizva_6.F_BH_Calculate_HivunKizvaInPast_EndDate(bH_CommonUnits_Kizva_7_BirthDate, ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Lt_KizvaSource,
-                                                                               ref ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.HivunKizvaInPast);
+                BH_CommonUnits_Kizva_6.F_BH_Calculate_HivunKizvaInPast_EndDate(bH_CommonUnits_Kizva_7_BirthDate, ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.Lt_KizvaSource,
+                                                                               ref_bH_CommonUnits_Kizva_7_OneKizvaMeshulemet.HivunKizvaInPast);
         }
     }
 }

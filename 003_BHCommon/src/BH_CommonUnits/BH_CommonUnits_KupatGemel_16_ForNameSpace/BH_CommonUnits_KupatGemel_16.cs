@@ -66,7 +66,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_16_ForNameSpace {
                 bH_CommonUnits_KupatGemel_16_SaveInformationDate_ToBeUsedInCalculationZviraToBeUsed,
                 bH_CommonUnits_KupatGemel_16_NumDt_RequestedDateOfCalculationDate,
                 bH_CommonUnits_KupatGemel_16_KupatGemelProgram.Regila,
-                ref_bH_CommonUnits_KupatGemel_16_ListOfOneProgramTagmulimAndPremiaNominalitDetails
+                ref ref_bH_CommonUnits_KupatGemel_16_ListOfOneProgramTagmulimAndPremiaNominalitDetails
             );
             // Uses the same save-information date and calculation date as the Regila call, so
             // entries from both parts refer to the same dates.
@@ -75,7 +75,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_16_ForNameSpace {
                 bH_CommonUnits_KupatGemel_16_SaveInformationDate_ToBeUsedInCalculationZviraToBeUsed,
                 bH_CommonUnits_KupatGemel_16_NumDt_RequestedDateOfCalculationDate,
                 bH_CommonUnits_KupatGemel_16_KupatGemelProgram.TsuaMuvtahat,
-                ref_bH_CommonUnits_KupatGemel_16_ListOfOneProgramTagmulimAndPremiaNominalitDetails
+                ref ref_bH_CommonUnits_KupatGemel_16_ListOfOneProgramTagmulimAndPremiaNominalitDetails
             );
         }
 

@@ -216,7 +216,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_3_ForNameSpace // A
                                                                           BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim,
                                                                           bH_Common_i,
                                                                           bH_CommonUnits_KupatGemel_3_Regila.Data[bH_Common_i].General,
-                                                                          ref_bH_CommonUnits_KupatGemel_3_ChangeMisparPolisaOneProgramKayam_Instructions
+                                                                          ref ref_bH_CommonUnits_KupatGemel_3_ChangeMisparPolisaOneProgramKayam_Instructions
                                                                           );
                     // The counter is increased even after a match. It is only read by the loop
                     // condition, so the extra step does no harm.
@@ -244,7 +244,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_3_ForNameSpace // A
                                                                           BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelTsuaMuvtahat,
                                                                           bH_Common_i,
                                                                           bH_CommonUnits_KupatGemel_3_TsuaMuvtahat.Data[bH_Common_i].General,
-                                                                          ref_bH_CommonUnits_KupatGemel_3_ChangeMisparPolisaOneProgramKayam_Instructions
+                                                                          ref ref_bH_CommonUnits_KupatGemel_3_ChangeMisparPolisaOneProgramKayam_Instructions
                                                                           );
                     bH_Common_i += 1;
                 }
@@ -271,7 +271,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_3_ForNameSpace // A
                                                                           BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelLehishtalmut,
                                                                           bH_Common_i,
                                                                           bH_CommonUnits_KupatGemel_3_Lehishtalmut.Data[bH_Common_i].General,
-                                                                          ref_bH_CommonUnits_KupatGemel_3_ChangeMisparPolisaOneProgramKayam_Instructions
+                                                                          ref ref_bH_CommonUnits_KupatGemel_3_ChangeMisparPolisaOneProgramKayam_Instructions
                                                                           );
                     bH_Common_i += 1;
                 }

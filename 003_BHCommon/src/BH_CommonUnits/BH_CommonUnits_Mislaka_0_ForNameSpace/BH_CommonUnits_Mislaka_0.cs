@@ -905,7 +905,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_ForNameSpace
                     NumInt_Index++)
                 {
                     if ((bH_CommonUnits_Mislaka_0_PerutAlveliaDmeiNihul[NumInt_Index].Lt_GOVA_DMEI_NIHUL_NIKBA_AL_PI_HOTZAOT_BAPOAL !=
-                                 Tlt_Mislaka_GOVA_DMEI_NIHUL_NIKBA_AL_PI_HOTZAOT_BAPOAL.Null) &&
+                                 Tlt_BH_Bool.Null) &&
                         (bH_CommonUnits_Mislaka_0_PerutAlveliaDmeiNihul[NumInt_Index].Lt_SUG_HOTZAA !=
                                 Tlt_Mislaka_PerutAlveliaDmeiNihul_SUG_HOTZAA.Null))
                     {
@@ -923,7 +923,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_ForNameSpace
 
 
                     if (((bH_CommonUnits_Mislaka_0_PerutAlveliaDmeiNihul[NumInt_Index].Lt_GOVA_DMEI_NIHUL_NIKBA_AL_PI_HOTZAOT_BAPOAL !=
-                                Tlt_Mislaka_GOVA_DMEI_NIHUL_NIKBA_AL_PI_HOTZAOT_BAPOAL.Null) &&
+                                Tlt_BH_Bool.Null) &&
                         (bH_CommonUnits_Mislaka_0_PerutAlveliaDmeiNihul[NumInt_Index].Lt_MEAFYENEI_MASLUL_DMEI_NIHUL !=
                             Tlt_Mislaka_PerutAlveliaDmeiNihul_MEAFYENEI_MASLUL_DMEI_NIHUL.Null))
 
@@ -1517,7 +1517,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_ForNameSpace
             bool ret_;
             // The ID must be longer than 5 characters, and both names longer than 1 character. A
             // null string throws here rather than returning false.
-            if ((bH_CommonUnits_Mislaka_0_YeshutLakoach.Lt_SUG_MEZAHE_LAKOACH == Tlt_Mislaka_SUG_MEZAHE_LAKOACH.Null) ||
+            if ((bH_CommonUnits_Mislaka_0_YeshutLakoach.Lt_SUG_MEZAHE_LAKOACH == Tlt_Mislaka_YeshutLakoach_SUG_MEZAHE_LAKOACH.Null) ||
                            (bH_CommonUnits_Mislaka_0_YeshutLakoach.S_MISPAR_ZIHUY_LAKOACH.Length <= 5) ||
                            (bH_CommonUnits_Mislaka_0_YeshutLakoach.S_SHEM_PRATI.Length <= 1) ||
                            (bH_CommonUnits_Mislaka_0_YeshutLakoach.S_SHEM_MISHPACHA.Length <= 1))

@@ -207,7 +207,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_10_ForNameSpace
             if (SwIsAnyMislakaErrorDetailsForPdfFile)
             {
                 ref_bH_CommonUnits_Mislaka_10_EmailFullDetails_Kelet.Lt_IsValidEmail
-                           = Tlt_BH_Bool.Lt_True;
+                           = (int)Tlt_BH_Bool.Lt_True;
 
 
                 BH_CommonUnits_Mislaka_2.P_BH_Craete_T_BH_ListOfOneString_OfItemsToBeRemovedFrom_MislakaErrorDetailsForPdfFile

@@ -86,7 +86,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace
             
             // Any status other than one-time takes the ongoing path, so a new status value lands
             // here by default.
-            if   (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_Status != BH_CommonClassesAndTypes_LT.Tlt_Mislaka_ProgramKayamStatus.Lt_HadPeami)
+            if   (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_Status != (int)BH_CommonClassesAndTypes_LT.Tlt_Mislaka_ProgramKayamStatus.Lt_HadPeami)
             {
                 // Both policy choices are fixed here: the severance source is the one that has an
                 // amount, and accrual in annuity-versus-capital programs shifts to a non-annuity
@@ -143,7 +143,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace
 
                 //==========================================
                 /// reset old maasikim
-                if (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_ProgramTypeWhenStarted != BH_CommonClassesAndTypes_LT.Tlt_Mislaka_BeforeStartProgramPresent_KupaCurrentOKerenHishtalmutLehistoricit.Lt_PostPresent)
+                if (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_ProgramTypeWhenStarted != (int)BH_CommonClassesAndTypes_LT.Tlt_Mislaka_BeforeStartProgramPresent_KupaCurrentOKerenHishtalmutLehistoricit.Lt_PostPresent)
                 {
 
                     // Employer identifiers are cleared only when the program did not start as
@@ -265,7 +265,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace
 
 
             //==============================
-            if (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_Status != BH_CommonClassesAndTypes_LT.Tlt_Mislaka_ProgramKayamStatus.Lt_HadPeami)
+            if (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_Status != (int)BH_CommonClassesAndTypes_LT.Tlt_Mislaka_ProgramKayamStatus.Lt_HadPeami)
             {
 
 
@@ -320,7 +320,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_13_ForNameSpace
                 //==========================================
                 /// reset old maasikim
 
-                if (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_ProgramTypeWhenStarted != BH_CommonClassesAndTypes_LT.Tlt_Mislaka_BeforeStartProgramPresent_KupaCurrentOKerenHishtalmutLehistoricit.Lt_PostPresent)
+                if (ref_bH_WiseRetUnits_Mislaka_12_General_Kelet.Lt_ProgramTypeWhenStarted != (int)BH_CommonClassesAndTypes_LT.Tlt_Mislaka_BeforeStartProgramPresent_KupaCurrentOKerenHishtalmutLehistoricit.Lt_PostPresent)
                 {
 
                     // Same rule as the non-study-fund flow: employers are kept only for programs

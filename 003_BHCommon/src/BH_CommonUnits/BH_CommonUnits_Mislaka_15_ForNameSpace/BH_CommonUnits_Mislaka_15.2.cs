@@ -51,7 +51,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
        //OUTPUTS
 
        //outputs, typed
-       ref T_BH_OneInsuranceKlasiGimlaTrom1991_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet,
+       T_BH_OneInsuranceKlasiGimlaTrom1991_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet,
 
        //carry information
        //inputs, internal data, typed
@@ -80,7 +80,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General,
                 bH_CommonUnits_Mislaka_15_KidudAchid_Components,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault);
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault);
 
             // Starts as Null and is overwritten by the out parameter below; the calculated type is
             // not used further in this method.
@@ -91,8 +91,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                   bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                   bH_CommonUnits_Mislaka_15_KidudAchid_Components,
                   //out
-                  out tlt_BH_ProgramType_ProgramKayam_Calculated,
-                  ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General);
+                  ref tlt_BH_ProgramType_ProgramKayam_Calculated,
+                  ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General);
 
             // Status, start date and save information date are written here in place inside the
             // policy record through ref fields, so this call must follow the general fill that
@@ -103,23 +103,23 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 //fixed inputs
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                 //out enums
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General.Lt_Status,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General.Lt_Status,
                 //OUTPUTS
                 //outputs
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General.NumDt_StartDate,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.SaveInformationDate,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.General.NumDt_StartDate,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.SaveInformationDate,
                 //carry information
                 //inputs, internal data, typed
                 ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                 //outputs, typed
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.SpecificProgramGeneral);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.SpecificProgramGeneral);
 
             // Interest for the pre-1991 kind is taken only from the net yield rate in Tsua; unlike
             // the 1991–1992 method, no profit-share relevance flag is set and no out-of-scope
             // result is returned.
             BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_T_BH_TsuaMuvtahatInterest_Kelet(
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.Tsua.NumDb_SHEUR_TSUA_NETO,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.Interest
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.Interest
                 );
 
             // Runs after the specific general step, which also writes SaveInformationDate; this
@@ -152,7 +152,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
               //carry information
               ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
 
-              ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.HadPeamiProgram,
+              ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.HadPeamiProgram,
               //outputs
               ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.CurrentSave,
               ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimlaTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
@@ -194,7 +194,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                     bH_CommonUnits_Mislaka_15_ValidationControlPropertis,
 
                     //OUTPUTS
-                    ref ref_bH_CommonUnits_Mislaka_15_ErrorData);
+                    ref_bH_CommonUnits_Mislaka_15_ErrorData);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
     //OUTPUTS
 
     //outputs, typed
-    ref T_BH_OneInsuranceKlasiGimla1991_1992_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet,
+    T_BH_OneInsuranceKlasiGimla1991_1992_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet,
 
     //carry information
     //inputs, internal data, typed
@@ -252,7 +252,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General,
                 bH_CommonUnits_Mislaka_15_KidudAchid_Components,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault);
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault);
 
             // Overwritten by the out parameter below and not read afterwards in this method.
             Tlt_BH_ProgramType tlt_BH_ProgramType_ProgramKayam_Calculated = Tlt_BH_ProgramType.Null;
@@ -262,8 +262,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                   bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                   bH_CommonUnits_Mislaka_15_KidudAchid_Components,
                   //out
-                  out tlt_BH_ProgramType_ProgramKayam_Calculated,
-                  ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General);
+                  ref tlt_BH_ProgramType_ProgramKayam_Calculated,
+                  ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General);
 
             BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Insurance_KlasiGimla1991_1992_OneProgram_SpecificProgramGeneral(
 
@@ -271,16 +271,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 //fixed inputs
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                 //out enums
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General.Lt_Status,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General.Lt_Status,
                 //OUTPUTS
                 //outputs
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General.NumDt_StartDate,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.SaveInformationDate,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.General.NumDt_StartDate,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.SaveInformationDate,
                 //carry information
                 //inputs, internal data, typed
                 ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                 //outputs, typed
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.SpecificProgramGeneral);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.SpecificProgramGeneral);
 
             // Fill with zero
             bool b_OutOfScope = false;
@@ -297,8 +297,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 //fixed inputs, typed
                 ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
 
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.Interest,
-                out b_OutOfScope);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.Interest,
+                ref b_OutOfScope);
 
             // Must follow the specific general step for the same reason as in the pre-1991 method:
             // it adjusts the SaveInformationDate that step has already written.
@@ -324,7 +324,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
               //carry information
               ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
 
-              ref ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.HadPeamiProgram,
+              ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.HadPeamiProgram,
               //outputs
               ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.CurrentSave,
               ref_bH_CommonUnits_Mislaka_15_Insurance_KlasiGimla1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
@@ -363,7 +363,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                     bH_CommonUnits_Mislaka_15_ValidationControlPropertis,
 
                     //OUTPUTS
-                    ref ref_bH_CommonUnits_Mislaka_15_ErrorData);
+                    ref_bH_CommonUnits_Mislaka_15_ErrorData);
         }
     }
 }

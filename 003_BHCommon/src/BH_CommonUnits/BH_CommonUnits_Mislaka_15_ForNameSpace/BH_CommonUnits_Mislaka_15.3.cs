@@ -52,7 +52,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             T_BH_One_Mislaka_HeshbonOPolisa bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
             T_BH_Mislaka_KidudAchidComponents bH_CommonUnits_Mislaka_15_KidudAchid_Components,
             //Output:
-            ref T_BH_OneInsuranceAdifTrom1991_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet,
+            T_BH_OneInsuranceAdifTrom1991_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet,
             ref T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
             ref T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
             T_BH_ValidationControlPropertis bH_CommonUnits_Mislaka_15_ValidationControlPropertis,
@@ -68,10 +68,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // on the aux data carries forward.
             BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifTrom1991,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General,
                 bH_CommonUnits_Mislaka_15_KidudAchid_Components,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
                 );
 
             // This starts as Null and is set by the general fill. The interest step depends on the
@@ -84,26 +84,26 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifTrom1991,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                 bH_CommonUnits_Mislaka_15_KidudAchid_Components,
-                out bH_CommonUnits_Mislaka_15_Lt_ProgramType,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General);
+                ref bH_CommonUnits_Mislaka_15_Lt_ProgramType,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General);
 
             // Interest depends on the program type and the start date produced by the general fill
             // above, so this call must stay after it. The start date is passed by ref, so this
             // call can change it before later steps read General.
             BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Fill_T_BH_TsuaMuvtahatInterest_Adif_Kelet(
                 bH_CommonUnits_Mislaka_15_Lt_ProgramType,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General.NumDt_StartDate,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General.NumDt_StartDate,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.Tsua,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.Interest); ;
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.Interest); ;
 
             // The save-information date comes from the allocation details (PirteiTaktziv). The
             // user's instruction for an old date is passed by ref from the aux data's constant
             // items, so this call can change it.
             BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate
-                (ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
+                (ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.SaveInformationDate);
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.SaveInformationDate);
 
             // These two specific-data objects are created empty and passed to the shared
             // present-program step. This method keeps no reference to them afterwards, so whatever
@@ -121,20 +121,20 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 bH_CommonUnits_Mislaka_15_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila,
                 bH_CommonUnits_Mislaka_15_SpecificAddditinalGeneralProgramKayam_InsuranceUL,
                 ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.HadPeamiProgram,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.CurrentSave,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.HadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.CurrentSave,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
 
             // This step runs after the shared step because it takes the current save and the
             // periods by ref and reads or changes what that step wrote. It also needs the policy's
             // coverages (Kisuim) to build SpecificProgramGeneral.
             BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_InsuranceAdifTrom1991
                 (bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.Kisuim,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.CurrentSave,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.SpecificProgramGeneral);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.CurrentSave,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.SpecificProgramGeneral);
 
             // Withdrawal instructions are built from the general data and the periods as they
             // stand at this point, so this must stay after the balance and period steps. Any
@@ -142,10 +142,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             BH_CommonUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk
                 (bH_CommonUnits_Mislaka_15_ProgIndexInFamily,
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifTrom1991,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError,
-                ref ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError,
+                ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions);
 
             // Validation comes last, so it checks the fully filled record against the source
             // policy record. Results go into the ref error data. The hierarchy list is passed by
@@ -154,12 +154,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 bH_CommonUnits_Validate_15_Is_FennoVex,
                 bH_CommonUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                 bH_CommonUnits_Mislaka_15_ProgIndexInFamily,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_AdifTrom1991_OneProgram_Kelet.General,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa, // SOORCE Record from Mislaka
                 bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                 bH_CommonUnits_Mislaka_15_ValidationControlPropertis,
-                ref ref_bH_CommonUnits_Mislaka_15_ErrorData);
+                ref_bH_CommonUnits_Mislaka_15_ErrorData);
         }
         /// <summary>
         /// Same pipeline as the pre-1991 method but for the 1991–1992 family. It differs only in
@@ -175,7 +175,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
     T_BH_One_Mislaka_HeshbonOPolisa bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
     T_BH_Mislaka_KidudAchidComponents bH_CommonUnits_Mislaka_15_KidudAchid_Components,
     //Output:
-    ref T_BH_OneInsuranceAdif1991_1992_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet,
+    T_BH_OneInsuranceAdif1991_1992_Kelet ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet,
     ref T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
     ref T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
     T_BH_ValidationControlPropertis bH_CommonUnits_Mislaka_15_ValidationControlPropertis,
@@ -187,10 +187,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Set_All_OK(true, Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
             BH_CommonUnits_Mislaka_6.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_Adif1991_1992,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General,
                 bH_CommonUnits_Mislaka_15_KidudAchid_Components,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
                 );
 
             Tlt_BH_ProgramType bH_CommonUnits_Mislaka_15_Lt_ProgramType = Tlt_BH_ProgramType.Null;
@@ -201,8 +201,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_Adif1991_1992,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                 bH_CommonUnits_Mislaka_15_KidudAchid_Components,
-                out bH_CommonUnits_Mislaka_15_Lt_ProgramType,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General);
+                ref bH_CommonUnits_Mislaka_15_Lt_ProgramType,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General);
 
             bool bH_Adif1991_1992_ToAddCommentAboutHekzer = false;
             // The profit-share percentage is marked relevant before the interest is filled, so the
@@ -218,15 +218,15 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa,
                 0,
                 ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.Interest,
-                out bH_Adif1991_1992_ToAddCommentAboutHekzer
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.Interest,
+                ref bH_Adif1991_1992_ToAddCommentAboutHekzer
                 );
 
             BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SaveInformationDate
-                (ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
+                (ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.SaveInformationDate);
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.SaveInformationDate);
 
             T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet bH_CommonUnits_Mislaka_15_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila = new T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet();
             T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet bH_CommonUnits_Mislaka_15_SpecificAddditinalGeneralProgramKayam_InsuranceUL = new T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL_Kelet();
@@ -239,41 +239,41 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
                 bH_CommonUnits_Mislaka_15_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila,
                 bH_CommonUnits_Mislaka_15_SpecificAddditinalGeneralProgramKayam_InsuranceUL,
                 ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.HadPeamiProgram,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.CurrentSave,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.HadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.CurrentSave,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
 
             // This must follow the shared step because it reads and adjusts the current save and
             // the periods by ref.
             BH_CommonUnits_Mislaka_2.P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_InsuranceAdif1991_1992
                 (bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.Kisuim,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.CurrentSave,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
-                out ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.SpecificProgramGeneral);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.CurrentSave,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.SpecificProgramGeneral);
 
             // Withdrawal instructions depend on the final general data and periods, so this call
             // stays after the balance steps.
             BH_CommonUnits_Mislaka_4.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk
                 (bH_CommonUnits_Mislaka_15_ProgIndexInFamily,
                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_Adif1991_1992,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError,
-                ref ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions);
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram,
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError,
+                ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions);
 
             // Validation runs last, against the completed record and the source policy.
             BH_CommonUnits_Validate_14.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                 bH_CommonUnits_Validate_15_Is_FennoVex,
                 bH_CommonUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                 bH_CommonUnits_Mislaka_15_ProgIndexInFamily,
-                ref ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General,
+                ref_bH_CommonUnits_Mislaka_15_Insurance_Adif1991_1992_OneProgram_Kelet.General,
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa, // SOORCE Record from Mislaka
                 bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data,
-                ref ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
+                ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault,
                 bH_CommonUnits_Mislaka_15_ValidationControlPropertis,
-                ref ref_bH_CommonUnits_Mislaka_15_ErrorData);
+                ref_bH_CommonUnits_Mislaka_15_ErrorData);
         }
     }
 }

@@ -50,16 +50,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
         {
             // Only this block should be set to OK = true 
             ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                .Set_All_OK(B_AssignValue: true, Lt_AssignValue: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
+                .Set_All_OK(setUnconditionally: true, lt_Gui_Complex: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
 
             // Preparation of General and of the aux data for this program family must come before
             // General is filled from the account.
             P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
-               BH_CommonUnits_Mislaka_15_Type: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL
-               , BH_CommonUnits_Mislaka_15_ref_OneProgram_General: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
-               , bH_CommonUnits_Mislaka_15_KidudAchid_Components: bH_CommonUnits_Mislaka_15_KidudAchid_Components
-               , bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-               , ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+               bH_CommonUnits_Mislaka_6_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL
+               , bH_CommonUnits_Mislaka_6_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
+               , bH_CommonUnits_Mislaka_6_KidudAchidComponents_Yesodi: bH_CommonUnits_Mislaka_15_KidudAchid_Components
+               , bH_CommonUnits_Mislaka_6_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+               , ref_bH_CommonUnits_Mislaka_6_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
            );
             // Starts as Null and is set by the General fill through ref. This method does not read
             // it afterwards.
@@ -68,21 +68,21 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // including withdrawal and validation, take General as input, so it must be filled
             // first.
             P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
-                  BH_CommonUnits_Mislaka_15_Type: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL
-                  , bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                  , bH_CommonUnits_Mislaka_15_KidudAchid_Components: bH_CommonUnits_Mislaka_15_KidudAchid_Components
+                  bH_CommonUnits_Mislaka_6_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL
+                  , bH_CommonUnits_Mislaka_6_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                  , bH_CommonUnits_Mislaka_6_KidudAchidComponents: bH_CommonUnits_Mislaka_15_KidudAchid_Components
                   , ref Lt_ProgramType
-                  , ref_bH_CommonUnits_Mislaka_15_OneProgram_Output_General_: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
+                  , ref_bH_CommonUnits_Mislaka_6_General: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
                   );
 
             // Starts false so that the fee-on-premium step below runs only when the returns fill
             // sets it, never by default.
             bool B_HaveInformationAboutHasofaTarg = false;
             // Tsua
-            P_BH_Mislaka_Fill_T_BH_Interest_UL_Kelet(bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                , dbl_EmptierDbl: 0d
-                , ref_bH_CommonUnits_Mislaka_15_OneProgram_Output_Interest_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.Interest
-                , ref_bH_CommonUnits_Mislaka_15_T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault_Tsua: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia
+            P_BH_Mislaka_Fill_T_BH_Interest_UL_Kelet(bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                , bH_CommonUnits_Mislaka_4_AnualInterestInCaseOfNegativeTsua: 0d
+                , ref_bH_CommonUnits_Mislaka_4_Interest_UL_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.Interest
+                , ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia
                 , ref B_HaveInformationAboutHasofaTarg
                 );
 
@@ -93,23 +93,23 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             {
                 P_BH_Mislaka_Fill_T_BH_DmeiNihulPremia_Kelet(
                 bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                , ref_bH_CommonUnits_Mislaka_15_Out_DmeiNihulPremia: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.DmeiNihulPremia
+                , ref_BH_CommonUnits_Mislaka_5_DmeiNihulPremia: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.DmeiNihulPremia
                 , ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault);
             }
 
             // TaarichBediktaTaktzivScheme
             P_BH_Mislaka_Fill_SaveInformationDate(
-            BH_CommonUnits_Mislaka_3_Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld
-            , PirteTaktziv: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv
-            , ref_BH_CommonUnits_Mislaka_3_Out_SaveInformationDate_Kelet: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-            , ref_bH_CommonUnits_Mislaka_15_SaveInformationDate: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SaveInformationDate
+            bH_CommonUnits_Mislaka_2_Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld
+            , bH_CommonUnits_Mislaka_2_OneHeshbonOPolisa_PirteiTaktziv: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv
+            , bH_CommonUnits_Mislaka_2_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+            , bH_CommonUnits_Mislaka_2_SaveInformationDate_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SaveInformationDate
             );
 
             // SpecificAddditinalGeneralProgramKayam_InsuranceUL           
             P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_InsuranceUL(
                    bH_CommonUnits_Mislaka_1_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                , ref_T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                , ref_T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SpecificProgramGeneral);
+                , bH_CommonUnits_Mislaka_1_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+                , bH_CommonUnits_Mislaka_1_SpecificProgramGeneral_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SpecificProgramGeneral);
 
             // A new instance is made on each call and is not stored on the program by this method.
             // It only satisfies the shared deposit routine's parameter. The insurance-specific
@@ -117,23 +117,23 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila = new T_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet();
             // Do what needs to be done when have PeamiuiyutMashmaut
                         P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
-                bH_CommonUnits_Mislaka_15_Compact_HistoriatMaasikim: bH_CommonUnits_Mislaka_15_Compact_HistoriatMaasikim
-                , bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                , ref_bH_CommonUnits_Mislaka_13_BH_CommonUnits_Mislaka_15_OneProgram_General: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
-                , t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila: t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila
-                , ref_T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SpecificProgramGeneral
-                , ref_T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                , ref_T_BH_OneInsuranceUL_Kelet_HadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.HadPeamiProgram
-                , ref_T_BH_OneInsuranceUL_Kelet_Current: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.CurrentSave
-                , ref_T_BH_OneInsuranceUL_Kelet_TkufotData_ForNonHadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
-                , ref_T_BH_Details_ForCalculatingKizvaMukeretFromTagmulim: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
+                bH_CommonUnits_Mislaka_12_Compact_HistoriatMaasikim: bH_CommonUnits_Mislaka_15_Compact_HistoriatMaasikim
+                , ref_bH_WiseRetUnits_Mislaka_12_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                , ref_bH_WiseRetUnits_Mislaka_12_General_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
+                , ref_bH_WiseRetUnits_Mislaka_12_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet: t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila
+                , ref_bH_WiseRetUnits_Mislaka_12_SpecificAddditinalGeneralProgramKayam_UL_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SpecificProgramGeneral
+                , ref_bH_WiseRetUnits_Mislaka_12_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+                , ref_bH_WiseRetUnits_Mislaka_12_HadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.HadPeamiProgram
+                , ref_bH_WiseRetUnits_Mislaka_12_Not_HadPeamiProgram_CurrentSave: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.CurrentSave
+                , ref_bH_WiseRetUnits_Mislaka_12_TkufotData_ForNonHadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
+                , ref_bH_WiseRetUnits_Mislaka_12_Details_ForCalculatingKizvaMukeretFromTagmulim_DataFromUser: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
 
             // Must run after the deposit routine above, because it reads the HadPeamiProgram that
             // routine has just filled. It then adjusts General and SpecificProgramGeneral to
             // match.
-            P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_InsuranceUL_UpdateForHadPeami(ref_T_BH_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
-                , ref_T_BH_OneInsuranceUL_Kelet_HadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.HadPeamiProgram
-                , ref_T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SpecificProgramGeneral);
+            P_BH_Mislaka_Fill_SpecificAddditinalGeneralProgramKayam_InsuranceUL_UpdateForHadPeami(bH_CommonUnits_Mislaka_1_General: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
+                , bH_CommonUnits_Mislaka_1_HadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.HadPeamiProgram
+                , ref_bH_CommonUnits_Mislaka_1_SpecificProgramGeneral_Kelet: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.SpecificProgramGeneral);
 
 
             // Runs after deposits are filled because it works on TkufotData_ForNonHadPeamiProgram
@@ -142,11 +142,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // ProgIndexInFamily.
             P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
                    bH_CommonUnits_Mislaka_4_ProgIndexInFamily: bH_CommonUnits_Mislaka_15_ProgIndexInFamily
-                , BH_CommonUnits_Mislaka_3_Lt_Insurance_Niud: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL
-                , ref_T_BH_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
-                , ref_T_BH_OneInsuranceUL_Kelet_TkufotData_ForNonHadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
-                , ref_T_BH_ErrorData_GeneralError: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError
-                , ref_T_BH_ListOfOne_SilukOneProgramKayam_Instructions: ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions
+                , bH_CommonUnits_Mislaka_4_Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL
+                , bH_CommonUnits_Mislaka_4_General: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
+                , ref_bH_CommonUnits_Mislaka_4_TkufotData: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
+                , ref_bH_CommonUnits_Mislaka_4_GeneralError: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError
+                , ref_bH_CommonUnits_Mislaka_4_ListOfOne_SilukOneProgramKayam_Instructions: ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions
             );
 
 
@@ -155,14 +155,14 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // unchanged so that messages point at this program.
             P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                bH_CommonUnits_Validate_14_Is_FennoVex: bH_CommonUnits_Validate_15_Is_FennoVex
-             , bH_CommonUnits_Validate_3_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay: bH_CommonUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay
-             , bH_CommonUnits_Validate_3_ProgIndexInFamily: bH_CommonUnits_Mislaka_15_ProgIndexInFamily
-             , ref_BH_CommonUnits_Validate_3_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
-             , BH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-             , BH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data: bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data
-             , ref_BH_CommonUnits_Validate_3_T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-             , BH_CommonUnits_Mislaka_15_ValidationControlPropertis: bH_CommonUnits_Mislaka_15_ValidationControlPropertis
-             , ref_BH_CommonUnits_Mislaka_15_ErrorData: ref_bH_CommonUnits_Mislaka_15_ErrorData
+             , bH_CommonUnits_Validate_14_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay: bH_CommonUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay
+             , bH_CommonUnits_Validate_14_ProgIndexInFamily: bH_CommonUnits_Mislaka_15_ProgIndexInFamily
+             , bH_CommonUnits_Validate_14_General: ref_bH_CommonUnits_Mislaka_15_Insurance_UL_OneProgram_Kelet.General
+             , bH_CommonUnits_Validate_14_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+             , bH_CommonUnits_Validate_14_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data
+             , ref_bH_CommonUnits_Validate_14_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+             , bH_CommonUnits_Validate_14_ValidationControlPropertis: bH_CommonUnits_Mislaka_15_ValidationControlPropertis
+             , ref_bH_CommonUnits_Validate_14_ErrorData: ref_bH_CommonUnits_Mislaka_15_ErrorData
             );
 
         }
@@ -190,16 +190,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
         {
             // Only this block should be set to OK = true 
             ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                .Set_All_OK(B_AssignValue: true, Lt_AssignValue: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
+                .Set_All_OK(setUnconditionally: true, lt_Gui_Complex: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null);
 
             // Preparation for the pension family. It must precede the General fill, as in the
             // insurance routine.
             P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Prepare_OneProgram(
-               BH_CommonUnits_Mislaka_15_Type: TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995
-               , BH_CommonUnits_Mislaka_15_ref_OneProgram_General: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
-               , bH_CommonUnits_Mislaka_15_KidudAchid_Components: bH_CommonUnits_Mislaka_15_KidudAchid_Components
-               , bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-               , ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+               bH_CommonUnits_Mislaka_6_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995
+               , bH_CommonUnits_Mislaka_6_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
+               , bH_CommonUnits_Mislaka_6_KidudAchidComponents_Yesodi: bH_CommonUnits_Mislaka_15_KidudAchid_Components
+               , bH_CommonUnits_Mislaka_6_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+               , ref_bH_CommonUnits_Mislaka_6_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
            );
 
 
@@ -209,11 +209,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // Fills General for the pension program from the account and its components, before
             // any step that reads it.
             P_BH_Mislaka_Fill_T_BH_GeneralProgramKayam_Kelet(
-                  BH_CommonUnits_Mislaka_15_Type: TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995
-                  , bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                  , bH_CommonUnits_Mislaka_15_KidudAchid_Components: bH_CommonUnits_Mislaka_15_KidudAchid_Components
+                  bH_CommonUnits_Mislaka_6_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995
+                  , bH_CommonUnits_Mislaka_6_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                  , bH_CommonUnits_Mislaka_6_KidudAchidComponents: bH_CommonUnits_Mislaka_15_KidudAchid_Components
                   , ref Lt_ProgramType
-                  , ref_bH_CommonUnits_Mislaka_15_OneProgram_Output_General_: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
+                  , ref_bH_CommonUnits_Mislaka_6_General: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
                   );
 
             // Starts false so that the fee-on-premium step runs only when the returns fill reports
@@ -225,10 +225,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // starts with that flag false for every pension program. It also sets
             // B_HaveInformationAboutHasofaTarg, which decides whether the next block runs.
             P_BH_Mislaka_Fill_T_BH_Interest_Kelet(
-                    bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                , dbl_EmptierDbl: 0d
+                    bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                , bH_CommonUnits_Mislaka_4_AnualInterestInCaseOfNegativeTsua: 0d
                 , ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                , ref_bH_CommonUnits_Mislaka_15_OneProgram_Interest_Kelet: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.Interest
+                , ref_bH_CommonUnits_Mislaka_4_Interest_Kelet: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.Interest
                 , ref B_HaveInformationAboutHasofaTarg
                 );
 
@@ -237,18 +237,18 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             if (B_HaveInformationAboutHasofaTarg)
             {
                 P_BH_Mislaka_Fill_T_BH_DmeiNihulPremiaSingleItem_Kelet_Pensia(
-                bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                BH_CommonUnits_Mislaka_5_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
                 , ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                , ref_bH_CommonUnits_Mislaka_15_Out_DmeiNihulPremia: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.DmeiNihulPremia);
+                , ref_BH_CommonUnits_Mislaka_5_DmeiNihulPremia: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.DmeiNihulPremia);
 
             }
 
             // TaarichBediktaTaktzivScheme
             P_BH_Mislaka_Fill_SaveInformationDate(
-            BH_CommonUnits_Mislaka_3_Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld
-            , PirteTaktziv: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv
-            , ref_BH_CommonUnits_Mislaka_3_Out_SaveInformationDate_Kelet: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-            , ref_bH_CommonUnits_Mislaka_15_SaveInformationDate: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.SaveInformationDate
+            bH_CommonUnits_Mislaka_2_Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralData.ConstantItems.Lt_UserInstructuonForMislaka_WhenSaveInformationDateIsOld
+            , bH_CommonUnits_Mislaka_2_OneHeshbonOPolisa_PirteiTaktziv: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa.PirteiTaktziv
+            , bH_CommonUnits_Mislaka_2_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+            , bH_CommonUnits_Mislaka_2_SaveInformationDate_Kelet: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.SaveInformationDate
             );
 
             // A new instance is made on each call and is not stored on the program by this method.
@@ -261,41 +261,41 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
 
             // In here we have sherut nihul meshubat
             P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_Not_KerenHishtalmut_HadPeamiProgram_And_Non_HadPeamiProgram(
-                bH_CommonUnits_Mislaka_15_Compact_HistoriatMaasikim: bH_CommonUnits_Mislaka_15_Compact_HistoriatMaasikim
-                , bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-                , ref_bH_CommonUnits_Mislaka_13_BH_CommonUnits_Mislaka_15_OneProgram_General: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
-                , t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila: t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila
-                , ref_T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL: t_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL
-                , ref_T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-                , ref_T_BH_OneInsuranceUL_Kelet_HadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.HadPeamiProgram
-                , ref_T_BH_OneInsuranceUL_Kelet_Current: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.CurrentSave
-                , ref_T_BH_OneInsuranceUL_Kelet_TkufotData_ForNonHadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
-                , ref_T_BH_Details_ForCalculatingKizvaMukeretFromTagmulim: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
+                bH_CommonUnits_Mislaka_12_Compact_HistoriatMaasikim: bH_CommonUnits_Mislaka_15_Compact_HistoriatMaasikim
+                , ref_bH_WiseRetUnits_Mislaka_12_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+                , ref_bH_WiseRetUnits_Mislaka_12_General_Kelet: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
+                , ref_bH_WiseRetUnits_Mislaka_12_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila_Kelet: t_BH_SpecificAddditinalGeneralProgramKayam_KupatGemelRegila
+                , ref_bH_WiseRetUnits_Mislaka_12_SpecificAddditinalGeneralProgramKayam_UL_Kelet: t_BH_SpecificAddditinalGeneralProgramKayam_InsuranceUL
+                , ref_bH_WiseRetUnits_Mislaka_12_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+                , ref_bH_WiseRetUnits_Mislaka_12_HadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.HadPeamiProgram
+                , ref_bH_WiseRetUnits_Mislaka_12_Not_HadPeamiProgram_CurrentSave: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.CurrentSave
+                , ref_bH_WiseRetUnits_Mislaka_12_TkufotData_ForNonHadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
+                , ref_bH_WiseRetUnits_Mislaka_12_Details_ForCalculatingKizvaMukeretFromTagmulim_DataFromUser: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.Details_ForCalculatingKizvaMukeretFromTagmulim.DataFromUser);
 
 
             // Same position and inputs as in the insurance routine: deposits must already be
             // filled. The family value tells the shared routine that this is a pension program.
             P_BH_SetManufacturerDefault_ApplyDataFromMislaka_SilukProgramKayam_ActualSiluk(
                    bH_CommonUnits_Mislaka_4_ProgIndexInFamily: bH_CommonUnits_Mislaka_15_ProgIndexInFamily
-                , BH_CommonUnits_Mislaka_3_Lt_Insurance_Niud: TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995
-                , ref_T_BH_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
-                , ref_T_BH_OneInsuranceUL_Kelet_TkufotData_ForNonHadPeamiProgram: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
-                , ref_T_BH_ErrorData_GeneralError: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError
-                , ref_T_BH_ListOfOne_SilukOneProgramKayam_Instructions: ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions
+                , bH_CommonUnits_Mislaka_4_Lt_Family: TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995
+                , bH_CommonUnits_Mislaka_4_General: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
+                , ref_bH_CommonUnits_Mislaka_4_TkufotData: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.TkufotData_ForNonHadPeamiProgram
+                , ref_bH_CommonUnits_Mislaka_4_GeneralError: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.GeneralError
+                , ref_bH_CommonUnits_Mislaka_4_ListOfOne_SilukOneProgramKayam_Instructions: ref_bH_CommonUnits_Mislaka_15_ListOfOne_SilukOneProgramKayam_Instructions
             );
 
             // Validation comes last so that it sees every filled value. It uses the same flags,
             // index and error target as the insurance routine.
             P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation(
                bH_CommonUnits_Validate_14_Is_FennoVex: bH_CommonUnits_Validate_15_Is_FennoVex
-             , bH_CommonUnits_Validate_3_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay: bH_CommonUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay
-             , bH_CommonUnits_Validate_3_ProgIndexInFamily: bH_CommonUnits_Mislaka_15_ProgIndexInFamily
-             , ref_BH_CommonUnits_Validate_3_GeneralProgramKayam: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
-             , BH_CommonUnits_Mislaka_15_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
-             , BH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data: bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data
-             , ref_BH_CommonUnits_Validate_3_T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
-             , BH_CommonUnits_Mislaka_15_ValidationControlPropertis: bH_CommonUnits_Mislaka_15_ValidationControlPropertis
-             , ref_BH_CommonUnits_Mislaka_15_ErrorData: ref_bH_CommonUnits_Mislaka_15_ErrorData
+             , bH_CommonUnits_Validate_14_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay: bH_CommonUnits_Validate_15_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay
+             , bH_CommonUnits_Validate_14_ProgIndexInFamily: bH_CommonUnits_Mislaka_15_ProgIndexInFamily
+             , bH_CommonUnits_Validate_14_General: ref_bH_CommonUnits_Mislaka_15_Pensia_MesubsedetPost1995_OneProgram_Kelet.General
+             , bH_CommonUnits_Validate_14_OneHeshbonOPolisa: bH_CommonUnits_Mislaka_15_OneHeshbonOPolisa
+             , bH_CommonUnits_Validate_14_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Mislaka_15_HierarchyOfProprtiesNamesUntillNow_Data
+             , ref_bH_CommonUnits_Validate_14_AuxDataForProgram_PostSetManufacturerDefault: ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault
+             , bH_CommonUnits_Validate_14_ValidationControlPropertis: bH_CommonUnits_Mislaka_15_ValidationControlPropertis
+             , ref_bH_CommonUnits_Validate_14_ErrorData: ref_bH_CommonUnits_Mislaka_15_ErrorData
             );
         }
 

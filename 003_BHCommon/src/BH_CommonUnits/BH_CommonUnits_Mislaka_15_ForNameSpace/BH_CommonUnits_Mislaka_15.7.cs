@@ -47,8 +47,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // could carry into this program and into its validation.
             ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Set_All_OK
             (
-                bIs: true
-            ,   Lt_Using_ProgramKayam_Simple_Or_Complex_GUI: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null
+                setUnconditionally: true
+            ,   lt_Gui_Complex: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null
             );
             // The preparation step fills the general part and the aux data for this family before
             // the general fill reads them.
@@ -166,8 +166,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_15_ForNameSpace
             // could carry into this program and into its validation.
             ref_bH_CommonUnits_Mislaka_15_AuxDataForProgram_PostSetManufacturerDefault.Set_All_OK
             (
-                bIs: true
-            ,   Lt_Using_ProgramKayam_Simple_Or_Complex_GUI: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null
+                setUnconditionally: true
+            ,   lt_Gui_Complex: Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI.Null
             );
             // The preparation step fills the general part and the aux data for this family before
             // the general fill reads them.

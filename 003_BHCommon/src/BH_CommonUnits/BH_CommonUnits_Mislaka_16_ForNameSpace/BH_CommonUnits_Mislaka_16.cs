@@ -421,11 +421,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_16_ForNameSpace
                         , bH_CommonUnits_Mislaka_16_KidudAchidComponents
                         , ref_bH_CommonUnits_Mislaka_16_Insurance_KlasiGimlaTrom1991_Kelet.Data[i]
                         , bH_CommonUnits_Mislaka_16_HierarchyOfProprtiesNamesUntillNow_Insurance_KlasiGimlaTrom1991_ForCurrProgram
-                        , bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
+                        , ref bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
                         , bH_CommonUnits_Mislaka_16_ValidationControlPropertis
 
-                        , ref_bH_CommonUnits_Mislaka_16_ErrorData
-                        , ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
+                        , ref ref_bH_CommonUnits_Mislaka_16_ErrorData
+                        , ref ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
 
                    );
 
@@ -547,12 +547,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_16_ForNameSpace
                         , bH_CommonUnits_Mislaka_16_KidudAchidComponents
                         , ref_bH_CommonUnits_Mislaka_16_Insurance_KlasiGimla1991_1992_Kelet.Data[i]
                         , bH_CommonUnits_Mislaka_16_HierarchyOfProprtiesNamesUntillNow_Insurance_KlasiGimla1991_1992_ForCurrProgram
-                        , bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
+                        , ref bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
 
                         , bH_CommonUnits_Mislaka_16_ValidationControlPropertis
 
-                        , ref_bH_CommonUnits_Mislaka_16_ErrorData
-                        , ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
+                        , ref ref_bH_CommonUnits_Mislaka_16_ErrorData
+                        , ref ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
 
                    );
 
@@ -675,12 +675,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_16_ForNameSpace
                         , bH_CommonUnits_Mislaka_16_HeshbonOPolisa
                         , bH_CommonUnits_Mislaka_16_KidudAchidComponents
                         , ref_bH_CommonUnits_Mislaka_16_Insurance_AdifTrom1991_Kelet.Data[i]
-                        , bH_CommonUnits_Mislaka_16_HierarchyOfProprtiesNamesUntillNow_Insurance_AdifTrom1991_ForCurrProgram
-                        , bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
+                        , ref bH_CommonUnits_Mislaka_16_HierarchyOfProprtiesNamesUntillNow_Insurance_AdifTrom1991_ForCurrProgram
+                        , ref bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
                         , bH_CommonUnits_Mislaka_16_ValidationControlPropertis
 
-                        , ref_bH_CommonUnits_Mislaka_16_ErrorData
-                        , ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
+                        , ref ref_bH_CommonUnits_Mislaka_16_ErrorData
+                        , ref ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
 
                    );
 
@@ -797,13 +797,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_16_ForNameSpace
                         , bH_CommonUnits_Mislaka_16_HeshbonOPolisa
                         , bH_CommonUnits_Mislaka_16_KidudAchidComponents
                         , ref_bH_CommonUnits_Mislaka_16_Insurance_Adif1991_1992_Kelet.Data[i]
-                        , bH_CommonUnits_Mislaka_16_HierarchyOfProprtiesNamesUntillNow_Insurance_Adif1991_1992_ForCurrProgram
-                        , bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
+                        , ref bH_CommonUnits_Mislaka_16_HierarchyOfProprtiesNamesUntillNow_Insurance_Adif1991_1992_ForCurrProgram
+                        , ref bH_CommonUnits_Mislaka_16_AuxDataForProgram_PostSetManufacturerDefault
 
                         , bH_CommonUnits_Mislaka_16_ValidationControlPropertis
 
-                        , ref_bH_CommonUnits_Mislaka_16_ErrorData
-                        , ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
+                        , ref ref_bH_CommonUnits_Mislaka_16_ErrorData
+                        , ref ref_bH_CommonUnits_Mislaka_16_ListOfOne_SilukOneProgramKayam_Instructions
 
                    );
 

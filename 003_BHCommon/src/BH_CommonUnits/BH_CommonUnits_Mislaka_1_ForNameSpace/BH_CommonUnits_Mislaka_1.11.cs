@@ -40,11 +40,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
             ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_Empty();
             ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.Lt_Right, Tlt_BH_Colour.Lt_Black, "להלו פרטי מקור הנתונים:");
             s = "שם הקובץ - " + bH_CommonUnits_Mislaka_1_FileFromYazranDetails.S_Aux_FileName;
-            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
             s = "מספר הקובץ - " + bH_CommonUnits_Mislaka_1_FileFromYazranDetails.S_MISPAR_HAKOVETZ;
-            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
             s = "גוף מוסדי שולח - " + bH_CommonUnits_Mislaka_1_FileFromYazranDetails.S_SHEM_SHOLEACH;
-            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
             // The send date is printed only when its conversion succeeded. Otherwise a fixed
             // notice replaces it, so the bullet line is always present and the line count stays
             // the same either way.
@@ -54,7 +54,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
             }
             else
             { s = "תאריך משלוח - פיענוחו לא צלח"; }
-            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
             ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_Empty();
 
             ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.Lt_Right, Tlt_BH_Colour.Lt_Black, "רשימת אנשי הקשר הממוענים לדו'ח זה:");
@@ -63,7 +63,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
             if (bH_CommonUnits_Mislaka_1_AllAnsheiKesherYeshutYatzran.Count == 1)
             {
                 s = bH_CommonUnits_Mislaka_1_AllAnsheiKesherYeshutYatzran[0].F_Get_IshKesherDetailsString();
-                ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+                ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
             }
             else
             {
@@ -71,7 +71,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
                 for (int P = 0; P <= bH_CommonUnits_Mislaka_1_AllAnsheiKesherYeshutYatzran.Count - 1; P++)
                 {
                     s = bH_CommonUnits_Mislaka_1_AllAnsheiKesherYeshutYatzran[P].F_Get_IshKesherDetailsString();
-                    ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+                    ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
                 }
             }
 
@@ -94,7 +94,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
             // its heading, so it appears under that heading.
             ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_Empty();
             ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.Lt_Right, Tlt_BH_Colour.Lt_Black, "סוגי השגיאות להצגה");
-            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound);
+            ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
 
             // Removal notes are added with no heading of their own, directly under the error-level
             // bullet. An empty list adds nothing.
@@ -102,7 +102,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
             {
                 for (int P = 0; P <= bH_CommonUnits_Mislaka_1_DeleteExplenation.Count - 1; P++)
                 {
-                    ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(bH_CommonUnits_Mislaka_1_DeleteExplenation[P].S_Value, Tlt_BH_BulletType.Lt_SimpleFullRound);
+                    ref_bH_CommonUnits_Mislaka_1_Report.AddOne().EnterLine_SimpleBlackWithBullet(bH_CommonUnits_Mislaka_1_DeleteExplenation[P].S_Value, Tlt_BH_BulletType.Lt_SimpleFullRound, 0);
                 }
             }
 

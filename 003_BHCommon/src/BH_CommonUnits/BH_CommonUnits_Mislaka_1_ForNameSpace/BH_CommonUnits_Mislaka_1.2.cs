@@ -477,12 +477,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 			// The flag is only ever raised here, never cleared. A problem object reused across
 			// records keeps a true value from an earlier record even if this record did not start
 			// as Lt_PratKupa.
-			if (BH_CommonUnits_Mislaka_1_General.Lt_ProgramTypeWhenStarted == Tlt_BH_ProgramType.Lt_PratKupa)
+			if (BH_CommonUnits_Mislaka_1_General.Lt_ProgramTypeWhenStarted == (int)Tlt_BH_ProgramType.Lt_PratKupa)
 			{
 				BH_CommonUnits_Mislaka_1_GeneralProgramKayam.B_Lt_ProgramTypeWhenStarted_IsPrat = true;
 			}
 
-			if (BH_CommonUnits_Mislaka_1_General.Lt_Status == Tlt_StatusPolisa.Lt_Mesulekett)
+			if (BH_CommonUnits_Mislaka_1_General.Lt_Status == (int)Tlt_StatusPolisa.Lt_Mesulekett)
 			{
 				// A cancelled policy whose removal date still equals the shared default date is
 				// treated as having no removal date recorded. For any other status this flag is

@@ -57,8 +57,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
 
             B_DidWeFoundAnyIdenticalItem = BH_CommonUnits_Mislaka_0.
                 F_BH_Mislaka_DeleteIdenticalItems_In_T_BH_ListOfOne_Mislaka_PerutHafrashotLePolisa_InPirteiTaktziv(
-                    ref BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa,
-                    ref T_BH_ListOfOne_Mislaka_PerutHafrashotLePolisa_InPirteiTaktziv_LocalIdenticalItems);
+                    BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa,
+                    T_BH_ListOfOne_Mislaka_PerutHafrashotLePolisa_InPirteiTaktziv_LocalIdenticalItems);
             //-----------------------------
             // Updating information in - T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault_PerutHafrashotLePolisa
             if (B_DidWeFoundAnyIdenticalItem == true)
@@ -66,7 +66,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
                 // This call adds a new problem entry, and the lines after it fill the last entry
                 // in the list, so it must run first.
                 BH_CommonUnits_Mislaka_0.P_BH_Mislaka_Prepare_T_BH_ListOfOne_AuxDataForProgram_PostSetManufacturerDefault_PostSetManufacturerDefault_PerutHafrashotLePolisa_InPirteiTaktziv(
-                    ref BH_CommonUnits_Mislaka_1_AuxDataForProgram_PostSetManufacturerDefault.ListOfProblems);
+                    BH_CommonUnits_Mislaka_1_AuxDataForProgram_PostSetManufacturerDefault.ListOfProblems);
                 // The index of the entry just added; it assumes the call above added exactly one
                 // entry at the end.
                 int I = BH_CommonUnits_Mislaka_1_AuxDataForProgram_PostSetManufacturerDefault.ListOfProblems.Count - 1;
@@ -93,7 +93,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
         public static void P_BH_Mislaka_Put_PerutHafrashotLePolisa_ToBeUsed_Into_SalAndHafrashotDuringTkufa_TavlatSalAndHafrashot_Sahir(
           double                                                          BH_CommonUnits_Mislaka_1_PirteiTaktziv_PirteiHaasaka_NumDb_SACHAR_POLISA_ToBeUse,
           T_BH_ListOfOne_Mislaka_PerutHafrashotLePolisa_InPirteiTaktziv   BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed,
-          ref T_BH_ListOfOneSalAndHafrashot_Kelet                         BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot)
+          T_BH_ListOfOneSalAndHafrashot_Kelet                         BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot)
         /////////////////////////////////////////////////////////////////////////
         {
 
@@ -102,7 +102,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
             BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot.AddOne();
             // The mode, date and salary are written to item 0 of the table, so every deduction row
             // below is gathered into that first row.
-            BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode = Tlt_SalAndHafrashotMode.Lt_PerutHafrashotYearly_SalAvraham;
+            BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode = (int)Tlt_SalAndHafrashotMode.Lt_PerutHafrashotYearly_SalAvraham;
             // The row is stamped with today's date rather than a date from the record.
             BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].NumDt_Date = DateTime.Today;
             // The salary set here is the one step 106 divides by, so it has to be set before the
@@ -134,21 +134,21 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
                         D_ACHUZ_HAFRASHA,
                         BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed[I].Lt_SUG_HAFRASHA,
                         BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed[I].Lt_SUG_HAMAFKID,
-                        ref BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].HafrashaOvedMaavid); ;
+                        BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].HafrashaOvedMaavid); ;
             }//for (int I = 0; I <= (BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed.Count - 1); I++)
 
         }//P_BH_Mislaka_Put_PerutHafrashotLePolisa_ToBeUsed_Into_SalAndHafrashotDuringTkufa_TavlatSalAndHafrashot_Sahir
         ///////////////////////////////////////////////////////
         public static void P_BH_Mislaka_Put_PerutHafrashotLePolisa_ToBeUsed_Into_SalAndHafrashotDuringTkufa_TavlatSalAndHafrashot_NotSahir(            
             T_BH_ListOfOne_Mislaka_PerutHafrashotLePolisa_InPirteiTaktziv BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed,
-            ref T_BH_ListOfOneSalAndHafrashot_Kelet BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot)
+            T_BH_ListOfOneSalAndHafrashot_Kelet BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot)
         /////////////////////////////////////////////////////////////////////////
         {
             /////----------------------
             BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot.AddOne();
             // Unlike the salaried variant, no salary is set here, and amounts go into the table as
             // they are rather than as percentages.
-            BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode = Tlt_SalAndHafrashotMode.Lt_TavlatSalAndHafrashot;
+            BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode = (int)Tlt_SalAndHafrashotMode.Lt_TavlatSalAndHafrashot;
             BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].NumDt_Date = DateTime.Today;
             /////--------------
             for (int I = 0; I <= (BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed.Count - 1); I++)
@@ -159,7 +159,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace
                        BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed[I].NumDb_SCHUM_HAFRASHA,
                        BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed[I].Lt_SUG_HAFRASHA,
                        BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed[I].Lt_SUG_HAMAFKID,                   
-                       ref BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].HafrashaOvedMaavid);                
+                       BH_CommonUnits_Mislaka_1_TavlatSalAndHafrashot[0].HafrashaOvedMaavid);                
             }//for (int I = 0; I <= (BH_CommonUnits_Mislaka_1_PerutHafrashotLePolisa_ToBeUsed.Count - 1); I++)
         }//P_BH_Mislaka_Put_PerutHafrashotLePolisa_ToBeUsed_Into_SalAndHafrashotDuringTkufa_TavlatSalAndHafrashot_NotSahir          
         /////////////////////////////////////////////////////

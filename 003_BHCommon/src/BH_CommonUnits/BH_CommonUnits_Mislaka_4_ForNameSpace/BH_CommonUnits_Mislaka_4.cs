@@ -46,12 +46,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
         {
             DateTime dt_Ret = BH_CommonConst_0.L_BH_DefaultDate;
             Int32 i_KisuimIndex;
-            Boolean b_IsProgramKodMutzar_CanBeUsedAsAnOyefetFromKisuimComponents;
+            Boolean b_IsProgramKodMutzar_CanBeUsedAsAnOyefetFromKisuimComponents = false;
 
             // Placeholder index. It is only used to index Kisuim after the lookup reports a match,
             // and the lookup is expected to set it in that case.
             i_KisuimIndex = 99999999;
-            ref_bH_CommonUnits_Mislaka_4_IsProgramKodMutzar_ExistsIn_Kisuim = BH_CommonUnits_Mislaka_3.F_BH_Mislaka_IsProgramKodMutzarOfBituahYesodi_ExistsIn_Kisuim(bH_CommonUnits_Mislaka_4_Family, bH_CommonUnits_Mislaka_4_KidudAchidComponents, bH_CommonUnits_Mislaka_4_Kisuim, out b_IsProgramKodMutzar_CanBeUsedAsAnOyefetFromKisuimComponents, ref i_KisuimIndex);
+            ref_bH_CommonUnits_Mislaka_4_IsProgramKodMutzar_ExistsIn_Kisuim = BH_CommonUnits_Mislaka_3.F_BH_Mislaka_IsProgramKodMutzarOfBituahYesodi_ExistsIn_Kisuim(bH_CommonUnits_Mislaka_4_Family, bH_CommonUnits_Mislaka_4_KidudAchidComponents, bH_CommonUnits_Mislaka_4_Kisuim, ref b_IsProgramKodMutzar_CanBeUsedAsAnOyefetFromKisuimComponents, ref i_KisuimIndex);
 
             if (ref_bH_CommonUnits_Mislaka_4_IsProgramKodMutzar_ExistsIn_Kisuim)
             {
@@ -59,7 +59,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
                 // could not be parsed. The conversion's out argument then overwrites it with the
                 // real result.
                 ref_bH_CommonUnits_Mislaka_4_IsDateConversion_OK = false;
-                dt_Ret = BH_CommonUnits_Conversion_1.F_BH_Convert_SourceDateAsString_To_DateToBeUsed(bH_CommonUnits_Mislaka_4_Kisuim[i_KisuimIndex].ZihuiKisui.PirteiKisuiBeMutzar.S_TAARICH_HAFSAKAT_TASHLUM, Tlt_DateTimeFormats.Lt_YYYYmmdd, BH_CommonConst_0.L_BH_DefaultDate, out ref_bH_CommonUnits_Mislaka_4_IsDateConversion_OK);
+                dt_Ret = BH_CommonUnits_Conversion_1.F_BH_Convert_SourceDateAsString_To_DateToBeUsed(bH_CommonUnits_Mislaka_4_Kisuim[i_KisuimIndex].ZihuiKisui.PirteiKisuiBeMutzar.S_TAARICH_HAFSAKAT_TASHLUM, Tlt_DateTimeFormats.Lt_YYYYmmdd, BH_CommonConst_0.L_BH_DefaultDate, ref ref_bH_CommonUnits_Mislaka_4_IsDateConversion_OK);
             }
 
             // When no matching coverage entry exists, the conversion flag is never written here
@@ -97,7 +97,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             // cannot reuse the prefix or flag from the previous one.
             b_IsNumber = false;
             i_CalculatedPrefix = 0;
-            BH_CommonUnits_Retrieve_2.P_BH_Retrieve_PhoneNumber_And_Kidomet_FromStringNumber(bH_CommonUnits_Mislaka_4_S_MISPAR_TELEPHONE_KAVI, out i_CalculatedPrefix, out ref_bH_CommonUnits_Mislaka_4_Communicate_Kelet.NumInt_Phone, out b_IsNumber);
+            BH_CommonUnits_Retrieve_2.P_BH_Retrieve_PhoneNumber_And_Kidomet_FromStringNumber(bH_CommonUnits_Mislaka_4_S_MISPAR_TELEPHONE_KAVI, ref i_CalculatedPrefix, ref ref_bH_CommonUnits_Mislaka_4_Communicate_Kelet.NumInt_Phone, ref b_IsNumber);
 
             // When parsing fails, the prefix field on the record is left as it was. The number
             // field is still written, because it is an out argument of the parse call.
@@ -108,7 +108,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
             b_IsNumber = false;
             i_CalculatedPrefix = 0;
-            BH_CommonUnits_Retrieve_2.P_BH_Retrieve_PhoneNumber_And_Kidomet_FromStringNumber(bH_CommonUnits_Mislaka_4_S_MISPAR_CELLULARI, out i_CalculatedPrefix, out ref_bH_CommonUnits_Mislaka_4_Communicate_Kelet.NumInt_Cellolar, out b_IsNumber);
+            BH_CommonUnits_Retrieve_2.P_BH_Retrieve_PhoneNumber_And_Kidomet_FromStringNumber(bH_CommonUnits_Mislaka_4_S_MISPAR_CELLULARI, ref i_CalculatedPrefix, ref ref_bH_CommonUnits_Mislaka_4_Communicate_Kelet.NumInt_Cellolar, ref b_IsNumber);
 
             if (b_IsNumber)
             {
@@ -117,7 +117,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
             b_IsNumber = false;
             i_CalculatedPrefix = 0;
-            BH_CommonUnits_Retrieve_2.P_BH_Retrieve_PhoneNumber_And_Kidomet_FromStringNumber(bH_CommonUnits_Mislaka_4_S_MISPAR_FAX, out i_CalculatedPrefix, out ref_bH_CommonUnits_Mislaka_4_Communicate_Kelet.NumInt_Fax, out b_IsNumber);
+            BH_CommonUnits_Retrieve_2.P_BH_Retrieve_PhoneNumber_And_Kidomet_FromStringNumber(bH_CommonUnits_Mislaka_4_S_MISPAR_FAX, ref i_CalculatedPrefix, ref ref_bH_CommonUnits_Mislaka_4_Communicate_Kelet.NumInt_Fax, ref b_IsNumber);
 
             if (b_IsNumber)
             {
@@ -168,11 +168,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
                     (bH_CommonUnits_Mislaka_4_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL, false, Tlt_Mislaka_PerutAlveliaDmeiNihul_SUG_HOTZAA.Lt_DmeiNihulPremia, bH_CommonUnits_Mislaka_4_PerutHotzaot, bH_CommonUnits_Mislaka_4_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL,
                     Local_DmeiNihul,
                     ref_bH_CommonUnits_Mislaka_4_DmeiNihulPremiaSingleItem,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.B_IsFound_DmeiNihulPremia,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulPremia,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulPremia,
-                    out b_CanSetManufacturerDefaultFromMislaka,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.B_IsFound_DmeiNihulPremia,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulPremia,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulPremia,
+                    ref b_CanSetManufacturerDefaultFromMislaka,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
                     ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulPremia.ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL_For_DmeiNihulPremia);
             }
             else
@@ -231,7 +231,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             // success.
             ref_bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok = false;
             BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Fill_T_BH_Interest_Kelet_Or_T_BH_Interest_UL_Kelet_PreliminaryPart(b_IsKupaLoMeshalemetLekizva, bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa,
-                bH_CommonUnits_Mislaka_4_AnualInterestInCaseOfNegativeTsua, out ref_bH_CommonUnits_Mislaka_4_Interest_Kelet.NumDb_Interest, out ref_bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok, ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia);
+                bH_CommonUnits_Mislaka_4_AnualInterestInCaseOfNegativeTsua, ref ref_bH_CommonUnits_Mislaka_4_Interest_Kelet.NumDb_Interest, ref ref_bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok, ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia);
 
             if (ref_bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok)
             {
@@ -244,11 +244,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
                 BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Fill_T_BH_DmeiNihulPremiaSingleItem_Kelet_Not_PolisaNetSave_or_T_BH_DmeiNihul_Zvira_Kelet
                     (b_IsKupaLoMeshalemetLekizva, true, Tlt_Mislaka_PerutAlveliaDmeiNihul_SUG_HOTZAA.Lt_DmeiNihulZvira, bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa.PirteiTaktziv[i_PirteiTaktzivIndex].PerutHotzaot,
-                    o_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL, o_Local_DmeiNihul, o_NotSet_DmeiNihulPremiaSingleItem, out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_Interest_IsFound_DmeiNihulZvira,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulZvira,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulZvira,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_IsFound_DmeiNihulZviraGreaterThen_Zero,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
+                    o_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL, o_Local_DmeiNihul, o_NotSet_DmeiNihulPremiaSingleItem, ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_Interest_IsFound_DmeiNihulZvira,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulZvira,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulZvira,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_IsFound_DmeiNihulZviraGreaterThen_Zero,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
                     ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira.ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL_For_DmeiNihulZvira);
 
                 // The accumulation fee is copied only when the search found a usable value.
@@ -273,11 +273,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
                     BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Fill_T_BH_DmeiNihulPremiaSingleItem_Kelet_Not_PolisaNetSave_or_T_BH_DmeiNihul_Zvira_Kelet
                         (b_IsKupaLoMeshalemetLekizva, true, Tlt_Mislaka_PerutAlveliaDmeiNihul_SUG_HOTZAA.Lt_DmeiNihulZvira, bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa.PirteiTaktziv[i_PirteiTaktzivIndex].PerutHotzaot,
-                        o_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL, o_Local_DmeiNihul, o_NotSet_DmeiNihulPremiaSingleItem, out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_Interest_IsFound_DmeiNihulZvira,
-                        out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulZvira,
-                        out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulZvira,
-                        out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_IsFound_DmeiNihulZviraGreaterThen_Zero,
-                        out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
+                        o_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL, o_Local_DmeiNihul, o_NotSet_DmeiNihulPremiaSingleItem, ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_Interest_IsFound_DmeiNihulZvira,
+                        ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulZvira,
+                        ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulZvira,
+                        ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_IsFound_DmeiNihulZviraGreaterThen_Zero,
+                        ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
                         ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL_For_DmeiNihulZvira);
 
                     b_CanSetManufacturerDefaultFromMislaka = ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.Tsua_DmeiNihulZvira_DmeiNihulPremia.DmeiNihulZvira_ProfitSharePercentageToProgarm.IsFoundUsableValue();
@@ -314,7 +314,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             // Cleared so that the caller sees false unless the preliminary step sets it.
             bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok = false;
             BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Fill_T_BH_Interest_Kelet_Or_T_BH_Interest_UL_Kelet_PreliminaryPart(false, bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa,
-                bH_CommonUnits_Mislaka_4_AnualInterestInCaseOfNegativeTsua, out ref_bH_CommonUnits_Mislaka_4_Interest_UL_Kelet.NumDb_InterestPizuiim, out bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok, ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault);
+                bH_CommonUnits_Mislaka_4_AnualInterestInCaseOfNegativeTsua, ref ref_bH_CommonUnits_Mislaka_4_Interest_UL_Kelet.NumDb_InterestPizuiim, ref bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok, ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault);
 
             if (bH_CommonUnits_Mislaka_4_IsPrecondiditionToGetDmeiNihul_Ok)
             {
@@ -327,11 +327,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
                 BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Fill_T_BH_DmeiNihulPremiaSingleItem_Kelet_Not_PolisaNetSave_or_T_BH_DmeiNihul_Zvira_Kelet
                     (false, true, Tlt_Mislaka_PerutAlveliaDmeiNihul_SUG_HOTZAA.Lt_DmeiNihulZvira, bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa.PirteiTaktziv[i_PirteiTaktzivIndex].PerutHotzaot,
-                    o_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL, ref_bH_CommonUnits_Mislaka_4_Interest_UL_Kelet.PizuiimZvira, o_NotSet_DmeiNihulPremiaSingleItem, out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.B_Interest_IsFound_DmeiNihulZvira,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulZvira,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulZvira,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.B_IsFound_DmeiNihulZviraGreaterThen_Zero,
-                    out ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulPremia.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
+                    o_ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL, ref_bH_CommonUnits_Mislaka_4_Interest_UL_Kelet.PizuiimZvira, o_NotSet_DmeiNihulPremiaSingleItem, ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.B_Interest_IsFound_DmeiNihulZvira,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.B_IsFound_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatCanBeUsedByProgram_DmeiNihulZvira,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.Lt_MEAFYENEI_MASLUL_DMEI_NIHUL_ThatWasFound_DmeiNihulZvira,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.B_IsFound_DmeiNihulZviraGreaterThen_Zero,
+                    ref ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulPremia.B_AllowAnyOptionOf_Lt_MEAFYENEI_MASLUL_DMEI_NIHUL,
                     ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault.DmeiNihulZvira.ListOfUsable_MEAFYENEI_MASLUL_DMEI_NIHUL_For_DmeiNihulZvira);
 
                 // The contribution components are copied from the severance-pay components only
@@ -362,8 +362,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             i_MutzarimMutzarIndexFromWhichYeshutLakochWasTaken = 99999999;
 
 
-            b_Ret = BH_CommonUnits_Mislaka_3.F_BH_IsFound_YeshutLakoach_From_Mimshak_ForUsingPersonalDetailOnMuamad(bH_CommonUnits_Mislaka_4_Mimshak, out i_MimshakIndexFromWhichYeshutLakochWasTaken
-                , out i_MeshutYatzranIndexFromWhichYeshutLakochWasTaken, out i_MutzarimMutzarIndexFromWhichYeshutLakochWasTaken);
+            b_Ret = BH_CommonUnits_Mislaka_3.F_BH_IsFound_YeshutLakoach_From_Mimshak_ForUsingPersonalDetailOnMuamad(bH_CommonUnits_Mislaka_4_Mimshak, ref i_MimshakIndexFromWhichYeshutLakochWasTaken
+                , ref i_MeshutYatzranIndexFromWhichYeshutLakochWasTaken, ref i_MutzarimMutzarIndexFromWhichYeshutLakochWasTaken);
 
             if (b_Ret)
             {
@@ -488,7 +488,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
                 s_LineInErrorMessageIfAny = "לא הוזן ערך";
                 BH_CommonUnits_Mislaka_2.P_BH_Create_Lt_SUG_ITRA_LETKUFA_Lt_SUG_ITRA_LETKUFA_Lt_KOD_TECHULAT_SHICHVA_String_And_bH_CommonUnits_Mislaka_4_General_KOD_SUG_HAFRASHA_ChkForCalculate_String(bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Aux_Int_Lt_KOD_TECHULAT_SHICHVA, 
                     bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Lt_KOD_TECHULAT_SHICHVA, bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Lt_REKIV_ITRA_LETKUFA, bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Lt_SUG_ITRA_LETKUFA, bH_CommonUnits_Mislaka_4_General_KOD_SUG_HAFRASHA_ChkForCalculate, 
-                    out s_LineInErrorMessageIfAny, out s_KOD_SUG_ITRA_AccordingToKODEquivalent);
+                    ref s_LineInErrorMessageIfAny, ref s_KOD_SUG_ITRA_AccordingToKODEquivalent);
 
                 // The general deposit type is derived from the balance-component code of the line.
                 lt_GeneralKodHafrashaAccordingToKODEquivalent = BH_CommonUnits_Mislaka_0.F_BH_Mislaka_get_Tlt_Mislaka_General_KOD_SUG_HAFRASHA_From_Tlt_Mislaka_KOD_SUG_HAFRASHA(bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Lt_REKIV_ITRA_LETKUFA);
@@ -510,7 +510,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
                             // one that comes as an annuity in a fund that does not pay an annuity.
                             // The boolean result is discarded.
                             BH_CommonUnits_Mislaka_0.F_BH_Mislaka_CanThis_Lt_Mislaka_KOD_SUG_ITRA_BeInThatProgram(bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Lt_SUG_ITRA_LETKUFA, bH_CommonUnits_Mislaka_4_Possible_SUG_ITRA_LETKUFA
-                                , out bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Aux_B_Is_Lt_KupaLoMeshalemetLekizva_ThatComesAsKizva);
+                                , ref bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa.Aux_B_Is_Lt_KupaLoMeshalemetLekizva_ThatComesAsKizva);
 
                             b_CanTheYitraBeAdded_ToCanCalculate = BH_CommonUnits_Mislaka_3.F_BH_Add_Mislaka_One_PirteiTaktziv_BlockItrot_Yitrot_OneYitrot_PerutYitraLeTkufa_CanCalculate_Lt_RequiredManualCalculation(bH_CommonUnits_Mislaka_4_B_IsHafkadaHadPeamit, s_LineInErrorMessageIfAny,
                                 s_KOD_SUG_ITRA_AccordingToKODEquivalent, s_LineInErrorMessage, bH_CommonUnits_Mislaka_4_One_PerutYitraLeTkufa, bH_CommonUnits_Mislaka_4_Possible_SUG_ITRA_LETKUFA, ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault);
@@ -675,8 +675,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             Double d_MadadYesodi;
 
             BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Calculate_KlasiMeorav_MikrehHaiim_Gimla_SehumBituah_And_SehumMesulak_AccordingToZvirotInMislaka(bH_CommonUnits_Mislaka_4_Lt_Status, bH_CommonUnits_Mislaka_4_YitraLefiGilPrisha,
-                                    out ref_bH_CommonUnits_Mislaka_4_SehumBituah_Hon, out ref_bH_CommonUnits_Mislaka_4_SehumBituahMesulak_Hon,
-                                    out ref_bH_CommonUnits_Mislaka_4_SehumBituah_Kizva, out ref_bH_CommonUnits_Mislaka_4_SehumBituahMesulak_Kizva, out ref_bH_CommonUnits_Mislaka_4_Kizva, out ref_bH_CommonUnits_Mislaka_4_Kizva_Mesulak, 
+                                    ref ref_bH_CommonUnits_Mislaka_4_SehumBituah_Hon, ref ref_bH_CommonUnits_Mislaka_4_SehumBituahMesulak_Hon,
+                                    ref ref_bH_CommonUnits_Mislaka_4_SehumBituah_Kizva, ref ref_bH_CommonUnits_Mislaka_4_SehumBituahMesulak_Kizva, ref ref_bH_CommonUnits_Mislaka_4_Kizva, ref ref_bH_CommonUnits_Mislaka_4_Kizva_Mesulak, 
                                     ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault);
 
 
@@ -765,8 +765,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             BH_CommonUnits_Mislaka_3.P_BH_Mislaka_Put_PerutHafrashotLePolisa_ToBeUsed_Into_SalAndHafrashotDuringTkufa_Preliminary(bH_CommonUnits_Mislaka_4_PirteiTakzivIndex,
                 bH_CommonUnits_Mislaka_4_PirteiTaktziv_NetuneiGvia_Lt_OFEN_HATZMADAT_GVIA, bH_CommonUnits_Mislaka_4_PirteiTaktziv_NetuneiGvia_Lt_TADIRUT_TASHLUM, bH_CommonUnits_Mislaka_4_PirteiTaktziv_PirteiHaasaka_NumDb_SACHAR_POLISA,
                 bH_CommonUnits_Mislaka_4_PirteiTaktziv_PirteiHaasaka_Lt_KOD_OFEN_HATZMADA, bH_CommonUnits_Mislaka_4_Lt_SUG_TOCHNIT_O_CHESHBON,
-                out b_IsHaasakatBituahYesodi, out lt_OFEN_HATZMADAT_GVIA, out lt_TADIRUT_TASHLUM,
-                out l_SACHAR_POLISA, out lt_KOD_OFEN_HATZMADA,
+                ref b_IsHaasakatBituahYesodi, ref lt_OFEN_HATZMADAT_GVIA, ref lt_TADIRUT_TASHLUM,
+                ref l_SACHAR_POLISA, ref lt_KOD_OFEN_HATZMADA,
                 ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault_NetuneiGvia, ref_bH_CommonUnits_Mislaka_4_AuxDataForProgram_PostSetManufacturerDefault_PirteiHaasaka);
 
             // The family decides the calculation-assistance option. The two settings after it are
@@ -848,7 +848,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
             s_AppendTo = "";
             b_IsTaarichHitzhadutRishonDetected = BH_CommonUnits_Mislaka_2.F_BH_IsNiudDetectedAccordingTo_TAARICH_HITZTARFUT_RISHON_Vs_TAARICH_HITZTARFUT_MUTZAR(bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa.S_TAARICH_HITZTARFUT_MUTZAR,
                 bH_CommonUnits_Mislaka_4_OneHeshbonOPolisa.S_TAARICH_HITZTARFUT_RISHON,
-                out ref_bH_CommonUnits_Mislaka_4_NumDt_1stVetekDate_AccordingTo_TAARICH_HITZTARFUT_RISHON, out s_AppendTo, out ref_bH_CommonUnits_Mislaka_4_B_Is_TAARICH_HITZTARFUT_RISHON_PriotTo_TAARICH_HITZTARFUT_MUTZAR);
+                ref ref_bH_CommonUnits_Mislaka_4_NumDt_1stVetekDate_AccordingTo_TAARICH_HITZTARFUT_RISHON, ref s_AppendTo, ref ref_bH_CommonUnits_Mislaka_4_B_Is_TAARICH_HITZTARFUT_RISHON_PriotTo_TAARICH_HITZTARFUT_MUTZAR);
 
             if (b_Ret == Tlt_BH_Niud.Lt_There_Was_Niud_AccordingTo_MislakaSpecificDetails)
             {

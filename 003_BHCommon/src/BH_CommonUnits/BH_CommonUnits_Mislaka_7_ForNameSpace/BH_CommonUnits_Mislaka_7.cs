@@ -798,9 +798,9 @@ public static
                       .P_BH_Mislaka_ChkAndDeleteIdentical_PerutHafrashotLePolisa(
 
 
-                           ref_bH_CommonUnits_Mislaka_7_AuxDataForProgram_PostSetManufacturerDefault_PerutHafrashotLePolisa
+                           ref ref_bH_CommonUnits_Mislaka_7_AuxDataForProgram_PostSetManufacturerDefault_PerutHafrashotLePolisa
                          
-                         , B_ListOfReamningComponentsToBeAdedIncludedInTavla);
+                         , ref B_ListOfReamningComponentsToBeAdedIncludedInTavla);
 
 
 
@@ -953,7 +953,7 @@ public static
         BH_CommonUnits.BH_CommonUnits_Mislaka_1_ForNameSpace.BH_CommonUnits_Mislaka_1
                     .P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Mislaka_PirteiTaktziv_Into_TavlatHafrashot_NotHadpeami_Meshulemet_Finalization(
 
-                         ref_bH_CommonUnits_Mislaka_7_AuxDataForProgram_PostSetManufacturerDefault_PerutHafrashotLePolisa
+                         ref ref_bH_CommonUnits_Mislaka_7_AuxDataForProgram_PostSetManufacturerDefault_PerutHafrashotLePolisa
                     );
 
     }

@@ -320,7 +320,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
 
             BH_CommonUnits_General_0.
             F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
-            (bH_CommonUnits_NehasimFinansiim_1_Amount
+            (bH_CommonUnits_NehasimFinansiim_1_Amount, 0.0099
              );
 
             if (b_IsAmount)
@@ -387,7 +387,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                         + BH_CommonUnits_BasicGeneral.
                         F_BH_ConvertDoubleToStringWithPrecision
                         (bH_CommonUnits_NehasimFinansiim_1_One_Usage.Aux_MekademHamaratHonLekizva,
-                        2
+                        2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                         ) +
                         " החל מתאריך " +
                         bH_CommonUnits_NehasimFinansiim_1_One_Usage_DetailsForTaxCalculationsResult.DetailsForTaxCalculationsResults.NumDt_UsageDate.ToShortDateString()
@@ -399,7 +399,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                         + BH_CommonUnits_BasicGeneral.
                             F_BH_ConvertDoubleToStringWithPrecision
                             (bH_CommonUnits_NehasimFinansiim_1_One_Usage.NumDb_KizvaAmountInCaseOfUsageAsKizva_ReadOnly,
-                              2
+                              2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                               ) + " "
                         + ref_bH_CommonUnits_NehasimFinansiim_1_S_GeneralDescription_LastPart;
 
@@ -424,7 +424,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                         + BH_CommonUnits_BasicGeneral.
                              F_BH_ConvertDoubleToStringWithPrecision
                              (bH_CommonUnits_NehasimFinansiim_1_One_Usage.NumDb_AnonaNetoAmountInCaseOfUsageAsAnona_ReadOnly,
-                               2
+                               2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                                ) + " "
                     + ref_bH_CommonUnits_NehasimFinansiim_1_S_GeneralDescription_LastPart;
                     break;
@@ -862,13 +862,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                          BH_CommonUnits_BasicGeneral.
                          F_BH_ConvertDoubleToStringWithPrecision
                          (ref_bH_CommonUnits_NehasimFinansiim_1_MimushNehesFinancyOneUsage.Aux_MekademHamaratHonLekizva,
-                         2
+                         2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                          ) +
                          " וסכומה צפוי להיות בסך "
                          + BH_CommonUnits_BasicGeneral.
                          F_BH_ConvertDoubleToStringWithPrecision
                          (D,
-                         2
+                         2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                          ) + ".";
 
                     break;
@@ -886,7 +886,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                            BH_CommonUnits_BasicGeneral.
                            F_BH_ConvertDoubleToStringWithPrecision
                            (ref_bH_CommonUnits_NehasimFinansiim_1_MimushNehesFinancyOneUsage.NumDb_AnonaNetoAmountInCaseOfUsageAsAnona_ReadOnly,
-                           2
+                           2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                            ) +
                             " החל מתאריך " +
                             ref_bH_CommonUnits_NehasimFinansiim_1_MimushNehesFinancyOneUsage.UsageDate.NumDt_Date.ToShortDateString()
@@ -1756,7 +1756,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
 
             BH_CommonUnits_General_0.
             F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
-            (bH_CommonUnits_NehasimFinansiim_1_PizuiimAmount_HonComponent
+            (bH_CommonUnits_NehasimFinansiim_1_PizuiimAmount_HonComponent, 0.0099
              );
 
             if (b_IsAmount)
@@ -1768,7 +1768,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                 b_IsAmount =
                 BH_CommonUnits_General_0.
                 F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
-                (bH_CommonUnits_NehasimFinansiim_1_PizuiimAmount_KizvaComponent
+                (bH_CommonUnits_NehasimFinansiim_1_PizuiimAmount_KizvaComponent, 0.0099
                  );
 
                 if (b_IsAmount)
@@ -1780,7 +1780,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                     b_IsAmount =
                     BH_CommonUnits_General_0.
                     F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
-                    (bH_CommonUnits_NehasimFinansiim_1_PizuiimAmount_KupaLoMeshalemetLekizvaComponent
+                    (bH_CommonUnits_NehasimFinansiim_1_PizuiimAmount_KupaLoMeshalemetLekizvaComponent, 0.0099
                      );
 
                     if (b_IsAmount)
@@ -1843,7 +1843,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
             {
                 b_Identical =
                 BH_CommonUnits_String_0_0_0.
-                F_BH_IsIdenticalString(bH_CommonUnits_NehasimFinansiim_2_S_DedicationExplain, bH_CommonUnits_NehasimFinansiim_2_Usages_Kelet[index].S_DedicationExplain);
+                F_BH_IsIdenticalString(bH_CommonUnits_NehasimFinansiim_2_S_DedicationExplain, bH_CommonUnits_NehasimFinansiim_2_Usages_Kelet[index].S_DedicationExplain, false, false);
 
                 // The date is checked only after the string matches, and a date mismatch resets
                 // the flag so the loop goes on.
@@ -1883,7 +1883,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
             {
                 b_Identical =
                 BH_CommonUnits_String_0_0_0.
-                F_BH_IsIdenticalString(bH_CommonUnits_NehasimFinansiim_2_S_DedicationExplain, bH_CommonUnits_NehasimFinansiim_2_DetailsForTaxCalculationsResults_Kelet[index].S_DedicationExplain);
+                F_BH_IsIdenticalString(bH_CommonUnits_NehasimFinansiim_2_S_DedicationExplain, bH_CommonUnits_NehasimFinansiim_2_DetailsForTaxCalculationsResults_Kelet[index].S_DedicationExplain, false, false);
 
                 if (b_Identical)
                 {

@@ -257,7 +257,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_3_ForNameSpace
                 {
                     // The row index i is passed as the program's position, so the order of Data
                     // matters to the instructions that are filled.
-                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995, i, bH_CommonUnits_Pensia_3_PensiaMesubsedetPost1995.Data[i].General, ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995, i, bH_CommonUnits_Pensia_3_PensiaMesubsedetPost1995.Data[i].General, ref ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
                 }//for i
             }
 
@@ -276,7 +276,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_3_ForNameSpace
             {
                 for (int i = 0; (returnValue == false) && (i <= bH_CommonUnits_Pensia_3_PensiaKlalitPost1995.Data.Count - 1); i++)
                 {
-                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995, i, bH_CommonUnits_Pensia_3_PensiaKlalitPost1995.Data[i].General, ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995, i, bH_CommonUnits_Pensia_3_PensiaKlalitPost1995.Data[i].General, ref ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
                 }//for i
             }
 
@@ -294,7 +294,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_3_ForNameSpace
             {
                 for (int i = 0; (returnValue == false) && (i <= bH_CommonUnits_Pensia_3_PensiaVatikaBahesder.Data.Count - 1); i++)
                 {
-                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder, i, bH_CommonUnits_Pensia_3_PensiaVatikaBahesder.Data[i].General, ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder, i, bH_CommonUnits_Pensia_3_PensiaVatikaBahesder.Data[i].General, ref ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
                 }//for i
             }
 
@@ -312,7 +312,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_3_ForNameSpace
             {
                 for (int i = 0; (returnValue == false) && (i <= bH_CommonUnits_Pensia_3_PensiaVatikaMeuzenet.Data.Count - 1); i++)
                 {
-                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet, i, bH_CommonUnits_Pensia_3_PensiaVatikaMeuzenet.Data[i].General, ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet, i, bH_CommonUnits_Pensia_3_PensiaVatikaMeuzenet.Data[i].General, ref ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
                 }//for i
             }
 
@@ -330,7 +330,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_3_ForNameSpace
             {
                 for (int i = 0; (returnValue == false) && (i <= bH_CommonUnits_Pensia_3_PensiaTakzivit.Data.Count - 1); i++)
                 {
-                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit, i, bH_CommonUnits_Pensia_3_PensiaTakzivit.Data[i].General, ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    returnValue = BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace.BH_CommonUnits_ProgramKayam_2.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_GeneralProgram(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia, BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit, i, bH_CommonUnits_Pensia_3_PensiaTakzivit.Data[i].General, ref ref_bH_CommonUnits_Pensia_3_ChangeMisparPolisaOneProgramKayam_Instructions);
                 }//for i
             }
 

@@ -83,7 +83,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_6_ForNameSpace
             BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace.BH_CommonUnits_ProgramKayam_5.P_BH_PutProgram_PensiaTakzivit_Into_OneProgramKayamForReport(bH_CommonUnits_Pensia_6_Simple_Or_Complex_GUI,
                                                                                                                                                                                bH_CommonUnits_Pensia_6_OneTakzivit.General,
                                                                                                                                                                                bH_CommonUnits_Pensia_6_OneTakzivit.CurrentSave,
-                                                                                                                                                                               ref_bH_CommonUnits_Pensia_6_ListOfOneProgramKayamForReport);
+                                                                                                                                                                               ref ref_bH_CommonUnits_Pensia_6_ListOfOneProgramKayamForReport);
         }
 
         #endregion

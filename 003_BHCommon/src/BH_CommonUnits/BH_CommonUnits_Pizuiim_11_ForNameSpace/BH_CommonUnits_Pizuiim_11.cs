@@ -194,11 +194,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_11_ForNameSpace
 
                             bH_CommonUnits_Pizuiim_11_AnonaStartDate,
 
-                            this_NumDt_AmountWeGetAt_EndPoint_p0: NumDt_PutariPayAmount_ForAnona_From_Pizuiim,
+                            BH_CommonUnits_Tax_6_RequiredNetAmountAtFuture: NumDt_PutariPayAmount_ForAnona_From_Pizuiim,
 
-                            NumDb_TaxPercentThatPayForRibitAtMeshiha: NumDb_TaxOnRibitPercentAccordingToFinalAnona,
+                            BH_CommonUnits_Tax_6_TaxPercentOnProfit: NumDb_TaxOnRibitPercentAccordingToFinalAnona,
 
-                            This_NumDt_RshutHadasha: 0
+                            BH_CommonUnits_Tax_6_AnualNetInterest: 0
                         );
 
                 }

@@ -37,7 +37,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_2_ForNameSpace
             // Headers are always written, but the tax method text is set only when the total is
             // above epsilon; for a zero or near-zero total S_TaxCalculationMethod keeps whatever
             // value it had before.
-            Boolean B_Bool_IsTotalGreaterThenZero = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRetUnits_ManakPiz_1_PrevoiuosPizuiimBasicDetails.NumDb_Total);
+            Boolean B_Bool_IsTotalGreaterThenZero = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRetUnits_ManakPiz_1_PrevoiuosPizuiimBasicDetails.NumDb_Total, 0.0099);
 
             if (B_Bool_IsTotalGreaterThenZero == true)
             {
@@ -111,7 +111,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_2_ForNameSpace
             {
                 // Sources whose remaining value is at or below epsilon are skipped and are not
                 // copied into the used list.
-                B_Bool__IsAuxValueItraAfterUsingLastUsageGtZero = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_CommonUnits_Pizuiim_2_SourceZvirot[i].Aux_NumDb_CurrentValue_ItraAfterUsingLastUsage);
+                B_Bool__IsAuxValueItraAfterUsingLastUsageGtZero = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_CommonUnits_Pizuiim_2_SourceZvirot[i].Aux_NumDb_CurrentValue_ItraAfterUsingLastUsage, 0.0099);
 
                 if (B_Bool__IsAuxValueItraAfterUsingLastUsageGtZero == true)
                 {
@@ -120,7 +120,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_2_ForNameSpace
                     ref_bH_CommonUnits_Pizuiim_2_ZvirotToBeUsed.AddOne().CopyFrom(ref_bH_CommonUnits_Pizuiim_2_SourceZvirot[i]);
 
                     Double TotalSourceZviraNetAmountWithoutRefund = ref_bH_CommonUnits_Pizuiim_2_SourceZvirot[i].Calcultae_NetAmountFromZvirotPizuiimForHithashbenutAtMimush(false);
-                    bH_CompareType = BH_CommonUnits_General_1.F_BH_CompareNumbers(TotalSourceZviraNetAmountWithoutRefund, Aux_Db_NetAmount_ToWorkWith);
+                    bH_CompareType = BH_CommonUnits_General_1.F_BH_CompareNumbers(TotalSourceZviraNetAmountWithoutRefund, Aux_Db_NetAmount_ToWorkWith, 0.00999999);
 
                     // Only a source whose net value is strictly greater than what is still needed
                     // gets split; an equal value falls to the else branch and is used whole.

@@ -52,8 +52,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
                                 // The accumulator is given as both the source and the result, so
                                 // the grant's yearly table is merged into the running total in
                                 // place.
-                                ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax.UnifyIntoResult(B_SumPriorToTax: false, T1: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax, 
-                                    T2: bH_CommonUnits_Prisa_2_DetaildPrisaRequestDef[NumInt_DateIndex].ManakimPrusimDetails[NumInt_Mankakim].ForwardAnualHahanasaPrusaWithTax_ReadOnly, ret: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax);
+                                ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax.UnifyIntoResult(recalculateNumDb_TaxPercent: false, first: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax, 
+                                    second: bH_CommonUnits_Prisa_2_DetaildPrisaRequestDef[NumInt_DateIndex].ManakimPrusimDetails[NumInt_Mankakim].ForwardAnualHahanasaPrusaWithTax_ReadOnly, ref_result: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax);
                             }
                             // This is checked apart from the forward branch, so a grant with both
                             // requests adds both of its parts.
@@ -61,8 +61,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
                             {
                                 B_ReturnValue = true;
                                 ref_bH_CommonUnits_Prisa_2_AmountHayavNifras += bH_CommonUnits_Prisa_2_DetaildPrisaRequestDef[NumInt_DateIndex].ManakimPrusimDetails[NumInt_Mankakim].Aux_Actual_NumDb_ManakHayavToHavePrisaBackward;
-                                ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax.UnifyIntoResult(B_SumPriorToTax: false, T1: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax, 
-                                    T2: bH_CommonUnits_Prisa_2_DetaildPrisaRequestDef[NumInt_DateIndex].ManakimPrusimDetails[NumInt_Mankakim].BackwardAnualHahanasaPrusaWithTax_ReadOnly, ret: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax);
+                                ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax.UnifyIntoResult(recalculateNumDb_TaxPercent: false, first: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax, 
+                                    second: bH_CommonUnits_Prisa_2_DetaildPrisaRequestDef[NumInt_DateIndex].ManakimPrusimDetails[NumInt_Mankakim].BackwardAnualHahanasaPrusaWithTax_ReadOnly, ref_result: ref_bH_CommonUnits_Prisa_2_AnualHahanasaPrusaWithTax);
                             }
                         }
                     }
@@ -85,17 +85,17 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
             double NumDb_ManakHayavToHavePrisaBackward = 0;
 
             BH_CommonUnits_Prisa_1.P_BH_RequestedAmountToHavePrisa_Forward_And_Backward(
-                NumDb_ManakHayav: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.NumDb_ManakHayav_ReadOnly,
-                Lt_ForwardPrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ForwardPrisaRequest,
-                NumDb_ManakHayavToHavePrisaForward_Requested: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Requested_NumDb_ManakHayavToHavePrisaForward,
-                Lt_ManakHayavToHavePrisaForward_Requested: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ManakHayavToHavePrisaForward,
-                NumDb_ManakHayavThatCanHavePrisa_Forward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.NumDb_ManakHayavThatCanHavePrisa,
-                Lt_BackwardPrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_BackwardPrisaRequest,
-                NumDb_ManakHayavToHavePrisaBackward_Requested: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Requested_NumDb_ManakHayavToHavePrisaBackward,
-                Lt_ManakHayavToHavePrisaBackward_Requested: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ManakHayavToHavePrisaBackward,
-                NumDb_ManakHayavThatCanHavePrisa_Backward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_BackwardPrisa.NumDb_ManakHayavThatCanHavePrisa,
-                NumDb_ManakHayavToHavePrisaForward_Ret: ref NumDb_ManakHayavToHavePrisaForward,
-                NumDb_ManakHayavToHavePrisaBackward_Ret: ref NumDb_ManakHayavToHavePrisaBackward);
+                bH_CommonUnits_Prisa_1_NumDb_TotalManakHayav: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.NumDb_ManakHayav_ReadOnly,
+                bH_CommonUnits_Prisa_1_Lt_ForwardPrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ForwardPrisaRequest,
+                bH_CommonUnits_Prisa_1_NumDb_ManakHayavToHavePrisaForward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Requested_NumDb_ManakHayavToHavePrisaForward,
+                bH_CommonUnits_Prisa_1_Lt_ManakHayavToHavePrisaForward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ManakHayavToHavePrisaForward,
+                bH_CommonUnits_Prisa_1_NumDb_ManakHayavThatCanHavePrisaForward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.NumDb_ManakHayavThatCanHavePrisa,
+                bH_CommonUnits_Prisa_1_Lt_BackwardPrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_BackwardPrisaRequest,
+                bH_CommonUnits_Prisa_1_NumDb_ManakHayavToHavePrisaBackward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Requested_NumDb_ManakHayavToHavePrisaBackward,
+                bH_CommonUnits_Prisa_1_Lt_ManakHayavToHavePrisaBackward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ManakHayavToHavePrisaBackward,
+                bH_CommonUnits_Prisa_1_NumDb_ManakHayavThatCanHavePrisaBackward: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_BackwardPrisa.NumDb_ManakHayavThatCanHavePrisa,
+                ref_bH_CommonUnits_Prisa_1_RequestedAmountToHavePrisa_Forward: ref NumDb_ManakHayavToHavePrisaForward,
+                ref_bH_CommonUnits_Prisa_1_RequestedAmountToHavePrisa_Backward: ref NumDb_ManakHayavToHavePrisaBackward);
 
             // The actual amounts are written back only for a specific decision; otherwise the
             // grant keeps its existing actual amounts. The tables below are built from the newly
@@ -106,29 +106,29 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
                 ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Actual_NumDb_ManakHayavToHavePrisaBackward = NumDb_ManakHayavToHavePrisaBackward;
             }
 
-            BH_CommonUnits_Prisa_1.P_BH_WiseRet_CreateAnualHahanasaPrusa(B_IncomeExactType: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Lt_IncomePrusaSource,
-                T_BH_IsPrisaAndPrisaDirection_Lt: PD.Lt_Forward,
-                NumInt_StartYear: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.NumDt_PrisahDate_Or_HivunDate_ReadOnly.Year,
-                NumDb_ApHunifyanPrisa: NumDb_ManakHayavToHavePrisaForward,
-                Lt_ForwardPrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ForwardPrisaRequest,
-                Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear,
-                B_IsPossibleToShiftStartPrisaNextYear_WhenNullUsePrisaDefault: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.B_IsPossibleToShiftStartPrisaNextYear,
-                NumInt_Actual_MaxTkufatPrisaInYears: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears,
-                NumInt_Actual_1stShnatPrisa: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.NumInt_Actual_1stShnatPrisa,
-                ret: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.ForwardAnualHahanasaPrusaWithTax_ReadOnly);
+            BH_CommonUnits_Prisa_1.P_BH_WiseRet_CreateAnualHahanasaPrusa(bH_CommonUnits_Prisa_1_Aux_Lt_IncomePrusaSource: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Lt_IncomePrusaSource,
+                bH_CommonUnits_Prisa_1_PrisaDirection: PD.Lt_Forward,
+                bH_CommonUnits_Prisa_1_PrisahDate_Or_HivunDate_Year: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.NumDt_PrisahDate_Or_HivunDate_ReadOnly.Year,
+                bH_CommonUnits_Prisa_1_ManakHayavToHavePrisa: NumDb_ManakHayavToHavePrisaForward,
+                bH_CommonUnits_Prisa_1_PrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ForwardPrisaRequest,
+                bH_CommonUnits_Prisa_1_ForwardPrisaRequest_ShiftStartPrisaNextYear: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear,
+                bH_CommonUnits_Prisa_1_B_IsPossibleToShiftStartPrisaNextYear: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.B_IsPossibleToShiftStartPrisaNextYear,
+                bH_CommonUnits_Prisa_1_NumInt_Actual_MaxTkufatPrisaInYears: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears,
+                bH_CommonUnits_Prisa_1_NumInt_Actual_1stShnatPrisa: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_ForwardPrisa.NumInt_Actual_1stShnatPrisa,
+                ref_bH_CommonUnits_Prisa_1_AnualHahanasaPrusaWithTax: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.ForwardAnualHahanasaPrusaWithTax_ReadOnly);
 
             // Backward spreading gets no next-year start shift, so both shift inputs are passed as
             // Null.
-            BH_CommonUnits_Prisa_1.P_BH_WiseRet_CreateAnualHahanasaPrusa(B_IncomeExactType: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Lt_IncomePrusaSource,
-                T_BH_IsPrisaAndPrisaDirection_Lt: PD.Lt_Backward,
-                NumInt_StartYear: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.NumDt_PrisahDate_Or_HivunDate_ReadOnly.Year,
-                NumDb_ApHunifyanPrisa: NumDb_ManakHayavToHavePrisaBackward,
-                Lt_ForwardPrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_BackwardPrisaRequest,
-                Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear: Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Null,
-                B_IsPossibleToShiftStartPrisaNextYear_WhenNullUsePrisaDefault: Tlt_BH_Bool.Null,
-                NumInt_Actual_MaxTkufatPrisaInYears: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_BackwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears,
-                NumInt_Actual_1stShnatPrisa: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_BackwardPrisa.NumInt_Actual_1stShnatPrisa,
-                ret: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.BackwardAnualHahanasaPrusaWithTax_ReadOnly);
+            BH_CommonUnits_Prisa_1.P_BH_WiseRet_CreateAnualHahanasaPrusa(bH_CommonUnits_Prisa_1_Aux_Lt_IncomePrusaSource: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Aux_Lt_IncomePrusaSource,
+                bH_CommonUnits_Prisa_1_PrisaDirection: PD.Lt_Backward,
+                bH_CommonUnits_Prisa_1_PrisahDate_Or_HivunDate_Year: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.NumDt_PrisahDate_Or_HivunDate_ReadOnly.Year,
+                bH_CommonUnits_Prisa_1_ManakHayavToHavePrisa: NumDb_ManakHayavToHavePrisaBackward,
+                bH_CommonUnits_Prisa_1_PrisaRequest: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.Lt_BackwardPrisaRequest,
+                bH_CommonUnits_Prisa_1_ForwardPrisaRequest_ShiftStartPrisaNextYear: Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Null,
+                bH_CommonUnits_Prisa_1_B_IsPossibleToShiftStartPrisaNextYear: Tlt_BH_Bool.Null,
+                bH_CommonUnits_Prisa_1_NumInt_Actual_MaxTkufatPrisaInYears: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_BackwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears,
+                bH_CommonUnits_Prisa_1_NumInt_Actual_1stShnatPrisa: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.AuxiliaryDetails_BackwardPrisa.NumInt_Actual_1stShnatPrisa,
+                ref_bH_CommonUnits_Prisa_1_AnualHahanasaPrusaWithTax: ref_bH_WiseRetUnits_Events_1_OneManakPrisa.BackwardAnualHahanasaPrusaWithTax_ReadOnly);
         }
 
         /// <summary>

@@ -222,13 +222,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             // must-not-be-zero rule puts it in the wizard line. The other line is left empty.
             ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Kizva.
                 Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                    mS_PropertyNameInErrorMessage: e,
-                    mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                    firstLine: e,
+                    numberState:
                     Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                    mS_PropertyNameInErrorMessage_For_Explaination: "",
-                    mS_ExplainationLine_For_Update: c,
-                    mS_ExplainationLine_For_Wizard: "",
-                    mS_ExplainationLine_Without_ProgramFamily: f);
+                    doNotCare_String: "",
+                    mustBeZero_String: c,
+                    mustNotBeZero_String: "",
+                    propertyOfWho_String: f);
 
             // Checked before the straddling case. A period that starts in 2008 or later has
             // capital set to zero and non-annuity fund set to non-zero. It then returns, so the
@@ -241,13 +241,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Hon.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: e,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: e,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: h);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: h);
 
                 d =
                     bH_CommonUnits_ProgramKayam_0_IsThereSave_InProgram_ExplainationLine_Without_ProgramFamily +
@@ -257,13 +257,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.
                     NumDb_KupaLoMeshalemetLekizva.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: e,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: e,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: "",
-                        mS_ExplainationLine_For_Wizard: d,
-                        mS_ExplainationLine_Without_ProgramFamily: g);
+                        doNotCare_String: "",
+                        mustBeZero_String: "",
+                        mustNotBeZero_String: d,
+                        propertyOfWho_String: g);
 
                 return;
             }
@@ -283,13 +283,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                     ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Hon.
                         Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: e,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: e,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: "",
-                        mS_ExplainationLine_For_Wizard: d,
-                        mS_ExplainationLine_Without_ProgramFamily: h);
+                        doNotCare_String: "",
+                        mustBeZero_String: "",
+                        mustNotBeZero_String: d,
+                        propertyOfWho_String: h);
                 }
                 else
                 {
@@ -300,13 +300,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                     ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Hon.
                         Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: e,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: e,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: h);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: h);
                 }
 
                 if (bH_CommonUnits_ProgramKayam_0_IsHafrashaBefoalThatCreateZviraFrom2008)
@@ -319,13 +319,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
                     ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.
                         NumDb_KupaLoMeshalemetLekizva.
                         Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: e,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: e,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: "",
-                        mS_ExplainationLine_For_Wizard: d,
-                        mS_ExplainationLine_Without_ProgramFamily: g);
+                        doNotCare_String: "",
+                        mustBeZero_String: "",
+                        mustNotBeZero_String: d,
+                        propertyOfWho_String: g);
                 }
                 else
                 {
@@ -337,13 +337,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
                     ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.
                         NumDb_KupaLoMeshalemetLekizva.
                         Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: e,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: e,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: g);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: g);
                 }
             }
             else
@@ -355,13 +355,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Hon.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                    mS_PropertyNameInErrorMessage: e,
-                    mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                    firstLine: e,
+                    numberState:
                     Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero,
-                    mS_PropertyNameInErrorMessage_For_Explaination: "",
-                    mS_ExplainationLine_For_Update: "",
-                    mS_ExplainationLine_For_Wizard: d,
-                    mS_ExplainationLine_Without_ProgramFamily: h);
+                    doNotCare_String: "",
+                    mustBeZero_String: "",
+                    mustNotBeZero_String: d,
+                    propertyOfWho_String: h);
 
                 c =
                     bH_CommonUnits_ProgramKayam_0_IsThereSave_InProgram_ExplainationLine_Without_ProgramFamily +
@@ -370,13 +370,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_KupaLoMeshalemetLekizva.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                    mS_PropertyNameInErrorMessage: e,
-                    mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                    firstLine: e,
+                    numberState:
                     Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                    mS_PropertyNameInErrorMessage_For_Explaination: "",
-                    mS_ExplainationLine_For_Update: c,
-                    mS_ExplainationLine_For_Wizard: "",
-                    mS_ExplainationLine_Without_ProgramFamily: g);
+                    doNotCare_String: "",
+                    mustBeZero_String: c,
+                    mustNotBeZero_String: "",
+                    propertyOfWho_String: g);
             }
         }
 
@@ -426,26 +426,26 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Kizva.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: b,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: b,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: "",
-                        mS_ExplainationLine_For_Wizard: d,
-                        mS_ExplainationLine_Without_ProgramFamily: f);
+                        doNotCare_String: "",
+                        mustBeZero_String: "",
+                        mustNotBeZero_String: d,
+                        propertyOfWho_String: f);
 
                 c = bH_CommonUnits_ProgramKayam_0_IsThereSave_InProgram_ExplainationLine_Without_ProgramFamily +
                     " במצב זה, חובה שהשדה הנבדק יכיל ערך אפס.";
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Hon.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: b,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: b,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: h);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: h);
 
                 // The only message here without the caller's prefix, since this rule holds for
                 // every annuity plan.
@@ -456,13 +456,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.
                     NumDb_KupaLoMeshalemetLekizva.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: b,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: b,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: g);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: g);
         }
 
         /// <summary>
@@ -512,13 +512,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Kizva.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: b,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: b,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: "",
-                        mS_ExplainationLine_For_Wizard: d,
-                        mS_ExplainationLine_Without_ProgramFamily: f);
+                        doNotCare_String: "",
+                        mustBeZero_String: "",
+                        mustNotBeZero_String: d,
+                        propertyOfWho_String: f);
 
                 // A capital rider may have been added during the period, so zero and non-zero are
                 // both accepted. Lt_DoNotCare still passes its text in the update line.
@@ -529,13 +529,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.NumDb_Hon.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: b,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: b,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_DoNotCare,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: h);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: h);
 
                 c =
                     "בתוכנית קצבה לא תיתכן צבירה בקופה לא משלמת לקצבה אלא רק בקצבה. " +
@@ -544,13 +544,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
                 ref_bH_CommonUnits_ProgramKayam_0_ProgramSave_TotalAmounts_AuxiliaryPropertis.
                     NumDb_KupaLoMeshalemetLekizva.
                     Set_NumberState_And_ExplainationLine_For_TotalAmountProperty(
-                        mS_PropertyNameInErrorMessage: b,
-                        mLt_General_MustBeZero_MustNotBeZero_Or_DoNotCare:
+                        firstLine: b,
+                        numberState:
                         Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
-                        mS_PropertyNameInErrorMessage_For_Explaination: "",
-                        mS_ExplainationLine_For_Update: c,
-                        mS_ExplainationLine_For_Wizard: "",
-                        mS_ExplainationLine_Without_ProgramFamily: g);
+                        doNotCare_String: "",
+                        mustBeZero_String: c,
+                        mustNotBeZero_String: "",
+                        propertyOfWho_String: g);
         }
 
 

@@ -81,10 +81,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             else if (bH_CommonUnits_ProgramKayam_0_Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_KizvaS47TillFrom1997 == Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo)
             {
                 localReturn = true;
-                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagKizvaS47Till1997.MakeTotal();
+                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagKizvaS47Till1997.MakeTotal(0);
                 // The first MakeTotal result is assigned and the second is added, so the ref total
                 // is overwritten rather than accumulated from its incoming value.
-                double local_Support_From1997 = bH_CommonUnits_ProgramKayam_0_TagKizvaS47From1997.MakeTotal();
+                double local_Support_From1997 = bH_CommonUnits_ProgramKayam_0_TagKizvaS47From1997.MakeTotal(0);
                 ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim += local_Support_From1997;
             }
             return localReturn;
@@ -110,8 +110,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             else if (bH_CommonUnits_ProgramKayam_0_Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_KizvaTillFrom2000 == Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo)
             {
                 localReturn = true;
-                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagmulimKizvaTill2000.MakeTotal();
-                double local_Total_From2000 = bH_CommonUnits_ProgramKayam_0_TagmulimKizvaFrom2000.MakeTotal();
+                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagmulimKizvaTill2000.MakeTotal(0);
+                double local_Total_From2000 = bH_CommonUnits_ProgramKayam_0_TagmulimKizvaFrom2000.MakeTotal(0);
                 ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim += local_Total_From2000;
             }
             return localReturn;
@@ -136,8 +136,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             else if (bH_CommonUnits_ProgramKayam_0_Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_HonSahirTillFrom2005 == Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo)
             {
                 localReturn = true;
-                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagmulimHonTill2005.MakeTotal();
-                double local_Total_From2005 = bH_CommonUnits_ProgramKayam_0_TagmulimHonFrom2005.MakeTotal();
+                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagmulimHonTill2005.MakeTotal(0);
+                double local_Total_From2005 = bH_CommonUnits_ProgramKayam_0_TagmulimHonFrom2005.MakeTotal(0);
                 ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim += local_Total_From2005;
             }
             return localReturn;
@@ -163,8 +163,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             else if (bH_CommonUnits_ProgramKayam_0_Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_HonS47TillFrom2006 == Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo)
             {
                 localReturn = true;
-                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagmulimS47HonTill2006.MakeTotal();
-                double local_Total_From2006 = bH_CommonUnits_ProgramKayam_0_TagmulimS47HonFrom2006.MakeTotal();
+                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagmulimS47HonTill2006.MakeTotal(0);
+                double local_Total_From2006 = bH_CommonUnits_ProgramKayam_0_TagmulimS47HonFrom2006.MakeTotal(0);
                 ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim += local_Total_From2006;
             }
             return localReturn;
@@ -190,7 +190,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             else if (bH_CommonUnits_ProgramKayam_0_Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_KupahLoMeshalemetLeKizvaTillFrom2008 == Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo)
             {
                 localReturn = true;
-                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagKupahLoMeshalemetLeKizvafrom2008.MakeTotal();
+                ref_bH_CommonUnits_ProgramKayam_0_TotalAmountOfTagmulim = bH_CommonUnits_ProgramKayam_0_TagKupahLoMeshalemetLeKizvafrom2008.MakeTotal(0);
             }
             return localReturn;
         }

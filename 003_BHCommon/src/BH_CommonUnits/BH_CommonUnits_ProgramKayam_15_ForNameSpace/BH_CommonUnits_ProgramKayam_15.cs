@@ -111,7 +111,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_15_ForNameSpace
                 // The count includes inactive programs and those marked not to calculate, so each
                 // share is salary divided by the full program count. Example: 12,000 over 3
                 // programs gives 4,000 each.
-                LL_NumOfActivePrograms = ref_bH_CommonUnits_ProgramKayam_6_ProgramKayam_Kelet.CalculateTotalNumberOfPrograms(IsToCountOnlyActiveProgrmas: false, IsToCountDoNotCalculate:false);
+                LL_NumOfActivePrograms = ref_bH_CommonUnits_ProgramKayam_6_ProgramKayam_Kelet.CalculateTotalNumberOfPrograms(include_TsuaMuvtahat: false, include_Lehishtalmut:false);
                 // With zero programs this is a floating-point division by zero, giving infinity or
                 // NaN rather than an exception.
                 LL_CurrentMaasik_NumDb_LastInsuredSal_PerOneProgram = bH_CommonUnits_ProgramKayam_6_CurrentMaasik_NumDb_LastInsuredSal / LL_NumOfActivePrograms;

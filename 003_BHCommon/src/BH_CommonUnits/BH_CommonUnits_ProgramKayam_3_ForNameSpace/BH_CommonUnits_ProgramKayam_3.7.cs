@@ -188,7 +188,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                         // The table's mode is read only from its first row. Employee and employer
                         // contributions are divided only when that first row is Lt_Paid. Salaries
                         // in the loop below are divided in every case.
-                        if (ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1292].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode == TLt_BH_ProgramKayamStatusTashlumim.Lt_Paid)
+                        if (ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1292].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode == (int)TLt_BH_ProgramKayamStatusTashlumim.Lt_Paid)
                         {
                             for (Int32 i_forTemp129 = 0; i_forTemp129 <= ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1292].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot.Count - 1; i_forTemp129++)
                             {
@@ -237,7 +237,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     {
                         // The payment mode is checked on the first row only. Contributions are
                         // divided for every row only when that row is Lt_Paid.
-                        if (ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1291].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode == TLt_BH_ProgramKayamStatusTashlumim.Lt_Paid)
+                        if (ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1291].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode == (int)TLt_BH_ProgramKayamStatusTashlumim.Lt_Paid)
                         {
                             for (Int32 i_forTemp129 = 0; i_forTemp129 <= ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1291].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot.Count - 1; i_forTemp129++)
                             {
@@ -284,7 +284,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     {
                         // As in the other two variants, the first row's mode decides whether
                         // contributions are divided. Salaries are divided regardless.
-                        if (ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1291].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode == TLt_BH_ProgramKayamStatusTashlumim.Lt_Paid)
+                        if (ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1291].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot[0].Lt_SalAndHafrashotMode == (int)TLt_BH_ProgramKayamStatusTashlumim.Lt_Paid)
                         {
                             for (Int32 i_forTemp129 = 0; i_forTemp129 <= ref_bH_CommonUnits_ProgramKayam_3_TkufotData_ForNonHadPeamiProgram[i_forTemp1291].SalAndHafrashotDuringTkufa.TavlatSalAndHafrashot.Count - 1; i_forTemp129++)
                             {

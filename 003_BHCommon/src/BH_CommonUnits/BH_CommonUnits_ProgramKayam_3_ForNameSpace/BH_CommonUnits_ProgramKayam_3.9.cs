@@ -40,8 +40,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
             // call sets each one. The zeros only make the locals defined.
             BH_CommonUnits_RezefKizva_2.P_BH_CalculatePizuiimKizva_And_PizuiimKupaLoMeshalemetLekizva_WithRespectToRezefPizuiimAndRezefKizva_In_Non_PureKizvaPrograms(bH_CommonUnits_ProgramKayam_3_IsRezefKizva,
                 bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva,
-                bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva, out dPiztvua, out dTotalPizuiimLemaut, out dPizuiimLemasWithRespectToRezefPizuiim,
-                out dRelevantPizuimToRezefKizvaPart);
+                bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva, ref dPiztvua, ref dTotalPizuiimLemaut, ref dPizuiimLemasWithRespectToRezefPizuiim,
+                ref dRelevantPizuimToRezefKizvaPart);
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_InsuranceMishtatef_KupaLoMeshalemetLekizva +=
                 dTotalPizuiimLemaut;
             // The annuity part goes to exactly one of the two per-family fields, chosen by the
@@ -73,8 +73,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
             // result.
             BH_CommonUnits_ProgramKayam_2.P_BH_CalculatePizuiimLemasWithRespectToRezefPizuiim_In_Lt_Insurance_KlasiMeoravTrom1991_Lt_Insurance_PelvovexProfile_Lt_Insurance_UL_Lt_KupatGemelRegilaLepizuiimVetagmulim(
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefPizuiim, bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
-                    bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon, out dPizuimKizva, out dPizuimKupaLoMeshalemetLekizva,
-                    out dPizuimHon);
+                    bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon, ref dPizuimKizva, ref dPizuimKupaLoMeshalemetLekizva,
+                    ref dPizuimHon);
 
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas += dPizuimHon;
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas += dPizuimKizva;
@@ -267,8 +267,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
             // dPizuimKizva is computed but not added to any total.
             BH_CommonUnits_ProgramKayam_2.P_BH_CalculatePizuiimLemasWithRespectToRezefPizuiim_In_Lt_Insurance_KlasiMeoravTrom1991_Lt_Insurance_PelvovexProfile_Lt_Insurance_UL_Lt_KupatGemelRegilaLepizuiimVetagmulim(
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefPizuiim, bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
-                    bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon, out dPizuimKizva, out dPizuimKupaLoMeshalemetLekizva,
-                    out dPizuiimLemasWithRespectToRezefPizuiim);
+                    bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon, ref dPizuimKizva, ref dPizuimKupaLoMeshalemetLekizva,
+                    ref dPizuiimLemasWithRespectToRezefPizuiim);
          
             // The third out value here is the taxable capital part. It goes into
             // NumDb_TotalPizHon_Lemas, the same place the insurance method puts its dPizuimHon.

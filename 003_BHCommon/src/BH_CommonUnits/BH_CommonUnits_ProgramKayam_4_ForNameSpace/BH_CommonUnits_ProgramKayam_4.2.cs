@@ -178,7 +178,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
                                                        bH_CommonUnits_ProgramKayam_4_IsThereSaveTagmulim_InProgram_ExplainationLine_Without_ProgramFamily,
                                                        bH_CommonUnits_ProgramKayam_4_NispahKizva,
                                                        bH_CommonUnits_ProgramKayam_4_RepresentativePremiaLeOvedMaavid,
-                                                       ref_bH_CommonUnits_ProgramKayam_4_TagmulimKupahLoMeshalemetLeKizvafrom2008_AuxiliaryPropertis);
+                                                       ref ref_bH_CommonUnits_ProgramKayam_4_TagmulimKupahLoMeshalemetLeKizvafrom2008_AuxiliaryPropertis);
 
                         return;
                     }

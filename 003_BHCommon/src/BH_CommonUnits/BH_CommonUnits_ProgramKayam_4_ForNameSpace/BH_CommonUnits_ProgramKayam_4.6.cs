@@ -131,13 +131,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
                                 // On the UL path, the fixed start-date constant is used in place
                                 // of the program's own start date. This matches the handling of
                                 // KlasiMeorav1991_1992 and AdifHon below.
-                                BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL(bH_CommonUnits_ProgramKayam_4_Sex, BH_CommonConst_0.L_BH_2015_11_5, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                                BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL(bH_CommonUnits_ProgramKayam_4_Sex, BH_CommonConst_0.L_BH_2015_11_5, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                             }
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeorav1991_1992:
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifHon:
-                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL(bH_CommonUnits_ProgramKayam_4_Sex, BH_CommonConst_0.L_BH_2015_11_5, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL(bH_CommonUnits_ProgramKayam_4_Sex, BH_CommonConst_0.L_BH_2015_11_5, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimlaTrom1991:
@@ -148,23 +148,23 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile:
-                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_PelvovexProfile(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_PelvovexProfile(bH_CommonUnits_ProgramKayam_4_Sex, ref ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifKizva2001:
-                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_AdifKizva2001(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_AdifKizva2001(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_AdifDallalioHashkaot:
                             // This family's factors depend on the program start date, so that date
                             // must already be set.
-                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_AdifDallalioHashkaot(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.NumDt_ProgramStartDate, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_AdifDallalioHashkaot(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.NumDt_ProgramStartDate, ref ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL:
                             // Plain UL programs use their own start date and company, whereas the
                             // families above use the fixed constant.
-                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.NumDt_ProgramStartDate, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
+                            BH_CommonUnits_Insurance_3.P_BH_AddMasluleiPrishaAndMekadmeiHamaratHonLekizvaAndHivunToProgram_Insurance_UL(bH_CommonUnits_ProgramKayam_4_Sex, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.NumDt_ProgramStartDate, ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetails.Lt_Company, ref ref_bH_CommonUnits_ProgramKayam_4_ProgramMekadmeiHamaratHonLekizvaAndHivun);
                             break;
 
                         case TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995:

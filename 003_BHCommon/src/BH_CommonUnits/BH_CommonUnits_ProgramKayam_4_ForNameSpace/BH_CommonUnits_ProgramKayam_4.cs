@@ -268,7 +268,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
                         BH_CommonUnits_Insurance_3.P_BH_AreThere_OrPossibleToHave_TagmulimHonMenahalimTill2005OrFrom2005_InProgramWhichHasTagmulim_ForKlasiMeoravTrom1991
                             (bH_CommonUnits_ProgramKayam_4_TilOrFrom2005_String, bH_CommonUnits_ProgramKayam_4_ThereIsTagmulimOnlyBecauseOfRibitPizuiim, bH_CommonUnits_ProgramKayam_4_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
                              bH_CommonUnits_ProgramKayam_4_IsThereSaveTagmulim_InProgram_ExplainationLine_Without_ProgramFamily, bH_CommonUnits_ProgramKayam_4_NispahKizva, bH_CommonUnits_ProgramKayam_4_RepresentativePremiaLeOvedMaavid,
-                             ref_bH_CommonUnits_ProgramKayam_4_TagmulimHonMenahalimTill2005OrFrom2005_AuxiliaryPropertis);
+                             ref ref_bH_CommonUnits_ProgramKayam_4_TagmulimHonMenahalimTill2005OrFrom2005_AuxiliaryPropertis);
                     else
                         BH_CommonUnits_ProgramKayam_0.P_BH_AreThere_OrPossibleToHave_TagmulimHonMenahalimTill2005OrFrom2005_InProgramWhichHasTagmulim_ForHonProgram
                             (bH_CommonUnits_ProgramKayam_4_TilOrFrom2005_String, bH_CommonUnits_ProgramKayam_4_ThereIsTagmulimOnlyBecauseOfRibitPizuiim, bH_CommonUnits_ProgramKayam_4_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,

@@ -35,7 +35,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
         ///  Particulars: 1. Defined at - BH_CommonUnits_ProgramKayam_5.cs
         ///               2. Defined for - NA
         /// </summary>
-        public static void P_BH_PutProgram_OthetThen_PensiaTakzivit_Or_KerenHishtalmut_Into_OneProgramKayamForReport(Boolean bH_CommonUnits_ProgramKayam_5_CalculateTagmulimOnTotalBaseAndNotFromTkufotHafrasha, DateTime bH_CommonUnits_ProgramKayam_5_CalculationDate, Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI bH_CommonUnits_ProgramKayam_5_Simple_Or_Complex_GUI, T_BH_ListOfOne_MezahehMaavid_Tkufa bH_CommonUnits_ProgramKayam_5_PresentTaasukaAndMaasik, T_BH_GeneralProgramKayam bH_CommonUnits_ProgramKayam_5_General, T_BH_ProgramSave_NotAdif bH_CommonUnits_ProgramKayam_5_CurrentSave, T_BH_ListOfOneTkufaDataInProgramKayam bH_CommonUnits_ProgramKayam_5_TkufotData_ForNonHadPeamiProgram, T_BH_HadPeamiProgram bH_CommonUnits_ProgramKayam_5_HadPeamiProgram, ref T_BH_ListOfOneProgramKayamForReport bH_CommonUnits_ProgramKayam_5_ListOfOneProgramKayamForReport)
+        public static void P_BH_PutProgram_OthetThen_PensiaTakzivit_Or_KerenHishtalmut_Into_OneProgramKayamForReport(Boolean bH_CommonUnits_ProgramKayam_5_CalculateTagmulimOnTotalBaseAndNotFromTkufotHafrasha, DateTime bH_CommonUnits_ProgramKayam_5_CalculationDate, Tlt_BH_Using_ProgramKayam_Simple_Or_Complex_GUI bH_CommonUnits_ProgramKayam_5_Simple_Or_Complex_GUI, T_BH_ListOfOne_MezahehMaavid_Tkufa bH_CommonUnits_ProgramKayam_5_PresentTaasukaAndMaasik, T_BH_GeneralProgramKayam bH_CommonUnits_ProgramKayam_5_General, T_BH_ProgramSave_NotAdif bH_CommonUnits_ProgramKayam_5_CurrentSave, T_BH_ListOfOneTkufaDataInProgramKayam bH_CommonUnits_ProgramKayam_5_TkufotData_ForNonHadPeamiProgram, T_BH_HadPeamiProgram bH_CommonUnits_ProgramKayam_5_HadPeamiProgram, T_BH_ListOfOneProgramKayamForReport bH_CommonUnits_ProgramKayam_5_ListOfOneProgramKayamForReport)
         {
             // Every path below sets this before it is read at the end.
             Boolean ls_AddIt;
@@ -72,7 +72,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
                 // current employer severance part. The detailed path uses MakeTotal(false) and
                 // leaves that field unset.
                 bH_CommonUnits_ProgramKayam_5_CurrentSave.SimpleGuiLevel_SaveAmounts.AddPizuiimComponenetsAboveThreshold_Into_ProgramKayamForReport_Zvirot(1.0, ls_1.Zvirot);
-                ls_1.Zvirot.NumDb_Total = ls_1.Zvirot.MakeTotal(true);
+                ls_1.Zvirot.NumDb_Total = ls_1.Zvirot.MakeTotal(true, false);
                 ls_1.Zvirot.NumDb_PizuiimCurrentMaasik = ls_1.Zvirot.MakeTotal_PizuiimComponenet();
 
                 // In the simple path the entry is always added, even when every amount is zero.
@@ -189,7 +189,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
                     if (bH_CommonUnits_ProgramKayam_5_CalculateTagmulimOnTotalBaseAndNotFromTkufotHafrasha == true)
                     {
                         bH_CommonUnits_ProgramKayam_5_CurrentSave.Tagmulim.AddTagmulimComponenetsAboveThreshold_Into_ProgramKayamForReport_Zvirot(1.0, ls_1.Zvirot);
-                        ls_1.Zvirot.NumDb_Total = ls_1.Zvirot.MakeTotal(false);
+                        ls_1.Zvirot.NumDb_Total = ls_1.Zvirot.MakeTotal(false, false);
                     }
                 }
 
@@ -414,16 +414,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
             // The checks run in a fixed order: insurance, then pension, then provident fund. The
             // first match wins, and the later kinds are not checked after it. Changing this order
             // changes which instructions are returned when more than one kind matches.
-            ls_ToReturn = BH_CommonUnits_Insurance_4.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance(bH_CommonUnits_ProgramKayam_5_ProgramKayam.Insurance, ref bH_CommonUnits_ProgramKayam_5_ChangeMisparPolisaOneProgramKayam_Instructions);
+            ls_ToReturn = BH_CommonUnits_Insurance_4.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Insurance(bH_CommonUnits_ProgramKayam_5_ProgramKayam.Insurance, bH_CommonUnits_ProgramKayam_5_ChangeMisparPolisaOneProgramKayam_Instructions);
 
             if (ls_ToReturn == false)
             {
-                ls_ToReturn = BH_CommonUnits_Pensia_4.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Pensia(bH_CommonUnits_ProgramKayam_5_ProgramKayam.Pensia, ref bH_CommonUnits_ProgramKayam_5_ChangeMisparPolisaOneProgramKayam_Instructions);
+                ls_ToReturn = BH_CommonUnits_Pensia_4.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_Pensia(bH_CommonUnits_ProgramKayam_5_ProgramKayam.Pensia, bH_CommonUnits_ProgramKayam_5_ChangeMisparPolisaOneProgramKayam_Instructions);
             }
 
             if (ls_ToReturn == false)
             {
-                ls_ToReturn = BH_CommonUnits_KupatGemel_4.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_KupatGemel(bH_CommonUnits_ProgramKayam_5_ProgramKayam.KupatGemal, ref bH_CommonUnits_ProgramKayam_5_ChangeMisparPolisaOneProgramKayam_Instructions);
+                ls_ToReturn = BH_CommonUnits_KupatGemel_4.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa_KupatGemel(bH_CommonUnits_ProgramKayam_5_ProgramKayam.KupatGemal, bH_CommonUnits_ProgramKayam_5_ChangeMisparPolisaOneProgramKayam_Instructions);
             }
 
             return ls_ToReturn;

@@ -30,12 +30,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_KlasiMeorav1991_1992_OneProgram.General);
         }
         //_______
@@ -52,12 +52,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_KlasiGimlaTrom1991_OneProgram.General);
         }
         //_______
@@ -73,12 +73,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_KlasiGimla1991_1992_OneProgram.General);
         }
         //_______
@@ -94,12 +94,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_AdifTrom1991_OneProgram.General);
         }
         //_______
@@ -115,12 +115,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_Adif1991_1992_OneProgram.General);
         }
         //_______
@@ -136,12 +136,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_AdifHon_OneProgram.General);
         }
         //_______
@@ -157,12 +157,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_AdifKizva2001_OneProgram.General);
         }
         //_______
@@ -178,12 +178,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_AdifDallalioHashkaot_OneProgram.General);
         }
         //_______
@@ -198,12 +198,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_PelvovexProfile_OneProgram.General);
         }
         //_______
@@ -220,12 +220,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.NumDt_EarliestStartDate_InsuranceProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Insurance_UL_OneProgram.General);
         }
         //_______
@@ -247,13 +247,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Pensia_MesubsedetPost1995_OneProgram.General);
         }
         //_______
@@ -270,13 +270,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Pensia_KlalitPost1995_OneProgram.General);
         }
         //_______
@@ -293,13 +293,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Pensia_VatikaBahesder_OneProgram.General);
         }
         //_______
@@ -315,13 +315,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_AnyOther_Then_Takzivit_PensiaProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Pensia_VatikaMeuzenet_OneProgram.General);
         }
         //_______
@@ -340,13 +340,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_Pensia_Takzivit =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_Pensia_Takzivit,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_Pensia_Takzivit_OneProgram.General);
         }
         //_______
@@ -366,13 +366,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_AnyOther_Then_Lehishtamut_Or_TsuaMuvtahat_Or_Lehashkaa_KupatGemelProgram =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_AnyOther_Then_Lehishtamut_Or_TsuaMuvtahat_Or_Lehashkaa_KupatGemelProgram,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_KupatGemel_Regila_OneProgram.General);
         }
         //_______
@@ -389,13 +389,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_KupatGemel_TsuaMuvtahat =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_KupatGemel_TsuaMuvtahat,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_KupatGemel_TsuaMuvtahat_OneProgram.General);
         }
         //_______
@@ -413,13 +413,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_7_ForNameSpace
                 NumDt_EarliestStartDate_KupatGemel_Lehishtamut =
                 BH_CommonUnits_ProgramKayam_6.F_BH_GetEarliestStartDateProgramKayam_OneProgram(
 
-                    bH_CommonUnits_ProgramKayam_1_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
+                    bH_CommonUnits_ProgramKayam_6_IsComplex_GUI: bH_CommonUnits_ProgramKayam_1_IsComplex_GUI,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_InputAndOutput:
+                    bH_CommonUnits_ProgramKayam_6_EarliestStartDateProgramKayam_CurrentValue:
                     ref_bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam.
                     NumDt_EarliestStartDate_KupatGemel_Lehishtamut,
 
-                    bH_CommonUnits_ProgramKayam_7_EarliestStartDateProgramKayam_One:
+                    bH_CommonUnits_ProgramKayam_6_General:
                     bH_CommonUnits_ProgramKayam_7_KupatGemel_Lehishtalmut_OneProgram.General);
         }
         //_______

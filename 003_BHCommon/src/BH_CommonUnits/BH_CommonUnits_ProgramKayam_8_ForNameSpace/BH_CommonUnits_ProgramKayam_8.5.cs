@@ -5,6 +5,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace
     
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
     using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+    using BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
     
     
 

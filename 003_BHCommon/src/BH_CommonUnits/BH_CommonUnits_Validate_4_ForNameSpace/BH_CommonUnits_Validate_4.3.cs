@@ -396,10 +396,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 // The parent's birth date is the start and the child's birth date is the end. If
                 // the child was born before the parent, the age comes out below 14, and that case
                 // is also reported by the error below.
-                fl_ParrentAge_When_Kid_Was_Birn = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(bAgeOrTimePeriodInYearsBetween2Dates: true,
-                    bSimplifyToFullNumberOfYears: true,
-                    dtDateFrom: bH_CommonUnits_Validate_4_AdditionalPropertiesForValidation_Parrent_NumDt_Birth.PropertyValueToBeUsed.NumDt_Value,
-                    dtDateUntillTo: bH_CommonUnits_Validate_4_OneKid.NumDt_Birth);
+                fl_ParrentAge_When_Kid_Was_Birn = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(bH_CommonUnits_Time_3_MakeRound: true,
+                    bH_CommonUnits_Time_3_IsAge: true,
+                    bH_CommonUnits_Time_3_StartDate: bH_CommonUnits_Validate_4_AdditionalPropertiesForValidation_Parrent_NumDt_Birth.PropertyValueToBeUsed.NumDt_Value,
+                    bH_CommonUnits_Time_3_StopDate: bH_CommonUnits_Validate_4_OneKid.NumDt_Birth);
 
 
 

@@ -107,7 +107,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                         , bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow
                         , ListOfOneString_For_P_BH_Create_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails
                         , bH_CommonUnits_Validate_4_ValidationControlPropertis
-                        , ref ref_bH_CommonUnits_Validate_4_ErrorData
+                        , ref_bH_CommonUnits_Validate_4_ErrorData
                        );
                 }
                 else if (bH_CommonUnits_Validate_4_Lt_AmountDef != Tlt_BH_MimushNehesFinancy_AmountDef.Lt_RestOfTheMoneyIfLeft)
@@ -146,7 +146,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                         , bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow
                         , ListOfOneString_For_P_BH_Create_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails
                         , bH_CommonUnits_Validate_4_ValidationControlPropertis
-                        , ref ref_bH_CommonUnits_Validate_4_ErrorData
+                        , ref_bH_CommonUnits_Validate_4_ErrorData
                        );
                 }
             }
@@ -372,7 +372,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                    , ListOfOneHierarchyOfProprtiesNamesUntillNow
                    , ListOfOneString_For_P_BH_Create_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails
                    , bH_CommonUnits_Validate_4_ValidationControlPropertis
-                   , ref ref_bH_CommonUnits_Validate_4_ErrorData
+                   , ref_bH_CommonUnits_Validate_4_ErrorData
                   );
             }
         }

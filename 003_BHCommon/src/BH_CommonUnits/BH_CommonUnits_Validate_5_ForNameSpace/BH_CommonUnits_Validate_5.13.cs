@@ -206,7 +206,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                     // This must be read before the first check, because later stages compare
                     // against it. Counting only this level means errors of other levels added by a
                     // check do not block the later stages.
-                    CurrentErrorsStage1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ValidationLevels.Lt_KetivaPartialValidationInManfodim,
+                    CurrentErrorsStage1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ValidationLevels.Lt_KetivaPartialValidationInManfodim,
                         ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
                     //
                     BH_CommonUnits_Validate_4.P_BH_WiseRet_Validate_SetManufacturerDefault_AddPrograms_SingleFamily_1stChk(bH_CommonUnits_Validate_5_1stLine, bH_CommonUnits_Validate_5_ErrorCategory, bH_CommonUnits_Validate_5_ErrorValue,
@@ -214,7 +214,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                         bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_SingleFamily_NumberOf_NonHadPeami_Programs, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_SingleFamily_NumberOf_HadPeami_Programs,
                         bH_CommonUnits_Validate_5_ValidationControlPropertis, ref_bH_CommonUnits_Validate_5_ErrorData);
                     //
-                    CurrentErrorsStage2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ValidationLevels.Lt_KetivaPartialValidationInManfodim,
+                    CurrentErrorsStage2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ValidationLevels.Lt_KetivaPartialValidationInManfodim,
                         ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
                     // The error count for this validation level is taken before and after each
                     // check. Equal counts mean the previous check added no error, and only then
@@ -229,7 +229,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                             bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_SingleFamily_NumberOf_HadPeami_Programs,
                             bH_CommonUnits_Validate_5_ValidationControlPropertis, ref_bH_CommonUnits_Validate_5_ErrorData);
                         //
-                        CurrentErrorsStage3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ValidationLevels.Lt_KetivaPartialValidationInManfodim,
+                        CurrentErrorsStage3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ValidationLevels.Lt_KetivaPartialValidationInManfodim,
                             ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
                         if (CurrentErrorsStage3 == (CurrentErrorsStage2))
                         {

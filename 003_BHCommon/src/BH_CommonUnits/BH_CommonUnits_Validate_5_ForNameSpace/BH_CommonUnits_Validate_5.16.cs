@@ -292,7 +292,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                     bH_CommonUnits_Validate_5_Sorted_TkufotData_ForNonHadPeamiProgram,
                     bH_CommonUnits_Validate_5_HadPeamiProgram,
                     bH_CommonUnits_Validate_5_ValidationControlPropertis,
-                    ref_bH_CommonUnits_Validate_5_ErrorData);
+                    ref ref_bH_CommonUnits_Validate_5_ErrorData);
         }
     }
 }

@@ -119,7 +119,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                     , bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow
                     , FinalExplanationText_ListOfOneString
                     , bH_CommonUnits_Validate_5_ValidationControlPropertis
-                    , ref ref_bH_CommonUnits_Validate_5_ErrorData
+                    , ref_bH_CommonUnits_Validate_5_ErrorData
                 );
 
             }
@@ -166,7 +166,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                             , bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow
                             , FinalExplanationText_ListOfOneString
                             , bH_CommonUnits_Validate_5_ValidationControlPropertis
-                            , ref ref_bH_CommonUnits_Validate_5_ErrorData
+                            , ref_bH_CommonUnits_Validate_5_ErrorData
                         );
                     }
                 }
@@ -222,7 +222,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                  , bH_CommonUnits_Validate_17_OneProgram_General
                  , bH_CommonUnits_Validate_17_HierarchyOfProprtiesNamesUntillNow_General
                  , bH_CommonUnits_Validate_17_ValidationControlPropertis
-                 , ref ref_bH_CommonUnits_Validate_17_ErrorData
+                 , ref_bH_CommonUnits_Validate_17_ErrorData
 
                  , bH_CommonUnits_Validate_17_One_AdditionalPropertyForValidationOf_Lt_MasterFamilyInDetailsWhenPensia
             )
@@ -249,7 +249,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                          , bH_CommonUnits_Validate_17_OneProgram_General
                          , bH_CommonUnits_Validate_17_HierarchyOfProprtiesNamesUntillNow_General
                          , bH_CommonUnits_Validate_17_ValidationControlPropertis
-                         , ref ref_bH_CommonUnits_Validate_17_ErrorData
+                         , ref_bH_CommonUnits_Validate_17_ErrorData
 
                          , bH_CommonUnits_Validate_17_One_AdditionalPropertyForValidationOf_Lt_Company
                     )

@@ -106,7 +106,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                 F1_MessageListAppendix.AddOne().S_Value = bH_CommonUnits_Validate_5_PriorExportMuamadToClient_Header;
                 // The name is checked against the _6 control details and the first hierarchy,
                 // using a fixed Hebrew display name rather than a caption taken from the controls.
-                BH_CommonUnits_Validate_4.P_BH_Validate_Name(false, 0, "שם הגורם מטפל למשלוח פרטי המועמד לייעוץ", RelevantSingleDetailsForReportingErrorsToUser_6, bH_CommonUnits_Validate_5_GoremMetapelDetails.Name, bH_CommonUnits_Validate_5_Preliminary_ExplainationStringList, RelevantHierarchyForReportingErrorsToUser, ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_5_ErrorData);
+                BH_CommonUnits_Validate_4.P_BH_Validate_Name(false, 0, "שם הגורם מטפל למשלוח פרטי המועמד לייעוץ", RelevantSingleDetailsForReportingErrorsToUser_6, bH_CommonUnits_Validate_5_GoremMetapelDetails.Name, bH_CommonUnits_Validate_5_Preliminary_ExplainationStringList, RelevantHierarchyForReportingErrorsToUser, ValidationControlPropertis, ref_bH_CommonUnits_Validate_5_ErrorData);
                     
             }
 
@@ -159,7 +159,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                                , FinalExplanationText_ListOfOneString_2
                                , ValidationControlPropertis
 
-                               , ref ref_bH_CommonUnits_Validate_5_ErrorData
+                               , ref_bH_CommonUnits_Validate_5_ErrorData
                           );
                     }
 
@@ -221,7 +221,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                                   , FinalExplanationText_ListOfOneString_2
                                   , RelevantHierarchyForReportingErrorsToUser_7
                                   , RelevantSingleDetailsForReportingErrorsToUser_3
-                                  , ref ref_bH_CommonUnits_Validate_5_ErrorData
+                                  , ref_bH_CommonUnits_Validate_5_ErrorData
                               );
 
                             }

@@ -58,7 +58,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 BH_CommonUnits_Validate_6_ValidationControlPropertis.UserIdentification,
                 L_BH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_InMainList_Zehuiot,
                 L_BH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_InMainList_KeletControlBasicDetails_Zehuiot,
-                ref BH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDb_Total,
+                BH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDb_Total,
                 L_BH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDb_ManakShanimOdfot
                 );
             // One suffix from the caller labels both checks in this method.
@@ -99,7 +99,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMismatch_NumDb_Total, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
             // The list is cleared and given the same single string again before the second check.
@@ -136,7 +136,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMismatch_NumDb_Total, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
 
@@ -220,7 +220,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMismatch_BasicMekademHamara, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
 
@@ -299,7 +299,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMismatch_BasicMekademHamara, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
             // The same suffix, item flag and index are passed again, so both fields of this row
@@ -332,7 +332,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMismatch_BasicMekademHamara, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
 
@@ -415,7 +415,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMismatch_BasicMekademHamara, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
             // The caller's bounds are assigned after the control details have been filled, so they
@@ -456,7 +456,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 L_BH_CommonUnits_Validate_17_SubErrorsList,
                 L_BH_CommonUnits_Validate_17_WarningsList,
                 L_ExplainationStringList_ForMekademMinMax, //BH_CommonUnits_Validate_5_ExplainationStringList,
-                ref BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
+                BH_CommonUnits_Validate_6_ErrorData // u BH_CommonUnits_Validate_5_ErrorData
                                         );
 
 

@@ -81,7 +81,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_KeletControlBasicDetails,
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails,
                     NDD_BH_CommonUnits_Validate_WizardRequests_ErrorDetails_ToBeUsed_ListOfOneString,
-                    ref bH_CommonUnits_Validate_6_ErrorData);
+                    bH_CommonUnits_Validate_6_ErrorData);
                 BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero(
                     true,
                     bH_CommonUnits_Validate_6_IsItemInList,
@@ -97,7 +97,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_KeletControlBasicDetails,
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails,
                     NDD_BH_CommonUnits_Validate_WizardRequests_ErrorDetails_ToBeUsed_ListOfOneString,
-                    ref bH_CommonUnits_Validate_6_ErrorData);
+                    bH_CommonUnits_Validate_6_ErrorData);
             }
             else
             {
@@ -126,7 +126,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                         NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_KeletControlBasicDetails,
                         NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails_WithGovValidatorErrors,
                         NDD_BH_CommonUnits_Validate_WizardRequests_ErrorDetails_ToBeUsed_ListOfOneString,
-                        ref bH_CommonUnits_Validate_6_ErrorData);
+                        bH_CommonUnits_Validate_6_ErrorData);
                 }
                 else
                 {
@@ -157,7 +157,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                         NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_KeletControlBasicDetails,
                         NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails_WithGovValidatorErrors,
                         NDD_BH_CommonUnits_Validate_6_ListOfOneString,
-                        ref bH_CommonUnits_Validate_6_ErrorData
+                        bH_CommonUnits_Validate_6_ErrorData
                             );
                 }
 
@@ -187,7 +187,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_KeletControlBasicDetails,
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails_WithGovValidatorErrors,
                     NDD_BH_CommonUnits_Validate_6_ListOfOneString,
-                    ref bH_CommonUnits_Validate_6_ErrorData
+                    bH_CommonUnits_Validate_6_ErrorData
                         );
             }
         }
@@ -319,7 +319,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                         NDD_BH_CommonUnits_Validate_6_ListOfOne_KeletControlBasicDetails,
                         NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails,
                         NDD_BH_CommonUnits_Validate_WizardRequests_ErrorDetails_ToBeUsed_ListOfOneString,
-                        ref bH_CommonUnits_Validate_6_ErrorData
+                        bH_CommonUnits_Validate_6_ErrorData
                             );
                     BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero(
                         true,
@@ -336,7 +336,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                         NDD_BH_CommonUnits_Validate_6_ListOfOne_KeletControlBasicDetails,
                         NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_PropertyFullErrorWizardDetails,
                         NDD_BH_CommonUnits_Validate_WizardRequests_ErrorDetails_ToBeUsed_ListOfOneString,
-                        ref bH_CommonUnits_Validate_6_ErrorData
+                        bH_CommonUnits_Validate_6_ErrorData
                             );
                 }
             }
@@ -369,7 +369,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     NDD_BH_CommonUnits_Validate_6_ListOfOne_KeletControlBasicDetails,
                     NDD_BH_CommonUnits_Validate_6_ListOfOne_PropertyFullErrorWizardDetails,
                     NDD_BH_CommonUnits_Validate_6_ListOfOneString,
-                    ref bH_CommonUnits_Validate_6_ErrorData
+                    bH_CommonUnits_Validate_6_ErrorData
                         );
 
                 // Loads the severance control into the list used by the taxable-amount check, so a
@@ -443,7 +443,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     NDD_BH_ValidationControlPropertis_ErrorDetails_ToBeUsed_ListOfOne_KeletControlBasicDetails,
                     NDD_BH_CommonUnits_Validate_6_ListOfOne_PropertyFullErrorWizardDetails,
                     NDD_BH_CommonUnits_Validate_WizardRequests_ErrorDetails_ToBeUsed_ListOfOneString,
-                    ref bH_CommonUnits_Validate_6_ErrorData
+                    bH_CommonUnits_Validate_6_ErrorData
                         );
             }
         }

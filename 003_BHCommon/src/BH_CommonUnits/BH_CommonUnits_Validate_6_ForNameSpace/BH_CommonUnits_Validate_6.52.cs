@@ -89,19 +89,19 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             // call must come first.
             bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
                 (
-                   p_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
-                 , p_bH_CommonUnits_Validate_6_ValidationFullParametersNow_UserIdentification: bH_CommonUnits_Validate_6_ValidationControlPropertis.UserIdentification
-                 , p_ref_ZeroOrMinus_1_UseItToAdd_TempListOfFullErrorWizardDetailsOneProperty_1: TempListOfFullErrorWizardDetailsOneProperty_1
-                 , p_ref_ZeroOrMinus_1_UseItToAdd_TempListOfFullErrorWizardDetailsOneProperty_2: TempListOfFullErrorWizardDetailsOneProperty_2
-                 , p_ref_ZeroOrMinus_1_UseItToAdd_TempListOfFullErrorWizardDetailsOneProperty_3: TempListOfFullErrorWizardDetailsOneProperty_3
+                   hierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
+                 , userIdentification: bH_CommonUnits_Validate_6_ValidationControlPropertis.UserIdentification
+                 , ref_HierarchyOfProprtiesNamesUntillNow_Lt_IsDoneKibuaZehuiot: TempListOfFullErrorWizardDetailsOneProperty_1
+                 , ref_HierarchyOfProprtiesNamesUntillNow_Lt_KodSugMeshalem: TempListOfFullErrorWizardDetailsOneProperty_2
+                 , ref_HierarchyOfProprtiesNamesUntillNow_NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart: TempListOfFullErrorWizardDetailsOneProperty_3
 
-                 , p_ref_ZeroOrMinus_1_UseItToAdd_TempKeletControlBasicDetails_1_Lt_TemporaryOrPermanentOrKizva: TempKeletControlBasicDetails_1_Lt_TemporaryOrPermanentOrKizva
-                 , p_ref_ZeroOrMinus_1_UseItToAdd_TempKeletControlBasicDetails_2_Lt_ZviratPizuimTochneitBituachDirubiMusach: TempKeletControlBasicDetails_2_Lt_ZviratPizuimTochneitBituachDirubiMusach
-                 , p_ref_ZeroOrMinus_1_UseItToAdd_TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx
+                 , ref_KeletControlBasicDetails_Lt_IsDoneKibuaZehuiot: TempKeletControlBasicDetails_1_Lt_TemporaryOrPermanentOrKizva
+                 , ref_KeletControlBasicDetails_Lt_KodSugMeshalem: TempKeletControlBasicDetails_2_Lt_ZviratPizuimTochneitBituachDirubiMusach
+                 , ref_KeletControlBasicDetails_NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx
                 );
             // Take this snapshot after the control details are filled and before any check below
             // can add a category 3 error. The gate further down compares against it.
-            NumberOfErrorsBeforeValidating = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(p_ErrorCategory: 3, T_BH_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData);
+            NumberOfErrorsBeforeValidating = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(specificCategory_OutputValue: 3, detail: ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData);
             #region If Lt_IsDoneKibuaZehuiot is not given, it is reported as undefined
             // Only the Null value counts as undefined here. Any other value of Tlt_BH_Bool passes
             // this check.
@@ -110,20 +110,20 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 // Error 20099 in category 3 is shared by every check in this method. They differ
                 // only in the property and the hint strings attached.
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
-                      p_Tlt_LtTypesCheckMode: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined
-                    , bool_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList
-                    , p_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex
-                    , p_ErrorCategory: 3
-                    , p_ErrorValue: 20099
-                    , p_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString
-                    , p_Suffix: bH_CommonUnits_Validtae_6_SuffixToBeUsed
-                    , p_ListOfOneString: TempThreeDataInsertedForTroubleShoot
-                    , p_One_KeletControlBasicDetails_RelevantProperty: TempKeletControlBasicDetails_1_Lt_TemporaryOrPermanentOrKizva
-                   , p_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
-                    , p_ListOfKeletControlBasicDetails: TempListOfKeletControlBasicDetails
-                   , p_ListOfOne_PropertyFullErrorWizardDetails: TempListOfOne_PropertyFullErrorWizardDetails
-                    , p_bH_CommonUnits_Validate_6_ValidationControlPropertis: bH_CommonUnits_Validate_6_ValidationControlPropertis
-                    , ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
+                      bH_CommonUnits_Validate_3_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined
+                    , bH_CommonUnits_Validate_3_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList
+                    , bH_CommonUnits_Validate_3_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex
+                    , bH_CommonUnits_Validate_3_ErrorCategory: 3
+                    , bH_CommonUnits_Validate_3_ErrorValue: 20099
+                    , bH_CommonUnits_Validate_3_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString
+                    , bH_CommonUnits_Validate_3_PropertyOfWho_Or_What: bH_CommonUnits_Validtae_6_SuffixToBeUsed
+                    , bH_CommonUnits_Validate_3_ExplainationStringList: TempThreeDataInsertedForTroubleShoot
+                    , bH_CommonUnits_Validate_3_KeletControlBasicDetails_OfProperty: TempKeletControlBasicDetails_1_Lt_TemporaryOrPermanentOrKizva
+                   , bH_CommonUnits_Validate_3_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
+                    , bH_CommonUnits_Validate_3_Local_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProprty: TempListOfKeletControlBasicDetails
+                   , bH_CommonUnits_Validate_3_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails: TempListOfOne_PropertyFullErrorWizardDetails
+                    , bH_CommonUnits_Validate_3_ValidationControlPropertis: bH_CommonUnits_Validate_6_ValidationControlPropertis
+                    , ref_bH_CommonUnits_Validate_3_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
                    );
             }
             #endregion If Lt_IsDoneKibuaZehuiot is not given, it is reported as undefined
@@ -133,8 +133,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             // snapshot from before, so a missing Lt_IsDoneKibuaZehuiot (or any other category 3
             // error added in between) suppresses them. This avoids stacking dependent errors.
             if (NumberOfErrorsBeforeValidating==T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                    (p_ErrorCategory: 3
-                    ,T_BH_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData
+                    (specificCategory_OutputValue: 3
+                    ,detail: ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData
                     ))
             {
                 if (bH_CommonUnits_Validate_6_Lt_KizvaSource != Tlt_BH_KizvaSource.Lt_KizvaFromPizuiimOfCurrentMaasik)
@@ -167,21 +167,21 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     // limits the test to the in-list case, as in the other calls of this file.
                     BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace.BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero
                        (
-                         p_b_TestInsideOnlyWhenInList_False_OrWhenInList_True: true,
-                         p_bool_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList,
-                         p_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex,
-                         p_Blank_Or_SpaceSeperatedNumberAsString: "",
-                         p_Suffix: bH_CommonUnits_Validtae_6_SuffixToBeUsed,
-                         p_ErrorCategory: 3,
-                         p_ErrorValue: 20099,
-                         p_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
-                         p_NumDb_AmountThatCreatedKizvaAtStart: bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart,
-                         p_KeletControlBasicDetails_Relevant_DbOrNumLtOrNumDt_Property: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx,
-                         p_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow,
-                         p_ListOfKeletControlBasicDetails: TempListOfKeletControlBasicDetails,
-                         p_RelevantTempList_WillBeAdded_ToInside: TempListOfOne_PropertyFullErrorWizardDetailsForAdding,
-                         p_ListOfOneString: TempThreeGoodValuesForUser,
-                         p_ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
+                         bH_CommonUnits_Validate_5_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true,
+                         bH_CommonUnits_Validate_5_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList,
+                         bH_CommonUnits_Validate_5_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex,
+                         bH_CommonUnits_Validate_5_TestedDateNamePrefix: "",
+                         bH_CommonUnits_Validate_5_TestedDateNameSufffix: bH_CommonUnits_Validtae_6_SuffixToBeUsed,
+                         bH_CommonUnits_Validate_5_ErrorCategory: 3,
+                         bH_CommonUnits_Validate_5_ErrorValue: 20099,
+                         bH_CommonUnits_Validate_5_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
+                         bH_CommonUnits_Validate_5_PropertyValue: bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart,
+                         bH_CommonUnits_Validate_5_KeletControlBasicDetails_OfProperty: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx,
+                         bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow,
+                         bH_CommonUnits_Validate_5_AdditionalKeletControlBasicDetails_InTheSameHierarchyOfProperty: TempListOfKeletControlBasicDetails,
+                         bH_CommonUnits_Validate_5_Additional_RelevantListOfPropertyFullErrorWizardDetails: TempListOfOne_PropertyFullErrorWizardDetailsForAdding,
+                         bH_CommonUnits_Validate_5_AdditionalErrorStringList: TempThreeGoodValuesForUser,
+                         ref_bH_CommonUnits_Validate_5_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
                          );
                     #endregion Test whether KizvaMiyumazAx==0
                 }
@@ -198,9 +198,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     TempOneString_1.S_Value = @"לשדה ["
                         + bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_NumDb_OriginalAmount.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages
                         + @"] נקלט ערך <"
-                        + BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(P_NumDb_Value: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_NumDb_OriginalAmount.PropertyValueToBeUsed.NumDb_Value,
-                          p_DecimalPrecision: 2,
-                          p_HowToDisplayZeroValueAsString: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) 
+                        + BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_General_0_Double: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_NumDb_OriginalAmount.PropertyValueToBeUsed.NumDb_Value,
+                          bH_CommonUnits_General_0_Precision: 2,
+                          bH_CommonUnits_General_0_IfZeroReturnWord: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) 
                         + @">.";
 
                     TempThreeGoodValuesForUser.Clear();
@@ -220,16 +220,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                             + @"] הוא בין "
                             + BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
                                 (
-                                   P_NumDb_Value: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMinValue,
-                                   p_DecimalPrecision: 2,
-                                   p_HowToDisplayZeroValueAsString: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
+                                   bH_CommonUnits_General_0_Double: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMinValue,
+                                   bH_CommonUnits_General_0_Precision: 2,
+                                   bH_CommonUnits_General_0_IfZeroReturnWord: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                                  )
                             + @" לבין "
                            + BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
                                 (
-                                   P_NumDb_Value: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMaxValue,
-                                   p_DecimalPrecision: 2,
-                                   p_HowToDisplayZeroValueAsString: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
+                                   bH_CommonUnits_General_0_Double: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMaxValue,
+                                   bH_CommonUnits_General_0_Precision: 2,
+                                   bH_CommonUnits_General_0_IfZeroReturnWord: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                                  )
                             + @".";
                     }
@@ -246,16 +246,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                             + @"] הוא בין "
                             + BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
                                 (
-                                   P_NumDb_Value: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMinValue,
-                                   p_DecimalPrecision: 2,
-                                   p_HowToDisplayZeroValueAsString: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
+                                   bH_CommonUnits_General_0_Double: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMinValue,
+                                   bH_CommonUnits_General_0_Precision: 2,
+                                   bH_CommonUnits_General_0_IfZeroReturnWord: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                                  )
                             + @" לבין "
                            + BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
                                 (
-                                   P_NumDb_Value: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMaxValue,
-                                   p_DecimalPrecision: 2,
-                                   p_HowToDisplayZeroValueAsString: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
+                                   bH_CommonUnits_General_0_Double: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx.NumDb_AbsoluteMaxValue,
+                                   bH_CommonUnits_General_0_Precision: 2,
+                                   bH_CommonUnits_General_0_IfZeroReturnWord: BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                                  )
                             + @".";
                     }// end of  else for  if (bH_CommonUnits_Validate_6_Lt_MasterFamily == TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_PensiaVatikaBahesder)
@@ -267,30 +267,30 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     // because the NoEqual flags are false.
                     BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace.BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue
                        (
-                                p_b_TestInsideOnlyWhenInList_False_OrWhenInList_True: true,
-                                p_bool_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList,
-                                p_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex,
-                                p_Blank_Or_SpaceSeperatedNumberAsString: "",
-                                p_Suffix: bH_CommonUnits_Validtae_6_SuffixToBeUsed,
-                                p_b_NoMinValueTest: false,
-                                p_b_NoEqualMinValueTest: false,
-                                p_MinValue_AsString_CommaSeperated: "",
-                                p_b_NoMaxValueTest: false,
-                                p_b_NoEqualMaxValueTest: false,
-                                p_MaxValue_AsString_CommaSeperated: "",
-                                p_SpecificGoodValue_Or_TooBigForInt1_AsString_CommaSeperated: "",
-                                p_b_TestWhetherTheValueIsZero: false,
-                                p_ErrorCategory: 3,
-                                p_ErrorValue: 20099,
-                                p_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
-                                p_DblOrIntValueToCompareTo: 0,
-                                p_NumDb_AmountThatCreatedKizvaAtStart: bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart,
-                                p_KeletControlBasicDetails_Relevant_DbOrNumLtOrNumDt_Property: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx,
-                                p_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow,
-                                p_ListOfKeletControlBasicDetails: TempListOfKeletControlBasicDetails,
-                                p_RelevantTempList_WillBeAdded_ToInside: TempListOfOne_PropertyFullErrorWizardDetailsForAdding,
-                                p_ListOfOneString: TempThreeGoodValuesForUser,
-                                p_ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
+                                bH_CommonUnits_Validate_5_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true,
+                                bH_CommonUnits_Validate_5_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList,
+                                bH_CommonUnits_Validate_5_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex,
+                                bH_CommonUnits_Validate_5_TestedDateNamePrefix: "",
+                                bH_CommonUnits_Validate_5_TestedDateNameSufffix: bH_CommonUnits_Validtae_6_SuffixToBeUsed,
+                                bH_CommonUnits_Validate_5_ShouldDisableZeroValue: false,
+                                bH_CommonUnits_Validate_5_ShouldForceEqualValueString: false,
+                                bH_CommonUnits_Validate_5_ForcedEqualValueString: "",
+                                bH_CommonUnits_Validate_5_ShouldForceMinValueString: false,
+                                bH_CommonUnits_Validate_5_ShouldForceMaxValueString: false,
+                                bH_CommonUnits_Validate_5_ForcedMinValueString: "",
+                                bH_CommonUnits_Validate_5_ForcedMaxValueString: "",
+                                bH_CommonUnits_Validate_5_ShouldWorkWithPreDefinedEpsilon: false,
+                                bH_CommonUnits_Validate_5_ErrorCategory: 3,
+                                bH_CommonUnits_Validate_5_ErrorValue: 20099,
+                                bH_CommonUnits_Validate_5_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
+                                bH_CommonUnits_Validate_5_ErrorSortIndex: 0,
+                                bH_CommonUnits_Validate_5_PropertyValue: bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart,
+                                bH_CommonUnits_Validate_5_KeletControlBasicDetails_OfProperty: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx,
+                                bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow,
+                                bH_CommonUnits_Validate_5_AdditionalKeletControlBasicDetails_InTheSameHierarchyOfProperty: TempListOfKeletControlBasicDetails,
+                                bH_CommonUnits_Validate_5_Additional_RelevantListOfPropertyFullErrorWizardDetails: TempListOfOne_PropertyFullErrorWizardDetailsForAdding,
+                                bH_CommonUnits_Validate_5_AdditionalErrorStringList: TempThreeGoodValuesForUser,
+                                ref_bH_CommonUnits_Validate_5_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
                          );
                     #endregion Test whether KizvaMiyumazAx is just in range
                 }// end of  else for   if (bH_CommonUnits_Validate_6_Lt_KizvaSource != Tlt_BH_KizvaSource.Lt_KizvaFromPizuiimOfCurrentMaasik)
@@ -344,20 +344,20 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             {
                 BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace.BH_CommonUnits_Validate_5.P_BH_Validate_SimpleGuiLevel_GeneralProgramKayam_NumDt_StartDate_Lt_StartDate_IsUnKnown
                 (
-                    p_b_TestInsideOnlyWhenInList_False_OrWhenInList_True: true
+                    bH_CommonUnits_Validate_5_Include_Aux_When_Lt_StartDate_IsUnKnown_TheSystemSuccessesfulyFound_NumDt_StartDate: true
                     ,
-                    p_IsProgramInList: bH_CommonUnits_Validate_6_IsProgramInList
-                    , p_ProgramIndexInList: bH_CommonUnits_Validate_6_ProgramIndexInList
-                    , p_Suffix: bH_CommonUnits_Validate_6_Suffix
-                    , p_ErrorCategory: bH_CommonUnits_Validate_6_ErrorCategory
-                    , p_ErrorValue: bH_CommonUnits_Validate_6_ErrorValue
-                    , p_GroupHeaderString: bH_CommonUnits_Validate_6_GroupHeaderString
-                    , p_SimpleGuiLevel_GeneralProgramKayam: bH_CommonUnits_Validate_6_SimpleGuiLevel_GeneralProgramKayam
-                    , p_KeletControlBasicDetails_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem: bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem
-                    , p_KeletControlBasicDetails_NumDt_StartDate: bH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDt_StartDate
-                    , p_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
-                    , p_ValidationControlPropertis: bH_CommonUnits_Validate_6_ValidationControlPropertis
-                    , ref_bH_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
+                    bH_CommonUnits_Validate_5_IsProgramInList: bH_CommonUnits_Validate_6_IsProgramInList
+                    , bH_CommonUnits_Validate_5_ProgramIndexInList: bH_CommonUnits_Validate_6_ProgramIndexInList
+                    , bH_CommonUnits_Validate_5_Suffix: bH_CommonUnits_Validate_6_Suffix
+                    , bH_CommonUnits_Validate_5_ErrorCategory: bH_CommonUnits_Validate_6_ErrorCategory
+                    , bH_CommonUnits_Validate_5_ErrorValue: bH_CommonUnits_Validate_6_ErrorValue
+                    , bH_CommonUnits_Validate_5_GroupHeaderString: bH_CommonUnits_Validate_6_GroupHeaderString
+                    , bH_CommonUnits_Validate_5_SimpleGuiLevel_GeneralProgramKayam: bH_CommonUnits_Validate_6_SimpleGuiLevel_GeneralProgramKayam
+                    , bH_CommonUnits_Validate_5_KeletControlBasicDetails_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem: bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem
+                    , bH_CommonUnits_Validate_5_KeletControlBasicDetails_NumDt_StartDate: bH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDt_StartDate
+                    , bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
+                    , bH_CommonUnits_Validate_5_ValidationControlPropertis: bH_CommonUnits_Validate_6_ValidationControlPropertis
+                    , ref_bH_CommonUnits_Validate_5_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
                 );
             }
             else
@@ -367,32 +367,32 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 // this call.
                 BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace.BH_CommonUnits_Validate_4.P_BH_Validate_StartDate_OfInsurance_Or_Pensia_Or_KupatGemelProgram
                 (
-                    p_ChkingNow_SimpleGuiGeneralProgram: bH_CommonUnits_Validate_6_ChkingNow_SimpleGuiGeneralProgram
+                    bH_CommonUnits_Validate_4_ChkingNow_SimpleGuiGeneralProgram_OfInsuranceProgram: bH_CommonUnits_Validate_6_ChkingNow_SimpleGuiGeneralProgram
                     ,
-                    p_FamilyString: bH_CommonUnits_Validate_6_FamilyString
+                    bH_CommonUnits_Validate_4_FamilyString: bH_CommonUnits_Validate_6_FamilyString
                     ,
-                    p_bl_IsProgramInList: bH_CommonUnits_Validate_6_IsProgramInList
-                    , p_ProgramIndexInList: bH_CommonUnits_Validate_6_ProgramIndexInList
+                    bH_CommonUnits_Validate_4_IsProgramInList: bH_CommonUnits_Validate_6_IsProgramInList
+                    , bH_CommonUnits_Validate_4_ProgramIndexInList: bH_CommonUnits_Validate_6_ProgramIndexInList
 
-                    , p_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate
+                    , bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate
                     ,
-                    p_One_AdditionalPropertyForValidationOf_BirthDate: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_BirthDate
-                    , p_One_AdditionalPropertyForValidationOf_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem
-                    , p_b_TestInsideOnlyWhenInList_False_OrWhenInList_True: true
-                    , p_D_MinDateToStartThisProgram: bH_CommonUnits_Validate_6_MinDateToStartThisProgram
-                    , p_D_MaxDateToStartThisProgram: bH_CommonUnits_Validate_6_MaxDateToStartThisProgram
-                    , p_W_MinAgeToStartThisProgram: bH_CommonUnits_Validate_6_MinAgeToStartThisProgram
-                    , p_W_MaxAgeToStartThisProgram: bH_CommonUnits_Validate_6_MaxAgeToStartThisProgram
-                    , p_Suffix: bH_CommonUnits_Validate_6_Suffix
-                    , p_ErrorCategory: bH_CommonUnits_Validate_6_ErrorCategory
-                    , p_ErrorValue: bH_CommonUnits_Validate_6_ErrorValue
-                    , p_GroupHeaderString: bH_CommonUnits_Validate_6_GroupHeaderString
-                    , p_RelevantDatetime: bH_CommonUnits_Validate_6_SimpleGuiLevel_GeneralProgramKayam.NumDt_StartDate
-                    , p_KeletControlBasicDetails_Relevant_Dt_Property: bH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDt_StartDate
-                    , p_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
-                    , p_ListOfRelevantOneStringForAdding: TempThreeGoodValuesForUser
-                    , p_bH_CommonUnits_Validate_6_ValidationFullParametersNow_UserIdentification: bH_CommonUnits_Validate_6_ValidationControlPropertis
-                    , p_T_BH_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
+                    bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_BirthDate: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_BirthDate
+                    , bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem: bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem
+                    , bH_CommonUnits_Validate_4_IsSimpleGui: true
+                    , bH_CommonUnits_Validate_4_MinDateToStartThisProgram: bH_CommonUnits_Validate_6_MinDateToStartThisProgram
+                    , bH_CommonUnits_Validate_4_MaxDateToStartThisProgram: bH_CommonUnits_Validate_6_MaxDateToStartThisProgram
+                    , bH_CommonUnits_Validate_4_MinAgeToStartThisProgram: bH_CommonUnits_Validate_6_MinAgeToStartThisProgram
+                    , bH_CommonUnits_Validate_4_MaxAgeToStartThisProgram: bH_CommonUnits_Validate_6_MaxAgeToStartThisProgram
+                    , bH_CommonUnits_Validate_4_StartDateOfWhat: bH_CommonUnits_Validate_6_Suffix
+                    , bH_CommonUnits_Validate_4_ErrorCategory: bH_CommonUnits_Validate_6_ErrorCategory
+                    , bH_CommonUnits_Validate_4_ErrorValue: bH_CommonUnits_Validate_6_ErrorValue
+                    , bH_CommonUnits_Validate_4_GroupHeaderString: bH_CommonUnits_Validate_6_GroupHeaderString
+                    , bH_CommonUnits_Validate_4_ProgramStartDate: bH_CommonUnits_Validate_6_SimpleGuiLevel_GeneralProgramKayam.NumDt_StartDate
+                    , bH_CommonUnits_Validate_4_KeletControlBasicDetails_ProgramStartDate: bH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDt_StartDate
+                    , bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
+                    , bH_CommonUnits_Validate_4_AdditionalStringList: TempThreeGoodValuesForUser
+                    , bH_CommonUnits_Validate_4_ValidationControlPropertis: bH_CommonUnits_Validate_6_ValidationControlPropertis
+                    , ref_bH_CommonUnits_Validate_4_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
                  );
             }
 

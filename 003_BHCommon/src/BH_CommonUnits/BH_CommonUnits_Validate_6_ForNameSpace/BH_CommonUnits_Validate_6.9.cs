@@ -88,7 +88,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                       T_BH_ListOfOne_KeletControlBasicDetails_2,
                       T_BH_ListOfOne_PropertyFullErrorWizardDetails_2,
                       T_BH_ListOfOneString_CommonErrorStringList,
-                       ref BH_CommonUnits_Validate_6_ErrorData) ;
+                       BH_CommonUnits_Validate_6_ErrorData) ;
 
             }
             else
@@ -139,7 +139,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                  T_BH_ListOfOne_KeletControlBasicDetails_2,
                  T_BH_ListOfOne_PropertyFullErrorWizardDetails_2,
                  BH_CommonUnits_Validate_6_AdditionalErrorStringList_For_InsideRange,
-                 ref BH_CommonUnits_Validate_6_ErrorData);
+                 BH_CommonUnits_Validate_6_ErrorData);
             }
 
         }
@@ -185,7 +185,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 T_BH_ListOfOne_KeletControlBasicDetails_2,
                 BH_CommonUnits_Validate_6_Additional_RelevantListOfPropertyFullErrorWizardDetails_ForMustBeZero,
                 BH_CommonUnits_Validate_6_SingleProperty_AuxiliaryPropertis.ExplainationLine,
-                ref BH_CommonUnits_Validate_6_ErrorData) ;
+                BH_CommonUnits_Validate_6_ErrorData) ;
 
                 break ;
 
@@ -203,7 +203,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 T_BH_ListOfOne_KeletControlBasicDetails_2,
                 T_BH_ListOfOne_PropertyFullErrorWizardDetails_2,
                 BH_CommonUnits_Validate_6_SingleProperty_AuxiliaryPropertis.ExplainationLine,
-                ref BH_CommonUnits_Validate_6_ErrorData) ;
+                BH_CommonUnits_Validate_6_ErrorData) ;
                 
 
                 BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue( true, BH_CommonUnits_Validate_6_IsProgramInList,
@@ -221,7 +221,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 T_BH_ListOfOne_KeletControlBasicDetails_2,
                 T_BH_ListOfOne_PropertyFullErrorWizardDetails_2,
                 BH_CommonUnits_Validate_6_SingleProperty_AuxiliaryPropertis.ExplainationLine,
-                ref BH_CommonUnits_Validate_6_ErrorData) ;
+                BH_CommonUnits_Validate_6_ErrorData) ;
 
                 break ;
 
@@ -242,7 +242,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                 T_BH_ListOfOne_KeletControlBasicDetails_2,
                 T_BH_ListOfOne_PropertyFullErrorWizardDetails_2,
                 BH_CommonUnits_Validate_6_SingleProperty_AuxiliaryPropertis.ExplainationLine,
-                ref BH_CommonUnits_Validate_6_ErrorData) ;
+                BH_CommonUnits_Validate_6_ErrorData) ;
                 
                 break ;
             }
@@ -398,7 +398,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             T_BH_ListOfOne_PropertyFullErrorWizardDetails_2,
 
             T_BH_ListOfOneString_CommonErrorStringList,
-            ref BH_CommonUnits_Validate_6_ErrorData);
+            BH_CommonUnits_Validate_6_ErrorData);
 
         }
     }

@@ -84,7 +84,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
 
@@ -113,7 +113,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
 
@@ -141,7 +141,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
 
@@ -169,7 +169,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
 
@@ -270,7 +270,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
 
@@ -297,7 +297,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
 
@@ -328,7 +328,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_7_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_7_ErrorData);
                 }
             }
         }
@@ -432,7 +432,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                     BH_CommonUnits_Validate_7_IntermediateList_RelevantListOfPropertyFullErrorWizardDetails_ForMustBeZero,
                     bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                     bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                    ref_bH_CommonUnits_Validate_7_ErrorData);
+                    ref ref_bH_CommonUnits_Validate_7_ErrorData);
             }
         }
     }

@@ -333,7 +333,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                                                                                            bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_GeneralDef_Lt_AssistanceOptionInCalculations,
                                                                                                            bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetailsOf_TkufatHafrahsa,
                                                                                                            bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                                                                                                           ref_bH_CommonUnits_Validate_7_ErrorData);
+                                                                                                           ref ref_bH_CommonUnits_Validate_7_ErrorData);
                     }
                 }
             }

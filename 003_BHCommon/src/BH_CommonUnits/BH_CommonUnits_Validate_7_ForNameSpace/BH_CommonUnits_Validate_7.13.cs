@@ -134,7 +134,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                 BH_CommonUnits_Validate_6.P_BH_Validate_OneAgeMekademHamaraMekademHagdalaTrio(
                     bH_CommonUnits_Validate_7_IsItemInList, bH_CommonUnits_Validate_7_ItemIndex, s,
                     bH_CommonUnits_Validate_7_MekadmeiHamaratHonLekizvaAndHivunOfMaslulim_OneMaslul_BasicMekademHamaratHonLekizvaByPrishaAge[i], t_bH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow_Plus,
-                    bH_CommonUnits_Validate_7_ValidationControlPropertis, ref_bH_CommonUnits_Validate_7_ErrorData);
+                    bH_CommonUnits_Validate_7_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_7_ErrorData);
             }
             //
             if (bH_CommonUnits_Validate_7_Chk_IdenticalItems)
@@ -273,7 +273,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                         d_MekademDMax, d_MekademDMin,
                         t_bH_ListOfOneString_LogicalDescriptionInformationParts,
                         bH_CommonUnits_Validate_7_OneTkufatHivunDetailsForMekademHivun.MekadmimByHivunAge[i], t_bH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow_Plus,
-                        bH_CommonUnits_Validate_7_ValidationControlPropertis, ref_bH_CommonUnits_Validate_7_ErrorData
+                        bH_CommonUnits_Validate_7_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_7_ErrorData
                         );
                 }
                 //

@@ -80,8 +80,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 				Variable_KeletControlBasicDetails_Klasi,	
 				Variable_HierarchyOfProprtiesNamesUntillNow_Klasi,
 				bH_CommonUnits_Validate_7_ValidationControlPropertis,
-				ref ref_bH_CommonUnits_Validate_7_ErrorData,
-				ref ref_bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_NumDb_SehumMesulakMemudadToStartDate,
+				ref_bH_CommonUnits_Validate_7_ErrorData,
+				ref_bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_NumDb_SehumMesulakMemudadToStartDate,
 				Variable_One_AdditionalPropertyForValidationOf_NumDb_SehumMesulatMemudadLeDestination
 				);
 		}
@@ -138,7 +138,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 				bH_CommonUnits_Validate_7_DmeiNihulPremia.Pizuim,
 				Variable_HierarchyOfProprtiesNamesUntillNow_Klasi,
 				 bH_CommonUnits_Validate_7_ValidationControlPropertis,
-				ref ref_bH_CommonUnits_Validate_7_ErrorData
+				ref_bH_CommonUnits_Validate_7_ErrorData
 				);
 
 			// The suffix is rebuilt for the second component. Reusing the first one would
@@ -157,7 +157,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 				bH_CommonUnits_Validate_7_DmeiNihulPremia.Tagmulim,
 				Variable_HierarchyOfProprtiesNamesUntillNow_Tagmul,
 				 bH_CommonUnits_Validate_7_ValidationControlPropertis,
-				ref ref_bH_CommonUnits_Validate_7_ErrorData
+				ref_bH_CommonUnits_Validate_7_ErrorData
 				);
 			//Basic
 		}
@@ -229,7 +229,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 				bH_CommonUnits_Validate_7_AssetComponent[i],
 				Variable_HierarchyOfProprtiesNamesUntillNow_OfOne_AssetComponent,
 				 bH_CommonUnits_Validate_7_ValidationControlPropertis,
-			ref ref_bH_CommonUnits_Validate_7_ErrorData
+			ref_bH_CommonUnits_Validate_7_ErrorData
 				);
 			}
 			Variable_NuberControlsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
@@ -247,7 +247,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 				bH_CommonUnits_Validate_7_KeletControlBasicDetails_AssetComponent,
 				bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
 				 bH_CommonUnits_Validate_7_ValidationControlPropertis,
-			ref ref_bH_CommonUnits_Validate_7_ErrorData
+			ref_bH_CommonUnits_Validate_7_ErrorData
 				);
 			//Basic
 		}
@@ -314,7 +314,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 			// An undefined master family (Null) is reported as an undefined-value error with code
 			// 20101 in category 3, under the destination group header.
 			if (bH_CommonUnits_Validate_7_DestinationForKupaLoMeshalemetLekizva.Lt_MasterFamily == TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Null)
-				BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false, 0, 3, 20101, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_DestinationForKupaLoMeshalemetLekizva_GroupHeaderString, Variable_SuffixInner, Variable_ListOfOneString_SuffixStringsInnerList, Variable_KeletControlBasicDetails_In_DestinationForKupaLoMeshalemetLekizva_MasterFamily, bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow, Variable_ListOfOne_KeletControlBasicDetails_Found, Variable_ListOfOne_PropertyFullErrorWizardDetails, bH_CommonUnits_Validate_7_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_7_ErrorData);
+				BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false, 0, 3, 20101, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_DestinationForKupaLoMeshalemetLekizva_GroupHeaderString, Variable_SuffixInner, Variable_ListOfOneString_SuffixStringsInnerList, Variable_KeletControlBasicDetails_In_DestinationForKupaLoMeshalemetLekizva_MasterFamily, bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow, Variable_ListOfOne_KeletControlBasicDetails_Found, Variable_ListOfOne_PropertyFullErrorWizardDetails, bH_CommonUnits_Validate_7_ValidationControlPropertis, ref_bH_CommonUnits_Validate_7_ErrorData);
 			
 			Variable_NuberControlsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
 			// The company is checked only if the master-family check added no category 3 error. An
@@ -327,7 +327,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                 // Uses the same code 20101 and group header as the master-family error. The two
                 // are told apart only by the control details passed: the company's control details
                 // here, the master family's above.
-                BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false, 0, 3, 20101, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_DestinationForKupaLoMeshalemetLekizva_GroupHeaderString, Variable_SuffixInner, Variable_ListOfOneString_SuffixStringsInnerList, Variable_KeletControlBasicDetails_In_DestinationForKupaLoMeshalemetLekizva_Company, bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow, Variable_ListOfOne_KeletControlBasicDetails_Found, Variable_ListOfOne_PropertyFullErrorWizardDetails, bH_CommonUnits_Validate_7_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_7_ErrorData);
+                BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false, 0, 3, 20101, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_DestinationForKupaLoMeshalemetLekizva_GroupHeaderString, Variable_SuffixInner, Variable_ListOfOneString_SuffixStringsInnerList, Variable_KeletControlBasicDetails_In_DestinationForKupaLoMeshalemetLekizva_Company, bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow, Variable_ListOfOne_KeletControlBasicDetails_Found, Variable_ListOfOne_PropertyFullErrorWizardDetails, bH_CommonUnits_Validate_7_ValidationControlPropertis, ref_bH_CommonUnits_Validate_7_ErrorData);
 				}
 			}
 			// The interest check runs whether or not the master-family or company checks failed.
@@ -344,7 +344,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 				 bH_CommonUnits_Validate_7_ValidationControlPropertis,
 				Variable_HierarchyOfProprtiesNamesUntillNow_Interest,
 				Variable_KeletControlBasicDetails_Interest,
-				ref  ref_bH_CommonUnits_Validate_7_ErrorData,
+				ref_bH_CommonUnits_Validate_7_ErrorData,
 				Variable_ListOfOne_PropertyFullErrorWizardDetails_Found,
 				Variable_One_AdditionalPropertyForValidationOf_NumDbDestinationForKupaLoMeshalemetLekizva
 				);

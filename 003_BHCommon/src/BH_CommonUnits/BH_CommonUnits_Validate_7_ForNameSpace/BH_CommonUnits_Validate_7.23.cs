@@ -187,7 +187,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
                                 bH_CommonUnits_Validate_7_ValidationControlPropertis,
 
-                                ref bH_CommonUnits_Validate_7_ErrorData
+                                bH_CommonUnits_Validate_7_ErrorData
                             );
                         }
                         else
@@ -226,7 +226,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
                                     bH_CommonUnits_Validate_7_ValidationControlPropertis,
 
-                                    ref bH_CommonUnits_Validate_7_ErrorData
+                                    bH_CommonUnits_Validate_7_ErrorData
                                 );
                                 }
                             }
@@ -262,7 +262,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
                                 bH_CommonUnits_Validate_7_ValidationControlPropertis,
 
-                                ref bH_CommonUnits_Validate_7_ErrorData
+                                bH_CommonUnits_Validate_7_ErrorData
                             );
                         }
                         else
@@ -300,7 +300,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
                                 bH_CommonUnits_Validate_7_ValidationControlPropertis,
 
-                                ref bH_CommonUnits_Validate_7_ErrorData
+                                bH_CommonUnits_Validate_7_ErrorData
                             );
                         }
                             }
@@ -383,7 +383,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                     bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                    ref bH_CommonUnits_Validate_7_ErrorData
+                                    bH_CommonUnits_Validate_7_ErrorData
                                 );
 
 
@@ -410,7 +410,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                             bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                            ref bH_CommonUnits_Validate_7_ErrorData
+                                            bH_CommonUnits_Validate_7_ErrorData
 
                                         );
 
@@ -438,7 +438,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                     bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                    ref bH_CommonUnits_Validate_7_ErrorData
+                                    bH_CommonUnits_Validate_7_ErrorData
 
                                 );
 
@@ -465,7 +465,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                     bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                    ref bH_CommonUnits_Validate_7_ErrorData
+                                    bH_CommonUnits_Validate_7_ErrorData
 
                                 );
 
@@ -505,7 +505,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                             bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                            ref bH_CommonUnits_Validate_7_ErrorData
+                            bH_CommonUnits_Validate_7_ErrorData
                             
                             );
 
@@ -561,7 +561,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                             bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                            ref bH_CommonUnits_Validate_7_ErrorData
+                                            bH_CommonUnits_Validate_7_ErrorData
 
                                         );
                                 
@@ -607,7 +607,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                        ref bH_CommonUnits_Validate_7_ErrorData
+                                        bH_CommonUnits_Validate_7_ErrorData
 
 
                             );
@@ -646,7 +646,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                                 bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                        ref bH_CommonUnits_Validate_7_ErrorData
+                                        bH_CommonUnits_Validate_7_ErrorData
 
 
                             );
@@ -708,7 +708,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                     
                                             bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                     
-                                        ref bH_CommonUnits_Validate_7_ErrorData
+                                        bH_CommonUnits_Validate_7_ErrorData
 
 
                                         );
@@ -781,7 +781,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                             bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                                             bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                                                         
-                                            ref bH_CommonUnits_Validate_7_ErrorData
+                                            bH_CommonUnits_Validate_7_ErrorData
                                             );
 
                                     }
@@ -853,7 +853,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                         bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow,
                                         bH_CommonUnits_Validate_7_ValidationControlPropertis,
                                                                         
-                                        ref bH_CommonUnits_Validate_7_ErrorData
+                                        bH_CommonUnits_Validate_7_ErrorData
                                         );
                                     }
                             }

@@ -302,8 +302,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                                                                                                                             LocalControlBasicDetails_Local_D_BH_Property_To_GeneralizedString,
                                                                                                                                             BH_CommonUnits_Validate_7_SaveFromTkufa_ForPensiaTakzivit.Zehuiot,
                                                                                                                                             BH_CommonUnits_Validate_7_ValidationControlPropertis,
-                                                                                                                                            ref_bH_CommonUnits_Validate_7_ErrorData,
-                                                                                                                                            LocalControlBasicDetails_BH_ProgramSave_PensiaTakzivit_To_HierarchyOfProprtiesNamesUntillNow_ControlBasicDetails);
+                                                                                                                                            ref ref_bH_CommonUnits_Validate_7_ErrorData,
+                                                                                                                                            ref LocalControlBasicDetails_BH_ProgramSave_PensiaTakzivit_To_HierarchyOfProprtiesNamesUntillNow_ControlBasicDetails);
 
 
         }
@@ -421,8 +421,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                                                                                                                                             LocalControlBasicDetails_Local_D_BH_Property_To_GeneralizedString,
                                                                                                                                             BH_CommonUnits_Validate_7_TotalCurrentSave.Zehuiot,
                                                                                                                                             BH_CommonUnits_Validate_7_ValidationControlPropertis,
-                                                                                                                                            ref_bH_CommonUnits_Validate_7_ErrorData,
-                                                                                                                                            LocalControlBasicDetails_BH_ProgramSave_PensiaTakzivit_To_HierarchyOfProprtiesNamesUntillNow_ControlBasicDetails);
+                                                                                                                                            ref ref_bH_CommonUnits_Validate_7_ErrorData,
+                                                                                                                                            ref LocalControlBasicDetails_BH_ProgramSave_PensiaTakzivit_To_HierarchyOfProprtiesNamesUntillNow_ControlBasicDetails);
 
             // This builds the hierarchy one level deeper, under Zehuiot. It reuses the
             // generalized-string list that the TotalCurrentSave call filled in, so the order of

@@ -104,7 +104,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             {
                 // Option 1 gets the absolute maximum, the line's Option_1 data and its own control
                 // details and hierarchy.
-                case Tlt_BH_TypeInTimelineTableLine.Option_1 :
+                case (int)Tlt_BH_TypeInTimelineTableLine.Option_1 :
                     {
 
                         BH_CommonUnits_Validate_6.P_BH_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_TableLines_SingleLine_Option_1
@@ -127,7 +127,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
                 // Option 2 has no absolute maximum parameter, so the limit computed above is not
                 // used for this option.
-                case Tlt_BH_TypeInTimelineTableLine.Option_2 : 
+                case (int)Tlt_BH_TypeInTimelineTableLine.Option_2 : 
                        {
 
                         BH_CommonUnits_Validate_6.P_BH_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_TableLines_SingleLine_Option_2
@@ -147,7 +147,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                        }
                 // Option 3, like option 1, is checked against the absolute maximum derived from
                 // the line's RovedTelnofenType.
-                case Tlt_BH_TypeInTimelineTableLine.Option_3 : 
+                case (int)Tlt_BH_TypeInTimelineTableLine.Option_3 : 
                       {
 
                         BH_CommonUnits_Validate_6.P_BH_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_TableLines_SingleLine_Option_3
@@ -293,7 +293,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             // before the check adds anything, or the comparison further down cannot tell whether
             // the check failed.
             bH_CommonUnits_Validate_7_Tadirut_ErrorCount  = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                Tlt_BH_UnDefinedOrForcedOrDuisbaledPropertyCategory.Lt_UnDefined, 
+                (int)Tlt_BH_UnDefinedOrForcedOrDuisbaledPropertyCategory.Lt_UnDefined, 
                 ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
 
             // The caller turns this check off when it has already reported a problem with the
@@ -350,7 +350,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             // Count again after the frequency check. Any difference from the earlier count means
             // the frequency is missing in this call.
             bH_CommonUnits_Validate_7_UsageDate_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                Tlt_BH_UnDefinedOrForcedOrDuisbaledPropertyCategory.Lt_UnDefined,
+                (int)Tlt_BH_UnDefinedOrForcedOrDuisbaledPropertyCategory.Lt_UnDefined,
                 ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData) ;
 
             // The validation of the period count runs only if the frequency check above added no

@@ -182,7 +182,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             // Snapshot of the message-level error count before the undefined-selector checks, so
             // the count at line 239 can tell whether any of them added an error; errors added by
             // earlier validators are excluded by taking the difference, not the absolute count.
-            l_NumberOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ValidationErrorInAs400Level_LevelIndex.Lt_MessageLevel, ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
+            l_NumberOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ValidationErrorInAs400Level_LevelIndex.Lt_MessageLevel, ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
             if (bH_CommonUnits_Validate_7_RequestGrantedAndDatesAndAmounts.Lt_IsRequest == Tlt_BH_Bool.Null)
             {
                 // Every error block starts from fresh copies of the caller's upper-level list and
@@ -257,7 +257,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                    , ref_bH_CommonUnits_Validate_7_ErrorData
                     );
             }
-            l_NumberOfErrorsAfterValidation = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ValidationErrorInAs400Level_LevelIndex.Lt_MessageLevel, ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
+            l_NumberOfErrorsAfterValidation = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ValidationErrorInAs400Level_LevelIndex.Lt_MessageLevel, ref_bH_CommonUnits_Validate_7_ErrorData.ErrorData);
             // The checks below run only when none of the three selectors above was reported as
             // undefined, counted as no new message-level errors since line 169; an undefined
             // selector would make the request, grant and amount rules below meaningless.

@@ -294,7 +294,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -347,7 +347,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -400,7 +400,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -453,7 +453,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -506,7 +506,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -559,7 +559,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -669,7 +669,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                    , LIntermediateVariable_ExplainationForChking_Not_ZeroValues_New                                                 //T_BH_ListOfOneString_ExplainationForChking_Not_ZeroValues
                    , bH_CommonUnits_Validate_7_ValidationControlPropertis                                                           //T_BH_ValidationControlPropertis_bH_CommonUnits_ValidationControlPropertis
 
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
                 );
                 //
                 LIntermediateVariable_NumberOfErrorsInGroup_OfSpecificCategory_After = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
@@ -741,7 +741,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -793,7 +793,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -845,7 +845,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 
@@ -897,7 +897,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                   //>>                                                                                     
                   //>>***Error data***
                   //>>                                                                                     
-                   , ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
+                   , ref ref_bH_CommonUnits_Validate_7_ErrorData                                          //ref_T_BH_ErrorData_ref_bH_CommonUnits_ErrorData
 
                 );
 

@@ -365,7 +365,7 @@ public static void P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Rez
            bH_CommonUnits_Validate_7_KeletControlBasicDetails_NumDb_PizuiimUnderRezefPizuiim,
            bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow_SimpleGuiLevel_SaveAmounts,        
            bH_CommonUnits_Validate_7_ValidationControlPropertis,
-           ref bH_CommonUnits_Validate_7_ErrorData);
+           bH_CommonUnits_Validate_7_ErrorData);
 
         int NumOfErrorsNow;
         // Only the Arithmetic_BruttoAndDeductions_NetCreditAndDebet category is counted. Errors of
@@ -389,7 +389,7 @@ public static void P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Rez
                   bH_CommonUnits_Validate_7_KeletControlBasicDetails_NumDb_PizuiimUnderRezefPizuiim,
                   bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow_SimpleGuiLevel_SaveAmounts,        
                   bH_CommonUnits_Validate_7_ValidationControlPropertis,
-                  ref bH_CommonUnits_Validate_7_ErrorData);
+                  bH_CommonUnits_Validate_7_ErrorData);
         }
     }
 

@@ -145,7 +145,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                         bH_CommonUnits_Validate_8_KeletControlBasicDetails_NumDb_PizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008,
                         bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow_SimpleGuiLevel_SaveAmounts,
                         bH_CommonUnits_Validate_8_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_8_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_8_ErrorData);
                 }
             }
 

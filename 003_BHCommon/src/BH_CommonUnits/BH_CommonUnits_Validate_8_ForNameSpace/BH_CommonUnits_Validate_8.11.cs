@@ -532,7 +532,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 						L_AdditionalPropertyForValidation_0,
 						L_Hierarchy_UsageDate,
 						bH_CommonUnits_Validate_8_ValidationControlPropertis,
-						ref_bH_CommonUnits_Validate_8_ErrorData);
+						ref ref_bH_CommonUnits_Validate_8_ErrorData);
 
 					//*****************************************************************************
 

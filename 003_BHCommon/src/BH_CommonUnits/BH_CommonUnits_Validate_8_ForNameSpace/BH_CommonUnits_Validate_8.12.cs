@@ -172,7 +172,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 					ltlocal_ListOf_KeletControlBasicDetailsForSeif14,
 					ltlocal_ListOf_PropertyFullErrorWizardDetailsForSeif14,
 					bH_CommonUnits_Validate_8_ValidationControlPropertis,
-					ref ref_bH_CommonUnits_Validate_8_ErrorData
+					ref_bH_CommonUnits_Validate_8_ErrorData
 					);
 
 
@@ -212,7 +212,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 							S_Seif14Details,
 							ltlocal_MinimumDateHierarchy,
 							bH_CommonUnits_Validate_8_ValidationControlPropertis,
-							ref ref_bH_CommonUnits_Validate_8_ErrorData
+							ref_bH_CommonUnits_Validate_8_ErrorData
 							);
 
 
@@ -303,7 +303,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 				S_StartVetekInHonDetails, 
 				ltlocal_SpecificPropertyHierarchy,
 				bH_CommonUnits_Validate_8_ValidationControlPropertis,
-				ref ref_bH_CommonUnits_Validate_8_ErrorData,
+				ref_bH_CommonUnits_Validate_8_ErrorData,
 				ltlocal_ListOf_PropertyFullErrorWizardDetailsForSpecificProperty);
 
 
@@ -392,7 +392,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 				S_StartVetekInHonDetails, 
 				ltlocal_SpecificPropertyHierarchy,
 				bH_CommonUnits_Validate_8_ValidationControlPropertis,
-				ref ref_bH_CommonUnits_Validate_8_ErrorData,
+				ref_bH_CommonUnits_Validate_8_ErrorData,
 				ltlocal_ListOf_PropertyFullErrorWizardDetailsForSpecificProperty);
 
 

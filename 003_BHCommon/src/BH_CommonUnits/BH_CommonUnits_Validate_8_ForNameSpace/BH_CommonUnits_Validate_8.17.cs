@@ -144,7 +144,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
       // Takes the baseline count of this category before any row is checked. Later counts are
       // compared against it, not against zero, so errors left by earlier callers are ignored.
       Int32 bH_CommonUnits_Validate_8_ErrorCount_0 = 0;
-      bH_CommonUnits_Validate_8_ErrorCount_0 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_SpecialZone_1_UITables.S_ISPECIAL_VALIDATE_SPECIAL_ZONE_1_TABLE_LINES,
+      bH_CommonUnits_Validate_8_ErrorCount_0 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_SpecialZone_1_UITables.S_ISPECIAL_VALIDATE_SPECIAL_ZONE_1_TABLE_LINES,
                                                                                                      ref_bH_CommonUnits_Validate_8_ErrorData.ErrorData);
 
       // Starting equal to the baseline is what lets the loop condition admit the first row.
@@ -182,7 +182,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 
         // This recount covers only this category. Errors of other categories added by the row
         // leave the count unchanged, so the loop goes on to the next row.
-        bH_CommonUnits_Validate_8_ErrorCount_1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_SpecialZone_1_UITables.S_ISPECIAL_VALIDATE_SPECIAL_ZONE_1_TABLE_LINES,
+        bH_CommonUnits_Validate_8_ErrorCount_1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_SpecialZone_1_UITables.S_ISPECIAL_VALIDATE_SPECIAL_ZONE_1_TABLE_LINES,
                                                                                                        ref_bH_CommonUnits_Validate_8_ErrorData.ErrorData);
 
       }// for

@@ -245,8 +245,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                 // cent do not raise the error.
                 isAlmostZero = BH_CommonUnits_General_1.F_BH_IsThisNumberToBeConsiderAsZero
                 (
-                        number: total_PizuiHafkadot_S47
-                    , error: 0.00999999
+                        bH_CommonUnits_General_1_Number: total_PizuiHafkadot_S47
+                    , bH_CommonUnits_General_1_Epsilon: 0.00999999
                 );
 
                 // The error is attached to the deduction-file control, because that is where the
@@ -267,12 +267,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                     BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                     (
                         // Input :
-                        isNeedToAddHeaderBesideSingleError: true,
-                        isCreateGroupHeaderWithParameters: true,
+                        bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true,
+                        bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true,
                         bH_CommonUnits_Validate_8_IsProgramInList,
                         bH_CommonUnits_Validate_8_ProgramIndexInList,
                         bH_CommonUnits_Validate_8_Suffix,
-                        Tlt_BH_ErrorLevel.HardError,
+                        (int)Tlt_BH_ErrorLevel.HardError,
                         20081,
                         BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_HadPeamiProgram_GroupHeaderString,
                         0,
@@ -325,13 +325,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                         BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
                             //Input :
-                            parameterType: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
+                            bH_CommonUnits_Validate_3_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
 
                             bH_CommonUnits_Validate_8_IsProgramInList,
                             bH_CommonUnits_Validate_8_ProgramIndexInList,
 
-                            errorLevel: Tlt_BH_ErrorLevel.HardError,
-                            errorCode: 20081,
+                            bH_CommonUnits_Validate_3_ErrorCategory: (int)Tlt_BH_ErrorLevel.HardError,
+                            bH_CommonUnits_Validate_3_ErrorValue: 20081,
                             BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_HadPeamiProgram_GroupHeaderString,
 
                             bH_CommonUnits_Validate_8_Suffix,
@@ -417,12 +417,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                                 BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                                 (
                                     // Input :
-                                    isNeedToAddHeaderBesideSingleError: true,
-                                    isCreateGroupHeaderWithParameters: true,
+                                    bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true,
+                                    bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true,
                                     bH_CommonUnits_Validate_8_IsProgramInList,
                                     bH_CommonUnits_Validate_8_ProgramIndexInList,
                                     bH_CommonUnits_Validate_8_Suffix,
-                                    Tlt_BH_ErrorLevel.HardError,
+                                    (int)Tlt_BH_ErrorLevel.HardError,
                                     20081,
                                     BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_HadPeamiProgram_GroupHeaderString,
                                     0,
@@ -490,12 +490,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                                     BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                                     (
                                         // Input :
-                                        isNeedToAddHeaderBesideSingleError: true,
-                                        isCreateGroupHeaderWithParameters: true,
+                                        bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true,
+                                        bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true,
                                         bH_CommonUnits_Validate_8_IsProgramInList,
                                         bH_CommonUnits_Validate_8_ProgramIndexInList,
                                         bH_CommonUnits_Validate_8_Suffix,
-                                        Tlt_BH_ErrorLevel.HardError,
+                                        (int)Tlt_BH_ErrorLevel.HardError,
                                         20081,
                                         BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_HadPeamiProgram_GroupHeaderString,
                                         0,
@@ -548,7 +548,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                         // from validation.
                         BH_CommonUnits_Validate_0.P_BH_Get_TikNikuiimNumbersThatDoesNotRequiresValidation_HistoriatMaasikim_Plus_PresentMaasikim
                         (
-                                bH_ListOfOneInteger_Constant___Output: bH_ListOfOneInteger_Constant__Add_Only_DevH_And_Work
+                                ref_BH_CommonUnits_Validate_0_TikNikuiimNumbersThatDoesNotRequiresValidation: bH_ListOfOneInteger_Constant__Add_Only_DevH_And_Work
                         );
 
                         fullErrorWizardDetails_ForSingleError_NotWithParameters.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf
@@ -625,13 +625,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                         (
                               bH_CommonUnits_Validate_8_IsProgramInList
                             , bH_CommonUnits_Validate_8_ProgramIndexInList
-                            , mezaheh_Error_MessageStrinBeginning: mezahehOved_Error_MessageStrinBeginning
+                            , bH_CommonUnits_Validate_7_MezahehMaavidCoteret: mezahehOved_Error_MessageStrinBeginning
                             , tikNikui_Error_MessageStrinBeginning
-                            , keletControlBasicDetails: keletControlBasicDetails_ForMezahehOved
-                            , mezahehMaavid: bH_CommonUnits_Validate_8_HadPeamiProgram_Hafkada.MezahehMaavid
-                            , errorsAndWarnings_ReInitializedDetails: fullErrorWizardDetails_ForSingleError_NotWithParameters
-                            , hierarchyOfPropertiesNamesUntillPointOfCalculation___Output: ref_bH_CommonUnits_Validate_8_HierarchyOfProprtiesNamesUntillNow_MezahehMaavid
-                            , bH_ListOfOneString___Output_2ndHalf_AdditionToErrorMessageString: bH_ListOfOneString_ForWizardString
+                            , bH_CommonUnits_Validate_7_KeletControlBasicDetails_MezahehMaavid: keletControlBasicDetails_ForMezahehOved
+                            , bH_CommonUnits_Validate_7_MezahehMaavid: bH_CommonUnits_Validate_8_HadPeamiProgram_Hafkada.MezahehMaavid
+                            , bH_CommonUnits_Validate_7_Additional_RelevantListOfPropertyFullErrorWizardDetails: fullErrorWizardDetails_ForSingleError_NotWithParameters
+                            , bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow: ref_bH_CommonUnits_Validate_8_HierarchyOfProprtiesNamesUntillNow_MezahehMaavid
+                            , bH_CommonUnits_Validate_7_AditionalStringList: bH_ListOfOneString_ForWizardString
                             , bH_CommonUnits_Validate_8_ValidationControlPropertis
 
                             // Input and Output :

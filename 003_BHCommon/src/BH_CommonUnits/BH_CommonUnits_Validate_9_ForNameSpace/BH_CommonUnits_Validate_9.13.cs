@@ -655,7 +655,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                         /* ValidationControlPropertis */
                         bH_CommonUnits_Validate_9_ValidationControlPropertis,
                         /* parameter conatiner */
-                        ref_bH_CommonUnits_Validate_9_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_9_ErrorData);
                 }
             }
         }

@@ -396,7 +396,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
 									l_OneItemInKeletControlBasicDetails_For_AssetComponentType,
 									l_HierarchyOfProprtiesNamesUntillNow_ShortVersionWithOut_VolatileOrRestrictedValues,
 									bH_CommonUnits_Validate_9_ValidationControlPropertis,
-									ref_bH_CommonUnits_Validate_9_ErrorData);
+									ref ref_bH_CommonUnits_Validate_9_ErrorData);
 								}
 							}
 						}

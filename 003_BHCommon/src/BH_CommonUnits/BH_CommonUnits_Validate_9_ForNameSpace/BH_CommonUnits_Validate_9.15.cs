@@ -390,7 +390,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                                         X_KeletControlBasicDetails_OfErrors_ineedThis5,
                                         X_HierarchyOfProprtiesNamesUntillNow_ForInside_IncludeString,
                                         bH_CommonUnits_Validate_9_ValidationControlPropertis,
-                                        ref_bH_CommonUnits_Validate_9_ErrorData
+                                        ref ref_bH_CommonUnits_Validate_9_ErrorData
                                     );
 
                                 }

@@ -146,12 +146,12 @@ public static partial class BH_CommonUnits_Validate_9
             // and they are not required to split evenly by five. The last flag asks the validator
             // to adjust the total that excludes the nominal-after-offset amount.
             t_BH_GeneralTotalAmountInProgramSave.PutPropertiesOf_T_BH_TotalAmountInProgramSave(
-                p_IsThisTheArrayWithNominalValues: false, 
-                p_IsThisThePropetyWithTotalInTheArray: false, 
-                p_IsThisArrayWithValuesForEditInTheScreen: false, 
-                p_MustBeEquallyDevidedInFive: false, 
-                p_ShouldTheTotalWithoutNominalAmountAfterHithashbenutBeModified: true, 
-                p_SourceT_BH_TotalAmountInProgramSave: bH_CommonUnits_Validate_9_TotalAmountInProgramSave);
+                rezefPizuiim: false, 
+                rezefKizva: false, 
+                pizuiim: false, 
+                pizuiimLemas: false, 
+                nominalAmountAfterHithashbenut: true, 
+                source: bH_CommonUnits_Validate_9_TotalAmountInProgramSave);
 
             //  SPECIAL CHECK FOR FULL HITHASHBENUT 
             // (FOR EXAMPLE: RISK SUM WERE ELIMINATED IN 2023 WITH FULL HITHASHBENUT
@@ -183,16 +183,16 @@ public static partial class BH_CommonUnits_Validate_9
                 // מכיון שהסעיף בוטל בשנת 2023 - מלבד עמודה...
 
                 t_T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common.NumDb_Hon.ExplainationLine.AddStringListIfThereAreItems(
-                    p_AddedItems: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
+                    source: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
 
                 t_T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common.NumDb_Kizva.ExplainationLine.AddStringListIfThereAreItems(
-                   p_AddedItems: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
+                   source: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
 
                 t_T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common.NumDb_KupaLoMeshalemetLekizva.ExplainationLine.AddStringListIfThereAreItems(
-                    p_AddedItems: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
+                    source: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
 
                 t_T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common.NumDb_Total.ExplainationLine.AddStringListIfThereAreItems(
-                    p_AddedItems: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
+                    source: bH_CommonUnits_Validate_9_IsFullHithashbenutIsDoneInThePast_ForNominalAmountAfterHithashbenutChk_Wizard.ExplainationStringList);
             }
 
             // The shared total-amount check. It receives the nominal-after-offset kelet controls
@@ -275,102 +275,102 @@ public static partial class BH_CommonUnits_Validate_9
                         // option, then the interest property. It holds the wizard entries shown
                         // alongside any comparison error.
                         t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(
-                            p_AdditionalPropertyForValidationOfValidationProcedure: bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea);
+                            one_AdditionalPropertyForValidationOf_ValidationProcedure: bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea);
 
                         
                         t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(
-                            p_AdditionalPropertyForValidationOfValidationProcedure: bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.WizardOf_SaveInformationDate_Lt_Option);
+                            one_AdditionalPropertyForValidationOf_ValidationProcedure: bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.WizardOf_SaveInformationDate_Lt_Option);
 
                         t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(
-                            p_AdditionalPropertyForValidationOfValidationProcedure: bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.WizardOfOnePropertyRegardinInterest);
+                            one_AdditionalPropertyForValidationOf_ValidationProcedure: bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.WizardOfOnePropertyRegardinInterest);
 
                         // Total part. Compares the saved nominal-after-offset total with the
                         // nominal one, and the saved total with its nominal total. The calculation
                         // date, date kovea and net interest come from the rezef details.
                         BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_ProgramSaveTotalAmounts_NominalAmountAfterHithashbenut_ActualValidation_CurrentAmount_Vs_NominalAmount(
 
-                            p_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
-                            p_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
+                            bH_CommonUnits_Validate_6_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
+                            bH_CommonUnits_Validate_6_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
 
-                            p_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
-                            p_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
+                            bH_CommonUnits_Validate_6_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
+                            bH_CommonUnits_Validate_6_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
 
-                            p_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
+                            bH_CommonUnits_Validate_6_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
 
-                            p_NumDb_PizuiimNetaim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
-                            p_PizuimCalculationDate_SilukDateOrTimeOfCycle:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
-                            p_DateKoveaSavedWithPizuimInfo:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
+                            bH_CommonUnits_Validate_6_NumDb_NetInterest_Pizuiim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
+                            bH_CommonUnits_Validate_6_SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
+                            bH_CommonUnits_Validate_6_NumDt_DateKovea:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
 
-                            p_CurrentTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPiz,
-                            p_CurrentTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPiz,
-                            p_NominalTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPiz,
-                            p_NominalTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPiz,
-                            p_TargetProgramSave_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
+                            bH_CommonUnits_Validate_6_NominalAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPiz,
+                            bH_CommonUnits_Validate_6_CurrentAmount:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPiz,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_NominalAmountAfterHithashbenut_Piz:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPiz,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_CurrentPiz:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPiz,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
 
-                            p__T_BH_ListOfOne_PropertyLevelInErrorWizard_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
+                            bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
 
-                            p__T_BH_ListOfOne_PropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
+                            bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
 
-                            ref_t_BH_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
+                            ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
 
                         // Kizva part. It has the same shape as the total call, with kizva fields
                         // in all four amount slots. Each call appends to the same error data, and
                         // an error here does not stop the calls that follow.
                         BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_ProgramSaveTotalAmounts_NominalAmountAfterHithashbenut_ActualValidation_CurrentAmount_Vs_NominalAmount(
 
-                            p_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
-                            p_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
+                            bH_CommonUnits_Validate_6_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
+                            bH_CommonUnits_Validate_6_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
 
-                            p_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
-                            p_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
+                            bH_CommonUnits_Validate_6_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
+                            bH_CommonUnits_Validate_6_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
 
-                            p_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
+                            bH_CommonUnits_Validate_6_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
 
-                            p_NumDb_PizuiimNetaim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
-                            p_PizuimCalculationDate_SilukDateOrTimeOfCycle:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
-                            p_DateKoveaSavedWithPizuimInfo:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
+                            bH_CommonUnits_Validate_6_NumDb_NetInterest_Pizuiim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
+                            bH_CommonUnits_Validate_6_SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
+                            bH_CommonUnits_Validate_6_NumDt_DateKovea:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
 
 
-                            p_CurrentTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPizKizva,
-                            p_CurrentTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPizKizva,
-                            p_NominalTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPizKizva,
-                            p_NominalTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPizKizva,
-                            p_TargetProgramSave_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
+                            bH_CommonUnits_Validate_6_NominalAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPizKizva,
+                            bH_CommonUnits_Validate_6_CurrentAmount:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPizKizva,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_NominalAmountAfterHithashbenut_Piz:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPizKizva,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_CurrentPiz:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPizKizva,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
 
-                            p__T_BH_ListOfOne_PropertyLevelInErrorWizard_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
+                            bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
 
-                            p__T_BH_ListOfOne_PropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
+                            bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
 
-                            ref_t_BH_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
+                            ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
 
                         // Hon part. It has the same shape, with hon fields in all four amount
                         // slots. The current and nominal pairs must stay matched to the same part,
                         // or the comparison checks unrelated amounts.
                         BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_ProgramSaveTotalAmounts_NominalAmountAfterHithashbenut_ActualValidation_CurrentAmount_Vs_NominalAmount(
 
-                            p_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
-                            p_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
+                            bH_CommonUnits_Validate_6_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
+                            bH_CommonUnits_Validate_6_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
 
-                            p_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
-                            p_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
+                            bH_CommonUnits_Validate_6_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
+                            bH_CommonUnits_Validate_6_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
 
-                            p_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
+                            bH_CommonUnits_Validate_6_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
 
-                            p_NumDb_PizuiimNetaim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
-                            p_PizuimCalculationDate_SilukDateOrTimeOfCycle:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
-                            p_DateKoveaSavedWithPizuimInfo:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
+                            bH_CommonUnits_Validate_6_NumDb_NetInterest_Pizuiim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
+                            bH_CommonUnits_Validate_6_SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
+                            bH_CommonUnits_Validate_6_NumDt_DateKovea:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
 
-                            p_CurrentTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPizHon,
-                            p_CurrentTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPizHon,
-                            p_NominalTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPizHon,
-                            p_NominalTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPizHon,
-                            p_TargetProgramSave_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
+                            bH_CommonUnits_Validate_6_NominalAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPizHon,
+                            bH_CommonUnits_Validate_6_CurrentAmount:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPizHon,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_NominalAmountAfterHithashbenut_Piz:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPizHon,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_CurrentPiz:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPizHon,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
 
-                            p__T_BH_ListOfOne_PropertyLevelInErrorWizard_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
+                            bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
 
-                            p__T_BH_ListOfOne_PropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
+                            bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
 
-                            ref_t_BH_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
+                            ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
 
                        
                         // Kupa lo meshalemet lekizva part. It has the same shape, with those
@@ -379,29 +379,29 @@ public static partial class BH_CommonUnits_Validate_9
                         // of the save.
                         BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_ProgramSaveTotalAmounts_NominalAmountAfterHithashbenut_ActualValidation_CurrentAmount_Vs_NominalAmount(
 
-                            p_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
-                            p_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
+                            bH_CommonUnits_Validate_6_IsProgramInList:                                                                                     bH_CommonUnits_Validate_9_IsProgramInList,
+                            bH_CommonUnits_Validate_6_ProgramIndexInList:                                                                                  bH_CommonUnits_Validate_9_ProgramIndexInList,
 
-                            p_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
-                            p_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
+                            bH_CommonUnits_Validate_6_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String:                                           bH_CommonUnits_Validate_9_Family_Type_Status_And_TkufatHafrashaOrTotalAmount_String,
+                            bH_CommonUnits_Validate_6_Suffix:                                                                                              bH_CommonUnits_Validate_9_Suffix,
 
-                            p_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
+                            bH_CommonUnits_Validate_6_Family:                                                                                              bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.Family,
 
-                            p_NumDb_PizuiimNetaim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
-                            p_PizuimCalculationDate_SilukDateOrTimeOfCycle:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
-                            p_DateKoveaSavedWithPizuimInfo:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
+                            bH_CommonUnits_Validate_6_NumDb_NetInterest_Pizuiim:                                                                                 bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.NumDb_NetInterest_Pizuiim,
+                            bH_CommonUnits_Validate_6_SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed:                                                        bH_CommonUnits_Validate_9_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.SaveInformationDateAux_NumDt_ActualCalculatedDateToBeUsed,
+                            bH_CommonUnits_Validate_6_NumDt_DateKovea:                                                                        bH_CommonUnits_Validate_9_One_AdditionalPropertyForValidationOf_NumDt_DateKovea.PropertyValueToBeUsed.NumDt_Value,
 
-                            p_CurrentTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPizKupaLoMeshalemetLekizva,
-                            p_CurrentTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva,
-                            p_NominalTotalComulativeAmount:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPizKupaLoMeshalemetLekizva,
-                            p_NominalTotalAmountInProgramSave:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPizKupaLoMeshalemetLekizva,
-                            p_TargetProgramSave_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
+                            bH_CommonUnits_Validate_6_NominalAmount:                                                                        bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_NominalAmountAfterHithashbenut_TotalPizKupaLoMeshalemetLekizva,
+                            bH_CommonUnits_Validate_6_CurrentAmount:                                                                     bH_CommonUnits_Validate_9_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_NominalAmountAfterHithashbenut_Piz:                                                                        bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_NominalAmountAfterHithashbenut_TotalPizKupaLoMeshalemetLekizva,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_CurrentPiz:                                                                     bH_CommonUnits_Validate_9_KeletControlBasicDetails_NumDb_TotalPizKupaLoMeshalemetLekizva,
+                            bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues:                             bH_CommonUnits_Validate_9_KeletControlBasicDetails_Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues,
 
-                            p__T_BH_ListOfOne_PropertyLevelInErrorWizard_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
+                            bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_TotalAmounts:                                             bH_CommonUnits_Validate_9_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
 
-                            p__T_BH_ListOfOne_PropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
+                            bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails:                                                      t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty,
 
-                            ref_t_BH_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
+                            ref_bH_CommonUnits_Validate_6_ErrorData: ref_bH_CommonUnits_Validate_9_ErrorData);
 
 
 

@@ -97,7 +97,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                 bH_CommonUnits_Validate_10_ErrorMessageFinalCustom_Text = "של " + bH_CommonUnits_Validate_10_FutureZkifa_S_PropertyNameInErrorMessage;
 
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined
-                   , B_IsError: true
+                   , bH_CommonUnits_Validate_3_IsItemInList: true
                    , bH_CommonUnits_Validate_10_ItemIndex
                    , 3
                    , 20013
@@ -213,7 +213,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                 bH_CommonUnits_Validate_5_FullError_ListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined
-                , B_IsError: true
+                , bH_CommonUnits_Validate_3_IsItemInList: true
                 , bH_CommonUnits_Validate_10_ItemIndex
                 , 3
                 , 20012

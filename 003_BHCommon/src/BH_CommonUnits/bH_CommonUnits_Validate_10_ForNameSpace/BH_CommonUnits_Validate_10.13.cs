@@ -151,7 +151,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                 T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure OneTeurFaseyaEtcExistence = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
 
-                BH_CommonUnits_Validate_WizardRequest_ForNameSpace.BH_CommonUnits_Validate_WizardRequest.P_BH_GetWizardVariables_Regarding_SimpleGuiLevel_GeneralProgramKayam_NiudDetails(bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow_General, bH_CommonUnits_Validate_10_ValidationControlPropertis, Hierarchy_NiudDetails);
+                BH_CommonUnits_Validate_WizardRequest_ForNameSpace.BH_CommonUnits_Validate_WizardRequest.P_BH_GetWizardVariables_Regarding_SimpleGuiLevel_GeneralProgramKayam_NiudDetails(bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow_General, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref Hierarchy_NiudDetails);
 
                 BH_CommonUnits_Validate_WizardRequest_ForNameSpace.BH_CommonUnits_Validate_WizardRequest.P_BH_GetWizardVariables_Regarding_T_BH_ProgramSave_NotAdif_2ndRequest(bH_CommonUnits_Validate_10_CurrentSave, bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow_CurrentSave, bH_CommonUnits_Validate_10_ValidationControlPropertis, Hierarchy_SaveAmounts, One_SaveAmounts, One_AdditionalPropertyForValidationOf_SaveAmounts);
 
@@ -294,7 +294,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                     if ( bH_CommonUnits_Validate_10_ChkRezafim == true)
                     {
 
-                        BH_CommonUnits_Validate_7_ForNameSpace.BH_CommonUnits_Validate_7.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Rezafim(bH_CommonUnits_Validate_10_FennoVex_EventIs161Only_and_Lt_UserClassification_Is_Maasik_SoDoNotChkPastMaasikim_Count, bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, bH_CommonUnits_Validate_10_SimpleGuiLevel_GeneralProgramKayam.Family, S_Suffix, bH_CommonUnits_Validate_10_ProgramValidation_SpecialInstruction.ListOfOneMaavidBasicDetails_PastMaasikim, bH_CommonUnits_Validate_10_ProgramValidation_SpecialInstruction.One_AdditionalPropertyForValidationOf_PastMaasikim, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, One_Rezafim_1, One_Rezafim_2, Hierarchy_SaveAmounts, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref_bH_CommonUnits_Validate_10_ErrorData);
+                        BH_CommonUnits_Validate_7_ForNameSpace.BH_CommonUnits_Validate_7.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Rezafim(bH_CommonUnits_Validate_10_FennoVex_EventIs161Only_and_Lt_UserClassification_Is_Maasik_SoDoNotChkPastMaasikim_Count, bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, bH_CommonUnits_Validate_10_SimpleGuiLevel_GeneralProgramKayam.Family, S_Suffix, bH_CommonUnits_Validate_10_ProgramValidation_SpecialInstruction.ListOfOneMaavidBasicDetails_PastMaasikim, bH_CommonUnits_Validate_10_ProgramValidation_SpecialInstruction.One_AdditionalPropertyForValidationOf_PastMaasikim, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, One_Rezafim_1, One_Rezafim_2, Hierarchy_SaveAmounts, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_10_ErrorData);
 
                     }
 
@@ -325,7 +325,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                     // Capital severance is checked under the capital component rule. The
                     // NiudDetails hierarchy lets errors point at the routing fields in the general
                     // program section.
-                    BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_PizuiimHon(bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, Lt_ZvirotHon, S_Suffix, S_ZvirotHon_Explanation, B_ZvirotComponents_Flag, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, bH_CommonUnits_Validate_10_SimpleGuiLevel_GeneralProgramKayam.NiudDetails, bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_StartProgramDate, One_PizuiimHon, One_NominalPremiaOf_PizuiimHon, Hierarchy_SaveAmounts, Hierarchy_NiudDetails, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref_bH_CommonUnits_Validate_10_ErrorData);
+                    BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_PizuiimHon(bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, Lt_ZvirotHon, S_Suffix, S_ZvirotHon_Explanation, B_ZvirotComponents_Flag, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, bH_CommonUnits_Validate_10_SimpleGuiLevel_GeneralProgramKayam.NiudDetails, bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_StartProgramDate, One_PizuiimHon, One_NominalPremiaOf_PizuiimHon, Hierarchy_SaveAmounts, Hierarchy_NiudDetails, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_10_ErrorData);
 
                 }
                 On_Pri = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_10_ErrorData.ErrorData);
@@ -384,7 +384,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                 if ( On_Pri == On_Ze)
                 {
 
-                    BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_TagmulimKupaLoMeshalemetLekizva(bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, bH_CommonUnits_Validate_10_SimpleGuiLevel_GeneralProgramKayam.Family, Lt_ZvirotKupaLoMeshalemetLekizva, S_Suffix, S_ZvirotKupaLoMeshalemetLekizva_Explanation, bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_StartProgramDate, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, One_TagmulimKupaLoMeshalemetLekizva_1, One_TagmulimKupaLoMeshalemetLekizva_2, Hierarchy_SaveAmounts, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref_bH_CommonUnits_Validate_10_ErrorData);
+                    BH_CommonUnits_Validate_6_ForNameSpace.BH_CommonUnits_Validate_6.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_TagmulimKupaLoMeshalemetLekizva(bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, bH_CommonUnits_Validate_10_SimpleGuiLevel_GeneralProgramKayam.Family, Lt_ZvirotKupaLoMeshalemetLekizva, S_Suffix, S_ZvirotKupaLoMeshalemetLekizva_Explanation, bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_StartProgramDate, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, One_TagmulimKupaLoMeshalemetLekizva_1, One_TagmulimKupaLoMeshalemetLekizva_2, Hierarchy_SaveAmounts, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_10_ErrorData);
 
                 }
 
@@ -451,7 +451,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 
                     // Auxiliary check of the severance balance without reconciliations. It reports
                     // against the additional property filled by the 2nd-request call.
-                    BH_CommonUnits_Validate_4_ForNameSpace.BH_CommonUnits_Validate_4.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Aux_NumDb_YITRAT_PITZUIM_LELO_HITCHASHBENOT(bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, S_Suffix, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, One_AdditionalPropertyForValidationOf_SaveAmounts, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref_bH_CommonUnits_Validate_10_ErrorData);
+                    BH_CommonUnits_Validate_4_ForNameSpace.BH_CommonUnits_Validate_4.P_BH_Validate_CurrentSave_Just_SimpleGuiLevel_SaveAmounts_Aux_NumDb_YITRAT_PITZUIM_LELO_HITCHASHBENOT(bH_CommonUnits_Validate_10_IsItemInList, bH_CommonUnits_Validate_10_ItemIndex, S_Suffix, bH_CommonUnits_Validate_10_CurrentSave.SimpleGuiLevel_SaveAmounts, One_AdditionalPropertyForValidationOf_SaveAmounts, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_10_ErrorData);
 
                 }
 

@@ -229,7 +229,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 						                                   bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow,
 						                                   lt_BH_One_KeletControlBasicDetails_Element,
 						                                   bH_CommonUnits_Validate_10_ValidationControlPropertis,
-						                                   ref_bH_CommonUnits_Validate_10_ErrorData
+						                                   ref ref_bH_CommonUnits_Validate_10_ErrorData
 						                                   );
 					}
 				}
@@ -431,7 +431,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 					                                   bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow,
 					                                   lt_BH_One_KeletControlBasicDetails_Element,
 					                                   bH_CommonUnits_Validate_10_ValidationControlPropertis,
-					                                   ref_bH_CommonUnits_Validate_10_ErrorData
+					                                   ref ref_bH_CommonUnits_Validate_10_ErrorData
 					                                   );
 				}
 			}
@@ -629,7 +629,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 					                                   bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow,
 					                                   lt_BH_One_KeletControlBasicDetails_Element,
 					                                   bH_CommonUnits_Validate_10_ValidationControlPropertis,
-					                                   ref_bH_CommonUnits_Validate_10_ErrorData
+					                                   ref ref_bH_CommonUnits_Validate_10_ErrorData
 					                                   );
 				}
 			}

@@ -111,7 +111,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                         // The duplicate check uses the group-level hierarchy and the full-levels
                         // details, not an item hierarchy. Any duplicate error is therefore
                         // reported against the group as a whole.
-                        BH_CommonUnits_Validate_4.P_BH_Validate_IdenticalNemsInList(bH_CommonUnits_Validate_10_ListOfNames_Relevant, bH_CommonUnits_Validate_10_Suffix, bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_10_BasicErrorDetailsWithFullLevels, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref_bH_CommonUnits_Validate_10_ErrorData);
+                        BH_CommonUnits_Validate_4.P_BH_Validate_IdenticalNemsInList(bH_CommonUnits_Validate_10_ListOfNames_Relevant, bH_CommonUnits_Validate_10_Suffix, bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_10_BasicErrorDetailsWithFullLevels, bH_CommonUnits_Validate_10_ValidationControlPropertis, ref ref_bH_CommonUnits_Validate_10_ErrorData);
                     } // if (bH_CommonUnits_Validate_10_ErrorCountForLastCompareThatShoudBeIdenticalWithTheCurLastCompare == bH_CommonUnits_Validate_10_ErrorCountForLastCompare)
                 } // if (IsDuplicate == false)
             } // if (bH_CommonUnits_Validate_10_NehesMenaiot.Lt_IsActive == Tlt_BH_Bool.Null)else

@@ -290,7 +290,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                             LOKCBD_ToPrintResults,
 
                             bH_CommonUnits_Validate_10_ValidationControlPropertis,
-                            ref_bH_CommonUnits_Validate_10_ErrorData
+                            ref ref_bH_CommonUnits_Validate_10_ErrorData
                         );
 
                     }//if no Errors

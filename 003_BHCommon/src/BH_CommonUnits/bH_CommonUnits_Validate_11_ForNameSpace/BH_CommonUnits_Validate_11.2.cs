@@ -152,7 +152,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
             // BH_CommonUnits_Validate_10.
             I_BH_ErrorNumberWhenEnteringProcedure =
                 T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                    Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
+                    (int)Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
                     ref_bH_CommonUnits_Validate_11_ErrorData.ErrorData);
 
             // Each undefined selector is reported separately with code 20080 under the
@@ -202,7 +202,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
 
             I_BH_ErrorNumberAfterFirstRun =
                 T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                    Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
+                    (int)Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
                     ref_bH_CommonUnits_Validate_11_ErrorData.ErrorData);
 
             // The error counter is compared rather than the result of each check, so the
@@ -315,7 +315,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
 
                     I_BH_ErrorNumberAfterSecondtRun =
                         T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
+                            (int)Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
                             ref_bH_CommonUnits_Validate_11_ErrorData.ErrorData);
 
                     // This stage is gated the same way. The detailed checks need both the
@@ -390,7 +390,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
                                     T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_HazmadaType);
                             I_BH_ErrorNumberAfterThirdRun =
                                 T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                    Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
+                                    (int)Tlt_BH_ErrorSubCategory.Lt_GeneralErrorCodeOrCalledProcedureError,
                                     ref_bH_CommonUnits_Validate_11_ErrorData.ErrorData);
                             // This check runs only when the one-line validator added no error of
                             // the counted subcategory. Otherwise the hazmada type could itself be

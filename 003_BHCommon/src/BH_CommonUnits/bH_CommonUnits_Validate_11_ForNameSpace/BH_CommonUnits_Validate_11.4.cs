@@ -103,7 +103,7 @@ BH_CommonUnits_Validate_10.P_BH_WiseRet_Validate_MekadmeiHamaratHonLekizvaAndHiv
                                                                     bH_CommonUnits_Validate_11_OneProgramMekadmeiHamaratHonLekizvaAndHivun.MekadmeiHamaratHonLekizvaAndHivunOfMaslulim,
 																	b_Temp_HierarchyOfProprtiesNamesUntillNow,
                                                                     bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                                                    ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                                                    ref_bH_CommonUnits_Validate_11_ErrorData);
 
     b_ErrCount2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)T_BH_ErrorData.TSpecificCategory.TypeItteration_At_Error_Level, ref_bH_CommonUnits_Validate_11_ErrorData.ErrorData);
     
@@ -126,7 +126,7 @@ BH_CommonUnits_Validate_4.P_BH_WiseRet_Validate_MekadmeiHamaratHonLekizvaAndHivu
                                                                     b_keletControlBasicDetails_MaslulimData,
                                                                     bH_CommonUnits_Validate_11_HierarchyOfProprtiesNamesUntillNow_InclidingList,
                                                                     bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                                                    ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                                                    ref_bH_CommonUnits_Validate_11_ErrorData);
 
 // Runs only for the two families that make b_SkipAmountCheck false.
 if(!b_SkipAmountCheck)
@@ -139,7 +139,7 @@ BH_CommonUnits_Validate_4.P_BH_WiseRet_Validate_MekadmeiHamaratHonLekizvaAndHivu
                                                                     b_keletControlBasicDetails_MaslulimData,
                                                                     bH_CommonUnits_Validate_11_HierarchyOfProprtiesNamesUntillNow_InclidingList,
                                                                     bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                                                    ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                                                    ref_bH_CommonUnits_Validate_11_ErrorData);
 }
 #endregion // P_BH_Validate_OneProgramMekadmeiHamaratHonLekizvaAndHivun - Code
 // ************************************************************************************
@@ -240,7 +240,7 @@ BH_CommonUnits_Validate_10.P_BH_Validate_PikadonMezuman(Temp_Suffix,
                                  bH_CommonUnits_Validate_11_NehasimFinansiim.PikadonMezuman,
                                  bH_CommonUnits_Validate_11_NetunimHishuviim,
                                  bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                 ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                 ref_bH_CommonUnits_Validate_11_ErrorData);
 // ************************************************************************************
 // #3/9 - Validate SaveProgram
 // ************************************************************************************
@@ -263,7 +263,7 @@ BH_CommonUnits_Validate_10.P_BH_Validate_SaveProgram(
                                   bH_CommonUnits_Validate_11_NehasimFinansiim.SaveProgram,
                                   bH_CommonUnits_Validate_11_NetunimHishuviim,
                                   bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                  ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                  ref_bH_CommonUnits_Validate_11_ErrorData);
 // ************************************************************************************
 // #4/9 - Validate NehesNadlan
 // ************************************************************************************
@@ -283,7 +283,7 @@ BH_CommonUnits_Validate_10.P_BH_Validate_NehesNadlan(b_IsCalculating_FennoVex_Au
                                   bH_CommonUnits_Validate_11_NehasimFinansiim.NehesNadlan, 
                                   bH_CommonUnits_Validate_11_NetunimHishuviim, 
                                   bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                ref_bH_CommonUnits_Validate_11_ErrorData);
 // ************************************************************************************
 // #5/9 - Validate NehesMenaiot
 // ************************************************************************************
@@ -302,7 +302,7 @@ BH_CommonUnits_Validate_10.P_BH_Validate_NehesMenaiot(Temp_Suffix,
                                   bH_CommonUnits_Validate_11_NehasimFinansiim.NehesMenaiot, 
                                   bH_CommonUnits_Validate_11_NetunimHishuviim, 
                                   bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                ref_bH_CommonUnits_Validate_11_ErrorData);
 // ************************************************************************************
 // #6/9 - Validate PolisaFinansit
 // ************************************************************************************
@@ -321,7 +321,7 @@ Temp_Suffix,
 								  b_HierarchyOfProprtiesNamesUntillNow_PolisaFinansit,
                                   bH_CommonUnits_Validate_11_NehasimFinansiim.PolisaFinansit, 
                                   bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                ref_bH_CommonUnits_Validate_11_ErrorData);
 // ************************************************************************************
 // #7/9 - Validate KupatKemelLehashkaah
 // ************************************************************************************
@@ -339,7 +339,7 @@ Temp_Suffix,
 								  b_HierarchyOfProprtiesNamesUntillNow_KupatKemelLehashkaah,
                                   bH_CommonUnits_Validate_11_NehasimFinansiim.KupatKemelLehashkaah, 
                                    bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                ref_bH_CommonUnits_Validate_11_ErrorData);
 // ************************************************************************************
 // #8/9 - Validate Inheritance
 // ************************************************************************************
@@ -360,7 +360,7 @@ BH_CommonUnits_Validate_10.P_BH_Validate_Inheritance(
                                   bH_CommonUnits_Validate_11_NehasimFinansiim.Inheritance, 
                                   bH_CommonUnits_Validate_11_NetunimHishuviim, 
                                   bH_CommonUnits_Validate_11_ValidationControlPropertis,
-                                ref ref_bH_CommonUnits_Validate_11_ErrorData);
+                                ref_bH_CommonUnits_Validate_11_ErrorData);
 }
 }
 }

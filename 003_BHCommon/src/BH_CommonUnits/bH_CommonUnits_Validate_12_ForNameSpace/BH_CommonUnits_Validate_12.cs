@@ -144,7 +144,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 t_BH_ListOfOne_PropertyLevelInErrorWizard_SalAndHafrashotDuringTkufa,
                 t_BH_One_KeletControlBasicDetails_Lt_ProgramType,
                 t_BH_One_KeletControlBasicDetails_Lt_IsRiscZmani,
-                ref bH_CommonUnits_Validate_12_keletControlBasicDetails_Lt_IsHqafrashaShotefetAtPresent,
+                bH_CommonUnits_Validate_12_keletControlBasicDetails_Lt_IsHqafrashaShotefetAtPresent,
                 t_BH_One_KeletControlBasicDetails_Lt_NispahKizva,
                 t_BH_One_KeletControlBasicDetails_TkufatHafrasha,
                 t_BH_One_KeletControlBasicDetails_Seif14,
@@ -165,7 +165,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
             BH_CommonUnits_Validate_4.P_BH_Validate_GeneralProgramKayam_Tlt_BH_ProgramType(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, t_BH_One_KeletControlBasicDetails_Lt_ProgramType, bH_CommonUnits_Validate_12_Suffix, (int)BH_ErrorCategory.Lt_GeneralInputsErrors, 20080, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString, bH_CommonUnits_Validate_12_OneTkufatData.Lt_ProgramType, bH_CommonUnits_Validate_12_FullFamilyDefinition,
                 bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
                 bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                ref bH_CommonUnits_Validate_12_ErrorData);
+                bH_CommonUnits_Validate_12_ErrorData);
 
             // *********************** IS RISC ZMANI ********************
 
@@ -181,7 +181,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     t_BH_ListOfOne_KeletControlBasicDetails,
                     t_BH_ListOfOne_PropertyFullErrorWizardDetails,
                     bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                    ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ErrorData);
             }
 
             // *********************** IS HAFRASHA SHOTEFET ********************
@@ -197,7 +197,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     t_BH_ListOfOne_KeletControlBasicDetails,
                     t_BH_ListOfOne_PropertyFullErrorWizardDetails,
                     bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                    ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ErrorData);
             }
 
             // ********************** NISPAH KITZBA ********************
@@ -217,7 +217,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     t_BH_ListOfOne_KeletControlBasicDetails,
                     t_BH_ListOfOne_PropertyFullErrorWizardDetails,
                     bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                    ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ErrorData);
             }
 
             // *********************** COMPLETION OF VALIDATION ***********************
@@ -246,7 +246,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
 
                 if (bH_CommonUnits_Validate_12_FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeoravTrom1991)
                 {
-                    BH_CommonUnits_Validate_4.P_BH_Validate_Lt_ProgramName_Vs_Lt_NispahKizva_ForInsuranceKlasiTrom1991(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_Lt_ProgramName, bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_Lt_ProgramName, bH_CommonUnits_Validate_12_OneTkufatData.Lt_NispahKizva, t_BH_One_KeletControlBasicDetails_Lt_NispahKizva, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                    BH_CommonUnits_Validate_4.P_BH_Validate_Lt_ProgramName_Vs_Lt_NispahKizva_ForInsuranceKlasiTrom1991(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_Lt_ProgramName, bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_Lt_ProgramName, bH_CommonUnits_Validate_12_OneTkufatData.Lt_NispahKizva, t_BH_One_KeletControlBasicDetails_Lt_NispahKizva, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                     // Header lines for the program-type check below. They stay empty unless the
                     // appendix was derived from its state at program start.
                     T_BH_ListOfOneString vListOfOneStringForPrintHeader = new T_BH_ListOfOneString();
@@ -261,7 +261,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     }
                     // Runs whether or not the header is empty. With an empty list the message
                     // simply has no explanatory preamble.
-                    BH_CommonUnits_Validate_4.P_BH_Validate_Lt_ProgramType_Vs_Lt_NispahKizva_ForInsuranceKlasiTrom1991(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_OneTkufatData.Lt_ProgramType, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_ProgramType, bH_CommonUnits_Validate_12_OneTkufatData.Lt_NispahKizva, t_BH_One_KeletControlBasicDetails_Lt_NispahKizva, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList, bH_CommonUnits_Validate_12_ValidationControlPropertis, vListOfOneStringForPrintHeader, ref bH_CommonUnits_Validate_12_ErrorData);
+                    BH_CommonUnits_Validate_4.P_BH_Validate_Lt_ProgramType_Vs_Lt_NispahKizva_ForInsuranceKlasiTrom1991(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_OneTkufatData.Lt_ProgramType, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_ProgramType, bH_CommonUnits_Validate_12_OneTkufatData.Lt_NispahKizva, t_BH_One_KeletControlBasicDetails_Lt_NispahKizva, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList, bH_CommonUnits_Validate_12_ValidationControlPropertis, vListOfOneStringForPrintHeader, bH_CommonUnits_Validate_12_ErrorData);
                 }
 
                 // ------------------------- RISC ZMANI ---------------------
@@ -281,7 +281,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
                         t_BH_ListOfOneString_ActionItemsForKurKitzba,
                         bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                        ref bH_CommonUnits_Validate_12_ErrorData);
+                        bH_CommonUnits_Validate_12_ErrorData);
                 }
 
                 // ------------------------- TKUFAT HAFRASHA DATES ---------------------
@@ -307,7 +307,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     t_BH_OneTkufa_Kelet_TkufatHafrasha,
                     t_BH_One_KeletControlBasicDetails_TkufatHafrasha,
                     t_BH_ListOfOne_PropertyLevelInErrorWizard_TkufatHafrasha,
-                    bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData,
+                    bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData,
                     t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufaStartDate, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufaStopDate
                 );
                 //***************** Error *******************
@@ -332,7 +332,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         // Fills the list of tax-file numbers that are exempt from the employer
                         // check before that check runs.
                         BH_CommonUnits_Validate_0.P_BH_Get_TikNikuiimNumbersThatDoesNotRequiresValidation_HistoriatMaasikim_Plus_PresentMaasikim(t_BH_ListOfOneInteger_Constant_TikNikuiimThatDoesNotByUpdateEmtxaMekuvalTmgAndMlaim);
-                        BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid(true, false, false, bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix_EmtxaMekubalAtUpdatePerut, t_BH_One_KeletControlBasicDetails_MezahehMaavid__Number, bH_CommonUnits_Validate_12_OneTkufatData.MezahehMaavid, t_BH_ListOfOne_KeletControlBasicDetails, t_BH_ListOfOne_PropertyFullErrorWizardDetails_MezahehMaavid, t_BH_ListOfOne_PropertyLevelInErrorWizard_MezahehMaavid, t_BH_ListOfOneString_ActionItemsForMezahehMaavid, t_BH_ListOfOneInteger_Constant_TikNikuiimThatDoesNotByUpdateEmtxaMekuvalTmgAndMlaim, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid(true, false, false, bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix_EmtxaMekubalAtUpdatePerut, t_BH_One_KeletControlBasicDetails_MezahehMaavid__Number, bH_CommonUnits_Validate_12_OneTkufatData.MezahehMaavid, t_BH_ListOfOne_KeletControlBasicDetails, t_BH_ListOfOne_PropertyFullErrorWizardDetails_MezahehMaavid, t_BH_ListOfOne_PropertyLevelInErrorWizard_MezahehMaavid, t_BH_ListOfOneString_ActionItemsForMezahehMaavid, t_BH_ListOfOneInteger_Constant_TikNikuiimThatDoesNotByUpdateEmtxaMekuvalTmgAndMlaim, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                         // The suffix is rebuilt to point at section 14, so section 14 errors are
                         // located correctly. The employer check has already used the previous
                         // text.
@@ -355,7 +355,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         // The message names the managers' option in words. The user sees which
                         // program type would allow the employer fields.
                         t_BH_ListOfOneString_ActionItemsForKurKitzba.AddOne().S_Value = "כאשר בורר [ " + t_BH_One_KeletControlBasicDetails_Lt_ProgramType.S_PropertyNameInErrorMessages + " ] נמצא במצב אחר מאשר < " + vStrignCharge_Of_Mnaym + " > חובה שהשדות הקשורים ל" + t_BH_One_KeletControlBasicDetails_MezahehMaavid__Number.S_PropertyNameInErrorMessages + " יהיו ריקים ומאופסים.";
-                        BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid_IsEmpty(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix_EmtxaMekubalAtUpdatePerut, t_BH_One_KeletControlBasicDetails_MezahehMaavid__Number, bH_CommonUnits_Validate_12_OneTkufatData.MezahehMaavid, t_BH_ListOfOne_PropertyFullErrorWizardDetails_MezahehMaavid, t_BH_ListOfOne_PropertyLevelInErrorWizard_MezahehMaavid, t_BH_ListOfOneString_ActionItemsForKurKitzba, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid_IsEmpty(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix, vBH_CommonUnits_Validate_Program_Menahalim_S_Surname__Suffix_EmtxaMekubalAtUpdatePerut, t_BH_One_KeletControlBasicDetails_MezahehMaavid__Number, bH_CommonUnits_Validate_12_OneTkufatData.MezahehMaavid, t_BH_ListOfOne_PropertyFullErrorWizardDetails_MezahehMaavid, t_BH_ListOfOne_PropertyLevelInErrorWizard_MezahehMaavid, t_BH_ListOfOneString_ActionItemsForKurKitzba, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                     }
 
                     // --------------------- SAL AND HAFRASHOT ------------------------
@@ -382,7 +382,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufaStopDate,
                         bH_CommonUnits_Validate_12_OneTkufatData.SalAndHafrashotDuringTkufa,
                         t_BH_ListOfOne_PropertyLevelInErrorWizard_SalAndHafrashotDuringTkufa,
-                        bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData,
+                        bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData,
                         t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_SalAndHafrashotDuringTkufa
                     );
 
@@ -429,14 +429,14 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                                 bH_CommonUnits_Validate_12_FullFamilyDefinition, bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_StartProgramDate.PropertyValueToBeUsed.NumDt_Value, bH_CommonUnits_Validate_12_OneTkufatData.SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations, bH_CommonUnits_Validate_12_OneTkufatData.Lt_ProgramType, bH_CommonUnits_Validate_12_Lt_Status, bH_CommonUnits_Validate_12_OneTkufatData.AddditinalGeneral_InsuranceAdif, t_BH_ListOfOne_PropertyLevelInErrorWizard_AddditinalGeneral_InsuranceAdif, bH_CommonUnits_Validate_12_RelevantListOfPropertyFullErrorWizardDetails_FromProgramStartThatWhereCreatedWhenProgram_Adif_StartWasChked, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_SalAndHafrashotDuringTkufa, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_ProgramType,
                                 bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_Lt_Status,
                                 t_BH_ListOfOne_PropertyFullErrorWizardDetails_Tkufa,
-                                bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData,
+                                bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData,
                                 t_BH_SpecialCalssFor_SpecificAddditinalGeneralProgramKayam_InsuranceAdif_ProgramStart_Adif);
                         }
 
                         // Runs for every family, differential or not, once salary and
                         // contributions have passed.
                         BH_CommonUnits_Validate_4.P_BH_Validate_Program_OneTkufa_ProgramType_Vs_AssistanceOptionInCalculations_For_SalAndHafrashotDuringTkufa(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList, bH_CommonUnits_Validate_12_OneTkufatData.Lt_ProgramType, bH_CommonUnits_Validate_12_OneTkufatData.SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations,
-                            t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_ProgramType, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_SalAndHafrashotDuringTkufa, t_BH_One_KeletControlBasicDetails_SalAndHafrashotDuringTkufa, bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                            t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_ProgramType, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_SalAndHafrashotDuringTkufa, t_BH_One_KeletControlBasicDetails_SalAndHafrashotDuringTkufa, bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                         // *************************** ERROR **********************************
 
                         int nErrorNumberMed3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_ErrorCategory.Lt_GeneralInputsErrors, bH_CommonUnits_Validate_12_ErrorData.ErrorData);
@@ -452,7 +452,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                             BH_CommonUnits_Validate_5.P_BH_Validate_Program_OneTkufa_NispahKizva_Vs_SalAndHafrashotDuringTkufa(bH_CommonUnits_Validate_12_IsProgramInList, bH_CommonUnits_Validate_12_ProgramIndexInList,
                                 t_BH_OneTkufa_Kelet_TkufatHafrasha, bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value, bH_CommonUnits_Validate_12_FullFamilyDefinition, bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_StartProgramDate.PropertyValueToBeUsed.NumDt_Value,
                                 bH_CommonUnits_Validate_12_OneTkufatData.SalAndHafrashotDuringTkufa, bH_CommonUnits_Validate_12_OneTkufatData.Lt_NispahKizva, bH_CommonUnits_Validate_12_OneTkufatData.SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_NispahKizva, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_SalAndHafrashotDuringTkufa,
-                                bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                                bH_CommonUnits_Validate_12_Suffix, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                         }
                     }
                 }
@@ -625,11 +625,11 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     bH_CommonUnits_Validate_12_Tagmulim,
                     bH_CommonUnits_Validate_12_OneTkufaOfHistoriatMaasikimForValidationWizard,
                     bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                     ref bH_CommonUnits_Validate_12_ErrorData,
-                    ref bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefKizva,
-                    ref bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefPizuiim,
-                    ref bH_CommonUnits_Validate_12_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim,
-                    ref bH_CommonUnits_Validate_12_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim_Kizva
+                     bH_CommonUnits_Validate_12_ErrorData,
+                    bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefKizva,
+                    bH_CommonUnits_Validate_12_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefPizuiim,
+                    bH_CommonUnits_Validate_12_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim,
+                    bH_CommonUnits_Validate_12_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim_Kizva
                     );
             }
         }
@@ -730,7 +730,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 bH_CommonUnits_Validate_12_ValidationControlPropertis,
                 bProgramSave_Tagmulim_AuxiliaryPropertis,
                 bH_CommonUnits_Validate_12_ProgramSaveTagmulimMustBeZero_Because,
-                ref bH_CommonUnits_Validate_12_ErrorData);
+                bH_CommonUnits_Validate_12_ErrorData);
 
         }
 
@@ -816,7 +816,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 // A missing option is reported as undefined, and the spouse-status and survivors
                 // checks are skipped. Those checks have no value to compare.
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false, 0, (int)BH_ErrorCategory.Lt_GeneralInputsErrors, 20054, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AllPrograms_Lt_KizvaOption_GroupHeaderString, vSuffix,
-                    t_BH_ListOfOneString_Kizva, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOne_KeletControlBasicDetails, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                    t_BH_ListOfOneString_Kizva, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOne_KeletControlBasicDetails, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
             }
             else
             {
@@ -826,7 +826,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 // this check found the option consistent, so two errors are never reported for one
                 // choice.
                 BH_CommonUnits_Validate_4.P_BH_Validate_Lt_KizvaOption_WithRespectTo_BenZugStatus(false, 0, vSuffix, t_BH_ListOfOneString_Kizva, t_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                bH_CommonUnits_Validate_12_AdditionalPropertyForValidationOf_Benzug_Lt_BenZugStatus, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, bH_CommonUnits_Validate_12_PrishaDef.Lt_KizvaOption, 20054, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AllPrograms_Lt_KizvaOption_GroupHeaderString, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                bH_CommonUnits_Validate_12_AdditionalPropertyForValidationOf_Benzug_Lt_BenZugStatus, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, bH_CommonUnits_Validate_12_PrishaDef.Lt_KizvaOption, 20054, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AllPrograms_Lt_KizvaOption_GroupHeaderString, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 int nError_AferBenzugLeen = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_ErrorCategory.Lt_GeneralInputsErrors, bH_CommonUnits_Validate_12_ErrorData.ErrorData);
                 // ===============================================================================
 
@@ -850,7 +850,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                             BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0,
                                 "", (int)BH_ErrorCategory.Lt_GeneralInputsErrors, 20054, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AllPrograms_Lt_KizvaOption_GroupHeaderString, 0, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, t_BH_ListOfOne_KeletControlBasicDetails, t_BH_ListOfOne_PropertyFullErrorWizardDetails,
                                 bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
-                                t_BH_ListOfOneString_PrishaDef, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                                t_BH_ListOfOneString_PrishaDef, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
 
                         }
                     }
@@ -962,7 +962,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 T_BH_ListOfOne_PropertyFullErrorWizardDetails t_BH_ListOfOne_PropertyFullErrorWizardDetails_Benzug = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false, 0, (int)BH_ErrorCategory.Lt_GeneralInputsErrors, 20020, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Benzug_GroupHeaderString, vCharge_Of_BenZug,
                     t_BH_ListOfOneString_Benzug, t_BH_One_KeletControlBasicDetails_BenZug, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOne_KeletControlBasicDetails_Benzug, t_BH_ListOfOne_PropertyFullErrorWizardDetails_Benzug,
-                    bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
             }
             else
             {
@@ -988,7 +988,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     bool bL_ShouldMakeValidationOf_BenzugKids = BH_CommonUnits_Validate_0.F_BH_ShouldMakeValidationOf_BenzugKids(bH_CommonUnits_Validate_12_IsValidKids, bH_CommonUnits_Validate_12_Benzug.Lt_BenZugStatus);
                     if (bL_ShouldMakeValidationOf_BenzugKids == true)
                     {
-                        BH_CommonUnits_Validate_5.P_BH_Validate_ListOfOneKid_BirthDate_WithRespectToParrent_BirthDate(vCharge_Of_BenZugKids, false, bH_CommonUnits_Validate_12_AdditionalPropertiesForValidation_Lt_IsKids, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth, bH_CommonUnits_Validate_12_ListOfOneKid, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeKids, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        BH_CommonUnits_Validate_5.P_BH_Validate_ListOfOneKid_BirthDate_WithRespectToParrent_BirthDate(vCharge_Of_BenZugKids, false, bH_CommonUnits_Validate_12_AdditionalPropertiesForValidation_Lt_IsKids, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth, bH_CommonUnits_Validate_12_ListOfOneKid, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow_IncludeKids, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                     }
 
                     BH_CommonUnits_Validate_6.P_BH_Validate_Benzug_Lt_IsWork_And_Income(vCharge_Of_BenZug,
@@ -1106,7 +1106,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 tListOfBasic_HierarchyOfProprtiesNamesUntillNow_OneAfterAnother_IncludeIndexInList_ProgramTaktziv, bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails,
                 bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
                 bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                ref bH_CommonUnits_Validate_12_ErrorData);
+                bH_CommonUnits_Validate_12_ErrorData);
 
             }
             else
@@ -1117,12 +1117,12 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         bH_CommonUnits_Validate_12_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                         bH_CommonUnits_Validate_12_ErrorStringListKavua, bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_12_AuxDataForProgram_PostSetManufacturerDefault,
-                        bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 BH_CommonUnits_Validate_7.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation_MislakaDataProblem_OnePirteiTakziv_DisplayProblems_PerutHafrashotLePolisa(
                       bH_CommonUnits_Validate_12_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                     bH_CommonUnits_Validate_12_ErrorStringListKavua, bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
                      bH_CommonUnits_Validate_12_AuxDataForProgram_PostSetManufacturerDefault.PerutHafrashotLePolisa,
-                    bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 BH_CommonUnits_Validate_7.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation_MislakaDataProblem_PirteiTakziv_DisplayProblems_NetuneiGvia(
                          bH_CommonUnits_Validate_12_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                     bH_CommonUnits_Validate_12_ErrorStringListKavua, bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
@@ -1145,7 +1145,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         bH_CommonUnits_Validate_12_ErrorStringListKavua_ProgramDetails, bH_CommonUnits_Validate_12_ErrorStringListKavua,
                         bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
                         bH_CommonUnits_Validate_12_AuxDataForProgram_PostSetManufacturerDefault,
-                        bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 };
 
             }

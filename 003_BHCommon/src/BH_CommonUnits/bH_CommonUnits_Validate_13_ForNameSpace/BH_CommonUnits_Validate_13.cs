@@ -327,11 +327,11 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_13_ForNameSpace
                         Local_HierarchyOfProprtiesNamesUntillNow_TkufatHafrasha,
                         Local_HierarchyOfProprtiesNamesUntillNow_IsHafrashaShotefetAtPresent,
                         bH_CommonUnits_Validate_13_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_13_ErrorData,
-                        ref_bH_CommonUnits_Validate_13_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefKizva,
-                        ref_bH_CommonUnits_Validate_13_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefPizuiim,
-                        ref_bH_CommonUnits_Validate_13_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim,
-                        ref_bH_CommonUnits_Validate_13_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim_Kizva);
+                        ref ref_bH_CommonUnits_Validate_13_ErrorData,
+                        ref ref_bH_CommonUnits_Validate_13_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefKizva,
+                        ref ref_bH_CommonUnits_Validate_13_One_AdditionalPropertyForValidationOf_NumDb_PizuiimUnderRezefPizuiim,
+                        ref ref_bH_CommonUnits_Validate_13_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim,
+                        ref ref_bH_CommonUnits_Validate_13_WizardOf_PropertiesThatConsistToaalAmountOfPizuiim_Kizva);
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_13_ForNameSpace
                bH_CommonUnits_Validate_13_TotalCurrentSave.Tagmulim,
                Local_HierarchyOfProprtiesNamesUntillNow_IsHafrashaShotefetAtPresent,
                bH_CommonUnits_Validate_13_ValidationControlPropertis,
-               ref_bH_CommonUnits_Validate_13_ErrorData);
+               ref ref_bH_CommonUnits_Validate_13_ErrorData);
 
             TkufaForCurrentSave_Description = "ב" + BasicControlAndTexts_Kizva.S_PropertyNameInErrorMessages + " של " +
                                         bH_CommonUnits_Validate_13_Suffix;

@@ -172,7 +172,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_13_ForNameSpace
                 bH_CommonUnits_Validate_13_HierarchyOfProprtiesNamesUntillNow,
                 bH_CommonUnits_Validate_13_AuxDataForProgram_PostSetManufacturerDefault,
                 bH_CommonUnits_Validate_13_ValidationControlPropertis,
-                ref_bH_CommonUnits_Validate_13_ErrorData);
+                ref ref_bH_CommonUnits_Validate_13_ErrorData);
 
             // Coverage checks need the program start date and the mesulket flag, in addition to
             // the policy's Kisuim.

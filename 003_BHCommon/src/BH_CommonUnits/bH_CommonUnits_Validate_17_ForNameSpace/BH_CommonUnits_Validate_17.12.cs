@@ -259,7 +259,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                     bH_CommonUnits_Validate_17_OneInsuranceUL.DmeiNihulPremia,
                     Level_DmeiNihulPremia,
                     bH_CommonUnits_Validate_17_ValidationControlPropertis,
-                    ref_bH_CommonUnits_Validate_17_ErrorData
+                    ref ref_bH_CommonUnits_Validate_17_ErrorData
                          );
                     bH_CommonUnits_Validate_17_ErrorCount_Least_3_3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory_0Full_1Less_2Short_3Least.Lt_3Least, ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
                     // This is the second gate. It compares with the count taken after the general

@@ -263,7 +263,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                         S_SpecificAdditinalProgramKayam_S_ListOf_One_PropertyLevelInErrorWizard,
 
                         bH_CommonUnits_Validate_17_ValidationControlPropertis,
-                        ref_bH_CommonUnits_Validate_17_ErrorData);
+                        ref ref_bH_CommonUnits_Validate_17_ErrorData);
 
                     // The false argument and the Aux interest list are passed straight through.
                     // The interest wizard property of the ref details object is filled by this

@@ -172,7 +172,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 
                       , s_HierarchyOfProprtiesNamesUntillNow_ForSpecificSubparts
                       , bH_CommonUnits_Validate_17_ValidationControlPropertis
-                      , ref_bH_CommonUnits_Validate_17_ErrorData);
+                      , ref ref_bH_CommonUnits_Validate_17_ErrorData);
                     #endregion
 
                     #region Item08

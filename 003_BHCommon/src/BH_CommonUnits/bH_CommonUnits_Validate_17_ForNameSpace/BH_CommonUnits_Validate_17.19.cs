@@ -243,7 +243,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                                 bH_CommonUnits_Validate_17_IsProgramInList,
                                 bH_CommonUnits_Validate_17_ProgramIndexInList,
                                 Ls_BH_S_PropertyName_ForValidatioErrorMessages,
-                                ChkUseOfAuxCalkey: false,
+                                bH_CommonUnits_Validate_6_IsProfitSharePercentageToProgarmRelevant: false,
                                 bH_CommonUnits_Validate_17_OneKupatGemelLehishtalmut.Interest,
                                 Lo_BH_HierarchyOfProprtiesNamesUntillNow_Interest,
                                 bH_CommonUnits_Validate_17_ValidationControlPropertis,
@@ -302,11 +302,11 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                             // order exactly, because most parameters share types and a swap would
                             // still compile.
                             bH_CommonUnits_Validate_16_ForNameSpace.BH_CommonUnits_Validate_16.P_BH_Validate_HadPeamiProgram_And_TkufotData_And_ProgramSave_ForNotAdif(
-                                    ChkOnlyNotAdifCriteria: Tlt_BH_Bool.Lt_False,
+                                    BH_CommonUnits_Validate_16_IsKerenVatika: Tlt_BH_Bool.Lt_False,
                                     bH_CommonUnits_Validate_17_IsProgramInList,
                                     bH_CommonUnits_Validate_17_ProgramIndexInList,
-                                    ChkActualCalculatedAmountsHasLegalCeiling_ProgramKayam: false,
-                                    ChkTkufotData_ExtraSpecificTkuftTypes_ThanPensionOrOrphanPension:false,
+                                    BH_CommonUnits_Validate_16_IsAvailableRiscZmani: false,
+                                    BH_CommonUnits_Validate_16_ForcePizuiimInterestGoToPizuiim:false,
                                     bH_CommonUnits_Validate_17_Suffix,
                                     bH_CommonUnits_Validate_17_OneKupatGemelLehishtalmut.General.FullFamilyDefinition,
                                     bH_CommonUnits_Validate_17_OneKupatGemelLehishtalmut.General.Lt_ProgramTypeWhenStarted,

@@ -156,8 +156,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             // The baseline is taken before any stage runs. Errors left by earlier records or
             // earlier callers then never count as failures here.
             L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                    ErrorCategory: 3,
-                    ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                    specificCategory_OutputValue: 3,
+                    detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
             // This first stage checks general data. The first flag is always true here, whatever
             // the caller passed. The caller's flag is used only by the simple-screen check below.
@@ -165,7 +165,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             // the general minimum and maximum ages. 20116 is the group header error code for this
             // program type.
             BH_CommonUnits_Validate_10.P_BH_Validate_GeneralProgramKayam(
-                bH_CommonUnits_Validate_10_FennoVex_EventIs161Only_and_Lt_UserClassification_Is_Maasik_SoDoNotChkPastMaasikim_Count: true,
+                bH_CommonUnits_Validate_10_Chk_AssetDetails: true,
                 bH_CommonUnits_Validate_10_IsProgramInList: bH_CommonUnits_Validate_17_IsProgramInList,
                 bH_CommonUnits_Validate_10_ProgramIndexInList: bH_CommonUnits_Validate_17_ProgramIndexInList,
 
@@ -176,44 +176,44 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                 bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_CurrentMaasik_StartWork: bH_CommonUnits_Validate_17_One_AdditionalPropertyForValidationOf_CurrentMaasik_StartWork,
                 bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_CurrentMaasik_StopWork: bH_CommonUnits_Validate_17_One_AdditionalPropertyForValidationOf_CurrentMaasik_StopWork,
 
-                bH_CommonUnits_Validate_10_DateMin: BH_CommonConst_0.L_BH_MinDateToStartInsurance_Klasi1991_1992,
-                bH_CommonUnits_Validate_10_DateMax: BH_CommonConst_0.L_BH_MaxDateToStartInsurance_Klasi1991_1992,
+                bH_CommonUnits_Validate_10_MinDateToStartThisProgram: BH_CommonConst_0.L_BH_MinDateToStartInsurance_Klasi1991_1992,
+                bH_CommonUnits_Validate_10_MaxDateToStartThisProgram: BH_CommonConst_0.L_BH_MaxDateToStartInsurance_Klasi1991_1992,
 
-                bH_CommonUnits_Validate_10_MinAgeControl: BH_CommonConst_0.L_BH_MinAgeToStartInsurance_Klasi,
-                bH_CommonUnits_Validate_10_MaxAgeControl: BH_CommonConst_0.L_BH_MaxAgeToStartInsurance_Klasi,
+                bH_CommonUnits_Validate_10_MinAgeToStartThisProgram: BH_CommonConst_0.L_BH_MinAgeToStartInsurance_Klasi,
+                bH_CommonUnits_Validate_10_MaxAgeToStartThisProgram: BH_CommonConst_0.L_BH_MaxAgeToStartInsurance_Klasi,
 
-                bH_CommonUnits_Validate_10_S_Suffix: Loc_S_Suffix,
+                bH_CommonUnits_Validate_10_Suffix: Loc_S_Suffix,
 
-                bH_CommonUnits_Validate_10_ErrorTypeWhenOtherPropertyDoesNotExists: 3,
-                bH_CommonUnits_Validate_10_ErrorCodeGroupHeaderForSpecificProgram: 20116,
-                bH_CommonUnits_Validate_10_ErrorCodeGroupHeaderForGeneralKayam: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ProgramKayam_General_GroupHeaderString,
+                bH_CommonUnits_Validate_10_ErrorCategory: 3,
+                bH_CommonUnits_Validate_10_ErrorValue: 20116,
+                bH_CommonUnits_Validate_10_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ProgramKayam_General_GroupHeaderString,
 
-                bH_CommonUnits_Validate_10_One_ProgramKayam_One_GeneralProgramKayam: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General,
+                bH_CommonUnits_Validate_10_General: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General,
                 bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow: L_LocHierarchyOfProprtiesNamesUntillNow_IncludingAllDetailsForrequestedError,
                 bH_CommonUnits_Validate_10_ValidationControlPropertis: bH_CommonUnits_Validate_17_ValidationControlPropertis,
                 ref_bH_CommonUnits_Validate_10_ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData,
 
-                bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGeneric:
+                ref_bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_Lt_Status:
                     One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGeneric,
-                bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGenericOptionalKayamData:
+                ref_bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_SilukDate:
                     One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGenericOptionalKayamData,
 
-                bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_ValidationProcedure_ForInterestAndPizuiim:
+                ref_bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_StartProgramDate:
                     One_AdditionalPropertyForValidationOf_ValidationProcedure_ForInterestAndPizuiim,
 
-                bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGeneld: One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGeneld,
+                ref_bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_Lt_ProgramTypeWhenStarted: One_AdditionalPropertyForValidationOf_ValidationProcedure_ForGeneld,
 
-                bH_CommonUnits_Validate_10_TaxZikuyim_A2_Bituah_H1_Details_RelevantOfOriginalProgramKayam:
+                ref_bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_Lt_Company:
                     ref_bH_CommonUnits_Validate_17_One_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.WizardOf_Lt_Company,
-                bH_CommonUnits_Validate_10_S_MisparHeshbonOriginalProgramKayam:
+                ref_bH_CommonUnits_Validate_10_One_AdditionalPropertyForValidationOf_S_MisparPolisaOrHeshbon:
                     ref_bH_CommonUnits_Validate_17_One_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard.WizardOf_S_MisparPolisaOrHeshbon);
 
             // Shift the counter before recounting, so the next comparison measures only this
             // stage.
             L_FormerCount = L_PresentCount;
             L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                    ErrorCategory: 3,
-                    ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                    specificCategory_OutputValue: 3,
+                    detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
             // If the general stage added errors, nothing below runs. That includes the
             // simple-screen check, which sits inside this block.
@@ -224,8 +224,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                 // family fields from General. Both the detailed stages and the simple-screen check
                 // use the result.
                 Loc_Tlt_BH_Bool_FamilyDefinitonIsKerenVatika = BH_CommonUnits_ProgramKayam_2.F_BH_IsThisProgramDefinedAs_KerenVatika(
-                    Tlt_Company: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General.Lt_Company,
-                    Tlt_Family: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General.FullFamilyDefinition.Family);
+                    bH_CommonUnits_ProgramKayam_2_Company: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General.Lt_Company,
+                    bH_CommonUnits_ProgramKayam_2_Family: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General.FullFamilyDefinition.Family);
 
                 // If the flag is not true, all the detailed stages are skipped. The simple-screen
                 // check further down can still run.
@@ -251,8 +251,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                     // Same counter shift for the policy details stage.
                     L_FormerCount = L_PresentCount;
                     L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            ErrorCategory: 3,
-                            ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                            specificCategory_OutputValue: 3,
+                            detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
                     if (L_PresentCount == L_FormerCount) //טרם התגלו שגיאות
                     {
@@ -283,8 +283,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                         // Same counter shift for the interest stage.
                         L_FormerCount = L_PresentCount;
                         L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                ErrorCategory: 3,
-                                ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                                specificCategory_OutputValue: 3,
+                                detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
                         if (L_PresentCount == L_FormerCount)//טרם התגלו שגיאות
                         {
@@ -312,8 +312,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                             // Same counter shift for the information date stage.
                             L_FormerCount = L_PresentCount;
                             L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                    ErrorCategory: 3,
-                                    ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                                    specificCategory_OutputValue: 3,
+                                    detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
                             if (L_PresentCount == L_FormerCount)//טרם התגלו שגיאות
                             {
@@ -397,8 +397,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                                 // Same counter shift for the deposit periods stage.
                                 L_FormerCount = L_PresentCount;
                                 L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                        ErrorCategory: 3,
-                                        ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                                        specificCategory_OutputValue: 3,
+                                        detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
                                 if (L_PresentCount == L_FormerCount)//טרם התגלו שגיאות
                                 {
@@ -430,8 +430,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                                     // Same counter shift for the payout stage.
                                     L_FormerCount = L_PresentCount;
                                     L_PresentCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            ErrorCategory: 3,
-                                            ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
+                                            specificCategory_OutputValue: 3,
+                                            detail: ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);
 
                                     if (L_PresentCount == L_FormerCount)//טרם התגלו שגיאות
                                     {

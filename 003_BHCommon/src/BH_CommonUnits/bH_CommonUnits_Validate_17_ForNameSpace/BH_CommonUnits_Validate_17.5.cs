@@ -182,8 +182,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                                                                  bH_CommonUnits_Validate_17_OneInsuranceKlasiGimla1991_1992.SpecificProgramGeneral,
                                                                  Aux_HierarchyOfProprtiesNamesUntillNowFor_ProgramKayam_InsuranceAdif,
                                                                  bH_CommonUnits_Validate_17_ValidationControlPropertis,
-                                                                 ref_bH_CommonUnits_Validate_17_ErrorData,
-                                                                 Aux_One_AdditionalPropertyForValidationOf_HierarchyOfProprtiesNamesUntillNowFor_SimpleGUiLevelSave);
+                                                                 ref ref_bH_CommonUnits_Validate_17_ErrorData,
+                                                                 ref Aux_One_AdditionalPropertyForValidationOf_HierarchyOfProprtiesNamesUntillNowFor_SimpleGUiLevelSave);
                     // A new snapshot after the type-specific check; interest is validated only if
                     // that check added nothing.
                     Aux_Int_CountSpecificCategory_AfterValidation_For_InterestThanNumPrat5 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);

@@ -295,7 +295,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                                 .DmeiNihulPremia,
                             hierarchyOfProprtiesNamesUntillNow_Wf_ProgramKayam_DmeiNihulPremia_Validation,
                             bH_CommonUnits_Validate_17_ValidationControlPropertis,
-                            ref_bH_CommonUnits_Validate_17_ErrorData
+                            ref ref_bH_CommonUnits_Validate_17_ErrorData
                         );
 
                     // This count covers all three other-subject checks together and is the

@@ -226,17 +226,17 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                         // below. Reordering these two calls changes what the history check sees.
                         BH_CommonUnits_Validate_7.P_BH_Validate_SaveInformationDate
                             (
-                                IsProgramInList: bH_CommonUnits_Validate_17_IsProgramInList,
-                                ProgramIndexInList: bH_CommonUnits_Validate_17_ProgramIndexInList,
-                                NumDt_RequestedCalculationDate: bH_CommonUnits_Validate_17_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate,
-                                One_AdditionalPropertyForValidationOf_CurrentSave: _2_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure,
-                                SaveInformationDate: bH_CommonUnits_Validate_17_OneInsuranceAdif1991_1992.SaveInformationDate,
-                                legend_P_BH_Validate_PropertyGroupHeader_CurrentSave: legend_P_BH_Validate_PropertyGroupHeader_CurrentSave,
-                                HierarchyOfProprtiesNamesUntillNow_MinusOneLevel: _5_Aux_Handles_ListOfOne_PropertyLevelInErrorWizard,
-                                ValidationControlPropertis: bH_CommonUnits_Validate_17_ValidationControlPropertis,
-                                ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData,
-                                One_AdditionalPropertyForValidationOf_SainingInformation: _8_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure,
-                                One_AdditionalPropertyForValidationOf_StartDateOfFirstTkufaKelet: _9_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure
+                                bH_CommonUnits_Validate_7_IsProgramInList: bH_CommonUnits_Validate_17_IsProgramInList,
+                                bH_CommonUnits_Validate_7_ProgramIndexInList: bH_CommonUnits_Validate_17_ProgramIndexInList,
+                                bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate: bH_CommonUnits_Validate_17_One_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate,
+                                bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_StartProgramDate: _2_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure,
+                                bH_CommonUnits_Validate_7_DateOption_SaveInformationDate: bH_CommonUnits_Validate_17_OneInsuranceAdif1991_1992.SaveInformationDate,
+                                bH_CommonUnits_Validate_7_Suffix: legend_P_BH_Validate_PropertyGroupHeader_CurrentSave,
+                                bH_CommonUnits_Validate_7_HierarchyOfProprtiesNamesUntillNow: _5_Aux_Handles_ListOfOne_PropertyLevelInErrorWizard,
+                                bH_CommonUnits_Validate_7_ValidationControlPropertis: bH_CommonUnits_Validate_17_ValidationControlPropertis,
+                                ref_bH_CommonUnits_Validate_7_ErrorData: ref_bH_CommonUnits_Validate_17_ErrorData,
+                                ref_bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_WizardOf_SaveInformationDate_Lt_Option: _8_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure,
+                                ref_bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_WizardOf_SaveInformationDate_NumDt_Date: _9_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure
                             );
 
                         Aux_NumInt_NumberOfCategoryErrors_AfterCallToFunctions = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_17_ErrorData.ErrorData);

@@ -8,6 +8,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_18_ForNameSpace;
+using BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_19_ForNameSpace;
 
 namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_20_ForNameSpace
 {

@@ -98,7 +98,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
                 BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2.P_BH_Create_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                     (
                         false,
-                        Tlt_ErrorCodeOrWarningCode.ErrorCode,
+                        (int)Tlt_ErrorCodeOrWarningCode.ErrorCode,
                         20008,
                         BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_OverlappingInListOfOneTkufa_GroupHeaderString,
                         0,
@@ -211,7 +211,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
                     BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2.P_BH_Create_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                        (
                            true,
-                           Tlt_ErrorCodeOrWarningCode.ErrorCode,
+                           (int)Tlt_ErrorCodeOrWarningCode.ErrorCode,
                            20008,
                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_OverlappingInListOfOneTkufa_GroupHeaderString,
                            0,
@@ -370,7 +370,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
                     BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2.P_BH_Create_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                        (
                            true,
-                           Tlt_ErrorCodeOrWarningCode.ErrorCode,
+                           (int)Tlt_ErrorCodeOrWarningCode.ErrorCode,
                            20009,
                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_NoContinuationInListOfOneTkufa_GroupHeaderString,
                            0,

@@ -139,7 +139,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		{
 			// Pulls pending edits from the whole screen into the data before the list changes, so
 			// typing in the open tab is not lost when tabs are rebuilt.
-			BH_WinFormsUtils.MainCallerModule.Instance.UpdateDataFromUI();
+			MainCallerModule.Instance.UpdateDataFromUI();
 
 			_data.AddOne();
 			UpdateUIFromData();
@@ -147,7 +147,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			FocusUtils.SelectLastTab(bH_TabControlList1);
 			// Refreshes the whole screen after the add, since other parts may depend on the number
 			// of uses.
-			BH_WinFormsUtils.MainCallerModule.Instance.UpdateUIFromData();
+			MainCallerModule.Instance.UpdateUIFromData();
 		}
 
 		private void linkLabelDeleteAll_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -155,12 +155,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			string header = "האם למחוק הכל?";
 			if (MessageUtils.ShowMessage(header, string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
 			{
-				BH_WinFormsUtils.MainCallerModule.Instance.UpdateDataFromUI();
+				MainCallerModule.Instance.UpdateDataFromUI();
 
 				_data.Clear();
 				UpdateUIFromData();
 
-				BH_WinFormsUtils.MainCallerModule.Instance.UpdateUIFromData();
+				MainCallerModule.Instance.UpdateUIFromData();
 			}
 		}
 
@@ -178,13 +178,13 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 				string header = "האם למחוק את " + bH_TabControlList1.TabPages[index].Text + "?";
 				if (MessageUtils.ShowMessage(header, string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
 				{
-					BH_WinFormsUtils.MainCallerModule.Instance.UpdateDataFromUI();
+					MainCallerModule.Instance.UpdateDataFromUI();
 
 					// No local UpdateUIFromData call here; the tabs are rebuilt only by the
 					// screen-wide refresh on the next line.
 					_data.RemoveAt(index);
 
-					BH_WinFormsUtils.MainCallerModule.Instance.UpdateUIFromData();
+					MainCallerModule.Instance.UpdateUIFromData();
 				}
 			}
 		}

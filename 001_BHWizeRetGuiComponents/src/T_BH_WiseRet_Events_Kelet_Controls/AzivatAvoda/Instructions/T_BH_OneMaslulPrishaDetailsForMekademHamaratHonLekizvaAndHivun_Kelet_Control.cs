@@ -71,8 +71,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         {
             // Each sub-list is bound under the property name of the collection it was linked to in
             // LinkData, so the two must stay paired.
-            BindGui(t_BH_ListOfOneAgeMekademHamaraMekademHagdalaTrio_Control1, NameOf(() => _data.BasicMekademHamaratHonLekizvaByPrishaAge));
-            BindGui(t_BH_ListOfOneTkufatHivunDetailsForMekademHivun_Kelet_Control1, NameOf(() => _data.BasicMekademHivunByTkufatHivun));
+            BindGui(t_BH_ListOfOneAgeMekademHamaraMekademHagdalaTrio_Control1, BindUtils.NameOf(() => _data.BasicMekademHamaratHonLekizvaByPrishaAge));
+            BindGui(t_BH_ListOfOneTkufatHivunDetailsForMekademHivun_Kelet_Control1, BindUtils.NameOf(() => _data.BasicMekademHivunByTkufatHivun));
         } //BindGuiToData
     }
 }

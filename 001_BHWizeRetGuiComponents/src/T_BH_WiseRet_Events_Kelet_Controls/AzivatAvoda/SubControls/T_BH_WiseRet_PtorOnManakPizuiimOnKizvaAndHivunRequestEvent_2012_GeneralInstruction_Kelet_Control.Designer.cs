@@ -28,10 +28,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_ControlsBase.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup2 = new BH_ControlsBase.BH_VerticalGroup();
-            this.Lt_UsingUnUsedItratHonPturaInTheFuture = new BH_ControlBase.BH_ComboBox();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.Lt_UsingUnUsedItratHonPturaInTheFuture = new BH_WizeRet_Gui.Components.BH_ComboBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.t_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimKizva.T_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet_Control();
             this.bH_VerticalGroup1.SuspendLayout();
@@ -126,10 +126,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
         #endregion
 
-        private BH_ControlsBase.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_ControlsBase.BH_VerticalGroup bH_VerticalGroup2;
-        private BH_ControlBase.BH_ComboBox Lt_UsingUnUsedItratHonPturaInTheFuture;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_ComboBox Lt_UsingUnUsedItratHonPturaInTheFuture;
         private System.Windows.Forms.GroupBox groupBox2;
         private TagmulimKizva.T_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet_Control t_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet_Control1;
     }

@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 
 namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable.Inner

@@ -77,7 +77,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
 
                 switch (dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.Lt_PolicyOfUseingNadlan_Lt_BH_OdefNadlanAndReverseMashkanta)
                 {
-                    case Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_ReverseMashkantah:
+                    case (int)Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_ReverseMashkantah:
                         // Copies the input program into a fresh local object, so the later date
                         // finalisation does not alter the caller's data.
                         BH_CommonKeletUnit_4.P_BH_Put_ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet_Into_ProgramMekadmeiHamaratHonLekizvaAndHivun(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet, the_ProgramMekadmeiHamaratHonLekizvaAndHivun);
@@ -126,7 +126,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
 
 
                         break;
-                    case Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_YitrathAnonah:
+                    case (int)Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_YitrathAnonah:
                        
                        
 
@@ -146,7 +146,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantahString = ref_dalnoDorUnits_Finance_11_ReverseMashkantahString + " " + ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString;
 
                         break;
-                    case Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_Idi:
+                    case (int)Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_Idi:
                    
                         // Lt_Idi clears both texts, discarding the discounting text built above,
                         // and the return value stays 0.

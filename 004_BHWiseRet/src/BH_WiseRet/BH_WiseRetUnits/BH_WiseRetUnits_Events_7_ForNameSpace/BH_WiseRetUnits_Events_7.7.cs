@@ -179,7 +179,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 					// nothing and the aggregate stays empty.
 					T_BH_WiseRet_MimushKerenHishtalmutEvent.GlobalUsingKerenHishtalmut.PreEventCalculatedData.AddByRef_WithotSaveInformationDate
 						(
-						((T_BH_WiseRet_MimushKerenHishtalmutEvent.ProgramKayamUsingKerenHishtalmut.Data) as  T_BH_WiseRet_OneMimushKerenHishtalmutEvent_List)[Aux_Int].PreEventCalculatedData
+						((T_BH_WiseRet_MimushKerenHishtalmutEvent.ProgramKayamUsingKerenHishtalmut.Data) as  T_BH_WiseRet_ListOfOneMimushKerenHishtalmutEvent)[Aux_Int].PreEventCalculatedData
 						);
 				}
 				// The date is stamped once, after all programs have been added, because the add

@@ -127,7 +127,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     // The same future-details object that fed the label and the premium total is
                     // passed on, so all three describe one program.
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeoravTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeoravTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     // Every block ends in this same call with eleven arguments in a fixed order.
                     // The order must match the callee's parameter list: premium, symbol, label,
@@ -187,7 +187,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -249,7 +249,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -300,7 +300,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -362,7 +362,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -413,7 +413,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -463,7 +463,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -513,7 +513,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -563,7 +563,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -613,7 +613,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -664,7 +664,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -726,7 +726,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -778,7 +778,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -830,7 +830,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -881,7 +881,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -942,7 +942,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (
@@ -993,7 +993,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
                     // Only this family resolves its rate per company. The company is first mapped
                     // through the KupatGemelTsuaMuvtahat master family, and the standard net
                     // interest is then looked up for the mapped value. Because of this, two
@@ -1058,7 +1058,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
-                    T_BH_Insurance_WhatToDo_WhatDid_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
+                    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
 
                     P_BH_WiseRet_FennoVex_Fill_FutureAnualInvesmentUntilPrishaAge_SingleProgram
                        (

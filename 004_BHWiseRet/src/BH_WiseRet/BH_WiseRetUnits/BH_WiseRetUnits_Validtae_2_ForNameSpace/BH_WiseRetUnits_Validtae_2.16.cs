@@ -103,7 +103,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // Takes a baseline count of category 3 errors in the shared list before any check here
             // runs. The gates below compare later counts against this number to tell whether this
             // event added errors.
-            CountNumberOfErrors_BeforeValidating_SubSubAccordingToLastEvent_MimushKerenHishtalmutEvent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((T_BH_Error_Short_CategoryLt)3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+            CountNumberOfErrors_BeforeValidating_SubSubAccordingToLastEvent_MimushKerenHishtalmutEvent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
             // This is a reference assignment, not a copy. Whatever the wizard-request call or the
             // validators add to this hierarchy list is also seen through the caller's
@@ -129,7 +129,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // maximum. An empty usage list gives a count of zero. Errors go into the shared error
             // data under the group header passed in, with code 60040.
             BH_CommonUnits_Validate_4.P_BH_WiseRet_Validate_LimitNumberOfNehesFinansiUsages(false,
-                                                                                            (TSt_BH_IndexProgramForErrors)0,
+                                                                                            0,
                                                                                             Parallel_T_BH_OneMimushNehesFinancy_OneProgramKayamPart_SuffixForErrors,
                                                                                             bH_WiseRetUnits_Validate_2_MaxNumberOfUsages,
                                                                                             bH_WiseRetUnits_Validate_2_Global_OneMimushKerenHishtalmutEvent.Sorted_Usage.Count,
@@ -137,7 +137,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                                                                             L_KeletControlBasicDetails_Lt_MimushKerenHishtalmutEvent,
                                                                                             L_HierarchyOfProprtiesNamesUntillNow_ForLastEvent,
                                                                                             L_WizardDetails_Lt_MimushKerenHishtalmutEvent_GlobalLt,
-                                                                                            (T_BH_Laih_BasicComplexEntryLevelSecond)3,
+                                                                                            3,
                                                                                             60040,
                                                                                             BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushKerenHishtalmut_GroupHeaderString,
                                                                                             bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
@@ -146,7 +146,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             // Recounts the same category after the limit check. With the baseline from above it
             // decides whether the asset validation runs at all.
-            CountNumberOfErrors_AfterValidating_SubSubAccordingToLastEvent_MimushKerenHishtalmutEvent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((T_BH_Error_Short_CategoryLt)3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+            CountNumberOfErrors_AfterValidating_SubSubAccordingToLastEvent_MimushKerenHishtalmutEvent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
             // Each later step runs only if the step before added nothing to category 3. The check
             // compares counts, not contents, so errors already in the list on entry never block
@@ -188,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                                                                         false,
                                                                                         bH_WiseRetUnits_Validtae_2_IsFutureAzivatAvoda,
                                                                                         Parallel_T_BH_OneMimushNehesFinancy_OneProgramKayamPart_SuffixForErrors,
-                                                                                        (TSt_BH_IndexProgramForErrors)0,
+                                                                                        0,
                                                                                         Working_HierarchyOfProprtiesNamesUntillNow,
                                                                                         bH_WiseRetUnits_Validate_2_ExternalAnonaProgram,
                                                                                         bH_WiseRetUnits_Validate_2_ExternalKizvaProgram_ForKizvaMukeret,
@@ -228,7 +228,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
                 // Recounts after the asset validation. The variable is reused, so its earlier
                 // value from the limit check is lost here.
-                CountNumberOfErrors_AfterValidating_SubSubAccordingToLastEvent_MimushKerenHishtalmutEvent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((T_BH_Error_Short_CategoryLt)3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+                CountNumberOfErrors_AfterValidating_SubSubAccordingToLastEvent_MimushKerenHishtalmutEvent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
                 // This compares against the count taken before the usage limit check, not the one
                 // after it. So the programme check runs only when neither the limit check nor the

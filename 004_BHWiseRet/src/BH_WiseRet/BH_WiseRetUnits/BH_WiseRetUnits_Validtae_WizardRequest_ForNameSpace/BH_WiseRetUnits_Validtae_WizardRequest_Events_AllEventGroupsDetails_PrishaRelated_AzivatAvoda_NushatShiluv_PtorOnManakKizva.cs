@@ -32,7 +32,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
             /*------------------------------------*/
 
-                T_BH_WiseRet_Part_Events_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Shiluv2011_B_No_Results_Tazrim kB_WiseRetUnits_Validtae_WR_WR_One_Part_Events_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Shiluv2011_B_No = bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.B_No.Results.Tazrim;
+                BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1.T_BH_WiseRet_Pelet_Tazrim kB_WiseRetUnits_Validtae_WR_WR_One_Part_Events_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Shiluv2011_B_No = bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.B_No.Results.Tazrim;
                 // Positional arguments: nine name-level lists, then nine control-detail slots.
                 // Only the seventh control slot receives h_KeletControlBasicDetails_RequiredItem;
                 // the rest are fresh instances whose contents are discarded. Moving that object to
@@ -90,7 +90,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             /*------------------------------------*/
 
             //-------------------------------------------------------------------------------------------------------------------------------------------
-            T_BH_WiseRet_Part_Events_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Shiluv2011_B_No bH_WiseRetUnits_Validtae_WR_WR_One_Part_Events_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Shiluv2011_B_No = bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.B_No;
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13.T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption bH_WiseRetUnits_Validtae_WR_WR_One_Part_Events_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Shiluv2011_B_No = bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.B_No;
 
             // The argument list is positional: sixteen name-level lists, then sixteen
             // control-detail slots, and only the last slot is the caller's own object. Every other

@@ -119,7 +119,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 int bH_WiseRet_Event_AutoWorking_2_Aux_NumInt_SourceRequestIndexInOriginalRequestList,
                 Tlt_BH_TazrimRequest bH_WiseRet_Event_AutoWorking_2_TazrimRequest,
                 DateTime bH_WiseRet_Event_AutoWorking_2_BasicDetails_NumDt_StartDate,
-                T_BH_ListOf_One_IncomeExactType_UsedHonPatur_BrutoShiftedFromHayavToPatur_ExtraNetoThatHadBeenActualAcheived_Quatro
+                T_BH_ListOfOne_IncomeExactType_UsedHonPatur_BrutoShiftedFromHayavToPatur_ExtraNetoThatHadBeenActualAcheived_Quatro
                     bH_WiseRet_Event_AutoWorking_2_ListOfIncomeExactTypesThatHonPaturWasAppliedTo,
                 T_BH_WiseRet_ListOfOne_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun
                     bH_WiseRet_Event_AutoWorking_2_UseingHonPaturForManakOrHivun,

@@ -347,7 +347,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                     T_BH_WiseRet_ProgramKayamRezefKizvaEvent_Kelet
                     bH_WiseRet_Event_AutoWorking_7_ProgramKayamRezefKizva_Kelet, // ByVal
 
-                    BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.
+                    BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.
                     T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet
                     bH_WiseRet_Event_AutoWorking_7_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva, // ByVal 
 

@@ -54,7 +54,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetPeletUnit_0_ForNameSpace
 
 			//Variables
 
-			T_BH_WiseRet_PrisaDetails_LastManakimDetails_HeaderStrings L_S_WiseRet_PrisaDetails_LastManakimDetails_HeaderStrings_Local = BH_WiseRetKeletPeletConst_1.L_S_WiseRet_PrisaDetails_LastManakimDetails_HeaderStrings;
+			T_BH_WiseRet_Pelet_PrisaDetails_LastManakimDetails_HeaderStrings L_S_WiseRet_PrisaDetails_LastManakimDetails_HeaderStrings_Local = BH_WiseRetKeletPeletConst_1.L_S_WiseRet_PrisaDetails_LastManakimDetails_HeaderStrings;
 
 
 			//Section 1
@@ -79,7 +79,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetPeletUnit_0_ForNameSpace
 
 			//Variables
 
-			T_BH_WiseRet_PrisaDetails_DetailsOfHeaderStringsForEachManakOrHivun L_S_WiseRet_PrisaDetails_DetailsOfHeaderStringsForEachManakOrHivun_Local = BH_WiseRetKeletPeletConst_1.L_S_WiseRet_PrisaDetails_DetailsOfHeaderStringsForEachManakOrHivun;
+			T_BH_WiseRet_pelet_PrisaDetails_DetailsOfHeaderStringsForEachManakOrHivun L_S_WiseRet_PrisaDetails_DetailsOfHeaderStringsForEachManakOrHivun_Local = BH_WiseRetKeletPeletConst_1.L_S_WiseRet_PrisaDetails_DetailsOfHeaderStringsForEachManakOrHivun;
 
 
 			//Section 1

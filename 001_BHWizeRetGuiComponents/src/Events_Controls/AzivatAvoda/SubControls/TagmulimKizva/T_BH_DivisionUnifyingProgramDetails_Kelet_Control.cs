@@ -24,8 +24,8 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.SubControls.Tagm
 		private Button button2;
 
 		private T_BH_DivisionUnifyingProgramDetails_Kelet _data = null;
-		private T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context _guiContext1_ManakOrPrisa = null;
-		private T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SetOfSubOption_Context _guiContext2_Shiluv2012 = null;
+		private T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context _guiContext1_ManakOrPrisa;
+		private T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SetOfSubOption_Context _guiContext2_Shiluv2012;
 
 		protected override void Dispose(bool disposing)
 		{

@@ -5,8 +5,6 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.AzivatAvoda.SubControl
     using System.Windows.Forms;
     using DevExpress.XtraGrid.Views.Grid;
     using System.Linq.Expressions;
-    using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Columns;
     using BH_Common;

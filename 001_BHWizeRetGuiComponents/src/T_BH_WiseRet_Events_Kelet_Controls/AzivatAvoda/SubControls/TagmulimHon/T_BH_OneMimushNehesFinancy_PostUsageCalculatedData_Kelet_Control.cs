@@ -1,5 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes;
 using System.Windows.Forms;
+using BH_CommonClassesAndTypes_0 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimHon
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRetClassesAndTypes_3 = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
 #endregion
 

@@ -14,7 +14,6 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 
-    using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
 
     public class T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva_Kelet_Control : BH_ControlsBase {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using BH_Common;
 using BH_Common.BH_CommonClassesAndTypes;
+using BH_CommonClassesAndTypes_Basic_0_Pair = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Prisot
 {

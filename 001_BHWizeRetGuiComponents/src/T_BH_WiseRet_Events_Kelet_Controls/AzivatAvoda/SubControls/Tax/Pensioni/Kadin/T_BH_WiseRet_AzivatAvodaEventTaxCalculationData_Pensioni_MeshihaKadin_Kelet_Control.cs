@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet_Gui.Components.Base;
 using BH_Common;

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using BH_WiseRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet_Gui.Components;
+using BH_WiseRetClassesAndTypes_1 = BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Kadin {
     public partial class T_BH_WiseRet_OneMeshihaKadinForTaxCalculation_Kelet_Control : BH_ControlsBase {

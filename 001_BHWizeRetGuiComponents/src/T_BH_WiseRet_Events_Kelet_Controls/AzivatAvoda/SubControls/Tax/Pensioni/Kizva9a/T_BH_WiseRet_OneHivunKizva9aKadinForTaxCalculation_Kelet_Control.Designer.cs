@@ -30,35 +30,35 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup1 = new BH_Forms.BH_VerticalGroup();
+            this.bH_VerticalGroup1 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup5 = new BH_Forms.BH_VerticalGroup();
-            this.bH_VerticalGroup4 = new BH_Forms.BH_VerticalGroup();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label4 = new System.Windows.Forms.Label();
-            this.S_GeneralDescription = new BH_Forms.BH_TextBox();
-            this.bH_VerticalGroup2 = new BH_Forms.BH_VerticalGroup();
+            this.S_GeneralDescription = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label1 = new System.Windows.Forms.Label();
-            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_Forms.BH_TextBox();
+            this.S_KupatGemelInsurancePensia_Family_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.S_Company_ReadOnly = new BH_Forms.BH_TextBox();
+            this.S_Company_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_Forms.BH_TextBox();
+            this.S_MisparPolisaOrHeshbon_ReadOnly = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup3 = new BH_Forms.BH_VerticalGroup();
+            this.bH_VerticalGroup3 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label5 = new System.Windows.Forms.Label();
-            this.NumDb_Amount_Total = new BH_Forms.BH_NumEdit();
+            this.NumDb_Amount_Total = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label6 = new System.Windows.Forms.Label();
-            this.NumDb_Amount_Mukeret = new BH_Forms.BH_NumEdit();
+            this.NumDb_Amount_Mukeret = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label7 = new System.Windows.Forms.Label();
-            this.NumDb_Amount_Mezaka = new BH_Forms.BH_NumEdit();
+            this.NumDb_Amount_Mezaka = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label8 = new System.Windows.Forms.Label();
-            this.NumDb_Amount_Mezaka_FromRezefKizva = new BH_Forms.BH_NumEdit();
+            this.NumDb_Amount_Mezaka_FromRezefKizva = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup6 = new BH_Forms.BH_VerticalGroup();
+            this.bH_VerticalGroup6 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label9 = new System.Windows.Forms.Label();
-            this.NumDb_RelativeProfitShareInProgram = new BH_Forms.BH_NumEdit();
+            this.NumDb_RelativeProfitShareInProgram = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label10 = new System.Windows.Forms.Label();
-            this.S_RelativeProfitShareInProgram = new BH_Forms.BH_TextBox();
+            this.S_RelativeProfitShareInProgram = new BH_WizeRet_Gui.Components.BH_TextBox();
             this.bH_VerticalGroup1.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.bH_VerticalGroup5.SuspendLayout();
@@ -405,35 +405,35 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
         }
         #endregion
-        private BH_Forms.BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private BH_Forms.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
         private System.Windows.Forms.Label label1;
-        private BH_Forms.BH_TextBox S_KupatGemelInsurancePensia_Family_ReadOnly;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_KupatGemelInsurancePensia_Family_ReadOnly;
         private System.Windows.Forms.Label label2;
-        private BH_Forms.BH_TextBox S_Company_ReadOnly;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_Company_ReadOnly;
         private System.Windows.Forms.Label label3;
-        private BH_Forms.BH_TextBox S_MisparPolisaOrHeshbon_ReadOnly;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_MisparPolisaOrHeshbon_ReadOnly;
         private System.Windows.Forms.Label label4;
-        private BH_Forms.BH_TextBox S_GeneralDescription;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_GeneralDescription;
         private System.Windows.Forms.GroupBox groupBox2;
-        private BH_Forms.BH_VerticalGroup bH_VerticalGroup3;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup3;
         private System.Windows.Forms.Label label5;
-        private BH_Forms.BH_NumEdit NumDb_Amount_Total;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_Amount_Total;
         private System.Windows.Forms.Label label6;
-        private BH_Forms.BH_NumEdit NumDb_Amount_Mukeret;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_Amount_Mukeret;
         private System.Windows.Forms.Label label7;
-        private BH_Forms.BH_NumEdit NumDb_Amount_Mezaka;
-        private BH_Forms.BH_VerticalGroup bH_VerticalGroup5;
-        private BH_Forms.BH_VerticalGroup bH_VerticalGroup4;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_Amount_Mezaka;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup4;
         private System.Windows.Forms.Label label8;
-        private BH_Forms.BH_NumEdit NumDb_Amount_Mezaka_FromRezefKizva;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_Amount_Mezaka_FromRezefKizva;
         private System.Windows.Forms.GroupBox groupBox3;
-        private BH_Forms.BH_VerticalGroup bH_VerticalGroup6;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup6;
         private System.Windows.Forms.Label label9;
-        private BH_Forms.BH_NumEdit NumDb_RelativeProfitShareInProgram;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_RelativeProfitShareInProgram;
         private System.Windows.Forms.Label label10;
-        private BH_Forms.BH_TextBox S_RelativeProfitShareInProgram;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_RelativeProfitShareInProgram;
     }
 }
 

@@ -5,7 +5,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Kizva9a
 {
     // ReSharper disable once UnusedMember.Global --> Used By Windows Forms Designer
-    public partial class T_BH_WiseRet_OneHivunKizva9aKadinForTaxCalculation_Kelet_Control : BH_ControlsBase.BH_ControlsBase
+    public partial class T_BH_WiseRet_OneHivunKizva9aKadinForTaxCalculation_Kelet_Control : BH_ControlsBase
     {
         /// <summary>
         /// Null until LinkData runs; GetDataFromUI, SetDataToUI and BindGuiToData all dereference

@@ -27,14 +27,14 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         /// </summary>
         private void InitializeComponent()
         {
-            this.bH_VerticalGroup2 = new GuiUtils.MainGui.BH_VerticalGroup();
+            this.bH_VerticalGroup2 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.bH_VerticalGroup4 = new GuiUtils.MainGui.BH_VerticalGroup();
+            this.bH_VerticalGroup4 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.label12 = new System.Windows.Forms.Label();
-            this.NumDb_MeshihaSheloKadin_Total = new GuiUtils.MainGui.BH_NumEdit();
+            this.NumDb_MeshihaSheloKadin_Total = new BH_WizeRet_Gui.Components.BH_NumEdit();
             this.label10 = new System.Windows.Forms.Label();
-            this.S_TaxCalculationMethod = new GuiUtils.MainGui.BH_TextBox();
-            this.bH_VerticalGroup5 = new GuiUtils.MainGui.BH_VerticalGroup();
+            this.S_TaxCalculationMethod = new BH_WizeRet_Gui.Components.BH_TextBox();
+            this.bH_VerticalGroup5 = new BH_WizeRet_Gui.Components.BH_VerticalGroup();
             this.t_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.LoKadin.T_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation_Kelet_Control();
             this.bH_VerticalGroup2.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -161,13 +161,13 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         }
 
         #endregion
-        private GuiUtils.MainGui.BH_VerticalGroup bH_VerticalGroup2;
-        private GuiUtils.MainGui.BH_VerticalGroup bH_VerticalGroup4;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup2;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup4;
         private System.Windows.Forms.Label label12;
-        private GuiUtils.MainGui.BH_NumEdit NumDb_MeshihaSheloKadin_Total;
+        private BH_WizeRet_Gui.Components.BH_NumEdit NumDb_MeshihaSheloKadin_Total;
         private System.Windows.Forms.Label label10;
-        private GuiUtils.MainGui.BH_TextBox S_TaxCalculationMethod;
-        private GuiUtils.MainGui.BH_VerticalGroup bH_VerticalGroup5;
+        private BH_WizeRet_Gui.Components.BH_TextBox S_TaxCalculationMethod;
+        private BH_WizeRet_Gui.Components.BH_VerticalGroup bH_VerticalGroup5;
         private T_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation_Kelet_Control t_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation_Kelet_Control1;
         private System.Windows.Forms.GroupBox groupBox1;
     }

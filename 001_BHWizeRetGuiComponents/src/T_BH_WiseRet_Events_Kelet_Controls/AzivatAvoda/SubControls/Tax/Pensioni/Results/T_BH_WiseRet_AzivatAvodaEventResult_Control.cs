@@ -487,33 +487,33 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
             BindGui(t_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Kelet_Control1, BindUtils.NameOf(() => _data.TaxCalculationData));
 
-            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control1, _data.NameOf(()=>_data.Hithayvuiot));
+            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control1, BindUtils.NameOf(()=>_data.Hithayvuiot));
 
-            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control2, _data.NameOf(()=>_data.AdditionalTazrimDemands.InLife));
-            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control3, _data.NameOf(()=>_data.HithayvuiotAndAdditionalTazrimDemands.InLife));
-            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control4, _data.NameOf(()=>_data.BenZugNetPersonalGlobalSources.InLife));
+            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control2, BindUtils.NameOf(()=>_data.AdditionalTazrimDemands.InLife));
+            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control3, BindUtils.NameOf(()=>_data.HithayvuiotAndAdditionalTazrimDemands.InLife));
+            BindGui(t_BH_Pelet_CombinedHadPeamiAndMonthlyPayment_Control4, BindUtils.NameOf(()=>_data.BenZugNetPersonalGlobalSources.InLife));
 
 
-            BindGui(t_BH_Pelet_General_Tavla_Control_Total_HadPemaiPart, _data.NameOf(()=>_data.Tazrim.Total_HadPeamiPart));
-            BindGui(t_BH_Pelet_General_Tavla_Control_Total_Not_HadPemaiPart, _data.NameOf(()=>_data.Tazrim.Total_Not_HadPeamiPart));
-            BindGui(t_BH_Pelet_General_Tavla_Control_Total, _data.NameOf(()=>_data.Tazrim.Total));
-            BindGui(t_BH_Pelet_General_Tavla_Control_Rikuz, _data.NameOf(()=>_data.Tazrim.Rikuz));
-            BindGui(t_BH_Pelet_General_Tavla_Control_Details, _data.NameOf(()=>_data.Tazrim.Details));
-            BindGui(t_BH_Pelet_General_Tavla_Control_DetailsOfOnlyNonZero, _data.NameOf(()=>_data.Tazrim.DetailsOfOnlyNonZero));
-            BindGui(t_BH_Pelet_General_Tavla_Control_RikuzByIncomeExactType,_data.NameOf(()=>_data.Tazrim.RikuzByIncomeExactType));
-            BindGui(t_BH_Pelet_General_Tavla_Control_DetailsByIncomeExactType, _data.NameOf(()=>_data.Tazrim.DetailsByIncomeExactType));
-            BindGui(t_BH_Pelet_General_Tavla_Control_DetailsByIncomeExactTypeOfOnlyNonZero, _data.NameOf(()=>_data.Tazrim.DetailsByIncomeExactTypeOfOnlyNonZero));
-            BindGui(t_BH_Pelet_General_Tavla_Control_RikuzTazrimComparedToDemmands, _data.NameOf(()=>_data.RikuzTazrimComparedToDemmands));
+            BindGui(t_BH_Pelet_General_Tavla_Control_Total_HadPemaiPart, BindUtils.NameOf(()=>_data.Tazrim.Total_HadPeamiPart));
+            BindGui(t_BH_Pelet_General_Tavla_Control_Total_Not_HadPemaiPart, BindUtils.NameOf(()=>_data.Tazrim.Total_Not_HadPeamiPart));
+            BindGui(t_BH_Pelet_General_Tavla_Control_Total, BindUtils.NameOf(()=>_data.Tazrim.Total));
+            BindGui(t_BH_Pelet_General_Tavla_Control_Rikuz, BindUtils.NameOf(()=>_data.Tazrim.Rikuz));
+            BindGui(t_BH_Pelet_General_Tavla_Control_Details, BindUtils.NameOf(()=>_data.Tazrim.Details));
+            BindGui(t_BH_Pelet_General_Tavla_Control_DetailsOfOnlyNonZero, BindUtils.NameOf(()=>_data.Tazrim.DetailsOfOnlyNonZero));
+            BindGui(t_BH_Pelet_General_Tavla_Control_RikuzByIncomeExactType,BindUtils.NameOf(()=>_data.Tazrim.RikuzByIncomeExactType));
+            BindGui(t_BH_Pelet_General_Tavla_Control_DetailsByIncomeExactType, BindUtils.NameOf(()=>_data.Tazrim.DetailsByIncomeExactType));
+            BindGui(t_BH_Pelet_General_Tavla_Control_DetailsByIncomeExactTypeOfOnlyNonZero, BindUtils.NameOf(()=>_data.Tazrim.DetailsByIncomeExactTypeOfOnlyNonZero));
+            BindGui(t_BH_Pelet_General_Tavla_Control_RikuzTazrimComparedToDemmands, BindUtils.NameOf(()=>_data.RikuzTazrimComparedToDemmands));
 
-            BindGui(t_BH_ListOfOneString_Control_Rezerva, _data.NameOf(()=>_data.Rezerva.SourcesDetailsToPelet));
-            BindGui(t_BH_ListOfOneString_Control_Inheritance, _data.NameOf(()=>_data.Inheritance.SourcesDetailsToPelet));
-            BindGui(t_BH_ListOfOneString_Control_SpecialUseOfSorces, _data.NameOf(()=>_data.Miscellaneous.SpecialUseOfSorces_DetailsToPelet));
+            BindGui(t_BH_ListOfOneString_Control_Rezerva, BindUtils.NameOf(()=>_data.Rezerva.SourcesDetailsToPelet));
+            BindGui(t_BH_ListOfOneString_Control_Inheritance, BindUtils.NameOf(()=>_data.Inheritance.SourcesDetailsToPelet));
+            BindGui(t_BH_ListOfOneString_Control_SpecialUseOfSorces, BindUtils.NameOf(()=>_data.Miscellaneous.SpecialUseOfSorces_DetailsToPelet));
 
-            BindGui(t_BH_WiseRet_UserInstructuonForReport_Kelet_Control1, _data.NameOf(()=>_data.UserInstructionForReport));
+            BindGui(t_BH_WiseRet_UserInstructuonForReport_Kelet_Control1, BindUtils.NameOf(()=>_data.UserInstructionForReport));
 
-            BindGui(t_BH_ProgramKayamForReport_Kelet_Control1, _data.NameOf(()=>_data.ProgramKayamForReport));
+            BindGui(t_BH_ProgramKayamForReport_Kelet_Control1, BindUtils.NameOf(()=>_data.ProgramKayamForReport));
 
-            BindGui(t_BH_NehasimFinansiimForReport_Kelet_Control1, _data.NameOf(()=>_data.NehasimFinansiimForReport));
+            BindGui(t_BH_NehasimFinansiimForReport_Kelet_Control1, BindUtils.NameOf(()=>_data.NehasimFinansiimForReport));
             
 
         }

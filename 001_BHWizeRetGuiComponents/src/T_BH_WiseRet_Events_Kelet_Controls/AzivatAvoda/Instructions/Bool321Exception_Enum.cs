@@ -1,0 +1,10 @@
+namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions
+{
+    /// <summary>
+    /// A yes/no flag as it is stored in the data's int Lt_ fields (as BH_CheckBox.SelectedBhValue gives it): 1 is yes, 0 is no.
+    /// </summary>
+    public enum Bool321Exception_Enum
+    {
+        True = 1,
+    }
+}

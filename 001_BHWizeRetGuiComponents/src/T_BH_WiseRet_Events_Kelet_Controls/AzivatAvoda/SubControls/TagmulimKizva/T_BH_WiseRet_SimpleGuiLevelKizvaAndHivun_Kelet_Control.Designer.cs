@@ -1,0 +1,126 @@
+namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimKizva
+{
+    partial class T_BH_WiseRet_SimpleGuiLevelKizvaAndHivun_Kelet_Control
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.bH_VerticalGroup1 = new BH_VerticalGroup();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.Lt_IsActive = new BH_CheckBox();
+            this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control();
+            this.bH_VerticalGroup1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // bH_VerticalGroup1
+            // 
+            this.bH_VerticalGroup1.Controls.Add(this.groupBox1);
+            this.bH_VerticalGroup1.Controls.Add(this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1);
+            this.bH_VerticalGroup1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bH_VerticalGroup1.Location = new System.Drawing.Point(0, 0);
+            this.bH_VerticalGroup1.MinimumSize = new System.Drawing.Size(30, 20);
+            this.bH_VerticalGroup1.Name = "bH_VerticalGroup1";
+            this.bH_VerticalGroup1.Size = new System.Drawing.Size(650, 400);
+            this.bH_VerticalGroup1.TabIndex = 0;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.AutoSize = true;
+            this.groupBox1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.groupBox1.Controls.Add(this.tableLayoutPanel1);
+            this.groupBox1.Location = new System.Drawing.Point(3, 3);
+            this.groupBox1.MinimumSize = new System.Drawing.Size(550, 0);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(550, 49);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "קצבה והיוון";
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.AutoSize = true;
+            this.tableLayoutPanel1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel1.Controls.Add(this.Lt_IsActive, 1, 0);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 16);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 1;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(544, 27);
+            this.tableLayoutPanel1.TabIndex = 0;
+            // 
+            // Lt_IsActive
+            // 
+            this.Lt_IsActive.AutoSize = true;
+            this.Lt_IsActive.Location = new System.Drawing.Point(3, 3);
+            this.Lt_IsActive.Name = "Lt_IsActive";
+            this.Lt_IsActive.Size = new System.Drawing.Size(200, 17);
+            this.Lt_IsActive.TabIndex = 0;
+            this.Lt_IsActive.Text = "פעיל";
+            this.Lt_IsActive.UseVisualStyleBackColor = true;
+            // 
+            // t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1
+            // 
+            this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1.Location = new System.Drawing.Point(3, 3);
+            this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1.Name = "t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1";
+            this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1.Size = new System.Drawing.Size(620, 250);
+            this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1.TabIndex = 1;
+            this.t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1.AutoSize = true;
+            // 
+            // T_BH_WiseRet_SimpleGuiLevelKizvaAndHivun_Kelet_Control
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.Controls.Add(this.bH_VerticalGroup1);
+            this.Name = "T_BH_WiseRet_SimpleGuiLevelKizvaAndHivun_Kelet_Control";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Size = new System.Drawing.Size(650, 400);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.bH_VerticalGroup1.ResumeLayout(false);
+            this.bH_VerticalGroup1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private BH_VerticalGroup bH_VerticalGroup1;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private BH_CheckBox Lt_IsActive;
+        private BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control t_BH_WiseRet_ListOfOne_SimpleGuiLevelKizvaAndHivun_Kelet_Control1;
+    }
+}

@@ -1,0 +1,74 @@
+namespace BH_WizeRet_Gui.Components.T_BH_Zkifot_Income_Payment
+{
+    partial class T_BH_Zkifot_Income_Payment_Kelet_CurrentYearIncome_Control
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.bH_VerticalGroup1 = new BH_VerticalGroup();
+            this.t_BH_ListOfOneTofes106_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_ListOfOneTofes106_Kelet_Control();
+            this.bH_VerticalGroup1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // bH_VerticalGroup1
+            // 
+            this.bH_VerticalGroup1.Controls.Add(this.t_BH_ListOfOneTofes106_Kelet_Control1);
+            this.bH_VerticalGroup1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bH_VerticalGroup1.Location = new System.Drawing.Point(0, 0);
+            this.bH_VerticalGroup1.MinimumSize = new System.Drawing.Size(30, 20);
+            this.bH_VerticalGroup1.Name = "bH_VerticalGroup1";
+            this.bH_VerticalGroup1.Size = new System.Drawing.Size(650, 400);
+            this.bH_VerticalGroup1.TabIndex = 0;
+            // 
+            // t_BH_ListOfOneTofes106_Kelet_Control1
+            // 
+            this.t_BH_ListOfOneTofes106_Kelet_Control1.Location = new System.Drawing.Point(3, 3);
+            this.t_BH_ListOfOneTofes106_Kelet_Control1.Name = "t_BH_ListOfOneTofes106_Kelet_Control1";
+            this.t_BH_ListOfOneTofes106_Kelet_Control1.Size = new System.Drawing.Size(620, 250);
+            this.t_BH_ListOfOneTofes106_Kelet_Control1.TabIndex = 0;
+            this.t_BH_ListOfOneTofes106_Kelet_Control1.AutoSize = true;
+            // 
+            // T_BH_Zkifot_Income_Payment_Kelet_CurrentYearIncome_Control
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.Controls.Add(this.bH_VerticalGroup1);
+            this.Name = "T_BH_Zkifot_Income_Payment_Kelet_CurrentYearIncome_Control";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Size = new System.Drawing.Size(650, 400);
+            this.bH_VerticalGroup1.ResumeLayout(false);
+            this.bH_VerticalGroup1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private BH_VerticalGroup bH_VerticalGroup1;
+        private BH_WizeRet_Gui.Components.T_BH_ListOfOneTofes106_Kelet_Control t_BH_ListOfOneTofes106_Kelet_Control1;
+    }
+}

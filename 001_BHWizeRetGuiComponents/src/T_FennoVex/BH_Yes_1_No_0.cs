@@ -1,0 +1,11 @@
+namespace BH_WizeRet_Gui.Components.T_FennoVex
+{
+    /// <summary>
+    /// A yes/no flag as it is stored in the data's int Lt_ fields (as BH_CheckBox.SelectedBhValue gives it): 1 is yes, 0 is no.
+    /// </summary>
+    public enum BH_Yes_1_No_0
+    {
+        enBH_No = 0,
+        enBH_Yes = 1,
+    }
+}
