@@ -246,7 +246,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_KupatG
             // then refreshes the UI from data.
             MainCallerModule.Instance.UpdateDataFromUI();
             MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(
-                (int)P_BH_ProgramKayam_Enum.T_BH_KupatGemelRegila_Kelet);
+                16);
             t_BH_ListControl1.SelectLastTab();
         }
 

@@ -137,7 +137,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         private void linkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Returns -1 when no tab's control holds focus, and then nothing is deleted.
-            int i = BH_WizeRetUtils.FocusUtils.GetFocusedChildOfList(bH_TabControlList1);
+            int i = FocusUtils.GetFocusedChildOfList(bH_TabControlList1);
             if (i == -1)
             {
                 MessageUtils.ShowMessage("לא ניתן למחוק כי אין איבר מסומן", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     public enum TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault
     {
         Null = 0,
-        No = 1
+        No = 0
     }
 
     #endregion

@@ -6,6 +6,7 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_0_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_2;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_6_ForNameSpace
 {

@@ -21,11 +21,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
         /// </summary>
         public static void P_BH_PutFinalDatesAndActualProprties_ProgramKayamThatHadBeenAddedFromthe_GUI_OneInsuranceAdifDallalioHashkaot_Kelet(T_BH_OneInsuranceAdifDallalioHashkaot_Kelet ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifDallalioHashkaot)
         {
-            // Only a program whose default flag is exactly False also gets its one-time (HadPeami)
+            // Only a program whose default flag is No also gets its one-time (HadPeami)
             // program finalized. Any other flag value takes the else branch, which finalizes only
             // the periods, so the one-time part of a manufacturer-default program is left as it
             // is.
-            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifDallalioHashkaot.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.False)
+            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceAdifDallalioHashkaot.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 // The one-time program is finalized before the periods. Keep this order if the
                 // period step may read values that the one-time step sets.
@@ -54,9 +54,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
         /// </summary>
         public static void P_BH_PutFinalDatesAndActualProprties_ProgramKayamThatHadBeenAddedFromthe_GUI_OneInsurancePelvovexProfile_Kelet(T_BH_OneInsurancePelvovexProfile_Kelet ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile)
         {
-            // Only a flag of exactly False adds the one-time program step. Any other value
+            // Only a flag of No adds the one-time program step. Any other value
             // finalizes only the periods.
-            if (ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.False)
+            if (ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 BH_CommonUnits_General_2.P_BH_PutFinalDatesAndActualProprties_HadPeamiProgram_Kelet(TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_PelvovexProfile,
                                        ref_bH_CommonUnits_Insurance_8_OneInsurancePelvovexProfile.HadPeamiProgram);
@@ -81,9 +81,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_8_ForNameSpace
         /// </summary>
         public static void P_BH_PutFinalDatesAndActualProprties_ProgramKayamThatHadBeenAddedFromthe_GUI_OneInsuranceUL_Kelet(T_BH_OneInsuranceUL_Kelet ref_bH_CommonUnits_Insurance_8_OneInsuranceUL)
         {
-            // Only a flag of exactly False adds the one-time program step. Any other value
+            // Only a flag of No adds the one-time program step. Any other value
             // finalizes only the periods.
-            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceUL.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.False)
+            if (ref_bH_CommonUnits_Insurance_8_OneInsuranceUL.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 // The one-time program is finalized before the periods, the same as for the other
                 // kinds.

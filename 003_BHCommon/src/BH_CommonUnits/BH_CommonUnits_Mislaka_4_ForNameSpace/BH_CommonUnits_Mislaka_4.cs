@@ -916,7 +916,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
                     b_CanBe = BH_CommonUnits_ProgramKayam_3.F_BH_IsDetectedZvirotOfLayersPriorToProgramStartDate_Not_KerenHishtalmut("בנתוני המסלקה לא נקלטו פרטים מדויקים לגבי ניוד אולם ייתכן ובוצע ניוד.",
                         ref_bH_CommonUnits_Mislaka_4_General_Kelet.Lt_Status,
-                        ref_bH_CommonUnits_Mislaka_4_General_Kelet.NumDt_StartDate, bH_CommonUnits_Mislaka_4_HadPeamiProgram.CurrentSave_ForNonAdifProgram , bH_CommonUnits_Mislaka_4_Not_HadPeamiProgram_CurrentSave, out s_None, out dt_None);
+                        ref_bH_CommonUnits_Mislaka_4_General_Kelet.NumDt_StartDate, bH_CommonUnits_Mislaka_4_HadPeamiProgram.CurrentSave_ForNonAdifProgram , bH_CommonUnits_Mislaka_4_Not_HadPeamiProgram_CurrentSave, ref s_None, ref dt_None);
 
                     if (b_CanBe)
                     {

@@ -781,7 +781,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_8_ForNameSpace
             ///////////////////
             ///ShareInPeulatKeren
             ///
-            if (ref_bH_CommonUnits_Pensia_8_OnePensiaMesubsedetPost1995.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_CommonUnits_Pensia_8_OnePensiaMesubsedetPost1995.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 // The one-time part is finished only for programs the user entered; programs
                 // created by the manufacturer default skip it, while their periods are finished
@@ -813,7 +813,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_8_ForNameSpace
             ///////////////////
             ///ShareInPeulatKeren
             ///
-            if (ref_bH_CommonUnits_Pensia_8_OnePensiaKlalitPost1995.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_CommonUnits_Pensia_8_OnePensiaKlalitPost1995.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 BH_CommonUnits_General_2.P_BH_PutFinalDatesAndActualProprties_HadPeamiProgram_Kelet(/*IN*/TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995, /*INOUT*/ref_bH_CommonUnits_Pensia_8_OnePensiaKlalitPost1995.HadPeamiProgram);
                 
@@ -840,7 +840,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_8_ForNameSpace
             ///////////////////
             ///ShareInPeulatKeren
             ///
-            if (ref_bH_CommonUnits_Pensia_8_OnePensiaVatikaBahesder.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_CommonUnits_Pensia_8_OnePensiaVatikaBahesder.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 // As for the post-1995 plans, only user-entered programs have their one-time part
                 // finished.
@@ -869,7 +869,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_8_ForNameSpace
             ///////////////////
             ///ShareInPeulatKeren
             ///
-            if (ref_bH_CommonUnits_Pensia_8_OnePensiaVatikaMeuzenet.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_CommonUnits_Pensia_8_OnePensiaVatikaMeuzenet.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 // Same rule here: the one-time part is skipped for programs created by the
                 // manufacturer default.
@@ -898,7 +898,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_8_ForNameSpace
             ///////////////////
             ///ShareInPeulatKeren
             ///
-            if (ref_bH_CommonUnits_Pensia_8_OnePensiaTakzivit.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_CommonUnits_Pensia_8_OnePensiaTakzivit.General.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault == (int)TLt_BH_KupatGemelInsurancePensia_DoesThisProgramCreatedBySetManufacturerDefault.No)
             {
                 //No ShareInPeulatKeren fields in this program
                 //Keep this empty IF JUST for consistency in the all T_BH_PutFinalDatesAndActualProprties_ProgramKayamThatHadBeenAddedFromthe_GUI_PensiaProgram() procedures

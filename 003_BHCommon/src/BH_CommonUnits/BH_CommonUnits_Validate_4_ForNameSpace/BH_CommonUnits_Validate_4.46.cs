@@ -138,16 +138,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace   // U
                // header. The two failures are told apart only by their text and by the fields
                // linked to them.
                BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
-                (IsItemInList: true, IsArrangeErrorTextStructure: true, IsAddErrorToErrorDataList: true, ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, S_Suffix: lv_s, ErrorSeverityLevels: T_BH_ErrorSeverityLevels.Lt_Error,
-                 ErrorSerialNumber: 20113, GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushNehesFinancy_AmountHadPeami_GroupHeaderString,
-                 Lt_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels: T_BH_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels.Lt_UnidentifiedError,
-                 TheErrorDetails_T_BH_One_KeletControlBasicDetails: bH_CommonUnits_Validate_4_keletControlBasicDetails_Lt_IsDedicatedToSomthingInTheFuture,
-                 ErrorMessage_FinalAdditional_T_BH_ListOfOne_KeletControlBasicDetails: lv_BH_Temp_T_BH_ListOfOne_KeletControlBasicDetails,
-                 ErrorMessage_FinalAdditional_T_BH_ListOfOne_PropertyFullErrorWizardDetails: lv_BH_Temp_T_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                 BH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList: bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
-                 FinalErrorText: lv_BH_Temp_T_BH_ListOfOneString,
-                 BH_CommonUnits_Validate_4_ValidationControlPropertis: bH_CommonUnits_Validate_4_ValidationControlPropertis,
-                 ref_ErrorData: ref_bH_CommonUnits_Validate_4_ErrorData);
+                (bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true, bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true, bH_CommonUnits_Validate_3_IsItemInList: true, bH_CommonUnits_Validate_3_ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, bH_CommonUnits_Validate_3_Suffix: lv_s, bH_CommonUnits_Validate_3_ErrorCategory: T_BH_ErrorSeverityLevels.Lt_Error,
+                 bH_CommonUnits_Validate_3_ErrorValue: 20113, bH_CommonUnits_Validate_3_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushNehesFinancy_AmountHadPeami_GroupHeaderString,
+                 bH_CommonUnits_Validate_3_ErrorSortIndex: T_BH_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels.Lt_UnidentifiedError,
+                 bH_CommonUnits_Validate_3_KeletControlBasicDetails: bH_CommonUnits_Validate_4_keletControlBasicDetails_Lt_IsDedicatedToSomthingInTheFuture,
+                 bH_CommonUnits_Validate_3_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProperty: lv_BH_Temp_T_BH_ListOfOne_KeletControlBasicDetails,
+                 bH_CommonUnits_Validate_3_Additional_ListOfPropertyFullErrorWizardDetails: lv_BH_Temp_T_BH_ListOfOne_PropertyFullErrorWizardDetails,
+                 bH_CommonUnits_Validate_3_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
+                 bH_CommonUnits_Validate_3_FinalErrorStringList: lv_BH_Temp_T_BH_ListOfOneString,
+                 bH_CommonUnits_Validate_3_ValidationControlPropertis: bH_CommonUnits_Validate_4_ValidationControlPropertis,
+                 ref_bH_CommonUnits_Validate_3_ErrorData: ref_bH_CommonUnits_Validate_4_ErrorData);
               } // End 2024_12_14
             } // End 2024_12_14
 
@@ -196,16 +196,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace   // U
                    lv_BH_Temp_T_BH_ListOfOne_PropertyFullErrorWizardDetails.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_UsageDate);                                       // 2024_12_14
 
                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
-                    (IsItemInList: true, IsArrangeErrorTextStructure: true, IsAddErrorToErrorDataList: true, ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, S_Suffix: lv_s, ErrorSeverityLevels: T_BH_ErrorSeverityLevels.Lt_Error,
-                     ErrorSerialNumber: 20113, GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushNehesFinancy_AmountHadPeami_GroupHeaderString,
-                     Lt_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels: T_BH_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels.Lt_UnidentifiedError,
-                     TheErrorDetails_T_BH_One_KeletControlBasicDetails: bH_CommonUnits_Validate_4_keletControlBasicDetails_Lt_IsDedicatedToSomthingInTheFuture,
-                     ErrorMessage_FinalAdditional_T_BH_ListOfOne_KeletControlBasicDetails: lv_BH_Temp_T_BH_ListOfOne_KeletControlBasicDetails,
-                     ErrorMessage_FinalAdditional_T_BH_ListOfOne_PropertyFullErrorWizardDetails: lv_BH_Temp_T_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                     BH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList: bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
-                     FinalErrorText: lv_BH_Temp_T_BH_ListOfOneString,
-                     BH_CommonUnits_Validate_4_ValidationControlPropertis: bH_CommonUnits_Validate_4_ValidationControlPropertis,
-                     ref_ErrorData: ref_bH_CommonUnits_Validate_4_ErrorData);
+                    (bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true, bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true, bH_CommonUnits_Validate_3_IsItemInList: true, bH_CommonUnits_Validate_3_ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, bH_CommonUnits_Validate_3_Suffix: lv_s, bH_CommonUnits_Validate_3_ErrorCategory: T_BH_ErrorSeverityLevels.Lt_Error,
+                     bH_CommonUnits_Validate_3_ErrorValue: 20113, bH_CommonUnits_Validate_3_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushNehesFinancy_AmountHadPeami_GroupHeaderString,
+                     bH_CommonUnits_Validate_3_ErrorSortIndex: T_BH_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels.Lt_UnidentifiedError,
+                     bH_CommonUnits_Validate_3_KeletControlBasicDetails: bH_CommonUnits_Validate_4_keletControlBasicDetails_Lt_IsDedicatedToSomthingInTheFuture,
+                     bH_CommonUnits_Validate_3_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProperty: lv_BH_Temp_T_BH_ListOfOne_KeletControlBasicDetails,
+                     bH_CommonUnits_Validate_3_Additional_ListOfPropertyFullErrorWizardDetails: lv_BH_Temp_T_BH_ListOfOne_PropertyFullErrorWizardDetails,
+                     bH_CommonUnits_Validate_3_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
+                     bH_CommonUnits_Validate_3_FinalErrorStringList: lv_BH_Temp_T_BH_ListOfOneString,
+                     bH_CommonUnits_Validate_3_ValidationControlPropertis: bH_CommonUnits_Validate_4_ValidationControlPropertis,
+                     ref_bH_CommonUnits_Validate_3_ErrorData: ref_bH_CommonUnits_Validate_4_ErrorData);
                   } // End 2024_12_14
              } // End 2024_12_14
            } // End 2024_12_14
@@ -270,16 +270,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace   // U
           // IsItemInList is always true here, while IsAddErrorToErrorDataList follows the caller's
           // flag. So when the flag is false the error is built but not added to the list.
           BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
-            (IsItemInList: true, IsArrangeErrorTextStructure: true, IsAddErrorToErrorDataList: bH_CommonUnits_Validate_4_IsItemInList, ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, S_Suffix: lv_s, ErrorSeverityLevels: T_BH_ErrorSeverityLevels.Lt_Error,
-             ErrorSerialNumber: 20014, GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MezaheMaavid_NiudDetails_GroupHeaderString,
-             Lt_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels: T_BH_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels.Lt_UnidentifiedError,
-             TheErrorDetails_T_BH_One_KeletControlBasicDetails: lv_T_BH_One_KeletControlBasicDetails,               //////// 2024_12_12
-             ErrorMessage_FinalAdditional_T_BH_ListOfOne_KeletControlBasicDetails: lv_T_BH_ListOfOne_KeletControlBasicDetails,
-             ErrorMessage_FinalAdditional_T_BH_ListOfOne_PropertyFullErrorWizardDetails: lv_T_BH_ListOfOne_PropertyFullErrorWizardDetails,
-             BH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList: bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow,
-             FinalErrorText: lv_T_BH_ListOfOneString,
-             BH_CommonUnits_Validate_4_ValidationControlPropertis: bH_CommonUnits_Validate_4_ValidationControlPropertis,
-             ref_ErrorData: ref_bH_CommonUnits_Validate_4_ErrorData);
+            (bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true, bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true, bH_CommonUnits_Validate_3_IsItemInList: bH_CommonUnits_Validate_4_IsItemInList, bH_CommonUnits_Validate_3_ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, bH_CommonUnits_Validate_3_Suffix: lv_s, bH_CommonUnits_Validate_3_ErrorCategory: T_BH_ErrorSeverityLevels.Lt_Error,
+             bH_CommonUnits_Validate_3_ErrorValue: 20014, bH_CommonUnits_Validate_3_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MezaheMaavid_NiudDetails_GroupHeaderString,
+             bH_CommonUnits_Validate_3_ErrorSortIndex: T_BH_Error_Ignoring_Or_AutomaticallyOverriding_Or_FalseApproved_OrUnidentified_Levels.Lt_UnidentifiedError,
+             bH_CommonUnits_Validate_3_KeletControlBasicDetails: lv_T_BH_One_KeletControlBasicDetails,               //////// 2024_12_12
+             bH_CommonUnits_Validate_3_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProperty: lv_T_BH_ListOfOne_KeletControlBasicDetails,
+             bH_CommonUnits_Validate_3_Additional_ListOfPropertyFullErrorWizardDetails: lv_T_BH_ListOfOne_PropertyFullErrorWizardDetails,
+             bH_CommonUnits_Validate_3_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow,
+             bH_CommonUnits_Validate_3_FinalErrorStringList: lv_T_BH_ListOfOneString,
+             bH_CommonUnits_Validate_3_ValidationControlPropertis: bH_CommonUnits_Validate_4_ValidationControlPropertis,
+             ref_bH_CommonUnits_Validate_3_ErrorData: ref_bH_CommonUnits_Validate_4_ErrorData);
          }
       ///
       if (bH_CommonUnits_Validate_4_NiudDetails.Lt_IsNiud == Tlt_BH_Niud.Null)      //////// 2024_12_12

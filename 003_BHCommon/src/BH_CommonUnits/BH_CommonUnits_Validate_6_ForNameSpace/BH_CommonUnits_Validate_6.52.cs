@@ -357,7 +357,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     , bH_CommonUnits_Validate_5_KeletControlBasicDetails_NumDt_StartDate: bH_CommonUnits_Validate_6_KeletControlBasicDetails_NumDt_StartDate
                     , bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow: bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
                     , bH_CommonUnits_Validate_5_ValidationControlPropertis: bH_CommonUnits_Validate_6_ValidationControlPropertis
-                    , ref_bH_CommonUnits_Validate_5_ErrorData: ref_bH_CommonUnits_Validate_6_ErrorData
+                    , ref_bH_CommonUnits_Validate_5_ErrorData: ref ref_bH_CommonUnits_Validate_6_ErrorData
                 );
             }
             else

@@ -218,7 +218,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                 , bH_CommonUnits_Validate_9_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef
                 , BH_ListOfOne_PropertyFullErrorWizardDetails_Empty
                 , bH_CommonUnits_Validate_9_ValidationControlPropertis
-                , ref_bH_CommonUnits_Validate_9_ErrorData
+                , ref ref_bH_CommonUnits_Validate_9_ErrorData
             );
         }
         else

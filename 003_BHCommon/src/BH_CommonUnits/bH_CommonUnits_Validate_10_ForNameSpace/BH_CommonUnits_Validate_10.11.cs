@@ -127,9 +127,9 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
             // B_IsZkifa is passed as false and the income type as Null for an allowance entry; the
             // future income method passes the opposite values, so the two calls are not
             // interchangeable.
-            BH_CommonUnits_Validate_9.P_BH_Validate_OneFuturePayment(B_IsSetAdditionalComponentF: false
+            BH_CommonUnits_Validate_9.P_BH_Validate_OneFuturePayment(bH_CommonUnits_Validate_9_IsFutureAzivatAvoda: false
                         , bH_CommonUnits_Validate_10_DeathDate
-                        , B_IsZkifa: false
+                        , bH_CommonUnits_Validate_9_IsFutureIncome: false
                         , Tlt_BH_IncomeExactType.Null
                         , bH_CommonUnits_Validate_10_LimitationFor_EndTkufa
                         , bH_CommonUnits_Validate_10_LimitationFor_StartTkufa
@@ -239,10 +239,10 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
             // Unlike the allowance path, this call passes the prepared "במסגרת" message text
             // rather than the raw property name, and passes the entry's own income type, which is
             // known not to be Null at this point.
-            BH_CommonUnits_Validate_9.P_BH_Validate_OneFuturePayment(B_IsSetAdditionalComponentF: false
+            BH_CommonUnits_Validate_9.P_BH_Validate_OneFuturePayment(bH_CommonUnits_Validate_9_IsFutureAzivatAvoda: false
                     , bH_CommonUnits_Validate_10_DeathDate
-                    , B_IsZkifa: true
-                    , Lt_IncomeType: bH_CommonUnits_Validate_10_OneFutureIncome.Lt_IncomeType
+                    , bH_CommonUnits_Validate_9_IsFutureIncome: true
+                    , bH_CommonUnits_Validate_9_FutureIncome_Lt_IncomeType: bH_CommonUnits_Validate_10_OneFutureIncome.Lt_IncomeType
                     , bH_CommonUnits_Validate_10_LimitationFor_EndTkufa
                     , bH_CommonUnits_Validate_10_LimitationFor_StartTkufa
                     , Tlt_BH_FuturePaymentType.Lt_FutureIncome

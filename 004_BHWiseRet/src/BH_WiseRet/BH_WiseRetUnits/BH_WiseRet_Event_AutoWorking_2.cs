@@ -189,7 +189,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet bH_WiseRet_Event_AutoWorking_2_ProgramGeneralDetails,
                         T_BH_OneMezahehMaavid_Kelet bH_WiseRet_Event_AutoWorking_2_MezahehKupaMerkazit,
 
-                T_BH_WiseRest_ListOfOneAvailableZvirotTypeToMakeTozar_GeneralIdentifiers_And_Mekadmim_And_MimushNehesFinancy_Usage_Kelet ref_bH_CommonUnits_NehasimFinansiim_1_ListOfOneProgrmaDetails_And_MimushNehesFinancy_Usage_Kelet)
+                ref T_BH_WiseRest_ListOfOneAvailableZvirotTypeToMakeTozar_GeneralIdentifiers_And_Mekadmim_And_MimushNehesFinancy_Usage_Kelet ref_bH_CommonUnits_NehasimFinansiim_1_ListOfOneProgrmaDetails_And_MimushNehesFinancy_Usage_Kelet)
             {
                 double 
                     F_BH_WiseRet_Event_AutoWorking_2_TotalAnonaValue = 0, F_BH_WiseRet_Event_AutoWorking_2_AnonaPortionValue;

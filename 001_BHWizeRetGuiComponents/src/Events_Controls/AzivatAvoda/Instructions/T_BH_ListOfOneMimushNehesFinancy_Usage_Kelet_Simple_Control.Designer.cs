@@ -27,7 +27,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
         /// </summary>
         private void InitializeComponent() {
 			this.label_Age = new System.Windows.Forms.Label();
-			this.flowLayoutPanel1 = new BH_ControlsCommonControls.Containers.T_BH_LayoutPanel();
+			this.flowLayoutPanel1 = new BH_WizeRet_Gui.Components.T_BH_LayoutPanel();
 			this.linkLabelAdd = new System.Windows.Forms.LinkLabel();
 			this.flowLayoutPanel_AddDeleteLinks = new System.Windows.Forms.FlowLayoutPanel();
 			this.linkLabel6 = new System.Windows.Forms.LinkLabel();

@@ -29,7 +29,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         {
             // The list is assigned after InitializeComponent, which sets DataSource to null and
             // SelectedBhValue to -1, so the combo starts with no choice selected.
-            Lt_UsingUnUsedItratHonPturaInTheFuture.DataSource = Enums.ListsValues.UsingUnUsedItratHonPturaInTheFuture;
+            Lt_UsingUnUsedItratHonPturaInTheFuture.DataSource = ListsValues.UsingUnUsedItratHonPturaInTheFuture;
         }
 
         #endregion Ctor

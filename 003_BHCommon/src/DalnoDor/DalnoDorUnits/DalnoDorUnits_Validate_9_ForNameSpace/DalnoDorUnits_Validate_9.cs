@@ -178,7 +178,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                         , dalnoDorUnits_Validate_9_TkufaDef_For_MajorTkufa
                         , dalnoDorUnits_Validate_9_Additional_ListOfPropertyFullErrorWizardDetails_UpperLevel
                         , dalnoDorUnits_Validate_9_ValidationControlPropertis
-                        , ref_dalnoDorUnits_Validate_9_ErrorData
+                        , ref ref_dalnoDorUnits_Validate_9_ErrorData
                         );
             }
         }
@@ -390,7 +390,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                             S_TkufaDef_For_EndDate,
                             S_Additional_ListOfPropertyFullErrorWizardDetails_UpperLevel_PreData,
                             dalnoDorUnits_Validate_9_ValidationControlPropertis,
-                            ref_dalnoDorUnits_Validate_9_ErrorData
+                            ref ref_dalnoDorUnits_Validate_9_ErrorData
                             );
 
             return;

@@ -171,30 +171,30 @@ public class T_BH_WiseRet_Shonot : T_OneBaseGenericClass
     /// Returning "Hierarchy" Full control Details ,that that meant to be used by the Error Wizard , Notice that the Error Wizzard enables to use 
     /// a single (Error-dealing ) function , for all the many possible errors sources 
     /// </summary>
-    public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails( T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow ,
+    public void GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails( ref T_BH_ListOfOne_PropertyLevelInErrorWizard hierarchyOfProprtiesNamesUntillNow ,
         T_BH_UserIdentification userIdentification,  
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_GormimRelevantim ,
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_GeneralReminder ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_GormimRelevantim ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_GeneralReminder ,
 
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_MifratLebizua_GeneralAlertDetails ,
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_MifratLebizua_ActionsDetails ,
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_MifratLebizua_DatesDetails ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_MifratLebizua_GeneralAlertDetails ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_MifratLebizua_ActionsDetails ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_MifratLebizua_DatesDetails ,
 
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_ConfermationToReceiveFromNezivut ,
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_ActionsToBeDoneToComlyNezivutProtocoles ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_ConfermationToReceiveFromNezivut ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_ActionsToBeDoneToComlyNezivutProtocoles ,
 
-        T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_GeneralReminder3 ,
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_GormimRelevantim ,
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_GeneralReminder ,
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_MifratLebizua_GeneralAlertDetails ,
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_MifratLebizua_ActionsDetails ,
+        ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_HierarchyOfProprtiesNamesUntillNow_GeneralReminder3 ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_GormimRelevantim ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_GeneralReminder ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_MifratLebizua_GeneralAlertDetails ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_MifratLebizua_ActionsDetails ,
 
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_MifratLebizua_DatesDetails ,
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_ConfermationToReceiveFromNezivut ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_MifratLebizua_DatesDetails ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_ConfermationToReceiveFromNezivut ,
 
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_ActionsToBeDoneToComlyNezivutProtocoles ,
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_ActionsToBeDoneToComlyNezivutProtocoles ,
 
-        T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_GeneralReminder3
+        ref T_BH_One_KeletControlBasicDetails ref_KeletControlBasicDetails_GeneralReminder3
         )
     {
         // Fills the caller's detail objects first; the hierarchy call below then fills its own

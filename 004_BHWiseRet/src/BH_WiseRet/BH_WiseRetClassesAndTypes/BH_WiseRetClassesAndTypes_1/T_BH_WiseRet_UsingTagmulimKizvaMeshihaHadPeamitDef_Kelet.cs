@@ -58,7 +58,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         /// Stores the requested amount first, whatever the request turns out to be, so an unmatched
         /// request still changes the amount but not the kind.
         /// </summary>
-        public void Set_To_Take_ZviratTagmulimFrom2000_1997_AccordingToRequiredAmount(double amount, string s_Description, Tlt_BH_TazrimRequest lt_OriginalRequest)
+        public void Set_To_Take_ZviratTagmulimFrom2000_1997_AccordingToRequiredAmount(ref double amount, string s_Description, Tlt_BH_TazrimRequest lt_OriginalRequest)
         {
             NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997 = amount;
 
@@ -124,7 +124,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         /// Odd kind codes mark a requested amount, one below the matching maximum code; an
         /// unmatched request keeps the old kind while the amount is replaced.
         /// </summary>
-        public void Set_To_Take_ZviratTagmulimTil2000_1997_AccordingToRequiredAmount(double amount, string s_Description, Tlt_BH_TazrimRequest lt_OriginalRequest)
+        public void Set_To_Take_ZviratTagmulimTil2000_1997_AccordingToRequiredAmount(ref double amount, string s_Description, Tlt_BH_TazrimRequest lt_OriginalRequest)
         {
             NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 = amount;
 

@@ -143,7 +143,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
         /// caller must pass them in at zero or the result includes the earlier values. An empty
         /// Data list leaves them unchanged.
         /// </summary>
-        public static void P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaTotalKizvaMegulemetFromAllPrograms_Mezaka_Mukeret(T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_0_ProgramKayamUsingTagmulimKizva, ref double ref_bH_WiseRetUnits_Events_0_AllPrograms_Megulemet_Mukeret, ref double ref_bH_WiseRetUnits_Events_0_AllPrograms_Megulemet_Mezaka)
+        public static void P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaTotalKizvaMegulemetFromAllPrograms_Mezaka_Mukeret(ref T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_0_ProgramKayamUsingTagmulimKizva, ref double ref_bH_WiseRetUnits_Events_0_AllPrograms_Megulemet_Mukeret, ref double ref_bH_WiseRetUnits_Events_0_AllPrograms_Megulemet_Mezaka)
         {
             for (int i = 0; i <= bH_WiseRetUnits_Events_0_ProgramKayamUsingTagmulimKizva.Data.Count - 1; i++)
             {

@@ -174,7 +174,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_12_ForNameSpace
             int Cdest;
             int NumInt_Number_ForAnona;
             int ID_For_BaseNumberForDestinationForKupaLoMeshalemetLekizva;
-            T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva Local_ProgramKayamRezefKizvaUsageOfmimushAsKizva;
             // All four are ref arguments below and must be definitely assigned first. Of the
             // results, only Cdest is used later in this method.
             Cmoney = 0;
@@ -194,15 +193,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_12_ForNameSpace
             BH_WiseRetUnits_Events_3.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_ProgramKayamRezefKizvaUsageOfmimushAsKizva(Cdest, BH_WiseRetUnits_Events_12_Instruction_PrishaDef_Lt_KizvaOption,
                 BH_WiseRetUnits_Events_12_NumDt_RequestedDateOfCalculationDate, BH_WiseRetUnits_Events_12_PersonalDetails, BH_WiseRetUnits_Events_12_DestinationForKupaLoMeshalemetLekizva,
                 BH_WiseRetUnits_Events_12_RezefKizva, ref_BH_WiseRetUnits_Events_12_UsingTagmulimKizvaEvent_2012.ProgramKayamRezefKizvaUsageOfmimushAsKizva);
-            Local_ProgramKayamRezefKizvaUsageOfmimushAsKizva = ref_BH_WiseRetUnits_Events_12_UsingTagmulimKizvaEvent_2012.ProgramKayamRezefKizvaUsageOfmimushAsKizva;
             BH_WiseRetUnits_Events_5.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_MimushPrevoiuosPizuiimEvent_AsKizva(Cdest, false, true, true, BH_WiseRetUnits_Events_12_Instruction_PrishaDef_Lt_KizvaOption,
                 BH_WiseRetUnits_Events_12_NumDt_RequestedDateOfCalculationDate, BH_WiseRetUnits_Events_12_DestinationForKupaLoMeshalemetLekizva, BH_WiseRetUnits_Events_12_MimushPrevoiuosPizuiimEvent,
-                ref Local_ProgramKayamRezefKizvaUsageOfmimushAsKizva);
+                ref_BH_WiseRetUnits_Events_12_UsingTagmulimKizvaEvent_2012.ProgramKayamRezefKizvaUsageOfmimushAsKizva);
             BH_WiseRetUnits_Events_11.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_ProgramKayamUsingTagmulimKizva(Cdest, BH_WiseRetUnits_Events_12_IsTHisGuiLevel_CanUse_DivisionUnifyingProgramDetails,
                 BH_WiseRetUnits_Events_12_WithReset_ToBeUsed, BH_WiseRetUnits_Events_12_Instruction_PrishaDef_Lt_KizvaOption, BH_WiseRetUnits_Events_12_PersonalDetails, BH_WiseRetUnits_Events_12_DestinationForKupaLoMeshalemetLekizva,
                 BH_WiseRetUnits_Events_12_NumDt_RequestedDateOfCalculationDate, BH_WiseRetUnits_Events_12_BackwardIncome, BH_WiseRetUnits_Events_12_CurrentYearIncome, BH_WiseRetUnits_Events_12_ProgramKayam,
                 BH_WiseRetUnits_Events_12_Aux_Chosen_MaasikForAzivatAvoda, BH_WiseRetUnits_Events_12_Sorted_PresentTaasukaAndMaasik, BH_WiseRetUnits_Events_12_Sorted_HistoriatMaasikim,
-                Local_ProgramKayamRezefKizvaUsageOfmimushAsKizva, BH_WiseRetUnits_Events_12_Current_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva,
+                ref_BH_WiseRetUnits_Events_12_UsingTagmulimKizvaEvent_2012.ProgramKayamRezefKizvaUsageOfmimushAsKizva, BH_WiseRetUnits_Events_12_Current_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva,
                 ref_BH_WiseRetUnits_Events_12_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva);
         }
         /// <summary>

@@ -210,7 +210,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_Amount_KizvaShotefetMezaka,
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.Request.NumDb_Amount_Kizva,
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Kizva,
-                out NumDb_KizvaShotefetAccordingToSilukAndItratHonPtura
+                ref NumDb_KizvaShotefetAccordingToSilukAndItratHonPtura
                 );
 
             // Set by the out parameter of the next call; it is only used when H_IsHivun is true.
@@ -221,7 +221,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mukeret + ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka,
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.Request.NumDb_Amount_Hivun,
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Hivun,
-                out NumDb_HivunPaturAccordingToSilukAndItratHonPtura
+                ref NumDb_HivunPaturAccordingToSilukAndItratHonPtura
                 );
 
             // Reset again so the pension and commutation steps always start from false, whatever
@@ -350,7 +350,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 NumDb_AmountSubtructedWhenHivun,
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.Request.NumDb_Amount_ManakPizuiim,
                 ref_bH_WiseRetUnits_Events_14_GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_ManakPizuiim,
-                out NumDb_ManakPizuiimPaturAccordingToSiluk
+                ref NumDb_ManakPizuiimPaturAccordingToSiluk
                 );
 
             if (H_IsManakPizuiim)
@@ -364,7 +364,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                     bH_WiseRetUnits_Events_14_KavuaForHaktanatItratHonPtura_DueTo_Manakim,
                     NumDb_ManakPizuiimPaturAccordingToSiluk,
                     ref_bH_WiseRetUnits_Events_14_DetailedPtorRequest,
-                    out NumDb_ManakPatur
+                    ref NumDb_ManakPatur
                     );
             }
 
@@ -553,8 +553,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 bH_WiseRetUnits_Events_14_WithReset,
                 WorkingReference_SetOfSubOption.Aux_Lt_HadBeenInThisScreen,
                 WorkingReference_SetOfSubOption.Lt_StopFlag,
-                out HaitReference_SetOfSubOption_WithReset.Aux_Lt_HadBeenInThisScreen,
-                out HaitReference_SetOfSubOption_WithReset.Lt_StopFlag
+                ref HaitReference_SetOfSubOption_WithReset.Aux_Lt_HadBeenInThisScreen,
+                ref HaitReference_SetOfSubOption_WithReset.Lt_StopFlag
                 );
 
             // The snapshot is only taken when earlier choices will be merged, because the working
@@ -1083,8 +1083,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 bH_WiseRetUnits_Events_14_WithReset,
                 Aux_MimushPrevoiuosPizuiimEvent_IncludingKohotHabitahon_Kelet.Aux_Lt_HadBeenInThisScreen,
                 Aux_MimushPrevoiuosPizuiimEvent_IncludingKohotHabitahon_Kelet.Lt_StopFlag,
-                out Aux_MimushPrevoiuosPizuiimEvent.Aux_Lt_HadBeenInThisScreen,
-                out Aux_MimushPrevoiuosPizuiimEvent.Lt_StopFlag
+                ref Aux_MimushPrevoiuosPizuiimEvent.Aux_Lt_HadBeenInThisScreen,
+                ref Aux_MimushPrevoiuosPizuiimEvent.Lt_StopFlag
                 );
 
             // The fresh event is put into a new form first. Sorting or merging then works on that
@@ -1163,8 +1163,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 bH_WiseRetUnits_Events_14_WithReset,
                 ref_bH_WiseRetUnits_Events_14_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Aux_Lt_HadBeenInThisScreen,
                 ref_bH_WiseRetUnits_Events_14_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_StopFlag,
-                out ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Aux_Lt_HadBeenInThisScreen,
-                out ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_StopFlag
+                ref ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Aux_Lt_HadBeenInThisScreen,
+                ref ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_StopFlag
                 );
             // The earlier saved instruction is copied only when it will be merged back.
             if (!H_SystemAllowStepBack)
@@ -1442,8 +1442,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
                 bH_WiseRetUnits_Events_14_WithReset,
                 WorkingReference_SetOfSubOption.Aux_Lt_HadBeenInThisScreen,
                 WorkingReference_SetOfSubOption.Lt_StopFlag,
-                out HaitReference_SetOfSubOption_WithReset.Aux_Lt_HadBeenInThisScreen,
-                out HaitReference_SetOfSubOption_WithReset.Lt_StopFlag
+                ref HaitReference_SetOfSubOption_WithReset.Aux_Lt_HadBeenInThisScreen,
+                ref HaitReference_SetOfSubOption_WithReset.Lt_StopFlag
                 );
             // The snapshot is taken only when earlier choices will be merged back.
             if (!H_SystemAllowStepBack)

@@ -231,7 +231,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         public static void P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxKizvaThatCanBeMehuvenetFromAllPrograms_Mezaka_Mukeret
         (
             T_BH_WiseRet_UsingTagmulimKizvaHivunDef bH_WiseRetUnits_Events_1_Global_HivunDef,
-            T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva,
+            ref T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva,
             ref double ref_bH_WiseRetUnits_Events_1_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mukeret,
             ref double ref_bH_WiseRetUnits_Events_1_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mezaka
         )

@@ -138,7 +138,7 @@ public static void P_BH_WiseRet_PutOneHonProgram_Into_ListOfOneMeshihaSheloKadin
                                                                                                                                         T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_1_ProgramGeneralDetails,    
                                                                                                                                             T_BH_ListOfOneMimushNehesFinancy_Usage bH_WiseRetUnits_Events_1_Sorted_Usage,   
                                                                                                                                                 T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults bH_WiseRetUnits_Events_1_Sorted_Usage_DetailsForTaxCalculationsResult,   
-                                                                                                                                                    ref T_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation bH_WiseRetUnits_Events_1_ListOfOneMeshihaSheloKadinForTaxCalculation)
+                                                                                                                                                    T_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation bH_WiseRetUnits_Events_1_ListOfOneMeshihaSheloKadinForTaxCalculation)
         {
             string S_Expalanation;
             Tlt_BH_Bool Lt_IsToCalculateRezerva;
@@ -255,7 +255,7 @@ public static void P_BH_WiseRet_PutOneHonProgram_Into_ListOfOneMeshihaSheloKadin
         public static void P_BH_WiseRet_PutProgramKayam_KupatGemal_Lehishtalmut_Into_SimpleGuiLevel_KerenHishtalmutEvent_OneProgram(DateTime bH_WiseRetUnits_Events_1_NumDt_RequestedDateOfCalculationDate,
                                                                                                                                      Tlt_BH_AllProgramsKizvaOption bH_WiseRetUnits_Events_1_Instruction_PrishaDef_Lt_KizvaOption,
                                                                                                                                          T_BH_OneKupatGemelLehishtalmut bH_WiseRetUnits_Events_1_ProgramKayam_KupatGemal_Lehishtalmut_OneProgram,
-                                                                                                                                             ref T_BH_WiseRet_One_SimpleGuiLevelKerenHishtalmut bH_WiseRetUnits_Events_1_OneProgram)
+                                                                                                                                             T_BH_WiseRet_One_SimpleGuiLevelKerenHishtalmut bH_WiseRetUnits_Events_1_OneProgram)
         {
             T_BH_GeneralProgramKayam ClassGeneral = new T_BH_GeneralProgramKayam();
 

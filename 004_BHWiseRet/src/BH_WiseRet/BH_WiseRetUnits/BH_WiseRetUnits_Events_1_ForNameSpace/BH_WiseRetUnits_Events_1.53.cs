@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             T_BH_OneTkufa_Kelet bH_WiseRetUnits_Events_3_Aux_Chosen_MaasikForAzivatAvoda_Aux_TotalTkufatAvodaIncludingRezefPizuiim,
             T_BH_OneMezahehMaavid bH_WiseRetUnits_Events_3_Aux_Chosen_MaasikForAzivatAvoda_MezahehMaavid_ReadOnly,
             T_BH_WiseRet_OnePizuiimSourceForTaxPayment bH_WiseRetUnits_Events_1_PizuiimOneSource,
-            ref T_BH_ListOfOneProgramPizuuiimAmountAfterHithashbenut bH_WiseRetUnits_Events_1_ListOfOneProgramPizuuiimAmountAfterHithashbenut)
+            T_BH_ListOfOneProgramPizuuiimAmountAfterHithashbenut bH_WiseRetUnits_Events_1_ListOfOneProgramPizuuiimAmountAfterHithashbenut)
         {
             // Vtp_ProgramTotalPayment is filled only in the first branch below, where it is the
             // intermediate value between splitting the components and writing the period. In the
@@ -179,7 +179,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         public static void P_BH_WiseRet_Create_EventGroupDetails_NishomLookAfterRelated_SingleEvent_Lt_NishomLookAfterRelated_ConfermationToReceiveFromNezivut
                    (
                      T_BH_WiseRet_HistoriatMaasikim bH_WiseRetUnits_Events_1_Sorted_HistoriatMaasikim,
-                    ref T_BH_WiseRet_OneNishomLookAfterItem bH_WiseRetUnits_Events_1_OneNishomLookAfterItem
+                    T_BH_WiseRet_OneNishomLookAfterItem bH_WiseRetUnits_Events_1_OneNishomLookAfterItem
                     )
         {
             // The item is reset on every call. If neither check passes, the caller receives an

@@ -115,7 +115,7 @@ internal static partial class BH_WiseRetUnits_Events_1
 	/// Hands each program in the list to the per-program calculation, in list order. An empty list
 	/// does nothing.
 	/// </summary>
-	public static void P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxKizvaThatCanBeMehuvenet_InEachProgram(T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva)
+	public static void P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxKizvaThatCanBeMehuvenet_InEachProgram(ref T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva)
 	{
 		for(int __IndexProgram = 0; __IndexProgram <= ref_bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva.Data.Count - 1; __IndexProgram++)
 		{
@@ -126,7 +126,7 @@ internal static partial class BH_WiseRetUnits_Events_1
 	/// Sums the per-program Mukeret maximum over every program, with no filter. An empty list
 	/// returns 0.
 	/// </summary>
-	public static double F_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxAmountThatCanBeMehuvanFrom_AllPrograms_Mukeret( T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva)
+	public static double F_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxAmountThatCanBeMehuvanFrom_AllPrograms_Mukeret( ref T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva)
 	{
 		double __Amount_Result = 0;
 		double __AmountForPorgram;
@@ -141,7 +141,7 @@ internal static partial class BH_WiseRetUnits_Events_1
 	/// Unlike the Mukeret sum, a program adds to the total only when the central decision in the
 	/// global definition allows it. With an empty list, or when no program passes, the result is 0.
 	/// </summary>
-	public static double F_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxAmountThatCanBeMehuvanFrom_AllPrograms_Mezaka( T_BH_WiseRet_UsingTagmulimKizvaHivunDef bH_WiseRetUnits_Events_1_Global_HivunDef,  T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva)
+	public static double F_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxAmountThatCanBeMehuvanFrom_AllPrograms_Mezaka( T_BH_WiseRet_UsingTagmulimKizvaHivunDef bH_WiseRetUnits_Events_1_Global_HivunDef,  ref T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva)
 	{
 		double __Amount_Result = 0;
 		for(int __IndexProgram = 0; __IndexProgram <= bH_WiseRetUnits_Events_1_ProgramKayamUsingTagmulimKizva.Data.Count - 1; __IndexProgram++)

@@ -71,7 +71,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     //------------------------------------------------------------------------------------------------------------------
     #region
     //==================================================================================================================
-    public static void P_BH_WiseRet_FillDetailsAfter_AzivatAvoda_PrisaRequest_IntoMimushCurrentPizuiimEvent_MimushCurrentPizuiimPart_Update_S_GeneralDescription_SingleProgram(ref T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event bH_WiseRetUnits_Events_1_OneProgramMimushCurrentPizuiim)
+    public static void P_BH_WiseRet_FillDetailsAfter_AzivatAvoda_PrisaRequest_IntoMimushCurrentPizuiimEvent_MimushCurrentPizuiimPart_Update_S_GeneralDescription_SingleProgram(T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event bH_WiseRetUnits_Events_1_OneProgramMimushCurrentPizuiim)
       {
       string s_TkufatAvoda;
       string s_Safe;
@@ -157,7 +157,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     //------------------------------------------------------------------------------------------------------------------
     #region
     //==================================================================================================================
-    public static void P_BH_WiseRet_DeleteItemsIn_T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment_With_ZeroValueIn_Aux_NumDb_ItratPizuiimAmount_AtStart(ref T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment bH_WiseRetUnits_Events_1_List)
+    public static void P_BH_WiseRet_DeleteItemsIn_T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment_With_ZeroValueIn_Aux_NumDb_ItratPizuiimAmount_AtStart(T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment bH_WiseRetUnits_Events_1_List)
       {
       // Starts true so the while loop runs at least one pass.
       bool b_IsZero;

@@ -39,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             ,T_BH_ListOfOne_QuatroOfMaasikIndexProgIndexInterestMekademHamaratHonLekizva bH_WiseRetUnits_Events_3_ProgramsToHaveMeshihatKizva_KupaLoMeshalemetLekizva
             , T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva ref_bH_WiseRetUnits_Events_3_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva)
         {
-            double LocalKupaSheyaHiRaouyLeMeshihat;
+            double LocalKupaSheyaHiRaouyLeMeshihat = 0, LocalKupaLoMeshalemetLekizva_NotUsed = 0;
 
             // Works out the amount that can be withdrawn as of the employer's withdrawal date. It
             // must run first because the split below depends on it. The second output is not used
@@ -47,8 +47,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             BH_WiseRetUnits_Events_2.P_BH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateItratPizuiimInRezefKizva_ToSpecificDate_SingleMaasik
                 (ref_bH_WiseRetUnits_Events_3_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva.ZviraAndInstructions.MeshihatKizvaDate.NumDt_Date
                 ,ref_bH_WiseRetUnits_Events_3_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva
-                ,out LocalKupaSheyaHiRaouyLeMeshihat
-                ,out _);
+                ,ref LocalKupaSheyaHiRaouyLeMeshihat
+                ,ref LocalKupaLoMeshalemetLekizva_NotUsed);
 
             double AmountFromKizva = 0;
             double AmountFromKupaLoMeshalemetLekizva = 0;
@@ -58,7 +58,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // only go down in the loops below.
             BH_WiseRetUnits_YeudLeKizva_0.P_BH_WiseRet_AmountRequestForMeshihatKizvaFromRezefKizva_At_MeshihatKizvahDate_DividedInto_AmountFromKizva_And_AmountFromKupaLoMeshalemetLekizva
                 (ref_bH_WiseRetUnits_Events_3_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva.ZviraAndInstructions
-                , LocalKupaSheyaHiRaouyLeMeshihat,out AmountFromKizva, out AmountFromKupaLoMeshalemetLekizva);
+                , LocalKupaSheyaHiRaouyLeMeshihat,ref AmountFromKizva, ref AmountFromKupaLoMeshalemetLekizva);
 
             bool loopCondition;
             if (bH_WiseRetUnits_Events_3_ProgramsToHaveMeshihatKizva_Kizva.Count > 0)

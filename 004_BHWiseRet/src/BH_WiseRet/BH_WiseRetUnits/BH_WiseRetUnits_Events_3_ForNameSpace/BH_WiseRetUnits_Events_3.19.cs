@@ -57,8 +57,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                 f_bH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateTotalMeshihatKizva_SingleMaasik_New_AccordingToEachProgram_SingleProgram_ActualAmountForMeshihatKizva_InNis = 0.0;
                 f_bH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateTotalMeshihatKizva_SingleMaasik_New_AccordingToEachProgram_SingleProgram_ActualAmountForMeshihatKizva_InPerunot = 0.0;
                 BH_WiseRetUnits_Events_1.P_BH_WiseRet_CalculateActualAmountsToHaveMeshihatKizvaFromRezefKizvaAtMimushDate_InProgram_InKizva_and_KupaLoMeshalemetLekizva(ref_bH_WiseRetUnits_Events_3_OneProgramUnderPrevoiuosMaasikRezefKizvaEvent,
-                                                                                                                                                                out f_bH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateTotalMeshihatKizva_SingleMaasik_New_AccordingToEachProgram_SingleProgram_ActualAmountForMeshihatKizva_InNis,
-                                                                                                                                                                out f_bH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateTotalMeshihatKizva_SingleMaasik_New_AccordingToEachProgram_SingleProgram_ActualAmountForMeshihatKizva_InPerunot);
+                                                                                                                                                                ref f_bH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateTotalMeshihatKizva_SingleMaasik_New_AccordingToEachProgram_SingleProgram_ActualAmountForMeshihatKizva_InNis,
+                                                                                                                                                                ref f_bH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_CalculateTotalMeshihatKizva_SingleMaasik_New_AccordingToEachProgram_SingleProgram_ActualAmountForMeshihatKizva_InPerunot);
 
 
 
@@ -97,12 +97,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 
             // The two out values of the shared calculation are not needed here and are thrown
             // away.
-            Double dummy1, dummy2;
+            Double dummy1 = 0, dummy2 = 0;
             BH_WiseRetUnits_Events_2.P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_PreEventCalculatedData_KizvaotDetails_OneProgram_KizvaPart(bH_WiseRetUnits_Events_3_NumDt_Birth,
                                                                                                                                                     bH_WiseRetUnits_Events_3_Lt_Sex,
                                                                                                                                                     ref_bH_WiseRetUnits_Events_3_Program_ForKupaLoMeshlemetLekiza,
-                                                                                                                                                    out dummy1,
-                                                                                                                                                    out dummy2);
+                                                                                                                                                    ref dummy1,
+                                                                                                                                                    ref dummy2);
 
 
             // The post-event data is reset both before and after the shared calculation, so only
@@ -156,7 +156,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                                                                                                                                                                                                                              bH_WiseRetUnits_Events_3_Include_Aux_Lt_MoneySpecificSource,
                                                                                                                                                                                                                              bH_WiseRetUnits_Events_3_2nd_List[f_bH_WiseRetUnits_Events_1_2nd_List_CyclesIndex],
                                                                                                                                                                                                                              f_bH_WiseRetUnits_Events_3_2nd_List_InClonedList_succ,
-                                                                                                                                                                                                                             out f_bH_WiseRetUnits_Events_3_1st_List_AndTargetList_AreList_TheSameSources_OneItemInReturnedList_Index);
+                                                                                                                                                                                                                             ref f_bH_WiseRetUnits_Events_3_1st_List_AndTargetList_AreList_TheSameSources_OneItemInReturnedList_Index);
                     if (f_bH_WiseRetUnits_Events_3_1st_List_AndTargetList_AreList_TheSameSources_succ == true)
                     {
                         f_bH_WiseRetUnits_Events_3_2nd_List_InClonedList_succ.RemoveAt(f_bH_WiseRetUnits_Events_3_1st_List_AndTargetList_AreList_TheSameSources_OneItemInReturnedList_Index);
@@ -276,7 +276,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                 f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_succ = BH_WiseRetUnits_Events_0.F_BH_WiseRet_IsRequestForPtorOnManakPizuiim_2012_AccordingTo_Lt_MainPtorOptionRequest_Hivun(bH_WiseRetUnits_Events_3_GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount,
                                                                                                                                                                                                             bH_WiseRetUnits_Events_3_GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Hivun,
                                                                                                                                                                                                             bH_WiseRetUnits_Events_3_GlobalPtorRequest.Request.NumDb_Amount_Hivun,
-                                                                                                                                                                                                            out f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_AmountInNis);
+                                                                                                                                                                                                            ref f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_AmountInNis);
 
                 if (f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_succ == true)
                 {
@@ -313,7 +313,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                 f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_succ = BH_WiseRetUnits_Events_0.F_BH_WiseRet_IsRequestForPtorOnManakPizuiim_2012_AccordingTo_Lt_MainPtorOptionRequest_Kizva(bH_WiseRetUnits_Events_3_GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount,
                                                                                                                                                                                                              bH_WiseRetUnits_Events_3_GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Kizva,
                                                                                                                                                                                                              bH_WiseRetUnits_Events_3_GlobalPtorRequest.Request.NumDb_Amount_Kizva,
-                                                                                                                                                                                                             out f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_AmountInNis);
+                                                                                                                                                                                                             ref f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_AmountInNis);
                 if (f_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated_succ == true)
                 {
                     ref_bH_WiseRetUnits_Events_3_ShiriunHonPaturForManakPizuiimHasBeenCalculated = true;

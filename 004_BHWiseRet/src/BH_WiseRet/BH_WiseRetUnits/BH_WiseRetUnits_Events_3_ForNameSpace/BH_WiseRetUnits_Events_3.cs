@@ -28,7 +28,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             T_BH_DateOption_PrishaDate BH_WiseRetUnits_Event_3_PrishaDate,
             T_BH_WiseRet_HistoriatMaasikim BH_WiseRetUnits_Event_3_Sorted_HistoriatMaasikim,
             T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik BH_WiseRetUnits_Events_3_Sorted_PresentTaasukaAndMaasik,
-            ref T_BH_WiseRet_AzivatAvodaEvent_Kelet BH_WiseRetUnits_Events_3_AzivatAvodaEvent_Kelet
+            T_BH_WiseRet_AzivatAvodaEvent_Kelet BH_WiseRetUnits_Events_3_AzivatAvodaEvent_Kelet
         )
         {
             // The shared preparation runs first, and MaasikForAzivatAvoda is then reset. Any rows
@@ -36,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // rebuilt.
             BH_WiseRetUnits_Events_0.P_BH_WiseRet_PrepareCalculationOfAzivatAvodaEvent(
                 true,
-                ref BH_WiseRetUnits_Events_3_AzivatAvodaEvent_Kelet
+                BH_WiseRetUnits_Events_3_AzivatAvodaEvent_Kelet
             );
 
             BH_WiseRetUnits_Events_3_AzivatAvodaEvent_Kelet.MaasikForAzivatAvoda.Reset();
@@ -104,7 +104,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                                 NumDt_StartDate_ReadOnly,
                                 BH_WiseRetUnits_Events_3_Sorted_PresentTaasukaAndMaasik[i].PirteiMaavid.MezahehMaavid,
                                 BH_WiseRetUnits_Event_3_Sorted_HistoriatMaasikim,
-                                out k
+                                ref k
                             );
 
                     // The Tlt_BH_Bool result is turned into an int flag before it is stored on the
@@ -176,7 +176,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                 BH_WiseRetUnits_Events_3_SubOption, 
             T_BH_WiseRet_OnePresentTaasukaAndMaasik
                 BH_WiseRetUnits_Events_3_Chosen_PresentTaasukaAndMaasik,
-            out T_BH_WiseRet_Present_Kelet BH_WiseRet_Event_3_Present_Kelet  
+            T_BH_WiseRet_Present_Kelet BH_WiseRet_Event_3_Present_Kelet  
         )
         {
             // 1.
@@ -186,14 +186,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                     BH_WiseRetUnits_Events_3_SubOption.Aux_Chosen_MaasikForAzivatAvoda.NumDt_StopDate, 
                         //DT Co NumDt_StopDate in MaasikForAzivatAvoda
                     BH_WiseRetUnits_Events_3_Chosen_PresentTaasukaAndMaasik, 
-                    out BH_WiseRet_Event_3_Present_Kelet.PresentTaasukaAndMaasik
+                    BH_WiseRet_Event_3_Present_Kelet.PresentTaasukaAndMaasik
                 );
              
             // 2.
             BH_WiseRetUnits_Events_1.
                 P_BH_WiseRet_Actual_Execute_AzivatAvodaFinalizationEvent_Present_ProgramKayam(
                     BH_WiseRetUnits_Events_3_SubOption, 
-                    out BH_WiseRet_Event_3_Present_Kelet.ProgramKayam
+                    BH_WiseRet_Event_3_Present_Kelet.ProgramKayam
                 ); 
 
         } // P_BH_WiseRet_Actual_Execute_AzivatAvodaFinalizationEvent_Present
@@ -212,15 +212,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun
                 BH_WiseRetUnits_Events_3_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
             T_BH_WiseRet_UsingTagmulimKizvaHivunDef BH_WiseRetUnits_Events_3_Global_HivunDef,
-            out T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent 
+            ref T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent 
                 BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva,
-            out double BH_WiseRetUnits_Events_3_25_PercentFromPensiaMinimum,
-            out double BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mukeret,
-            out double BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mezaka,
-            out double BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mukeret,
-            out double BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mezaka,
-            out double BH_WiseRetUnits_Events_3_MaxAmountThatCanBeMehuvanFrom_AllPrograms_Mukeret,
-            out double BH_WiseRetUnits_Events_3_MaxAmountThatCanBeMehuvanFrom_AllPrograms_Mezaka
+            ref double BH_WiseRetUnits_Events_3_25_PercentFromPensiaMinimum,
+            ref double BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mukeret,
+            ref double BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mezaka,
+            ref double BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mukeret,
+            ref double BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mezaka,
+            ref double BH_WiseRetUnits_Events_3_MaxAmountThatCanBeMehuvanFrom_AllPrograms_Mukeret,
+            ref double BH_WiseRetUnits_Events_3_MaxAmountThatCanBeMehuvanFrom_AllPrograms_Mezaka
         )
         {   // 1.
             // A quarter of the minimum pension. For example, a PensiatMinimum of 4000 gives 4000 *
@@ -234,7 +234,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             BH_WiseRetUnits_Events_1.
                 P_BH_WiseRet_UtilizeProgramKayamUsingTagmulimKizva_Hivun_SetProgramsHivunDefAccordingToGlobalHivunDef(
                     BH_WiseRetUnits_Events_3_Global_HivunDef,
-                    out BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva
+                    BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva
                 ); 
 
             // 3.
@@ -243,7 +243,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                     false,
                     BH_WiseRetUnits_Events_3_PersonalDetails,
                     BH_WiseRetUnits_Events_3_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
-                    ref BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva
+                    BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva
                 ); 
 
             // 4. 
@@ -258,8 +258,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                 P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaMaxKizvaThatCanBeMehuvenetFromAllPrograms_Mezaka_Mukeret(
                     BH_WiseRetUnits_Events_3_Global_HivunDef,
                     ref BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva,
-                    out BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mukeret,
-                    out BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mezaka
+                    ref BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mukeret,
+                    ref BH_WiseRetUnits_Events_3_AllPrograms_MaxKizvaThatCanBeMehuvenet_Mezaka
                 );
 
             // The Mukeret and Mezaka maximum amounts are computed only after step 5. Both calls
@@ -283,8 +283,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             BH_WiseRetUnits_Events_0.
                 P_BH_WiseRet_CalculateProgramKayamUsingTagmulimKizvaTotalKizvaMegulemetFromAllPrograms_Mezaka_Mukeret(
                     ref BH_WiseRetUnits_Events_3_ProgramKayamUsingTagmulimKizva,
-                    out BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mukeret,
-                    out BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mezaka
+                    ref BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mukeret,
+                    ref BH_WiseRetUnits_Events_3_AllPrograms_KizvaMegulemet_Mezaka
                 );
         } // P_BH_WiseRet_UtilizeProgramKayamUsingTagmulimKizva_Hivun_PreliminaryActivities
 

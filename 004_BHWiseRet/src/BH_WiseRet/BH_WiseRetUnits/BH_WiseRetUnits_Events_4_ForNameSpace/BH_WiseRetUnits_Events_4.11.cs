@@ -97,10 +97,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
             ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.Npv= ref_bH_WiseRetUnits_Events_4_SubOption.Results.Tazrim.NumDb_NPV;
             ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.NumDb_HadPeamiIn1stYear= BH_CommonUnits_Tax_1.F_BH_Calculate_HadPeamiNetoIn1stYear(ref_bH_WiseRetUnits_Events_4_SubOption.Results.Tazrim.Aux_IndexOfCalculationDateYear, ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.Data);
 
-            Boolean B_IfYearsThatPayesKizva;
+            Boolean B_IfYearsThatPayesKizva = false;
             // The out flag says whether any year pays a pension. When it is false, the date
             // returned here is not used.
-            DateTime S_EarliestDateThatKizvaToBeginOn = BH_WiseRetUnits_Kizva_1.F_BH_WiseRet_CalculateEarliestDateThatKizvaStarts_From_T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni(true, true, ref_bH_WiseRetUnits_Events_4_SubOption.Results.TaxCalculationData.Pensioni_ReadOnly, out B_IfYearsThatPayesKizva);
+            DateTime S_EarliestDateThatKizvaToBeginOn = BH_WiseRetUnits_Kizva_1.F_BH_WiseRet_CalculateEarliestDateThatKizvaStarts_From_T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni(true, true, ref_bH_WiseRetUnits_Events_4_SubOption.Results.TaxCalculationData.Pensioni_ReadOnly, ref B_IfYearsThatPayesKizva);
             // If no year pays a pension, the average and its start-year and year-count fields keep
             // their earlier values and are not reset.
             if (B_IfYearsThatPayesKizva)
@@ -108,7 +108,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                 // Averages the net pension over the years from the earliest pension start up to
                 // the death date. It also returns the first paying year and the number of paying
                 // years.
-                ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.NumDb_AvarageKizva_9a_9b_Neto_DuringYearsThatPayesKizva = BH_CommonUnits_Tax_3.F_BH_Calculate_AvarageKizva_9a_9b_Neto_DuringYearsThatPayesKizva(S_EarliestDateThatKizvaToBeginOn, bH_WiseRetUnits_Events_4_DeathDate, ref_bH_WiseRetUnits_Events_4_SubOption.Results.Tazrim.Aux_IndexOfCalculationDateYear, ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.Data, out ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.aux_NumInt_StartYearThatPaysKizva_9a_9b, out ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.aux_NumInt_NumberOfYearsThatPaysKizva_9a_9b);
+                ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.NumDb_AvarageKizva_9a_9b_Neto_DuringYearsThatPayesKizva = BH_CommonUnits_Tax_3.F_BH_Calculate_AvarageKizva_9a_9b_Neto_DuringYearsThatPayesKizva(S_EarliestDateThatKizvaToBeginOn, bH_WiseRetUnits_Events_4_DeathDate, ref_bH_WiseRetUnits_Events_4_SubOption.Results.Tazrim.Aux_IndexOfCalculationDateYear, ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.Data, ref ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.aux_NumInt_StartYearThatPaysKizva_9a_9b, ref ref_bH_WiseRetUnits_Events_4_SubOption.Results.Aux_Tazrim_WithNpv_And_TaxPv.aux_NumInt_NumberOfYearsThatPaysKizva_9a_9b);
             }
             // Must run last so the stored auxiliary data holds the NPV, the first-year one-time
             // amount and the pension average set above.

@@ -98,7 +98,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
             T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_4_ProgramGeneralDetailsForKupaLoMeshalemetLekizva,
 
             T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event bH_WiseRetUnits_Events_4_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva,
-            T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfmimushAsKizva)
+            ref T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfmimushAsKizva)
         {
             if (bH_WiseRetUnits_Events_4_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data.Count > 0)
             {

@@ -66,7 +66,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                                   bH_WiseRetUnits_Events_4_PersonalDetails,
                                    bH_WiseRetUnits_Events_4_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
                                    bH_WiseRetUnits_Events_4_Global_HivunDef,
-                                   ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimKizva,
+                                   ref ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimKizva,
                                    ref ref_bH_WiseRetUnits_Events_4_25_PercentFromPensiaMinimum,
                                    ref temp_CurrentKizvaMegulemetPriorToHivun,
                                     ref temp_CurrentKizvaShotefetPriorToHivun,

@@ -232,7 +232,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                     DateTime P_BH_WiseRetUnits_Events_5_CalculationDate,
                     T_BH_DestinationForKupaLoMeshalemetLekizva P_BH_WiseRetUnits_Events_5_DestinationForKupaLoMeshalemetLekizva,
                     T_BH_WiseRet_MimushPrevoiuosPizuiimEvent P_BH_WiseRetUnits_Events_5_MimushPrevoiuosPizuiimEvent,
-                    ref T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva P_BH_WiseRetUnits_Events_5_ProgramKayamRezefKizvaUsageOfmimushAsKizva)
+                    T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva P_BH_WiseRetUnits_Events_5_ProgramKayamRezefKizvaUsageOfmimushAsKizva)
         {
             // A single destination-program description is built once and shared by both calls that
             // follow. Both calls therefore refer to the same destination for the non-paying fund.
@@ -254,7 +254,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                 P_BH_WiseRetUnits_Events_5_CalculationDate,
                                 Local_ProgramGeneralDetailsCopy,
                                 P_BH_WiseRetUnits_Events_5_MimushPrevoiuosPizuiimEvent.ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
-                                ref P_BH_WiseRetUnits_Events_5_ProgramKayamRezefKizvaUsageOfmimushAsKizva);
+                                P_BH_WiseRetUnits_Events_5_ProgramKayamRezefKizvaUsageOfmimushAsKizva);
 
             // Unlike the call above, this call receives the base-number ID and not the 9b flag.
             if (P_BH_WiseRetUnits_Events_5_Load_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva)

@@ -317,7 +317,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 		}
 		//*****************************
 		//*****************************
-		public static void P_BH_WiseRet_Actual_Execute_RezefKizvaEventForAzivatAvodaEvent_AfterEnterData(bool bH_WiseRetUnits_Events_7_Instruction_WithReset, Tlt_BH_WiseRest_NushatShiluvOption bH_WiseRetUnits_Events_7_NushatShiluvOption, Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak bH_WiseRetUnits_Events_7_PtorOnKizva_Or_PtorOnManak, T_BH_WiseRet_UserDef bH_WiseRetUnits_Events_7_UserDef, T_BH_WiseRet bH_WiseRetUnits_Events_7_WiseRet, T_BH_WiseRet_Kelet ref_bH_WiseRetUnits_Events_7_WiseRet_Kelet, T_BH_FormIdentification ref_bH_WiseRetUnits_Events_7_ReturnFormIdentification)
+		public static void P_BH_WiseRet_Actual_Execute_RezefKizvaEventForAzivatAvodaEvent_AfterEnterData(bool bH_WiseRetUnits_Events_7_Instruction_WithReset, Tlt_BH_WiseRest_NushatShiluvOption bH_WiseRetUnits_Events_7_NushatShiluvOption, Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak bH_WiseRetUnits_Events_7_PtorOnKizva_Or_PtorOnManak, T_BH_WiseRet_UserDef bH_WiseRetUnits_Events_7_UserDef, T_BH_WiseRet bH_WiseRetUnits_Events_7_WiseRet, T_BH_WiseRet_Kelet ref_bH_WiseRetUnits_Events_7_WiseRet_Kelet, ref T_BH_FormIdentification ref_bH_WiseRetUnits_Events_7_ReturnFormIdentification)
 		//*****************************
 		{
 			// The count of Takzivit periods is passed in as a number of periods. An empty Takzivit

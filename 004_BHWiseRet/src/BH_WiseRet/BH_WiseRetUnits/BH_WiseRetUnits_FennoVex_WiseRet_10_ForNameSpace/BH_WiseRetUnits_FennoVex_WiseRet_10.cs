@@ -34,11 +34,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
             // read
             T_BH_WiseRet_UserDef bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
             // read
-            ref Tlt_BH_WiseRet_MeholelWiseRet_EventType bH_WiseRetUnits_FennoVex_WiseRet_10_Lt_EventType,
+            Tlt_BH_WiseRet_MeholelWiseRet_EventType bH_WiseRetUnits_FennoVex_WiseRet_10_Lt_EventType,
             // read and write
-            ref T_BH_WiseRet_FennoVex_ZvirotPensioniot_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_ZvirotPensioniot_Kelet,
+            T_BH_WiseRet_FennoVex_ZvirotPensioniot_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_ZvirotPensioniot_Kelet,
             // read and write
-            ref T_BH_WiseRet_FennoVex_ZvirotPensioniot_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_ZvirotPensioniot_For_T161_2023_Kelet,
+            T_BH_WiseRet_FennoVex_ZvirotPensioniot_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_ZvirotPensioniot_For_T161_2023_Kelet,
             // write
             ref T_BH_FormIdentification bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification)
         {
@@ -123,7 +123,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                 bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnSelectNumber,
                 bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
                 new T_BH_WiseRet(),
-                out bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification);
+                bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification);
         }
 
 
@@ -155,7 +155,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
             // read
             T_BH_WiseRet_UserDef bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
             // read and write
-            ref T_BH_WiseRet_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet,
+            T_BH_WiseRet_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet,
             // write
             ref T_BH_ErrorData bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
             // write
@@ -212,9 +212,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                 Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag,
                 1,
                 bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef_Kelet,
-                ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet,
-                out bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
-                out bL_1939_ReturnFormIdentification____Dummy    // REALLY dummy !!!!!! Do not use
+                bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet,
+                bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
+                bL_1939_ReturnFormIdentification____Dummy    // REALLY dummy !!!!!! Do not use
                 );
 
             // Each stage runs only if the stage before left IsCalculationAvailable true. A failure
@@ -248,9 +248,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                 true,
                 false,
                 bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef_Kelet,
-                ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet,
-                out bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
-                out bL_1939_ReturnFormIdentification____Dummy   // REALLY dummy !!!!!! Do not use
+                bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet,
+                bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
+                bL_1939_ReturnFormIdentification____Dummy   // REALLY dummy !!!!!! Do not use
                 );
 
                 if (bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData.IsCalculationAvailable)
@@ -270,7 +270,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                         ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.EventType.DestinationForPizuiimMezumanAndKupaMerkazitInCaseOfRezefPizuiim,
                         ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.CurrentMaasik.Details,
                         ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.ManakPrishaMezumanAndKupaMerkazit,
-                        out bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
                         );
                 }
             }
@@ -313,7 +313,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
             // read
             T_BH_WiseRet_UserDef bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
             // read and write
-            ref T_BH_WiseRet_FennoVex_WiseRet bH_WiseRetUnits_FennoVex_WiseRet_10_FennoVex_WiseRet,
+            T_BH_WiseRet_FennoVex_WiseRet bH_WiseRetUnits_FennoVex_WiseRet_10_FennoVex_WiseRet,
             // read and write
             ref T_BH_WiseRet_Kelet bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet,
             // write
@@ -355,8 +355,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                 Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                 bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef_Kelet,
                 ref bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet,
-                out bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
-                out bL_1939_ReturnFormIdentification____Dummy   // REALLY dummy !!!!!! Do not use
+                ref bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData,
+                ref bL_1939_ReturnFormIdentification____Dummy   // REALLY dummy !!!!!! Do not use
                 );
 
             // On success the computed RezefKizva is copied back from the event slot into
@@ -385,7 +385,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                             1955,
                             bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
                             bL_1892_WiseRet_MainDetails____Dummy,
-                            out bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
+                            bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
                             );
 
                     // The return destination 1955 is set before this call, as the existing comment
@@ -396,9 +396,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                         bH_WiseRetUnits_FennoVex_WiseRet_10_NumDt_RequestedDateOfCalculationDate,
                         bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef_Kelet,
                         bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
-                        ref bH_WiseRetUnits_FennoVex_WiseRet_10_FennoVex_WiseRet,
-                        ref bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet,
-                        out bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData);
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_FennoVex_WiseRet,
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet,
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData);
 
                     if (!bH_WiseRetUnits_FennoVex_WiseRet_10_ErrorData.IsCalculationAvailable)
                     {
@@ -417,7 +417,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                             1950,
                             bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
                             bL_1892_WiseRet_MainDetails____Dummy,
-                            out bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
+                            bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
                             );
                 }
             }

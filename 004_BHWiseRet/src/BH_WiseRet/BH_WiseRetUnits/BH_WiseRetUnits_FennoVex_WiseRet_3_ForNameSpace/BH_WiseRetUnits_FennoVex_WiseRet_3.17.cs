@@ -67,10 +67,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                Boolean Mutz1_IsLegal = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].SimpleGuiLevel_SaveAmounts.NumDb_TotalPizKizva_Lemas + bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].SimpleGuiLevel_SaveAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas, 0.00999999); // Guf 35 3)
                if (Mutz1_IsLegal)
                {
-                  int Out_NumInt_KodSugMeshalemBePensia, Out_NumInt_KodSugTashlum;
+                  int Out_NumInt_KodSugMeshalemBePensia = 0, Out_NumInt_KodSugTashlum = 0;
                   // The codes depend only on the program family and the cause of leaving. For the
                   // same program they come out the same in this row and in the capital row.
-                  BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Program(Program_General_Lt_Family, Tlt_BH_Bool.PAssumed_False, bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, out Out_NumInt_KodSugMeshalemBePensia, out Out_NumInt_KodSugTashlum);
+                  BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Program(Program_General_Lt_Family, Tlt_BH_Bool.PAssumed_False, bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, ref Out_NumInt_KodSugMeshalemBePensia, ref Out_NumInt_KodSugTashlum);
 
                   // Convert.ToInt32 on a double rounds to the nearest whole number, with halves
                   // going to the even one. For example, 1000.4 + 500 = 1500.4 gives 1500, and
@@ -101,8 +101,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                Boolean Mutz2_IsLegal = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].SimpleGuiLevel_SaveAmounts.NumDb_TotalPizHon_Lemas, 0.00999999); // Guf 35 3)
                if (Mutz2_IsLegal)
                {
-                  int Out_NumInt_KodSugMeshalemBePensia, Out_NumInt_KodSugTashlum;
-                  BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Program(Program_General_Lt_Family, Tlt_BH_Bool.PAssumed_False, bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, out Out_NumInt_KodSugMeshalemBePensia, out Out_NumInt_KodSugTashlum);
+                  int Out_NumInt_KodSugMeshalemBePensia = 0, Out_NumInt_KodSugTashlum = 0;
+                  BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Program(Program_General_Lt_Family, Tlt_BH_Bool.PAssumed_False, bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, ref Out_NumInt_KodSugMeshalemBePensia, ref Out_NumInt_KodSugTashlum);
 
                   int Program_NumDb_TotalPiz = Convert.ToInt32(bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].SimpleGuiLevel_SaveAmounts.NumDb_TotalPizHon_Lemas); //Guf 35 3)
                   int Program_NumDb_Nosefet   = Convert.ToInt32(bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].SimpleGuiLevel_SaveAmounts.NumDb_ZviraNosefet); // Guf 35 3)
@@ -164,8 +164,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
          Boolean Mutz1_IsLegal = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_WiseRet_2_Sachum_AllPizuimAndPremiot_ManakPrisha, 0.00999999); // Guf 35 12) and 13) 
          if (Mutz1_IsLegal)
          {
-            int Out_NumInt_KodSugMeshalemBePensia, Out_NumInt_KodSugTashlum;
-            BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Mezuman(bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, out Out_NumInt_KodSugMeshalemBePensia, out Out_NumInt_KodSugTashlum);
+            int Out_NumInt_KodSugMeshalemBePensia = 0, Out_NumInt_KodSugTashlum = 0;
+            BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Mezuman(bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, ref Out_NumInt_KodSugMeshalemBePensia, ref Out_NumInt_KodSugTashlum);
 
             // The total is rounded to a whole number. It carries no additional accrual, so the
             // last value passed is 0.
@@ -188,10 +188,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
          Boolean Mutz2_IsLegal = bH_WiseRetUnits_FennoVex_WiseRet_2_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details.ListOfOneManakPrishaMekupaMerkazitDetails.Count > 0;
          if (Mutz2_IsLegal)
          {
-            int Out_NumInt_KodSugMeshalemBePensia, Out_NumInt_KodSugTashlum;
+            int Out_NumInt_KodSugMeshalemBePensia = 0, Out_NumInt_KodSugTashlum = 0;
             // The codes depend only on the cause of leaving, so they are worked out once for all
             // central-fund entries.
-            BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_KupaMerkazit(bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, out Out_NumInt_KodSugMeshalemBePensia, out Out_NumInt_KodSugTashlum);
+            BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_KupaMerkazit(bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, ref Out_NumInt_KodSugMeshalemBePensia, ref Out_NumInt_KodSugTashlum);
 
             for (Int32 i = 0; i <= bH_WiseRetUnits_FennoVex_WiseRet_2_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details.ListOfOneManakPrishaMekupaMerkazitDetails.Count - 1; i++)
             {
@@ -215,8 +215,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
          Boolean Mutz3_IsLegal = bH_WiseRetUnits_FennoVex_WiseRet_2_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details.ManakPizuimmLeshiurin.Data.Count > 0;
          if (Mutz3_IsLegal)
          {
-            int Out_NumInt_KodSugMeshalemBePensia, Out_NumInt_KodSugTashlum;
-            BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_KupaMerkazit(bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, out Out_NumInt_KodSugMeshalemBePensia, out Out_NumInt_KodSugTashlum);
+            int Out_NumInt_KodSugMeshalemBePensia = 0, Out_NumInt_KodSugTashlum = 0;
+            BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_KupaMerkazit(bH_WiseRetUnits_FennoVex_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, ref Out_NumInt_KodSugMeshalemBePensia, ref Out_NumInt_KodSugTashlum);
 
             for (Int32 i = 0; i <= bH_WiseRetUnits_FennoVex_WiseRet_2_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details.ManakPizuimmLeshiurin.Data.Count - 1; i++)
             {

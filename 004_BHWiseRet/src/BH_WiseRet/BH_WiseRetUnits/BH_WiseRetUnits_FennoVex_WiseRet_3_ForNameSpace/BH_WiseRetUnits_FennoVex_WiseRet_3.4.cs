@@ -116,7 +116,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
               T_BH_BackwardIncome_Kelet BH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_BackwardIncome_Kelet,
               T_BH_ListOfOneFutureIncome_Kelet BH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_FutureIncome_Kelet,
               T_BH_WiseRet_FennoVex_HonAndFinance_Kelet BH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Kelet,
-              T_BH_WiseRet_Kelet ref_BH_WiseRetUnits_FennoVex_WiseRet_3_Kelet)
+              ref T_BH_WiseRet_Kelet ref_BH_WiseRetUnits_FennoVex_WiseRet_3_Kelet)
         {
             BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameSpace.BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_Lt_PriorToCalculation
                 (true,

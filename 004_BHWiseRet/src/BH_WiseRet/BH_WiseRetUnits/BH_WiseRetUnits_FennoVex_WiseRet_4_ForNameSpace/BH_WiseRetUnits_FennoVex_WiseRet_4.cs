@@ -192,7 +192,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
         (
             T_BH_BackwardIncome_Kelet bH_WiseRetUnits_FennoVex_WiseRet_4_PriorToCalculation_BackwardIncome_Details,
             T_BH_WiseRet_AzivatAvodaEventResult_Kelet bH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_Results_Kelet,
-            T_BH_WiseRet_FennoVex_WiseRet_Result_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_4_Results_Kelet
+            ref T_BH_WiseRet_FennoVex_WiseRet_Result_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_4_Results_Kelet
         )
         {
             int infTmpIndex;

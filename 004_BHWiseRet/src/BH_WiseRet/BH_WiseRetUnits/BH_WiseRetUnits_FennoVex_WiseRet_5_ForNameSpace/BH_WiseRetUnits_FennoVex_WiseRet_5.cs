@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
             BH_CommonClassesAndTypes_4.T_BH_BackwardIncome_Kelet                                 BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_BackwardIncome_Kelet ,
             BH_CommonClassesAndTypes_3.T_BH_ListOfOneFutureIncome_Kelet                            BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_FutureIncome_Kelet ,
             BH_WizeRetClassesAndTypes_10.T_BH_WiseRet_FennoVex_HonAndFinance_Kelet               BH_WiseRetUnits_FennoVex_WiseRet_5_HonAndFinance_Kelet ,
-            ref BH_WizeRetClassesAndTypes_main.T_BH_WiseRet_Kelet    ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet 
+            BH_WizeRetClassesAndTypes_main.T_BH_WiseRet_Kelet    ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet 
         )  {
 
                 bool b1 ;
@@ -70,7 +70,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                 BH_WiseRetUnits_MeholelWiseRetCommon_4.P_BH_WiseRet_MeholelWiseRetCommon_PutData_Into_T_BH_WiseRet_Kelet_AfterHakamtNishomRelated_Past_HistoriatMaasikim
                    (
                     BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_WiseRet.ManakimPturim,
-                    ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Past.HistoriatMaasikim.Data
+                    ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Past.HistoriatMaasikim.Data
                    ) ;
 
                 // The list for T161 2023 takes precedence whenever it holds at least one entry.
@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                      BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_WiseRet.MainDetails.NumDt_Birth ,
                      Loc_KizvaAndHivun,
                      ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Present.CurrentYearIncome ,
-                     ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Past.BackwardIncome
+                     ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Past.BackwardIncome
                     ) ;
 
                 // The active flags are reset from the data before the copy below, so the copy
@@ -160,7 +160,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                                               BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_CurrentYearIncome_Kelet,
                                               BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_BackwardIncome_Kelet,
                                               BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_FutureIncome_Kelet,
-                                              ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet
+                                              ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet
                                              ) ;
                                          break;
 
@@ -183,7 +183,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                                               BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_CurrentYearIncome_Kelet,
                                               BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_BackwardIncome_Kelet,
                                               BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_FutureIncome_Kelet,
-                                              ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet
+                                              ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet
                                              ) ;
                                          break ;
   
@@ -220,8 +220,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                          BH_CommonClassesAndTypes_LT.Tlt_BH_General_ContinueRefereshOption     BH_WiseRetUnits_FennoVex_WiseRet_5_Lt_ContinueRefereshOption ,
                          BH_CommonClassesAndTypes_4.T_BH_BackwardIncome_Kelet             BH_WiseRetUnits_FennoVex_WiseRet_5_PriorToCalculation_BackwardIncome_Details ,
                          BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_AzivatAvodaEventResult_Kelet       BH_WiseRetUnits_FennoVex_WiseRet_5_AzivatAvoda_Results_Kelet ,
-                         ref BH_WizeRetClassesAndTypes_14.T_BH_WiseRet_FennoVex_WiseRet_Result_Kelet        ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Results_Kelet ,
-                         ref BH_CommonClassesAndTypes_1.T_BH_FormIdentification                ref_BH_WiseRetUnits_FennoVex_WiseRet_5_ReturnFormIdentification   
+                         BH_WizeRetClassesAndTypes_14.T_BH_WiseRet_FennoVex_WiseRet_Result_Kelet        ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Results_Kelet ,
+                         BH_CommonClassesAndTypes_1.T_BH_FormIdentification                ref_BH_WiseRetUnits_FennoVex_WiseRet_5_ReturnFormIdentification   
                         ) {
 
                         int Loc_i_MeholelUponCallIndex ;
@@ -272,7 +272,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
 
                 (BH_WizeRetClassesAndTypes_13.T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Kelet
                                 BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption,
-                ref  BH_WizeRetClassesAndTypes_10.T_BH_WiseRet_FennoVex_HonAndFinance_Kelet  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                BH_WizeRetClassesAndTypes_10.T_BH_WiseRet_FennoVex_HonAndFinance_Kelet  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                 ) {
 
                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance

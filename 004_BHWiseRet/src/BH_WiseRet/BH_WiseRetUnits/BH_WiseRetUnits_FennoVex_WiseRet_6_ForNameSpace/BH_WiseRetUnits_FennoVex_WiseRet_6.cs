@@ -429,7 +429,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_6_ForNameS
                   T_BH_PizuiimPturimOverTikra_Kelet bH_WiseRetUnits_FennoVex_WiseRet_6_Present_NehasimFinansiim_PizuiimPturimOverTikra_Kelet,
                   T_BH_WiseRet_T161D_WiseRet_Common_Calculate_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_6_FennoVex_WiseRet_Common_Calculate,
                   T_BH_WiseRet_FennoVex_HonAndFinance_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_6_HonAndFinance_Kelet,
-                  T_BH_WiseRet_FennoVex_HonAndFinance ref_bH_WiseRetUnits_FennoVex_WiseRet_6_HonAndFinance
+                  ref T_BH_WiseRet_FennoVex_HonAndFinance ref_bH_WiseRetUnits_FennoVex_WiseRet_6_HonAndFinance
                 )
         {
             ref_bH_WiseRetUnits_FennoVex_WiseRet_6_FennoVex_WiseRet_Common_Calculate.Set_Lt_ShowButton();
@@ -809,7 +809,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_6_ForNameS
                 DateTime bH_WiseRetUnits_FennoVex_WiseRet_6_NumDt_RequestedDateOfCalculationDate,
                 Tlt_BH_GuiLevels bH_WiseRetUnits_FennoVex_WiseRet_6_Lt_GuiLevel,
                 T_BH_WiseRet_FennoVex_PrisaRequest bH_WiseRetUnits_FennoVex_WiseRet_6_PrisaRequest,
-                T_BH_WiseRet_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_6_Kelet
+                ref T_BH_WiseRet_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_6_Kelet
                 )
         {
             DateTime CltDeathDate;

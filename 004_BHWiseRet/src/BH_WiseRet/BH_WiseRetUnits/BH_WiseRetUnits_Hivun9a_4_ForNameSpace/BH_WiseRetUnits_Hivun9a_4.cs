@@ -30,7 +30,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_4_ForNameSpace
                        bH_WiseRetUnits_Hivun9a_5_ListOfOne_ClassForCalculatinHivunKadin_SheloKadin
                   ,T_BH_ListOfOneDateIndexPair
                        bH_WiseRetUnits_Hivun9a_5_SameDateStartGroupIndex
-                  ,ref
+                  ,
                    T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent
                        bH_WiseRetUnits_Hivun9a_5_ProgramKayamUsingTagmulimKizva
                   )

@@ -137,7 +137,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_7_ForNameSpace
                                    bH_WiseRetUnits_Kizva9a_7_GilPrishaAccordingToHokGilPrisha_From20040401_AndOn
                , T_BH_WiseRet_ListOfOneKizva9ADetailsForCalculatingKizvaPtura_ForPreliminaryStage
                                    bH_WiseRetUnits_Kizva9a_7_Preliminary_AllKizvaot9A_DetailsForCalculatingKizvaPtura
-               , ref T_BH_WiseRet_OneKizva9ADetailsForCalculatingKizvaPtura_ForFinalStage
+               , T_BH_WiseRet_OneKizva9ADetailsForCalculatingKizvaPtura_ForFinalStage
                                    bH_WiseRetUnits_Kizva9a_7_UnitedAllKizvaotIdenticalAndNotIdentical
             )
         {

@@ -81,7 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_0_ForNameSpace
 
 
         static public void P_BH_WiseRet_CalculateItratKizvaPtura_By_DecreaseFromTotalPtorOfKizva9A_OvdanPtor_PastHivunPatur
-            (ref T_BH_WiseRet_AllKizvaot9A_DetailsForCalculatingKizvaPtura_ForFinalStage bH_WiseRetUnits_ManakKizva9a_0_DetailsForCalculatingKizvaPtura
+            (T_BH_WiseRet_AllKizvaot9A_DetailsForCalculatingKizvaPtura_ForFinalStage bH_WiseRetUnits_ManakKizva9a_0_DetailsForCalculatingKizvaPtura
             /*
             This method is used in two cases:
 
@@ -122,7 +122,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_0_ForNameSpace
         /// Calling this twice on the same record doubles every total.
         /// </summary>
         static public void P_BH_WiseRet_UpdateIn_UnitedAllKizvaotIdenticalAndNotIdentical_ManakPaturShnatiToBeUsedInNushatHashiluv_Hefresh_OvdanPtor
-            (ref T_BH_WiseRet_AllKizvaot9A_DetailsForCalculatingKizvaPtura_ForFinalStage bH_WiseRetUnits_ManakKizva9a_0_DetailsForCalculatingKizvaPtura
+            (T_BH_WiseRet_AllKizvaot9A_DetailsForCalculatingKizvaPtura_ForFinalStage bH_WiseRetUnits_ManakKizva9a_0_DetailsForCalculatingKizvaPtura
             )
         {
             // The same period-count rule as in the method above applies: the first pension's

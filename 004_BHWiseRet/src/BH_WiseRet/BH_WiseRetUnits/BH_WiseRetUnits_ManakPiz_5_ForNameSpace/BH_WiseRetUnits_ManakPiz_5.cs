@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_5_ForNameSpace    
             double bH_WiseRetUnits_ManakPiz_5_TkufatAvoda_Neto,
             double bH_WiseRetUnits_ManakPiz_5_MizuiPtorMekomi_PriorToCalculation,
             T_BH_WiseRet_T161_Section9_TaslumManakLeshiurin bH_WiseRetUnits_ManakPiz_5_TaslumManakLeshiurin,
-            ref double bH_WiseRetUnits_ManakPiz_5_MizuiPtorMekomi_AfterCalculation,
+            out double bH_WiseRetUnits_ManakPiz_5_MizuiPtorMekomi_AfterCalculation,
             T_BH_WiseRet_GlobalItratMizuiPtorAxis ref_bH_WiseRetUnits_ManakPiz_5_GlobalItratMizuiPtorAxis
         )
         {

@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_Main_ForNameSpace
                                                          bH_WiseRetUnits_ManakPiz_Main_NohalNezivut_Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov,
                                                          bH_WiseRetUnits_ManakPiz_Main_KirvaShlitaBaalut,
                                                          bH_WiseRetUnits_ManakPiz_Main_TashlumAndZviratZehuiot_Manakim,
-                                                         out Double_MizuiPtorMchusar_Total,
+                                                         ref Double_MizuiPtorMchusar_Total,
                                                          ref_BH_WiseRetUnits_ManakPiz_Main_AllAxis.GlobalAxis.ItratMizuiPtor);
 
             // ***  taking care of calculations regarding ManakLeshiurin

@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
         /// <param name="bH_WiseRetUnits_Mapping_1_Sikun"></param>
         public static void P_BH_WiseRet_ActualMapping_PrepareOutput_S_Values_SingleSource_Sikun(
             Tlt_BH_WiseRet_Mapping_Nehes_Type bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type,
-            ref T_BH_WiseRet_MappingSource_Sikun bH_WiseRetUnits_Mapping_1_Sikun)
+            T_BH_WiseRet_MappingSource_Sikun bH_WiseRetUnits_Mapping_1_Sikun)
         {
             // All fields including text fields need to be set.
 
@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
         /// <param name="bH_WiseRetUnits_Mapping_1_TotalZvira"></param>
         public static void P_BH_WiseRet_ActualMapping_PrepareOutput_S_Values_SingleSource_TotalZvira(
             Tlt_BH_WiseRet_Mapping_Nehes_Type bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type,
-            ref T_BH_WiseRet_MappingSource_TotalZvira bH_WiseRetUnits_Mapping_1_TotalZvira)
+            T_BH_WiseRet_MappingSource_TotalZvira bH_WiseRetUnits_Mapping_1_TotalZvira)
         {
             // All fields including text fields need to be set.
 
@@ -120,7 +120,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
         /// <param name="bH_WiseRetUnits_Mapping_1_ZviraTagmulim"></param>
         public static void P_BH_WiseRet_ActualMapping_PrepareOutput_S_Values_SingleSource_ZviraTagmulim(
             Tlt_BH_WiseRet_Mapping_Nehes_Type bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type,
-            ref T_BH_WiseRet_MappingSource_ZviraTagmulim bH_WiseRetUnits_Mapping_1_ZviraTagmulim)
+            T_BH_WiseRet_MappingSource_ZviraTagmulim bH_WiseRetUnits_Mapping_1_ZviraTagmulim)
         {
             // All fields including text fields need to be set.
 
@@ -147,7 +147,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
         /// <param name="bH_WiseRetUnits_Mapping_1_ZviraPizuiimKodmim_Not_UnderRezefKizva"></param>
         public static void P_BH_WiseRet_ActualMapping_PrepareOutput_S_Values_SingleSource_ZviraPizuiimKodmim_Not_UnderRezefKizva(
             Tlt_BH_WiseRet_Mapping_Nehes_Type bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type,
-            ref T_BH_WiseRet_MappingSource_ZviraPizuiimKodmim_Not_UnderRezefKizva bH_WiseRetUnits_Mapping_1_ZviraPizuiimKodmim_Not_UnderRezefKizva)
+            T_BH_WiseRet_MappingSource_ZviraPizuiimKodmim_Not_UnderRezefKizva bH_WiseRetUnits_Mapping_1_ZviraPizuiimKodmim_Not_UnderRezefKizva)
         {
             // All fields including text fields need to be set.
 
@@ -174,7 +174,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
         /// <param name="bH_WiseRetUnits_Mapping_1_ZviraPizuiim_CurrentMaasik_Plus_Rezafim"></param>
         public static void P_BH_WiseRet_ActualMapping_PrepareOutput_S_Values_SingleSource_ZviraPizuiim_CurrentMaasik_Plus_Rezafim(
             Tlt_BH_WiseRet_Mapping_Nehes_Type bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type,
-            ref T_BH_WiseRet_MappingSource_ZviraPizuiim_CurrentMaasik_Plus_Rezafim bH_WiseRetUnits_Mapping_1_ZviraPizuiim_CurrentMaasik_Plus_Rezafim)
+            T_BH_WiseRet_MappingSource_ZviraPizuiim_CurrentMaasik_Plus_Rezafim bH_WiseRetUnits_Mapping_1_ZviraPizuiim_CurrentMaasik_Plus_Rezafim)
         {
 
             // All fields including text fields need to be set.
@@ -205,7 +205,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
         /// <param name="bH_WiseRetUnits_Mapping_1_SourcesThatPayOnlyKizva"></param>
         public static void P_BH_WiseRet_ActualMapping_PrepareOutput_S_Values_SingleSource_SourcesThatPayOnlyKizva(
             Tlt_BH_WiseRet_Mapping_Nehes_Type bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type,
-            ref T_BH_WiseRet_MappingSource_SourcesThatPayOnlyKizva bH_WiseRetUnits_Mapping_1_SourcesThatPayOnlyKizva)
+            T_BH_WiseRet_MappingSource_SourcesThatPayOnlyKizva bH_WiseRetUnits_Mapping_1_SourcesThatPayOnlyKizva)
         {
             // bH_WiseRetUnits_Mapping_1_Lt_Nehes_Type - not in use
 

@@ -51,7 +51,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             // The family, the company and the program type symbol all come from the unique
             // identifier components together with the old-or-new pension marker. The initial
             // symbol value is always overwritten by the out parameter.
-            Tlt_BH_KupatGemelInsurancePensia_Family = BH_CommonUnits_Mislaka_1.F_BH_IdentifyFromKidudAchidComponents_TLt_BH_KupatGemelInsurancePensia_Family_And_TLt_BH_KupatGemelInsurancePensia_Company_Pensia(bH_WiseRetUnits_Mislaka_2_OnePolisa.Lt_PENSIA_VATIKA_O_HADASHA, bH_WiseRetUnits_Mislaka_2_KidudAchidComponents, out Tlt_BH_KupatGemelInsurancePensia_Company, out bH_ErrorDescriptionDueToDataProblems, out NumInt_Mislaka_Semel_SugTochnit);
+            Tlt_BH_KupatGemelInsurancePensia_Family = BH_CommonUnits_Mislaka_1.F_BH_IdentifyFromKidudAchidComponents_TLt_BH_KupatGemelInsurancePensia_Family_And_TLt_BH_KupatGemelInsurancePensia_Company_Pensia(bH_WiseRetUnits_Mislaka_2_OnePolisa.Lt_PENSIA_VATIKA_O_HADASHA, bH_WiseRetUnits_Mislaka_2_KidudAchidComponents, ref Tlt_BH_KupatGemelInsurancePensia_Company, ref bH_ErrorDescriptionDueToDataProblems, ref NumInt_Mislaka_Semel_SugTochnit);
             // Progressive payment frequency marks the comprehensive profile and every other
             // frequency marks the basic profile. Exactly one of the two flags is 1.
             if (bH_WiseRetUnits_Mislaka_2_TadirutTashlumim == Tlt_BH_TadirutTashlumim.Tlt_BH_TadirutTashlumim_Holech_MeOlomiProgressivi)
@@ -88,7 +88,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             DateTime NumDt_TaarichhitztarfutMUtzarToBeUsed;
             // The join date used depends on the family and the policy status. The out values
             // returned alongside it are not used by this method.
-            NumDt_TaarichhitztarfutMUtzarToBeUsed = BH_WiseRetUnits_Mislaka_1_0.F_BH_WiseRet_GEt_NumDt_TaarichhitztarfutToBeUsed_AccordingTo_Family_SUG_MUTZAR_And_Lt_Status(Tlt_Mislaka_NetuneiMutzar_SUG_MUTZAR.Tlt_Mislaka_NetuneiMutzar_SUG_MUTZAR_Kisui, Tlt_BH_KupatGemelInsurancePensia_Family, bH_WiseRetUnits_Mislaka_2_OnePolisa.Lt_STATUS_POLISA_O_CHESHBON, bH_WiseRetUnits_Mislaka_2_OnePolisa.S_TAARICH_HITZTARFUT_MUTZAR, bH_WiseRetUnits_Mislaka_2_OnePolisa.S_TAARICH_HITZTARFUT_RISHON, out BL_Simple_Or_Complex_UL_Prorgam, out Kelet, out S_FundDescription);
+            NumDt_TaarichhitztarfutMUtzarToBeUsed = BH_WiseRetUnits_Mislaka_1_0.F_BH_WiseRet_GEt_NumDt_TaarichhitztarfutToBeUsed_AccordingTo_Family_SUG_MUTZAR_And_Lt_Status(Tlt_Mislaka_NetuneiMutzar_SUG_MUTZAR.Tlt_Mislaka_NetuneiMutzar_SUG_MUTZAR_Kisui, Tlt_BH_KupatGemelInsurancePensia_Family, bH_WiseRetUnits_Mislaka_2_OnePolisa.Lt_STATUS_POLISA_O_CHESHBON, bH_WiseRetUnits_Mislaka_2_OnePolisa.S_TAARICH_HITZTARFUT_MUTZAR, bH_WiseRetUnits_Mislaka_2_OnePolisa.S_TAARICH_HITZTARFUT_RISHON, ref BL_Simple_Or_Complex_UL_Prorgam, ref Kelet, ref S_FundDescription);
             // A family outside the four pension families writes nothing.
             switch (Tlt_BH_KupatGemelInsurancePensia_Family)
             {
@@ -123,11 +123,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             One_Mislaka_InsuranceProgramIdentifiers = new T_BH_One_Mislaka_InsuranceProgramIdentifiers_And_Family();
             Tlt_BH_KupatGemelInsurancePensia_Company = default(TLt_BH_KupatGemelInsurancePensia_Company);
             string bH_ErrorDescriptionDueToDataProblems = "";
-            NumInt_Mislaka_Semel_SugTochnit = BH_CommonUnits_Mislaka_0.F_BH_GetYazran_Company_ValueOfCombo_From_KodMezahaYatzran(ref_bH_WiseRetUnits_Mislaka_2_KidudAchidComponents.NumInt_KodMezahaYatzran, BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_Insurance, out Tlt_BH_KupatGemelInsurancePensia_Company, out bH_ErrorDescriptionDueToDataProblems);
+            NumInt_Mislaka_Semel_SugTochnit = BH_CommonUnits_Mislaka_0.F_BH_GetYazran_Company_ValueOfCombo_From_KodMezahaYatzran(ref_bH_WiseRetUnits_Mislaka_2_KidudAchidComponents.NumInt_KodMezahaYatzran, BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_Insurance, ref Tlt_BH_KupatGemelInsurancePensia_Company, ref bH_ErrorDescriptionDueToDataProblems);
             // The product code found here is written back into the components object that the
             // caller passed in. The caller therefore sees the updated code after this call
             // returns.
-            BH_CommonUnits_Mislaka_10.F_BH_GetForInsuranceProgram_T_BH_One_Mislaka_InsuranceProgramIdentifiers_And_Family_IcludingTryingWhen_KidudAchidComponents_NumLong_KodMutzar_NotFound(bH_WiseRetUnits_Mislaka_2_OnePolisa.S_SHEM_TOCHNIT, bH_WiseRetUnits_Mislaka_2_OnePolisa.S_TAARICH_HITZTARFUT_MUTZAR, Tlt_BH_KupatGemelInsurancePensia_Company, One_Mislaka_InsuranceProgramIdentifiers, out ref_bH_WiseRetUnits_Mislaka_2_KidudAchidComponents.NumLong_KodMutzar);
+            BH_CommonUnits_Mislaka_10.F_BH_GetForInsuranceProgram_T_BH_One_Mislaka_InsuranceProgramIdentifiers_And_Family_IcludingTryingWhen_KidudAchidComponents_NumLong_KodMutzar_NotFound(bH_WiseRetUnits_Mislaka_2_OnePolisa.S_SHEM_TOCHNIT, bH_WiseRetUnits_Mislaka_2_OnePolisa.S_TAARICH_HITZTARFUT_MUTZAR, Tlt_BH_KupatGemelInsurancePensia_Company, One_Mislaka_InsuranceProgramIdentifiers, ref ref_bH_WiseRetUnits_Mislaka_2_KidudAchidComponents.NumLong_KodMutzar);
             // Same profile rule as for pension: progressive frequency sets the comprehensive flag,
             // and every other frequency sets the basic flag.
             if (bH_WiseRetUnits_Mislaka_2_TadirutTashlumim == Tlt_BH_TadirutTashlumim.Tlt_BH_TadirutTashlumim_Holech_MeOlomiProgressivi)
@@ -143,7 +143,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             // The family is overwritten here from the product join date alone. Whatever family the
             // identifier lookup above may have set is replaced, and the switch below uses this
             // value.
-            BH_CommonUnits_ProgramKayam_2.P_BH_GetExactFamilyOf_Klasai_Or_Adif_PelvovexProfile_AccodingToProgramStartDate(bH_WiseRetUnits_Mislaka_2_NumDt_TaarichhitztarfutMUtzar, out One_Mislaka_InsuranceProgramIdentifiers.Lt_Family);
+            BH_CommonUnits_ProgramKayam_2.P_BH_GetExactFamilyOf_Klasai_Or_Adif_PelvovexProfile_AccodingToProgramStartDate(bH_WiseRetUnits_Mislaka_2_NumDt_TaarichhitztarfutMUtzar, ref One_Mislaka_InsuranceProgramIdentifiers.Lt_Family);
             int NumInt_Mislaka_SugTochnitKlasai;
             // The classic program number is worked out for every family but used only by the four
             // classic cases. All other families pass 0 in that position.
@@ -218,7 +218,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             TLt_BH_KupatGemelInsurancePensia_Company Tlt_BH_KupatGemelInsurancePensia_Company = default(TLt_BH_KupatGemelInsurancePensia_Company);
             string bH_ErrorDescriptionDueToDataProblems = "";
             // The program type symbol is always replaced by the out value of this lookup.
-            Tlt_BH_KupatGemelInsurancePensia_Family = BH_CommonUnits_Mislaka_1.F_BH_IdentifyFromKidudAchidComponents_TLt_BH_KupatGemelInsurancePensia_Family_And_TLt_BH_KupatGemelInsurancePensia_Company_KupatGemel(bH_WiseRetUnits_Mislaka_2_KidudAchidComponents, out Tlt_BH_KupatGemelInsurancePensia_Company, out bH_ErrorDescriptionDueToDataProblems, out NumInt_Mislaka_Semel_SugTochnit);
+            Tlt_BH_KupatGemelInsurancePensia_Family = BH_CommonUnits_Mislaka_1.F_BH_IdentifyFromKidudAchidComponents_TLt_BH_KupatGemelInsurancePensia_Family_And_TLt_BH_KupatGemelInsurancePensia_Company_KupatGemel(bH_WiseRetUnits_Mislaka_2_KidudAchidComponents, ref Tlt_BH_KupatGemelInsurancePensia_Company, ref bH_ErrorDescriptionDueToDataProblems, ref NumInt_Mislaka_Semel_SugTochnit);
             int NumInt_ProfilBitachYesod;
             int NumInt_ProfilBitachMekifa;
             // Same profile rule: progressive frequency sets the comprehensive flag, and every
@@ -357,7 +357,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
                 Lt_IsRezefPizuim_FromMimshak = 0;
                 // The flags are written only when the helper reports success. They then apply to
                 // every past period alike, not to each one separately.
-                if (BH_CommonUnits_Mislaka_12.F_BH_Mislaka_IsRezekKizva_RezefPizuiim(bH_WiseRetUnits_Mislaka_2_Mimshak, out Lt_IsRezefKizva_FromMimshak, out Lt_IsRezefPizuim_FromMimshak))
+                if (BH_CommonUnits_Mislaka_12.F_BH_Mislaka_IsRezekKizva_RezefPizuiim(bH_WiseRetUnits_Mislaka_2_Mimshak, ref Lt_IsRezefKizva_FromMimshak, ref Lt_IsRezefPizuim_FromMimshak))
                 {
                     for (int int_HistoriaTaasukatit4Rezef = 0; int_HistoriaTaasukatit4Rezef <= ref_bH_WiseRetUnits_Mislaka_2_Past.DetailedHistoriaTaasukatit.Count - 1; int_HistoriaTaasukatit4Rezef++)
                     {
@@ -370,7 +370,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             // repaired, so it sees the final list. It runs before the age-14 check below.
             BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_1_ForNameSpace.BH_WiseRetUnits_Mislaka_1.P_BH_WiseRet_CreateHakamatMuamadTemplateFromMislakaData_Past_UpdateWhen_FennoVex(bH_WiseRetUnits_Mislaka_2_IsFennoVex, bH_WiseRetUnits_Mislaka_2_FennoVex_WiseRet_Kelet.ManakimPturim.Maavidim, ref_bH_WiseRetUnits_Mislaka_2_Past.DetailedHistoriaTaasukatit);
             int Index_OldestPastDate = 99999999;
-            DateTime NumDt_OldestPastDate = BH_CommonUnits_General_1.F_BH_GetOldestStartDateFrom_ListOfOneCompactHistoriaTaasukatit_Kelet(ref_bH_WiseRetUnits_Mislaka_2_Past.DetailedHistoriaTaasukatit, out Index_OldestPastDate);
+            DateTime NumDt_OldestPastDate = BH_CommonUnits_General_1.F_BH_GetOldestStartDateFrom_ListOfOneCompactHistoriaTaasukatit_Kelet(ref_bH_WiseRetUnits_Mislaka_2_Past.DetailedHistoriaTaasukatit, ref Index_OldestPastDate);
             bool BL_14Mizman14BdatHaFix_PriotTOStartMusav;
             // An employment history may not start before the member's 14th birthday. For a birth
             // date of 1980-05-10 the bound is 1994-05-10; the branch below runs only when the

@@ -86,8 +86,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_6_ForNameSpace
                         bH_WiseRetUnits_Prisa_6_DetailsForTaxCalculations.NumDt_AbsoluteCalculationDate, i_OnePrisaDetailsForEachManak.PrisaPreliminaryData.Lt_ManakType,
                         i_OnePrisaDetailsForEachManak.PrisaPreliminaryData.Num_PrisahDate_Or_HivunDate,
                         bH_WiseRetUnits_Prisa_6_DetailsForTaxCalculations.Tohelet.DeathDate, i_OnePrisaDetailsForEachManak.PrisaActivities.Num_PreliminaryTkufatPrisaInYears, bH_WiseRetUnits_Prisa_6_Manak_PrisaRequest.Lt_ShiftStartForwardPrisaToNexYearWhenPossible,
-                        out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears,
-                        out i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
+                        ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears,
+                        ref i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa, ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
 
                     // The direction is copied only when the spread really happens. For every other
                     // outcome it keeps its default value.
@@ -163,7 +163,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_6_ForNameSpace
                 i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_DoesPrisaTakePlace = BH_WiseRetUnits_Prisa_2.F_BH_WiseRet_BackwardPrisa_CalculatePrisa1stYear_And_LastPrisaYear_And_TkufatPrisa(
                     bH_WiseRetUnits_Prisa_6_DetailsForTaxCalculations.NumDt_AbsoluteCalculationDate,
                     i_OnePrisaDetailsForEachManak.PrisaPreliminaryData.Num_PrisahDate_Or_HivunDate, i_OnePrisaDetailsForEachManak.PrisaActivities.Num_PreliminaryTkufatPrisaInYears,
-                    out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears,out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
+                    ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears,ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
 
                 // The status now holds the final backward result. Only that value leads on to the
                 // yearly amounts.
@@ -259,8 +259,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_6_ForNameSpace
                         bH_WiseRetUnits_Prisa_6_DeathDate, i_OnePrisaDetailsForEachManak.PrisaActivities.Num_PreliminaryTkufatPrisaInYears,
                         i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa,
 
-                        out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears,
-                        out i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
+                        ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears,
+                        ref i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa, ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
 
                     if (i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_DoesPrisaTakePlace == Tlt_BH_WiseRest_DoesPrisaTakePlace.Lt_ForwardPrisa_FinalResult_PrisaWillTakePlace)
                     {
@@ -338,7 +338,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_6_ForNameSpace
                 i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_DoesPrisaTakePlace = BH_WiseRetUnits_Prisa_2.F_BH_WiseRet_BackwardPrisa_CalculatePrisa1stYear_And_LastPrisaYear_And_TkufatPrisa(
                     bH_WiseRetUnits_Prisa_6_DetailsForTaxCalculations.NumDt_AbsoluteCalculationDate,
                     i_OnePrisaDetailsForEachManak.PrisaPreliminaryData.Num_PrisahDate_Or_HivunDate, i_OnePrisaDetailsForEachManak.PrisaActivities.Num_PreliminaryTkufatPrisaInYears,
-                    out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
+                    ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_Prisa1stYear, out i_OnePrisaDetailsForEachManak.PrisaActivities.Num_ActualPrisaYears, ref i_OnePrisaDetailsForEachManak.PrisaActivities.Num_LastPrisaYear);
 
                 if (i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_DoesPrisaTakePlace == Tlt_BH_WiseRest_DoesPrisaTakePlace.Lt_BackwardPrisa_FinalResult_PrisaWillTakePlace)
                 {

@@ -27,7 +27,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         //161 A Request On Manak
         //P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnManakMeshulamBy_9_7_A_FinalStage_MakeStrings
 
-        public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnManakMeshulamBy_9_7_A_FinalStage_MakeStrings(ref BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_1_PtorOnManakMeshulamBy_9_7_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data)
+        public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnManakMeshulamBy_9_7_A_FinalStage_MakeStrings(BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_1_PtorOnManakMeshulamBy_9_7_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data)
         {
             // Items are changed in place; the list reference itself is never replaced.
             for (int i = 0; i <= bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data.Count - 1; i++)
@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
         //P_BH_WiseRet_CreateReports_T116C_SinglePrisa_FinalStage_MakeStrings
         public static void P_BH_WiseRet_CreateReports_T116C_SinglePrisa_FinalStage_MakeStrings(
-             ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_OneT116C_Nispah_Section2_ListOfOnePirteiHahnasah_Pelet bH_WiseRetUnits_Reports_1_PirteiHahnasah)
+             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_OneT116C_Nispah_Section2_ListOfOnePirteiHahnasah_Pelet bH_WiseRetUnits_Reports_1_PirteiHahnasah)
         {
             for (int i = 0; i <= bH_WiseRetUnits_Reports_1_PirteiHahnasah.Count - 1; i++)
             {
@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnKizvaBy9_A_PutOneDateTotalKizvaPturaIntoKizvaSources(
             double bH_WiseRetUnits_Reports_1_TotalKizvaMezakaShotefet_Patur,
             DateTime bH_WiseRetUnits_Reports_1_PtorDate,
-            ref BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data
+            BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data
             )
         {
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DateCompareType ldt_DateCompareType;
@@ -164,7 +164,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
         //P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnKizvaBy9_A_RemoveKizvaotWithoutPtor
         public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnKizvaBy9_A_RemoveKizvaotWithoutPtor(
-            ref BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data)
+            BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data)
         {
             bool lb_Produced;
 
@@ -198,7 +198,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         }
 
         //P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnKizvaBy9_A_FinalStage_MakeStrings
-        public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnKizvaBy9_A_FinalStage_MakeStrings(ref BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data)
+        public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnKizvaBy9_A_FinalStage_MakeStrings(BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data)
 
         {
             double ldb_Temp2;
@@ -257,7 +257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnHivunKizva_PutOneDateTotalHivunPaturIntoHivunSources(
             double bH_WiseRetUnits_Reports_1_TotalHivun_Patur,
             DateTime bH_WiseRetUnits_Reports_1_PtorDate,
-            ref BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_4_PtorOnHivunKizva_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnHivunKizva
+            BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2.T_BH_WiseRet_ListOfOneT161A_Section4_4_PtorOnHivunKizva_Pelet bH_WiseRetUnits_Reports_1_RequestPtorOnHivunKizva
             )
         {
             // Tracks how much of the exempt total has not yet been placed on a matching source.

@@ -50,7 +50,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_4_ForNameSpace
             double bH_WiseRetUnits_Shiluv2012_4_NumDb_PastHivunPatur_PriorTo_2012_1_1,
             double bH_WiseRetUnits_Shiluv2012_4_NumDb_PastHivunPatur_From_2012_1_1,
             double bH_WiseRetUnits_Shiluv2012_4_KizvaMesshulemetMezakaPtura,
-            ref string bH_WiseRetUnits_Shiluv2012_4_S_Message)
+            out string bH_WiseRetUnits_Shiluv2012_4_S_Message)
         {
 
             // This computes the exempt capital left after past exempt grants, past exempt
@@ -415,7 +415,7 @@ bH_WiseRetUnits_Shiluv2012_4_ItratHonPtura_AfterEventsInPast
                 ref_bH_WiseRetUnits_Shiluv2012_3_DetailsAboutAmountToBeSubstructedFrom_ItratHonPtura_DueTo_HivunimPturimOfPoreshZahal_MiedaGolmi,
 
 
-            ref Tlt_KohotHabitahonHivunLezmitiutType ref_bH_WiseRetUnits_Shiluv2012_3_Lt_KohotHabitahonHivunLezmitiutType
+            out Tlt_KohotHabitahonHivunLezmitiutType ref_bH_WiseRetUnits_Shiluv2012_3_Lt_KohotHabitahonHivunLezmitiutType
 
 
                 )

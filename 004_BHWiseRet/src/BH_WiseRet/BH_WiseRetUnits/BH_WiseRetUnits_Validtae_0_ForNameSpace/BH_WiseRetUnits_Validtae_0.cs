@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace
 {
     static class BH_WiseRetUnits_Validtae_0
     {
-        public static void P_BH_WiseRet_Get_AdditionalPropertiesForValidationThatIsUsing_NumDt_RequestedDateOfCalculationDate(T_BH_WiseRet_CalculationDateSetUp BH_WiseRetUnits_Validtae_0_CalculationDateSetUp, T_BH_ListOfOne_PropertyLevelInErrorWizard BH_WiseRetUnits_Validtae_0_HierarchyOfProprtiesNamesUntillNow_Def, T_BH_ValidationControlPropertis BH_WiseRetUnits_Validtae_0_ValidationControlPropertis, ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_0_AdditionalPropertiesForValidationOf_NumDt_RequestedDateOfCalculationDate)
+        public static void P_BH_WiseRet_Get_AdditionalPropertiesForValidationThatIsUsing_NumDt_RequestedDateOfCalculationDate(T_BH_WiseRet_CalculationDateSetUp BH_WiseRetUnits_Validtae_0_CalculationDateSetUp, T_BH_ListOfOne_PropertyLevelInErrorWizard BH_WiseRetUnits_Validtae_0_HierarchyOfProprtiesNamesUntillNow_Def, T_BH_ValidationControlPropertis BH_WiseRetUnits_Validtae_0_ValidationControlPropertis, T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_0_AdditionalPropertiesForValidationOf_NumDt_RequestedDateOfCalculationDate)
         {
             //----------------------------
             T_BH_One_KeletControlBasicDetails BH_WiseRetUnits_Validtae_0_keletControlBasicDetails_NumDt_RequestedDateOfCalculationDate = new T_BH_One_KeletControlBasicDetails();
@@ -229,8 +229,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace
         }
         //-------------------------------
         public static void P_BH_WiseRet_PostValidate_HistoriatMaasikim_UpdateValuesOf_ManakPizuiimPatur_NumDb_Amount_WhenRequired(
-            ref T_BH_WiseRet_HistoriatMaasikim BH_WiseRetUnits_Validtae_0_HistoriatMaasikim,
-            ref T_BH_WiseRet_HistoriatMaasikim_Kelet BH_WiseRetUnits_Validtae_0_HistoriatMaasikim_Kelet
+            T_BH_WiseRet_HistoriatMaasikim BH_WiseRetUnits_Validtae_0_HistoriatMaasikim,
+            T_BH_WiseRet_HistoriatMaasikim_Kelet BH_WiseRetUnits_Validtae_0_HistoriatMaasikim_Kelet
             )
         {
             Int32 Index;
@@ -268,8 +268,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace
         }
         //-------------------------------
         public static void P_BH_WiseRet_PostValidate_HistoriatMaasikim_UpdateValuesOf_BeginRezefKizvaDetails_NumDb_Amount_WhenRequired(
-            ref T_BH_WiseRet_HistoriatMaasikim BH_WiseRetUnits_Validtae_0_HistoriatMaasikim,
-            ref T_BH_WiseRet_HistoriatMaasikim_Kelet BH_WiseRetUnits_Validtae_0_HistoriatMaasikim_Kelet
+            T_BH_WiseRet_HistoriatMaasikim BH_WiseRetUnits_Validtae_0_HistoriatMaasikim,
+            T_BH_WiseRet_HistoriatMaasikim_Kelet BH_WiseRetUnits_Validtae_0_HistoriatMaasikim_Kelet
             )
         {
             Int32 Index;
@@ -317,7 +317,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace
         //-------------------------------
         public static void P_BH_WiseRet_PostValidate_Regarding_HistoriatMaasikim_EndRezefPizuiim_SingleMaasik_UpdateEndRezefPizuiim(
             DateTime BH_WiseRetUnits_Validtae_0_LastMaasikOfRezefPizuiimInTable_NumDt_DateKovea,
-            ref T_BH_WiseRet_EndingRezefPizuiim BH_WiseRetUnits_Validtae_0_TestedMaasik_EndRezefPizuiim
+            T_BH_WiseRet_EndingRezefPizuiim BH_WiseRetUnits_Validtae_0_TestedMaasik_EndRezefPizuiim
             )
         {
             // This call always marks the sequence as ended, using the SiumAvodaNextMaavid method.
@@ -446,7 +446,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace
                     DateTime BH_WiseRetUnits_Validtae_0_NumDt_RequestedDateOfCalculationDate, 
                     DateTime BH_WiseRetUnits_Validtae_0_BirthDate, 
                     DateTime BH_WiseRetUnits_Validtae_0_DeathDate, 
-                    ref T_BH_ListOfOneString BH_WiseRetUnits_Validtae_0_FinalErrorStringList
+                    T_BH_ListOfOneString BH_WiseRetUnits_Validtae_0_FinalErrorStringList
             )
         {
             T_BH_OneString BH_WiseRetUnits_Validtae_0_T_BH_OneString;
@@ -481,8 +481,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_0_ForNameSpace
                     DateTime BH_WiseRetUnits_Validate_0_NumDt_RequestedDateOfCalculationDate,
                     DateTime BH_WiseRetUnits_Validate_0_OneMaasikForAzivatAvoda_NumDt_StartDate_ReadOnly,
                     T_BH_One_KeletControlBasicDetails BH_WiseRetUnits_Validate_0_keletControlBasicDetails_NumDt_StartDate_ReadOnly,
-                    ref T_BH_One_KeletControlBasicDetails BH_WiseRetUnits_Validate_0_keletControlBasicDetails_NumDt_StopDate,
-                    ref T_BH_ListOfOneString BH_WiseRetUnits_Validate_0_FinalErrorStringList
+                    T_BH_One_KeletControlBasicDetails BH_WiseRetUnits_Validate_0_keletControlBasicDetails_NumDt_StopDate,
+                    T_BH_ListOfOneString BH_WiseRetUnits_Validate_0_FinalErrorStringList
              )
         {
             // The stop date range runs from the day after the employment start date to 24 months

@@ -277,7 +277,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_13_ForNameSpace
                             bH_WiseRetUnits_Validtae_13_HierarchyOfProprtiesNamesUntillNow,
                             temp1233_keletControlBasicDetails_Event_Vs_Main_Lt, 
                             bH_WiseRetUnits_Validtae_13_ValidationControlPropertis,
-                            ref_bH_WiseRetUnits_Validtae_13_ErrorData);
+                            ref ref_bH_WiseRetUnits_Validtae_13_ErrorData);
                     }
                 }
             }

@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             , BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_TfasimForNezivut_Instructions_T116C bH_WiseRetUnits_Validtae_1_T116C
             , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
             , T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
-            , T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
+            , ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
         {
             var errorTitle = bH_WiseRetUnits_Validtae_1_Suffix;
 

@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 T_BH_WiseRet_UserDef bH_WiseRet_Validtae_1_UserDef
                 , T_BH_WiseRet_Kelet bH_WiseRet_Validtae_1_WiseRet_Kelet
                 , T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures bH_WiseRet_Validtae_1_AdditionalPropertiesForValidationOf_ValidationProcedures
-                , ref T_BH_ErrorData ref_bH_WiseRet_Validtae_1_ErrorData
+                , T_BH_ErrorData ref_bH_WiseRet_Validtae_1_ErrorData
             )
         {
 
@@ -91,7 +91,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         L_ListOfPropertyLevelInErrorWizard,
                         L_Explaination,
                         bH_WiseRet_Validtae_1_AdditionalPropertiesForValidationOf_ValidationProcedures.ValidationControlPropertis,
-                        ref ref_bH_WiseRet_Validtae_1_ErrorData
+                        ref_bH_WiseRet_Validtae_1_ErrorData
                     );
             }
         }
@@ -125,8 +125,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             , double bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MaxAvailableKizvaAtMimushDateAccordingToZvirot_Kizva_Or_KupaLoMeshalemetLekizva
             , double bH_WiseRetUnits_Validtae_1_NumDb_Amount_Kizva_Or_KupaLoMeshalemetLekizva_ToBeUsed
             , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_NumDb_PizuiimKizva_Or_KupaLoMeshalemetLekizvaAmount_ReadOnly
-            , ref T_BH_One_KeletControlBasicDetails ref_bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDb_Amount_Kizva_Or_KupaLoMeshalemetLekizva
-            , ref T_BH_ListOfOneString ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList
+            , T_BH_One_KeletControlBasicDetails ref_bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDb_Amount_Kizva_Or_KupaLoMeshalemetLekizva
+            , T_BH_ListOfOneString ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList
         )
         {
             // Assigned only when the accumulation is above zero, because it is needed only for

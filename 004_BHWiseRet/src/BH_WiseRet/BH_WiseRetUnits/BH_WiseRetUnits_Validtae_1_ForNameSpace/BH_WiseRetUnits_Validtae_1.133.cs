@@ -188,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                             //Main_Components_Of_Validation_Complex
                                                                             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
                                                                             T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                            ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                                                                            T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData
 
                                                            )
         {
@@ -413,7 +413,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                        l_BCAccordingToOperation,
                                                        l_PFEWDForMinMax,
                                                        l_ErrorMessages,
-                                                       ref ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                                                       ref_bH_WiseRetUnits_Validtae_1_ErrorData
                                                       );
                 #endregion
 
@@ -486,7 +486,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                    l_BCAccordingToOperation,
                                                                    l_PFEWDForNotZero,
                                                                    l_ErrorMessages,
-                                                                   ref ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                                                                   ref_bH_WiseRetUnits_Validtae_1_ErrorData
                                                                   );
 
                     #endregion

@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
       T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDt_StartKizvaDate,
       T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
 
-      ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
+      T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
     {
 
 
@@ -95,7 +95,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
         bH_WiseRetUnits_Validtae_1_ErrorText,
         bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-        ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+        ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 
     }
 
@@ -115,7 +115,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
       T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
 
-      ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
+      T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
     {
 
 
@@ -144,8 +144,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         // error wizard lead back to the pension screen only when pensions took part in the count.
         BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_T161D_WiseRet_KizvaotAndHivunim_AdditionalPropertyForValidation(
             bH_WiseRetUnits_Validtae_1_UserDef.UserIdentification,
-            out bH_WiseRetUnits_Validtae_2_WiseRet_Main,
-            out bH_WiseRetUnits_Validtae_1_ErrorData_AdditionalPropertyForValidationOf_ValidationProcedure_From_KizvaotAndHivunim);
+            bH_WiseRetUnits_Validtae_2_WiseRet_Main,
+            bH_WiseRetUnits_Validtae_1_ErrorData_AdditionalPropertyForValidationOf_ValidationProcedure_From_KizvaotAndHivunim);
 
 
 
@@ -277,7 +277,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
           bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
           bH_WiseRetUnits_Validtae_1_ErrorText,
           bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-          ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+          ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 
       }
 
@@ -302,7 +302,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
       T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
 
-      ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
+      T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
     {
 
 
@@ -337,16 +337,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
       bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_Maavidim_IncludeIndexInList,
       bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification,
 
-      ref bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_NoMaasikIndex,
-      ref bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_Otherwise1,
-      ref bH_WiseRetUnits_Validtae_1_Local_HierarchyOfProprtiesNamesUntillNow_Tmp,
-      ref bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
-      ref bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_Otherwise2,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Tmp,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDt_StartManakPtur,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Nm_BH_WiseRet_T161D_WiseRet_ManakimPturim_SingleMaavid_TkufatAvoda_Swd_StopActivityCode,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Nm_BH_WiseRet_T161D_WiseRet_ManakimPturim_SingleMaavid_TkufatAvoda_NumDt_StopDate,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDt_StopDate);
+      bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_NoMaasikIndex,
+      bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_Otherwise1,
+      bH_WiseRetUnits_Validtae_1_Local_HierarchyOfProprtiesNamesUntillNow_Tmp,
+      bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
+      bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_Otherwise2,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Tmp,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDt_StartManakPtur,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Nm_BH_WiseRet_T161D_WiseRet_ManakimPturim_SingleMaavid_TkufatAvoda_Swd_StopActivityCode,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Nm_BH_WiseRet_T161D_WiseRet_ManakimPturim_SingleMaavid_TkufatAvoda_NumDt_StopDate,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDt_StopDate);
 
 
 
@@ -355,10 +355,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
       bH_WiseRetUnits_Validtae_1_SingleMaavid.TkufatAvoda.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
       bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
       bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification,
-      ref bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_TkufatAvoda,
-      ref bH_WiseRetUnits_Validtae_1_Local_HierarchyOfProprtiesNamesUntillNow_GuffTashlumim_Tmp,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_TotalPersons,
-      ref bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Event);
+      bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_TkufatAvoda,
+      bH_WiseRetUnits_Validtae_1_Local_HierarchyOfProprtiesNamesUntillNow_GuffTashlumim_Tmp,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_TotalPersons,
+      bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Event);
 
 
 
@@ -432,7 +432,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
           bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
           bH_WiseRetUnits_Validtae_1_ErrorText,
           bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-          ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+          ref_bH_WiseRetUnits_Validtae_1_ErrorData);
       }
     }
   }

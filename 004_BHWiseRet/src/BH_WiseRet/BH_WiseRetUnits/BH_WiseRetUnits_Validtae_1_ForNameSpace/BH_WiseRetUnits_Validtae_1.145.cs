@@ -453,7 +453,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 ntLocal_bH_CommonUnits_FP_2_Validate_3_ErrorMessages_Empty,
                 ntLocal_bH_CommonUnits_FP_6_GoremMetapelDetails,
                 ntLocal_bH_CommonUnits_FP_1_Validate_2_Saw_Four_AdityValidations_ErrorWizardPropertLevelDetails,
-                ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+                ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 
             // Recounts category-3 errors after the agent-details check. If the two counts are
             // equal, the check added nothing; for example, 2 before and 2 after means the agent

@@ -71,8 +71,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 T_BH_ValidationControlPropertis BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
 
                 ref T_BH_ErrorData BH_WiseRetUnits_Validtae_1_ErrorData,
-                ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_HashlamatHovVetekPizuiimOption,
-                ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_HashlamatHovVetekPizuiimSource
+                T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_HashlamatHovVetekPizuiimOption,
+                T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_HashlamatHovVetekPizuiimSource
                 )
         {
             
@@ -192,7 +192,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // the checks below. Only errors added inside this method do.
             LocalInt_NumberOfErrorsBeforeCurrentValidation = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
                                                                             3, 
-                                                                            ref  BH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+                                                                            BH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
 
             
@@ -218,7 +218,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                     T_BH_ListOfOne_KeletControlBasicDetails_GroupIdentification,
                                                                                                     Local_BH_ListOfOne_PropertyFullErrorWizardDetails_GroupIdentification,
                                                                                                     BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                                    ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                                    BH_WiseRetUnits_Validtae_1_ErrorData);
             }
 
             if (BH_WiseRetUnits_Validtae_1_HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimSource ==
@@ -238,7 +238,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                     T_BH_ListOfOne_KeletControlBasicDetails_GroupIdentification,
                                                                                                     Local_BH_ListOfOne_PropertyFullErrorWizardDetails_GroupIdentification,
                                                                                                     BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                                    ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                                    BH_WiseRetUnits_Validtae_1_ErrorData);
             }
 
 
@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                    T_BH_ListOfOne_KeletControlBasicDetails_GroupIdentification,
                                                                                                    Local_BH_ListOfOne_PropertyFullErrorWizardDetails_GroupIdentification,
                                                                                                    BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                                   ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                                   BH_WiseRetUnits_Validtae_1_ErrorData);
             }
 
 
@@ -280,7 +280,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                    T_BH_ListOfOne_KeletControlBasicDetails_GroupIdentification,
                                                                                                    Local_BH_ListOfOne_PropertyFullErrorWizardDetails_GroupIdentification,
                                                                                                    BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                                   ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                                   BH_WiseRetUnits_Validtae_1_ErrorData);
             }
 
 
@@ -301,7 +301,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                    T_BH_ListOfOne_KeletControlBasicDetails_GroupIdentification,
                                                                                                    Local_BH_ListOfOne_PropertyFullErrorWizardDetails_GroupIdentification,
                                                                                                    BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                                   ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                                   BH_WiseRetUnits_Validtae_1_ErrorData);
             }
 
 
@@ -322,7 +322,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                    T_BH_ListOfOne_KeletControlBasicDetails_GroupIdentification,
                                                                                                    Local_BH_ListOfOne_PropertyFullErrorWizardDetails_GroupIdentification,
                                                                                                    BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                                   ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                                   BH_WiseRetUnits_Validtae_1_ErrorData);
             }
 
 
@@ -330,7 +330,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             LocalInt_NumberOfErrorsAfterInitialCheck = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
                                                                                 3,
-                                                                                ref  BH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+                                                                                BH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
             // No error in initial check
             if (LocalInt_NumberOfErrorsAfterInitialCheck==LocalInt_NumberOfErrorsBeforeCurrentValidation)
@@ -485,7 +485,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                 BH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
                                                                                 T_BH_ListOfOneString_DocumentGroupIdentification,
                                                                                 BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                ref BH_WiseRetUnits_Validtae_1_ErrorData
+                                                                                BH_WiseRetUnits_Validtae_1_ErrorData
                                                                                 );
                     }
 
@@ -564,7 +564,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                     BH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
                                                                                     T_BH_ListOfOneString_DocumentGroupIdentification,
                                                                                     BH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                                                                                    ref BH_WiseRetUnits_Validtae_1_ErrorData);
+                                                                                    BH_WiseRetUnits_Validtae_1_ErrorData);
                     }
 
 
@@ -576,7 +576,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 // on top of an option the user still has to fix.
                 LocalInt_NumberOfErrorsAfterInitialCheck = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
                                                                     3,
-                                                                    ref  BH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+                                                                    BH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
                 // Comparing against the first baseline, not the value taken after the initial
                 // check, is correct here. The initial check has already been proven error-free, so
                 // any growth now comes from the consistency stage.

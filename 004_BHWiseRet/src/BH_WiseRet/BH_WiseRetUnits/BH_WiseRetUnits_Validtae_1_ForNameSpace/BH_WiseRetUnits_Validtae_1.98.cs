@@ -54,7 +54,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_1_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProperty_ForValueChk,
             BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
             BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-            ref BH_CommonClassesAndTypes_4.T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
+            BH_CommonClassesAndTypes_4.T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
         {
             // Each line added here becomes one line of the wizard explanation, in the order added.
             var L_BH_WiseRetUnits_Validtae_1_ErrorWizardBasicDetails = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
@@ -118,7 +118,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     bH_WiseRetUnits_Validtae_1_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProperty_ForValueChk,
                     bH_WiseRetUnits_Validtae_1_Additional_ListOfPropertyFullErrorWizardDetails,
                     L_BH_WiseRetUnits_Validtae_1_ErrorWizardBasicDetails,
-                    ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+                    ref_bH_WiseRetUnits_Validtae_1_ErrorData);
             }
             else
             {
@@ -147,7 +147,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     bH_WiseRetUnits_Validtae_1_Additional_RelevantListOfKeletControlBasicDetails_InTheSameHierarchyOfProperty_ForZeroChk,
                     bH_WiseRetUnits_Validtae_1_Additional_ListOfPropertyFullErrorWizardDetails,
                     L_BH_WiseRetUnits_Validtae_1_ErrorWizardBasicDetails,
-                    ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+                    ref_bH_WiseRetUnits_Validtae_1_ErrorData);
             }
         }
 
@@ -172,8 +172,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_HaratahDate,
             BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
             BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-            ref BH_CommonClassesAndTypes_4.T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData,
-            ref BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_Option_IncludeValueOfHaratahDate)
+            BH_CommonClassesAndTypes_4.T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData,
+            BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_Option_IncludeValueOfHaratahDate)
         {
             #region Local Vars
 
@@ -233,8 +233,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                   bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_HaratahDate,
                   bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_HaratahDate,
                   bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,//bH_CommonClassesAndTypes_1_D_ValidationControlPropertis,
-                  ref ref_bH_WiseRetUnits_Validtae_1_ErrorData,
-                  ref ref_bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_Option_IncludeValueOfHaratahDate);
+                  ref_bH_WiseRetUnits_Validtae_1_ErrorData,
+                  ref_bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_Lt_Option_IncludeValueOfHaratahDate);
                 // This runs whether or not the date check above reported an error. It copies the
                 // entered date into the shared reference property so that later checks that
                 // include this date see the value the client actually entered.

@@ -124,7 +124,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
        T_BH_WiseRet_TfasimForNezivut_Instructions_T161 bH_WiseRetUnits_Validtae_1_T161,
        T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
        T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-       T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData
+       ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData
        )
         {
             //Local variables
@@ -209,7 +209,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
              BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_TfasimForNezivut_Instructions_T161A bH_WiseRetUnits_Validtae_1_T161A,
              T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
              T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-             T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData
+             ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData
          )
         {
             //Local variables

@@ -114,7 +114,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                      bH_WiseRetUnits_Validtae_1_dditional_RelevantListOfPropertyFullErrorWizardDetails_DeathDate,
                      bH_WiseRetUnits_Validtae_1_RelevantListOfPropertyFullErrorWizardDetails_PrishaDate,
                      bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                     ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                     ref ref_bH_WiseRetUnits_Validtae_1_ErrorData
                      );
 
             // Both period limits are cleared before the liability check, so liabilities are not

@@ -54,7 +54,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_21_ForNameSpace
             T_BH_WiseRet
             bH_WiseRetUnits_Validtae_21_WiseRet,
 
-            ref T_BH_ErrorData
+            T_BH_ErrorData
             ref_bH_WiseRetUnits_Validtae_21_ErrorData
             )
         {
@@ -176,7 +176,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_21_ForNameSpace
 
                                 bH_WiseRetUnits_Validtae_21_WiseRet.Future.PrishaDate.NumDt_Date,
                                 bH_WiseRetUnits_Validtae_21_AdditionalPropertiesForValidationOf_ValidationProcedures.DeathDate.PropertyValueToBeUsed.NumDt_Value,
-                                bH_WiseRetUnits_Validtae_21_WiseRet.NishomData, ref PersonalDetails);
+                                bH_WiseRetUnits_Validtae_21_WiseRet.NishomData, PersonalDetails);
 
                             // Resolves the annuity option requested for the leaving-work
                             // instruction, taking the general definitions into account, before it

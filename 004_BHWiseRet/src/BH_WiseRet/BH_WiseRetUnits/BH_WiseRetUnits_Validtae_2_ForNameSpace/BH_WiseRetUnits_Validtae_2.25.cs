@@ -45,6 +45,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             T_BH_ValidationControlPropertis bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
             ref T_BH_ErrorData ref_bH_WiseRetUnits_Validate_2_ErrorData)
         {
+            var errorData = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
+
             // The usage check receives the program-level hierarchy, so property paths in errorData
             // point inside this program. The error header below uses the hierarchy from before the
             // program.
@@ -55,7 +57,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                   bH_WiseRetUnits_Validate_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                   bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow_OfOneProgram,
                   bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
-                  out T_BH_ListOfOne_PropertyFullErrorWizardDetails errorData
+                  errorData
                 );
 
             // false means nothing is defined for this program, so the message is built. true means
@@ -124,7 +126,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow_PriorToOneProgrma,
                         finalPropertyErrorDetails_A_List,
                         bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
-                        out ref_bH_WiseRetUnits_Validate_2_ErrorData
+                        ref_bH_WiseRetUnits_Validate_2_ErrorData
                     );
             }
         }
@@ -186,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                       bH_WiseRetUnits_Validate_2_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva.Data[i],
                       hierarchyOfProprtiesNamesUntillNow_OfOneProgram,
                       bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
-                      out errorData
+                      errorData
                     );
             }
 
@@ -255,7 +257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
                         finalPropertyErrorDetails_A_List,
                         bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
-                        out ref_bH_WiseRetUnits_Validate_2_ErrorData
+                        ref_bH_WiseRetUnits_Validate_2_ErrorData
                     );
             }
 
@@ -347,7 +349,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
                         finalPropertyErrorDetails_A_List,
                         bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
-                        out ref_bH_WiseRetUnits_Validate_2_ErrorData
+                        ref_bH_WiseRetUnits_Validate_2_ErrorData
                     );
             }
         }

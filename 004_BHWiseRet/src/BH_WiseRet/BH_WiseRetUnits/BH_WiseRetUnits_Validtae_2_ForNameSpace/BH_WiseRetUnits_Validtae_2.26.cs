@@ -64,7 +64,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             T_BH_ValidationControlPropertis
                                 bH_WiseRetUnits_Validate_2_ValidationControlPropertis
             ,
-            ref T_BH_ErrorData  ref_bH_WiseRetUnits_Validate_2_ErrorData
+            T_BH_ErrorData  ref_bH_WiseRetUnits_Validate_2_ErrorData
         )
         {
 
@@ -450,7 +450,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     ,
                     tList_A_OneMessageAboutRelatedRelevantInformationToAdd
                     ,
-                    ref ref_bH_WiseRetUnits_Validate_2_ErrorData
+                    ref_bH_WiseRetUnits_Validate_2_ErrorData
                 );    
 
             }
@@ -479,7 +479,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             T_BH_ValidationControlPropertis bH_WiseRetUnits_Validate_2_ValidationControlPropertis
 
             ,
-            ref T_BH_ErrorData              ref_bH_WiseRetUnits_Validate_2_ErrorData
+            T_BH_ErrorData              ref_bH_WiseRetUnits_Validate_2_ErrorData
         )
         {
 

@@ -360,7 +360,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                         Lt_HierarchyOfProprtiesNamesUntillNow_GeneralSetupDef,
 
                         bH_WiseRetUnits_Validtae_3_ValidationControlPropertis,
-                        ref_bH_WiseRetUnits_Validtae_3_ErrorData
+                        ref ref_bH_WiseRetUnits_Validtae_3_ErrorData
                         );
 
                     // The annuity is validated under the miscellaneous hierarchy, so its errors

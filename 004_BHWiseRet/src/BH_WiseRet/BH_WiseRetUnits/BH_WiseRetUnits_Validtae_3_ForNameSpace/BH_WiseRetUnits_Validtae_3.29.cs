@@ -217,7 +217,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 											local_GroupHeaders,
 											local_One_GoremMetapelDetails,
 											local_BakashaHaovedText_HierarchyOfProprtiesNamesUntillNow,
-											ref_bH_WiseRetUnits_Validtae_4_ErrorData
+											ref ref_bH_WiseRetUnits_Validtae_4_ErrorData
 										);
 
 

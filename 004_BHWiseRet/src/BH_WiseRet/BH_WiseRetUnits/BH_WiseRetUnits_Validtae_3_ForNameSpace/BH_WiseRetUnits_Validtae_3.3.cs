@@ -119,7 +119,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                                                                     , T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_3_keletControlBasicDetails_AllEventGroups
                                                                     , T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_3_HierarchyOfProprtiesNamesUntillNow_Events
                                                                     , T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_3_ValidationControlPropertis
-                                                                    , T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_3_ErrorData
+                                                                    , ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_3_ErrorData
                                                                     )
 
         {

@@ -363,7 +363,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace {
                         za_DateProperty_ForPrishaDef,
                         z_Main_PropertyLevelInErrorWizard_PrishaDef,
                         bH_WiseRetUnits_Validtae_4_ValidationControlPropertis,
-                        ref_bH_WiseRetUnits_Validtae_4_ErrorData);
+                        ref ref_bH_WiseRetUnits_Validtae_4_ErrorData);
 
                         // This must stay last. It cross-checks every filled za_DateProperty_*
                         // against the chosen policy for requests that cannot all be produced, so

@@ -34,7 +34,7 @@ BH_CommonUnits_Validate_8_One_AdditionalPropertyForValidationOf_EventType_Lt_Eve
 BH_WiseRetUnits_Validtae_4_HierarchyOfProprtiesNamesUntillNow
 , BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis
 BH_WiseRetUnits_Validtae_4_ValidationControlPropertis
-, BH_CommonClassesAndTypes_4.T_BH_ErrorData
+, ref BH_CommonClassesAndTypes_4.T_BH_ErrorData
 ref_BH_WiseRetUnits_Validtae_4_ErrorData
 )
         {

@@ -337,7 +337,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                     T_BH_ListOfOne_PropertyLevelInErrorWizard_17,
                     T_BH_One_KeletControlBasicDetails_17,
                     bH_WiseRetUnits_Validtae_4_ValidationControlPropertis,
-                    ref_bH_WiseRetUnits_Validtae_4_ErrorData,
+                    ref ref_bH_WiseRetUnits_Validtae_4_ErrorData,
                     T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_2,
                     T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_1
                     );

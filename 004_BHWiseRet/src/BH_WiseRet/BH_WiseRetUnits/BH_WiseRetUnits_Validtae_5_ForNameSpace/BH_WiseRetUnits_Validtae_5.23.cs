@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                         T_BH_ListOfOne_PropertyLevelInErrorWizard_GroupTwo,
                         T_BH_One_KeletControlBasicDetails_GroupTwo,
                         bH_WiseRetUnits_Validtae_5_ValidationControlPropertis,
-                        ref_bH_WiseRetUnits_Validtae_5_ErrorData
+                        ref ref_bH_WiseRetUnits_Validtae_5_ErrorData
                     );
                     // This recount is the only thing that can close the gates of the sections that
                     // follow.

@@ -69,7 +69,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
             T_BH_WiseRet_FennoVex_OnePikadonOrSaveOrMenayot bH_WiseRetUnits_Validtae_6_HonAndFinance_OneSave,
             T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
-            T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_6_ErrorData)
+            ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_6_ErrorData)
         {
             // Same shared routine as the deposit wrapper. Here the code 20106 and the Severing
             // asset type mark the item as a savings plan when the error is recorded.
@@ -106,7 +106,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
             T_BH_WiseRet_FennoVex_OnePikadonOrSaveOrMenayot bH_WiseRetUnits_Validtae_6_HonAndFinance_OneMenayot,
             T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
-            T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_6_ErrorData)
+            ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_6_ErrorData)
         {
             // Error code 20108 and the StocksAndBonds asset type mark this item as securities
             // inside the shared routine. The item object has the same type as a deposit or savings
@@ -144,7 +144,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
     T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow_IncludeIndexInList,
     T_BH_WiseRet_FennoVex_OneKupatKemelLehashkaah bH_WiseRetUnits_Validtae_6_HonAndFinance_OneKupatKemelLehashkaah,
     T_BH_ValidationControlPropertis bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
-    T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_6_ErrorData)
+    ref T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_6_ErrorData)
         {
             // Investment provident funds have their own item type, so they go to a dedicated
             // procedure instead of the shared deposit, savings and securities routine. Error code

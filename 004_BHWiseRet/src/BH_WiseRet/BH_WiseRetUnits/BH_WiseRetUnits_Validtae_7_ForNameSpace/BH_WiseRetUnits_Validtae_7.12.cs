@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                     bH_WiseRetUnits_Validtae_7_HierarchyOfProprtiesNamesUntillNow_GlobalMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                     bH_WiseRetUnits_Validtae_7_keletControlBasicDetails_GlobalMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                     bH_WiseRetUnits_Validtae_7_ValidationControlPropertis,
-                    ref_bH_WiseRetUnits_Validtae_7_ErrorData);
+                    ref ref_bH_WiseRetUnits_Validtae_7_ErrorData);
             }
         }
     }

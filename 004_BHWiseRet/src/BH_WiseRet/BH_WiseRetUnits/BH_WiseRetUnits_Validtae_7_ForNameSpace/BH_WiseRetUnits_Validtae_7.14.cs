@@ -507,7 +507,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                                                              bH_WiseRetUnits_Validate_7_AdditionalPropertyForValidationOf_Benzug_Lt_BenZugStatus,
                                                              Hierarchy_PrishaDef,
                                                              bH_WiseRetUnits_Validate_7_ValidationControlPropertis,
-                                                             ref_bH_WiseRetUnits_Validate_7_ErrorData);
+                                                             ref ref_bH_WiseRetUnits_Validate_7_ErrorData);
                                 }
                                 #endregion
 
@@ -523,7 +523,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                                                              bH_WiseRetUnits_Validate_7_AdditionalPropertyForValidationOf_Benzug_Lt_BenZugStatus,
                                                              Hierarchy_ProgramMekadmeiHamaratHonLekizvaAndHivun,
                                                              bH_WiseRetUnits_Validate_7_ValidationControlPropertis,
-                                                             ref_bH_WiseRetUnits_Validate_7_ErrorData);
+                                                             ref ref_bH_WiseRetUnits_Validate_7_ErrorData);
                                 }
                                 #endregion
 

@@ -230,7 +230,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                                                      BH_WiseRetUnits_Validtae_7_HierarchyOfProprtiesNamesUntillNow, //                 Input  
                                                      General_KeletControlBasicDetails2, //                             Input  
                                                      BH_WiseRetUnits_Validtae_7_ValidationControlPropertis, //                        InputOutput  
-                                                     ref_BH_WiseRetUnits_Validtae_7_ErrorData //                                      Input  
+                                                     ref ref_BH_WiseRetUnits_Validtae_7_ErrorData //                                      Input  
                      );
                 }
             }
@@ -318,7 +318,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                                                      BH_WiseRetUnits_Validtae_7_HierarchyOfProprtiesNamesUntillNow, //                 Input  
                                                      General_KeletControlBasicDetails3, //                             Input  
                                                      BH_WiseRetUnits_Validtae_7_ValidationControlPropertis, //                        InputOutput  
-                                                     ref_BH_WiseRetUnits_Validtae_7_ErrorData //                                      Input  
+                                                     ref ref_BH_WiseRetUnits_Validtae_7_ErrorData //                                      Input  
                      );
                 }
             }

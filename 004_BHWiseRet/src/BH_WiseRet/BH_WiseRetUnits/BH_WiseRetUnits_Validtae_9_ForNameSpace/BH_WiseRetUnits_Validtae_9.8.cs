@@ -381,7 +381,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                             ClassTkufaDefPreparedForTkufatAvoda_CheckingStartDateOnly,
                             ListOfOne_PropertyFullErrorWizardDetails_WithNoMaasekProperty_MaavidimLevel_2,
                             bH_WiseRetUnits_Validtae_9_ValidationControlPropertis,
-                            ref_bH_WiseRetUnits_Validtae_9_ErrorData
+                            ref ref_bH_WiseRetUnits_Validtae_9_ErrorData
                         );
 
 

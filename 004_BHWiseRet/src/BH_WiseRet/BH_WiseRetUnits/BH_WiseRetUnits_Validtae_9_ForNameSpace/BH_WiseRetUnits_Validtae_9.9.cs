@@ -456,7 +456,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                       , Loc_T_BH_TkufaDef
                                       , Loc_T_BH_ListOfOne_PropertyFullErrorWizardDetails_4
                                       , bH_WiseRetUnits_Validtae_9_ValidationControlPropertis
-                                      , ref_bH_WiseRetUnits_Validtae_9_ErrorData
+                                      , ref ref_bH_WiseRetUnits_Validtae_9_ErrorData
                                       );
 
 

@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // single e-mail entry added at the end reaches the caller.
             P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_MainDetails(BH_WiseRetUnits_Validtae_WR_UserIdentification,
                                                                                      BH_WiseRetUnits_Validtae_WR_WiseRet,
-                                                                                     ref l_AdditionalPropertyForValidation);
+                                                                                     l_AdditionalPropertyForValidation);
 
             // This call reads the first entry of RelevantPropertiesFullErrorWizardDetails. The
             // call above must leave at least one entry there, or the indexing fails before

@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
                              , BH_WizeRetClassesAndTypes_main.T_BH_WiseRet bH_WiseRetUnits_Validtae_WR_WiseRet //I
                              , ref BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard ref_bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_EventUsages //I
                              , ref BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails ref_bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_EventUsages //I
-                             , ref BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validtae_2_One_AdditionalPropertyForValidationOf_EventUsages //I
+                             , BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validtae_2_One_AdditionalPropertyForValidationOf_EventUsages //I
                                                ) //W
         {
             #region Start
@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
                                                                 (
                                                                     bH_WiseRetUnits_Validtae_WR_UserIdentification
                                                                     , bH_WiseRetUnits_Validtae_WR_WiseRet
-                                                                    , out d_tmp_One_AdditionalPropertyForValidationOfWRCondition_ValidationProcedure
+                                                                    , d_tmp_One_AdditionalPropertyForValidationOfWRCondition_ValidationProcedure
 
                                                                 );
 
@@ -114,38 +114,38 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
                                                 .RelevantPropertiesFullErrorWizardDetails[0]
                                                     .UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow
                                           , bH_WiseRetUnits_Validtae_WR_UserIdentification
-                                          , out d_UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow
-                                          , out d_Conditional_DetailsOfHierarchyOfProprtiesNamesUntillNow_ReturnProvided
-                                          , out d_Conditional_DetailsOfHierarchyOfProprtiesNamesUntillNow_HasIdentification
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_Precedent_Next
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededtWhat
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededColon
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededBackUntil
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededErrorTrueIfFound
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededDo
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededRepeat
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededOr
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededNoYes
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededAnd
-                                          , out ref_bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_EventUsages
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededRegarding
-                                          , out d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_Other
-                                          , out d_UnConditional_KeletControlBasicDetails
-                                          , out d_Conditional_KeletControlBasicDetails_MeaninghLikeUI
-                                          , out d_Conditional_KeletControlBasicDetails_UICaption
-                                          , out d_Conditional_KeletControlBasicDetails_UIHint
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_Precedent_Next
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededNext
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededColon
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededBackUntil
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededErrorTrueIfFound
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededDo
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededRepeat
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededOr
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededNoYes
-                                          , out ref_bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_EventUsages
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededAnd
-                                          , out d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededRegarding
+                                          , d_UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow
+                                          , d_Conditional_DetailsOfHierarchyOfProprtiesNamesUntillNow_ReturnProvided
+                                          , d_Conditional_DetailsOfHierarchyOfProprtiesNamesUntillNow_HasIdentification
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_Precedent_Next
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededtWhat
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededColon
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededBackUntil
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededErrorTrueIfFound
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededDo
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededRepeat
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededOr
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededNoYes
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededAnd
+                                          , ref_bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_EventUsages
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_EmbededRegarding
+                                          , d_InConditionalSelectRoad_0_DetailsOfHierarchyOfProprtiesNamesUntillNow_Other
+                                          , d_UnConditional_KeletControlBasicDetails
+                                          , d_Conditional_KeletControlBasicDetails_MeaninghLikeUI
+                                          , d_Conditional_KeletControlBasicDetails_UICaption
+                                          , d_Conditional_KeletControlBasicDetails_UIHint
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_Precedent_Next
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededNext
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededColon
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededBackUntil
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededErrorTrueIfFound
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededDo
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededRepeat
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededOr
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededNoYes
+                                          , ref_bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_EventUsages
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededAnd
+                                          , d_InConditionalSelectRoad_0_KeletControlBasicDetails_EmbededRegarding
                                           );
 
 

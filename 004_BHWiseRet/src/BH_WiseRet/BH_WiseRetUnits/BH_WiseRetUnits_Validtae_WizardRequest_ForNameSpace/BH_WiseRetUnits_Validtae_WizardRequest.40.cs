@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
         public static void P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_SourcesTaxPayment(
                                                     BH_CommonClassesAndTypes_Basic_0.T_BH_UserIdentification bH_WiseRetUnits_Validtae_WR_UserIdentification,
                                                     BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main.T_BH_WiseRet bH_WiseRetUnits_Validtae_WR_WiseRet,
-                                                    ref BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_RequiredItem)
+                                                    BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_RequiredItem)
         {
             // This hierarchy is shared by both calls and passed by ref each time. The first call
             // seeds it with the return-form identification levels.
@@ -136,57 +136,57 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet(
                     bH_WiseRetUnits_Validtae_WR_UserIdentification,
                     bH_WiseRetUnits_Validtae_WR_WiseRet,
-                    ref T_BH_ListOfOne_PropertyLevelInErrorWizard_lVar_Hierarchy);
+                    T_BH_ListOfOne_PropertyLevelInErrorWizard_lVar_Hierarchy);
 
             //GET BASIC locationListDepth
             bH_WiseRetUnits_Validtae_WR_WiseRet.FennoVex_WiseRet.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
-                    ref T_BH_ListOfOne_PropertyLevelInErrorWizard_lVar_Hierarchy,
+                    T_BH_ListOfOne_PropertyLevelInErrorWizard_lVar_Hierarchy,
                     bH_WiseRetUnits_Validtae_WR_UserIdentification,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Procedure,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Main,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_FennoVex,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_WiseRet, //observe changed! this is of- WiseRet, and not- SourcesTaxPayment
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_SourcesOfTaxPayment,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_NotifyApp,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_Main,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_ListOfHonorarReportingForms,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_One_HonorarReportingForms,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_ListOfBH_WiseRetClasses_SourcesOfTaxPayment,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_One_Main,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_12,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_13,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_14,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_15,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_16,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_17,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_18,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_19,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_20,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_21,
-                    ref lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_22,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Procedure,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Main,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_FennoVex,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_WiseRet, //observe changed! this is of- WiseRet, and not- SourcesTaxPayment
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_SourcesOfTaxPayment,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_NotifyApp,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_Main,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_ListOfHonorarReportingForms,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_One_HonorarReportingForms,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_ListOfBH_WiseRetClasses_SourcesOfTaxPayment,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_HonorarNotifiy_One_Main,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_12,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_13,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_14,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_15,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_16,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_17,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_18,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_19,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_20,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_21,
+                    lVar_T_BH_ListOfOne_PropertyLevelInErrorWizard_for_Level_22,
                     /*out */
-                    ref lvar_relavantKeletControlBasicDetails_That_Identifies_Main_Sources_of_Tax_Payment,
-                    ref lvar_relavantKeletControlBasicDetails_IncomeTaxSource_Date_Of_Payment_or_Receipt,
-                    ref lvar_relavantKeletControlBasicDetails_IncomeTaxSource_This_Forign_Amount_Übereinstimmt_Zahlungsdatum,
-                    ref lvar_relavantKeletControlBasicDetails_LodesneChova_Declarationen,
-                    ref lvar_relavantKeletControlBasicDetails_LodesneChova_Honorarnotiz,
-                    ref lvar_relavantKeletControlBasicDetails_Item_06,
-                    ref lvar_relavantKeletControlBasicDetails_Item_07,
-                    ref lvar_relavantKeletControlBasicDetails_Item_08,
-                    ref lvar_relavantKeletControlBasicDetails_Item_09,
-                    ref lvar_relavantKeletControlBasicDetails_Item_10,
-                    ref lvar_relavantKeletControlBasicDetails_Item_11,
-                    ref lvar_relavantKeletControlBasicDetails_Item_12,
-                    ref lvar_relavantKeletControlBasicDetails_Item_13,
-                    ref lvar_relavantKeletControlBasicDetails_Item_14,
-                    ref lvar_relavantKeletControlBasicDetails_Item_15,
-                    ref lvar_relavantKeletControlBasicDetails_Item_16,
-                    ref lvar_relavantKeletControlBasicDetails_Item_17,
-                    ref lvar_relavantKeletControlBasicDetails_Item_18,
-                    ref lvar_relavantKeletControlBasicDetails_Item_19,
-                    ref lvar_relavantKeletControlBasicDetails_Item_20,
-                    ref lvar_relavantKeletControlBasicDetails_Item_21,
-                    ref lvar_relavantKeletControlBasicDetails_Item_22);
+                    lvar_relavantKeletControlBasicDetails_That_Identifies_Main_Sources_of_Tax_Payment,
+                    lvar_relavantKeletControlBasicDetails_IncomeTaxSource_Date_Of_Payment_or_Receipt,
+                    lvar_relavantKeletControlBasicDetails_IncomeTaxSource_This_Forign_Amount_Übereinstimmt_Zahlungsdatum,
+                    lvar_relavantKeletControlBasicDetails_LodesneChova_Declarationen,
+                    lvar_relavantKeletControlBasicDetails_LodesneChova_Honorarnotiz,
+                    lvar_relavantKeletControlBasicDetails_Item_06,
+                    lvar_relavantKeletControlBasicDetails_Item_07,
+                    lvar_relavantKeletControlBasicDetails_Item_08,
+                    lvar_relavantKeletControlBasicDetails_Item_09,
+                    lvar_relavantKeletControlBasicDetails_Item_10,
+                    lvar_relavantKeletControlBasicDetails_Item_11,
+                    lvar_relavantKeletControlBasicDetails_Item_12,
+                    lvar_relavantKeletControlBasicDetails_Item_13,
+                    lvar_relavantKeletControlBasicDetails_Item_14,
+                    lvar_relavantKeletControlBasicDetails_Item_15,
+                    lvar_relavantKeletControlBasicDetails_Item_16,
+                    lvar_relavantKeletControlBasicDetails_Item_17,
+                    lvar_relavantKeletControlBasicDetails_Item_18,
+                    lvar_relavantKeletControlBasicDetails_Item_19,
+                    lvar_relavantKeletControlBasicDetails_Item_20,
+                    lvar_relavantKeletControlBasicDetails_Item_21,
+                    lvar_relavantKeletControlBasicDetails_Item_22);
             //-----------------------------------------------
 
             //CODE90 -- Procedure

@@ -79,7 +79,7 @@ internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
     /// Follows the same pattern as the method above with the same 12 list slots. Here the local
     /// list is passed in the eleventh list position instead of the fifth.
     /// </summary>
-    public static void P_BH_WiseRet_HierarchyOfProprtiesNamesUntillNow_Shonot(T_BH_WiseRet_UserDef bH_WiseRetUnits_Validtae_WR_UserDef, T_BH_WiseRet bH_WiseRetUnits_Validtae_WR_WiseRet, T_BH_ListOfOne_PropertyLevelInErrorWizard ref_bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow)
+    public static void P_BH_WiseRet_HierarchyOfProprtiesNamesUntillNow_Shonot(T_BH_WiseRet_UserDef bH_WiseRetUnits_Validtae_WR_UserDef, T_BH_WiseRet bH_WiseRetUnits_Validtae_WR_WiseRet, ref T_BH_ListOfOne_PropertyLevelInErrorWizard ref_bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow)
     {
         T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow;
         

@@ -17,7 +17,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
         public static void P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_ManakPrishaMezumanAndKupaMerkazit(
             BH_CommonClassesAndTypes_Basic_0.T_BH_UserIdentification bH_WiseRetUnits_Validtae_WR_UserIdentification,
             T_BH_WiseRet bH_WiseRetUnits_Validtae_WR_WiseRet,
-            ref BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure
+            BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure
                 bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_RequiredItem)
         {
             // The work list is the hierarchy shared by all three steps of this method. It is
@@ -222,28 +222,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
                     bH_WiseRetUnits_Verify_Keler_List_For_PropertyLevelInWizard_CreatingWholeList_19_IdNumber,
                     bH_WiseRetUnits_Verify_Keler_List_For_PropertyLevelInWizard_CreatingWholeList_20_IdNumber,
                     bH_WiseRetUnits_Verify_Keler_List_For_PropertyLevelInWizard_CreatingWholeList_21_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_0_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_1_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_2_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_3_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_4_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_5_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_6_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_7_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_8_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_9_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_10_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_11_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_12_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_13_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_14_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_15_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_16_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_17_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_18_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_19_IdNumber,
-                    ref bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_20_IdNumber);
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_0_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_1_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_2_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_3_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_4_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_5_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_6_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_7_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_8_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_9_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_10_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_11_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_12_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_13_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_14_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_15_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_16_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_17_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_18_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_19_IdNumber,
+                    bH_WiseRetUnits_Verify_Keler_OneControlOnUI_CreatingWholeList_20_IdNumber);
 
             // 25_06_2019 ...
 

@@ -178,9 +178,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_14_ForNameSpace
          DateTime bH_WiseRetUnits_WebWiseRet_14_RequestedDateOfCalculationDate,
          T_BH_WiseRet_UserDef_Kelet bH_WiseRetUnits_WebWiseRet_14_UserDef_Kelet,
          T_BH_WiseRet_WebWiseRet_GimlaotOrCash bH_WiseRetUnits_WebWiseRet_14_GimlaotOrCash,
-         T_BH_WiseRet_Kelet ref_bH_WiseRetUnits_WebWiseRet_14_WiseRet_Kelet,
-         T_BH_WiseRet_WebWiseRet_Nehasim ref_bH_WiseRetUnits_WebWiseRet_14_Nehasim,
-         T_BH_ErrorData ref_bH_WiseRetUnits_WebWiseRet_14_ErrorData)
+         ref T_BH_WiseRet_Kelet ref_bH_WiseRetUnits_WebWiseRet_14_WiseRet_Kelet,
+         ref T_BH_WiseRet_WebWiseRet_Nehasim ref_bH_WiseRetUnits_WebWiseRet_14_Nehasim,
+         ref T_BH_ErrorData ref_bH_WiseRetUnits_WebWiseRet_14_ErrorData)
       {
          Boolean L_B_Temp;
          T_BH_ListOfOneString L_LstS_ReportErors = new T_BH_ListOfOneString();

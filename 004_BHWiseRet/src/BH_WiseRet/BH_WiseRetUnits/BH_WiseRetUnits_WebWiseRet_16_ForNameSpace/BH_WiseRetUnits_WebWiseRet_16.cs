@@ -41,9 +41,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_16_ForNameSpace
  // =======================================  
  public static void P_BH_WiseRet_WebWiseRet_ExecuteAfterGimlaotOrCash_FillNehasim_ValuesAtPrishaDate_For_FennoVex
                                                        (   T_BH_WiseRet_UserDef_Kelet bH_WiseRetUnits_WebWiseRet_16_UserDef_Kelet ,
-                                                           T_BH_WiseRet_Kelet  ref_bH_WiseRetUnits_WebWiseRet_16_Kelet ,
-                                                           T_BH_WiseRet_WebWiseRet_Nehasim  ref_bH_WiseRetUnits_WebWiseRet_16_Nehasim_ValuesAtPrishaDate ,
-                                                           T_BH_ErrorData  ref_bH_WiseRetUnits_WebWiseRet_16_ErrorData )
+                                                           ref T_BH_WiseRet_Kelet  ref_bH_WiseRetUnits_WebWiseRet_16_Kelet ,
+                                                           ref T_BH_WiseRet_WebWiseRet_Nehasim  ref_bH_WiseRetUnits_WebWiseRet_16_Nehasim_ValuesAtPrishaDate ,
+                                                           ref T_BH_ErrorData  ref_bH_WiseRetUnits_WebWiseRet_16_ErrorData )
  //-----------------
 
  {

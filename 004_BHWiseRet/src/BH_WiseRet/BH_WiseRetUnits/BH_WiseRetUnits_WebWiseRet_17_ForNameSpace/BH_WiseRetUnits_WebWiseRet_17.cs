@@ -29,11 +29,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_17_ForNameSpace
             bH_WiseRetUnits_WebWiseRet_17_UserDef_Kelet,
             T_BH_WiseRet_WebWiseRet_GimlaotOrCash
             bH_WiseRetUnits_WebWiseRet_17_GimlaotOrCash,
-            ref T_BH_WiseRet_WebWiseRet_Nehasim
+            T_BH_WiseRet_WebWiseRet_Nehasim
             ref_bH_WiseRetUnits_WebWiseRet_17_Nehasim_ValuesAtPrishaDate,
-            ref T_BH_WiseRet_Kelet
+            T_BH_WiseRet_Kelet
             ref_bH_WiseRetUnits_WebWiseRet_17_Kelet,
-            ref T_BH_ErrorData ref_bH_WiseRetUnits_WebWiseRet_17_ErrorData)
+            T_BH_ErrorData ref_bH_WiseRetUnits_WebWiseRet_17_ErrorData)
         {
 
             T_BH_ListOfOneString ListOfOneString = new T_BH_ListOfOneString();

@@ -5,7 +5,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_4_ForNameSpace
         public static BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ManakeiPizuiim_TotalPaturHayavAndTashlumDate_Details F_BH_WiseRet_Preparare_And_CalculateManakeiPizuiimPturim_HaratahFromYeudLekizva(
             double bH_WiseRetUnits_YeudLekizva_4_TkufatAvoda_Neto,
             double bH_WiseRetUnits_YeudLekizva_4_MizuiPtorMekomi_PriorToCalculation,
-          ref double bH_WiseRetUnits_YeudLekizva_4_MizuiPtorMekomi_AfterCalculation)
+          out double bH_WiseRetUnits_YeudLekizva_4_MizuiPtorMekomi_AfterCalculation)
         {
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ManakeiPizuiim_TotalPaturHayavAndTashlumDate_Details
                 LocalVar_T_MaasikHarataFromRezefKizva_ManakeiPizuiim_TotalPaturHayavAndTashlumDate_Details =

@@ -81,7 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     BH_WiseRet_MainEvents_Execute_And_UntilStopFlag.P_BH_WiseRet_Execute_RezefKizvaEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag(bH_WiseRet_Event_AutoWorking_1_SimpleGui_Parametres,false, bH_WiseRet_Event_AutoWorking_1_SpecialInstructionForTargetAndConstrain,
                         Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,Tlt_General_Allowed_NotAllowed.Allowed,false,
                         bH_WiseRet_Event_AutoWorking_1_AllEventGroupsDetails_PrishaRelated_AzivatAvoda, false, Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag,
-                        bH_WiseRet_Event_AutoWorking_1_Allowed_TaxFromSourcesMoreThenItWas_AtStart,bH_WiseRet_Event_AutoWorking_1_UserDef_Kelet,ref_bH_WiseRet_Event_AutoWorking_1_Kelet, ref_bH_WiseRet_Event_AutoWorking_1_ErrorData,bH_WiseRet_Event_AutoWorking_1_FormIdentification,false);
+                        bH_WiseRet_Event_AutoWorking_1_Allowed_TaxFromSourcesMoreThenItWas_AtStart,bH_WiseRet_Event_AutoWorking_1_UserDef_Kelet,ref ref_bH_WiseRet_Event_AutoWorking_1_Kelet, ref ref_bH_WiseRet_Event_AutoWorking_1_ErrorData,ref bH_WiseRet_Event_AutoWorking_1_FormIdentification,false);
                     break;
 
                 case Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_RezefPizuiim:

@@ -225,8 +225,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             double bH_WiseRet_Event_AutoWorking_2_Def_NetunimHishuviim_NumDb_AnualInterestOnSaveProgram,
             DateTime bH_WiseRet_Event_AutoWorking_2_ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda_NumDt_StopDate,
             T_BH_WiseRet_ListOfOne_RequestForTazrim bH_WiseRet_Event_AutoWorking_2_ListOfOneRequestForTazrim_Final,
-            ref String ref_bH_WiseRet_Event_AutoWorking_2_AdditionalMonthlyRequired_String,
-            ref bool ref_bH_WiseRet_Event_AutoWorking_2_ShouldAdd_AdditionalMonthlyRequired
+            out String ref_bH_WiseRet_Event_AutoWorking_2_AdditionalMonthlyRequired_String,
+            out bool ref_bH_WiseRet_Event_AutoWorking_2_ShouldAdd_AdditionalMonthlyRequired
                                        )
         {
             // The flag is set to true unconditionally, even when the summed amount is zero.

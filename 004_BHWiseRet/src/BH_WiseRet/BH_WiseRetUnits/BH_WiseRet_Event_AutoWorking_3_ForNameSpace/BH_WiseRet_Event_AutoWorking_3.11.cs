@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
         DateTime bH_WiseRet_Event_AutoWorking_3_UnderQuestionAnona_UsageDate_NumDt_Date,
         string bH_WiseRet_Event_AutoWorking_3_UnderQuestionAnona_S_DedicationExplain,
         T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram,
-        ref T_BH_WiseRest_ListOfOneAvailableZvirotTypeToMakeTozar_GeneralIdentifiers_And_Mekadmim_And_MimushNehesFinancy_Usage_Kelet bH_WiseRet_Event_AutoWorking_3_ListOfOneProgrmaDetails_And_MimushNehesFinancy_Usage_Kelet)
+        T_BH_WiseRest_ListOfOneAvailableZvirotTypeToMakeTozar_GeneralIdentifiers_And_Mekadmim_And_MimushNehesFinancy_Usage_Kelet bH_WiseRet_Event_AutoWorking_3_ListOfOneProgrmaDetails_And_MimushNehesFinancy_Usage_Kelet)
         {
             // Starts at zero, so a program with no flagged part returns 0.
             double F_BH_WiseRet_CalculateTotalAnonaAmountFrom_T_BH_WiseRet_ListOfOneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_SingleProgram = 0;

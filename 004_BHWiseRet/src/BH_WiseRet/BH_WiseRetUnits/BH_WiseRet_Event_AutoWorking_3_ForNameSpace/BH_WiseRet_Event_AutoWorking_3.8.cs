@@ -167,7 +167,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             bH_WiseRet_Event_AutoWorking_3_Lt_OriginalRequest,
             bH_WiseRet_Event_AutoWorking_3_NumDt_PreCalculatedDateOfCreatingHadPeami,
             bH_WiseRet_Event_AutoWorking_3_AuxData.PersonalDetails.NumDt_DeathDate, 0, 7, 2,
-            out ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data
+            ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data
             [progIndex].HadPeamiMimushDate);
 
             //3.
@@ -206,7 +206,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             (Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null),
             (Tlt_General_Allowed_NotAllowed.Allowed),
             BackUpTargetFolder: false,
-            ref DataForTakeZviratTagmulim,
+            DataForTakeZviratTagmulim,
             EventIsNormal_Bim_BimhilachPrisa: Tlt_BH_Bool.False,
             UseProvidedData: false,
             (Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser),
@@ -218,15 +218,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             
             //e.
             (Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012),
-            Lt_MethodForProtOn: (Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa), bH_WiseRet_Event_AutoWorking_3_UserDef_Kelet, ref ref_bH_WiseRet_Event_AutoWorking_3_Kelet, 
-            ref ref_bH_WiseRet_Event_AutoWorking_3_ErrorData, out FormIdentification);
+            Lt_MethodForProtOn: (Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa), bH_WiseRet_Event_AutoWorking_3_UserDef_Kelet, ref_bH_WiseRet_Event_AutoWorking_3_Kelet, 
+            ref_bH_WiseRet_Event_AutoWorking_3_ErrorData, FormIdentification);
 
             //5. after calculation
             if (ref_bH_WiseRet_Event_AutoWorking_3_ErrorData.IsCalculationAvailable)
             {
                 //a.
                 BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_Kelet_Into_DateOption_MimushUsingTagmulimKizva_HadPeamiMimushDate
-                (Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak, ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[progIndex].HadPeamiMimushDate, out MimushDate);
+                (Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak, ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[progIndex].HadPeamiMimushDate, MimushDate);
                 //b.
                 MimushDate.NumDt_Date = BH_CommonUnits_Time_3.F_BH_CalculateDateAccordingToMimushDateOption
                         (
@@ -333,12 +333,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             bH_WiseRet_Event_AutoWorking_3_HadPeami_DateOption_Lt_Rezerva_InputValue,
             bH_WiseRet_Event_AutoWorking_3_HadPeami_DateOption_Lt_DeathDate_InputValue,
             bH_WiseRet_Event_AutoWorking_3_DateOption_Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth_InputValue, 
-            out ref_bH_WiseRet_Event_AutoWorking_3_KizvaMimushDate_ForHaPeami);
+            ref_bH_WiseRet_Event_AutoWorking_3_KizvaMimushDate_ForHaPeami);
 
             //2. 
             BH_WiseRet_Event_AutoWorking_2.P_BH_WiseRet_Prepare_T_BH_MimushDate_From_T_BH_DateOption_Kelet_AccordingTo_Lt_MasterSource_And_Lt_ZvirotTypeToMakeTozar(bH_WiseRet_Event_AutoWorking_3_Lt_OriginalRequest,
             bH_WiseRet_Event_AutoWorking_3_Lt_MasterSource, bH_WiseRet_Event_AutoWorking_3_Lt_ZvirotTypeToMakeTozar,
-            ref_bH_WiseRet_Event_AutoWorking_3_KizvaMimushDate_ForHaPeami, out MimushDateForTakingHaPeami);
+            ref_bH_WiseRet_Event_AutoWorking_3_KizvaMimushDate_ForHaPeami, MimushDateForTakingHaPeami);
             
             //3.                 
             MimushDateForTheTozar = BH_CommonUnits_Time_3.F_BH_CalculateDateAccordingToMimushDateOption

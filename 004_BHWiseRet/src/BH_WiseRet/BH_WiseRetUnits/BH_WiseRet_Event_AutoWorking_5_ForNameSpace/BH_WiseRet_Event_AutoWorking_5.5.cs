@@ -150,7 +150,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
             ref double ref_bH_WiseRet_Event_AutoWorking_5_ActualHadPeami_Bruto_UsedToCreateTozar_AtCalculationDate_KizvaPart,
             ref double ref_bH_WiseRet_Event_AutoWorking_5_ActualHadPeami_Bruto_UsedToCreateTozar_AtCalculationDate_KupaLoMeshalemetLekizvaPart,
 
-            ref int mishniProgramIndexInList
+            out int mishniProgramIndexInList
         //
         ) // end of the PARAMETERS
         //=================================================================================================== 

@@ -65,7 +65,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
             T_BH_ListOf_One_ManakTaxReductionPreliminaryDetails_For_AllUsedManakimNeyegiaIshit_ToCreateHadPeami bH_WiseRet_Event_AutoWorking_6_AllUsedManakimNeyegiaIshit,
 
-            ref T_BH_WiseRet_ResultForTozarRequest ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest_ForOtherRequestThenHonPaturWasAppliedFor
+            T_BH_WiseRet_ResultForTozarRequest ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest_ForOtherRequestThenHonPaturWasAppliedFor
             )
         {
             T_BH_ListOfOneString T_BH_ListOfOneString_WriteLog =
@@ -118,7 +118,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
                     bH_WiseRet_Event_AutoWorking_6_AllUsedManakimNeyegiaIshit,
 
-                    ref ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest_ForOtherRequestThenHonPaturWasAppliedFor.UsedZvirotToMakeTozar
+                    ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest_ForOtherRequestThenHonPaturWasAppliedFor.UsedZvirotToMakeTozar
 
 
 
@@ -250,10 +250,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
         T_BH_ListOfOneString bH_WiseRet_Event_AutoWorking_6_PreliminaryStringList,
         T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRet_Event_AutoWorking_6_One_AdditionalPropertyForValidationOf_EventType_Lt_EventType,
         T_BH_ValidationControlPropertis bH_WiseRet_Event_AutoWorking_6_ValidationControlPropertis,
-        ref T_BH_WiseRet_EventUsages_Kelet ref_bH_WiseRet_Event_AutoWorking_6_EventUsages_Kelet,
-        ref T_BH_WiseRet_CashAction_Kelet ref_bH_WiseRet_Event_AutoWorking_6_CashAction_Kelet,
-        ref T_BH_WiseRet_CashAction ref_bH_WiseRet_Event_AutoWorking_6_CashAction,
-        ref T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_6_ErrorData
+        T_BH_WiseRet_EventUsages_Kelet ref_bH_WiseRet_Event_AutoWorking_6_EventUsages_Kelet,
+        T_BH_WiseRet_CashAction_Kelet ref_bH_WiseRet_Event_AutoWorking_6_CashAction_Kelet,
+        T_BH_WiseRet_CashAction ref_bH_WiseRet_Event_AutoWorking_6_CashAction,
+        T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_6_ErrorData
 
         )
         {
@@ -311,7 +311,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                 BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Calculate_FuturePrisha_Preparation_PvOf_EventUsages(
                   bH_WiseRet_Event_AutoWorking_6_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
                   bH_WiseRet_Event_AutoWorking_6_NadlanList,
-                  ref ref_bH_WiseRet_Event_AutoWorking_6_EventUsages_Kelet);
+                  ref_bH_WiseRet_Event_AutoWorking_6_EventUsages_Kelet);
 
                 // Total demand is the present value of the usages plus the required cash. For
                 // example, 40,000 + 60,000 = 100,000 is checked against the maximum available net
@@ -361,9 +361,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
                     S_PropertyName,
                     bH_WiseRet_Event_AutoWorking_6_HierarchyOfProprtiesNamesUntillNow_CashAction,
-                    ref ref_bH_WiseRet_Event_AutoWorking_6_CashAction,
+                    ref_bH_WiseRet_Event_AutoWorking_6_CashAction,
                     bH_WiseRet_Event_AutoWorking_6_ValidationControlPropertis,
-                    ref ref_bH_WiseRet_Event_AutoWorking_6_ErrorData);
+                    ref_bH_WiseRet_Event_AutoWorking_6_ErrorData);
             }
 
 
@@ -377,7 +377,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
         public static void P_BH_WiseRet_CashAction_Preparation_Reduce_NumDb_TotalRequiredCashAmount_FromZvirot_Finalization
             (
 
-           ref T_BH_WiseRet_CashAction_Kelet ref_bH_WiseRet_Event_AutoWorking_6_CashAction_Kelet
+           T_BH_WiseRet_CashAction_Kelet ref_bH_WiseRet_Event_AutoWorking_6_CashAction_Kelet
             )
         {
 

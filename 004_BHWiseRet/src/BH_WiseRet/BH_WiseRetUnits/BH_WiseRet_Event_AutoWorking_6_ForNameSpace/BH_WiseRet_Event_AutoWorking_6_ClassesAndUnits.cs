@@ -60,7 +60,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
             T_BH_WiseRet_One_AvailableZvirotTypeToMakeTozar BH_WiseRet_Event_AutoWorking_6_One_AvailableZvirotTypeToMakeTozar,
             T_BH_WiseRet_ListOfOne_UsedZvirotTypeToMakeTozar_Lt_FutureHaratah BH_WiseRet_Event_AutoWorking_6_UsedZvirotTypeToMakeTozar_Lt_FutureHaratah,
             T_BH_ListOfOne_PairOfAmountWithIndex BH_WiseRet_Event_AutoWorking_6_Multiple_SourceIndexeCreatingHadPeamiDemmand_And_ActualHadPeamiProduce_Bruto_AtRequstedDate_For_Harata,
-            ref T_BH_WiseRet_ResultForTozarRequest ref_BH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest)
+            T_BH_WiseRet_ResultForTozarRequest ref_BH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest)
          {
             // The net amount and the total gross amount are written first, separately from the
             // detail list filled by the second call.
@@ -127,7 +127,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
             T_BH_ListOfOneTofes106 BH_WiseRet_Event_AutoWorking_6_ForwardIncomeT106_PartialSolution,
             T_BH_WiseRet_One_KizvaRequest BH_WiseRet_Event_AutoWorking_6_PartialSolution_KizvaRequest,
            ref T_BH_WiseRet_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka BH_WiseRet_Event_AutoWorking_6_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax,
-            ref T_BH_ListOfOne_ActualZvirotTypeThatMakeTozar_AdditionalWhenTozarIs_Kizva BH_WiseRet_Event_AutoWorking_6_ThisTozar_KizvaDetailsDuringTkufa,
+            T_BH_ListOfOne_ActualZvirotTypeThatMakeTozar_AdditionalWhenTozarIs_Kizva BH_WiseRet_Event_AutoWorking_6_ThisTozar_KizvaDetailsDuringTkufa,
             ref T_BH_AmountDuringTkufa BH_WiseRet_Event_AutoWorking_6_TotalKizvaNetoDuringTkufa_ToBeUsed,
             ref T_BH_ListOf_One_HadPeami_For_AnualIncrease BH_WiseRet_Event_AutoWorking_6_ListOf_One_HadPeami,
             ref T_BH_KizvaRequestCreation_AuxData BH_WiseRet_Event_AutoWorking_6_KizvaRequestCreation_AuxData_Local,
@@ -201,7 +201,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
             BH_WiseRet_Event_AutoWorking_0.P_BH_WiseRet_MimushConstrain_ProduceRequestedKizva_Actual_Preapre_TotalKizvaNetoDuringTkufa_ToBeUsed(
                    false,
                    BH_WiseRet_Event_AutoWorking_6_PartialSolution_KizvaRequest,
-                  out BH_WiseRet_Event_AutoWorking_6_TotalKizvaNetoDuringTkufa_ToBeUsed, out KizvaAmountUsedToPayTax_LeanAtRequestedDate);
+                  BH_WiseRet_Event_AutoWorking_6_TotalKizvaNetoDuringTkufa_ToBeUsed, ref KizvaAmountUsedToPayTax_LeanAtRequestedDate);
             // This overwrites, through out, the list that the basic creation call filled and that
             // the branches above configured. The method set above survives only if this call
             // carries it over. The new list is built from the tax amounts computed for every year
@@ -212,8 +212,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                 BH_WiseRet_Event_AutoWorking_6_BrutoAmountRequiredToPayTax_AllYears_ThatHadBeCalculatedPreviouslyWhwnpartOfManakWasPaturDueTo_TkufatAvodaOverGilZakaut_And_32Years,
                 BH_WiseRet_Event_AutoWorking_6_ForwardIncomeT106_PartialSolution,
                 BH_WiseRet_Event_AutoWorking_6_DetailsFor_UseItratZvirot.AllBut_HadPeami_IncomeMeyegiaIshit,
-                out BH_WiseRet_Event_AutoWorking_6_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax,
-                out BH_WiseRet_Event_AutoWorking_6_ListOf_One_HadPeami);
+                BH_WiseRet_Event_AutoWorking_6_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax,
+                BH_WiseRet_Event_AutoWorking_6_ListOf_One_HadPeami);
 
 
             // Both flags are filled by the call below only through out. Their results are not read
@@ -235,8 +235,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                    BH_WiseRet_Event_AutoWorking_6_Itrat_RequestedMonthlyAmountNeto,
                    BH_WiseRet_Event_AutoWorking_6_TotalKizvaNetoDuringTkufa_ToBeUsed,
                   BH_WiseRet_Event_AutoWorking_6_ForwardIncomeT106_PartialSolution,
-                  out BH_WiseRet_Event_AutoWorking_6_KizvaRequestCreation_AuxData_Local,
-                  out IsKizvaChanged_InRequest, out ShouldCalculate_Itrat_RequestedMonthlyAmount_ActualRequird);
+                  BH_WiseRet_Event_AutoWorking_6_KizvaRequestCreation_AuxData_Local,
+                  ref IsKizvaChanged_InRequest, ref ShouldCalculate_Itrat_RequestedMonthlyAmount_ActualRequird);
                                      
 
 
@@ -279,7 +279,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                     BH_WiseRet_Event_AutoWorking_6_NetunimHishuviim,
                     BH_WiseRet_Event_AutoWorking_6_Requested_Lt_KizvaOption,
                     BH_WiseRet_Event_AutoWorking_6_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
-                    out ref_BH_WiseRet_Event_AutoWorking_6_ListOfOneRequestForTazrim_Final);
+                    ref_BH_WiseRet_Event_AutoWorking_6_ListOfOneRequestForTazrim_Final);
 
                 // The summation uses the yearly interest on the savings program and the employer
                 // stop date. It sets both the report string and the flag that says whether to add

@@ -186,12 +186,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                 0.0,
                 bH_WiseRet_Event_AutoWorking_7_DetailsToProduceHadPeami_From_RezefKizva.NumDt_PreCalculatedDateOfCreatingHadPeami,
                 bH_WiseRet_Event_AutoWorking_7_AuxData.ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
-                out Lt_TkufatHivunOfMekademHivun,
-                out MekademHivunAndPremiaNumOfTkufotHivun,
-                out SumKizvaNeto_UsedToCreateTozar,
-                out MekademHivunAndPremiaMgidimMazkirimBayenuanMekademHivunBrutoBidolarim,
-                out MekademHivunAndPremiaHivunPeriod,
-                out SumHivunBruto_UsedToCreateTozar);
+                ref Lt_TkufatHivunOfMekademHivun,
+                ref MekademHivunAndPremiaNumOfTkufotHivun,
+                ref SumKizvaNeto_UsedToCreateTozar,
+                ref MekademHivunAndPremiaMgidimMazkirimBayenuanMekademHivunBrutoBidolarim,
+                ref MekademHivunAndPremiaHivunPeriod,
+                ref SumHivunBruto_UsedToCreateTozar);
            
 
 
@@ -263,10 +263,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                     ref_bH_WiseRet_Event_AutoWorking_7_Kelet,
                     ref_bH_WiseRet_Event_AutoWorking_7_ErrorData,
 
-                    out mRetVal_Mimush_Kizva_Zviot_ForHivunDate,
-                    out mRetVal_Mimush_Hivun_Zviot_ForHivunDate,
-                    out mRetVal_Mimush_Kizva_ForCalculation,
-                    out mRetVal_Mimush_Hivun_ForCalculation,
+                    ref mRetVal_Mimush_Kizva_Zviot_ForHivunDate,
+                    ref mRetVal_Mimush_Hivun_Zviot_ForHivunDate,
+                    ref mRetVal_Mimush_Kizva_ForCalculation,
+                    ref mRetVal_Mimush_Hivun_ForCalculation,
                     out IndexOfProgramThatReturnedHadPeamu
                  );
 
@@ -296,10 +296,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                     ref_bH_WiseRet_Event_AutoWorking_7_Kelet,
                     ref_bH_WiseRet_Event_AutoWorking_7_ErrorData,
 
-                    out mRetVal_Mimush_Kizva_Zviot_ForHivunDate,
-                    out mRetVal_Mimush_Hivun_Zviot_ForHivunDate,
-                    out mRetVal_Mimush_Kizva_ForCalculation,
-                    out mRetVal_Mimush_Hivun_ForCalculation
+                    ref mRetVal_Mimush_Kizva_Zviot_ForHivunDate,
+                    ref mRetVal_Mimush_Hivun_Zviot_ForHivunDate,
+                    ref mRetVal_Mimush_Kizva_ForCalculation,
+                    ref mRetVal_Mimush_Hivun_ForCalculation
                  );
 
                 IndexOfProgramThatReturnedHadPeamu = sourceProgramToBeUsedIndex_InKelet;
@@ -540,7 +540,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
              bH_WiseRet_Event_AutoWorking_7_DetailsToProduceHadPeami_From_RezefKizva.NumDt_PreCalculatedDateOfCreatingHadPeami,
              ref_bH_WiseRet_Event_AutoWorking_7_Kelet,
             ref_bH_WiseRet_Event_AutoWorking_7_ErrorData,
-            out ref_bH_WiseRet_Event_AutoWorking_7_HadPeamiNetoAmount
+            ref ref_bH_WiseRet_Event_AutoWorking_7_HadPeamiNetoAmount
             );
 
 

@@ -29,8 +29,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
             DateTime bH_WiseRet_Event_AutoWorking_8_CalculationDate,
             DateTime bH_WiseRet_Event_AutoWorking_8_Birth,
             BH_WizeRetClassesAndTypes_16.T_BH_WiseRet_InstructionEvent bH_WiseRet_Event_AutoWorking_8_Instruction,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
         )
         {
             // The event and its Kelet form are new for every call, so nothing carries over between
@@ -94,8 +94,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
             DateTime bH_WiseRet_Event_AutoWorking_8_DeathDate,
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Sex bH_WiseRet_Event_AutoWorking_8_Sex,
             BH_WizeRetClassesAndTypes_16.T_BH_WiseRet_InstructionEvent bH_WiseRet_Event_AutoWorking_8_Instruction,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
         )
         {
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14.T_BH_MimushNehasimFinansiim BH_WiseRet_Event_AutoWorking_8_MimushNehasimFinansiim = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14.T_BH_MimushNehasimFinansiim();
@@ -164,8 +164,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
             BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_NushatShiluvOption bH_WiseRet_Event_AutoWorking_8_NushatShiluvOption,
             BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak bH_WiseRet_Event_AutoWorking_8_PtorOnKizva_Or_PtorOnManak,
             BH_WizeRetClassesAndTypes_16.T_BH_WiseRet_InstructionEvent bH_WiseRet_Event_AutoWorking_8_Instruction,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
         )
         {
             BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot BH_WiseRet_Event_AutoWorking_8_AzivatAvodaEventTaxCalculationData_Prisot = new BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot();
@@ -228,8 +228,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
             BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_NushatShiluvOption bH_WiseRet_Event_AutoWorking_8_NushatShiluvOption,
             BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak bH_WiseRet_Event_AutoWorking_8_PtorOnKizva_Or_PtorOnManak,
             BH_WizeRetClassesAndTypes_16.T_BH_WiseRet_InstructionEvent bH_WiseRet_Event_AutoWorking_0_Instruction,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
-            ref BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent,
+            BH_WizeRetClassesAndTypes_17.T_BH_WiseRet_AzivatAvodaEvent_Kelet bH_WiseRet_Event_AutoWorking_8_AzivatAvodaEvent_Kelet
         )
         {
             BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012 BH_WiseRet_Event_AutoWorking_8_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012 = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012();

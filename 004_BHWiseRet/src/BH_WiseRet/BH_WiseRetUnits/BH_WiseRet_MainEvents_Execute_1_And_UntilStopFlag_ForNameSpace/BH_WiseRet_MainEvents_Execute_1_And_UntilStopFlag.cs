@@ -115,9 +115,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_1_And_UntilSt
                                    true,
                                    Local_SpecialInstructionForTargetAndConstrain, 
                                    bH_WiseRet_MainEvents_Execute_1_And_UntilStopFlag_UserDef_Kelet,
-                                   ref_bH_WiseRet_MainEvents_Execute_1_And_UntilStopFlag_Kelet, 
-                                   ref_bH_WiseRet_MainEvents_Execute_1_And_UntilStopFlag_ErrorData, 
-                                   Local_FormIdentification,
+                                   ref ref_bH_WiseRet_MainEvents_Execute_1_And_UntilStopFlag_Kelet, 
+                                   ref ref_bH_WiseRet_MainEvents_Execute_1_And_UntilStopFlag_ErrorData, 
+                                   ref Local_FormIdentification,
                                    false);
 
                          // Put both stop flags back to the values they had before the fund choice,

@@ -22,7 +22,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
     {
 
         public static void P_BH_WiseRet_Execute_TaxCalculationEventForAzivatAvodaEvent_AfterEnterData_NushatShiluvFrom2012_PtorOnManak_NoPrisa(
-            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation, BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_MainUnit_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_MainUnit_Kelet, ref BH_ErrorData ref_bH_WiseRet_MainUnit_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_MainUnit_ReturnFormIdentification, bool bH_WiseRet_MainUnit_Force_False_On_ActivateOnly_P_BH_WiseRet_Preliminary, bool bH_WiseRet_MainUnit_WithReset)
+            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation, BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_MainUnit_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_MainUnit_Kelet, BH_ErrorData ref_bH_WiseRet_MainUnit_ErrorData, BH_FormIdentification ref_bH_WiseRet_MainUnit_ReturnFormIdentification, bool bH_WiseRet_MainUnit_Force_False_On_ActivateOnly_P_BH_WiseRet_Preliminary, bool bH_WiseRet_MainUnit_WithReset)
         {
             // This method runs only the Execute step. It never continues into
             // P_BH_WiseRet_UntilStopFlag, so any stop-flag continuation after it is left to the
@@ -81,7 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*Ltm*/bH_WiseRet_MainUnit_UserDef_Kelet,
-                ref ref_bH_WiseRet_MainUnit_Kelet, ref ref_bH_WiseRet_MainUnit_ErrorData, ref ref_bH_WiseRet_MainUnit_ReturnFormIdentification /*returnform*/
+                ref_bH_WiseRet_MainUnit_Kelet, ref_bH_WiseRet_MainUnit_ErrorData, ref_bH_WiseRet_MainUnit_ReturnFormIdentification /*returnform*/
             );
         }
 
@@ -140,9 +140,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 true,
                 bH_WiseRet_MainEvents_Execute_WithReset,
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, //bH_WiseRet_Execute_And_UntilStopFlag_Ltm
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,//bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,//bH_MainUnit_ErrorData
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification//returnForm
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,//bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,//bH_MainUnit_ErrorData
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification//returnForm
             );
             // With a reset, the chain is skipped. The event is only recalculated, and the next
             // stop point is not sought.
@@ -171,8 +171,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         BH_Common_LT.Tlt_General_Allowed_NotAllowed.Lt_Allowed/*Ltm*/,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,//stopflag
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The action source starts at 0. The check below then always loads it from the Kelet
             // for this event.
@@ -228,8 +228,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                  BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // When a reset is asked for, the method ends after Execute, and the chain is not run.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -256,8 +256,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -336,9 +336,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The initial 0 is overwritten from the RezefPizuiim node below.
             int _Action_Source_Or_Recieved_From_Stop_Flag = 0;
@@ -391,9 +391,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 /*bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption*/ BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
                 /*bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak*/BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // A reset stops after Execute.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -418,8 +418,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -433,7 +433,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The action source starts at 0 before it is loaded from UsingTagmulimKizva2012.
             int _Action_Source_Or_Recieved_From_Stop_Flag = 0;
@@ -471,9 +471,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,   /*bH_WiseRet_Execute_And_UntilStopFlag_Ltm */
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,     //bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, //bH_MainUnit_ErrorData
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification                   /*returnform*/
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,     //bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, //bH_MainUnit_ErrorData
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification                   /*returnform*/
             );
             // With a reset, the method returns without seeking the next stop point.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -498,8 +498,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                            false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                            /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                            /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                           ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                           ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                           ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                           ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -514,7 +514,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             BH_Common_LT.Tlt_BH_Bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda, bool bH_WiseRet_Execute_And_UntilStopFlag_Force_GoIntoPtorRequestEventForAzivatAvodaEvent,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The source starts at 0 and is filled from the
             // SimpleGuiLevel_TagmulimAndKizvaEvent_2012 node.
@@ -553,8 +553,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 /*bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption*/ BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
                 /*bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak*/BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // With a reset, only Execute runs.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -584,8 +584,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -599,7 +599,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The value starts at 0 and is replaced from SimpleGuiLevel_KerenHishtalmut.
             int _Action_Source_Or_Recieved_From_Stop_Flag = 0;
@@ -636,8 +636,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                  /*bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption*/ BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
                 /*bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak*/BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // A reset skips the chain.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -661,8 +661,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                          false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                          /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                          /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                         ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                         ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                         ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                         ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -672,7 +672,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             int _Action_Source_Or_Recieved_From_Stop_Flag = 0;
             _Action_Source_Or_Recieved_From_Stop_Flag = 0;
@@ -705,9 +705,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,   /*bH_WiseRet_Execute_And_UntilStopFlag_Ltm */
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,     //bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, //bH_MainUnit_ErrorData
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification                   /*returnform*/
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,     //bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, //bH_MainUnit_ErrorData
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification                   /*returnform*/
             );
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
             {
@@ -728,8 +728,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                             false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                             /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                             /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                            ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                            ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                            ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                            ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -742,7 +742,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_MimushKerenHishtalmutEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag(
             BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation, bool bH_WiseRet_MainEvents_IsCalculating_FennoVex_AutomaticCalculation, BH_WiseRetTypesSub2.T_BH_WiseRet_SpecialInstructionForTargetAndConstrain bH_WiseRet_Execute_And_UntilStopFlag_SpecialInstructionForTargetAndConstrain, bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The fresh details object here is shared by Execute and the chain. No caller-supplied
             // details reach this event.
@@ -783,8 +783,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // With a reset, the chain is not run.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -809,8 +809,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                        false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                        /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                        /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                       ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                       ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                       ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                       ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -824,7 +824,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The value starts at 0 and is filled from MimushNehasimFinansiim.
             int _Action_Source_Or_Recieved_From_Stop_Flag = 0;
@@ -861,8 +861,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // A reset skips the next-stop-point chain.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -887,8 +887,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -901,7 +901,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_PtorRequestEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag(
             BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation, bool bH_WiseRet_MainEvents_IsCalculating_FennoVex_AutomaticCalculation, BH_WiseRetTypesSub2.T_BH_WiseRet_SpecialInstructionForTargetAndConstrain bH_WiseRet_Execute_And_UntilStopFlag_SpecialInstructionForTargetAndConstrain, bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_MainEvents_Execute_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_MainEvents_Execute_WithReset)
         {
             // A fresh details object is shared by Execute and the chain for this event.
             BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_AzivatAvoda =
@@ -942,8 +942,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
             );
             // With a reset, only Execute runs.
             if (!bH_WiseRet_MainEvents_Execute_WithReset)
@@ -968,8 +968,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -984,7 +984,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
             bool bH_WiseRet_Execute_And_UntilStopFlag_IsFennoVex, BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
             bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
             BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
-            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The initial 0 is replaced from the PrisaRequest node.
             int _Action_Source_Or_Recieved_From_Stop_Flag = 0;
@@ -1025,9 +1025,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,        /*bH_WiseRet_Execute_And_UntilStopFlag_Ltm */
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,     //bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, //bH_MainUnit_ErrorData
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification                   /*returnform*/
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,     //bH_WiseRet_Execute_And_UntilStopFlag_T wise ret
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, //bH_MainUnit_ErrorData
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification                   /*returnform*/
             );
             // A reset stops after Execute.
             if (!bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
@@ -1052,8 +1052,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                         false/*Init_Start: false since we are in the middle of previous Ltm Ltf ret object action*/,
                         /*Ltm*/bH_WiseRet_Execute_And_UntilStopFlag_Allowed_TaxFromSourcesMoreThenItWas_AtStart,
                         /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-                        ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                        ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification);
                 }
             }
         }
@@ -1064,7 +1064,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         /// </summary>
         public static void P_BH_WiseRet_Execute_MimushCurrentPizuiimEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag(
             BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation, BH_WiseRetTypesSub2.T_BH_WiseRet_SpecialInstructionForTargetAndConstrain bH_WiseRet_Execute_And_UntilStopFlag_SpecialInstructionForTargetAndConstrain, bool bH_WiseRet_Execute_And_UntilStopFlag_Validate_IsAllowToUse,
-            BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
+            BH_WiseRetLt.Tlt_BH_WiseRet_InitiationOfValidation bH_WiseRet_Execute_And_UntilStopFlag_Is_ActionWasInitiatedByTheGui, BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, BH_FormIdentification ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bool bH_WiseRet_Execute_And_UntilStopFlag_WithReset)
         {
             // The source is loaded directly below, without the zero-then-check pattern used by the
             // other events.
@@ -1108,9 +1108,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
                 bH_WiseRet_Execute_And_UntilStopFlag_WiseRet,
-                ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bH_WiseRet_Execute_And_UntilStopFlag_DetailsForTaxCalculations
+                ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, ref_bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification, bH_WiseRet_Execute_And_UntilStopFlag_DetailsForTaxCalculations
             );
         }
 
@@ -1122,7 +1122,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_MimushPrevoiuosPizuiimEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // This form identification is local. Whatever the fill call writes into it does not
@@ -1153,8 +1153,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
 
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
         }
@@ -1167,7 +1167,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
            bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped. The caller only gets the Kelet
@@ -1198,8 +1198,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
 
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1257,7 +1257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_UsingTagmulimKizvaEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1286,8 +1286,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1330,8 +1330,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
 
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-              ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+              ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1372,8 +1372,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1386,7 +1386,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_UsingTagmulimHonEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1414,8 +1414,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1428,7 +1428,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_MimushKerenHishtalmutEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1457,8 +1457,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1471,7 +1471,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_Execute_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1500,8 +1500,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1514,7 +1514,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_PtorRequestEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1542,8 +1542,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
@@ -1556,7 +1556,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_PrisaRequestEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1592,12 +1592,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_NushatShiluvOption
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                 bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
 
                /*Ask only*/bH_WiseRet_MainUnit_UserDef,
                /*Ask only*/bH_WiseRet_MainUnit_WiseRet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData, bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );
         }
@@ -1609,7 +1609,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
         public static void P_BH_WiseRet_Execute_MimushCurrentPizuiimEventForAzivatAvodaEvent_FillPreliminaryData_Without_P_BH_WiseRet_UntilStopFlag(
            BH_SimpleGui_ForTypes bH_WiseRet_MainEvents_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
            BH_WiseRetTypesSub3.T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda bH_WiseRet_Execute_And_UntilStopFlag_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, ref BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, ref BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
+           BH_WiseRetTypes11.T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet, BH_WiseRetTypesMain.T_BH_WiseRet_Kelet ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet, BH_ErrorData ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData
        )
         {
             // A local form identification is used and then dropped.
@@ -1638,8 +1638,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_And_UntilStop
                 BH_WiseRetTypesLt.Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,//bH_WiseRet_Execute_And_UntilStopFlag_Lt_PtorOnKizva_Or_PtorOnManak
                /*STOP-FLAG*/bH_WiseRet_Execute_And_UntilStopFlag_UserDef_Kelet,
 
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
-               ref ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_Kelet,
+               ref_bH_WiseRet_Execute_And_UntilStopFlag_ErrorData,
                bH_WiseRet_Execute_And_UntilStopFlag_ReturnFormIdentification
 
            );

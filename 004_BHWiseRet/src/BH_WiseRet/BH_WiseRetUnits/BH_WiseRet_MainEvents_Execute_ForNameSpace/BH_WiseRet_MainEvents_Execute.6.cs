@@ -88,12 +88,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
                 BH_WiseRet_MainEvents_Execute_PtorOnKizva_Or_PtorOnManak,
                 BH_WiseRet_MainEvents_Execute_UserDef_Kelet,
 
-                ref BH_WiseRet_MainEvents_Execute_Kelet,
+                BH_WiseRet_MainEvents_Execute_Kelet,
                 ref BH_WiseRet_MainEvents_Execute_ValidationOfPropertiesForValidation,
                 BH_WiseRet_MainEvents_Execute_AdditionalPropertyForValidation,
 
-                ref BH_WiseRet_MainEvents_Execute_ErrorData,
-                ref BH_WiseRet_MainEvents_Execute_ReturnFormIdentification,
+                BH_WiseRet_MainEvents_Execute_ErrorData,
+                BH_WiseRet_MainEvents_Execute_ReturnFormIdentification,
 
                 BH_WiseRet_MainEvents_Execute_UserDef,
                 BH_WiseRet_MainEvents_Execute_Internal,
@@ -176,8 +176,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
                     /*!*/
                     BH_WiseRet_MainEvents_Execute_Internal,
                     /*!*/
-                    ref BH_WiseRet_MainEvents_Execute_ReturnFormIdentification,
-                    ref BH_WiseRet_MainEvents_Execute_ErrorData
+                    BH_WiseRet_MainEvents_Execute_ReturnFormIdentification,
+                    BH_WiseRet_MainEvents_Execute_ErrorData
                 );
                 // Only the pension-continuity calculation depends on this second check.
                 // Finalization and prior-event collection below still run after a failed recheck,
@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
         ref BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main.T_BH_WiseRet_Kelet      BH_WiseRet_MainEvents_Execute_Kelet,
         ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData                BH_WiseRet_MainEvents_Execute_ErrorData,
 
-        ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_FormIdentification  BH_WiseRet_MainEvents_Execute_ReturnFormIdentification
+        BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_FormIdentification  BH_WiseRet_MainEvents_Execute_ReturnFormIdentification
         )
         {
             // Fresh per call, as in the first method. Validation fills these objects, and the fill
@@ -293,9 +293,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
                 BH_WiseRet_MainEvents_Execute_PtorOnKizva_Or_PtorOnManak,
                 BH_WiseRet_MainEvents_Execute_UserDef_Kelet,
 
-                ref BH_WiseRet_MainEvents_Execute_Kelet,
-                ref BH_WiseRet_MainEvents_Execute_ErrorData,
-                ref BH_WiseRet_MainEvents_Execute_ReturnFormIdentification,
+                BH_WiseRet_MainEvents_Execute_Kelet,
+                BH_WiseRet_MainEvents_Execute_ErrorData,
+                BH_WiseRet_MainEvents_Execute_ReturnFormIdentification,
 
                 BH_WiseRet_MainEvents_Execute_UserDef,
                 BH_WiseRet_MainEvents_Execute_Internal,

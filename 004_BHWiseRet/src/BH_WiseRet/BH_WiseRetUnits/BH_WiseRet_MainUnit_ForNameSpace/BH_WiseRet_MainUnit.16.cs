@@ -518,10 +518,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             Tlt_General_Allowed_NotAllowed.Lt_Allowed,
 
             bH_WiseRet_MainUnit_UserDef_Kelet,
-            ref_bH_WiseRet_MainUnit_Kelet,
+            ref ref_bH_WiseRet_MainUnit_Kelet,
 
-            ref_bH_WiseRet_MainUnit_ErrorData,
-            ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
+            ref ref_bH_WiseRet_MainUnit_ErrorData,
+            ref ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
             bH_WiseRet_MainUnit_WithReset
 
           );
@@ -780,9 +780,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
                     Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                     //--------------
                     bH_WiseRet_MainUnit_UserDef_Kelet,
-                    ref_bH_WiseRet_MainUnit_Kelet,
+                    ref ref_bH_WiseRet_MainUnit_Kelet,
 
-                    ref_bH_WiseRet_MainUnit_ErrorData,
+                    ref ref_bH_WiseRet_MainUnit_ErrorData,
                     ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
 
         }

@@ -105,7 +105,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace
                                                                                                                                             , DateTime bH_WiseRetUnits_Prisa_2_OriginalPrishaDate_Or_HivunDate
                                                                                                                                             , int bH_WiseRetUnits_Prisa_2_PreliminaryPrisaYears
                                                                                                                                             , ref int bH_WiseRetUnits_Prisa_2_Prisa1stYear
-                                                                                                                                            , ref int bH_WiseRetUnits_Prisa_2_TkufatPrisaInYears
+                                                                                                                                            , out int bH_WiseRetUnits_Prisa_2_TkufatPrisaInYears
                                                                                                                                             , ref int bH_WiseRetUnits_Prisa_2_LastPrisaYear
                                                                                                                                             )
         {
@@ -553,7 +553,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace
                                                                                                                                                                         , Tlt_BH_Bool bH_WiseRetUnits_Prisa_2_Lt_ShiftStartForwardPrisaToNexYearWhenPossible
 
                                                                                                                                                                         , ref int bH_WiseRetUnits_Prisa_2_Prisa1stYear
-                                                                                                                                                                        , ref int bH_WiseRetUnits_Prisa_2_TkufatPrisaInYears
+                                                                                                                                                                        , out int bH_WiseRetUnits_Prisa_2_TkufatPrisaInYears
                                                                                                                                                                         , ref Tlt_BH_Bool bH_WiseRetUnits_Prisa_2_StartPrisaDateMoveToNextYear
                                                                                                                                                                         , ref int bH_WiseRetUnits_Prisa_2_LastPrisaYear
                                                                                                                                                                       )

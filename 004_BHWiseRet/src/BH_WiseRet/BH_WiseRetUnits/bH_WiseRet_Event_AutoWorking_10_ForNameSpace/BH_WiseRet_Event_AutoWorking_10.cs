@@ -126,11 +126,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_10_ForNameSpac
 				, ref_bH_WiseRet_Event_AutoWorking_10_BrutoAmountRequiredToPayTax_AllYears_ThatHadBeCalculatedPreviouslyWhwnpartOfManakWasPaturDueTo_TkufatAvodaOverGilZakaut_And_32Years
 				, ref_bH_WiseRet_Event_AutoWorking_10_ForwardIncomeT106_PartialSolution
 				, ref_bH_WiseRet_Event_AutoWorking_10_PartialSolution_KizvaRequest
-				, ref_bH_WiseRet_Event_AutoWorking_10_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax
+				, ref ref_bH_WiseRet_Event_AutoWorking_10_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax
 				, bH_WiseRet_Event_AutoWorking_10_ItratExistingKizva_InOrderToCreateNetoHadPeamiAndBruto
-				, bH_WiseRet_Event_AutoWorking_10_ItratBrotoAmountUsedToPayTax
-				, bH_WiseRet_Event_AutoWorking_10_ItratListOfOne_HadPeami_For_AnualIncrease
-				, bH_WiseRet_Event_AutoWorking_10_KizvaRequestCreation_AuxData
+				, ref bH_WiseRet_Event_AutoWorking_10_ItratBrotoAmountUsedToPayTax
+				, ref bH_WiseRet_Event_AutoWorking_10_ItratListOfOne_HadPeami_For_AnualIncrease
+				, ref bH_WiseRet_Event_AutoWorking_10_KizvaRequestCreation_AuxData
 
 				, ref ref_bH_WiseRet_Event_AutoWorking_10_Itrat_RequestedMonthlyAmountNeto
 				, ref bH_WiseRet_Event_AutoWorking_10_ItratBrotoAmountUsedToPayTax_AtCalculationDate
@@ -1190,8 +1190,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_10_ForNameSpac
 			/*call by value*/
 
 			, T_BH_Progress_Kelet ref_bH_WiseRet_Event_AutoWorking_10_Def_Progress
-			, T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_10_ListOfOneRequestForTazrim
-			, ref int ref_RequestIndexToGetHonPatur
+			, ref T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_10_ListOfOneRequestForTazrim
+			, out int ref_RequestIndexToGetHonPatur
 			)
 		//Out
 		{

@@ -41,18 +41,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_25_ForNameSpac
             T_BH_ListOfOne_IncomeExactType_UsedHonPatur_BrutoShiftedFromHayavToPatur_ExtraNetoThatHadBeenActualAcheived_Quatro bH_WiseRet_Event_AutoWorking_25_ListOfIncomeExactTypesThatHonPaturWasAppliedTo,
 
          // AuxData
-            T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain ref_bH_WiseRet_Event_AutoWorking_25_AuxData,
+            ref T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain ref_bH_WiseRet_Event_AutoWorking_25_AuxData,
          // ForwardIncomeT106
-            T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_25_ForwardIncomeT106,
+            ref T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_25_ForwardIncomeT106,
 
          // ListOfOneRequestForTazrim:
-            T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_25_ListOfOneRequestForTazrim,
+            ref T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_25_ListOfOneRequestForTazrim,
 
          // Kelet:
-            T_BH_WiseRet_Kelet ref_bH_WiseRet_Event_AutoWorking_25_Kelet,
+            ref T_BH_WiseRet_Kelet ref_bH_WiseRet_Event_AutoWorking_25_Kelet,
 
          // ref ErrorData
-            T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_25_ErrorData)
+            ref T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_25_ErrorData)
         {
          // Local variables
 

@@ -37,12 +37,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_26_ForNameSpac
           ,T_BH_WiseRet_One_ActualZvirotTypeThatMakeTozar bH_WiseRet_Event_AutoWorking_26_One_ActualZvirotTypeThatMakeTozar
         ,T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Event_AutoWorking_26_UserDef_Kelet
         ,T_BH_WiseRet_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur bH_WiseRet_Event_AutoWorking_26_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur
-        ,ref T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain ref_bH_WiseRet_Event_AutoWorking_26_AuxData
-        ,ref T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_26_ForwardIncomeT106
-        ,ref T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_26_ListOfOneRequestForTazrim
-        ,ref T_BH_WiseRet_Kelet ref_bH_WiseRet_Event_AutoWorking_26_Kelet
-        ,ref T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_26_ErrorData
-        ,ref T_BH_WiseRet_UnUsedHonPaturAndHayavThatCanUseItDetails ref_bH_WiseRet_Event_AutoWorking_26_UnUsedHonPaturDetails
+        ,T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain ref_bH_WiseRet_Event_AutoWorking_26_AuxData
+        ,T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_26_ForwardIncomeT106
+        ,T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_26_ListOfOneRequestForTazrim
+        ,T_BH_WiseRet_Kelet ref_bH_WiseRet_Event_AutoWorking_26_Kelet
+        ,T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_26_ErrorData
+        ,T_BH_WiseRet_UnUsedHonPaturAndHayavThatCanUseItDetails ref_bH_WiseRet_Event_AutoWorking_26_UnUsedHonPaturDetails
        )
         {
             T_BH_WiseRet_AuxDetails_For_MakeUse_of_UnUsedHonPatur_Phase bH_WiseRet_Event_AutoWorking_26_SourcesAvailableForUse_BeforeUsingHonPatur_Details = new T_BH_WiseRet_AuxDetails_For_MakeUse_of_UnUsedHonPatur_Phase();
@@ -108,10 +108,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_26_ForNameSpac
                        , bH_WiseRet_Event_AutoWorking_26_ForCalculateCheshbonZevuiForHayavThatCanUnUsedHonPaturFrom106ForNpvList_ListOfOneRequestForTazrim
                        , bH_WiseRet_Event_AutoWorking_26_EvMat_Kelet_ForLtEvaluating
                        , bH_WiseRet_Event_AutoWorking_26_UserDef_Kelet
-                       , ref ref_bH_WiseRet_Event_AutoWorking_26_ForwardIncomeT106
-                       , ref ref_bH_WiseRet_Event_AutoWorking_26_Kelet
-                       , ref ref_bH_WiseRet_Event_AutoWorking_26_ErrorData
-                       , ref ref_bH_WiseRet_Event_AutoWorking_26_ListOfOneRequestForTazrim
+                       , ref_bH_WiseRet_Event_AutoWorking_26_ForwardIncomeT106
+                       , ref_bH_WiseRet_Event_AutoWorking_26_Kelet
+                       , ref_bH_WiseRet_Event_AutoWorking_26_ErrorData
+                       , ref_bH_WiseRet_Event_AutoWorking_26_ListOfOneRequestForTazrim
                        ,bH_WiseRet_Event_AutoWorking_26_AvailableForAnyUse_AfterUsingHonPatur_Data
                        
 
@@ -134,7 +134,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_26_ForNameSpac
                             , bH_WiseRet_Event_AutoWorking_26_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur
                             , ref_bH_WiseRet_Event_AutoWorking_26_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.Results.Aux_Tazrim_WithNpv_And_TaxPv.Data
                             ,ref_bH_WiseRet_Event_AutoWorking_26_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PtorRequestEvent_2012
-                            , ref ref_bH_WiseRet_Event_AutoWorking_26_UnUsedHonPaturDetails
+                            , ref_bH_WiseRet_Event_AutoWorking_26_UnUsedHonPaturDetails
                             , bH_WiseRet_Event_AutoWorking_26_AutoTrace_ListOfOneReportLine_ForMimushHonPaturUse
                         );
                     //-----------------
@@ -160,11 +160,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_26_ForNameSpac
         , T_BH_WiseRet_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur bH_WiseRet_Event_AutoWorking_26_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur
         , T_BH_WiseRet_UserDef_Kelet bH_WiseRet_Event_AutoWorking_26_UserDef_Kelet
         , T_BH_ListOfOne_IncomeExactType_UsedHonPatur_BrutoShiftedFromHayavToPatur_ExtraNetoThatHadBeenActualAcheived_Quatro bH_WiseRet_Event_AutoWorking_26_ListOfIncomeExactTypesThatHonPaturWasAppliedTo
-        , ref T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain ref_bH_WiseRet_Event_AutoWorking_26_AuxData
-        , ref T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_26_ForwardIncomeT106
-        , ref T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_26_ListOfOneRequestForTazrim
-        , ref T_BH_WiseRet_Kelet ref_bH_WiseRet_Event_AutoWorking_26_Kelet
-        , ref T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_26_ErrorData
+        , T_BH_WiseRet_AuxDataFor_AutoWorking_MimushTargetAndConstrain ref_bH_WiseRet_Event_AutoWorking_26_AuxData
+        , T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_26_ForwardIncomeT106
+        , T_BH_WiseRet_ListOfOne_RequestForTazrim ref_bH_WiseRet_Event_AutoWorking_26_ListOfOneRequestForTazrim
+        , T_BH_WiseRet_Kelet ref_bH_WiseRet_Event_AutoWorking_26_Kelet
+        , T_BH_ErrorData ref_bH_WiseRet_Event_AutoWorking_26_ErrorData
        )
         {
             // Starts empty here. Unlike the single-income path above, no per-income details are

@@ -340,8 +340,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
             BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace.BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_EventType_EventUsages(
                             BH_CommonClassesAndTypes_1_ValidationControlPropertis.UserIdentification,
                             BH_WiseRet_WiseRet,
-                            BH_CommonClassesAndTypes_BasicError_1_ListOfOne_PropertyLevelInErrorWizard,
-                            BH_CommonClassesAndTypes_BasicError_1_One_KeletControlBasicDetails,
+                            ref BH_CommonClassesAndTypes_BasicError_1_ListOfOne_PropertyLevelInErrorWizard,
+                            ref BH_CommonClassesAndTypes_BasicError_1_One_KeletControlBasicDetails,
                             BH_CommonClassesAndTypes_BasicError_4_One_AdditionalPropertyForValidationOf_ValidationProcedure_DesignException);
 
 

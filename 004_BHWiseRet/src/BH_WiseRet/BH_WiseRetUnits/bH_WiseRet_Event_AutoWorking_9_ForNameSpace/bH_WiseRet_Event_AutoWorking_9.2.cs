@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
 
                 ref_bH_WiseRet_Event_AutoWorking_9_Instruction.PrishaDef.Lt_KizvaOption,
                 ref_bH_WiseRet_Event_AutoWorking_9_Instruction.ProgramMekadmeiHamaratHonLekizvaAndHivun.Data,
-                ref_bH_WiseRet_Event_AutoWorking_9_ListOfOneRequestForTazrim_Final,
+                ref ref_bH_WiseRet_Event_AutoWorking_9_ListOfOneRequestForTazrim_Final,
 
                 ref bH_WiseRet_Event_AutoWorking_9_UserDef_Maintanance_MikdamiShachrur_AfterSolvingHosarim,
                 ref bH_WiseRet_Event_AutoWorking_9_NotNeededBecauseOfChezkat_HalvaatSzaton

@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainChangeMisparPolisa_ForNameSp
                                         lt_One_PropertyLevelInErrorWizard);
                     // The lookup result is passed on rather than used to skip the change, so the
                     // change routine itself decides what to do when no matching program is found.
-                    spesificProgramKayamWasFound = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace.BH_CommonUnits_ProgramKayam_5.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa(ref_bH_WiseRet_MainChangeMisparPolisa_WiseRet_Kelet.Present.ProgramKayam, bH_ChangeMisparPolisaOneProgramKayam_Instructions);
+                    spesificProgramKayamWasFound = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace.BH_CommonUnits_ProgramKayam_5.F_BH_IsFoundProgramKayamToBeChangeMisparPolisa(ref_bH_WiseRet_MainChangeMisparPolisa_WiseRet_Kelet.Present.ProgramKayam, ref bH_ChangeMisparPolisaOneProgramKayam_Instructions);
                     // The reset runs after the lookup and before the actual change, so
                     // spesificProgramKayamWasFound reflects the instructions as the lookup left
                     // them, while the change itself sees the reset flag state. Swapping the lookup

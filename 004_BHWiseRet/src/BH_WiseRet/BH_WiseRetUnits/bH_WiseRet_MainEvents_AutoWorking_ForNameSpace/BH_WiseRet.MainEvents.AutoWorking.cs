@@ -280,13 +280,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_AutoWorking_ForNameSp
         ,
         bH_WiseRet_MainEvents_AutoWorking_UserDef_Kelet
         ,
-        ref_bH_WiseRet_MainEvents_AutoWorking_Kelet
+        ref ref_bH_WiseRet_MainEvents_AutoWorking_Kelet
 
         ,
-        ref_bH_WiseRet_MainEvents_AutoWorking_ErrorData
+        ref ref_bH_WiseRet_MainEvents_AutoWorking_ErrorData
 
         ,
-        local_BH_FormIdentification
+        ref local_BH_FormIdentification
         );
       };
 

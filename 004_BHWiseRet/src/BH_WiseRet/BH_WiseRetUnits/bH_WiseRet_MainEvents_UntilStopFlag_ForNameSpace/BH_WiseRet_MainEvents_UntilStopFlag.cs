@@ -452,9 +452,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_UntilStopFlag_ForName
                 Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak_For_PrisaRequestEvent_2012_Before_PrisaRequestEvent,
 
                 bH_WiseRet_MainEvents_UntilStopFlag_UserDef_Kelet,
-                     ref_bH_WiseRet_MainEvents_UntilStopFlag_WiseRet_Kelet,
-                           ref_bH_WiseRet_MainEvents_UntilStopFlag_ErrorData,
-                              ref_bH_WiseRet_MainEvents_UntilStopFlag_ReturnFormIdentification);
+                     ref ref_bH_WiseRet_MainEvents_UntilStopFlag_WiseRet_Kelet,
+                           ref ref_bH_WiseRet_MainEvents_UntilStopFlag_ErrorData,
+                              ref ref_bH_WiseRet_MainEvents_UntilStopFlag_ReturnFormIdentification);
 
 
                                             }
@@ -485,8 +485,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_UntilStopFlag_ForName
                                                Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak_For_PrisaRequestEvent_2012_Before_PrisaRequestEvent,
 
                                               bH_WiseRet_MainEvents_UntilStopFlag_UserDef_Kelet,
-                                              ref_bH_WiseRet_MainEvents_UntilStopFlag_WiseRet_Kelet,
-                                 ref_bH_WiseRet_MainEvents_UntilStopFlag_ErrorData,
+                                              ref ref_bH_WiseRet_MainEvents_UntilStopFlag_WiseRet_Kelet,
+                                 ref ref_bH_WiseRet_MainEvents_UntilStopFlag_ErrorData,
                                     Fl_BH_WiseRet_UntilStopFlag_Form_Identification);
 
                         F_BH_WiseRet_ShouldStopBecauseOfErrors_Or_Lt_StopFlag =

@@ -443,7 +443,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                                                 ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_Kelet
                                                 .FennoVex_WiseRet.ZvirotPensioniot,
                                                 ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_Kelet.FennoVex_WiseRet.ZvirotPensioniot_For_T161_2023,
-                                                FormIdentification_Temp
+                                                ref FormIdentification_Temp
                                                 );
 
 

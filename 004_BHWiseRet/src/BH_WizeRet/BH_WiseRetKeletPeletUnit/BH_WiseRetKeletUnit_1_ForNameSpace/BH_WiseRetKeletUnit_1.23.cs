@@ -25,7 +25,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet_Into_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati
         (
             T_BH_WiseRet_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet,
-            ref T_BH_WiseRet_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati
+            T_BH_WiseRet_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati
         )
         {
             // put the level values
@@ -50,7 +50,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Into_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet
         (
             T_BH_WiseRet_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati,
-            ref T_BH_WiseRet_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet
+            T_BH_WiseRet_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_GeneralAlert_Not_RelatedToTozar_HagashatDocShnati_Kelet
         )
         {
             // put the level values
@@ -94,7 +94,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
                 false,
                 TLt_BH_KupatGemelInsurancePensia_Family.BH_TsviraBruttoSchum,
                 bH_WiseRetKeletUnit_2_OneMaanakHivun_ForMifratLebizua_Kelet.ProgramDetails, 
-                ref bH_WiseRetKeletUnit_2_OneMaanakHivun_ForMifratLebizua.ProgramDetails
+                bH_WiseRetKeletUnit_2_OneMaanakHivun_ForMifratLebizua.ProgramDetails
             );
         }
 
@@ -121,7 +121,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
             BH_CommonKeletUnit_2.P_BH_Put_SimpleGuiLevel_GeneralProgramKayam_Into_SimpleGuiLevel_GeneralProgramKayam_Kelet
             (
                 bH_WiseRetKeletUnit_2_OneMaanakHivun_ForMifratLebizua.ProgramDetails,
-                ref bH_WiseRetKeletUnit_2_OneMaanakHivun_ForMifratLebizua_Kelet.ProgramDetails 
+                bH_WiseRetKeletUnit_2_OneMaanakHivun_ForMifratLebizua_Kelet.ProgramDetails 
             );
         }
         
@@ -133,7 +133,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_SearchTargetInterest_Kelet_Into_T_BH_WiseRet_SearchTargetInterest
         (
             T_BH_WiseRet_SearchTargetInterest_Kelet bH_WiseRetKeletUnit_1_SearchTargetInterest_Kelet,
-            ref T_BH_WiseRet_SearchTargetInterest bH_WiseRetKeletUnit_1_SearchTargetInterest
+            T_BH_WiseRet_SearchTargetInterest bH_WiseRetKeletUnit_1_SearchTargetInterest
         )
         {
             // Put the levels values
@@ -162,7 +162,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_SearchTargetInterest_Into_T_BH_WiseRet_SearchTargetInterest_Kelet
         (
            T_BH_WiseRet_SearchTargetInterest bH_WiseRetKeletUnit_1_SearchTargetInterest,
-           ref T_BH_WiseRet_SearchTargetInterest_Kelet bH_WiseRetKeletUnit_1_SearchTargetInterest_Kelet
+           T_BH_WiseRet_SearchTargetInterest_Kelet bH_WiseRetKeletUnit_1_SearchTargetInterest_Kelet
         )
         {
             // Put the levels values
@@ -189,7 +189,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_UserInstructionForForHakamatMuamad_Kelet_Into_T_BH_WiseRet_UserInstructionForForHakamatMuamad
         (
             T_BH_WiseRet_UserInstructionForForHakamatMuamad_Kelet bH_WiseRetKeletUnit_1_UserInstructionForForHakamatMuamad_Kelet,
-            ref T_BH_WiseRet_UserInstructionForForHakamatMuamad bH_WiseRetKeletUnit_1_UserInstructionForForHakamatMuamad
+            T_BH_WiseRet_UserInstructionForForHakamatMuamad bH_WiseRetKeletUnit_1_UserInstructionForForHakamatMuamad
         )
         {
             // Each of the three settings below is converted on its own from its stored number
@@ -212,7 +212,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_UserInstructuonForMislaka_Kelet_Into_T_BH_WiseRet_UserInstructuonForMislaka
         (
             T_BH_WiseRet_UserInstructuonForMislaka_Kelet bH_WiseRetKeletUnit_1_UserInstructuonForMislaka_Kelet,
-            ref T_BH_WiseRet_UserInstructuonForMislaka bH_WiseRetKeletUnit_1_UserInstructuonForMislaka
+            T_BH_WiseRet_UserInstructuonForMislaka bH_WiseRetKeletUnit_1_UserInstructuonForMislaka
         )
         {
             // This setting and the error display level each have their own converter in the common
@@ -232,7 +232,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_UserInstructuonForTagmulimHon_Kelet_Into_T_BH_WiseRet_UserInstructuonForTagmulimHon
         (
             T_BH_WiseRet_UserInstructuonForTagmulimHon_Kelet bH_WiseRetKeletUnit_1_UserInstructuonForTagmulimHon_Kelet,
-            ref T_BH_WiseRet_UserInstructuonForTagmulimHon bH_WiseRetKeletUnit_1_UserInstructuonForTagmulimHon
+            T_BH_WiseRet_UserInstructuonForTagmulimHon bH_WiseRetKeletUnit_1_UserInstructuonForTagmulimHon
         )
         {
             // The same unify or do-not-unify converter is used here and in the matching
@@ -248,7 +248,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_UserInstructuonForKerenHishtalmut_Kelet_Into_T_BH_WiseRet_UserInstructuonForKerenHishtalmut
         (
             T_BH_WiseRet_UserInstructuonForKerenHishtalmut_Kelet bH_WiseRetKeletUnit_1_UserInstructuonForKerenHishtalmut_Kelet,
-            ref T_BH_WiseRet_UserInstructuonForKerenHishtalmut bH_WiseRetKeletUnit_1_UserInstructuonForKerenHishtalmut
+            T_BH_WiseRet_UserInstructuonForKerenHishtalmut bH_WiseRetKeletUnit_1_UserInstructuonForKerenHishtalmut
         )
         {
             // This uses the same option set as the TagmulimHon instruction, so a stored number
@@ -264,7 +264,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_MappingTavlaInstructions_Kelet_Into_T_BH_WiseRet_MappingTavlaInstructions
         (
             T_BH_WiseRet_MappingTavlaInstructions_Kelet bH_WiseRetKeletUnit_1_MappingTavlaInstructions_Kelet,
-            ref T_BH_WiseRet_MappingTavlaInstructions bH_WiseRetKeletUnit_1_MappingTavlaInstructions
+            T_BH_WiseRet_MappingTavlaInstructions bH_WiseRetKeletUnit_1_MappingTavlaInstructions
         )
         {
             // put the string values
@@ -296,7 +296,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_MappingTavlaInstructions_Into_T_BH_WiseRet_MappingTavlaInstructions_Kelet
         (
             T_BH_WiseRet_MappingTavlaInstructions bH_WiseRetKeletUnit_1_MappingTavlaInstructions,
-            ref T_BH_WiseRet_MappingTavlaInstructions_Kelet bH_WiseRetKeletUnit_1_MappingTavlaInstructions_Kelet
+            T_BH_WiseRet_MappingTavlaInstructions_Kelet bH_WiseRetKeletUnit_1_MappingTavlaInstructions_Kelet
         )
         {
             // put the string values
@@ -328,16 +328,16 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_One_MappingSource_Into_T_BH_WiseRet_One_MappingSource_Kelet
         (
             T_BH_WiseRet_One_MappingSource bH_WiseRetKeletUnit_1_One_MappingSource,
-            ref T_BH_WiseRet_One_MappingSource_Kelet bH_WiseRetKeletUnit_1_One_MappingSource_Kelet
+            T_BH_WiseRet_One_MappingSource_Kelet bH_WiseRetKeletUnit_1_One_MappingSource_Kelet
         )
         {
             // put the classes
-            BH_CommonKeletUnit_2.P_BH_Put_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Into_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet(bH_WiseRetKeletUnit_1_One_MappingSource.ProgramGeneralDetails, ref bH_WiseRetKeletUnit_1_One_MappingSource_Kelet.ProgramGeneralDetails);
+            BH_CommonKeletUnit_2.P_BH_Put_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Into_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet(bH_WiseRetKeletUnit_1_One_MappingSource.ProgramGeneralDetails, bH_WiseRetKeletUnit_1_One_MappingSource_Kelet.ProgramGeneralDetails);
             // The nested classes are copied first, then the standard values, then the array sizes,
             // then the component list, then the property names. The target object fills its own
             // standard values and sizes from the whole source object, so any field it reads there
             // must already hold its final value when these calls run.
-            BH_CommonKeletUnit_3.P_BH_Put_NehesFinansiIdentifiers_Into_NehesFinansiIdentifiers_Kelet(bH_WiseRetKeletUnit_1_One_MappingSource.NehesFinansiIdentifiers, ref bH_WiseRetKeletUnit_1_One_MappingSource_Kelet.NehesFinansiIdentifiers);
+            BH_CommonKeletUnit_3.P_BH_Put_NehesFinansiIdentifiers_Into_NehesFinansiIdentifiers_Kelet(bH_WiseRetKeletUnit_1_One_MappingSource.NehesFinansiIdentifiers, bH_WiseRetKeletUnit_1_One_MappingSource_Kelet.NehesFinansiIdentifiers);
             
             // put the standard values
             bH_WiseRetKeletUnit_1_One_MappingSource_Kelet.Put_Values_T_BH_WiseRet_One_MappingSource_Into_T_BH_WiseRet_One_MappingSource_Kelet(bH_WiseRetKeletUnit_1_One_MappingSource);

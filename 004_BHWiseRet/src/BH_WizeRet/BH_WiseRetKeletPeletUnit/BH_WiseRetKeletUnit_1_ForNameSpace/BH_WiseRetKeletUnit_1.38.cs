@@ -17,7 +17,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
             T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret  wiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret, 
             
-            ref T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret_Kelet ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret_Kelet)
+            T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret_Kelet ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret_Kelet)
                      
         {
             // The exchange record stores Lt_Show as an int. The shared helper converts the model's
@@ -43,7 +43,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
                  
                 wiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret.DetailsFor_2_33,
                
-                ref ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret_Kelet.DetailsFor_2_33                
+                ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret_Kelet.DetailsFor_2_33                
                 ); 
 
         }
@@ -56,7 +56,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
             T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret_Kelet wiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret_Kelet,
 
-            ref T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret)
+            T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTzoveret ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret)
 
         {
             // Converts the int flag back into a Tlt_BH_Bool using the helper that pairs with
@@ -80,7 +80,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
                wiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret_Kelet.DetailsFor_2_33,
 
-               ref ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret.DetailsFor_2_33
+               ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTzoveret.DetailsFor_2_33
                );
 
         }
@@ -94,7 +94,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
            T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTakzivit wiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit,
 
-           ref T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTakzivit_Kelet ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit_Kelet)
+           T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTakzivit_Kelet ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit_Kelet)
 
         {
             ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit_Kelet.Lt_Show =
@@ -228,7 +228,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
             T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTakzivit_Kelet wiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit_Kelet,
 
-            ref T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTakzivit ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit)
+            T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPensiaTakzivit ref_WiseRetKeletUnit_1_AdditionalDetailsForPensiaTakzivit)
 
         {
             // The int flags are converted back through the Tlt_ helpers that pair with the ones
@@ -349,7 +349,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
             T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalGeneralDetails_Kelet wiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet,
 
-            ref T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalGeneralDetails ref_WiseRetKeletUnit_1_AdditionalGeneralDetails)
+            T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalGeneralDetails ref_WiseRetKeletUnit_1_AdditionalGeneralDetails)
                         
         {
             // The shown flag comes back from its int form through the bool helper.
@@ -365,14 +365,14 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
                 wiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet.Havraah,
 
-                ref ref_WiseRetKeletUnit_1_AdditionalGeneralDetails.Havraah
+                ref_WiseRetKeletUnit_1_AdditionalGeneralDetails.Havraah
                 );
 
             BH_CommonKeletUnit_1.P_BH_Put_T_BH_General_Calculated_FromUser_Number_Kelet_Into_T_BH_General_Calculated_FromUser_Number(
 
                 wiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet.Bigud,
 
-                ref ref_WiseRetKeletUnit_1_AdditionalGeneralDetails.Bigud
+                ref_WiseRetKeletUnit_1_AdditionalGeneralDetails.Bigud
                 );
         }
 
@@ -384,7 +384,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
             T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalGeneralDetails wiseRetKeletUnit_1_AdditionalGeneralDetails,
 
-            ref T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalGeneralDetails_Kelet ref_WiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet)
+            T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalGeneralDetails_Kelet ref_WiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet)
 
         {
             // The shown flag is stored as an int in the exchange record.
@@ -401,14 +401,14 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
                  wiseRetKeletUnit_1_AdditionalGeneralDetails.Havraah,
                
-                ref ref_WiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet.Havraah
+                ref_WiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet.Havraah
                );
 
             BH_CommonKeletUnit_1.P_BH_Put_T_BH_General_Calculated_FromUser_Number_Into_T_BH_General_Calculated_FromUser_Number_Kelet(
 
                 wiseRetKeletUnit_1_AdditionalGeneralDetails.Bigud,
 
-                ref ref_WiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet.Bigud
+                ref_WiseRetKeletUnit_1_AdditionalGeneralDetails_Kelet.Bigud
                );
 
 

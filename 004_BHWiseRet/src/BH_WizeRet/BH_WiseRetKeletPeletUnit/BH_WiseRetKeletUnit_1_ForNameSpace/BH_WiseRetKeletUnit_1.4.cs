@@ -24,7 +24,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
       public static void P_BH_WiseRet_Put_AzivatAvodaEvent_Finalization_Instructions_Kelet_Into_AzivatAvodaEvent_Finalization_Instructions(
                                         T_BH_WiseRet_Finalization_TfasimDetails_Kelet  
                                                BH_WiseRetKeletUnit_1_AzivatAvodaEvent_Finalization_Instructions_Kelet  ,
-                  ref T_BH_WiseRet_Finalization_TfasimDetails 
+                  T_BH_WiseRet_Finalization_TfasimDetails 
                                                _BH_WiseRetKeletUnit_1_AzivatAvodaEvent_Finalization_Instructions                         ) 
        {
         // Each flag is converted independently. A flag that is off does not stop its section from
@@ -67,7 +67,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
                                         T_BH_WiseRet_Finalization_TfasimDetails 
                                                BH_WiseRetKeletUnit_1_AzivatAvodaEvent_Finalization_Instructions   ,
                                                        
-                              ref       T_BH_WiseRet_Finalization_TfasimDetails_Kelet  
+                              T_BH_WiseRet_Finalization_TfasimDetails_Kelet  
                                                _BH_WiseRetKeletUnit_1_AzivatAvodaEvent_Finalization_Instructions_Kelet                     ) 
         {
         // The stored record is cleared first so that any field this method does not set below
@@ -119,7 +119,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
      
                                 T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet  
                                                                                 BH_WiseRetKeletUnit_1_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet   ,
-                ref             T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef     
+                T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef     
                                                                                 _BH_WiseRetKeletUnit_1_UsingTagmulimKizvaMeshihaHadPeamitDef        )
          {
        // Purpose texts and amounts are copied as they are, and the target's previous values are
@@ -205,7 +205,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
      
                                 T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef    
                                                                                 _BH_WiseRetKeletUnit_1_UsingTagmulimKizvaMeshihaHadPeamitDef        ,
-                ref             T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet  
+                T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet  
                                                                                 BH_WiseRetKeletUnit_1_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet    )
          {
        BH_WiseRetKeletUnit_1_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet .S_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_SpecificPurpose   =
@@ -281,7 +281,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
                     
                                 T_BH_WiseRet_UsingTagmulimKizvaAmountDef_Kelet   
                                            BH_WiseRetKeletUnit_1_UsingTagmulimKizvaAmountDef_Kelet                       ,
-                        ref     T_BH_WiseRet_UsingTagmulimKizvaAmountDef   
+                        T_BH_WiseRet_UsingTagmulimKizvaAmountDef   
                                            _BH_WiseRetKeletUnit_1_UsingTagmulimKizvaAmountDef                            )
          {
        // Plain amounts and advance factors are copied directly, with no conversion, before the

@@ -34,7 +34,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 			T_BH_WiseRet_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 				bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 			,
-			ref T_BH_WiseRet_OneRezefKizvaUsageOfMimushAsKizva
+			T_BH_WiseRet_OneRezefKizvaUsageOfMimushAsKizva
 				ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva
 			)
 		{
@@ -160,7 +160,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 			(
 			 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.ProgramGeneralDetails
 			,
-			 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.ProgramGeneralDetails
+			 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.ProgramGeneralDetails
 			);
 
 			BH_CommonKeletUnit_2
@@ -168,7 +168,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 			(
 			 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva
 			,
-			 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva
+			 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva
 			);
 
 
@@ -184,7 +184,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 							,
 							 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.HivunDef
 							,
-							 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.HivunDef
+							 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.HivunDef
 						);
 
 
@@ -196,7 +196,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 							(
 								 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.MezahehMaavid
 							,
-								 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.MezahehMaavid
+								 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.MezahehMaavid
 							);
 
 
@@ -228,7 +228,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 							 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 								.MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva[i]
 							,
-							 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva
+							 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva
 									.MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva[i]
 							);
 
@@ -276,7 +276,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 					T_BH_WiseRet_OneRezefKizvaUsageOfMimushAsKizva
 						bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva
 					,
-					ref T_BH_WiseRet_OneRezefKizvaUsageOfMimushAsKizva_Kelet
+					T_BH_WiseRet_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 						ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 					)
 		{
@@ -394,7 +394,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 			(
 			 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.ProgramGeneralDetails
 			,
-			 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.ProgramGeneralDetails
+			 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.ProgramGeneralDetails
 			);
 
 			// The source-program details are written even when unused, so reading the record back
@@ -404,7 +404,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 			(
 			 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva
 			,
-			 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva
+			 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva
 			);
 
 
@@ -420,7 +420,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 							,
 							 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.HivunDef
 							,
-							 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.HivunDef
+							 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.HivunDef
 						);
 
 
@@ -430,7 +430,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 							(
 								 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva.MezahehMaavid
 							,
-								 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.MezahehMaavid
+								 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet.MezahehMaavid
 							);
 
 
@@ -466,7 +466,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 							 bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva
 								.MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva[i]
 							,
-							 ref ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet
+							 ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 									.MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva[i]
 							);
 

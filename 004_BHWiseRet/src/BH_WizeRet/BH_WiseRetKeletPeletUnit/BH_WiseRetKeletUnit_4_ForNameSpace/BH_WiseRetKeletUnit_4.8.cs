@@ -101,7 +101,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         /// Into T_BH_WiseRet_AuxiliaryDetails_RelatedTo_CashActionCalculation           
         /// </summary> 
         public static void P_BH_WiseRet_Put_AuxiliaryDetails_RelatedTo_CashActionCalculation_Kelet_AuxiliaryDetails_RelatedTo_CashActionCalculation(BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_AuxiliaryDetails_RelatedTo_CashActionCalculation_Kelet wiseRetKeletUnit_4_AuxiliaryDetails_RelatedTo_CashActionCalculation_Kelet,
-            ref BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_AuxiliaryDetails_RelatedTo_CashActionCalculation ref_wiseRetKeletUnit_4_AuxiliaryDetails_RelatedTo_CashActionCalculation)
+            BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_AuxiliaryDetails_RelatedTo_CashActionCalculation ref_wiseRetKeletUnit_4_AuxiliaryDetails_RelatedTo_CashActionCalculation)
         {
             // The flag is converted through the shared Tlt helper rather than assigned, because
             // the input form and the working structure hold it in different representations.
@@ -116,7 +116,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
             // structure keeps whatever value it had before the call.
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_LatCalculation_PriorTo_CashActionCalculation_Kelet_Into_T_BH_WiseRet_LatCalculation_PriorTo_CashActionCalculation(
                  wiseRetKeletUnit_4_AuxiliaryDetails_RelatedTo_CashActionCalculation_Kelet.LatCalculation_PriorTo_CashActionCalculation,
-                ref  ref_wiseRetKeletUnit_4_AuxiliaryDetails_RelatedTo_CashActionCalculation.LatCalculation_PriorTo_CashActionCalculation);
+                ref_wiseRetKeletUnit_4_AuxiliaryDetails_RelatedTo_CashActionCalculation.LatCalculation_PriorTo_CashActionCalculation);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         /// Into OnePresentTaasukaAndMaasik           
         /// </summary> 
         public static void P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Kelet_Into_OnePresentTaasukaAndMaasik(BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OnePresentTaasukaAndMaasik_Kelet wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet,
-            ref BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OnePresentTaasukaAndMaasik ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik)
+            BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OnePresentTaasukaAndMaasik ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik)
         {
             // The tax status arrives in input form and is converted to its working type here. The
             // reverse method turns it back with the matching Int conversion, so both conversions
@@ -143,15 +143,15 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim_Kelet_Into_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Aux_T161D_WiseRet_FutureManakimPturim,
-                 ref  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.Aux_T161D_WiseRet_FutureManakimPturim);
+                 ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.Aux_T161D_WiseRet_FutureManakimPturim);
 
             BH_CommonKeletUnit_1.P_BH_Put_KirvaShlitaBaalut_Kelet_Into_KirvaShlitaBaalut(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.KirvaShlitaBaalut,
-                 ref  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.KirvaShlitaBaalut);
+                 ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.KirvaShlitaBaalut);
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_T161_Section2_PirteiMaavid_Kelet_Into_T_BH_WiseRet_T161_Section2_PirteiMaavid(
                    wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.PirteiMaavid,
-                  ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PirteiMaavid);
+                  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PirteiMaavid);
 
             // In-place copy, as above: LastSal on the destination must already exist before this
             // line runs.
@@ -159,27 +159,27 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_T161_2023_Section_A_7_KizvaFromMaasik_Kelet_Into_T_BH_WiseRet_T161_2023_Section_A_7_KizvaFromMaasik(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.KizvaFromMaasik,
-                  ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.KizvaFromMaasik);
+                  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.KizvaFromMaasik);
 
             // The input list lands in a member named Sorted; any ordering it needs is left to the
             // helper, since this method only hands the list over.
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_T161_Section7_TkufaLoRezifa_MisraHelkit_SalReduction_Kelet_Into_MisraHelkit(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.TkufaLoRezifa_MisraHelkit_SalReduction,
-                  ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedMisraHelkit);
+                  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedMisraHelkit);
 
             // Same pattern as the previous call: the input list is passed to the helper and
             // written into the Sorted member on the working structure.
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T161_Section7_Halat_Kelet_Into_Halat(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Halat,
-                ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedHalat);
+                ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedHalat);
 
             // The input side of these report lines and of the explanation tab below uses the
             // _Pelet types, so they are converted with the Pelet helpers, not the Kelet ones.
             BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Pelet_Into_ListOfOneReportLine(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.PreliminaryInformation,
-               ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PreliminaryInformation);
+               ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PreliminaryInformation);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_Kelet_Into_T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone(
                     wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.SpesialZone,
-                    ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SpesialZone);
+                    ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SpesialZone);
 
             BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_ExplainationTab_Pelet_Into_T_BH_One_ExplainationTab(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.ExplainationTab,
                    ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.ExplainationTab);
@@ -208,41 +208,41 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
             // forward counterpart does not take. Its effect is decided inside that helper.
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim_Into_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim_Kelet(true,
                       wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.Aux_T161D_WiseRet_FutureManakimPturim,
-                        ref  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Aux_T161D_WiseRet_FutureManakimPturim);
+                        ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Aux_T161D_WiseRet_FutureManakimPturim);
 
             BH_CommonKeletUnit_1.P_BH_Put_KirvaShlitaBaalut_Into_KirvaShlitaBaalut_Kelet(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.KirvaShlitaBaalut,
-                 ref  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.KirvaShlitaBaalut);
+                 ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.KirvaShlitaBaalut);
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_T161_Section2_PirteiMaavid_Into_T_BH_WiseRet_T161_Section2_PirteiMaavid_Kelet(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PirteiMaavid,
-                 ref  ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.PirteiMaavid);
+                 ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.PirteiMaavid);
 
             ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.LastSal.CopyFrom(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.LastSal);
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_T161_2023_Section_A_7_KizvaFromMaasik_Into_T_BH_WiseRet_T161_2023_Section_A_7_KizvaFromMaasik_Kelet(
                   wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.KizvaFromMaasik,
-                   ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.KizvaFromMaasik);
+                   ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.KizvaFromMaasik);
 
             // Sorted lists are written back into the plain input lists in the order the working
             // structure holds them.
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_MisraHelkit_Into_T161_Section7_TkufaLoRezifa_MisraHelkit_SalReduction_Kelet(
                     wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedMisraHelkit,
-                     ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.TkufaLoRezifa_MisraHelkit_SalReduction);
+                     ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.TkufaLoRezifa_MisraHelkit_SalReduction);
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T161_Section7_Halat_Into_Halat_Kelet(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedHalat,
                 ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Halat);
 
             // Report lines go back out as _Pelet types, mirroring the conversion on the way in.
             BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Into_ListOfOneReportLine_Pelet(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PreliminaryInformation,
-               ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.PreliminaryInformation);
+               ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.PreliminaryInformation);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_Into_T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_Kelet(
                     wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SpesialZone,
-                    ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.SpesialZone);
+                    ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.SpesialZone);
 
             BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_ExplainationTab_Into_T_BH_One_ExplainationTab_Pelet(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.ExplainationTab,
-                ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.ExplainationTab);
+                ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.ExplainationTab);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// are copied as they are. Flags and options are turned into integers, and each sub-section
         /// is handed to its own converter, writing through ref into the matching member.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Kelet(T_BH_WiseRet_FennoVex_HonAndFinance bH_WiseRetKeletUnit_3_HonAndFinance, ref T_BH_WiseRet_FennoVex_HonAndFinance_Kelet ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Kelet(T_BH_WiseRet_FennoVex_HonAndFinance bH_WiseRetKeletUnit_3_HonAndFinance, T_BH_WiseRet_FennoVex_HonAndFinance_Kelet ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet)
         {
             // Strings are immutable in .NET, so sharing the reference between the two records is
             // enough.
@@ -46,8 +46,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             // passes true. The flag changes how the converter handles MimushCurrentPizuiim, so do
             // not copy it from the neighbouring lines.
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(true, bH_WiseRetKeletUnit_3_HonAndFinance.MimushCurrentPizuiim, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.MimushCurrentPizuiim);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.TagmulimHon_Till2008, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.TagmulimHon_Till2008);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.TagmulimKizva_Till1997_2000, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.TagmulimKizva_Till1997_2000);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.TagmulimHon_Till2008, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.TagmulimHon_Till2008);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.TagmulimKizva_Till1997_2000, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.TagmulimKizva_Till1997_2000);
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.PizuiimPturimOverTikra, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PizuiimPturimOverTikra);
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.KerenHishtalmut, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.KerenHishtalmut);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Pikadon, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Pikadon);
@@ -63,9 +63,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// Flat record to internal record for the withdrawal-related event group. It converts the
         /// mapping, then fills the maximum-annuity or maximum-lump-sum calculation result.
         /// </summary>
-        public static void P_BH_WiseRet_Put_Events_MeshihatKsafimRelated_Kelet_Into_Events_MeshihatKsafimRelated(T_BH_WiseRet_EventGroupDetails_MeshihatKsafimRelated_Kelet bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet, ref T_BH_WiseRet_EventGroupDetails_MeshihatKsafimRelated ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated)
+        public static void P_BH_WiseRet_Put_Events_MeshihatKsafimRelated_Kelet_Into_Events_MeshihatKsafimRelated(T_BH_WiseRet_EventGroupDetails_MeshihatKsafimRelated_Kelet bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet, T_BH_WiseRet_EventGroupDetails_MeshihatKsafimRelated ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated)
         {
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_MeshihatKsafimMapping_Kelet_Into_T_BH_WiseRet_MeshihatKsafimMapping(bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet.MeshihatKsafimMapping, ref ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated.MeshihatKsafimMapping);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_MeshihatKsafimMapping_Kelet_Into_T_BH_WiseRet_MeshihatKsafimMapping(bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet.MeshihatKsafimMapping, ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated.MeshihatKsafimMapping);
             // The result is not assigned. It is filled through CopyFrom on the destination's own
             // member, so that member stays the same object. If it is a reference type, it must
             // already exist before this call.
@@ -78,7 +78,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Put_Events_MeshihatKsafimRelated_Into_Events_MeshihatKsafimRelated_Kelet(T_BH_WiseRet_EventGroupDetails_MeshihatKsafimRelated bH_WiseRetKeletUnit_5_MeshihatKsafimRelated, ref T_BH_WiseRet_EventGroupDetails_MeshihatKsafimRelated_Kelet ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet)
         {
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_MeshihatKsafimMapping_Into_T_BH_WiseRet_MeshihatKsafimMapping_Kelet(bH_WiseRetKeletUnit_5_MeshihatKsafimRelated.MeshihatKsafimMapping, ref ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet.MeshihatKsafimMapping);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_MeshihatKsafimMapping_Into_T_BH_WiseRet_MeshihatKsafimMapping_Kelet(bH_WiseRetKeletUnit_5_MeshihatKsafimRelated.MeshihatKsafimMapping, ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet.MeshihatKsafimMapping);
             // Mirror of the inbound direction. CopyFrom fills the flat record's existing member
             // rather than replacing it, so that member must already be in place.
             ref_bH_WiseRetKeletUnit_5_MeshihatKsafimRelated_Kelet.CalculationResultFor_MaximumKizva_Or_MaximumHadPeami.CopyFrom(bH_WiseRetKeletUnit_5_MeshihatKsafimRelated.CalculationResultFor_MaximumKizva_Or_MaximumHadPeami);
@@ -89,14 +89,14 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// unchanged, the major option becomes an integer, and the header lines and nested sections
         /// go through their own converters.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Into_T_BH_WiseRet_CashAction_Kelet(T_BH_WiseRet_CashAction bH_WiseRetKeletUnit_5_CashAction, ref T_BH_WiseRet_CashAction_Kelet ref_bH_WiseRetKeletUnit_5_CashAction_Kelet)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Into_T_BH_WiseRet_CashAction_Kelet(T_BH_WiseRet_CashAction bH_WiseRetKeletUnit_5_CashAction, T_BH_WiseRet_CashAction_Kelet ref_bH_WiseRetKeletUnit_5_CashAction_Kelet)
         {
             // A numeric value is copied directly; no encoding is applied.
             ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Aux_NumDb_MaxAvailableNetCashAmount = bH_WiseRetKeletUnit_5_CashAction.Aux_NumDb_MaxAvailableNetCashAmount;
             ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Lt_CashActionMajorOption = BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(bH_WiseRetKeletUnit_5_CashAction.Lt_CashActionMajorOption);
             // The header is a list of report lines and is converted by the shared common unit, not
             // by this engine's converters.
-            BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Into_ListOfOneReportLine_Pelet(bH_WiseRetKeletUnit_5_CashAction.Header, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Header);
+            BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Into_ListOfOneReportLine_Pelet(bH_WiseRetKeletUnit_5_CashAction.Header, ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Header);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Into_T_BH_WiseRet_CashAction_Central_Kelet(bH_WiseRetKeletUnit_5_CashAction.CashAction_Central, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.CashAction_Central);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Into_T_BH_WiseRet_CashAction_Specific_Kelet(bH_WiseRetKeletUnit_5_CashAction.CashAction_Specific, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.CashAction_Specific);
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet(bH_WiseRetKeletUnit_5_CashAction.Aux_AllSourcesDetailsFor_CashAction, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Aux_AllSourcesDetailsFor_CashAction);
@@ -106,13 +106,13 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// Flat cash action back to the internal record. It mirrors the outbound method field for
         /// field, so a member added to one must be added to the other.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Kelet_Into_T_BH_WiseRet_CashAction(T_BH_WiseRet_CashAction_Kelet wiseRetKeletUnit_5_CashAction_Kelet, ref T_BH_WiseRet_CashAction ref_WiseRetKeletUnit_5_CashAction)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Kelet_Into_T_BH_WiseRet_CashAction(T_BH_WiseRet_CashAction_Kelet wiseRetKeletUnit_5_CashAction_Kelet, T_BH_WiseRet_CashAction ref_WiseRetKeletUnit_5_CashAction)
         {
             ref_WiseRetKeletUnit_5_CashAction.Aux_NumDb_MaxAvailableNetCashAmount = wiseRetKeletUnit_5_CashAction_Kelet.Aux_NumDb_MaxAvailableNetCashAmount;
             // Decodes the integer written by the matching outbound option encoder. Both must use
             // the same table.
             ref_WiseRetKeletUnit_5_CashAction.Lt_CashActionMajorOption = BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(wiseRetKeletUnit_5_CashAction_Kelet.Lt_CashActionMajorOption);
-            BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Pelet_Into_ListOfOneReportLine(wiseRetKeletUnit_5_CashAction_Kelet.Header, ref ref_WiseRetKeletUnit_5_CashAction.Header);
+            BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Pelet_Into_ListOfOneReportLine(wiseRetKeletUnit_5_CashAction_Kelet.Header, ref_WiseRetKeletUnit_5_CashAction.Header);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Kelet_Into_T_BH_WiseRet_CashAction_Central(wiseRetKeletUnit_5_CashAction_Kelet.CashAction_Central, ref ref_WiseRetKeletUnit_5_CashAction.CashAction_Central);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Kelet_Into_T_BH_WiseRet_CashAction_Specific(wiseRetKeletUnit_5_CashAction_Kelet.CashAction_Specific, ref ref_WiseRetKeletUnit_5_CashAction.CashAction_Specific);
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction(wiseRetKeletUnit_5_CashAction_Kelet.Aux_AllSourcesDetailsFor_CashAction, ref ref_WiseRetKeletUnit_5_CashAction.Aux_AllSourcesDetailsFor_CashAction);
@@ -122,7 +122,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// Flat caller details to internal. The two flags are decoded independently, but the event
         /// depends on the caller name.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_NeholelCallerDetails_Kelet_Into_T_BH_WiseRet_NeholelCallerDetails(T_BH_WiseRet_NeholelCallerDetails_Kelet bH_WiseRetKeletUnit_5_NeholelCallerDetails_Kelet, ref T_BH_WiseRet_NeholelCallerDetails ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_NeholelCallerDetails_Kelet_Into_T_BH_WiseRet_NeholelCallerDetails(T_BH_WiseRet_NeholelCallerDetails_Kelet bH_WiseRetKeletUnit_5_NeholelCallerDetails_Kelet, T_BH_WiseRet_NeholelCallerDetails ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails)
         {
             ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails.B_IsMeholel = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_NeholelCallerDetails_Kelet.B_IsMeholel);
             ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails.B_AllowThirdPageAndRelatedInMuamadReport = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_NeholelCallerDetails_Kelet.B_AllowThirdPageAndRelatedInMuamadReport);
@@ -132,7 +132,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             // mean different events for different callers. Swapping these two lines would decode
             // against the stale or default name. Because the name goes in by ref, the converter
             // may also change it.
-            ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails.Lt_Event = BH_WiseRetUnits.BH_WiseRetUnits_General_1_ForNameSpace.BH_WiseRetUnits_General_1.F_BH_WiseRet_Get_Tlt_BH_WiseRet_MeholelWiseRet_EventType(ref ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails.Lt_MeholelName, bH_WiseRetKeletUnit_5_NeholelCallerDetails_Kelet.Lt_Event);
+            ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails.Lt_Event = BH_WiseRetUnits.BH_WiseRetUnits_General_1_ForNameSpace.BH_WiseRetUnits_General_1.F_BH_WiseRet_Get_Tlt_BH_WiseRet_MeholelWiseRet_EventType(ref_bH_WiseRetKeletUnit_5_NeholelCallerDetails.Lt_MeholelName, bH_WiseRetKeletUnit_5_NeholelCallerDetails_Kelet.Lt_Event);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
         /// Flat current-employer record to internal. Strings are copied, the three flag fields are
         /// decoded from integers, and the details are converted by their own converter.
         /// </summary>
-        public static void P_BH_WiseRet_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik(T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet, ref T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik ref_bH_WiseRetKeletUnit_5_CurrentMaasik)
+        public static void P_BH_WiseRet_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik(T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet, T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik ref_bH_WiseRetKeletUnit_5_CurrentMaasik)
         {
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik.S_HelpString = bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.S_HelpString;
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik.S_LeshonitName = bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.S_LeshonitName;
@@ -164,14 +164,14 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik.Lt_Show = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Lt_Show);
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik.Lt_Existance = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Lt_Existance);
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik.Aux_HasBeenInLeshonit = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Aux_HasBeenInLeshonit);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Kelet_Into_OnePresentTaasukaAndMaasik(bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Details, ref ref_bH_WiseRetKeletUnit_5_CurrentMaasik.Details);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Kelet_Into_OnePresentTaasukaAndMaasik(bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Details, ref_bH_WiseRetKeletUnit_5_CurrentMaasik.Details);
         }
 
         /// <summary>
         /// Internal current-employer record to flat. It mirrors the inbound method, so the two must
         /// stay in step for values to survive a round trip.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Into_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet(T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik bH_WiseRetKeletUnit_5_CurrentMaasik, ref T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Into_T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet(T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik bH_WiseRetKeletUnit_5_CurrentMaasik, T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet)
         {
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.S_HelpString = bH_WiseRetKeletUnit_5_CurrentMaasik.S_HelpString;
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.S_LeshonitName = bH_WiseRetKeletUnit_5_CurrentMaasik.S_LeshonitName;

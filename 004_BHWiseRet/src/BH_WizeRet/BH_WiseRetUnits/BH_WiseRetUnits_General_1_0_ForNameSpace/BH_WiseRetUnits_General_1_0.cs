@@ -57,7 +57,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1_0_ForNameSpace
         /// </summary>
         public  static void P_BH_Sort_T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation_AccordingTo_NumDb_ProfitShareInProgram(
             Tlt_BH_FirstElementOnSortedByAmount BH_WiseRetUnits_General_1_0_Lt_FirstElementOnSortedByAmount,
-            ref T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation bH_WiseRetUnits_General_1_0_List)
+            T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation bH_WiseRetUnits_General_1_0_List)
         {
             bool bl_SortIsDone;
             int int_Index;
