@@ -320,7 +320,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       double bH_WiseRetUnits_Events_1_BrutoAmount,
       string bH_WiseRetUnits_Events_1_MaasikName,
       BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_1_ProgramGeneralDetails,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails) {
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails) {
       string c_Aux_String_S_1;
       string d_Aux_String_S_2;
       c_Aux_String_S_1 = "פיצויים ברצף קצבה ממעסיק " + bH_WiseRetUnits_Events_1_MaasikName +
@@ -357,7 +357,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       double bH_WiseRetUnits_Events_1_NetoAmoumt,
       double bH_WiseRetUnits_Events_1_BrutoAmount,
       BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_1_ProgramGeneralDetails,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails) {
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails) {
       string c_Aux_String_S_1;
       string d_Aux_String_S_2;
 
@@ -384,7 +384,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
     public static void P_BH_WiseRet_AzivatAvoda_PrepareResultOf_Inheritance_Rezerva_Miscellaneous_From_TagmulimKizvaEvent_2012_FromUnUsedZvirot_Til2000_1997_Aux_SourcesDetails(
       double bH_WiseRetUnits_Events_1_NetoAmoumt,
       BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_1_ProgramGeneralDetails,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails) {
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails) {
       string c_Aux_String_S_1;
       string d_Aux_String_S_2;
 
@@ -417,9 +417,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       double bH_WiseRetUnits_Events_1_NetoAmoumt_For_Rezerva,
       double bH_WiseRetUnits_Events_1_NetoAmoumt_For_Inheritance_And_Miscellaneous,
       BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_1_ProgramGeneralDetails,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Inheritance,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Rezerva,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Miscellaneous) {
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Inheritance,
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Rezerva,
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Miscellaneous) {
       double c_Aux_Amount;
       string d_Aux_String_RequestDescription;
 
@@ -517,9 +517,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       double bH_WiseRetUnits_Events_1_Aux_NumDb_HadPeamiAtMimushDate_SheloKadin_Mukeret,
       double bH_WiseRetUnits_Events_1_Aux_NumDb_HadPeamiAtMimushDate_SheloKadin_Mezaka,
       BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ProgramGeneralDetailsForMeshihatKsafim bH_WiseRetUnits_Events_1_ProgramGeneralDetails,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Inheritance,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Rezerva,
-      ref BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Miscellaneous) {
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Inheritance,
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Rezerva,
+      BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Miscellaneous) {
       double c_Aux_Amount;
       double k_Aux_NetoAmount;
       string d_Aux_String_RequestDescription;

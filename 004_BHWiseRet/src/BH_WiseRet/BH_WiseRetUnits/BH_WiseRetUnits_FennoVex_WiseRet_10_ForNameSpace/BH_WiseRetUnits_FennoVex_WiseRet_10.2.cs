@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
             BH_WiseRetKeletUnit_2.P_BH_WiseRet_Put_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Kelet_Trio_Into_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Trio(bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.FennoVex_WiseRet.PrisaRequest.PrisaOption, bH_WiseRetUnits_FennoVex_WiseRet_10_PrisaRequest.PrisaOption);
 
             /* BH_WiseRetUnits_FennoVex_WiseRet_10_PrepareAndExecutePrisaRequest_20 */
-            BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePrisaRequest_Prepare_AzivatAvoda_Prisot(bH_WiseRetUnits_FennoVex_WiseRet_10_PrisaRequest, ref bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.FennoVex_WiseRet.PrisaRequest.PrisaRequest, ref bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PrisaRequest);
+            BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePrisaRequest_Prepare_AzivatAvoda_Prisot(bH_WiseRetUnits_FennoVex_WiseRet_10_PrisaRequest, bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.FennoVex_WiseRet.PrisaRequest.PrisaRequest, bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PrisaRequest);
 
             // The automatic flag is derived only from the requested target and is passed on to the
             // event calculation.

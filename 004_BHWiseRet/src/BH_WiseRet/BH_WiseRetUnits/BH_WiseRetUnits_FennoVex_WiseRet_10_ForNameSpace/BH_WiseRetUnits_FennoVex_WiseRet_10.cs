@@ -186,7 +186,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                     bH_WiseRetUnits_FennoVex_WiseRet_10_CurrentMaasik_Kelet.Details.Halat.NumDb_TotalHalatInYears_FromKelet,
                     bH_WiseRetUnits_FennoVex_WiseRet_10_CurrentMaasik_Kelet.Details.NumDt_StartDate,
                     bH_WiseRetUnits_FennoVex_WiseRet_10_CurrentMaasik_Kelet.Details.NumDt_StopDate_FromKelet,
-                    ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.Present.PresentTaasukaAndMaasik);
+                    bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.Present.PresentTaasukaAndMaasik);
 
 
                 // Reset numbers of Halat so they are not brought in again
@@ -266,10 +266,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                         bH_WiseRetUnits_FennoVex_WiseRet_10_UserDef,
                         bL_FennoVex_ManakPrisha_MezumanAndKupaMerkazi_AmountOfTZvirotPizuimForCalculation,
 
-                        ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ManakPrishaMezumanAndKupaMerkazit,
-                        ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.EventType.DestinationForPizuiimMezumanAndKupaMerkazitInCaseOfRezefPizuiim,
-                        ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.CurrentMaasik.Details,
-                        ref bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.ManakPrishaMezumanAndKupaMerkazit,
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ManakPrishaMezumanAndKupaMerkazit,
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.EventType.DestinationForPizuiimMezumanAndKupaMerkazitInCaseOfRezefPizuiim,
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.CurrentMaasik.Details,
+                        bH_WiseRetUnits_FennoVex_WiseRet_10_WiseRet_Kelet.FennoVex_WiseRet.ManakPrishaMezumanAndKupaMerkazit,
                         bH_WiseRetUnits_FennoVex_WiseRet_10_ReturnFormIdentification  // do not use it 
                         );
                 }

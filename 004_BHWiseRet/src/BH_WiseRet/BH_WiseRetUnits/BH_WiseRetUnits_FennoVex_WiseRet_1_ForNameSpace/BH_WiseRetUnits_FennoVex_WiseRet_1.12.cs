@@ -43,7 +43,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         /// the holding's total length in years. The record list must already hold at least one
         /// entry.
         /// </summary>
-        public static void P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_PresentTaasukaAndMaasik_Part(double bH_WiseRetUnits_FennoVex_1_CurrentMaasik_Details_SortedHalat_NumDb_TotalHalatInYears_FromKelet, DateTime bH_CommonUnits_Time_1_CurrentMaasik_StartDate, DateTime bH_CommonUnits_Time_1_CurrentMaasik_NumDt_StopDate_FromKelet, ref T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet ref_bH_WiseRetUnits_FennoVex_1_PresentTaasukaAndMaasik)
+        public static void P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_PresentTaasukaAndMaasik_Part(double bH_WiseRetUnits_FennoVex_1_CurrentMaasik_Details_SortedHalat_NumDb_TotalHalatInYears_FromKelet, DateTime bH_CommonUnits_Time_1_CurrentMaasik_StartDate, DateTime bH_CommonUnits_Time_1_CurrentMaasik_NumDt_StopDate_FromKelet, T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet ref_bH_WiseRetUnits_FennoVex_1_PresentTaasukaAndMaasik)
         {
             // A zero or negative length leaves the record untouched, so the holding stays inactive
             // and no period row is added.

@@ -202,9 +202,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
     public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePrisaRequest_Prepare_AzivatAvoda_Prisot
                         (
                           T_BH_WiseRet_FennoVex_PrisaRequest                       bH_WiseRetUnits_FennoVex_WiseRet_2_FennoVex_WiseRet_PrisaRequest
-                       ,  ref T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet
+                       ,  T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet
                                                              bH_WiseRetUnits_FennoVex_WiseRet_2_FennoVex_WiseRet_PrisaRequest_Kelet
-                       ,  ref T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet
+                       ,  T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet
                                                              ref_bH_WiseRetUnits_FennoVex_WiseRet_2_AzivatAvoda_Prisot_Kelet
                        )
      {

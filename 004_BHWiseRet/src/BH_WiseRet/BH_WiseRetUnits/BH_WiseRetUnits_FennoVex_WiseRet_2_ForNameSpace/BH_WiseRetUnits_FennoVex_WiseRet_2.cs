@@ -88,7 +88,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
         public static void P_BH_WiseRet_FennoVex_PutData_Into_T_BH_WiseRet_Kelet_AfterHakamtNishomRelated_Present_KizvaMeshulemet_Zikna(
 T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
             bH_WiseRetUnits_T161D_WiseRet_2_KizvaotAndHivunim_Data,
-        ref T_BH_ListOfOneKizvaMeshulemet_Kelet ref_bH_WiseRetUnits_T161D_WiseRet_2_Present_KizvaMeshulemet_Zikna_Data) {
+        T_BH_ListOfOneKizvaMeshulemet_Kelet ref_bH_WiseRetUnits_T161D_WiseRet_2_Present_KizvaMeshulemet_Zikna_Data) {
 
             DateTime FennoVex_WiseRet_Temp_NumDt_LastDateOfinterestForNextIteration;
 

@@ -331,7 +331,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_UpdateIncomeAccordingTo_KizvaAndHivun(
                 DateTime bH_WiseRetUnits_FennoVex_WiseRet_3_NumDt_Birth,
                 T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun bH_WiseRetUnits_FennoVex_WiseRet_3_KizvaotData,
-                ref T_BH_OneTofes106_Kelet
+                T_BH_OneTofes106_Kelet
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_3_CurrentYearIncome_Kelet,
                 T_BH_BackwardIncome_Kelet
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_3_BackwardIncome_Kelet

@@ -28,10 +28,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         public static void P_BH_WiseRet_FennoVex_Execute_PreparationToExecute_PostHakamatMuamad_PutData_Into_T_BH_WiseRet_Kelet_NishomData_Part
             (Tlt_BH_WiseRest_Meholel_ScreenPropertyName bH_WiseRetUnits_FennoVex_WiseRet_3_CallingScreenPhase,
                     T_BH_NishomNehut bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_MainDetails_Nehut,
-                    ref T_BH_WiseRet_T161D_WiseRet_MainDetails_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_MainDetails_Kelet,
-                        ref T_BH_VetekBituahLeumi_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_PriorToCalculation_BituahLeumi_Kelet,
-                    ref T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_MekorotBenZug_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_PriorToCalculation_MekorotBenZug,
-                 ref T_BH_NishomData_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData
+                    T_BH_WiseRet_T161D_WiseRet_MainDetails_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_MainDetails_Kelet,
+                        T_BH_VetekBituahLeumi_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_PriorToCalculation_BituahLeumi_Kelet,
+                    T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_MekorotBenZug_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_PriorToCalculation_MekorotBenZug,
+                 T_BH_NishomData_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData
               )
         {
 

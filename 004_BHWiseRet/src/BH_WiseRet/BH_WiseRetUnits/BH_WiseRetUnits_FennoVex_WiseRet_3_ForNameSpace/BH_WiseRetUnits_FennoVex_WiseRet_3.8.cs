@@ -26,8 +26,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_PrevoiuosPizuiim_Not_UnderRezefKizva(
             Tlt_BH_Bool bH_WiseRetUnits_FennoVex_WiseRet_3_IsFrom2008,
             T_BH_WiseRet_ListOfOneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_AzivatAvoda_MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva_Data_Programs_Kelet,
-            ref T_BH_WiseRet_FennoVex_ListOfOneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_FennoVex_PrevoiuosPizuiim_Not_UnderRezefKizva_Data,
-            ref T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrevoiuosPizuiim_Not_UnderRezefKizva_ExpertsInfo
+            T_BH_WiseRet_FennoVex_ListOfOneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_FennoVex_PrevoiuosPizuiim_Not_UnderRezefKizva_Data,
+            T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrevoiuosPizuiim_Not_UnderRezefKizva_ExpertsInfo
         )
         {
             // The output is cleared first, so each call rebuilds the list from scratch and stale
@@ -72,8 +72,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         /// </summary>
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_TagmulimHon_Till2008(
             T_BH_WiseRet_ProgramKayamUsingTagmulimHonEvent_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_ProgramKayamUsingTagmulimHonEvent,
-            ref T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimHon_Till2008_Main,
-            ref T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimHon_Till2008_ExpertsInfo
+            T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimHon_Till2008_Main,
+            T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimHon_Till2008_ExpertsInfo
         )
         {
             // Clearing first keeps output index i tied to event program i for the rest of this
@@ -102,8 +102,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         /// </summary>
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_TagmulimKizva_Till1997_2000(
             T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_ProgramKayamUsingTagmulimKizvaEvent,
-            ref T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimKizva_Till1997_2000_Main,
-            ref T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_TagmulimKizva_Till1997_2000_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimKizva_Till1997_2000_ExpertInfo
+            T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimKizva_Till1997_2000_Main,
+            T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_TagmulimKizva_Till1997_2000_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_TagmulimKizva_Till1997_2000_ExpertInfo
         )
         {
             // Clearing first makes the count-based index below start from zero.
@@ -141,8 +141,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         /// </summary>
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_KerenHishtalmut(
             T_BH_WiseRet_ProgramKayamMimushKerenHishtalmutEvent_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_ProgramKayamMimushKerenHishtalmutEvent,
-            ref T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_KerenHishtalmut_Main,
-            ref T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_KerenHishtalmut_ExpertInfo
+            T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_KerenHishtalmut_Main,
+            T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_KerenHishtalmut_ExpertInfo
         )
         {
             // Clearing first keeps output index i tied to event program i.
@@ -169,7 +169,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         /// </summary>
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_MimushNehesFinancy(
             T_BH_MimushNehesFinancy_Kelet bH_WiseRetUnits_FennoVex_WiseRet_3_MimushNehesFinancy,
-            ref T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_MimushNehesFinancy_ExpertsInfo
+            T_BH_WiseRet_ListOfOne_FennoVex_HonAndFinance_ExpertsInfo_Subject_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_3_MimushNehesFinancy_ExpertsInfo
         )
         {
             // Clearing first makes the position labels start at 1 on every call.

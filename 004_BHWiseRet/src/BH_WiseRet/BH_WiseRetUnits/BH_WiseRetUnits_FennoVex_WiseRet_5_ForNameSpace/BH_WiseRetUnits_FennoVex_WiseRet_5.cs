@@ -59,10 +59,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                     (
                      BH_WiseRetUnits_FennoVex_WiseRet_5_CallingScreenPhase ,
                      BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_WiseRet.MainDetails.Nehut ,
-                     ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.FennoVex_WiseRet.MainDetails ,
-                     ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.FennoVex_WiseRet.PriorToCalculation.BituahLeumi.VetekBituahLeumi ,
-                     ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.FennoVex_WiseRet.PriorToCalculation.MekorotBenZug ,
-                     ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.NishomData
+                     ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.FennoVex_WiseRet.MainDetails ,
+                     ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.FennoVex_WiseRet.PriorToCalculation.BituahLeumi.VetekBituahLeumi ,
+                     ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.FennoVex_WiseRet.PriorToCalculation.MekorotBenZug ,
+                     ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.NishomData
                     ) ;
 
                 // The exempt-grants data fills the employer history in the past section of the
@@ -88,7 +88,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_PutData_Into_T_BH_WiseRet_Kelet_AfterHakamtNishomRelated_Present_KizvaMeshulemet_Zikna
                         (
                          Loc_KizvaAndHivun,
-                         ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Present.KizvaMeshulemet_Zikna.Data
+                         ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Present.KizvaMeshulemet_Zikna.Data
                         ) ;
 
                  // Current-year and backward income are adjusted from the chosen list and the
@@ -98,7 +98,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                     (
                      BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_WiseRet.MainDetails.NumDt_Birth ,
                      Loc_KizvaAndHivun,
-                     ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Present.CurrentYearIncome ,
+                     ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Present.CurrentYearIncome ,
                      ref_BH_WiseRetUnits_FennoVex_WiseRet_5_Kelet.Past.BackwardIncome
                     ) ;
 
@@ -292,9 +292,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption
                   . MimushPrevoiuosPizuiimEvent.
                      ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva . Data,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008.Details.Data ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . ExpertsInfo .PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008
                  ) ;
                  
@@ -307,9 +307,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption
                   . MimushPrevoiuosPizuiimEvent.
                      ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva . Data,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . ExpertsInfo .PrevoiuosPizuiim_Not_UnderRezefKizva_From2008
                  ) ;
 
@@ -321,9 +321,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                   BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_From_2008_12,
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption . MimushCurrentPizuiim
                   .aProgramMimushCurrentPizuiim.Data,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . MimushCurrentPizuiim.Details.Data ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . ExpertsInfo .MimushCurrentPizuiim
                  ) ;
 
@@ -332,8 +332,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption . UsingTagmulimHon
                   . ProgramKayamUsingTagmulimHon,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance .TagmulimHon_Till2008,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance .TagmulimHon_Till2008,
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . ExpertsInfo .TagmulimHon_Till2008
                  );
 
@@ -344,8 +344,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption . UsingTagmulimKizva2012
                   . ProgramKayamUsingTagmulimKizva,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance .TagmulimKizva_Till1997_2000,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance .TagmulimKizva_Till1997_2000,
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . ExpertsInfo .TagmulimKizva_Till1997_2000
                  );
 
@@ -355,8 +355,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption . MimushKerenHishtalmut
                   . ProgramKayamUsingKerenHishtalmut,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance .KerenHishtalmut,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance .KerenHishtalmut,
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance
                   . ExpertsInfo .KerenHishtalmut
                  );
 
@@ -367,7 +367,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.PikadonMezuman,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo .Pikadon
                  ) ;
 
@@ -376,7 +376,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.SaveProgram,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo . Save
                  );
 
@@ -385,7 +385,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.NehesMenaiot,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo .Menayot
                  );
 
@@ -393,7 +393,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_MimushNehesFinancy                (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.NehesNadlan ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo.Nadlan
                  );
 
@@ -401,7 +401,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_MimushNehesFinancy                (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.PolisaFinansit ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo.PolisaFinansit
                  );
 
@@ -410,7 +410,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.KupatGemelLehashkaah ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo.KupatKemelLehashkaah
                  );
 
@@ -418,7 +418,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_MimushNehesFinancy (
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.PizuiimPturimOverTikra,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo.PizuiimPturimOverTikra
                  );
 
@@ -426,7 +426,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                  P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PutDataInto_ExpertsInfo_MimushNehesFinancy(
                   BH_WiseRetUnits_FennoVex_WiseRet_5_SubOption.
                    MimushNehasimFinansiim.DetailedMimushNehasimFinansiim.Inheritance ,
-                  ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
+                  ref_BH_WiseRetUnits_FennoVex_WiseRet_5_FennoVex_HonAndFinance.
                    ExpertsInfo.Inheritance
                  );
      }

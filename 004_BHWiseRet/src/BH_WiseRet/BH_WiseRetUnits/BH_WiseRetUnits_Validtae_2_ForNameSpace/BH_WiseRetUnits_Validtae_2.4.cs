@@ -150,17 +150,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                                   , string bH_WiseRetUnits_Validate_2_Suffix
                                                   , T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validate_2_Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive 
                                                   , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_Lt_StatusPostSiumAvoda 
-                                                  , ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizva_Lt_IsRequest 
-                                                  , ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizva_NumDt_RequestDate 
+                                                  , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizva_Lt_IsRequest 
+                                                  , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizva_NumDt_RequestDate 
                                                   , T_BH_ListOfOneString bH_WiseRetUnits_Validate_2_Lt_StatusPostSiumAvoda_And_TkufatAvoda_PratimMezahim_ExplainationStringList
                                                   , T_BH_WiseRet_EndOrBeginRezefKizvaDetails bH_WiseRetUnits_Validate_2_Sorted_EndBeginRezefKizvaDetails
                                                   , T_BH_WiseRet_ListOfOneEndOrBeginRezefKizvaDetails bH_WiseRetUnits_Validate_2_Sorted_Begin_FullListOfPrograms 
-                                                  , ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizvaDetails_Lt_IsKnownDetails
-                                                  , ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizvaDetails_Data
+                                                  , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizvaDetails_Lt_IsKnownDetails
+                                                  , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_BeginRezefKizvaDetails_Data
                                                   , T_BH_ValidationControlPropertis bH_WiseRetUnits_Validate_2_ValidationControlPropertis
                                                   , ref T_BH_ErrorData ref_bH_WiseRetUnits_Validate_2_ErrorData
-                                                  , ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_EndBeginRezefKizvaDetails_Lt_IsKnownDetails
-                                                  , ref T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_EndBeginRezefKizvaDetails_Data)
+                                                  , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_EndBeginRezefKizvaDetails_Lt_IsKnownDetails
+                                                  , T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidationOf_EndBeginRezefKizvaDetails_Data)
         {
                                        
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow               = new T_BH_ListOfOne_PropertyLevelInErrorWizard();

@@ -39,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 		    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest bH_WiseRet_Event_AutoWorking_1_TazrimRequest,
 		    BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8.T_BH_One_ManakTaxReductionPreliminaryDetails_For_AllUsedManakimNeyegiaIshit_ToCreateHadPeami bH_WiseRet_Event_AutoWorking_1_OneManakimNeyegiaIshit,
 			BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_ListOfOne_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun bH_WiseRet_Event_AutoWorking_1_UseingHonPaturForManakOrHivun,
-			ref BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ResultForTozarRequest_UsedHonPatur ref_bH_WiseRet_Event_AutoWorking_1_ResultForTozarRequest_UsedHonPatur		    )
+			BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ResultForTozarRequest_UsedHonPatur ref_bH_WiseRet_Event_AutoWorking_1_ResultForTozarRequest_UsedHonPatur		    )
         {
 			// True only when every auxiliary item agrees on the flagged fields, so the first item
 			// can stand for all of them.

@@ -87,7 +87,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
                         bH_WiseRet_Event_AutoWorking_6_UseingHonPaturForManakOrHivun,
 
-                        ref ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest_ForOtherRequestThenHonPaturWasAppliedFor.UsedHonPatur
+                        ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest_ForOtherRequestThenHonPaturWasAppliedFor.UsedHonPatur
                         );
 
 

@@ -104,7 +104,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                    BH_WiseRet_Event_AutoWorking_6_DetailsToProduceHadPeami_FromTagmulimKizva,
                    BH_WiseRet_Event_AutoWorking_6_DetailsToProduceHadPeami_From_RezefKizva,
                    BH_WiseRet_Event_AutoWorking_6_DetailsToProduceHadPeami_From_SourceWithUsages,
-                   ref ref_BH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest.UsedZvirotToMakeTozar);
+                   ref_BH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest.UsedZvirotToMakeTozar);
 
              
  

@@ -80,7 +80,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Put_T161_Section7_Halat_Into_Halat_Kelet(
                  BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_T161_Section7_Halat wiseRetKeletUnit_1_T161_Section7_Halat,
-            ref BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_T161_Section7_Halat_Kelet ref_WiseRetKeletUnit_1_Halat_Kelet)
+            BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_T161_Section7_Halat_Kelet ref_WiseRetKeletUnit_1_Halat_Kelet)
         {
             ref_WiseRetKeletUnit_1_Halat_Kelet.NumDb_TotalHalatInYears_FromKelet = wiseRetKeletUnit_1_T161_Section7_Halat.NumDb_TotalHalatInYears_FromKelet;
             ref_WiseRetKeletUnit_1_Halat_Kelet.Lt_IsActive = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(

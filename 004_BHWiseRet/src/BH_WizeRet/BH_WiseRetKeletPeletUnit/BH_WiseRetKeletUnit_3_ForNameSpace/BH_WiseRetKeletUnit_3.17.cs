@@ -247,7 +247,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Kelet(
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon wiseRetKeletUnit_3_HonAndFinance_Pikadon,
-            ref BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Pikadon_Kelet)
+            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Pikadon_Kelet)
         {
             ref_wiseRetKeletUnit_3_HonAndFinance_Pikadon_Kelet.S_LeshonitName = wiseRetKeletUnit_3_HonAndFinance_Pikadon.S_LeshonitName;
 

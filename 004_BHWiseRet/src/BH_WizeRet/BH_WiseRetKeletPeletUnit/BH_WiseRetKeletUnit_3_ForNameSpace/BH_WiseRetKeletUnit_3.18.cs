@@ -17,7 +17,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
         /// Working to storage for the savings record. Its items use the same per-item copy as the
         /// current-deposits record, so any change to that item copy affects both kinds.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Kelet(T_BH_WiseRet_FennoVex_HonAndFinance_Save wiseRetKeletUnit_3_HonAndFinance_Save, ref T_BH_WiseRet_FennoVex_HonAndFinance_Save_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Save_Kelet)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Kelet(T_BH_WiseRet_FennoVex_HonAndFinance_Save wiseRetKeletUnit_3_HonAndFinance_Save, T_BH_WiseRet_FennoVex_HonAndFinance_Save_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Save_Kelet)
         {
 
             ref_wiseRetKeletUnit_3_HonAndFinance_Save_Kelet.S_LeshonitName = wiseRetKeletUnit_3_HonAndFinance_Save.S_LeshonitName;
@@ -81,7 +81,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
         /// Working to storage for the current-deposits record. It is the same shape as the savings
         /// copy and calls the same per-item method.
         /// </summary>
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Kelet(T_BH_WiseRet_FennoVex_HonAndFinance_Menayot wiseRetKeletUnit_3_HonAndFinance_Menayot, ref T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Menayot_Kelet)
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Kelet(T_BH_WiseRet_FennoVex_HonAndFinance_Menayot wiseRetKeletUnit_3_HonAndFinance_Menayot, T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Menayot_Kelet)
         {
 
             ref_wiseRetKeletUnit_3_HonAndFinance_Menayot_Kelet.S_LeshonitName =
@@ -139,7 +139,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Kelet(
             T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit wiseRetKeletUnit_3_HonAndFinance_PolisaFinansit,
-            ref T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_PolisaFinansit_Kelet)
+            T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_PolisaFinansit_Kelet)
         {
 
             ref_wiseRetKeletUnit_3_HonAndFinance_PolisaFinansit_Kelet.S_LeshonitName =
@@ -196,7 +196,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Kelet(
             T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah wiseRetKeletUnit_3_HonAndFinance_KupatKemelLehashkaah,
-            ref T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_KupatKemelLehashkaah_Kelet)
+            T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_KupatKemelLehashkaah_Kelet)
         {
 
             ref_wiseRetKeletUnit_3_HonAndFinance_KupatKemelLehashkaah_Kelet.S_LeshonitName =

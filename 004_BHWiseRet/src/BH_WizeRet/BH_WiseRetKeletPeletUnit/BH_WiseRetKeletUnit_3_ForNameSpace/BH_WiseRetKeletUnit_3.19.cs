@@ -19,7 +19,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
             T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance ==(This Unit)==> T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet [{List=>Lis_T_WiseRet_OneInheritance}]
         */
 
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance wiseRetKeletUnit_3_HonAndFinance_Inheritance, ref BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Inheritance_Kelet) {
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance wiseRetKeletUnit_3_HonAndFinance_Inheritance, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Inheritance_Kelet) {
             ref_wiseRetKeletUnit_3_HonAndFinance_Inheritance_Kelet.S_LeshonitName = wiseRetKeletUnit_3_HonAndFinance_Inheritance.S_LeshonitName;
 
             // Flags are kept as integers in storage. The reverse direction has to read them back
@@ -70,7 +70,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
         /* Data relationship :
             T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan ==(This Unit)==> T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet [{List=>Lis_WiseRet_FennoVex_OneNadlan_Kelet}]
         */
-        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan wiseRetKeletUnit_3_HonAndFinance_Nadlan, ref BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Nadlan_Kelet) {
+        public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan wiseRetKeletUnit_3_HonAndFinance_Nadlan, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet ref_wiseRetKeletUnit_3_HonAndFinance_Nadlan_Kelet) {
             ref_wiseRetKeletUnit_3_HonAndFinance_Nadlan_Kelet.S_LeshonitName = wiseRetKeletUnit_3_HonAndFinance_Nadlan.S_LeshonitName;
 
             ref_wiseRetKeletUnit_3_HonAndFinance_Nadlan_Kelet.Lt_Show = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(wiseRetKeletUnit_3_HonAndFinance_Nadlan.Lt_Show);

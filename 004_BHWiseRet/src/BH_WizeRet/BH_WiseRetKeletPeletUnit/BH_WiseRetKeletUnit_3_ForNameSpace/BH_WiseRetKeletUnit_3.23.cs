@@ -21,7 +21,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
       /// objects are filled in place, so the target must already hold its OrderForSourcesUsage and
       /// Aux_FullDetails instances.
       /// </summary>
-      public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Kelet_Into_T_BH_WiseRet_CashAction_Central(T_BH_WiseRet_CashAction_Central_Kelet bH_WiseRetKeletUnit_3_CashAction_Central_Kelet, ref T_BH_WiseRet_CashAction_Central ref_bH_WiseRetKeletUnit_3_CashAction_Central) 
+      public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Kelet_Into_T_BH_WiseRet_CashAction_Central(T_BH_WiseRet_CashAction_Central_Kelet bH_WiseRetKeletUnit_3_CashAction_Central_Kelet, T_BH_WiseRet_CashAction_Central ref_bH_WiseRetKeletUnit_3_CashAction_Central) 
              {
             ref_bH_WiseRetKeletUnit_3_CashAction_Central.NumDb_TotalRequiredCashAmount = bH_WiseRetKeletUnit_3_CashAction_Central_Kelet.NumDb_TotalRequiredCashAmount;
             ref_bH_WiseRetKeletUnit_3_CashAction_Central.Lt_Priority = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_Priority(bH_WiseRetKeletUnit_3_CashAction_Central_Kelet.Lt_Priority);
@@ -40,7 +40,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
        /// turned back into their numeric codes, so a round trip keeps a field only if both
        /// converters map it the same way.
        /// </summary>
-       public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Into_T_BH_WiseRet_CashAction_Central_Kelet(T_BH_WiseRet_CashAction_Central bH_WiseRetKeletUnit_3_CashAction_Central, ref T_BH_WiseRet_CashAction_Central_Kelet ref_bH_WiseRetKeletUnit_3_CashAction_Central_Kelet)
+       public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Into_T_BH_WiseRet_CashAction_Central_Kelet(T_BH_WiseRet_CashAction_Central bH_WiseRetKeletUnit_3_CashAction_Central, T_BH_WiseRet_CashAction_Central_Kelet ref_bH_WiseRetKeletUnit_3_CashAction_Central_Kelet)
             {
            ref_bH_WiseRetKeletUnit_3_CashAction_Central_Kelet.NumDb_TotalRequiredCashAmount = bH_WiseRetKeletUnit_3_CashAction_Central.NumDb_TotalRequiredCashAmount;
            ref_bH_WiseRetKeletUnit_3_CashAction_Central_Kelet.Lt_Priority = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRetKeletUnit_3_CashAction_Central.Lt_Priority);
@@ -57,7 +57,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
        /// the read-only total, the source list and the per-source details. It has no coded fields,
        /// so no conversion is done.
        /// </summary>
-       public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Kelet_Into_T_BH_WiseRet_CashAction_Specific(T_BH_WiseRet_CashAction_Specific_Kelet bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet, ref T_BH_WiseRet_CashAction_Specific ref_bH_WiseRetKeletUnit_3_CashAction_Specific) 
+       public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Kelet_Into_T_BH_WiseRet_CashAction_Specific(T_BH_WiseRet_CashAction_Specific_Kelet bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet, T_BH_WiseRet_CashAction_Specific ref_bH_WiseRetKeletUnit_3_CashAction_Specific) 
             {
            ref_bH_WiseRetKeletUnit_3_CashAction_Specific.NumDb_TotalCashAmount_ReadOnly = bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet.NumDb_TotalCashAmount_ReadOnly;
            ref_bH_WiseRetKeletUnit_3_CashAction_Specific.Sources.CopyFrom(bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet.Sources);
@@ -69,7 +69,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
        /// Reverse copy for a specific cash action. The read-only total is written across as is, not
        /// recomputed from the sources.
        /// </summary>
-       public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Into_T_BH_WiseRet_CashAction_Specific_Kelet(T_BH_WiseRet_CashAction_Specific bH_WiseRetKeletUnit_3_CashAction_Specific, ref T_BH_WiseRet_CashAction_Specific_Kelet ref_bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet) 
+       public static void P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Into_T_BH_WiseRet_CashAction_Specific_Kelet(T_BH_WiseRet_CashAction_Specific bH_WiseRetKeletUnit_3_CashAction_Specific, T_BH_WiseRet_CashAction_Specific_Kelet ref_bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet) 
             {
            ref_bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet.NumDb_TotalCashAmount_ReadOnly = bH_WiseRetKeletUnit_3_CashAction_Specific.NumDb_TotalCashAmount_ReadOnly;
            ref_bH_WiseRetKeletUnit_3_CashAction_Specific_Kelet.Sources.CopyFrom(bH_WiseRetKeletUnit_3_CashAction_Specific.Sources);
@@ -82,7 +82,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
        /// its code into a typed value, and the source list is copied by the shared list routine.
        /// </summary>
        public static void P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet wiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType_Kelet,
-            ref T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType) 
+            T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType) 
             {
            ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType.Lt_MasterSource = BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Tlt_BH_WiseRet_PropertyEventNameForErrorWizard(wiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType_Kelet.Lt_MasterSource);
            
@@ -94,7 +94,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
        /// numeric code.
        /// </summary>
        public static void P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType wiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType,
-            ref T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType_Kelet) 
+            T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType_Kelet) 
             {
            ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType_Kelet.Lt_MasterSource = BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRet_PropertyEventNameForErrorWizard(wiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_OneType.Lt_MasterSource);
            

@@ -32,7 +32,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet(
                 T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut bH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut,
-                ref T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet ref_BH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut_Kelet) {
+                T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet ref_BH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut_Kelet) {
             ref_BH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut_Kelet.S_LeshonitName  = bH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut.S_LeshonitName;
             ref_BH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut_Kelet.Lt_Show         = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut.Lt_Show);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_SimpleGuiLevel_KerenHishtalmutEvent_Details_Into_SimpleGuiLevel_KerenHishtalmutEvent_Details_Kelet(bH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut.Details, ref_BH_WiseRetKelet_3_HonAndFinance_KerenHishtalmut_Kelet.Details);
@@ -91,7 +91,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(
                 bool bH_WiseRetKeletUnit_4_IsCurrentPizuiim,
                 T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva,
-                ref T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet ref_wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet) {
+                T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet ref_wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet) {
             ref_wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.S_LeshonitName  = wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva.S_LeshonitName;
             ref_wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.Lt_Show         = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva.Lt_Show);
             BH_WiseRetKeletUnit_3.aP_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Actual_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Actual_Kelet(bH_WiseRetKeletUnit_4_IsCurrentPizuiim, wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva.Details, ref_wiseRetKeletUnit_4_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.Details);
@@ -116,7 +116,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
 
         public static void P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet(
                 T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra,
-                ref T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet ref_wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra_Kelet) {
+                T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet ref_wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra_Kelet) {
             ref_wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra_Kelet.S_LeshonitName = wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra.S_LeshonitName;
             ref_wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra_Kelet.Lt_Show = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra.Lt_Show);
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_SimpleGuiLevel_PizuiimPturimOverTikra_Details_Into_SimpleGuiLevel_PizuiimPturimOverTikra_Details_Kelet(wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra.Details, ref_wiseRetKeletUnit_4_HonAndFinance_PizuiimPturimOverTikra_Kelet.Details);

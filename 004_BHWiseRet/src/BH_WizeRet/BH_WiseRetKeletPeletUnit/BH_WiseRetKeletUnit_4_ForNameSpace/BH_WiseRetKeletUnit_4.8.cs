@@ -23,38 +23,38 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         /// </summary> 
         public static void P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction(
             BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet,
-            ref BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_AllSourcesDetailsFor_CashAction ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction)
+            BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_AllSourcesDetailsFor_CashAction ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction)
         {
             // The seven source categories are copied one by one with the same per-category helper,
             // so a new category on the structure is not picked up automatically and needs its own
             // call here and in the reverse method.
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.MimushPrevoiuosPizuiimEvent_UnderRezefKiIzva,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushPrevoiuosPizuiimEvent_UnderRezefKiIzva);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushPrevoiuosPizuiimEvent_UnderRezefKiIzva);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
             wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.PizuiimOverTikra_For_FennoVex,
-            ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.PizuiimOverTikra_For_FennoVex);
+            ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.PizuiimOverTikra_For_FennoVex);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.UsingTagmulimKizva2012,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.UsingTagmulimKizva2012);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.UsingTagmulimKizva2012);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.UsingTagmulimHon,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.UsingTagmulimHon);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.UsingTagmulimHon);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.MimushKerenHishtalmut,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushKerenHishtalmut);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushKerenHishtalmut);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction_Kelet.MimushNehasimFinansiim,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushNehasimFinansiim);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction.MimushNehasimFinansiim);
         }
 
         /// <summary>
@@ -62,38 +62,38 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         /// </summary> 
         public static void P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet(
             BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_AllSourcesDetailsFor_CashAction wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction,
-            ref BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet)
+            BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet)
         {
             // Reverse of the method above, field for field and in the same order. The destination
             // is passed by ref so the helper can assign into the nested member of the caller's
             // structure.
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.MimushPrevoiuosPizuiimEvent_UnderRezefKiIzva,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushPrevoiuosPizuiimEvent_UnderRezefKiIzva);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushPrevoiuosPizuiimEvent_UnderRezefKiIzva);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva,
-                ref ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushPrevoiuosPizuiimEvent_Not_UnderRezefKizva);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.PizuiimOverTikra_For_FennoVex,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.PizuiimOverTikra_For_FennoVex);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.PizuiimOverTikra_For_FennoVex);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.UsingTagmulimKizva2012,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.UsingTagmulimKizva2012);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.UsingTagmulimKizva2012);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.UsingTagmulimHon,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.UsingTagmulimHon);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.UsingTagmulimHon);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.MimushKerenHishtalmut,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushKerenHishtalmut);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushKerenHishtalmut);
 
             BH_WiseRetKeletUnit_3.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet(
                 wiseRetKeletUnit_4_AllSourcesDetailsFor_CashAction.MimushNehasimFinansiim,
-                ref  ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushNehasimFinansiim);
+                ref_WiseRetKeletUnit_3_AllSourcesDetailsFor_CashAction_Kelet.MimushNehasimFinansiim);
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
         /// Into OnePresentTaasukaAndMaasik_Kelet          
         /// </summary> 
         public static void P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Into_OnePresentTaasukaAndMaasik_Kelet(BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OnePresentTaasukaAndMaasik wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik,
-            ref BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OnePresentTaasukaAndMaasik_Kelet ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet)
+            BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OnePresentTaasukaAndMaasik_Kelet ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet)
         {
             // Inverse of the status conversion in the method above; the working value is turned
             // back into the integer stored on the input form.
@@ -231,7 +231,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
                      ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.TkufaLoRezifa_MisraHelkit_SalReduction);
 
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T161_Section7_Halat_Into_Halat_Kelet(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SortedHalat,
-                ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Halat);
+                ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.Halat);
 
             // Report lines go back out as _Pelet types, mirroring the conversion on the way in.
             BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Into_ListOfOneReportLine_Pelet(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.PreliminaryInformation,

@@ -40,23 +40,23 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             // The up-to-2008 and from-2008 parts share one converter type and are converted
             // separately with the flag false. Each one writes only into its own member of the flat
             // record.
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(false, bH_WiseRetKeletUnit_3_HonAndFinance.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(false, bH_WiseRetKeletUnit_3_HonAndFinance.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(false, bH_WiseRetKeletUnit_3_HonAndFinance.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(false, bH_WiseRetKeletUnit_3_HonAndFinance.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008);
             // Same converter as the two pre-/post-2008 entries, but this is the only call that
             // passes true. The flag changes how the converter handles MimushCurrentPizuiim, so do
             // not copy it from the neighbouring lines.
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(true, bH_WiseRetKeletUnit_3_HonAndFinance.MimushCurrentPizuiim, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.MimushCurrentPizuiim);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(true, bH_WiseRetKeletUnit_3_HonAndFinance.MimushCurrentPizuiim, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.MimushCurrentPizuiim);
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.TagmulimHon_Till2008, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.TagmulimHon_Till2008);
             BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.TagmulimKizva_Till1997_2000, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.TagmulimKizva_Till1997_2000);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.PizuiimPturimOverTikra, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PizuiimPturimOverTikra);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.KerenHishtalmut, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.KerenHishtalmut);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Pikadon, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Pikadon);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Save, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Save);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Menayot, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Menayot);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.PolisaFinansit, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PolisaFinansit);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.KupatKemelLehashkaah, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.KupatKemelLehashkaah);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Inheritance, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Inheritance);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Nadlan, ref ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Nadlan);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.PizuiimPturimOverTikra, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PizuiimPturimOverTikra);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KerenHishtalmut_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.KerenHishtalmut, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.KerenHishtalmut);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Pikadon_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Pikadon, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Pikadon);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Save_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Save, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Save);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Menayot_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Menayot, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Menayot);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Into_T_BH_WiseRet_FennoVex_HonAndFinance_PolisaFinansit_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.PolisaFinansit, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.PolisaFinansit);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Into_T_BH_WiseRet_FennoVex_HonAndFinance_KupatKemelLehashkaah_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.KupatKemelLehashkaah, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.KupatKemelLehashkaah);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Inheritance_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Inheritance, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Inheritance);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Into_T_BH_WiseRet_FennoVex_HonAndFinance_Nadlan_Kelet(bH_WiseRetKeletUnit_3_HonAndFinance.Nadlan, ref_bH_WiseRetKeletUnit_3_HonAndFinancea_Kelet.Nadlan);
         }
 
         /// <summary>
@@ -97,9 +97,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             // The header is a list of report lines and is converted by the shared common unit, not
             // by this engine's converters.
             BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Into_ListOfOneReportLine_Pelet(bH_WiseRetKeletUnit_5_CashAction.Header, ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Header);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Into_T_BH_WiseRet_CashAction_Central_Kelet(bH_WiseRetKeletUnit_5_CashAction.CashAction_Central, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.CashAction_Central);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Into_T_BH_WiseRet_CashAction_Specific_Kelet(bH_WiseRetKeletUnit_5_CashAction.CashAction_Specific, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.CashAction_Specific);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet(bH_WiseRetKeletUnit_5_CashAction.Aux_AllSourcesDetailsFor_CashAction, ref ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Aux_AllSourcesDetailsFor_CashAction);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Into_T_BH_WiseRet_CashAction_Central_Kelet(bH_WiseRetKeletUnit_5_CashAction.CashAction_Central, ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.CashAction_Central);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Into_T_BH_WiseRet_CashAction_Specific_Kelet(bH_WiseRetKeletUnit_5_CashAction.CashAction_Specific, ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.CashAction_Specific);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet(bH_WiseRetKeletUnit_5_CashAction.Aux_AllSourcesDetailsFor_CashAction, ref_bH_WiseRetKeletUnit_5_CashAction_Kelet.Aux_AllSourcesDetailsFor_CashAction);
         }
 
         /// <summary>
@@ -113,9 +113,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             // the same table.
             ref_WiseRetKeletUnit_5_CashAction.Lt_CashActionMajorOption = BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(wiseRetKeletUnit_5_CashAction_Kelet.Lt_CashActionMajorOption);
             BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Pelet_Into_ListOfOneReportLine(wiseRetKeletUnit_5_CashAction_Kelet.Header, ref_WiseRetKeletUnit_5_CashAction.Header);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Kelet_Into_T_BH_WiseRet_CashAction_Central(wiseRetKeletUnit_5_CashAction_Kelet.CashAction_Central, ref ref_WiseRetKeletUnit_5_CashAction.CashAction_Central);
-            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Kelet_Into_T_BH_WiseRet_CashAction_Specific(wiseRetKeletUnit_5_CashAction_Kelet.CashAction_Specific, ref ref_WiseRetKeletUnit_5_CashAction.CashAction_Specific);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction(wiseRetKeletUnit_5_CashAction_Kelet.Aux_AllSourcesDetailsFor_CashAction, ref ref_WiseRetKeletUnit_5_CashAction.Aux_AllSourcesDetailsFor_CashAction);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Central_Kelet_Into_T_BH_WiseRet_CashAction_Central(wiseRetKeletUnit_5_CashAction_Kelet.CashAction_Central, ref_WiseRetKeletUnit_5_CashAction.CashAction_Central);
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_T_BH_WiseRet_CashAction_Specific_Kelet_Into_T_BH_WiseRet_CashAction_Specific(wiseRetKeletUnit_5_CashAction_Kelet.CashAction_Specific, ref_WiseRetKeletUnit_5_CashAction.CashAction_Specific);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_T_BH_WiseRet_AllSourcesDetailsFor_CashAction_Kelet_Into_T_BH_WiseRet_AllSourcesDetailsFor_CashAction(wiseRetKeletUnit_5_CashAction_Kelet.Aux_AllSourcesDetailsFor_CashAction, ref_WiseRetKeletUnit_5_CashAction.Aux_AllSourcesDetailsFor_CashAction);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Lt_Show = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_CurrentMaasik.Lt_Show);
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Lt_Existance = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_CurrentMaasik.Lt_Existance);
             ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Aux_HasBeenInLeshonit = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_WiseRetKeletUnit_5_CurrentMaasik.Aux_HasBeenInLeshonit);
-            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Into_OnePresentTaasukaAndMaasik_Kelet(bH_WiseRetKeletUnit_5_CurrentMaasik.Details, ref ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Details);
+            BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Into_OnePresentTaasukaAndMaasik_Kelet(bH_WiseRetKeletUnit_5_CurrentMaasik.Details, ref_bH_WiseRetKeletUnit_5_CurrentMaasik_Kelet.Details);
         }
     }
 }

@@ -1,0 +1,41 @@
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Conversion_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
+using Xunit;
+
+namespace Tests.BHCommon
+{
+    /// <summary>
+    /// Dates read from input files, and the interest rates the yields rest on.
+    /// </summary>
+    public class DatesAndInterestTests
+    {
+        [Fact]
+        public void DateString_IsReadByItsFormat_AndAFailureGivesTheDefaultDate()
+        {
+            bool ok = false;
+            Assert.Equal(new DateTime(2024, 1, 31), BH_CommonUnits_Conversion_0.F_BH_ConvertStringToDate("31012024", Tlt_DateTimeFormats.Lt_ddmmYYYY, ref ok));
+            Assert.True(ok);
+
+            Assert.Equal(BH_CommonConst_0.L_BH_DefaultDate, BH_CommonUnits_Conversion_0.F_BH_ConvertStringToDate("2024131", Tlt_DateTimeFormats.Lt_YYYYmmdd, ref ok));
+            Assert.False(ok);
+        }
+
+        [Fact]
+        public void MonthlyAndYearlyInterest_CompoundIntoEachOther()
+        {
+            double monthly = BH_CommonUnits_Finance_0.F_BH_CalculateMonthlyInterest(12.682503013196972);
+            Assert.Equal(1.0, monthly, 9);
+            Assert.Equal(12.682503013196972, BH_CommonUnits_Finance_0.F_BH_CalculateAnualInterestFromMonthlyInterest(monthly), 9);
+        }
+
+        [Fact]
+        public void NetInterest_TakesTheManagementFeeFromTheGrownAmount()
+        {
+            // 1.05 * 0.99 = 1.0395
+            Assert.Equal(3.95, BH_CommonUnits_Finance_0.F_BH_CalculateNetInterestFromBrutoInterest(5, 1), 9);
+        }
+    }
+}
