@@ -128,23 +128,23 @@ namespace BH_WiseRet
             // check uses. The two checks therefore report under one group and one code, and differ
             // only in their text and the selector they point to.
             BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-              PartOfParent_ShouldCreateHeader: true
-              , ShouldIgnoreCreation_Of_IsNotErrorInterperetation: true
-              , IsItemInList: bH_WiseRetUnits_Validtae_1_IsItemInList
-              , ItemIndex: bH_WiseRetUnits_Validtae_1_ItemIndex
-              , Suffix: bH_WiseRetUnits_Validtae_1_Suffix
-              , EntryLevelInErrorWizard: 3
-              , ValidationErrorCodeNum: 60025
-              , ErrorGroupsHeaderString: BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_GroupHeaderString
-              , IndentNum: 0
-              , T_BH_One_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_HarataOfWhathDef
-              , AdditionalPropertiesForValidationListOfOne_List: bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails
-              , HierarchyOfProprtiesNamesUntillNow: bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
-              , T_BH_ListOfOne_PropertyFullErrorWizardDetails: bH_WiseRetUnits_Validtae_1_ListOfOne_PropertyFullErrorWizardDetails
-              , T_BH_ListOfOneString_ErrorMessage_Lines: bH_WiseRetUnits_Validtae_1_ListOfOneString
-              , BH_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
+              true
+              , true
+              , bH_WiseRetUnits_Validtae_1_IsItemInList
+              , bH_WiseRetUnits_Validtae_1_ItemIndex
+              , bH_WiseRetUnits_Validtae_1_Suffix
+              , 3
+              , 60025
+              , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_GroupHeaderString
+              , 0
+              , bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_HarataOfWhathDef
+              , bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails
+              , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
+              , bH_WiseRetUnits_Validtae_1_ListOfOne_PropertyFullErrorWizardDetails
+              , bH_WiseRetUnits_Validtae_1_ListOfOneString
+              , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
               
-              , ref_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+              , ref_bH_WiseRetUnits_Validtae_1_ErrorData
               );
 
           }
@@ -279,23 +279,23 @@ namespace BH_WiseRet
               // This takes the same arguments as the matching call in the earlier method, except
               // for the selector the error is attached to and the related property.
               BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                PartOfParent_ShouldCreateHeader: true
-                , ShouldIgnoreCreation_Of_IsNotErrorInterperetation: true
-                , IsItemInList: bH_WiseRetUnits_Validtae_1_IsItemInList
-                , ItemIndex: bH_WiseRetUnits_Validtae_1_ItemIndex
-                , Suffix: bH_WiseRetUnits_Validtae_1_Suffix
-                , EntryLevelInErrorWizard: 3
-                , ValidationErrorCodeNum: 60025
-                , ErrorGroupsHeaderString: BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_GroupHeaderString
-                , IndentNum: 0
-                , T_BH_One_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_MeshihatKizvaOfWhathDef
-                , AdditionalPropertiesForValidationListOfOne_List: bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails
-                , HierarchyOfProprtiesNamesUntillNow: bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
-                , T_BH_ListOfOne_PropertyFullErrorWizardDetails: bH_WiseRetUnits_Validtae_1_ListOfOne_PropertyFullErrorWizardDetails
-                , T_BH_ListOfOneString_ErrorMessage_Lines: bH_WiseRetUnits_Validtae_1_ListOfOneString
-                , BH_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
+                true
+                , true
+                , bH_WiseRetUnits_Validtae_1_IsItemInList
+                , bH_WiseRetUnits_Validtae_1_ItemIndex
+                , bH_WiseRetUnits_Validtae_1_Suffix
+                , 3
+                , 60025
+                , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_GroupHeaderString
+                , 0
+                , bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_MeshihatKizvaOfWhathDef
+                , bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails
+                , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
+                , bH_WiseRetUnits_Validtae_1_ListOfOne_PropertyFullErrorWizardDetails
+                , bH_WiseRetUnits_Validtae_1_ListOfOneString
+                , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
 
-                , ref_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                , ref_bH_WiseRetUnits_Validtae_1_ErrorData
                 );
             }
           }

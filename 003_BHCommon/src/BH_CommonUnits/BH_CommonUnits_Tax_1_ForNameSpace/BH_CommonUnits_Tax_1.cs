@@ -4,6 +4,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonConst.BH_Tax_0_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
@@ -1016,6 +1018,162 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace
         }
 
         #endregion// DetailsForTaxCalculations
+
+        #region NotUedSince20211222
+
+        /// <summary>
+        /// The extra tax of each year of one hadpeami that the basic annual increase creates, when
+        /// no bracket is crossed: the hadpeami moves up by the increase, so the increase is taxed at
+        /// the rate on top of the hadpeami (including it) instead of the rate below it (not
+        /// including it), as in BH_CommonUnits_Tax_0's MulipleYears sibling. The ref list is
+        /// rebuilt with one value a year, in the order of the details.
+        /// </summary>
+        public static void P_BH_Calculate_AdditionalTax_AfterBasicAnualHahanasahIncrease_WithoutCrossingMadregotMas_MultipleYears_NotUedSince20211222(T_BH_ListOfOne_YearDetailsForKizvaIncrease bH_CommonUnits_Tax_1_HadPeami_For_AnualIncrease,
+                                                                                                                                                   T_BH_ListOfOneDouble ref_bH_CommonUnits_Tax_1_AdditionalTax_AllYears)
+        {
+            ref_bH_CommonUnits_Tax_1_AdditionalTax_AllYears.Clear();
+            for (int i = 0; i <= bH_CommonUnits_Tax_1_HadPeami_For_AnualIncrease.Count - 1; i++)
+            {
+                ref_bH_CommonUnits_Tax_1_AdditionalTax_AllYears.AddOne().NumDb_Value = BH_CommonUnits_Tax_0.F_BH_Calculate_AdditionalTax_AfterBasicAnualHahanasahIncrease_WithoutCrossingMadregotMas_SingleYear(bH_CommonUnits_Tax_1_HadPeami_For_AnualIncrease[i].NumDb_BasicAnualHahanasahIncrease,
+                                                                                                                                                                                                         bH_CommonUnits_Tax_1_HadPeami_For_AnualIncrease[i].AllIncome_UntillThisIncome_Including_ThisIncome.NumDb_MasShuli,
+                                                                                                                                                                                                         bH_CommonUnits_Tax_1_HadPeami_For_AnualIncrease[i].AllIncome_UntillThisIncome_NotIncluding_ThisIncome.NumDb_MasShuli);
+            }
+        }
+
+        /// <summary>
+        /// One uniform annual bruto whose nets over all years add up to the nets of the array, as
+        /// BH_CommonUnits_Tax_0's SourceIsTotalNetoValue sibling does for their total.
+        /// </summary>
+        public static void P_BH_Calculate_Uniform_AnualBrutoAmountRequired_To_Create_Extra_NonUniform_NetoRequiredForAllYears_WithoutCrossingMadregotMas_SourceIsAnArrayOfNetoValues_NotUedSince20211222(double bH_CommonUnits_Tax_1_RelativePartFromTotalManakWhichIsPatur_DueTo_TkufatAvodaOverGilZakaut_And_32Years,
+                                                                                                                                                                                                      T_BH_ListOfOneDouble bH_CommonUnits_Tax_1_ExtraNetoRequired_AllYears,
+                                                                                                                                                                                                      T_BH_ListOfOneDouble bH_CommonUnits_Tax_1_MasShuli_AllYears,
+                                                                                                                                                                                                      T_BH_ListOfOneDouble ref_bH_CommonUnits_Tax_1_BrutoAmountRequiredToPayCreateRequiredNeto_AllYears)
+        {
+            BH_CommonUnits_Tax_0.P_BH_Calculate_Uniform_AnualBrutoAmountRequired_To_Create_Extra_NonUniform_NetoRequiredForAllYears_WithoutCrossingMadregotMas_SourceIsTotalNetoValue_NotUedSince20211222(bH_CommonUnits_Tax_1_RelativePartFromTotalManakWhichIsPatur_DueTo_TkufatAvodaOverGilZakaut_And_32Years,
+                                                                                                                                                                                                      bH_CommonUnits_Tax_1_ExtraNetoRequired_AllYears.MakeTotal(),
+                                                                                                                                                                                                      bH_CommonUnits_Tax_1_MasShuli_AllYears,
+                                                                                                                                                                                                      ref_bH_CommonUnits_Tax_1_BrutoAmountRequiredToPayCreateRequiredNeto_AllYears);
+        }
+
+        /// <summary>
+        /// The largest monthly increase (not above the earlier one) for which, in every year that
+        /// has hadpeami income, the annual increase together with the bruto that pays the extra
+        /// tax it creates on the hadpeami stays inside the bracket of the total income. The extra
+        /// rate of a year is the sum over its hadpeami of (rate including it - rate not including
+        /// it), grossed up by the total income's rate. Example: distance 10,000, extra rate 0.1,
+        /// total rate 30 and 12 kizvaot give 10,000 / (1 + 0.1 / 0.7) / 12 = 729.17 a month.
+        /// </summary>
+        public static double F_BH_CalculateMaxBasicAnualHahanasahIncrease_ThatTotalAmount_ForExtraTaxOnUpperAnualIncome_And_ForBasicAnualHahanasahIncrease_WillNotCrossMadregotMas_NotUedSince20211222(double bH_CommonUnits_Tax_1_MaxKizvaIncreaseFromEarlierCalculation_Monthly,
+                                                                                                                                                                                                     T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami bH_CommonUnits_Tax_1_AllBut_HadPeami_IncomeMeyegiaIshit_AnualIncomeDetails,
+                                                                                                                                                                                                     T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami bH_CommonUnits_Tax_1_Total_NumDb_BasicAnualIncome_And_NumDb_AnualIncome_OfThisIncome_AllYears,
+                                                                                                                                                                                                     T_BH_ListOf_One_HadPeami_For_AnualIncrease bH_CommonUnits_Tax_1_ListOf_One_HadPeami)
+        {
+            double Result = bH_CommonUnits_Tax_1_MaxKizvaIncreaseFromEarlierCalculation_Monthly;
+            double TotalGap;
+            double AnualAmountTillNextMadregatMas_AfterTotalGap;
+            double MonthlyAmountTillNextMadregatMas_AfterTotalGap;
+            bool IsHadPeamiYear;
+            int HadPeamiYearIndex;
+            T_BH_ListOfOne_PairOfYearIndex_And_Boolean YearInListOfAllZvirot = new T_BH_ListOfOne_PairOfYearIndex_And_Boolean();
+
+            for (int YearIndex = 0; YearIndex <= bH_CommonUnits_Tax_1_AllBut_HadPeami_IncomeMeyegiaIshit_AnualIncomeDetails.Count - 1; YearIndex++)
+            {
+                bH_CommonUnits_Tax_1_ListOf_One_HadPeami.Create_IsThisYearInList_Of_AllZvirot(bH_CommonUnits_Tax_1_AllBut_HadPeami_IncomeMeyegiaIshit_AnualIncomeDetails[YearIndex].NumInt_Year,
+                                                                                             YearInListOfAllZvirot);
+                TotalGap = 0;
+                IsHadPeamiYear = false;
+                for (int HadPeami_List_Index = 0; HadPeami_List_Index <= bH_CommonUnits_Tax_1_ListOf_One_HadPeami.Count - 1; HadPeami_List_Index++)
+                {
+                    if (YearInListOfAllZvirot[HadPeami_List_Index].B_Value)
+                    {
+                        IsHadPeamiYear = true;
+                        HadPeamiYearIndex = YearInListOfAllZvirot[HadPeami_List_Index].NumInt_YearIndex;
+                        TotalGap = TotalGap + (bH_CommonUnits_Tax_1_ListOf_One_HadPeami[HadPeami_List_Index].Details[HadPeamiYearIndex].AllIncome_UntillThisIncome_Including_ThisIncome.NumDb_MasShuli -
+                                               bH_CommonUnits_Tax_1_ListOf_One_HadPeami[HadPeami_List_Index].Details[HadPeamiYearIndex].AllIncome_UntillThisIncome_NotIncluding_ThisIncome.NumDb_MasShuli) * 0.01;
+                    }
+                }
+                if (IsHadPeamiYear)
+                {
+                    AnualAmountTillNextMadregatMas_AfterTotalGap = bH_CommonUnits_Tax_1_Total_NumDb_BasicAnualIncome_And_NumDb_AnualIncome_OfThisIncome_AllYears[YearIndex].NumDb_AnualAmountTillNextMadregatMas /
+                                                                   (1 + TotalGap / (1 - bH_CommonUnits_Tax_1_Total_NumDb_BasicAnualIncome_And_NumDb_AnualIncome_OfThisIncome_AllYears[YearIndex].NumDb_MasShuli * 0.01));
+                    MonthlyAmountTillNextMadregatMas_AfterTotalGap = AnualAmountTillNextMadregatMas_AfterTotalGap / bH_CommonUnits_Tax_1_AllBut_HadPeami_IncomeMeyegiaIshit_AnualIncomeDetails[YearIndex].NumInt_NumberOfKizvaotInThatYear;
+                    if (MonthlyAmountTillNextMadregatMas_AfterTotalGap < Result)
+                    {
+                        Result = MonthlyAmountTillNextMadregatMas_AfterTotalGap;
+                    }
+                }
+            }
+            return Result;
+        }
+
+        /// <summary>
+        /// The largest monthly increase that the zvira at the calculation date pays for, together
+        /// with the bruto that pays the extra tax on the upper income of every hadpeami, as
+        /// BH_CommonUnits_Tax_0's MulipleYears sibling does for one hadpeami: the zvira is divided
+        /// by the cost of one unit of monthly increase (the conversion factor at the calculation
+        /// date plus the tax cost of every hadpeami at its pay date, brought to the calculation
+        /// date by the FV factor of its first year). The ref list is rebuilt with the bruto of
+        /// each hadpeami at the calculation date, in the order of the hadpeami list.
+        /// </summary>
+        public static double F_BH_CalculateMaxBasicMonthlyHahanasahIncrease_ThatTotalCurrentZvira_WillCreate_ExtraBrotuForTaxOnUpperAnualIncome_And_BasicMonthlyHahanasahIncrease_WithoutCrossingMadregotMas_NotUedSince20211222(double bH_CommonUnits_Tax_1_FvFactor_From_CalculationDate_To_StartKzivaDate,
+                                                                                                                                                                                                                                double bH_CommonUnits_Tax_1_MekademHamaratHonLekizav,
+                                                                                                                                                                                                                                double bH_CommonUnits_Tax_1_TotalZvira_AtCalculationDate,
+                                                                                                                                                                                                                                T_BH_ListOf_One_HadPeami_For_AnualIncrease bH_CommonUnits_Tax_1_ListOf_One_HadPeami,
+                                                                                                                                                                                                                                T_BH_ListOfOneDouble ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit_AtCalculation_List)
+        {
+            double Result;
+            double CalculatedBrutoForSpecificYear;
+            double SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_AllHadPeami = 0;
+            T_BH_ListOfOneDouble SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami = new T_BH_ListOfOneDouble();
+
+            for (int k = 0; k <= bH_CommonUnits_Tax_1_ListOf_One_HadPeami.Count - 1; k++)
+            {
+                SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami.AddOne().NumDb_Value = 0;
+                for (int i = 0; i <= bH_CommonUnits_Tax_1_ListOf_One_HadPeami[k].Details.Count - 1; i++)
+                {
+                    CalculatedBrutoForSpecificYear = bH_CommonUnits_Tax_1_ListOf_One_HadPeami[k].Details[i].NumInt_NumberOfKizvaotInThatYear *
+                                                     ((bH_CommonUnits_Tax_1_ListOf_One_HadPeami[k].Details[i].AllIncome_UntillThisIncome_Including_ThisIncome.NumDb_MasShuli - bH_CommonUnits_Tax_1_ListOf_One_HadPeami[k].Details[i].AllIncome_UntillThisIncome_NotIncluding_ThisIncome.NumDb_MasShuli) * 0.01 /
+                                                      (1 - bH_CommonUnits_Tax_1_ListOf_One_HadPeami[k].Details[i].AllIncome.NumDb_MasShuli * 0.01));
+                    SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami[k].NumDb_Value = SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami[k].NumDb_Value + CalculatedBrutoForSpecificYear;
+                }
+                // The tax of a hadpeami is paid at its pay date: brought back by the FV factor of
+                // its first year.
+                SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami[k].NumDb_Value = SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami[k].NumDb_Value / bH_CommonUnits_Tax_1_ListOf_One_HadPeami[k].Details[0].NumDb_FvFactor_From_CalculationDate_To_NumDt_ActualDateOfUse;
+                SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_AllHadPeami = SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_AllHadPeami + SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami[k].NumDb_Value;
+            }
+            Result = bH_CommonUnits_Tax_1_TotalZvira_AtCalculationDate / (bH_CommonUnits_Tax_1_MekademHamaratHonLekizav / bH_CommonUnits_Tax_1_FvFactor_From_CalculationDate_To_StartKzivaDate + SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_AllHadPeami);
+            ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit_AtCalculation_List.Clear();
+            for (int k = 0; k <= bH_CommonUnits_Tax_1_ListOf_One_HadPeami.Count - 1; k++)
+            {
+                ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit_AtCalculation_List.AddOne().NumDb_Value = Result * SumOfBasicAnualHahanasahMutlipliedNecessaryFvs_OneHadPeami[k].NumDb_Value;
+            }
+            return Result;
+        }
+
+        /// <summary>
+        /// The bruto that pays the tax of one hadpeami at its pay date before this compensation
+        /// step: the bruto of all its iterations with the compensations found so far.
+        /// </summary>
+        public static void P_BH_PreapreAndCalculate_CompensationForBrutoAmountRequiredToPayTaxOn_UpperAnualIncome_AfterBasicAnualHahanasahIncrease_PreparePart_NotUedSince20211222(T_BH_One_HadPeami_For_AnualIncrease ref_bH_CommonUnits_Tax_1_SingleManak,
+                                                                                                                                                                                  ref double ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_AtHadPeamiDate_SingleManak)
+        {
+            ref_bH_CommonUnits_Tax_1_SingleManak.DetailsOf_BrutoAmountRequiredToPayTaxDueToKizvaIncrease_AllYears.Calculate_NumDb_BrutoAmountRequiredToPayTaxDueToKizvaIncrease_Plus_TotalCompensation_AllIterationDetails_AllYears();
+            ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_AtHadPeamiDate_SingleManak = ref_bH_CommonUnits_Tax_1_SingleManak.DetailsOf_BrutoAmountRequiredToPayTaxDueToKizvaIncrease_AllYears.NumDb_BrutoAmountRequiredToPayTaxDueToKizvaIncrease_Plus_TotalCompensation_AllIterationDetails_AllYears;
+        }
+
+        /// <summary>
+        /// Adds the compensation of this step to the bruto of the prepare part. Every gross
+        /// compensation of the step is also recorded in the iterations of the hadpeami, so the
+        /// result equals their bruto plus all compensations.
+        /// </summary>
+        public static void P_BH_PreapreAndCalculate_CompensationForBrutoAmountRequiredToPayTaxOn_UpperAnualIncome_AfterBasicAnualHahanasahIncrease_Finalization_NotUedSince20211222(double bH_CommonUnits_Tax_1_AproximateBrutoAmountUsedToPayTaxOnFromPartOfFuturRafraf,
+                                                                                                                                                                                   T_BH_One_HadPeami_For_AnualIncrease ref_bH_CommonUnits_Tax_1_SingleManak,
+                                                                                                                                                                                   ref double ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_AtHadPeamiDate_SingleManak)
+        {
+            ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_AtHadPeamiDate_SingleManak = ref_bH_CommonUnits_Tax_1_BrutoAmountUsedToPayTaxOn_AtHadPeamiDate_SingleManak + bH_CommonUnits_Tax_1_AproximateBrutoAmountUsedToPayTaxOnFromPartOfFuturRafraf;
+        }
+
+        #endregion// NotUedSince20211222
 
     }
 }

@@ -192,8 +192,8 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         bH_WiseRet_MainEvents_Execute_PtorOnKizva_Or_PtorOnManak,
                         T_BH_WiseRet_UserDef,
                         T_BH_WiseRet,
-                        ref__ref_bH_WiseRet_main_Kelet: ref_bH_WiseRet_MainEvents_Execute_Kelet,
-                        ref_returnT_BH_FormIdentification: ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification
+                        ref_bH_WiseRet_MainEvents_Execute_Kelet,
+                        ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification
                     );
 
                     // Finalization is told the output was already overwritten (true) because the
@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                     bH_WiseRet_MainEvents_Execute_NushatShiluvOption,
                     bH_WiseRet_MainEvents_Execute_PtorOnKizva_Or_PtorOnManak,
                     bH_WiseRet_MainEvents_Instruction_SourcesUsageInstructions_Lt_GuiSourceCall,
-                    B_IsItAfterOverritingTheOutPut: true,
+                    true,
                     ref_bH_WiseRet_MainEvents_Execute_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda,
                     ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification);
 
@@ -320,7 +320,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                     bH_WiseRet_MainEvents_Execute_NushatShiluvOption,
                     bH_WiseRet_MainEvents_Execute_PtorOnKizva_Or_PtorOnManak,
                     bH_WiseRet_MainEvents_Instruction_SourcesUsageInstructions_Lt_GuiSourceCall,
-                    B_IsItAfterOverritingTheOutPut: false,
+                    false,
                     ref_bH_WiseRet_MainEvents_Execute_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda,
                     T_BH_FormIdentification);
 

@@ -79,7 +79,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                 ref_bH_WiseRetUnits_Events_1_ProgramKayamRezefKizva_Or_UnderRezefPizuiimWithoutRezefKizva.Data[counter].Set_Itra_Lemas_AfterRezefKizva();
                 // The totals are calculated for the nominal, real and employer-share data
                 // together, so all three are ready before the ratio is read.
-                ref_bH_WiseRetUnits_Events_1_ProgramKayamRezefKizva_Or_UnderRezefPizuiimWithoutRezefKizva.Data[counter].CalculateTotal_Of_ReadOnly_Properties(CalculateNominalData: true, CalculateRealData: true, CalculateLemasData: true);
+                ref_bH_WiseRetUnits_Events_1_ProgramKayamRezefKizva_Or_UnderRezefPizuiimWithoutRezefKizva.Data[counter].CalculateTotal_Of_ReadOnly_Properties(true, true, true);
                 // The ratio divides the severance total for the employer's own share by the
                 // overall severance total. It must stay after the calls above, because those calls
                 // fill the totals it reads. With double division, a zero overall total gives NaN

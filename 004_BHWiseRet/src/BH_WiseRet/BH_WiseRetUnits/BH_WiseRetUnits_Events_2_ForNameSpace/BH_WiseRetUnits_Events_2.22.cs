@@ -123,42 +123,42 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                     // The call writes into the description and the read-only policy number of the
                     // list element through ref. Only the element at the chosen index changes.
                     BH_CommonUnits_ProgramKayam_0.P_BH_AddTemporaryPolisaNumberToProgramWhichIsDestinyForKupaLoMeshalemetLekizva_Or_Anona(
-                        bH_CommonUnits_ProgramKayam_0_IsForKupaLoMeshalemetLekizva: true,
-                        bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsTrue: "הקצבה לקופה משלמת קצבה",
-                        bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsFalse: "קופה לא משלמת לקצבה",
-                        bH_CommonUnits_ProgramKayam_0_ContentOfKotzerDestiny: Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMezaka,
-                        ref_bH_CommonUnits_ProgramKayam_0_S_AddInto: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].S_GeneralDescription,
-                        ref_bH_CommonUnits_ProgramKayam_0_DestinyIn_S_MisparPolisaOrHeshbon_ReadOnly: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
+                        true,
+                        "הקצבה לקופה משלמת קצבה",
+                        "קופה לא משלמת לקצבה",
+                        Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMezaka,
+                        ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].S_GeneralDescription,
+                        ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
                     break;
                 case 2:
                     ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription = ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription + ".";
                     BH_CommonUnits_ProgramKayam_0.P_BH_AddTemporaryPolisaNumberToProgramWhichIsDestinyForKupaLoMeshalemetLekizva_Or_Anona(
-                       bH_CommonUnits_ProgramKayam_0_IsForKupaLoMeshalemetLekizva: true,
-                       bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsTrue: "הקצבה לקופה משלמת קצבה",
-                       bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsFalse: "קופה לא משלמת לקצבה",
-                       bH_CommonUnits_ProgramKayam_0_ContentOfKotzerDestiny: Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMukeret,
-                       ref_bH_CommonUnits_ProgramKayam_0_S_AddInto: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription,
-                       ref_bH_CommonUnits_ProgramKayam_0_DestinyIn_S_MisparPolisaOrHeshbon_ReadOnly: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
+                       true,
+                       "הקצבה לקופה משלמת קצבה",
+                       "קופה לא משלמת לקצבה",
+                       Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMukeret,
+                       ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription,
+                       ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
                     break;
                 // Two different sources are marked, each with its own temporary number from the
                 // call above. The order between them is independent.
                 case 4:
                     ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].S_GeneralDescription = ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].S_GeneralDescription + ".";
                     BH_CommonUnits_ProgramKayam_0.P_BH_AddTemporaryPolisaNumberToProgramWhichIsDestinyForKupaLoMeshalemetLekizva_Or_Anona(
-                       bH_CommonUnits_ProgramKayam_0_IsForKupaLoMeshalemetLekizva: true,
-                       bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsTrue: "הקצבה לקופה משלמת קצבה",
-                       bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsFalse: "קופה לא משלמת לקצבה",
-                       bH_CommonUnits_ProgramKayam_0_ContentOfKotzerDestiny: Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMezaka,
-                       ref_bH_CommonUnits_ProgramKayam_0_S_AddInto: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].S_GeneralDescription,
-                       ref_bH_CommonUnits_ProgramKayam_0_DestinyIn_S_MisparPolisaOrHeshbon_ReadOnly: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
+                       true,
+                       "הקצבה לקופה משלמת קצבה",
+                       "קופה לא משלמת לקצבה",
+                       Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMezaka,
+                       ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].S_GeneralDescription,
+                       ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMezakaExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
                     ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription = ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription + ".";
                     BH_CommonUnits_ProgramKayam_0.P_BH_AddTemporaryPolisaNumberToProgramWhichIsDestinyForKupaLoMeshalemetLekizva_Or_Anona(
-                       bH_CommonUnits_ProgramKayam_0_IsForKupaLoMeshalemetLekizva: true,
-                       bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsTrue: "הקצבה לקופה משלמת קצבה",
-                       bH_CommonUnits_ProgramKayam_0_ContentOf_S_WhenIsFalse: "קופה לא משלמת לקצבה",
-                       bH_CommonUnits_ProgramKayam_0_ContentOfKotzerDestiny: Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMukeret,
-                       ref_bH_CommonUnits_ProgramKayam_0_S_AddInto: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription,
-                       ref_bH_CommonUnits_ProgramKayam_0_DestinyIn_S_MisparPolisaOrHeshbon_ReadOnly: ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
+                       true,
+                       "הקצבה לקופה משלמת קצבה",
+                       "קופה לא משלמת לקצבה",
+                       Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMukeret,
+                       ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].S_GeneralDescription,
+                       ref ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation[Index_IfMukeretExist].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly);
                     break;
             }
         }

@@ -255,18 +255,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                         // source argument because ProgramGeneralDetails holds the destination
                         // program built earlier in this branch.
                         P_BH_Update_S_GeneralDescription_And_S_MisparPolisaOrHeshbon_When_ZvirotFrom_KupaLoMeshalemetLeKizva_Are_TranfaredTo_Kizva(
-                                    Lt_KerenKayamatMode_IsCurrentProgram: false,
+                                    false,
 
-                                    MisparPolisaUsedInCaseOfTargetProgramIsKerenAtidaProgram: ref_bH_WiseRetUnits_Events_4_TemporaryPolisaNumber_For_KupaLoMeshalemetLeKizva,
-                                    Aux_WhnKerenKayamatIsFinalFes__S_MisparPolisaOrHeshbon: "הקצבה לקופה משלמת קצבה",
-                                    Aux_WhnKerenKayamatIsFinalFes__S_GeneralDescription: "קופה לא משלמת לקצבה",
+                                    ref_bH_WiseRetUnits_Events_4_TemporaryPolisaNumber_For_KupaLoMeshalemetLeKizva,
+                                    "הקצבה לקופה משלמת קצבה",
+                                    "קופה לא משלמת לקצבה",
 
-                                    Aux_WhenKerenKayamat_IsNotTheFinalFes__S_GeneralDescriptionPartForProgramOfDestinationTypeKerenAtida: "תוכנית היעד : תוכנית קצבה ב",
+                                    "תוכנית היעד : תוכנית קצבה ב",
 
-                                    ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva: ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfMimushAsKizva_OneProgram.ProgramGeneralDetails,
+                                    ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfMimushAsKizva_OneProgram.ProgramGeneralDetails,
 
-                                    S_GeneralDescriptionInPout: ref ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfMimushAsKizva_OneProgram.ProgramGeneralDetails.S_GeneralDescription,
-                                    S_MisparPolisaOrHeshbonInPout: ref ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfMimushAsKizva_OneProgram.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly
+                                    ref ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfMimushAsKizva_OneProgram.ProgramGeneralDetails.S_GeneralDescription,
+                                    ref ref_bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfMimushAsKizva_OneProgram.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly
 
                         );
 

@@ -256,8 +256,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 
             // The sort runs after the fill, so entries just added are ordered too. Ascending puts
             // the earliest event date first.
-            BH_WiseRetUnits_1.P_BH_WiseRet_Sort_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_AccordingTo_EventDate(ascending: true,
-                                                                                                                        bh_WiseRetUnits_ref_Entries: ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_PreliminaryData);
+            BH_WiseRetUnits_1.P_BH_WiseRet_Sort_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_AccordingTo_EventDate(true,
+                                                                                                                        ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_PreliminaryData);
 
         }
 

@@ -49,29 +49,29 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
             T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012 i_DetailedPtorRequest_Data = new T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012();
             i_DetailedPtorRequest_Data.CopyFrom(bH_WiseRetUnits_Events_4_DetailedPtorRequest_PreliminaryData);
 
-            BH_WiseRetUnits_Events_1.P_BH_WiseRet_PtorRequest_SplitOneComplexHivunIntoSimpleHivun(ref_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012: i_DetailedPtorRequest_Data);
-            BH_WiseRetUnits_1.P_BH_WiseRet_Sort_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_AccordingTo_EventDate(true, ref_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012: i_DetailedPtorRequest_Data);
+            BH_WiseRetUnits_Events_1.P_BH_WiseRet_PtorRequest_SplitOneComplexHivunIntoSimpleHivun(i_DetailedPtorRequest_Data);
+            BH_WiseRetUnits_1.P_BH_WiseRet_Sort_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_AccordingTo_EventDate(true, i_DetailedPtorRequest_Data);
 
             // The target is overwritten with the split and sorted copy before unifying, so
             // unifying works on the output list only.
             ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data.CopyFrom(i_DetailedPtorRequest_Data);
 
-            BH_WiseRetUnits_Events_3.P_BH_WiseRet_Unify_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun(ref_OrgenizedListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012: ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data); // כדי להביא הגדרת הוון למאורגן
+            BH_WiseRetUnits_Events_3.P_BH_WiseRet_Unify_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun(ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data); // כדי להביא הגדרת הוון למאורגן
 
             for (int i0PtorRequest = 0; i0PtorRequest <= ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data.Count - 1; i0PtorRequest++)
             {
                 // The final capitalization period has to exist for every request before the sort
                 // below, because that sort orders by it.
-                BH_WiseRetUnits_Events_1.P_BH_WiseRet_Create_FinalTkufatHivunIfThereIsHivun_And_FinalHivunIfThereIsHivun(ref_PEC_PtorOnManakPizuiimOnKizvaAndHivun_2012: ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data[i0PtorRequest].PreEventCalculatedData_ReadOnly);
+                BH_WiseRetUnits_Events_1.P_BH_WiseRet_Create_FinalTkufatHivunIfThereIsHivun_And_FinalHivunIfThereIsHivun(ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data[i0PtorRequest].PreEventCalculatedData_ReadOnly);
             }
-            BH_WiseRetUnits_1.P_BH_WiseRet_Sort_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_AccordingTo_TkufatHivunOfKizvaMezaka(true, ref_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012: ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data);
+            BH_WiseRetUnits_1.P_BH_WiseRet_Sort_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_AccordingTo_TkufatHivunOfKizvaMezaka(true, ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data);
 
             for (int i0PtorRequest = 0; i0PtorRequest <= ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data.Count - 1; i0PtorRequest++)
             {
                 // Filled in after the sort, so each request's period string matches the data it
                 // now sits next to.
                 ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data[i0PtorRequest].Request.S_TkufatHivunOfHivunKadinKizvaMezaka =
-                    BH_WiseRetUnits_Events_1.F_BH_WiseRet_CreateStringOfTkufatHivunOfHivunKadinKizvaMezaka(iT_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivun_2012_PEC: ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data[i0PtorRequest].PreEventCalculatedData_ReadOnly);
+                    BH_WiseRetUnits_Events_1.F_BH_WiseRet_CreateStringOfTkufatHivunOfHivunKadinKizvaMezaka(ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data[i0PtorRequest].PreEventCalculatedData_ReadOnly);
             }
 
             for (int i0PtorRequest = 0; i0PtorRequest <= ref_bH_WiseRetUnits_Events_4_DetailedPtorRequest_Data.Count - 1; i0PtorRequest++)
@@ -202,8 +202,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                     if (bH_WiseRetUnits_Events_4_ProgramKayamRezefKizvaUsageOfmimushAsKizva.Data[i0_ProgramKayamRezefKizvaUsageOfmimushAsKizva].Lt_WhichKindOfProgramInTermsOfKizvaProgram == Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram.Lt_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva)
                     {
                         BH_WiseRetUnits_Events_2.P_BH_WiseRet_T_BH_WiseRet_ListOfOneKizva9aShotefetForTaxCalculation_Update_S_GeneralDescription_For_Lt_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva(
-                            s_GeneralDescription: ref_bH_WiseRetUnits_Events_4_ListOfOneKizva9aShotefetForTaxCalculation[i0_ProgramKayamRezefKizvaUsageOfmimushAsKizva].ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva,
-                            ref_ListOfOne_Kizva9aShotefet: ref_bH_WiseRetUnits_Events_4_ListOfOneKizva9aShotefetForTaxCalculation);
+                            ref_bH_WiseRetUnits_Events_4_ListOfOneKizva9aShotefetForTaxCalculation[i0_ProgramKayamRezefKizvaUsageOfmimushAsKizva].ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva,
+                            ref_bH_WiseRetUnits_Events_4_ListOfOneKizva9aShotefetForTaxCalculation);
                     }
                 }
             }

@@ -52,7 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
 
                 // Marks only the exemption request screen property as assigned before validation,
                 // so only this stage is checked.
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PtorRequest);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PtorRequest);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 // In every validation the first argument is the contribution-continuity data held
                 // in Kelet, and the call is given Allow. The two false arguments mean no request
@@ -83,7 +83,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 // stay as they are in the working structure.
                 BH_WiseRetUnits_FennoVex_WiseRet_4.P_BH_WiseRet_FennoVex_FindNekudatIzun_CalculateOneOption_Prepare_PrisaRequest(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet_Local.FennoVex_WiseRet.PrisaRequest.PrisaOption, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.PrisaRequest.PrisaOption);
 
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PrisaRequest);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PrisaRequest);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet_Local.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow, false, false, bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_FennoVex_WiseRet_11_UserDef,
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ReturnFormIdentification);
@@ -110,7 +110,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 // The tax sources option is prepared after the withdrawal request has executed.
                 BH_WiseRetUnits_FennoVex_WiseRet_4.P_BH_WiseRet_FennoVex_FindNekudatIzun_CalculateOneOption_Prepare_SourcesTaxPayment(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet_Local.FennoVex_WiseRet.SourcesTaxPayment.SourcesTaxPaymentOption, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.SourcesTaxPayment.SourcesTaxPaymentOption);
 
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_SourcesTaxPayment);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_SourcesTaxPayment);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet_Local.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow, false, false, bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_FennoVex_WiseRet_11_UserDef,
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ReturnFormIdentification);
@@ -135,7 +135,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
             // validated as it stands.
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData.IsCalculationAvailable)
                 {
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_HonAndFinance);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_HonAndFinance);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet_Local.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow, false, false, bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_FennoVex_WiseRet_11_UserDef,
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet_Local, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ReturnFormIdentification);
@@ -201,7 +201,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 // Only this screen property is marked assigned before validation, so the validator
                 // checks this stage's screen. The same pattern is repeated before every validation
                 // below.
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_FutureKizvaotAndHivunim);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_FutureKizvaotAndHivunim);
                 // A new validation instruction object is created for each validation call. This
                 // keeps one stage's instructions from being reused by the next.
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
@@ -243,7 +243,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 BH_WiseRetUnits_FennoVex_WiseRet_3.P_BH_WiseRet_FennoVex_Execute_Actual_Validate_And_PreapreAndExecutePriorToCalculation_RunningToFinalizationWhenOnly_161_IsRequiresd_Prepare_PtorRequest(bH_WiseRetUnits_FennoVex_WiseRet_11_Lt_EventType,
                     ref ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.FennoVex_WiseRet.PtorRequest.Lt_MainDefinition, ref ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.PtorRequest.Lt_MainDefinition);
 
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PtorRequest);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PtorRequest);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow, false, false, bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_FennoVex_WiseRet_11_UserDef, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ReturnFormIdentification);
                 // On failure, the validation flag is lowered and execution is skipped. The
@@ -281,13 +281,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 BH_WiseRetUnits_FennoVex_WiseRet_3.P_BH_WiseRet_FennoVex_Execute_Actual_Validate_And_PreapreAndExecutePriorToCalculation_RunningToFinalizationWhenOnly_161_IsRequiresd_Prepare_PrisaRequest(LocalVariable_Is_MaslulAvodaSaturdayMovedToWork_Only161, bH_WiseRetUnits_FennoVex_WiseRet_11_T161_2023_UserInstructiona_Lt_OvedRequestPrisa,
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.FennoVex_WiseRet.PrisaRequest, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.PrisaRequest, ref LocalVariable_IsRequestValidationIsNeeded, ref LocalVariable_CalculationWillNeedRequestValidation);
 
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PrisaRequest);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PrisaRequest);
                 // When the calculation will need request validation, the event type screen
                 // property is marked unassigned. This lets the validator treat it as part of this
                 // withdrawal request check. The withdrawal request is the only stage whose
                 // validator receives these two flags instead of false, false.
                 if (LocalVariable_CalculationWillNeedRequestValidation)
-                    ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(Assigned: false, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_EventType);
+                    ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(false, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_EventType);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow,
                         LocalVariable_CalculationWillNeedRequestValidation,
@@ -318,7 +318,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 // because that execution may have changed them.
                 BH_WiseRetUnits_FennoVex_WiseRet_3.P_BH_WiseRet_FennoVex_Execute_Actual_Validate_And_PreapreAndExecutePriorToCalculation_RunningToFinalizationWhenOnly_161_IsRequiresd_Prepare_SourcesTaxPayment(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.FennoVex_WiseRet.SourcesTaxPayment.SourcesTaxPaymentOption, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.SourcesTaxPayment.SourcesTaxPaymentOption);
 
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_SourcesTaxPayment);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_SourcesTaxPayment);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow, false, false, bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_FennoVex_WiseRet_11_UserDef, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ReturnFormIdentification);
                 if (ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData.IsCalculationAvailable)
@@ -352,7 +352,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_11_ForName
                 // prepared as of that date.
                 BH_WiseRetUnits_FennoVex_WiseRet_3.P_BH_WiseRet_FennoVex_Execute_Actual_Validate_And_PreapreAndExecutePriorToCalculation_RunningToFinalizationWhenOnly_161_IsRequiresd_Prepare_HonAndFinance(bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate,
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.FennoVex_WiseRet.HonAndFinance, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.HonAndFinance);
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(Assigned: true, YearOrGovtScreenPropertyName: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_HonAndFinance);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet.Set_ValidationControl_SingleScreenPropertyName(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_HonAndFinance);
                 LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik = new T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik();
                 bH_WiseRet_MainFennoVex_WiseRet_Validate_ForNameSpace.BH_WiseRet_MainFennoVex_WiseRet_Validate.P_BH_WiseRet_Validate_FennoVex_WiseRet(ref_bH_WiseRetUnits_FennoVex_WiseRet_11_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva, LocalVariable_T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik, Tlt_General_Allowed_NotAllowed.Lt_Allow, false, false, bH_WiseRetUnits_FennoVex_WiseRet_11_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_FennoVex_WiseRet_11_UserDef, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_FennoVex_WiseRet, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData, ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ReturnFormIdentification);
                 if (ref_bH_WiseRetUnits_FennoVex_WiseRet_11_ErrorData.IsCalculationAvailable)

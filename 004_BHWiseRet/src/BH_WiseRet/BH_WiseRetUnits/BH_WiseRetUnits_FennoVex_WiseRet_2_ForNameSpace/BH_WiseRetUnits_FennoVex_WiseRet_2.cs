@@ -142,20 +142,20 @@ T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
             if (ref_ref_bH_WiseRetUnits_FennoVex_WiseRet_2_IsFound_Item_With_Lt_ChkBox_True_InOroginalList) {
 
                 BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro_Into_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro(
-                    F_OptionGoOver: false,
-                    F_Input: bH_WiseRetUnits_FennoVex_WiseRet_2_RezefKizva_Kelet_Original_SingleList [FennoVex_Temp_NumInt_FoundItemInOriginalOptions],
-                    F_Output: BH_WiseRetUnits_FennoVex_WiseRet_2_OptionAux
+                    false,
+                    bH_WiseRetUnits_FennoVex_WiseRet_2_RezefKizva_Kelet_Original_SingleList [FennoVex_Temp_NumInt_FoundItemInOriginalOptions],
+                    BH_WiseRetUnits_FennoVex_WiseRet_2_OptionAux
                 );
 
                 FennoVex_Temp_NumInt_FoundItemInNewOptions = BH_Const_MeanNoValue;
                 F_OptionGoOver = bH_WiseRetUnits_FennoVex_WiseRet_2_SingleList_NewGeneratedList.IsFoundIdenticalOptionItemWithSame_Aux_Lt_YeudLekizvaOptionRequest(
-                    f_SingleObjectToSearch: BH_WiseRetUnits_FennoVex_WiseRet_2_OptionAux,
+                    BH_WiseRetUnits_FennoVex_WiseRet_2_OptionAux,
                     ref FennoVex_Temp_NumInt_FoundItemInNewOptions);
 
                 if (F_OptionGoOver) {
                     // Everything is unchecked first so that exactly one option stays checked after
                     // the match is set.
-                    bH_WiseRetUnits_FennoVex_WiseRet_2_SingleList_NewGeneratedList.Set_False(F_GeneralUse: false);
+                    bH_WiseRetUnits_FennoVex_WiseRet_2_SingleList_NewGeneratedList.Set_False(false);
 
                     // The amount is limited from above only. For example, a saved 5000 with 3000
                     // available gives 3000, while a saved 2000 with 3000 available stays 2000.
@@ -206,14 +206,14 @@ T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
             // This uses the percent-based return point and does not stay on the current form. The
             // returned form identification is written into the ref output.
             BH_WiseRetUnits_FormNavigation_1.P_BH_WiseRet_ReturnDestination_WhenReturnToGui(
-               F_BH_IsToPutRerurnDestination: false,
-               F_BH_IsTOUsePctReturnPoint: true,
-               F_BH_Num: 0,
-               F_IsLt_StayOnCurrnetForm: false,
-               F_Lt_BH_ReturnPoint: FennoVex_Temp_NumInt_DestinationAfterCalculations,
-               F_BH_WiseRetUsr: bH_WiseRetUnits_FennoVex_WiseRet_2_UserDef,
-               F_BH_WiseRet: BH_WiseRet_F_FennoVex_Temp,
-               F_Output: ref_bH_WiseRetUnits_FennoVex_WiseRet_2_ReturnFormIdentification);
+               false,
+               true,
+               0,
+               false,
+               FennoVex_Temp_NumInt_DestinationAfterCalculations,
+               bH_WiseRetUnits_FennoVex_WiseRet_2_UserDef,
+               BH_WiseRet_F_FennoVex_Temp,
+               ref_bH_WiseRetUnits_FennoVex_WiseRet_2_ReturnFormIdentification);
         }
 
         /// <summary>
@@ -317,16 +317,16 @@ T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
 
             if (bH_WiseRetUnits_FennoVex_WiseRet_2_Is_NumDb_Amount_ManakPizuiim) {
                 BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_GeneralDef(
-                      F_Lt_BH_WiseRet_PtorOptions_Kelet:
+                      
                            Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_GeneralDef_Options.Lt_Pizuiim,
-                      F_Value:
+                      
                           ref_bH_WiseRetUnits_FennoVex_WiseRet_2_GeneralDef_Options_Kelet);
             }
             if (bH_WiseRetUnits_FennoVex_WiseRet_2_Is_NumDb_Amount_Kizva) {
                 BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_GeneralDef(
-                  F_Lt_BH_WiseRet_PtorOptions_Kelet:
+                  
                            Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_GeneralDef_Options.Lt_KizvaMezaka,
-                  F_Value:
+                  
                            ref_bH_WiseRetUnits_FennoVex_WiseRet_2_GeneralDef_Options_Kelet);
             }
 
@@ -335,25 +335,25 @@ T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
             if (bH_WiseRetUnits_FennoVex_WiseRet_2_Is_NumDb_HivunPaturAmount_Mukeret) {
                 if (bH_WiseRetUnits_FennoVex_WiseRet_2_Is_NumDb_HivunPaturAmount_Mezaka) {
                     BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_GeneralDef(
-                      F_Lt_BH_WiseRet_PtorOptions_Kelet:
+                      
                            Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_GeneralDef_Options.Lt_HivunMezaka_And_HivunMukeret,
-                      F_Value:
+                      
                            ref_bH_WiseRetUnits_FennoVex_WiseRet_2_GeneralDef_Options_Kelet);
                 }
                 else { // Mukeret && !Mezaka
                     BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_GeneralDef(
-                    F_Lt_BH_WiseRet_PtorOptions_Kelet:
+                    
                                                          Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_GeneralDef_Options.Lt_HivunMukeret,
-                    F_Value:
+                    
                                                          ref_bH_WiseRetUnits_FennoVex_WiseRet_2_GeneralDef_Options_Kelet);
                 }
             }
             else { // !Mukeret
                 if (bH_WiseRetUnits_FennoVex_WiseRet_2_Is_NumDb_HivunPaturAmount_Mezaka) { // Mezaka && !Mukeret
                     BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_GeneralDef(
-                      F_Lt_BH_WiseRet_PtorOptions_Kelet:
+                      
                                                            Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_GeneralDef_Options.Lt_HivunMezaka,
-                      F_Value:
+                      
                                                            ref_bH_WiseRetUnits_FennoVex_WiseRet_2_GeneralDef_Options_Kelet);
                 }
             }
@@ -371,13 +371,13 @@ T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
             // and we  put default values
 
             BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_After_PtorRequest_GeneralDef_Options(
-              F_BH_WiseRet_PtorOptions_Kelet: Tlt_BH_GeneralUse_DoNotUse.Lt_AllChekbox,
-              F_BH_WiseRet_PtorOptions_Value: ref_bH_WiseRetUnits_FennoVex_WiseRet_2_After_PtorRequest_GeneralDef_Options_Kelet
+              Tlt_BH_GeneralUse_DoNotUse.Lt_AllChekbox,
+              ref_bH_WiseRetUnits_FennoVex_WiseRet_2_After_PtorRequest_GeneralDef_Options_Kelet
                                                               );
 
             BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_Set_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_After_PtorRequest_GeneralDef_Options(
-              F_BH_WiseRet_PtorOptions_Kelet: Tlt_BH_GeneralUse_DoNotUse.Lt_ChekboxEqual,
-              F_BH_WiseRet_PtorOptions_Value: ref_bH_WiseRetUnits_FennoVex_WiseRet_2_After_PtorRequest_GeneralDef_Options_Kelet
+              Tlt_BH_GeneralUse_DoNotUse.Lt_ChekboxEqual,
+              ref_bH_WiseRetUnits_FennoVex_WiseRet_2_After_PtorRequest_GeneralDef_Options_Kelet
                                                               );
         }
     }

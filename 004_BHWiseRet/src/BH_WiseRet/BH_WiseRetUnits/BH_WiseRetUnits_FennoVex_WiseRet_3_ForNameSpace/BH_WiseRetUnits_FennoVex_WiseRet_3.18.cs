@@ -232,9 +232,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             ") הוא " +
             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
             (
-                numDbValue: ref_bH_WiseRetUnits_FennoVex_WiseRet_3_KizvaAmoumt_HadPeamiAmoumt_NpvAmoumt.NumDb_NpvAmoumt,
-                numDecimalDigitsToDisplayAfterPoint: 0,
-                tlt_PeletValueAsZeroInString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_DisplayZeroWithNoNegativeValue
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_KizvaAmoumt_HadPeamiAmoumt_NpvAmoumt.NumDb_NpvAmoumt,
+                0,
+                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_DisplayZeroWithNoNegativeValue
             ) +
             " ש'ח.";
 

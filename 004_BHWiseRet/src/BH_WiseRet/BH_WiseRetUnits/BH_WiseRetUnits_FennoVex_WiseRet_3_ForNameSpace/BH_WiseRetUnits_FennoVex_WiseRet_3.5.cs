@@ -50,7 +50,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             //Pizuiim_Not_UnderRezefKizva_Till2008
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: true, isSadUservtPayTashlumSadUservt: false, isSadUservtPayTashlumPercent: false,
+                                (true, false, false,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008.Details.Data
                                  );
@@ -58,7 +58,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             //Pizuiim_Not_UnderRezefKizva_Till2008
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: false, isSadUservtPayTashlumSadUservt: true, isSadUservtPayTashlumPercent: false,
+                                (false, true, false,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008.Details.Data
                                  );
@@ -67,28 +67,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             //Pizuiim_Not_UnderRezefKizva_From2008
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: true, isSadUservtPayTashlumSadUservt: false, isSadUservtPayTashlumPercent: false,
+                                (true, false, false,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data
                                  );
             //Pizuiim_Not_UnderRezefKizva_From2008
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: false, isSadUservtPayTashlumSadUservt: true, isSadUservtPayTashlumPercent: false,
+                                (false, true, false,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data
                                  );
             //Pizuiim_Not_UnderRezefKizva_From2008
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: false, isSadUservtPayTashlumSadUservt: false, isSadUservtPayTashlumPercent: true,
+                                (false, false, true,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.PrevoiuosPizuiim_Not_UnderRezefKizva_From2008.Details.Data
                                  );
             //Pizuiim_Mimash
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: true, isSadUservtPayTashlumSadUservt: false, isSadUservtPayTashlumPercent: false,
+                                (true, false, false,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.MimushCurrentPizuiim.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.MimushCurrentPizuiim.Details.Data
                                  );
@@ -96,14 +96,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             //Pizuiim_Mimash
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: false, isSadUservtPayTashlumSadUservt: true, isSadUservtPayTashlumPercent: false,
+                                (false, true, false,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.MimushCurrentPizuiim.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.MimushCurrentPizuiim.Details.Data
                                  );
             //Pizuiim_Mimash
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Or_From2008
-                                (isIsraelPayTashlum: false, isSadUservtPayTashlumSadUservt: false, isSadUservtPayTashlumPercent: true,
+                                (false, false, true,
                                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.MimushCurrentPizuiim.Details.Data,
                                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.MimushCurrentPizuiim.Details.Data
                                  );
@@ -113,7 +113,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_TagmulimHon_Till2008_Or_TagmulimKizva_Till1997_2000
                 (
-                isHonenet: true,
+                true,
                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.TagmulimHon_Till2008.Details.Data,
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.TagmulimHon_Till2008.Details.Data
                 );
@@ -122,7 +122,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             BH_WiseRetUnits_FennoVex_WiseRet_2.
                 P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_UpateAccordingToOriginal_TagmulimHon_Till2008_Or_TagmulimKizva_Till1997_2000
                 (
-                isHonenet: false,
+                false,
                 bH_WiseRetUnits_FennoVex_WiseRet_3_Original_HonAndFinance_Kelet.TagmulimKizva_Till1997_2000.Details.Data,
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_Kelet.TagmulimKizva_Till1997_2000.Details.Data
                 );

@@ -221,10 +221,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     // earlier-withdrawal path in this class reaches its callee through the _3 unit
                     // instead.
                     BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_PrevoiuosPizuiim_Not_UnderRezefKizva_SingleProgram_Till_Or_From_2002_12_1(
-                        Local_Lt_B_CheckTaseReesReashonKizva: true,
-                        Local_Lt_Instruction_PrishaDef_Lt_KizvaOption: BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption,
-                        Local_Instance_OneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet: Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
-                        ref_Local_Instance_Final_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet: ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
+                        true,
+                        BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption,
+                        Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
+                        ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
                         );
                 }
                 if (((List<BH_CommonClassesAndTypes_8.T_BH_OneMimushNehesFinancy_Usage_Kelet>)((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageKizva).Count > 0)
@@ -235,10 +235,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.FennoVex_ResetSelectively(true , false , true);
 
                     BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_PrevoiuosPizuiim_Not_UnderRezefKizva_SingleProgram_Till_Or_From_2002_12_1(
-                        Local_Lt_B_CheckTaseReesReashonKizva: true,
-                        Local_Lt_Instruction_PrishaDef_Lt_KizvaOption: BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption,
-                        Local_Instance_OneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet: Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
-                        ref_Local_Instance_Final_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet: ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
+                        true,
+                        BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption,
+                        Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
+                        ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
                         );
                 }
                 if (((List<BH_CommonClassesAndTypes_8.T_BH_OneMimushNehesFinancy_Usage_Kelet>)((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageKupaLoMeshalemetLekizva).Count > 0)
@@ -249,10 +249,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.FennoVex_ResetSelectively(true  , true, false );
 
                     BH_WiseRetUnits_FennoVex_WiseRet_2.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_PrevoiuosPizuiim_Not_UnderRezefKizva_SingleProgram_Till_Or_From_2002_12_1(
-                        Local_Lt_B_CheckTaseReesReashonKizva: true,
-                        Local_Lt_Instruction_PrishaDef_Lt_KizvaOption: BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption,
-                        Local_Instance_OneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet: Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
-                        ref_Local_Instance_Final_HonAndFinance_PrevoiuosPizuiim_Not_UnderRezefKizva_Kelet: ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
+                        true,
+                        BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption,
+                        Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
+                        ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
                         );
                 }
             }

@@ -251,14 +251,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
                         // sub-window, no continuation and dialog index 0.
                         BH_WiseRetUnits_FormNavigation_1.P_BH_WiseRet_ReturnDestination_WhenReturnToGui
                              (
-                              Lb_ShowRequiredProgramChosenLtOne_SubWindow : false  ,
-                              Lt_MultiLink_RefereshOption        : true,
-                              i_MultiLink_MeholelDialogBoxIndex  : 0,
-                              Lt_HasCountinuation                : false  ,
-                              i_IfCalledFromMeholelKisui_Index   : Loc_i_MeholelUponCallIndex,
-                              T_BH_WiseRetUserDef                : BH_WiseRetUnits_FennoVex_WiseRet_5_UserDef ,
-                              T_BH_WiseRet                       : Lst_WiseRet ,
-                              T_BH_FormIdentification            : ref ref_BH_WiseRetUnits_FennoVex_WiseRet_5_ReturnFormIdentification
+                              false  ,
+                              true,
+                              0,
+                              false  ,
+                              Loc_i_MeholelUponCallIndex,
+                              BH_WiseRetUnits_FennoVex_WiseRet_5_UserDef ,
+                              Lst_WiseRet ,
+                              ref_BH_WiseRetUnits_FennoVex_WiseRet_5_ReturnFormIdentification
                              );
 
                                           }

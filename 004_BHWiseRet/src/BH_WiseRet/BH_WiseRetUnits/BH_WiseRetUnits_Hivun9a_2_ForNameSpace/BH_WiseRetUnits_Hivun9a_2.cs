@@ -84,9 +84,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
                 BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
                 P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                    isDeleteYoungerThanYearsPeriod: true,
-                    isDeleteOlderThan5YearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod_MekademNihul: false,
+                    true,
+                    false,
+                    false,
                     ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                     ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate);
 
@@ -94,9 +94,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
                 BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
                 P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                    isDeleteYoungerThanYearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod_MekademNihul: true,
+                    false,
+                    false,
+                    true,
                     ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                     ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate);
 
@@ -138,9 +138,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
             BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
             P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                   isDeleteYoungerThanYearsPeriod: false,
-                   isDeleteOlderThan5YearsPeriod: true,
-                   isDeleteOlderThan5YearsPeriod_MekademNihul: false,
+                   false,
+                   true,
+                   false,
                    ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                    ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate
                    );
@@ -149,9 +149,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
             BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
                 P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                    isDeleteYoungerThanYearsPeriod: true,
-                    isDeleteOlderThan5YearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod_MekademNihul: false,
+                    true,
+                    false,
+                    false,
                     ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                     ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate
                     );
@@ -160,9 +160,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
             BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
                 P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                    isDeleteYoungerThanYearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod_MekademNihul: true,
+                    false,
+                    false,
+                    true,
                     ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                     ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate
                     );
@@ -175,9 +175,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
             BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
                 P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                    isDeleteYoungerThanYearsPeriod: true,
-                    isDeleteOlderThan5YearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod_MekademNihul: false,
+                    true,
+                    false,
+                    false,
                     ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                     ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate
                     );
@@ -187,9 +187,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
 
             BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.
                 P_BH_WiseRet_CalculateHivunKadin_HivunSheloKadin_SingleGroupInTheSameDate_ItratKizvaLehivun(
-                    isDeleteYoungerThanYearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod: false,
-                    isDeleteOlderThan5YearsPeriod_MekademNihul: true,
+                    false,
+                    false,
+                    true,
                     ref BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva,
                     ref_BH_WiseRetUnits_Hivun9a_2_KizvaotMehuvanotInTheSameDate
                     );
@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
                 // The qualifying (Mezaka) check gets the list without Gzeka. The Mukeret check
                 // below gets the list with Gzeka.
                 isTherePossibilityToHivunPaturOnKizva_Mezaka = BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Hivun9a_1_0_ForNameSpace.BH_WiseRetUnits_Hivun9a_1_0.F_BH_WiseRet_IsTherePossibilityToHivunPaturOnKizvaFromTikun190_Mezaka(
-                    programTypeName: "מזכה",
+                    "מזכה",
                     BH_WiseRetUnits_Hivun9a_2_NumDt_KizvaStartDate,
                     BH_WiseRetUnits_Hivun9a_2_NumDt_HivunDate,
                     BH_WiseRetUnits_Hivun9a_2_PtorOnKizvaMezaka_ZakautDate,

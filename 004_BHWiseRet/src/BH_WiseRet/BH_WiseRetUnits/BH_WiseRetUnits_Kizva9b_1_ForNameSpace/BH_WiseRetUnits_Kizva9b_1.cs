@@ -14,8 +14,8 @@ public static class BH_WiseRetUnits_Kizva9b_1
         bool L_Result;
 
         var L_ZakautDate = BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_1_0_0_ForNameSpace.BH_WiseRetUnits_Kizva9a_1_0_0.F_BH_WiseRet_CalculatePtorOnKizva9b_ZakautDate(
-                bH_WiseRetUnits_Kizva9b_1_Sex: bH_WiseRetUnits_Kizva9b_1_Sex,
-                bH_WiseRetUnits_Kizva9a_1_0_0_Birth: bH_WiseRetUnits_Kizva9b_1_Birth);
+                bH_WiseRetUnits_Kizva9b_1_Sex,
+                bH_WiseRetUnits_Kizva9b_1_Birth);
 
         // The comparison is inclusive, so the person already qualifies on the zakaut date itself.
         L_Result = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace.BH_CommonUnits_Time_1.F_BH_Is1stDate_PriorTo2ndDate_Or_SameDateAs2ndDate(L_ZakautDate, bH_WiseRetUnits_Kizva9b_1_CurrentDate);

@@ -168,7 +168,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_0_ForNameSpace
         /// after any insertion, removal or reordering, or they point at the wrong entries.
         /// </summary>
         static public void P_BH_WiseRet_Update_LocalIndexOfItemInTkufotAvodaList_And_IndexOfItemInManakimListInsideTkufatAvoda
-           (ref T_BH_WiseRet_ListOneTkufatAvoda_ManakeiPizuiimDetails_BasicDetails bH_WiseRetUnits_ManakKizva9a_0_TkufotAvoda_ManakeiPizuiimDetails_BasicDetails
+           (T_BH_WiseRet_ListOneTkufatAvoda_ManakeiPizuiimDetails_BasicDetails bH_WiseRetUnits_ManakKizva9a_0_TkufotAvoda_ManakeiPizuiimDetails_BasicDetails
            )
         {
             // Work periods with no grant entries are skipped, and an empty outer list leaves

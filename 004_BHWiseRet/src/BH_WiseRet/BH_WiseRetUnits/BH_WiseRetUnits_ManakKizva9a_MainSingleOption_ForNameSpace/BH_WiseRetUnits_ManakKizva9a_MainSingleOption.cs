@@ -111,7 +111,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_MainSingleOpti
             // child objects are not newly created, so the exempt-amount result must already be
             // complete before this call.
             ref_bH_WiseRetUnits_ManakKizva9a_FullDataOnAllKizvaot9A_And_ManakimAllAxis_PtorOnKizvaOption.CopyFrom
-            (NewMission_WithChildObjects: false, bH_WiseRetUnits_ManakKizva9a_FullDataOnAllKizvaot9A_And_ManakimAllAxis_PtorOnManakOption);
+            (false, bH_WiseRetUnits_ManakKizva9a_FullDataOnAllKizvaot9A_And_ManakimAllAxis_PtorOnManakOption);
         }
     }
 }

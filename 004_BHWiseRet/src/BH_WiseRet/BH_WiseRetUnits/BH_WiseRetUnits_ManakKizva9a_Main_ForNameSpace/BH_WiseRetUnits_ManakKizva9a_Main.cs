@@ -23,7 +23,7 @@ internal static class BH_WiseRetUnits_ManakKizva9a_Main
         // work on L_Result's copy. The copy is made with isAxisWithManakBasedOnDrishotHatnaot set
         // to false.
         L_Result.PtorOnManak_NoPrisa.ManakeiPizuiimAllAxis.CopyFrom(
-                isAxisWithManakBasedOnDrishotHatnaot: false,
+                false,
                 bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.AllAxis);
 
         // L_BH_WiseRet_T161 and L_BH_WiseRet_T161C start new and are passed only to the
@@ -37,12 +37,12 @@ internal static class BH_WiseRetUnits_ManakKizva9a_Main
         // This must run first, because it fills PtorOnManak_NoPrisa, which the PtorOnManak step
         // below reads and updates.
         BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_ManakKizva9a_1_ForNameSpace.bH_WiseRetUnits_ManakKizva9a_1.P_BH_WiseRet_CalculateManakKizva9a_PreliminaryStage(
-                bH_WiseRetUnits_ManakKizva9a_Main_NohalNezivut_Lt_Allow150PercentPtorToSahirRagil: bH_WiseRetUnits_ManakKizva9a_Main_NohalNezivut_Lt_Allow150PercentPtorToSahirRagil,
-                bH_WiseRetUnits_ManakKizva9a_Main_NohalNezivut_Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov: bH_WiseRetUnits_ManakKizva9a_Main_NohalNezivut_Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov,
-                bH_WiseRetUnits_ManakKizva9a_Main_AbsoluteCalculationDate: bH_WiseRetUnits_ManakKizva9a_Main_AbsoluteCalculationDate,
-                bH_WiseRetUnits_ManakKizva9a_1_Birth: bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.NishomData.GeneralData.NumDt_Birth,
+                bH_WiseRetUnits_ManakKizva9a_Main_NohalNezivut_Lt_Allow150PercentPtorToSahirRagil,
+                bH_WiseRetUnits_ManakKizva9a_Main_NohalNezivut_Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov,
+                bH_WiseRetUnits_ManakKizva9a_Main_AbsoluteCalculationDate,
+                bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.NishomData.GeneralData.NumDt_Birth,
 
-                bH_WiseRetUnits_ManakKizva9a_1_Sex: bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.NishomData.GeneralData.Lt_Sex,
+                bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.NishomData.GeneralData.Lt_Sex,
                 
                 bH_WiseRetUnits_ManakKizva9a_1_DeathDate: bH_WiseRetUnits_ManakKizva9a_Main_DeathDate,
                 
@@ -51,22 +51,22 @@ internal static class BH_WiseRetUnits_ManakKizva9a_Main
 
                 bH_WiseRetUnits_ManakKizva9a_1_T161C: L_BH_WiseRet_T161C,
 
-                bH_WiseRetUnits_ManakKizva9a_1_ZakautData: bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.Def.NetunimHishuviim,
+                bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.Def.NetunimHishuviim,
 
-                bH_WiseRetUnits_ManakKizva9a_1_ManakeiPizuiim: L_Result.PtorOnManak_NoPrisa);
+                L_Result.PtorOnManak_NoPrisa);
 
         // The average duration is fixed at 35 months here rather than taken from any argument.
         BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_MainSingleOption_ForNameSpace.BH_WiseRetUnits_ManakKizva9a_MainSingleOption.P_BH_WiseRet_CalculateManakKizva9a_PtorOnManak(
-                bH_WiseRetUnits_ManakKizva9a_MainSingleOption_AveragePrisaDurationInMonths: 35,
-                bH_WiseRetUnits_ManakKizva9a_MainSingleOption_AbsoluteCalculationDate: bH_WiseRetUnits_ManakKizva9a_Main_AbsoluteCalculationDate,
+                35,
+                bH_WiseRetUnits_ManakKizva9a_Main_AbsoluteCalculationDate,
 
-                bH_WiseRetUnits_ManakKizva9a_MainSingleOption_AnualInflation: bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.Def.NetunimHishuviim.NumDb_AnualInflation,
+                bH_WiseRetUnits_ManakKizva9a_Main_WiseRet.Def.NetunimHishuviim.NumDb_AnualInflation,
 
-                bH_WiseRetUnits_ManakKizva9a_MainSingleOption_ManakPtor: L_Result.PtorOnManak_NoPrisa);
+                L_Result.PtorOnManak_NoPrisa);
 
         // This runs after PtorOnManak, so the indexes match TkufotAvodaData as that step left it.
         BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_0_ForNameSpace.BH_WiseRetUnits_ManakKizva9a_0.P_BH_WiseRet_Update_LocalIndexOfItemInTkufotAvodaList_And_IndexOfItemInManakimListInsideTkufatAvoda(
-                bH_WiseRetUnits_ManakKizva9a_0_TkufotAvoda: L_Result.PtorOnManak_NoPrisa.ManakeiPizuiimAllAxis.GlobalAxis.ManakeiPizuiim
+                L_Result.PtorOnManak_NoPrisa.ManakeiPizuiimAllAxis.GlobalAxis.ManakeiPizuiim
                         .TkufotAvodaData);
 
         // Either flag being True is enough, and the result still goes into PtorOnKizva_NoPrisa. It
@@ -74,14 +74,14 @@ internal static class BH_WiseRetUnits_ManakKizva9a_Main
         if (bH_WiseRetUnits_ManakKizva9a_Main_AllPrishaOptions_Bool.PtorOnKizva_NoPrisa == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True || bH_WiseRetUnits_ManakKizva9a_Main_AllPrishaOptions_Bool.PtorOnKizva_YesPrisa == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True) 
         {
             BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_MainSingleOption_ForNameSpace.BH_WiseRetUnits_ManakKizva9a_MainSingleOption.P_BH_WiseRet_CalculateManakKizva9a_PtorOnKizva(
-                    bH_WiseRetUnits_ManakKizva9a_MainSingleOption_ManakPtor: L_Result.PtorOnManak_NoPrisa,
-                    bH_WiseRetUnits_ManakKizva9a_MainSingleOption_KizvaPtor: L_Result.PtorOnKizva_NoPrisa);
+                    L_Result.PtorOnManak_NoPrisa,
+                    L_Result.PtorOnKizva_NoPrisa);
         }
 
         // This runs whether or not the branch above ran. When the branch was skipped, it works on
         // PtorOnKizva_NoPrisa as the constructor left it.
         BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakKizva9a_0_ForNameSpace.BH_WiseRetUnits_ManakKizva9a_0.P_BH_WiseRet_Update_LocalIndexOfItemInTkufotAvodaList_And_IndexOfItemInManakimListInsideTkufatAvoda(
-                bH_WiseRetUnits_ManakKizva9a_0_TkufotAvoda: L_Result.PtorOnKizva_NoPrisa.ManakeiPizuiimAllAxis.GlobalAxis.ManakeiPizuiim
+                L_Result.PtorOnKizva_NoPrisa.ManakeiPizuiimAllAxis.GlobalAxis.ManakeiPizuiim
                         .TkufotAvodaData);
 
         return L_Result;

@@ -54,23 +54,23 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
                 // instead of blank.
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_KizvaMegulemetAmount =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaMegulemetAmount,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaMegulemetAmount,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_KizvaShotefetAmount_ReadOnly =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaShotefetAmount_ReadOnly,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaShotefetAmount_ReadOnly,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
                 // The entitlement flag has three states. Any value other than Lt_True or Lt_False
                 // is shown as not calculated.
@@ -92,7 +92,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_Lt_KizvaOption =
                     BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(
-                        p_Tlt_BH_WiseRest_AllProgramsKizvaOption: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.Lt_KizvaOption);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.Lt_KizvaOption);
 
             }
             else //If no pension --> to have a clean presentation, all the dependent/related values are set to their no-value text
@@ -202,30 +202,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
                 // as 0.
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_CalculatedKizvaAmount =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_CalculatedKizvaAmount,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_CalculatedKizvaAmount,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_KizvaMegulemetAmount =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaMegulemetAmount,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaMegulemetAmount,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_KizvaShotefetAmount_ReadOnly =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaShotefetAmount_ReadOnly,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_KizvaShotefetAmount_ReadOnly,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly,
+                        0,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
                 // The three-state entitlement flag maps the same way as in the method above. Keep
                 // both in step if the texts change.
@@ -247,7 +247,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
                 
                 ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.S_Lt_KizvaOption =
                     BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(
-                        p_Tlt_BH_WiseRest_AllProgramsKizvaOption: ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.Lt_KizvaOption);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MainDetails_SingleItem.Lt_KizvaOption);
             }
             else //If no pension --> to have a clean presentation, all the dependent/related values are set to their no-value text
             {
@@ -329,9 +329,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
                 // amounts are shown with none.
                 ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.S_NumDb_MekademHamara =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_MekademHamara,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 5,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_MekademHamara,
+                        5,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
                 // Capitalization counts as present only when its percent is above 0.00099999. For
                 // example, 0.0005 is treated as no capitalization and 0.001 as present. The
@@ -353,30 +353,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
                     // the same as for the pension factor.
                     ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.S_Aux_NumDb_MekademHivun =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.Aux_NumDb_MekademHivun,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 5,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.Aux_NumDb_MekademHivun,
+                        5,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                     ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.S_NumDb_Hivun_Percent_AccordingToRequiredTkufatHivun =
                     BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                        p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_Hivun_Percent_AccordingToRequiredTkufatHivun,
-                        p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 3,
-                        p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                        ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_Hivun_Percent_AccordingToRequiredTkufatHivun,
+                        3,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                     ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.S_NumDb_Hivun_Amount_Kadin =
                         BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                            p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_Hivun_Amount_Kadin,
-                            p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                            p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                            ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_Hivun_Amount_Kadin,
+                            0,
+                            Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
 
                     ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.S_NumDb_Hivun_Amount_SheloKadin =
                         BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                            p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_Hivun_Amount_SheloKadin,
-                            p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                            p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                            ref_bH_WiseRetUnits_Mapping_1_0_MekadmimAndHivun_SingleItem.NumDb_Hivun_Amount_SheloKadin,
+                            0,
+                            Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
                 }
                 else
@@ -406,27 +406,27 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
         {
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.S_NumDb_TotalPizuiimUnderRezefKizva =
                 BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                    p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TotalPizuiimUnderRezefKizva,
-                    p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                    p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                    ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TotalPizuiimUnderRezefKizva,
+                    0,
+                    Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.S_NumDb_TotalTagKizva_Till1997_2000 =
                 BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                    p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TotalTagKizva_Till1997_2000,
-                    p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                    p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                    ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TotalTagKizva_Till1997_2000,
+                    0,
+                    Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMezaka =
                 BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                    p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TagKizva_From1997_2000_PartToBeKizvaMezaka,
-                    p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                    p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                    ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TagKizva_From1997_2000_PartToBeKizvaMezaka,
+                    0,
+                    Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.S_NumDb_TotalTagKupaLoMeshalemetLekizva_ToBeKizvaMezaka =
                 BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                    p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TotalTagKupaLoMeshalemetLekizva_ToBeKizvaMezaka,
-                    p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                    p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                    ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_SingleItem.NumDb_TotalTagKupaLoMeshalemetLekizva_ToBeKizvaMezaka,
+                    0,
+                    Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
         }
         /// <summary>
@@ -438,21 +438,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_0_ForNameSpace
         {
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret =
              BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                 p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret,
-                 p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                 p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                 ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret,
+                 0,
+                 Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.S_NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret =
              BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                 p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret,
-                 p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                 p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                 ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret,
+                 0,
+                 Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
 
             ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.S_NumDb_NominalPremiaOf_TagPartToBeKizvaMukeret_PartTagKizva_Or_KupaLoMeshalemetLekizva =
                 BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                    p_Double_Number: ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.NumDb_NominalPremiaOf_TagPartToBeKizvaMukeret_PartTagKizva_Or_KupaLoMeshalemetLekizva,
-                    p_Int_HowManyFactionNumbersAfterFactionDotOrOnlyZero: 0,
-                    p_Tlt_BH_Pelet_HowToDisplayZeroValueAsString: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
+                    ref_bH_WiseRetUnits_Mapping_1_0_Zvirot_KizvaMukeret.NumDb_NominalPremiaOf_TagPartToBeKizvaMukeret_PartTagKizva_Or_KupaLoMeshalemetLekizva,
+                    0,
+                    Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Use_Value___0___As_Txt);
         }
     }
 }

@@ -195,7 +195,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                 S_Description,
                                                                 Tlt_BH_Bool.False,
                                                                 bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                In_NumberOfDescriptionSeperator: 1 );
+                                                                1 );
 
       // The amount is rounded to whole shekels. A zero amount is formatted with the ZeroAsNonExist
       // option, so the sentence may still print without a visible figure.
@@ -213,9 +213,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                                   bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                                                                   Tlt_BH_Bool.False,
                                                                                   bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                                  In_NumberOfDescriptionSeperator: 1,
+                                                                                  1,
                                                                                   Tlt_BH_BulletType.Circle,
-                                                                                  In_ColorAsNumber_WhenNeeded:4 );
+                                                                                  4 );
 
 
       //----------------------------------------------------------------------------------------
@@ -238,9 +238,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                                                                      Tlt_BH_Bool.False,
                                                                                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                                     In_NumberOfDescriptionSeperator: 1,
+                                                                                     1,
                                                                                      Tlt_BH_BulletType.Circle,
-                                                                                     In_ColorAsNumber_WhenNeeded: 4 );
+                                                                                     4 );
 
          }
 
@@ -257,9 +257,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                                                                      Tlt_BH_Bool.False,
                                                                                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                                     In_NumberOfDescriptionSeperator: 1,
+                                                                                     1,
                                                                                      Tlt_BH_BulletType.Circle,
-                                                                                     In_ColorAsNumber_WhenNeeded: 4 );
+                                                                                     4 );
 
          }
 
@@ -289,7 +289,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                 S_Description,
                                                                 Tlt_BH_Bool.False,
                                                                 bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                In_NumberOfDescriptionSeperator: 1 );
+                                                                1 );
 
       // The fund name and deductions-file number come from the central-fund part of the
       // instruction, not from the cash part used by the method above.
@@ -315,9 +315,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                                   bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                                                                   Tlt_BH_Bool.False,
                                                                                   bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                                  In_NumberOfDescriptionSeperator: 1,
+                                                                                  1,
                                                                                   Tlt_BH_BulletType.Circle,
-                                                                                  In_ColorAsNumber_WhenNeeded: 4 );
+                                                                                  4 );
 
 
       // Uses NumDb_Amount from the central-fund part. Rounding to whole shekels and the zero
@@ -338,9 +338,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                                   bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                                                                   Tlt_BH_Bool.False,
                                                                                   bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                                  In_NumberOfDescriptionSeperator: 1,
+                                                                                  1,
                                                                                   Tlt_BH_BulletType.Circle,
-                                                                                  In_ColorAsNumber_WhenNeeded: 4 );
+                                                                                  4 );
 
       //----------------------------------------------------------------------------------------
       if( bH_WiseRetUnits_MifratLebitzua_1_IsRezefPizuiim )
@@ -355,9 +355,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                                                                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                                                                      Tlt_BH_Bool.False,
                                                                                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                                                                     In_NumberOfDescriptionSeperator: 1,
+                                                                                     1,
                                                                                      Tlt_BH_BulletType.Circle,
-                                                                                     In_ColorAsNumber_WhenNeeded: 4 );
+                                                                                     4 );
 
          }
 

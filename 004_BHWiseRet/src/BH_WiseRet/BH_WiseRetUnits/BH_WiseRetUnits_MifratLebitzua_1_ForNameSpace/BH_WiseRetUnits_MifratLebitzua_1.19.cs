@@ -58,7 +58,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                 HeaderTextWithNikud,
                 BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True,
                 bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                LineIndexWithinAuxData_Minus1_IfNotRelevant_Programbull: 1
+                1
                 );
 
             // The program description is formatted by the shared helper and ends with a period. It
@@ -71,9 +71,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                                  bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                                  BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True,
                                  bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                                 LineIndexWithinAuxData_Minus1_IfNotRelevant_Programbull: 1,
-                                 PickedBulletType_RegularBullet: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.RegularBullet,
-                                 TabsOrSpacesBeforeText: 4
+                                 1,
+                                 BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.RegularBullet,
+                                 4
                                  );
 
             // All amounts are rounded to 0 decimal places, and a zero amount is rendered as an
@@ -106,9 +106,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                          bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                          BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True,
                          bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                         LineIndexWithinAuxData_Minus1_IfNotRelevant_Programbull: 1,
-                         PickedBulletType_RegularBullet: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.RegularBullet,
-                         TabsOrSpacesBeforeText: 4
+                         1,
+                         BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.RegularBullet,
+                         4
                          );
 
             // Only a continuity amount above the 0.0099 threshold changes the shared state. Both
@@ -162,9 +162,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                              bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date,
                              BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True,
                              bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.Aux_Source_And_Destination_ProgramDetails,
-                             LineIndexWithinAuxData_Minus1_IfNotRelevant_Programbull: 1,
-                             PickedBulletType_RegularBullet: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.RegularBullet,
-                             TabsOrSpacesBeforeText: 4
+                             1,
+                             BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.RegularBullet,
+                             4
                              );
 
             } //if MizcarTotalAmountForJustThisItem

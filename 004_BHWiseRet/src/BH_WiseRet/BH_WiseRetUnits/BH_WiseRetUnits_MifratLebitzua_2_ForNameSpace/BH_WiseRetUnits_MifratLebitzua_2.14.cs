@@ -75,10 +75,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                                    bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.NehasimFinansimHadPeamiRelated.AmountsFromHadPeami.NumDb_Tax,
                                    bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.NehasimFinansimHadPeamiRelated.AmountsFromHadPeami.NumDb_Net,
                                    Tlt_BH_MoneySpecificSource.Tlt_11_Hadpeami,
-                                   lAsTozarimDetails_NehesFinansimArtefactsDetails: AsSpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
-                                   lAsTozarimDetails_GeneralProgram_DetailsForGui: AsBhSimpleGuiLevel_SimpleGuiDataGeneralProgramKayam,
-                                   lAsTozarimDetails_MezahehAvuad: AsMezahehAvuad,
-                                   lAsTozarimDetails_NehesFinansimListOId: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.NehasimFinansimHadPeamiRelated.NehesFinansiIdentifiers)
+                                   AsSpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
+                                   AsBhSimpleGuiLevel_SimpleGuiDataGeneralProgramKayam,
+                                   AsMezahehAvuad,
+                                   bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.NehasimFinansimHadPeamiRelated.NehesFinansiIdentifiers)
 
                                     + " ";
 
@@ -93,9 +93,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                             +"]" +
                             " סכום בסך " +
                             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
-                                (lNum: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.NehasimFinansimHadPeamiRelated.NumDb_Amount,
-                                 lNum_HowManyAfterDot_0UseDefault: 0,
-                                 lTlt_OutPutMechanism: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Tlt_2_ZeroAphsharichLiHivaot)                            
+                                (bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.NehasimFinansimHadPeamiRelated.NumDb_Amount,
+                                 0,
+                                 Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Tlt_2_ZeroAphsharichLiHivaot)                            
                             + " ש'ח. " +
                             AsHadPealMishtana_FakashString;
 
@@ -110,11 +110,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                 // Each line is dated by the item's own date and flagged to be in trade.
                 ref_bH_WiseRetUnits_MifratLebitzua_2_TozarimDetails.AddOne().EnterLine_SimpleBlackWithDateWithNumber_And_Aux_Source_And_Destination
 
-                  (lS_Text: LsTozarimDetails,
-                  lDt_Date: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].NumDt_Date,
-                  lBl_ShouldBeInTrade: Tlt_BH_Bool.Tlt_2_True,
-                  lAsAuxSourceData: lAsAuxSourceData,
-                  lTlt_AuxRealationshipCalculation: Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
+                  (LsTozarimDetails,
+                  bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].NumDt_Date,
+                  Tlt_BH_Bool.Tlt_2_True,
+                  lAsAuxSourceData,
+                  Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
                  );
             }
 
@@ -134,9 +134,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                 // Summary layout order is header, then grand total, then a blank separator.
                 // Reordering these calls changes the report.
                 ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor
-                                       (lTlt_Position: Tlt_BH_PositionInLine.Tlt_1_Right,
-                                        lTlt_Color: Tlt_BH_Colour.Tlt_4_Black,
-                                        lS: bH_WiseRetUnits_MifratLebitzua_2_MasterSubject_String);
+                                       (Tlt_BH_PositionInLine.Tlt_1_Right,
+                                        Tlt_BH_Colour.Tlt_4_Black,
+                                        bH_WiseRetUnits_MifratLebitzua_2_MasterSubject_String);
 
 
                 // Uses the sums gathered in the loop, so this covers every sale in the list.
@@ -156,7 +156,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                                       );
 
                 ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails.AddOne().EnterLine_SimpleBlack
-                                          (lS: LsTozarimDetails);
+                                          (LsTozarimDetails);
 
                 ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails.AddOne().EnterLine_Empty();
 
@@ -205,8 +205,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                 // Months for this lease alone. The same value feeds both the month total and the
                 // rent total, so the two stay consistent.
                 liNumberOfMonth_ThisCase = BH_CommonUnits_Time_2.F_BH_CalculateNumberOfMonthBetween_2_Dates
-                                       (lD1: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDt_StartDate,
-                                        lD2: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDt_StopDate);
+                                       (bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDt_StartDate,
+                                        bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDt_StopDate);
 
                 // Months are summed per lease. Overlapping leases are counted separately, so this
                 // total can exceed the span from ldStart to ldStop.
@@ -228,9 +228,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                             "]" +
                             " בשכר דירה חודשי בסך " +
                             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
-                                (lNum: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDb_MonthlytRentAmount,
-                                 lNum_HowManyAfterDot_0UseDefault: 0,
-                                 lTlt_OutPutMechanism: Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Tlt_2_ZeroAphsharichLiHivaot)  +
+                                (bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDb_MonthlytRentAmount,
+                                 0,
+                                 Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Tlt_2_ZeroAphsharichLiHivaot)  +
                             " ש'ח. מועד סיום השכירות צפוי להיות בתאריך " +
                             bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].InstructionRelatedToTozar.AmountAndInstruction.TelnofenDira.Details.NumDt_StopDate.ToShortDateString() +
                             ".";
@@ -242,11 +242,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
                 // The line is dated by the item's date, not by the lease start shown in its text.
                 ref_bH_WiseRetUnits_MifratLebitzua_2_TozarimDetails.AddOne().EnterLine_SimpleBlackWithDateWithNumber_And_Aux_Source_And_Destination
-                  (lS_Text: LsTozarimDetails,
-                  lDt_Date: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].NumDt_Date,
-                  lBl_ShouldBeInTrade: Tlt_BH_Bool.Tlt_2_True,
-                  lAsAuxSourceData: lAsAuxSourceData,
-                  lTlt_AuxRealationshipCalculation: Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
+                  (LsTozarimDetails,
+                  bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].NumDt_Date,
+                  Tlt_BH_Bool.Tlt_2_True,
+                  lAsAuxSourceData,
+                  Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
                  );
             }
 
@@ -263,12 +263,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
             // equal here because each item adds exactly one line.
             BH_WiseRetUnits_MifratLebitzua_1.
            P_BH_WiseRet_CreateMifratLebitzuaLists_Details_ByTozarim_StandartSource_TelnofenDira_RikuzTozarimDetails
-                    (lNumberOfTozarimHusHaRelvant: bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua.Count,
-                    lMonthlyRent_Total: lvTotal,
-                    lNumberOfMonth_Total: viNumberOfMonth_Ad_Sof,
-                    lDt_StartDate: ldStart,
-                    lDt_StopDate: ldStop,
-                    ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails: ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails
+                    (bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua.Count,
+                    lvTotal,
+                    viNumberOfMonth_Ad_Sof,
+                    ldStart,
+                    ldStop,
+                    ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails
                     );
         }
 

@@ -78,12 +78,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
                     // Zero parts are left out of each program line, and that line carries its own
                     // total line only when its amount is positive.
-                    l_S_Hivuk = l_OneIterProgramKayamForReport.ComposeLineWithZvirotAndZvirotHeader(withPitzulZeroValues: false, wtihPitzulAlsoTotalLine: l_IsHivukAmountPositiveNonZero, ref_TwoColumnsForPitzul: l_OneProgramKayamForReport);
+                    l_S_Hivuk = l_OneIterProgramKayamForReport.ComposeLineWithZvirotAndZvirotHeader(false, l_IsHivukAmountPositiveNonZero, l_OneProgramKayamForReport);
 
                     l_OneReportLine.EnterLine_SimpleBlackWithBullet(
-                        S_TextLine: l_S_Hivuk,
-                        Tlt_BH_BulletType: Tlt_BH_BulletType.Small_Dash,
-                        NumIn_HowManyTabsBeforeBullet_0_To_3: 0
+                        l_S_Hivuk,
+                        Tlt_BH_BulletType.Small_Dash,
+                        0
                     );
                     ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_ProgKayamAndKizvaAllreadyPayed.AddOne();
                     l_PeletIndex++;
@@ -112,7 +112,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     BH_CommonKeletUnit_1.P_BH_Put_OneReportLine_Into_OneReportLine_Pelet(ref l_SmartMovdotSerial, l_OneReportLine, ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_ProgKayamAndKizvaAllreadyPayed[l_PeletIndex]);
                     // Unlike the per-program lines, the summary keeps zero parts and has no extra
                     // total line, sharing the same two-column layout object.
-                    l_S_Hivuk = bH_WiseRetUnits_Reports_1_ProgramKayamForReport.Total.ComposeLineWithZvirotAndZvirotHeader(withPitzulZeroValues: true, wtihPitzulAlsoTotalLine: false, ref_TwoColumnsForPitzul : l_OneProgramKayamForReport);
+                    l_S_Hivuk = bH_WiseRetUnits_Reports_1_ProgramKayamForReport.Total.ComposeLineWithZvirotAndZvirotHeader(true, false, l_OneProgramKayamForReport);
                     l_OneReportLine.EnterLine_SimpleBlack(l_S_Hivuk);
                     ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_ProgKayamAndKizvaAllreadyPayed.AddOne();
                     l_PeletIndex++;
@@ -130,8 +130,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         public static Tlt_BH_Bool F_BH_WiseRet_AzivatAvoda_TfasimForNezivut_NotRezefPizuiim_IsRequired_T161D(
                         T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012 bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012)
         {
-            var l_B = bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.GlobalPtorRequest.PostEventCalculatedData_ReadOnly.CalculateTotalPatur(bH_WiseRetClassesAndTypes_Neda_WK_exclFuture_VslJob_initial_bhalat_after:false);
-            var l_C= bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.UsingUnUsedItratHonPturaInTheFuture.CalculateTotalPatur(bH_WiseRetClassesAndTypes_Neda_WK_exclFuture_VslJob_initial_bhalat_after:false);
+            var l_B = bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.GlobalPtorRequest.PostEventCalculatedData_ReadOnly.CalculateTotalPatur(false);
+            var l_C= bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.UsingUnUsedItratHonPturaInTheFuture.CalculateTotalPatur(false);
             // Threshold of 1 rather than a cent: e.g. totals of 0.6 and 0.3 give 0.9 and return
             // No.
             var l_IsPatur = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon( l_B + l_C, 1);

@@ -39,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                         // both ends, so " 123 " matches "123" but "ab" does not match "AB".
                         b_IsFound = BH_CommonUnits_String_0_0_0.F_BH_IsIdenticalString(bH_WiseRetUnits_Reports_1_161A_RequestPtorOnManakMeshulamBy_9_7_A_SingleItem.S_MisparPolisaOrHeshbon,
                                                                                           bH_WiseRetUnits_Reports_1_Nispah_B_1_BakashotHaovedRegardingMaanakim_InMaxDetails_Data[i_SearchPossiblePartnerIndex].S_MisparPolisaOrHeshbon,
-                                                                                          b_IgnoreCase: false, b_ToTrimEitherSide: true);
+                                                                                          false, true);
 
                         if (b_IsFound)
                         {
@@ -79,7 +79,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     {
                         b_IsFound = BH_CommonUnits_String_0_0_0.F_BH_IsIdenticalString(bH_WiseRetUnits_Reports_1_161A_RequestPtorOnManakMeshulamBy_9_7_A_SingleItem.S_MisparPolisaOrHeshbon,
                                                                                           bH_WiseRetUnits_Reports_1_Nispah_B_1_BakashotHaovedRegardingMaanakim_InMaxDetails_Data[i_SearchPossiblePartnerIndex].S_MisparPolisaOrHeshbon,
-                                                                                          b_IgnoreCase: false, b_ToTrimEitherSide: true);
+                                                                                          false, true);
 
                         if (b_IsFound)
                         {
@@ -116,7 +116,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     {
                         b_IsFound = BH_CommonUnits_String_0_0_0.F_BH_IsIdenticalString(bH_WiseRetUnits_Reports_1_161A_RequestPtorOnManakMeshulamBy_9_7_A_SingleItem.S_MisparPolisaOrHeshbon,
                                                                                           bH_WiseRetUnits_Reports_1_Nispah_B_1_BakashotHaovedRegardingMaanakim_InMaxDetails_Data[i_SearchPossiblePartnerIndex].S_MisparPolisaOrHeshbon,
-                                                                                          b_IgnoreCase: false, b_ToTrimEitherSide: true);
+                                                                                          false, true);
 
                         if (b_IsFound)
                         {
@@ -212,7 +212,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     {
                         b_IsFound = BH_CommonUnits_String_0_0_0.F_BH_IsIdenticalString(bH_WiseRetUnits_Reports_1_161A_RequestRezefPizuiim_SingleItem.S_MisparPolisaOrHeshbon,
                                                                                           bH_WiseRetUnits_Reports_1_Nispah_B_1_BakashotHaovedRegardingMaanakim_InMaxDetails_Data[i_SearchPossiblePartnerIndex].S_MisparPolisaOrHeshbon,
-                                                                                          b_IgnoreCase: false, b_ToTrimEitherSide: true);
+                                                                                          false, true);
 
                         if (b_IsFound)
                         {
@@ -249,7 +249,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     {
                         b_IsFound = BH_CommonUnits_String_0_0_0.F_BH_IsIdenticalString(bH_WiseRetUnits_Reports_1_161A_RequestRezefPizuiim_SingleItem.S_MisparPolisaOrHeshbon,
                                                                                           bH_WiseRetUnits_Reports_1_Nispah_B_1_BakashotHaovedRegardingMaanakim_InMaxDetails_Data[i_SearchPossiblePartnerIndex].S_MisparPolisaOrHeshbon,
-                                                                                          b_IgnoreCase: false, b_ToTrimEitherSide: true);
+                                                                                          false, true);
 
                         if (b_IsFound)
                         {

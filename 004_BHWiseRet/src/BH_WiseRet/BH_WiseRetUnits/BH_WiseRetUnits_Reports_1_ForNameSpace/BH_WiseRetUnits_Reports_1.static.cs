@@ -61,9 +61,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // how a zero value is shown.
             S_S = "סך הכנסות מיגיעה אישית עד לתאריך החישוב היו בסך " +
                    F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_CurrentYearIncome_ReadOnly.NumDb_Income_YegiaIshit,
-                       precision: 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
+                       0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
             ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
 
 
 
@@ -83,7 +83,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 //----------
                 S_S = "בשנות הפריסה האפשריות המירביות לפריסה קדימה הוזנו הכנסות עתידיות כמפורט להלן:";
                 ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                    Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                    Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
 
                 // At most 7 future years are printed. Entries past the seventh still count toward
                 // the total tested above, but get no line of their own. With 3 entries,
@@ -96,9 +96,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     S_S = "בשנת " + bH_WiseRetUnits_Reports_1_FutureIncome_ReadOnly[i].NumInt_Year.ToString() +
                           "  הכנסה כוללת מיגיעה אישית בסך " +
                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FutureIncome_ReadOnly[i].NumDb_Income_YegiaIshit,
-                           precision: 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
+                           0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
                     ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                        Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
+                        Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
 
                 }
             }
@@ -107,7 +107,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 //----------
                 S_S = "לא הוזנו הכנסות עתידיות כלשהן.";
                 ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                    Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                    Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
             }
 
 
@@ -146,7 +146,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     //------------
                     S_S = "להלן פרטי מענקי פרישה עתידיים לשיעורין חייבים:";
                     ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                        Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                        Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
 
                     for (int i = 0; i <= bl_2.Count - 1; i++)
                     {
@@ -154,9 +154,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                         S_S = "בשנת " + bl_2[i].NumInt_Year.ToString() +
                          "  מענק חייב בסך " +
                           F_BH_ConvertDoubleToStringWithPrecision(bl_2[i].NumDb_Amount,
-                              precision: 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
+                              0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
                         ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                            Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
+                            Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
                     }
 
                 }
@@ -167,7 +167,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // This line is reached only when bl_1 has future entries and bl_2 is empty
                     // after the stop-year removal.
                     ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                        Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                        Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
                 }
             }
             else
@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // This line is reached when no grant of the given income type is left for any year
                 // after the stop year.
                 ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                    Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                    Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
             }
 
             #endregion //Future
@@ -256,11 +256,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // average is printed with 3 decimals, for example 12.345%.
                     var precentAverage_ = bH_WiseRetUnits_Reports_1_Prisot.GlobalPrisaRequestDef.BackwardAnualHahanasaPrusaWithTax_ReadOnly.Calculate_AvgTaxPercent();
                     S_S = "נקבעה פריסה אחורה. סכום המס הסופי לתשלום הינו " +
-                           F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Aux_NumDb_TaxOnPizuiimAtCalculationDate, precision: 0,
+                           F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Aux_NumDb_TaxOnPizuiimAtCalculationDate, 0,
                            Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) +
                            " ש'ח ושיעור המס הממוצע בשנות הפריסה הוא " +
                            F_BH_ConvertDoubleToStringWithPrecision
-                             (precentAverage_, precision: 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where)
+                             (precentAverage_, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where)
                            + "%.";
                 }
                 else
@@ -284,21 +284,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // here. In this branch the text calls it an advance payment. In the other
                     // branch it is called the final tax.
                     S_S = "נקבעה פריסה קדימה, " + s_2 + ". סכום מקדמת המס לתשלום הינה " +
-                          F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Aux_NumDb_TaxOnPizuiimAtCalculationDate, precision: 0,
+                          F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Aux_NumDb_TaxOnPizuiimAtCalculationDate, 0,
                           Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) +
                           " ש'ח ושיעור המס הממוצע בשנות הפריסה הוא " +
                           F_BH_ConvertDoubleToStringWithPrecision
-                            (precentAverage_, precision: 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where)
+                            (precentAverage_, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where)
                           + "%.";
                 }
 
                 //----------------
                 ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                    Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                    Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
 
                 //----------------
                 ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet("להלן תיאור שנות הפריסה:",
-                    Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                    Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
 
                 //---------------
                 for (int i = 0; i <= l.Count - 1; i++)
@@ -306,10 +306,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // Each year's value is printed as a percent with 3 decimals. The same value is
                     // formatted with precision 0 would lose the rate.
                     S_S = "בשנת " + l[i].NumInt_Year.ToString() + " חושב שיעור מס "
-                           + F_BH_ConvertDoubleToStringWithPrecision(l[i].NumDb_Amount_Or_Percent, precision: 3,
+                           + F_BH_ConvertDoubleToStringWithPrecision(l[i].NumDb_Amount_Or_Percent, 3,
                            Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + "%.";
                     ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                        Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
+                        Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
 
                 }
             }
@@ -317,7 +317,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             {
                 //--------------
                 ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet("במקרה הנדון לא בוצעה פריסה.",
-                    Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation);
+                    Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation);
             }
 
 
@@ -384,11 +384,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // with CopyFrom, instead of adding the source object itself.
                     ref_bH_WiseRetUnits_Reports_1_SourcesThatActuallyPaysTax.AddOne().CopyFrom(bH_WiseRetUnits_Reports_1_Sources[j]);
                     S_S = bH_WiseRetUnits_Reports_1_Sources[j].Aux_S_SourceDetails_Preliminary + " - ינוכה מס בסך " +
-                          F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Sources[j].NumDb_TaxToPayAmount, precision: 0,
+                          F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Sources[j].NumDb_TaxToPayAmount, 0,
                           Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Thdzvas_Souldnt_Dispay_As_Trach_Or_minus_0_Every_Where) + " ש'ח.";
                     // Source lines use the second indentation level, under the header above.
                     ref_bH_WiseRetUnits_Reports_1_Nispah.AddOne().EnterLine_SimpleBlackWithBullet(S_S,
-                        Tlt_BH_BulletType.Tbt_Circle, indentation: bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
+                        Tlt_BH_BulletType.Tbt_Circle, bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
                 }
             }
 

@@ -42,19 +42,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "מפרט לביצוע"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByCenter
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByCenter
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             // Bare AddOne calls add empty lines. The two here put extra space between the title
@@ -89,19 +89,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "פירוט לפי הנחיות לתוצרים ותוצרים"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_SimpleBlack
@@ -119,19 +119,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "פירוט לפי תאריכים"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_SimpleBlack
@@ -149,19 +149,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "פירוט לפי פעילויות"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_SimpleBlack
@@ -185,19 +185,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "פירוט לפי מקורות"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_SimpleBlack
@@ -215,19 +215,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "פירוט לפי יצרנים"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_SimpleBlack
@@ -245,19 +245,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_FullDetails
             (
                 "פירוט לפי התראות"
-              , lf_Depth: 0
-              , lf_PositionInLine: BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
-              , lf_TeurMekor: BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
-              , lf_IsBold: Tlt_BH_Bool.hd_False
-              , lf_IsCancel: Tlt_BH_Bool.hd_False
-              , lf_IsUnderline: Tlt_BH_Bool.hd_True
-              , lf_IsCalculatedOnlyFromDepth: Tlt_BH_Bool.hd_True
-              , lf_DateToDisplay: L_BH_DefaultDate
-              , lf_HeaderRunningNumber: 0
-              , lf_IsPotentialHeader: false
-              , lf_BulletType: BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
-              , lf_HierarchialBulletNumber: 0
-              , lf_ref_ltVarTeurMekorAuxiliaryToReportLine: ltVarTeurMekorAuxiliaryToReportLine
+              , 0
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_PositionInLine.hd_ByRight
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.hd_Red
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_False
+              , Tlt_BH_Bool.hd_True
+              , Tlt_BH_Bool.hd_True
+              , L_BH_DefaultDate
+              , 0
+              , false
+              , BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.hd_NotExists
+              , 0
+              , ltVarTeurMekorAuxiliaryToReportLine
             );
 
             lcl_BH_WiseRetUnits_Reports_1_TempList.AddOne().EnterLine_SimpleBlack

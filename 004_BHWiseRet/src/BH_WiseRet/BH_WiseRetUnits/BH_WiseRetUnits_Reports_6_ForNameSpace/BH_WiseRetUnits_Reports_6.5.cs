@@ -58,7 +58,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
 
 			// Amounts below 0.01 count as none, so a rounding residue does not mark A9 as holding
 			// non-pension components.
-			if (BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_6_Aux_NumDb_TotalSections_A_9_PartThatOtherThenKizva, epslion: 0.00999999D))
+			if (BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_6_Aux_NumDb_TotalSections_A_9_PartThatOtherThenKizva, 0.00999999D))
 			{
 				ref_bH_WiseRetUnits_Reports_6_TikraLerezefKizvaBreiratMehdal.Lt_ManakimIsSection_A_9_Include_ManakimWhichAreNotKupotPizuiimLekizva = 1;
 				// Appends to the comment built above, so the ceiling text always comes first.

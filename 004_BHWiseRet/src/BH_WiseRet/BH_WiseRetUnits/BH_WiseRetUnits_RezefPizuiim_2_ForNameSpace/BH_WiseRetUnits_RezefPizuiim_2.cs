@@ -37,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_2_ForNameSpace
                     // The position in words comes from OriginalIndexInListPriorToSorting. The
                     // message therefore refers to the row's place in the list as entered, not its
                     // place after sorting.
-                    ref_bH_WiseRetUnits_RezefPizuiim_2_MaasikimStringList.AddOne().S_Value = "- מעסיק במסגרת " + bH_WiseRetUnits_RezefPizuiim_2_TavlatHistoriatMaasikim_S_PropertyNameInErrorMessages + " ( ה" + BH_CommonUnits_General_0.F_BH_Get_L_BH_NumbersInWords(Is_L_MaleSingular: true, bH_WiseRetUnits_RezefPizuiim_2_Sorted_HistoriatMaasikim.Data[i_Tavla].OriginalIndexInListPriorToSorting) + " ברשימה ) בשם " +
+                    ref_bH_WiseRetUnits_RezefPizuiim_2_MaasikimStringList.AddOne().S_Value = "- מעסיק במסגרת " + bH_WiseRetUnits_RezefPizuiim_2_TavlatHistoriatMaasikim_S_PropertyNameInErrorMessages + " ( ה" + BH_CommonUnits_General_0.F_BH_Get_L_BH_NumbersInWords(true, bH_WiseRetUnits_RezefPizuiim_2_Sorted_HistoriatMaasikim.Data[i_Tavla].OriginalIndexInListPriorToSorting) + " ברשימה ) בשם " +
                         bH_WiseRetUnits_RezefPizuiim_2_Sorted_HistoriatMaasikim.Data[i_Tavla].MezahehMaavid.S_Name + " שמספר תיק הניכויים שלו הוא " + bH_WiseRetUnits_RezefPizuiim_2_Sorted_HistoriatMaasikim.Data[i_Tavla].MezahehMaavid.TikNikuiim.NumInt_Number.ToString() + " ותחילת תקופת העבודה אצלו חלה בתאריך " +
                         bH_WiseRetUnits_RezefPizuiim_2_Sorted_HistoriatMaasikim.Data[i_Tavla].Tkufa.NumDt_StartDate.ToShortDateString() + ".";
 
@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_2_ForNameSpace
                 if (bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].Lt_NishomStatusMas == Tlt_BH_NishomStatusMas.Lt_NishomStatusMas_D)
                 {
                     ref_bH_WiseRetUnits_RezefPizuiim_2_MaasikimStringList.AddOne().S_Value = "- מעסיק במסגרת " + bH_WiseRetUnits_RezefPizuiim_2_PresentTaasukaAndMaasik_S_PropertyNameInErrorMessages + " " +
-                        BH_CommonUnits_General_1.F_BH_GetEvarNumberInListString_InsideParenthesis(Is_L_MaleSingular: true, bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].OriginalIndexInListPriorToSorting) + " בשם " + bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].PirteiMaavid.MezahehMaavid.S_Name +
+                        BH_CommonUnits_General_1.F_BH_GetEvarNumberInListString_InsideParenthesis(true, bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].OriginalIndexInListPriorToSorting) + " בשם " + bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].PirteiMaavid.MezahehMaavid.S_Name +
                         " שמספר תיק הניכויים שלו הוא " + bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].PirteiMaavid.MezahehMaavid.TikNikuiim.NumInt_Number.ToString() + " ותחילת תקופת העבודה אצלו חלה בתאריך " +
                         bH_WiseRetUnits_RezefPizuiim_2_Sorted_PresentTaasukaAndMaasik[i_Tavla1].NumDt_StartDate.ToShortDateString() + ".";
 

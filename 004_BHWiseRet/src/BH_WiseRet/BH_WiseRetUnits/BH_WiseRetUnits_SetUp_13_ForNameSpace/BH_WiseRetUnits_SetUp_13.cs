@@ -43,9 +43,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_13_ForNameSpace
             lt_BH_AddHierarchyOfProprtiesNamesUntillNow = Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow.Lt_NA;
 
             BH_WiseRetUnits_SetUp_12.P_BH_WiseRet_SetManufacturerDefault_OperatorTemplate(bH_WiseRetUnits_SetUp_13_Is_FennoVex,
-                                                                                          Is_AutoSearchPossible: true,
-                                                                                          Is_ManuallySearchPossible: false,
-                                                                                          Is_MainPropType_AlsoIncludeK_N_ShuryotV: true,
+                                                                                          true,
+                                                                                          false,
+                                                                                          true,
                                                                                           bH_WiseRetUnits_SetUp_13_MainUnit_UserDef_Kelet,
                                                                                           bH_Mislaka_Mimshak_Kelet,
                                                                                           ref_bH_WiseRetUnits_SetUp_13_Kelet,

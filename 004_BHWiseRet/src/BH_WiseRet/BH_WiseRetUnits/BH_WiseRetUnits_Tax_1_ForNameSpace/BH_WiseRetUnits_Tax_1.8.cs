@@ -199,58 +199,58 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
                 // year index.
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: true,
-                   Boolean_Has_CarPatur: false,
-                   Boolean_IsTaxFree: false,
-                   Boolean_IsHayavMas: false,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_TotalPizuiim,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_TotalPizuiim,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: false,
-                   Boolean_Has_CarPatur: true,
-                   Boolean_IsTaxFree: false,
-                   Boolean_IsHayavMas: false,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_Pizuiim_Data_Has_Aux_NumDb_TotalPizuiimLemas,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   false,
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_Pizuiim_Data_Has_Aux_NumDb_TotalPizuiimLemas,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: false,
-                   Boolean_Has_CarPatur: false,
-                   Boolean_IsTaxFree: true,
-                   Boolean_IsHayavMas: false,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_Hayav,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   false,
+                   false,
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_Hayav,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: false,
-                   Boolean_Has_CarPatur: false,
-                   Boolean_IsTaxFree: false,
-                   Boolean_IsHayavMas: true,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_Patur,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   false,
+                   false,
+                   false,
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_Patur,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 // The spread series is loaded from table index 0, not from the calculation-date
@@ -258,16 +258,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
                 // passed.
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (0,
-                  Boolean_Has_Car: false,
-                  Boolean_Has_CarPatur: false,
-                  Boolean_IsTaxFree: true,
-                  Boolean_IsHayavMas: false,
-                  Boolean_IsQandenGun: false,
-                  Boolean_HasHichuvKodem: false,
-                  Boolean_IsZkaioyotBituachLeumi: false,
-                  Boolean_IsPrismaOfTossefet: false,
-                  ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_Hayav_Prisa,
-                  ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                  false,
+                  false,
+                  true,
+                  false,
+                  false,
+                  false,
+                  false,
+                  false,
+                  ListOfOneYearIncome_Details_Pizuiim_Data_Has_NumDb_Hayav_Prisa,
+                  ref_bH_WiseRetUnits_Tax_1_Tazrim
                  );
             }
         }
@@ -399,59 +399,59 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
                 // severance method, which sets one per series.
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: true,
-                   Boolean_Has_CarPatur: true,
-                   Boolean_IsTaxFree: false,
-                   Boolean_IsHayavMas: false,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_TotalAmount,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   true,
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_TotalAmount,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: false,
-                   Boolean_Has_CarPatur: false,
-                   Boolean_IsTaxFree: true,
-                   Boolean_IsHayavMas: false,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_AmountHayav,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   false,
+                   false,
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_AmountHayav,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (bH_WiseRetUnits_Tax_1_IndexOfCalculationDateYearInTavla,
-                   Boolean_Has_Car: false,
-                   Boolean_Has_CarPatur: false,
-                   Boolean_IsTaxFree: false,
-                   Boolean_IsHayavMas: true,
-                   Boolean_IsQandenGun: false,
-                   Boolean_HasHichuvKodem: false,
-                   Boolean_IsZkaioyotBituachLeumi: false,
-                   Boolean_IsPrismaOfTossefet: false,
-                   ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_AmountPatur,
-                   ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                   false,
+                   false,
+                   false,
+                   true,
+                   false,
+                   false,
+                   false,
+                   false,
+                   ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_AmountPatur,
+                   ref_bH_WiseRetUnits_Tax_1_Tazrim
                   );
 
                 // As in the severance method, the spread series is loaded from index 0.
                 BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.P_BH_LoadListOfOneYearIncome_Details_Into_Tazrim
                   (0,
-                  Boolean_Has_Car: false,
-                  Boolean_Has_CarPatur: false,
-                  Boolean_IsTaxFree: true,
-                  Boolean_IsHayavMas: false,
-                  Boolean_IsQandenGun: false,
-                  Boolean_HasHichuvKodem: false,
-                  Boolean_IsZkaioyotBituachLeumi: false,
-                  Boolean_IsPrismaOfTossefet: false,
-                  ListOfOneYearIncome_Details_Input: ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_AmountHayav_Prisa,
-                  ref_Tazrim: ref_bH_WiseRetUnits_Tax_1_Tazrim
+                  false,
+                  false,
+                  true,
+                  false,
+                  false,
+                  false,
+                  false,
+                  false,
+                  ListOfOneYearIncome_Details_HarataFromRezefKizva_Data_Has_NumDb_AmountHayav_Prisa,
+                  ref_bH_WiseRetUnits_Tax_1_Tazrim
                  );
             }
         }
@@ -474,7 +474,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
                 // Replace is true, so the value written for a later entry overwrites one already
                 // written into the same row.
                 BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_0_ForNameSpace.BH_WiseRetUnits_Tax_0.P_BH_WiseRet_PutManakeiPizuiimOnGlobalAxisThat_TaxOnItHadNitBeenCalculated_Into_Tazrim_NoPrisa_SingleManak_SingleYear(
-                   ReplaceAlreadyExistingValueInTazrim: true,
+                   true,
                    bH_WiseRetUnits_Tax_0_ManakeiPizuiimOnGlobalAxisThat_TaxOnItHadNitBeenCalculated[BH_WiseRet_ManakPizuiim_SingleDate_Index],
                    ref_bH_WiseRetUnits_Tax_0_Tazrim[BH_Common_ListOfOneYear_Tazrim_SingleYear_Index]
                 );

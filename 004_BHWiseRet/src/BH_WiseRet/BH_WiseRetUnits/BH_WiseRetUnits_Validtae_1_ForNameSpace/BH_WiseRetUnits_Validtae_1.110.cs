@@ -101,7 +101,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 S_FinalFullErrorProprtiesNames.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_ListOfMaasikim_OneMaasikListOfPrograms);
                 // The collection-definition control is added as an extra related control. The
                 // cancellation-definition control is passed separately as the main control below.
-                S_KeletControlBasicDetails_List.LoadIntoList_1_Item(L_IsClearContent: false, L_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_OneMaasik_Lt_MainMeshihatKizvaDef);
+                S_KeletControlBasicDetails_List.LoadIntoList_1_Item(false, bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_OneMaasik_Lt_MainMeshihatKizvaDef);
 
                 // Reports under the same numeric arguments as the sibling check, so both problems
                 // appear under the same group header.
@@ -203,7 +203,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                 // As in the date check, the collection-definition control is the related control
                 // and the cancellation-definition control is the main one.
-                S_KeletControlBasicDetails_List.LoadIntoList_1_Item(L_IsClearContent: false, L_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_OneMaasik_Lt_MainMeshihatKizvaDef);
+                S_KeletControlBasicDetails_List.LoadIntoList_1_Item(false, bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_OneMaasik_Lt_MainMeshihatKizvaDef);
 
                 // Same reporting arguments as the date check, keeping both errors under the same
                 // group header.

@@ -244,7 +244,7 @@ BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace.BH_WiseRetUnits_0.P_BH
       // The flag is passed as false, so cancellation is taken into account when asking whether any
       // existing program is present. When none is found, there is nothing in which severance could
       // have been set aside.
-      if (bH_WiseRet_Validtae_1_WiseRet.Present.ProgramKayam.IsAnyProgramKayam(IsIgnoreCancellation: false) == false)
+      if (bH_WiseRet_Validtae_1_WiseRet.Present.ProgramKayam.IsAnyProgramKayam(false) == false)
       {
           // Only the existing-program holder is attached, since the history passed the previous
           // check.

@@ -111,26 +111,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 if (bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.B_Force_Lt_Immediate_When_HadPeamiRequest_B_IsAmountToPayTheTax_Is_True == Tlt_BH_General_Yes_Or_No.Null)
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                     (
-                        XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
+                        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
 
-                        XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                        XIa_DesiredASCII_CharValue: 0,
-                        XaE_BH_ErrorSeverity: 3,
-                        XiE_ErrorNumericCode: 20056,
-                        XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                        false,
+                        0,
+                        3,
+                        20056,
+                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                        XdE_CorrectiveOperationClueDef: l_Suffix,
-                        XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_EmptySentences,
+                        l_Suffix,
+                        l_EmptySentences,
 
-                        XotBP_T_BH_PropertyLevelDetails_Basic: l_ForceAmountToPayTheTax_BasicDetails,
-                        XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                        l_ForceAmountToPayTheTax_BasicDetails,
+                        bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                        XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                        XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                        l_EmptyRelatedBasicDetails,
+                        l_FullErrorWizardDetails,
 
-                        XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                        bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                        XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                        ref_bH_WiseRetUnits_Validate_1_ErrorData
                     );
 
                 // When the surplus selector itself is null only the undefined error is raised, and
@@ -139,26 +139,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 if (bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.Lt_WhenHaratah_AllowAmountOverBrutoRequired == Tlt_General_Allowed_NotAllowed.Null)
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                     (
-                        XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
+                        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
 
-                        XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                        XIa_DesiredASCII_CharValue: 0,
-                        XaE_BH_ErrorSeverity: 3,
-                        XiE_ErrorNumericCode: 20056,
-                        XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                        false,
+                        0,
+                        3,
+                        20056,
+                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                        XdE_CorrectiveOperationClueDef: l_Suffix,
-                        XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_EmptySentences,
+                        l_Suffix,
+                        l_EmptySentences,
 
-                        XotBP_T_BH_PropertyLevelDetails_Basic: l_AllowAmountOverBruto_BasicDetails,
-                        XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                        l_AllowAmountOverBruto_BasicDetails,
+                        bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                        XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                        XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                        l_EmptyRelatedBasicDetails,
+                        l_FullErrorWizardDetails,
 
-                        XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                        bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                        XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                        ref_bH_WiseRetUnits_Validate_1_ErrorData
                     );
 
                 else
@@ -202,30 +202,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         // call.
                         BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue
                         (
-                            L_propertyExists: true,
-                            L_propertyIntegerTestIsRequired: false,
-                            X_NumIntTestProtectedCellValue: 0,
-                            XDB_PropertyELD_DescriptionWithSuffix: "",
-                            XsPS_PropertySpecificSuffix: l_Suffix,
-                            L_propertyValueToCheckWithChangingShadowIsRequired: true,
-                            L_NumericValueIsRequired: false,
-                            XNPS_NumericValueSpecificSuffix: "",
-                            L_testBetweenValuesIsRequired: false,
-                            L_testEqualsToSpecificValueIsRequired: false,
-                            XNSVS1_NumericSpecificValue1Suffix: "",
-                            XNSVS2_NumericSpecificValue2Suffix: "",
-                            L_TypeNameDetailsIsRequiered: true,
-                            X_BH_ErrorSeverity: 3,
-                            X_errorType: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
-                            X_startNumInt: 0,
-                            X_endNumInt: (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired,
-                            ERD_ElementRootDetails: l_AllowedPercentOverBruto_BasicDetails,
-                            XbLoRD_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
-                            XbLBbFE_List_Of_BasicDetailsOfFullError: l_RelatedBasicDetails,
-                            XotEWD_T_BH_FullErrorWizardDetails: l_FullErrorWizardDetails,
-                            ErrorMessage_1: l_ExplanationSentences,
-                            sL_22_ErrorFound: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            true,
+                            false,
+                            0,
+                            "",
+                            l_Suffix,
+                            true,
+                            false,
+                            "",
+                            false,
+                            false,
+                            "",
+                            "",
+                            true,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            0,
+                            (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired,
+                            l_AllowedPercentOverBruto_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_RelatedBasicDetails,
+                            l_FullErrorWizardDetails,
+                            l_ExplanationSentences,
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
 
                         // This second range check reuses the same explanation sentences and
@@ -234,30 +234,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         // the list is loaded just above.
                         BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue
                         (
-                            L_propertyExists: true,
-                            L_propertyIntegerTestIsRequired: false,
-                            X_NumIntTestProtectedCellValue: 0,
-                            XDB_PropertyELD_DescriptionWithSuffix: "",
-                            XsPS_PropertySpecificSuffix: l_Suffix,
-                            L_propertyValueToCheckWithChangingShadowIsRequired: true,
-                            L_NumericValueIsRequired: false,
-                            XNPS_NumericValueSpecificSuffix: "",
-                            L_testBetweenValuesIsRequired: false,
-                            L_testEqualsToSpecificValueIsRequired: false,
-                            XNSVS1_NumericSpecificValue1Suffix: "",
-                            XNSVS2_NumericSpecificValue2Suffix: "",
-                            L_TypeNameDetailsIsRequiered: true,
-                            X_BH_ErrorSeverity: 3,
-                            X_errorType: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
-                            X_startNumInt: 0,
-                            X_endNumInt: (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad,
-                            ERD_ElementRootDetails: l_AllowedPercentOverTotalZvira_BasicDetails,
-                            XbLoRD_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
-                            XbLBbFE_List_Of_BasicDetailsOfFullError: l_RelatedBasicDetails,
-                            XotEWD_T_BH_FullErrorWizardDetails: l_FullErrorWizardDetails,
-                            ErrorMessage_1: l_ExplanationSentences,
-                            sL_22_ErrorFound: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            true,
+                            false,
+                            0,
+                            "",
+                            l_Suffix,
+                            true,
+                            false,
+                            "",
+                            false,
+                            false,
+                            "",
+                            "",
+                            true,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            0,
+                            (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad,
+                            l_AllowedPercentOverTotalZvira_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_RelatedBasicDetails,
+                            l_FullErrorWizardDetails,
+                            l_ExplanationSentences,
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
                     }
                     else
@@ -279,25 +279,25 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         // asking the user to reset the accompanying fields.
                         BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_BothMustBe_Zero
                         (
-                            XL_ZeroNumeralsAreTheType: false,
-                            X_NumIntTestProtectedCellValue: 0,
-                            XDB_PropertyELD_DescriptionWithSuffix: "",
-                            XsPS_PropertySpecificSuffix: l_Suffix,
-                            X_BH_ErrorSeverity: 3,
-                            X_errorType: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            "",
+                            l_Suffix,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            ACDBS1_SubjectNumIntValue: (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired,
-                            ACDBS1_T_BH_IntegerOrDoubleDescriptionCarier: l_AllowedPercentOverBruto_BasicDetails,
-                            ACDBS2_SubjectNumIntValue: (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad,
-                            ACDBS2_T_BH_IntegerOrDoubleDescriptionCarier: l_AllowedPercentOverTotalZvira_BasicDetails,
+                            (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired,
+                            l_AllowedPercentOverBruto_BasicDetails,
+                            (double)bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad,
+                            l_AllowedPercentOverTotalZvira_BasicDetails,
 
-                            XbLoRD_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
-                            XbLBbFE_List_Of_BasicDetailsOfFullError: l_RelatedBasicDetails,
-                            XotEWD_T_BH_FullErrorWizardDetails: l_FullErrorWizardDetails,
-                            ErrorMessage_1: l_ExplanationSentences,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_RelatedBasicDetails,
+                            l_FullErrorWizardDetails,
+                            l_ExplanationSentences,
 
-                            sL_22_ErrorFound: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
                     }
 
@@ -310,26 +310,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         TLt_BH_General_Manual_Or_Automatic.Null)
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
-                            XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
+                            Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
 
-                            XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                            XIa_DesiredASCII_CharValue: 0,
-                            XaE_BH_ErrorSeverity: 3,
-                            XiE_ErrorNumericCode: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            XdE_CorrectiveOperationClueDef: l_Suffix,
-                            XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_EmptySentences,
+                            l_Suffix,
+                            l_EmptySentences,
 
-                            XotBP_T_BH_PropertyLevelDetails_Basic: l_CalculationMethod_RezefKizva_BasicDetails,
-                            XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_CalculationMethod_RezefKizva_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                            XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                            XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                            l_EmptyRelatedBasicDetails,
+                            l_FullErrorWizardDetails,
 
-                            XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                            bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                            XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
 
                 else if(bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.Lt_CalculationMethodToProduceHadPeami_RezefKizva_ProgramKayamRezefKizva ==
@@ -358,26 +358,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // that it is not available.
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
-                            XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Disable,
+                            Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Disable,
 
-                            XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                            XIa_DesiredASCII_CharValue: 0,
-                            XaE_BH_ErrorSeverity: 3,
-                            XiE_ErrorNumericCode: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            XdE_CorrectiveOperationClueDef: l_Suffix,
-                            XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_ExplanationSentences,
+                            l_Suffix,
+                            l_ExplanationSentences,
 
-                            XotBP_T_BH_PropertyLevelDetails_Basic: l_CalculationMethod_RezefKizva_BasicDetails,
-                            XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_CalculationMethod_RezefKizva_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                            XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                            XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                            l_EmptyRelatedBasicDetails,
+                            l_FullErrorWizardDetails,
 
-                            XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                            bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                            XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
 
                 }
@@ -388,26 +388,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         TLt_BH_General_Manual_Or_Automatic.Null)
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
-                            XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
+                            Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
 
-                            XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                            XIa_DesiredASCII_CharValue: 0,
-                            XaE_BH_ErrorSeverity: 3,
-                            XiE_ErrorNumericCode: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            XdE_CorrectiveOperationClueDef: l_Suffix,
-                            XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_EmptySentences,
+                            l_Suffix,
+                            l_EmptySentences,
 
-                            XotBP_T_BH_PropertyLevelDetails_Basic: l_CalculationMethod_MimushPrevoiuos_BasicDetails,
-                            XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_CalculationMethod_MimushPrevoiuos_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                            XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                            XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                            l_EmptyRelatedBasicDetails,
+                            l_FullErrorWizardDetails,
 
-                            XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                            bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                            XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData     
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData     
                         );  
                 else if
                         (bH_WiseRetUnits_Validate_1_DefinitionsForCreatingHadPeamiFromRezefKizva.Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva ==
@@ -433,26 +433,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // the method for prior exercise events under the continuing pension.
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
-                            XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Disable,
+                            Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Disable,
 
-                            XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                            XIa_DesiredASCII_CharValue: 0,
-                            XaE_BH_ErrorSeverity: 3,
-                            XiE_ErrorNumericCode: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            XdE_CorrectiveOperationClueDef: l_Suffix,
-                            XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_ExplanationSentences,
+                            l_Suffix,
+                            l_ExplanationSentences,
 
-                            XotBP_T_BH_PropertyLevelDetails_Basic: l_CalculationMethod_MimushPrevoiuos_BasicDetails,
-                            XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_CalculationMethod_MimushPrevoiuos_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                            XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                            XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                            l_EmptyRelatedBasicDetails,
+                            l_FullErrorWizardDetails,
 
-                            XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                            bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                            XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
 
                 }
@@ -464,26 +464,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         Tlt_BH_WiseRet_UsingRezefKizvaMethod_ToProduce_HadPeami.Null)
                         BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
-                            XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
+                            Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
 
-                            XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                            XIa_DesiredASCII_CharValue: 0,
-                            XaE_BH_ErrorSeverity: 3,
-                            XiE_ErrorNumericCode: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            XdE_CorrectiveOperationClueDef: l_Suffix,
-                            XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_EmptySentences,
+                            l_Suffix,
+                            l_EmptySentences,
 
-                            XotBP_T_BH_PropertyLevelDetails_Basic: l_UsingMethod_RezefKizva_BasicDetails,
-                            XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_UsingMethod_RezefKizva_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                            XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                            XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                            l_EmptyRelatedBasicDetails,
+                            l_FullErrorWizardDetails,
 
-                            XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                            bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                            XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
 
                 // Mirrors the check above for the prior-exercise-event selector; the two
@@ -494,26 +494,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         Tlt_BH_WiseRet_UsingRezefKizvaMethod_ToProduce_HadPeami.Null)
                         BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                         (
-                            XlBH_UnDefined_Or_UdDesired_Or_Disable_Or_Force: Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
+                            Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
 
-                            XbE_Temporary_StopCode_That_It_not_When_Error: false,
-                            XIa_DesiredASCII_CharValue: 0,
-                            XaE_BH_ErrorSeverity: 3,
-                            XiE_ErrorNumericCode: 20056,
-                            XsE_ErrorGroupHeader: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
+                            false,
+                            0,
+                            3,
+                            20056,
+                            BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MimushTargetAndConstrain_ExpertDef_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_GroupHeaderString,
 
-                            XdE_CorrectiveOperationClueDef: l_Suffix,
-                            XaE_BH_MarkerDefToQuicklyLocateCodeIssuer: l_EmptySentences,
+                            l_Suffix,
+                            l_EmptySentences,
 
-                            XotBP_T_BH_PropertyLevelDetails_Basic: l_UsingMethod_MimushPrevoiuos_BasicDetails,
-                            XbLoC_L_PropertyLevelInErrorWizardOwner: bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
+                            l_UsingMethod_MimushPrevoiuos_BasicDetails,
+                            bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
 
-                            XotEWD_T_BH_FullErrorWizardDetails: l_EmptyRelatedBasicDetails,
-                            XiEL_T_BH_List_Of_PropertyFullErrorWizardDetails: l_FullErrorWizardDetails,
+                            l_EmptyRelatedBasicDetails,
+                            l_FullErrorWizardDetails,
 
-                            XbWC_T_BH_ValidationControlPropertis: bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
+                            bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
 
-                            XsL_Error_22A_LogBook: ref_bH_WiseRetUnits_Validate_1_ErrorData
+                            ref_bH_WiseRetUnits_Validate_1_ErrorData
                         );
                 #endregion
             }

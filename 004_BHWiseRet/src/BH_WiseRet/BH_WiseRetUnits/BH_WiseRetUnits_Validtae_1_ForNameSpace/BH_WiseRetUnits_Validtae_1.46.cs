@@ -201,8 +201,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                     // AppendAndSetIndexes is true, so the control is added after
                                     // any existing items and the indexes are set.
                                     la_tLOOne_KeletControlBasicDetails.LoadIntoList_1_Item(
-                                                    AppendAndSetIndexes: true
-                                                    , KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_ProgramKayamRezefKizva
+                                                    true
+                                                    , bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_ProgramKayamRezefKizva
                                                     );
 
 
@@ -217,27 +217,27 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                 // is the caller's event major option control, and the hierarchy is
                                 // the caller's own, not the local copy.
                                 P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                                        CreateHeaderError_Lt: true
-                                        , CreateSingleError_Lt: true
-                                        , IfNoErrorInWizardNorForSqlIIS_TakeErrorControlFromPropertyDetails: false
-                                        , CONST_BH_WiseRetConst_ErrorCodes_1_ForNameSpace__L_P_BH_Validate_WiseRet_AllEventGroupsDetails_OrderlyRedemption_RemoteWorkMethods_ValidateModelsGroup_ValidatedGroupHeaderString: 0
+                                        true
+                                        , true
+                                        , false
+                                        , 0
 
-                                        , L_is_HeaderErrorText: L_errString
-                                        , L_is_HeaderErrorControlManually: 3
-                                        , L_is_HeaderERROR_CODE: 60026
+                                        , L_errString
+                                        , 3
+                                        , 60026
 
-                                        , L_is_SingleErrorHeaderErrorText: BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
-                                        , L_is_SingleErrorHeaderErrorControlManually: 0
+                                        , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
+                                        , 0
 
-                                        , la_bH_Lt_MainControlPropertyUsedInKeletError: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_EventMajorOption
-                                        , la_tLOOne_KeletControlBasicDetails: la_tLOOne_KeletControlBasicDetails
-                                        , la_tLOOne_PropertyFullErrorWizardDetails: la_tLOOne_PropertyFullErrorWizardDetails
+                                        , bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_EventMajorOption
+                                        , la_tLOOne_KeletControlBasicDetails
+                                        , la_tLOOne_PropertyFullErrorWizardDetails
 
-                                        , la_bH_ErrorDurringValidationPropertyLevelInErrorWizard: bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
+                                        , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
 
-                                        , LocalErrorData: L_bh_ListOfOneString
-                                        , a_bH_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
-                                        , ref_bH_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                                        , L_bh_ListOfOneString
+                                        , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
+                                        , ref_bH_WiseRetUnits_Validtae_1_ErrorData
                                         );
                             }
                         }
@@ -267,27 +267,27 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // Unlike the positive branch, this one uses the local _0 control details and
                     // the global-event hierarchy passed in, and it sends an empty control list.
                     P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                            CreateHeaderError_Lt: true
-                            , CreateSingleError_Lt: true
-                            , IfNoErrorInWizardNorForSqlIIS_TakeErrorControlFromPropertyDetails: false
-                            , CONST_BH_WiseRetConst_ErrorCodes_1_ForNameSpace__L_P_BH_Validate_WiseRet_AllEventGroupsDetails_OrderlyRedemption_RemoteWorkMethods_ValidateModelsGroup_ValidatedGroupHeaderString: 0
+                            true
+                            , true
+                            , false
+                            , 0
 
-                            , L_is_HeaderErrorText: L_errString
-                            , L_is_HeaderErrorControlManually: 3
-                            , L_is_HeaderERROR_CODE: 60026
+                            , L_errString
+                            , 3
+                            , 60026
 
-                            , L_is_SingleErrorHeaderErrorText: BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
-                            , L_is_SingleErrorHeaderErrorControlManually: 0
-                            , la_tLOOne_KeletControlBasicDetails: L_bH_ListOfOne_KeletControlBasicDetails
+                            , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
+                            , 0
+                            , L_bH_ListOfOne_KeletControlBasicDetails
 
-                            , la_bH_Lt_MainControlPropertyUsedInKeletError: L_bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_EventMajorOption_0
-                            , la_tLOOne_PropertyFullErrorWizardDetails: la_tLOOne_PropertyFullErrorWizardDetails
+                            , L_bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_EventMajorOption_0
+                            , la_tLOOne_PropertyFullErrorWizardDetails
 
-                            , la_bH_ErrorDurringValidationPropertyLevelInErrorWizard: bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_GlobalRezefKizva
+                            , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_GlobalRezefKizva
 
-                            , LocalErrorData: L_bh_ListOfOneString
-                            , a_bH_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
-                            , ref_bH_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                            , L_bh_ListOfOneString
+                            , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
+                            , ref_bH_WiseRetUnits_Validtae_1_ErrorData
                             );
                 }
 
@@ -390,28 +390,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // hierarchy passed in is the fresh empty local list, not the caller's
                     // hierarchy.
                     P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                        CreateHeaderError_Lt: false
-                        , CreateSingleError_Lt: false
-                        , IfNoErrorInWizardNorForSqlIIS_TakeErrorControlFromPropertyDetails: false
-                        , CONST_BH_WiseRetConst_ErrorCodes_1_ForNameSpace__L_P_BH_Validate_WiseRet_AllEventGroupsDetails_OrderlyRedemption_RemoteWorkMethods_ValidateModelsGroup_ValidatedGroupHeaderString: 0
+                        false
+                        , false
+                        , false
+                        , 0
 
-                        , L_is_HeaderErrorText: L_errString
-                        , L_is_HeaderErrorControlManually: 3
-                        , L_is_HeaderERROR_CODE: 60026
+                        , L_errString
+                        , 3
+                        , 60026
 
-                        , L_is_SingleErrorHeaderErrorText: BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
-                        , L_is_SingleErrorHeaderErrorControlManually: 0
-                        , la_tLOOne_KeletControlBasicDetails: la_tLOOne_KeletControlBasicDetails
+                        , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
+                        , 0
+                        , la_tLOOne_KeletControlBasicDetails
 
-                        , la_bH_Lt_MainControlPropertyUsedInKeletError: L_tK_ErrorGeneralProperty
-                        , la_tLOOne_PropertyFullErrorWizardDetails: la_tLOOne_PropertyFullErrorWizardDetails
+                        , L_tK_ErrorGeneralProperty
+                        , la_tLOOne_PropertyFullErrorWizardDetails
 
-                        , la_bH_ErrorDurringValidationPropertyLevelInErrorWizard: L_bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
+                        , L_bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
 
-                        , LocalErrorData: L_bh_ListOfOneString
+                        , L_bh_ListOfOneString
 
-                        , a_bH_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
-                        , ref_bH_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                        , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
+                        , ref_bH_WiseRetUnits_Validtae_1_ErrorData
                         );
                 }
             }

@@ -126,22 +126,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 // requires them.
                 BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                         (
-                            BH_DoCountFinalValidationErrors: false,
-                            BH_DoFinalErrorAppendToCommonAndDataBase: false,
-                            BH_DoFinalErrorAppendToCommonAndDataBase_SetOnlyCommonPart: false,
-                            BH_CommonSortimDeAdrashut: 0,
-                            BH_ErrorLocationAsSuffix: bH_WiseRetUnits_Validtae_1_Suffix,
-                            BH_SugHeaderae_QOnClassInstance: 3,
-                            BH_ManageErrorCode: 60026,
-                            BH_HeaderAndMoreErrorDescriptionTextString: L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString,
-                            BH_One_AdditionalGroupHeaderStringForSetErrorData_SerialInListOfErrorForceInfoList: 0,
-                            BH_One_MainPropertyForErrorDataForceInfoMessage: temp_BH_One_KeletControlBasicDetails,
-                            BH_ListOfOne_KeletControlBasicDetailsForErrorForceInfoList: temp_BH_ListOfOne_KeletControlBasicDetails,
-                            BH_ListOf_AdditionalPropertyForValidationOf_ValidationProcedure: temp_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                            BH_ListOfOne_PropertyLevelInErrorWizard: temp_BH_ListOfOne_PropertyLevelInErrorWizard,
-                            BH_ListOfOneString: temp_BH_ListOfOneString,
-                            S_One_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                            ref_BH_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                            false,
+                            false,
+                            false,
+                            0,
+                            bH_WiseRetUnits_Validtae_1_Suffix,
+                            3,
+                            60026,
+                            L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString,
+                            0,
+                            temp_BH_One_KeletControlBasicDetails,
+                            temp_BH_ListOfOne_KeletControlBasicDetails,
+                            temp_BH_ListOfOne_PropertyFullErrorWizardDetails,
+                            temp_BH_ListOfOne_PropertyLevelInErrorWizard,
+                            temp_BH_ListOfOneString,
+                            bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
+                            ref_bH_WiseRetUnits_Validtae_1_ErrorData
                         );
             } // if
         }  // P_BH_WiseRet_Validate_RezefKizvaEvent_SpecificDesicionForEachProgram_IsAtLeastOneRequest
@@ -230,22 +230,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 // under the same rezef kizva group header.
                 BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                         (
-                            BH_DoCountFinalValidationErrors: false,
-                            BH_DoFinalErrorAppendToCommonAndDataBase: false,
-                            BH_DoFinalErrorAppendToCommonAndDataBase_SetOnlyCommonPart: false,
-                            BH_CommonSortimDeAdrashut: 0,
-                            BH_ErrorLocationAsSuffix: bH_WiseRetUnits_Validtae_1_Suffix,
-                            BH_SugHeaderae_QOnClassInstance: 3,
-                            BH_ManageErrorCode: 60026,
-                            BH_HeaderAndMoreErrorDescriptionTextString: L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString,
-                            BH_One_AdditionalGroupHeaderStringForSetErrorData_SerialInListOfErrorForceInfoList: 0,
-                            BH_One_MainPropertyForErrorDataForceInfoMessage: temp_BH_One_KeletControlBasicDetails,
-                            BH_ListOfOne_KeletControlBasicDetailsForErrorForceInfoList: temp_BH_ListOfOne_KeletControlBasicDetails,
-                            BH_ListOf_AdditionalPropertyForValidationOf_ValidationProcedure: temp_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                            BH_ListOfOne_PropertyLevelInErrorWizard: temp_BH_ListOfOne_PropertyLevelInErrorWizard,
-                            BH_ListOfOneString: temp_BH_ListOfOneString,
-                            S_One_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                            ref_BH_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                            false,
+                            false,
+                            false,
+                            0,
+                            bH_WiseRetUnits_Validtae_1_Suffix,
+                            3,
+                            60026,
+                            L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString,
+                            0,
+                            temp_BH_One_KeletControlBasicDetails,
+                            temp_BH_ListOfOne_KeletControlBasicDetails,
+                            temp_BH_ListOfOne_PropertyFullErrorWizardDetails,
+                            temp_BH_ListOfOne_PropertyLevelInErrorWizard,
+                            temp_BH_ListOfOneString,
+                            bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
+                            ref_bH_WiseRetUnits_Validtae_1_ErrorData
                         );
             } // if
         } // P_BH_WiseRet_Validate_Lt_GuiLevel_Beginer_EnoughPizuiimInRezefKizvaOfPensiaVatikaBahesder
@@ -346,22 +346,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 // the two rezef kizva errors in this class.
                 BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                         (
-                            BH_DoCountFinalValidationErrors: false,
-                            BH_DoFinalErrorAppendToCommonAndDataBase: false,
-                            BH_DoFinalErrorAppendToCommonAndDataBase_SetOnlyCommonPart: false,
-                            BH_CommonSortimDeAdrashut: 0,
-                            BH_ErrorLocationAsSuffix: bH_WiseRetUnits_Validtae_1_Suffix,
-                            BH_SugHeaderae_QOnClassInstance: 3,
-                            BH_ManageErrorCode: 60021,
-                            BH_HeaderAndMoreErrorDescriptionTextString: L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluv_SetOfSubOption_GroupHeaderString,
-                            BH_One_AdditionalGroupHeaderStringForSetErrorData_SerialInListOfErrorForceInfoList: 0,
-                            BH_One_MainPropertyForErrorDataForceInfoMessage: temp_BH_One_KeletControlBasicDetails,
-                            BH_ListOfOne_KeletControlBasicDetailsForErrorForceInfoList: temp_BH_ListOfOne_KeletControlBasicDetails,
-                            BH_ListOf_AdditionalPropertyForValidationOf_ValidationProcedure: temp_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                            BH_ListOfOne_PropertyLevelInErrorWizard: temp_BH_ListOfOne_PropertyLevelInErrorWizard,
-                            BH_ListOfOneString: temp_BH_ListOfOneString,
-                            S_One_ValidationControlPropertis: bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-                            ref_BH_ErrorData: ref_bH_WiseRetUnits_Validtae_1_ErrorData
+                            false,
+                            false,
+                            false,
+                            0,
+                            bH_WiseRetUnits_Validtae_1_Suffix,
+                            3,
+                            60021,
+                            L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluv_SetOfSubOption_GroupHeaderString,
+                            0,
+                            temp_BH_One_KeletControlBasicDetails,
+                            temp_BH_ListOfOne_KeletControlBasicDetails,
+                            temp_BH_ListOfOne_PropertyFullErrorWizardDetails,
+                            temp_BH_ListOfOne_PropertyLevelInErrorWizard,
+                            temp_BH_ListOfOneString,
+                            bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
+                            ref_bH_WiseRetUnits_Validtae_1_ErrorData
                         );
             } // if
         } // P_BH_WiseRet_Validate_NushatShiluvTil2012_AndOr_NushatShiluvFrom2012_IsOperative

@@ -74,8 +74,8 @@ bH_WiseRetUnits_Validtae_1_CountNumberOfErrors_WithGroupHeader_Initial = T_BH_Er
 // receives this list, and the error branch further down appends more controls to it.
 BH_ListOfOne_KeletControlBasicDetails_IsKnownDetailsHistoriaTaasukatit
  .LoadIntoList_1_Item(
-                        bH_SkipValidation: true,
-                          In_Item_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_IsKnownDetailsHistoriaTaasukatit
+                        true,
+                          bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_IsKnownDetailsHistoriaTaasukatit
                      );
 
 // Each of the six checks below has the same shape: a range check on one integer count that reports
@@ -280,8 +280,8 @@ if (bH_WiseRetUnits_Validtae_1_CountNumberOfErrors_WithGroupHeader_Initial == bH
       // selector, so both appear among the fields tied to the grouped error.
       BH_ListOfOne_KeletControlBasicDetails_IsKnownDetailsHistoriaTaasukatit
        .LoadIntoList_1_Item(
-                              bH_SkipValidation: true,
-                                In_Item_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriaTaasukatit_NumberOfMaasikim
+                              true,
+                                bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriaTaasukatit_NumberOfMaasikim
        );
 
        
@@ -295,8 +295,8 @@ if (bH_WiseRetUnits_Validtae_1_CountNumberOfErrors_WithGroupHeader_Initial == bH
 
         BH_ListOfOne_KeletControlBasicDetails_IsKnownDetailsHistoriaTaasukatit
          .LoadIntoList_1_Item(
-                                bH_SkipValidation: false,
-                                  In_Item_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriaTaasukatit_NumberOfMuvtalPeriods
+                                false,
+                                  bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriaTaasukatit_NumberOfMuvtalPeriods
          );
 
         }
@@ -307,8 +307,8 @@ if (bH_WiseRetUnits_Validtae_1_CountNumberOfErrors_WithGroupHeader_Initial == bH
 
         BH_ListOfOne_KeletControlBasicDetails_IsKnownDetailsHistoriaTaasukatit
          .LoadIntoList_1_Item(
-                                bH_SkipValidation: false,
-                                  In_Item_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriaTaasukatit_NumberOfLoOvedPeriods
+                                false,
+                                  bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriaTaasukatit_NumberOfLoOvedPeriods
          );
 
         }
@@ -320,8 +320,8 @@ if (bH_WiseRetUnits_Validtae_1_CountNumberOfErrors_WithGroupHeader_Initial == bH
 
         BH_ListOfOne_KeletControlBasicDetails_IsKnownDetailsHistoriaTaasukatit
          .LoadIntoList_1_Item(
-                                bH_SkipValidation: false,
-                                  In_Item_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriatMaasikim_NumberOfHalat
+                                false,
+                                  bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriatMaasikim_NumberOfHalat
          );
 
         }
@@ -332,8 +332,8 @@ if (bH_WiseRetUnits_Validtae_1_CountNumberOfErrors_WithGroupHeader_Initial == bH
 
         BH_ListOfOne_KeletControlBasicDetails_IsKnownDetailsHistoriaTaasukatit
          .LoadIntoList_1_Item(
-                                bH_SkipValidation: false,
-                                  In_Item_KeletControlBasicDetails: bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriatMaasikim_NumberOfMaankimPturim_When_NoRezafim
+                                false,
+                                  bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumInt_HistoriatMaasikim_NumberOfMaankimPturim_When_NoRezafim
          );
 
         }

@@ -180,7 +180,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // with the range checks in the Future method; the suffix passed is the raw
                     // caller suffix, unlike the Future method, which prefixes it.
                     BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                        bl_P_BH_Create_Header: true,
+                        true,
                         true,
                         false,
                         0,
@@ -287,7 +287,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // Retirement age check: it is the only one given the age-related properties and
             // explanation lines.
             BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(
-                bl_P_BH_Create_Header:true,false,0,"",lcl_sSuffix,
+                true,false,0,"",lcl_sSuffix,
                 false, false, "", //no definition that date is today.
                 false, false, "", "", //no specific value is required now.
                 true, //ok if value is empty.
@@ -308,7 +308,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // The income-count check takes the separate _Existance lists, which stay empty, so its
             // error carries no age explanation or age properties.
             BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(
-                bl_P_BH_Create_Header: true, false, 0, "", lcl_sSuffix,
+                true, false, 0, "", lcl_sSuffix,
                 false, false, "", //no definition that date is today.
                 false, false, "", "", //no specific value is required now.
                 true, //ok if value is empty.
@@ -331,7 +331,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // them would also appear here, so the order of these two calls matters if either
             // starts adding to those lists.
             BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(
-                bl_P_BH_Create_Header: true, false, 0, "", lcl_sSuffix,
+                true, false, 0, "", lcl_sSuffix,
                 false, false, "", //no definition that date is today.
                 false, false, "", "", //no specific value is required now.
                 true, //ok if value is empty.

@@ -201,7 +201,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                     // The list is cleared and given just the pension-type control. That field is
                     // reported as related, while the exempt amount field is the anchor.
-                    List_CompatibleToUploadClosedList_KeletControlBasicDetailsOfKeletSelaBeiOfErrors.LoadIntoList_1_Item(bClearList: true, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_Kizva_9a_MeshulemetType);
+                    List_CompatibleToUploadClosedList_KeletControlBasicDetailsOfKeletSelaBeiOfErrors.LoadIntoList_1_Item(true, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_Kizva_9a_MeshulemetType);
 
                     // The anchor here is the exempt amount control, not the type control, so the
                     // error is attached to the amount the user entered.
@@ -336,7 +336,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                     // The retirement date control is loaded as the single related control. The
                     // hierarchy call has just filled it from the commutation object.
-                    List_CompatibleToUploadClosedList_KeletControlBasicDetailsOfKeletSelaBeiOfErrors.LoadIntoList_1_Item(bClearList: true, KeletControlBasicDetails_NumDt_PrishaMeavodaBeshelaMeshulemetKizvaDate);
+                    List_CompatibleToUploadClosedList_KeletControlBasicDetailsOfKeletSelaBeiOfErrors.LoadIntoList_1_Item(true, KeletControlBasicDetails_NumDt_PrishaMeavodaBeshelaMeshulemetKizvaDate);
 
                     // The commutation percent control is the anchor, since the percent is the
                     // value that made the entry invalid.

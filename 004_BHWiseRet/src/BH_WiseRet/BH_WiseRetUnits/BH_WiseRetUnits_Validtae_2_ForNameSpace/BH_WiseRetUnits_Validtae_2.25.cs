@@ -110,9 +110,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3
                     .P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                     (
-                        Tb_OnlyWarnings_Or_IsFatal: true,
-                        Tb_IsFatal: true,
-                        Tb_IsForManyProperies: false,
+                        true,
+                        true,
+                        false,
                         0,
                         suffix,
                         3,
@@ -241,9 +241,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3
                     .P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                     (
-                        Tb_OnlyWarnings_Or_IsFatal: false,
-                        Tb_IsFatal: false,
-                        Tb_IsForManyProperies: false,
+                        false,
+                        false,
+                        false,
                         0,
                         suffix,
                         3,
@@ -333,9 +333,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3
                     .P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                     (
-                       Tb_OnlyWarnings_Or_IsFatal: true,
-                        Tb_IsFatal: false,
-                        Tb_IsForManyProperies: false,
+                       true,
+                        false,
+                        false,
                         0,
                         suffix,
                         3,

@@ -120,14 +120,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                 T_BH_ListOfOne_KeletControlBasicDetails ListKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
                 
                 // IsToClearList: true makes the list hold exactly this one control.
-                ListKeletControlBasicDetails.LoadIntoList_1_Item(IsToClearList: true, bH_WiseRetUnits_Validtae_3_keletControlBasicDetails_KizvaMukeret);
+                ListKeletControlBasicDetails.LoadIntoList_1_Item(true, bH_WiseRetUnits_Validtae_3_keletControlBasicDetails_KizvaMukeret);
 
                 // The error is raised as the first field and the header of its group, but not the
                 // last, so later checks in the same group can add fields after it.
                 BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                      IsFirstGroupFieldInGroup:true,
-                      IsLastGroupFieldInGroup: false,
-                      bh_IsHeaderGroupFieldInGroup: true,
+                      true,
+                      false,
+                      true,
                       bH_WiseRetUnits_Validtae_3_ItemIndex,
                       bH_WiseRetUnits_Validtae_3_Suffix,
                       3, //int_AmountOfPropertiesToBeUsedForTheTargetedUserPassForWizardErrorCases

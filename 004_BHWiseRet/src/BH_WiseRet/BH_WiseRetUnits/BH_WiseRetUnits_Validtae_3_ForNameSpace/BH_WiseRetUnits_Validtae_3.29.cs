@@ -70,8 +70,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 			local_b = "התבקש לייצא מועמד אל הגורם המטפל.";
 			BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_Aux_CalculationHasBeenDone(
 				local_b,
-				bH_WiseRetUnits_Validtae_FennoVex_WiseRet_Common_Calculate: bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.Common.Calculate,
-				ref_bH_WiseRetUnits_Validtae_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData
+				bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.Common.Calculate,
+				ref_bH_WiseRetUnits_Validtae_4_ErrorData
 			);
 
 			local_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
@@ -85,8 +85,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 
 				BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_PreliminaryMaasikim(
 					local_b,
-					bH_WiseRetUnits_Validtae_UserDef_Kelet_MaasikimDetails: bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails,
-					ref_bH_WiseRetUnits_Validtae_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData
+					bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails,
+					ref_bH_WiseRetUnits_Validtae_4_ErrorData
 				);
 
 				local_ErrorCount2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
@@ -101,10 +101,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 					// run.
 					BH_WiseRetUnits_Validtae_2.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_FoundMaasik(
 						local_b,
-						bH_WiseRetUnits_Validtae_FennoVex_WiseRet_Kelet_UserDef_Kelet_MaasikimDetails: bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails,
-						bH_WiseRetUnits_Validtae_FennoVex_WiseRet_Kelet_CurrentMaasik: bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.CurrentMaasik,
-						ref_bH_WiseRetUnits_Validtae_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData,
-						ref_sub_MaasikIndex: ref ref_bH_WiseRetUnits_Validtae_4_MaasikIndex
+						bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails,
+						bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.CurrentMaasik,
+						ref_bH_WiseRetUnits_Validtae_4_ErrorData,
+						ref ref_bH_WiseRetUnits_Validtae_4_MaasikIndex
 					);
 
 					local_ErrorCount3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
@@ -114,8 +114,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 					{
 						BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_MainDetails(
 							local_b,
-							bH_WiseRetUnits_Validtae_FennoVex_WiseRet_Kelet_MainDetails: bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.MainDetails,
-							ref_bH_WiseRetUnits_Validtae_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData
+							bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.MainDetails,
+							ref_bH_WiseRetUnits_Validtae_4_ErrorData
 						);
 
 						local_ErrorCount4 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
@@ -126,14 +126,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 							// Label used to name the field in email error messages.
 							local_ValidationControlPropertis.S_PropertyNameInErrorMessages = "כתובת אימייל של המעסיק";
 							BH_CommonUnits_Validate_4.P_BH_Validate_ValidEmailFormat(
-								controlOnlyForNone: false,
-								emailSenderName: bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex].MezahehMaavid.S_Name,
-								title: local_b,
-								emailText: bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex].Communicate.S_Email,
-								bH_CommonE_Validate_ValidationControlPropertis: local_ValidationControlPropertis,
-								local_ControlKeletPelet: local_ControlKeletPelet,
-								local_Query: local_Query,
-								ref_bH_CommonE_Validate_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData
+								false,
+								bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex].MezahehMaavid.S_Name,
+								local_b,
+								bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex].Communicate.S_Email,
+								local_ValidationControlPropertis,
+								local_ControlKeletPelet,
+								local_Query,
+								ref_bH_WiseRetUnits_Validtae_4_ErrorData
 							);
 							local_ErrorCount5 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 
@@ -147,8 +147,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 							{
 								BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_PreliminaryGoremMetapelDetails(
 									local_b,
-									oneMaasik_PirteiMaavid_Pelet: bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex],
-									ref_bH_WiseRetUnits_Validtae_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData
+									bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex],
+									ref_bH_WiseRetUnits_Validtae_4_ErrorData
 								);
 
 								local_ErrorCount6 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
@@ -163,10 +163,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 									// with it, so this step must pass before that copy.
 									BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_Is_Oved_SpecificGoremMetapel_In_MaasikListOfGormim(
 										local_b,
-										oneMaasik_PirteiMaavid_Pelet: bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex],
-										specificGoremMetapelDetails: bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.MainDetails.SpecificGoremMetapelDetails,
-										ref_bH_WiseRetUnits_Validtae_ErrorData: ref_bH_WiseRetUnits_Validtae_4_ErrorData,
-										ref_indexOfGoremMetapelInMaasik: ref ref_bH_WiseRetUnits_Validtae_4_GoremMetapelIndex
+										bH_WiseRetUnits_Validtae_4_UserDef_Kelet.MaasikimDetails[ref_bH_WiseRetUnits_Validtae_4_MaasikIndex],
+										bH_WiseRetUnits_Validtae_4_FennoVex_WiseRet_Kelet.MainDetails.SpecificGoremMetapelDetails,
+										ref_bH_WiseRetUnits_Validtae_4_ErrorData,
+										ref ref_bH_WiseRetUnits_Validtae_4_GoremMetapelIndex
 									);
 
 									local_ErrorCount7 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);

@@ -108,14 +108,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 // The list count is passed along with the active flag, so the shared check can
                 // compare the flag with whether the list is empty. The group and single-error
                 // details must already be filled by the hierarchy call above.
-                P_BH_Validate_IndicationOfList_And_ValidList(ValidateActualListO: true, MaaikIndex: bH_WiseRetUnits_Validtae_6_MaasikIndex,
-                    ErrorWillAppearIn_Lt_GuiLevel: 3, ErrorId: 20097, Lt_GroupHeaderString: L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, SourcesListsIndication: bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Lt_IsActive,
-                    ListCount: bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Data.Count, SingleErrorFinalPerat_ExtraPerat: bH_WiseRetUnits_Validtae_6_Suffix, 
-                    ValidationControlPropertis: bH_WiseRetUnits_Validtae_6_ValidationControlPropertis, P_GroupDetails: bH_WiseRetUnits_Validtae_6_GroupKeletControlBasicDetails, 
-                    P_SingleErrorDetails: bH_WiseRetUnits_Validtae_6_SingleKeletControlBasicDetails, 
-                    P_FinalPropertiesHierarchy: bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow, Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive: bH_WiseRetUnits_Validtae_6_Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive, 
-                    P_AdditionFinalStringItemsBeforeFinalPerat: bH_WiseRetUnits_Validtae_6_Lt_StatusPostSiumAvoda_And_TkufatAvoda_PratimMezahim_ExplainationStringList, 
-                    ref_P_ErrorData: ref_bH_WiseRetUnits_Validtae_6_ErrorData, ref_P_ActualBoolRez: ref bH_WiseRetUnits_Validtae_6_ActualBoolRez);
+                P_BH_Validate_IndicationOfList_And_ValidList(true, bH_WiseRetUnits_Validtae_6_MaasikIndex,
+                    3, 20097, L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Lt_IsActive,
+                    bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Data.Count, bH_WiseRetUnits_Validtae_6_Suffix, 
+                    bH_WiseRetUnits_Validtae_6_ValidationControlPropertis, bH_WiseRetUnits_Validtae_6_GroupKeletControlBasicDetails, 
+                    bH_WiseRetUnits_Validtae_6_SingleKeletControlBasicDetails, 
+                    bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_6_Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive, 
+                    bH_WiseRetUnits_Validtae_6_Lt_StatusPostSiumAvoda_And_TkufatAvoda_PratimMezahim_ExplainationStringList, 
+                    ref_bH_WiseRetUnits_Validtae_6_ErrorData, ref bH_WiseRetUnits_Validtae_6_ActualBoolRez);
 
                 // ActualBoolRez stays false unless the list check sets it through the ref
                 // argument. It is reset just before that call, so a false result means nothing
@@ -130,7 +130,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                         // Copy into a new list rather than appending to the caller's explanation
                         // list. That list is passed in per period, and adding to it directly would
                         // leak this sentence into later messages that reuse it.
-                        bH_WiseRetUnits_Validtae_6_AdjustedExplainationString.CopyFrom(SourceO: bH_WiseRetUnits_Validtae_6_Lt_StatusPostSiumAvoda_And_TkufatAvoda_PratimMezahim_ExplainationStringList);
+                        bH_WiseRetUnits_Validtae_6_AdjustedExplainationString.CopyFrom(bH_WiseRetUnits_Validtae_6_Lt_StatusPostSiumAvoda_And_TkufatAvoda_PratimMezahim_ExplainationStringList);
 
                         // The appended sentence takes its property name from the
                         // keletControlBasicDetails argument for this list, not from the group
@@ -143,13 +143,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                         // and error id match the Undefined branch, so both outcomes land under the
                         // same group header.
                         P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
-                            AddGroupHeaderErrorO: true, AddSingleErrorO: true, AddFinalStringErrorForListO: true, MaaikIndex: bH_WiseRetUnits_Validtae_6_MaasikIndex, SingleErrorFinalPerat_ExtraPerat: bH_WiseRetUnits_Validtae_6_Suffix,
-                            ErrorWillAppearIn_Lt_GuiLevel: 3, ErrorId: 20097, Lt_GroupHeaderString: L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, ErrorType_0_NotError_Or_1_Error_Or_2_Warnning: 0,
-                            KeletControlBasicDetails: bH_WiseRetUnits_Validtae_6_GroupKeletControlBasicDetails, 
-                            ListP_AddedKeletControlBasicDetailsInExplainationString: bH_WiseRetUnits_Validtae_6_AddedKeletControlBasicDetailsInExplainationString,
-                            Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive: bH_WiseRetUnits_Validtae_6_Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive,
-                            FinalPropertiesHierarchy: bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow, FinalString: bH_WiseRetUnits_Validtae_6_AdjustedExplainationString, ValidationControlPropertis: bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
-                            P_ErrorData: ref_bH_WiseRetUnits_Validtae_6_ErrorData);
+                            true, true, true, bH_WiseRetUnits_Validtae_6_MaasikIndex, bH_WiseRetUnits_Validtae_6_Suffix,
+                            3, 20097, L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, 0,
+                            bH_WiseRetUnits_Validtae_6_GroupKeletControlBasicDetails, 
+                            bH_WiseRetUnits_Validtae_6_AddedKeletControlBasicDetailsInExplainationString,
+                            bH_WiseRetUnits_Validtae_6_Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive,
+                            bH_WiseRetUnits_Validtae_6_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_6_AdjustedExplainationString, bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
+                            ref_bH_WiseRetUnits_Validtae_6_ErrorData);
                     }
                 }
             }
@@ -179,12 +179,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 for (int _I = 0; _I <= bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim.Data.Count - 1; _I++)
                 {
 
-                    BH_WiseRetUnits_Validtae_5.P_BH_WiseRet_Validate_EndRezefPizuiim_WhenRequired_SingleMaasik(bH_WiseRetUnits_Validtae_5_MaasikIndex: _I, bH_WiseRetUnits_Validtae_5_SortedMaasik: bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim.Data[_I],
-                        bH_WiseRetUnits_Validtae_5_Sorted_HistoriatMaasikim: bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim, bH_WiseRetUnits_Validtae_5_Sorted_PresentTaasukaAndMaasikO: bH_WiseRetUnits_Validtae_6_Sorted_PresentTaasukaAndMaasik,
+                    BH_WiseRetUnits_Validtae_5.P_BH_WiseRet_Validate_EndRezefPizuiim_WhenRequired_SingleMaasik(_I, bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim.Data[_I],
+                        bH_WiseRetUnits_Validtae_5_Sorted_HistoriatMaasikim: bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim, bH_WiseRetUnits_Validtae_6_Sorted_PresentTaasukaAndMaasik,
                         bH_WiseRetUnits_Validtae_5_HistoriatMaasikimForValidationWizard: bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard, bH_WiseRetUnits_Validtae_5_PresentTaasukaAndMaasikForValidationWizard: bH_WiseRetUnits_Validtae_6_PresentTaasukaAndMaasikForValidationWizard,
                         bH_WiseRetUnits_Validtae_5_ValidationControlPropertis: bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
                         ref_bH_WiseRetUnits_Validtae_5_ErrorData: ref_bH_WiseRetUnits_Validtae_6_ErrorData,
-                        ref_bH_WiseRetUnits_Validtae_5_StopTrigger: ref bH_WiseRetUnits_Validtae_6_StopTrigger);
+                        ref bH_WiseRetUnits_Validtae_6_StopTrigger);
 
                     // The single-job check sets the trigger once no further periods need ending.
                     // Breaking here leaves the remaining periods untouched, so their order in the
@@ -217,14 +217,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 // Data[_I] of the wizard details is read with the same index as the sorted
                 // history. Both lists must therefore have the same length and order. A shorter
                 // wizard list throws ArgumentOutOfRangeException here.
-                BH_WiseRetUnits_Validtae_5.P_BH_WiseRet_Validate_Past_Vs_ProgramKayam_RezefKizvaSubject_And_RezefPizuiimSubject_OneTkufaOfHistoriatMaasikim(bH_WiseRetUnits_Validtae_5_Lt_GuiLevel: bH_WiseRetUnits_Validtae_6_Lt_GuiLevel,
-                    bH_WiseRetUnits_Validtae_5_OneTkufaOfHistoriatMaasikim: bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim.Data[_I],
-                    bH_WiseRetUnits_Validtae_5_ProgramKayam: bH_WiseRetUnits_Validtae_6_ProgramKayam, bH_WiseRetUnits_Validtae_5_Lt_IsActive_OfProgramKayamRezefKizva_RezefPizuiim: bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard.Lt_IsActive,
-                    bH_WiseRetUnits_Validtae_5_TavlatHistoriatMaasikim: bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard.TavlatHistoriatMaasikim,
-                    bH_WiseRetUnits_Validtae_5_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard: bH_WiseRetUnits_Validtae_6_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard, 
-                    bH_WiseRetUnits_Validtae_5_OneTkufaOfHistoriatMaasikimForValidationWizard: bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard.Data[_I],
-                    bH_WiseRetUnits_Validtae_5_ValidationControlPropertis: bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
-                    ref_bH_WiseRetUnits_Validtae_5_ErrorData: ref_bH_WiseRetUnits_Validtae_6_ErrorData);
+                BH_WiseRetUnits_Validtae_5.P_BH_WiseRet_Validate_Past_Vs_ProgramKayam_RezefKizvaSubject_And_RezefPizuiimSubject_OneTkufaOfHistoriatMaasikim(bH_WiseRetUnits_Validtae_6_Lt_GuiLevel,
+                    bH_WiseRetUnits_Validtae_6_Sorted_HistoriatMaasikim.Data[_I],
+                    bH_WiseRetUnits_Validtae_6_ProgramKayam, bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard.Lt_IsActive,
+                    bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard.TavlatHistoriatMaasikim,
+                    bH_WiseRetUnits_Validtae_6_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard, 
+                    bH_WiseRetUnits_Validtae_6_HistoriatMaasikimForValidationWizard.Data[_I],
+                    bH_WiseRetUnits_Validtae_6_ValidationControlPropertis,
+                    ref_bH_WiseRetUnits_Validtae_6_ErrorData);
 
             }
         }

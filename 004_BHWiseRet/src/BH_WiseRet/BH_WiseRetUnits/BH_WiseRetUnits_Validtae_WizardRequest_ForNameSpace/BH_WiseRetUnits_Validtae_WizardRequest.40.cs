@@ -192,10 +192,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             //CODE90 -- Procedure
             bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_RequiredItem
                                     .CreateOneFrom_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed(
-                                         KeletControlID: "",  //maybe not necessery
-                                         bH_WiseRetUnits_Validtae_WR_T_BH_ListOfOne_PropertyLevelInErrorWizard_HierarchyUntillNow: T_BH_ListOfOne_PropertyLevelInErrorWizard_lVar_Hierarchy,
-                                         KeletControlBasicDetails: lvar_relavantKeletControlBasicDetails_Item_19,
-                                         ErrorMessageIdentification: "");
+                                         "",  //maybe not necessery
+                                         T_BH_ListOfOne_PropertyLevelInErrorWizard_lVar_Hierarchy,
+                                         lvar_relavantKeletControlBasicDetails_Item_19,
+                                         "");
 
         }// P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_SourcesTaxPayment
     } //END BH_WiseRetUnits_Validtae_WizardRequest

@@ -310,35 +310,35 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 				//Fixinig Kizva
 				lNumDb_Kizva9a = bH_WiseRet_Event_AutoWorking_1_Tazrim[y].GetIncomeAmountAccordingToIncomeType_HayavPart
 				(
-					incomeType: Tlt_BH_IncomeExactType.KizvatMezakaRauyaBruto
+					Tlt_BH_IncomeExactType.KizvatMezakaRauyaBruto
 				);
 
 				// Only the taxable part of the cash-flow amount is written into the form,
 				// replacing the previous pension figure for that year.
 				ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Details.AssignIncomeAmountAccordingToIncomeType
 				(
-					numDbToInject: lNumDb_Kizva9a,
-					incomeType: Tlt_BH_IncomeExactType.KizvatMezakaRauyaBruto
+					lNumDb_Kizva9a,
+					Tlt_BH_IncomeExactType.KizvatMezakaRauyaBruto
 				);
 
 				//Fixing Mezaka
 				lNumDb_Mezaka = bH_WiseRet_Event_AutoWorking_1_Tazrim[y].GetIncomeAmountAccordingToIncomeType_HayavPart
 				(
-					incomeType: Tlt_BH_IncomeExactType.MezakaSihty
+					Tlt_BH_IncomeExactType.MezakaSihty
 				);
 
 				ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Details.AssignIncomeAmountAccordingToIncomeType
 				(
-					numDbToInject: lNumDb_Mezaka,
-					incomeType: Tlt_BH_IncomeExactType.MezakaSihty
+					lNumDb_Mezaka,
+					Tlt_BH_IncomeExactType.MezakaSihty
 				);
 
 				// The summary must be rebuilt after both detail amounts are written, otherwise it
 				// keeps the old totals.
 				ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Put_Details_Into_Rikuz
 				(
-					refIncomeDetailsToTransferFrom: ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Details,
-					refIncomeRikuzToTransferTo: ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Rikuz
+					ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Details,
+					ref_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106[y].Income.Rikuz
 				);
 			};
 		}

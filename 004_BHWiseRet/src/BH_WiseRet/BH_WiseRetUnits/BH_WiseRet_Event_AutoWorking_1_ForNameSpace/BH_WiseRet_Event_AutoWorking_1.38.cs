@@ -129,17 +129,17 @@ public static void P_BH_WiseRet_MimushTargetAndConstrain_Split_UsedZvirotFor_Cre
                 // against this same total, whatever the earlier split calls do to the request
                 // list.
                 totalNeedToSplit = ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_Final.Get_NumDb_Total_ActualHadPeamiProduce_Bruto_UsedToCreateTozar_For_Lt_MasterSource (
-                                                            Lt_EventName: BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_MimushCurrentPizuiim ,
-                                                                     nonKupaMerkazitCase: nonKupaMerkazitCase) ;
+                                                            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_MimushCurrentPizuiim ,
+                                                                     nonKupaMerkazitCase) ;
                 // The loop runs from index 0 to Count-1 inclusive. The Count > 0 check above means
                 // an empty source list leaves the requests untouched and the total is never
                 // computed.
                 for ( indexOfAllUsedZvirot = 0 ; indexOfAllUsedZvirot <= bH_WiseRet_Event_AutoWorking_1_UsedZvirotFor_CreateBrutoFoTax_ForPizuiimHon.Count-1 ; indexOfAllUsedZvirot++)
                     {ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_Final.Split_One_UsedZviraFor_CreateBrutoFoTax_ForPizuiimHon ( 
-                                                            Lt_EventName: BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_MimushCurrentPizuiim,
-                                                            nonKupaMerkazitCase: nonKupaMerkazitCase ,
-                                                            d_TotalNeedToSplit: totalNeedToSplit,
-                                                            one_UsedZviraFor_CreateBrutoFoTax_ForPizuiimHon : bH_WiseRet_Event_AutoWorking_1_UsedZvirotFor_CreateBrutoFoTax_ForPizuiimHon[indexOfAllUsedZvirot]);
+                                                            BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_MimushCurrentPizuiim,
+                                                            nonKupaMerkazitCase ,
+                                                            totalNeedToSplit,
+                                                            bH_WiseRet_Event_AutoWorking_1_UsedZvirotFor_CreateBrutoFoTax_ForPizuiimHon[indexOfAllUsedZvirot]);
                     };//For
                 };//if
             }
@@ -187,11 +187,11 @@ public static string F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Request
             if (bH_WiseRet_Event_AutoWorking_1_Lt_IsBrutoAmountUsedToPayTaxDueToIncreaseInKizvaMezaka == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IsBrutoAmountUsedToPayTaxDueToIncreaseInKizvaMezaka.Yes)
                 {returnValue = "[" +                                            
                                 BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpace.BH_WiseRet_Event_AutoWorking_1_0.F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_ResultForTozarRequest_UsedZvirotFor_CreateBrutoFoTax_NonTozarAmountString(                                                          
-                                                        Lt_RequestSource: BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_HadPeami,
-                                                        NumDb_NetoHadPeami: bH_WiseRet_Event_AutoWorking_1_NumDb_NetoHadPeami,
-                                                        str_NetoHadPeami: "חד פעמי",
-                                                        NumDb_BrutoHadPeamiThatCreateNeto: bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto,
-                                                        NumDb_BrutoHadPeamiThatCreateNeto_AtMimushDate: bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto_AtMimushDate) +
+                                                        BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_HadPeami,
+                                                        bH_WiseRet_Event_AutoWorking_1_NumDb_NetoHadPeami,
+                                                        "חד פעמי",
+                                                        bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto,
+                                                        bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto_AtMimushDate) +
                                 @" " + SBLocal + bH_WiseRet_Event_AutoWorking_1_StringOf_MethodToGet_HadPeami + "]";
                 }                                
             else
@@ -199,19 +199,19 @@ public static string F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Request
                                bH_WiseRet_Event_AutoWorking_1_StartDate.ToShortDateString () +
                                @", יתקבל סכום חד פעמי נטו בסך " + 
                                BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                                        doubleValue: bH_WiseRet_Event_AutoWorking_1_NumDb_NetoHadPeami,
-                                        precisionDigits:0,
-                                        howToShowZero: BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_As_Sifra) +
+                                        bH_WiseRet_Event_AutoWorking_1_NumDb_NetoHadPeami,
+                                        0,
+                                        BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_As_Sifra) +
                                @" ש'ח שמקורו בסכום חד פעמי נוכחי ברוטו כולל בסך " +
                                BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                                        doubleValue : bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto,
-                                        precisionDigits: 0, 
-                                        howToShowZero: BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_As_Sifra) +
+                                        bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto,
+                                        0, 
+                                        BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_As_Sifra) +
                                @" ש'ח [במונחי מועד המימוש סכום בסך " + 
                                BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
-                                        doubleValue : bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto_AtMimushDate,
-                                        precisionDigits: 0, 
-                                        howToShowZero: BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_As_Sifra) +
+                                        bH_WiseRet_Event_AutoWorking_1_NumDb_BrutoHadPeamiThatCreateNeto_AtMimushDate,
+                                        0, 
+                                        BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_As_Sifra) +
                                @" ש'ח]. " + SBLocal + bH_WiseRet_Event_AutoWorking_1_StringOf_MethodToGet_HadPeami + "]";
                 };//if
             // The result is always wrapped in square brackets. The non-tax branch also holds an
@@ -251,34 +251,34 @@ public static void P_BH_WiseRet_MimushTargetAndConstrain_IncreaseKizva_WithSpeci
                         // The partial solution's source list receives the refresh item's last
                         // source, but only when the refresh list holds more items than the partial
                         // one. Lists that are already equal in length are left as they are.
-                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].AnonaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (ref_Result_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar : bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].AnonaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar,
-                                                                                                                        Source_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].AnonaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar);
+                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].AnonaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].AnonaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar,
+                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].AnonaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar);
                         break;
                     // Lump-sum requests are refreshed in the same way, through HadPeamiRequest.
                     case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_HadPeami:
-                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].HadPeamiRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems(  ref_Result_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].HadPeamiRequest.ResultForTozarRequest.UsedZvirotToMakeTozar,
-                                                                                                                        Source_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].HadPeamiRequest.ResultForTozarRequest.UsedZvirotToMakeTozar);
+                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].HadPeamiRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems(  bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].HadPeamiRequest.ResultForTozarRequest.UsedZvirotToMakeTozar,
+                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].HadPeamiRequest.ResultForTozarRequest.UsedZvirotToMakeTozar);
                         break;
                     // Pension requests are handled as well, even though the list is described as
                     // other than pension.
                     case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_KizvaMezaka:
-                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  ref_Result_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar,
-                                                                                                                        Source_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar);
+                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar,
+                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar);
                         break;
                     // Reserve requests are refreshed through the Rezerva member.
                     case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_Rezerva:
-                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Rezerva.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  ref_Result_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Rezerva.ResultForTozarRequest.UsedZvirotToMakeTozar,
-                                                                                                                        Source_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].Rezerva.ResultForTozarRequest.UsedZvirotToMakeTozar);
+                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Rezerva.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Rezerva.ResultForTozarRequest.UsedZvirotToMakeTozar,
+                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].Rezerva.ResultForTozarRequest.UsedZvirotToMakeTozar);
                         break;
                     // Inheritance requests are refreshed through the Inheritance member.
                     case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_Inheritance:
-                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Inheritance.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  ref_Result_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Inheritance.ResultForTozarRequest.UsedZvirotToMakeTozar,
-                                                                                                                        Source_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].Inheritance.ResultForTozarRequest.UsedZvirotToMakeTozar);
+                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Inheritance.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].Inheritance.ResultForTozarRequest.UsedZvirotToMakeTozar,
+                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].Inheritance.ResultForTozarRequest.UsedZvirotToMakeTozar);
                         break;
                     // Specific-purpose requests are refreshed through the SpecificPurpose member.
                     case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Lt_Specific:
-                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].SpecificPurpose.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  ref_Result_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].SpecificPurpose.ResultForTozarRequest.UsedZvirotToMakeTozar,
-                                                                                                                        Source_List_T_BH_WiseRet_ListOfOne_UsedZviraForProduceNTozar: ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].SpecificPurpose.ResultForTozarRequest.UsedZvirotToMakeTozar);
+                        bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].SpecificPurpose.ResultForTozarRequest.UsedZvirotToMakeTozar.AddLastItemTo_Result_If_Source_HasMoreItems (  bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution[whichindexInut_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution].SpecificPurpose.ResultForTozarRequest.UsedZvirotToMakeTozar,
+                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneRequestForTazrim_PartialSolution_OtherThenKizva_ThatUseZvirotFromYegiaIshit[indexInPartial].SpecificPurpose.ResultForTozarRequest.UsedZvirotToMakeTozar);
                         break;
                     default: 
                         BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString no = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();

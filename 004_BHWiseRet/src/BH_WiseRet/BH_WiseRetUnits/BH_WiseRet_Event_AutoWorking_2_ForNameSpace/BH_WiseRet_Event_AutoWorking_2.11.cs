@@ -36,9 +36,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             ref_bH_WiseRet_Event_AutoWorking_2_IsNeto_GreaterThen_Request
            = BH_CommonUnits_General_2.F_BH_Does_1st_GreaterThen_2nd
                 (
-                I_NumDb_1st: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_NetoTozar_CreatedBySorces_And_ByFixedSorcesTatExistPriorToCalculation,
-                I_NumDb_2nd: bH_WiseRet_Event_AutoWorking_2_KizvaRequest_BasicDetails_NumDb_RequestedAmountNeto,
-                I_NonNegativeTollerenceAmount_12394_Agorot: 0.0099
+                bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_NetoTozar_CreatedBySorces_And_ByFixedSorcesTatExistPriorToCalculation,
+                bH_WiseRet_Event_AutoWorking_2_KizvaRequest_BasicDetails_NumDb_RequestedAmountNeto,
+                0.0099
                 );
 
 
@@ -50,23 +50,23 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             {
                 BH_WiseRet_Event_AutoWorking_1.P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_ReqularRequest_WenNeto_IsGreaterThen_Request
                   (
-                    I_StartDate: bH_WiseRet_Event_AutoWorking_2_StartDate,
-                    I_PartOfTozarIsReachedFrom_UsedOdefFromKizvaRequestPriorToThisRequest_ToCreateThisKizva: bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaRequestPriorToThisRequest_ToCreateThisKizva,
-                    I_PartOfTozarIsReachedFrom_UsedOdefFromKizvaNetoDuringTkufa_FromExistingKizvaNetoPriorToCalculationDate: bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaNetoDuringTkufa_FromExistingKizvaNetoPriorToCalculationDate,
-                    I_NumDb_NetoTozar_CreatedBySorces_And_ByFixedSorcesTatExistPriorToCalculation: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_NetoTozar_CreatedBySorces_And_ByFixedSorcesTatExistPriorToCalculation,
-                    I_NumDb_NetoTozar_CreatedBySorces: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_NetoTozar_CreatedBySorces,
-                    I_ResultForTozarRequest: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest,
-                    O_BH_ListOfOneReportLine_Result: ref_bH_WiseRet_Event_AutoWorking_2_Header_ListOfOneReportLine
+                    bH_WiseRet_Event_AutoWorking_2_StartDate,
+                    bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaRequestPriorToThisRequest_ToCreateThisKizva,
+                    bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaNetoDuringTkufa_FromExistingKizvaNetoPriorToCalculationDate,
+                    bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_NetoTozar_CreatedBySorces_And_ByFixedSorcesTatExistPriorToCalculation,
+                    bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_NetoTozar_CreatedBySorces,
+                    bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest,
+                    ref_bH_WiseRet_Event_AutoWorking_2_Header_ListOfOneReportLine
                   );
             }
             else
             {
                 BH_WiseRet_Event_AutoWorking_1.P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_ReqularRequest_WenNeto_IsNotGreaterThen_Request
                    (
-                    I_PartOfTozarIsReachedFrom_UsedOdefFromKizvaRequestPriorToThisRequest_ToCreateThisKizva: bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaRequestPriorToThisRequest_ToCreateThisKizva,
-                    I_PartOfTozarIsReachedFrom_UsedOdefFromKizvaNetoDuringTkufa_FromExistingKizvaNetoPriorToCalculationDate: bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaNetoDuringTkufa_FromExistingKizvaNetoPriorToCalculationDate,
-                    I_ResultForTozarRequest: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest,
-                    O_BH_ListOfOneReportLine_Result: ref_bH_WiseRet_Event_AutoWorking_2_Header_ListOfOneReportLine
+                    bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaRequestPriorToThisRequest_ToCreateThisKizva,
+                    bH_WiseRet_Event_AutoWorking_2_PartOfTozarIsReachedFrom_UsedOdefFromKizvaNetoDuringTkufa_FromExistingKizvaNetoPriorToCalculationDate,
+                    bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest,
+                    ref_bH_WiseRet_Event_AutoWorking_2_Header_ListOfOneReportLine
                    );
             }
 
@@ -78,8 +78,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 string F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_BrutoMustReachPensiatMinimumRequest_Result =
                          BH_WiseRet_Event_AutoWorking_1.F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_BrutoMustReachPensiatMinimumRequest
                              (
-                             I_NumDb_BrutoKizva_CreatedBySorces_ThatCountsForPensiatMinimum: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_BrutoKizva_CreatedBySorces_ThatCountsForPensiatMinimum,
-                             I_NumDb_AllreadyCurrentlyPayed_KizvaShotefetBrutoThatCountsForPensiatMinimumAtCalculationDate: bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_AllreadyCurrentlyPayed_KizvaShotefetBrutoThatCountsForPensiatMinimumAtCalculationDate
+                             bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_BrutoKizva_CreatedBySorces_ThatCountsForPensiatMinimum,
+                             bH_WiseRet_Event_AutoWorking_2_ResultForTozarRequest.NumDb_AllreadyCurrentlyPayed_KizvaShotefetBrutoThatCountsForPensiatMinimumAtCalculationDate
                              );
 
                 // The returned line object is discarded; only adding the line to the list matters.
@@ -122,9 +122,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 case Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_RezefKizva_ProgramKayamRezefKizva:
                     BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_Kelet_Into_MimushYeudLeKizva_Date
                                 (
-                        I_Lt_AdditionalDetailsForAllManakim_Or_SingleManak: Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
-                        I_BH_WiseRet_TkufaVeOthaHodshit_ForCalculatePameanTkufat_BH_DateOption_Kelet: bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
-                        O_BH_WiseRet_MimushDate_ForCalculatePameanTkufat: ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
+                        Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
+                        bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
+                        ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
                                 );
                     break;
 
@@ -137,9 +137,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                         case Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mezaka_Till2000_1997_Kizva:
                             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_Kelet_Into_DateOption_MimushUsingTagmulimKizva_HadPeamiMimushDate
                                 (
-                                    I_Lt_AdditionalDetailsForAllManakim_Or_SingleManak: Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
-                                    I_BH_WiseRet_TkufaVeOthaHodshit_ForCalculatePameanTkufat_BH_DateOption_Kelet: bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
-                                    O_BH_WiseRet_MimushDate_For_DateOption_MimushUsingTagmulimKizva_HadPeami: ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
+                                    Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
+                                    bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
+                                    ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
                                 ); 
                             break;
                         case Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mukeret_Kizva:
@@ -154,18 +154,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                             {
                                 BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_Kelet_Into_DateOption_MimushUsingTagmulimKizva_HadPeamiMimushDate
                                   (
-                                    I_Lt_AdditionalDetailsForAllManakim_Or_SingleManak: Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
-                                    I_BH_WiseRet_TkufaVeOthaHodshit_ForCalculatePameanTkufat_BH_DateOption_Kelet: bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
-                                    O_BH_WiseRet_MimushDate_For_DateOption_MimushUsingTagmulimKizva_HadPeami: ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
+                                    Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
+                                    bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
+                                    ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
                                   );
                             }
                             else
                             {
                                 BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_Kelet_Into_DateOption_MimushUsingTagmulimKizva_KizvaMimushDate
                                 (
-                                    I_Lt_AdditionalDetailsForAllManakim_Or_SingleManak: Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
-                                    I_BH_WiseRet_TkufaVeOthaHodshit_ForCalculatePameanTkufat_BH_DateOption_Kelet: bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
-                                    O_BH_WiseRet_MimushDate_For_DateOption_MimushUsingTagmulimKizva_HadPeami: ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
+                                    Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
+                                    bH_WiseRet_Event_AutoWorking_2_KizvaMimushDate_ForHaPeami,
+                                    ref_bH_WiseRet_Event_AutoWorking_2_DateOption_MimushUsingTagmulimKizva_HadPeami
                                 ); 
                             }
                             break;

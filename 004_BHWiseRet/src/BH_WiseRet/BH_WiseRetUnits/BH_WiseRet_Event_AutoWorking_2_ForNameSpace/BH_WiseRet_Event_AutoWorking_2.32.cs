@@ -124,7 +124,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
         public static void P_BH_WiseRet_MimushTargetAndConstrain_ChkForOdafimAfterUsingHonPaturOnKizvaMezaka_MimushCurrentPizuiim_NewProgram(Tlt_BH_MoneySpecificSource bH_WiseRet_Event_AutoWorking_2_Lt_MoneySpecificSource,
             T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_PostHonPatur)
             {
-            ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_PostHonPatur.Set_GeneralRezerva_WhichIsNotUsedForRequest_And_AvailableForAnyUse_Lt_RestOfTheMoneyIfLeft(AmountDef: 0, Lt_MoneySpecificSource: bH_WiseRet_Event_AutoWorking_2_Lt_MoneySpecificSource);
+            ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_PostHonPatur.Set_GeneralRezerva_WhichIsNotUsedForRequest_And_AvailableForAnyUse_Lt_RestOfTheMoneyIfLeft(0, bH_WiseRet_Event_AutoWorking_2_Lt_MoneySpecificSource);
             }
 
         /// <summary>

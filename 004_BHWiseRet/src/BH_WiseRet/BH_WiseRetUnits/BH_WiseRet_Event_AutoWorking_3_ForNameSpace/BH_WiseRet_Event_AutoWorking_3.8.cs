@@ -162,7 +162,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 
             //2.
             BH_WiseRet_Event_AutoWorking_1.P_BH_WiseRet_Set_KizvaMimushDate_Or_HadPeamiMimushDate_ForCreatinHadPeami_AccordingTo_Lt_OriginalRequest
-            (UseHadPeamiMimushDate:true, bH_WiseRet_Event_AutoWorking_3_B_HasSpecicUseFor_Rezerva_Inheritance_SpecificPurpose,
+            (true, bH_WiseRet_Event_AutoWorking_3_B_HasSpecicUseFor_Rezerva_Inheritance_SpecificPurpose,
             bH_WiseRet_Event_AutoWorking_3_AuxData.NumDt_MaximumDateForRequestingAnyTozar_ThatHasNoSpecicUseForInheritance, 
             bH_WiseRet_Event_AutoWorking_3_Lt_OriginalRequest,
             bH_WiseRet_Event_AutoWorking_3_NumDt_PreCalculatedDateOfCreatingHadPeami,
@@ -201,24 +201,24 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             //a.
             ParametresForPrepareProgramKayamForFutureCalculation,
             //b.
-            CreateTargetFolder: false,
+            false,
             (Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null),
             (Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null),
             (Tlt_General_Allowed_NotAllowed.Allowed),
-            BackUpTargetFolder: false,
+            false,
             DataForTakeZviratTagmulim,
-            EventIsNormal_Bim_BimhilachPrisa: Tlt_BH_Bool.False,
-            UseProvidedData: false,
+            Tlt_BH_Bool.False,
+            false,
             (Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser),
             //c.
             ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.SourcesUsageInstructions.A_No.UsingTagmulimKizva2012.Lt_GuiSourceCall,
             
             //d.
-            CalculationToBeDone: true,
+            true,
             
             //e.
             (Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012),
-            Lt_MethodForProtOn: (Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa), bH_WiseRet_Event_AutoWorking_3_UserDef_Kelet, ref_bH_WiseRet_Event_AutoWorking_3_Kelet, 
+            (Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa), bH_WiseRet_Event_AutoWorking_3_UserDef_Kelet, ref_bH_WiseRet_Event_AutoWorking_3_Kelet, 
             ref_bH_WiseRet_Event_AutoWorking_3_ErrorData, FormIdentification);
 
             //5. after calculation
@@ -326,7 +326,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 
             //1.
             BH_WiseRet_Event_AutoWorking_1.P_BH_WiseRet_Set_KizvaMimushDate_Or_HadPeamiMimushDate_ForCreatinHadPeami_AccordingTo_Lt_OriginalRequest
-            (UseHadPeamiMimushDate: false, bH_WiseRet_Event_AutoWorking_3_B_HasSpecicUseFor_Rezerva_Inheritance_SpecificPurpose,
+            (false, bH_WiseRet_Event_AutoWorking_3_B_HasSpecicUseFor_Rezerva_Inheritance_SpecificPurpose,
             bH_WiseRet_Event_AutoWorking_3_NumDt_MaximumDateForRequestingAnyTozar_FromNonUsageSource, 
             bH_WiseRet_Event_AutoWorking_3_Lt_OriginalRequest,
             bH_WiseRet_Event_AutoWorking_3_Request_Date_HadPeami, bH_WiseRet_Event_AutoWorking_3_PersonalDetails.NumDt_DeathDate, 

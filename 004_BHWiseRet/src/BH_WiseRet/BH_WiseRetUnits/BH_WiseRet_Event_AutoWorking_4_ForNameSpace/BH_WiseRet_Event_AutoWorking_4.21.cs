@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
             // strings as possible contained text, so a usage labelled by either remark also
             // counts. The boolean result decides whether a usage already exists.
             var B_IsFoundPossibleUsage = F_BH_WiseRet_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Is_Any_S_Description_Equlas_SpecificString_InList_Including_ListOfPossibleContainedStrings(
-                paramIncludePossibleContainedStrings_Else_OnlyExactMatch: true,
+                true,
                 bH_WiseRet_Event_AutoWorking_4_TashlumDate,
                 bH_WiseRet_Event_AutoWorking_4_S_Description,
                 bH_WiseRet_Event_AutoWorking_4_Lt_MoneySpecificSource,
@@ -162,7 +162,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
                     // again before any read.
                     result_ji_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet = 99999999;
                     F_BH_WiseRet_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Is_Any_S_Description_Equlas_SpecificString_InList_Including_ListOfPossibleContainedStrings(
-                                                                                 paramIncludePossibleContainedStrings_Else_OnlyExactMatch: true,
+                                                                                 true,
                                                                                  bH_WiseRet_Event_AutoWorking_4_TashlumDate,
                                                                                  bH_WiseRet_Event_AutoWorking_4_S_Description,
                                                                                  bH_WiseRet_Event_AutoWorking_4_Lt_MoneySpecificSource,
@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
                             // the list again, so the index is looked up a third time before the
                             // results are read.
                             F_BH_WiseRet_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Is_Any_S_Description_Equlas_SpecificString_InList_Including_ListOfPossibleContainedStrings(
-                                                              paramIncludePossibleContainedStrings_Else_OnlyExactMatch: true,
+                                                              true,
                                                               bH_WiseRet_Event_AutoWorking_4_TashlumDate,
                                                               bH_WiseRet_Event_AutoWorking_4_S_Description,
                                                               bH_WiseRet_Event_AutoWorking_4_Lt_MoneySpecificSource,

@@ -131,7 +131,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                     // new program index. The new index is not read afterwards in this method.
                     BH_WiseRet_Event_AutoWorking_4.P_BH_WiseRet_MimushConstrain_UsingRezefKizva_ProgramKayamRezefKizva_MainProgram_UsePatialZvira(
                           Tlt_BH_WiseRet_UsingRezefKizvaMethod_ToProduce_HadPeami.Null,
-                          isUsingRezefKizvaRequestForProduceSpecificHadPeami: true,
+                          true,
                           mainProgIndex_InKelet,
                           bH_WiseRet_Event_AutoWorking_5_ActualProduceMezakavi,
 
@@ -298,7 +298,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 
                     BH_WiseRet_Event_AutoWorking_4.P_BH_WiseRet_MimushConstrain_UsingRezefKizva_ProgramKayamRezefKizva_MainProgram_UsePatialZvira(
                           bH_WiseRet_Event_AutoWorking_5_UsingRezefKizvaMethod_ToProduce_HadPeami,
-                          isUsingRezefKizvaRequestForProduceSpecificHadPeami: false,
+                          false,
                           mainProgIndex_InKelet,
                           bH_WiseRet_Event_AutoWorking_5_ActualProduceMezakavi,
 
@@ -426,7 +426,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                 // specific pension request.
                 BH_WiseRet_Event_AutoWorking_4.P_BH_WiseRet_MimushConstrain_UsingRezefKizva_ProgramKayamRezefKizva_MainProgram_UsePatialZvira(
                     l_Meshoch_Ligdoha_Or_BrirathMehadl,
-                    isUsingRezefKizvaRequestForProduceSpecificHadPeami: false,
+                    false,
                     mainProgIndex_InKelet,
                     bH_WiseRet_Event_AutoWorking_5_ActualMezaka,
 

@@ -122,7 +122,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                 // with every item not of the excluded income type. It runs after
                                 // limiting, so the amounts it sees are already limited. This list
                                 // is not passed to the per-zvira calls and is built only here.
-                                ref_bH_WiseRet_Event_AutoWorking_6_UseingHonPaturForManakOrHivun.CreateSelectiveList_AccordingTo_Tlt_BH_IncomeExactType(isUseSelectTrue_OrUnselectFalse: false, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IncomeExactType.IsYitronMeshtalemManake27_LeshnatSolidarity,
+                                ref_bH_WiseRet_Event_AutoWorking_6_UseingHonPaturForManakOrHivun.CreateSelectiveList_AccordingTo_Tlt_BH_IncomeExactType(false, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IncomeExactType.IsYitronMeshtalemManake27_LeshnatSolidarity,
                                   ref_bH_WiseRet_Event_AutoWorking_6_UseingHonPaturForManakOrHivun_AllPizuiimItems);
                             }
 

@@ -84,10 +84,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                     // entry (right). Both lists are walked by position, so no ordering between
                     // them is assumed.
                     b_Found = F_BH_WiseRet_IsIdentical_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet(
-                                                                      p_bH_WiseRet_Event_AutoWorking_7_One_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_LeftIn
-                                                                    : bH_WiseRet_Event_AutoWorking_7_MimushCurrentPizuiima_ProgramMimushCurrentPizuiim_PriorHonPatur[index3],
-                                                                      p_bH_WiseRet_Event_AutoWorking_7_One_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_RightIn
-                                                                    : ref_bH_WiseRet_Event_AutoWorking_7_MimushCurrentPizuiima_ProgramMimushCurrentPizuiim_PostHonPatur[index1]
+                                                                      bH_WiseRet_Event_AutoWorking_7_MimushCurrentPizuiima_ProgramMimushCurrentPizuiim_PriorHonPatur[index3],
+                                                                      ref_bH_WiseRet_Event_AutoWorking_7_MimushCurrentPizuiima_ProgramMimushCurrentPizuiim_PostHonPatur[index1]
                     );
 
                     // Record the index now, because the loop increments index3 once more before
@@ -222,8 +220,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             // Whether the optimisation target is of the "any target" kind; it is passed to the
             // asset step, which decides row content from it.
             bool b_IsTargetAndConstrainOnAnyTarget = F_BH_Is_Tlt_BH_OptimizationCharacteristic_AnyTarget(
-                                                                        p_Lt_TargetType_In
-                                                                        : bH_WiseRet_Event_AutoWorking_7_Lt_Target
+                                                                          bH_WiseRet_Event_AutoWorking_7_Lt_Target
                                                                     );
 
             // The asset lines go into a separate list first. That way the empty line and header
@@ -234,35 +231,33 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             // P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_Zvirot
             P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_Zvirot
                                                 (
-                                                p_B_IsTargetAndConstrainOnAnyTarget_In : b_IsTargetAndConstrainOnAnyTarget,
-                                                p_NumDt_RequestedDateOfCalculationDate_In : bH_WiseRet_Event_AutoWorking_7_NumDt_RequestedDateOfCalculationDate,
-                                                p_BirthDate_in : bH_WiseRet_Event_AutoWorking_7_Birth,
-                                                p_Lt_Sex_In : bH_WiseRet_Event_AutoWorking_7_Sex,
-                                                p_NumDt_DeathDate_IN : bH_WiseRet_Event_AutoWorking_7_NumDt_DeathDate,
+                                                b_IsTargetAndConstrainOnAnyTarget,
+                                                bH_WiseRet_Event_AutoWorking_7_NumDt_RequestedDateOfCalculationDate,
+                                                bH_WiseRet_Event_AutoWorking_7_Birth,
+                                                bH_WiseRet_Event_AutoWorking_7_Sex,
+                                                bH_WiseRet_Event_AutoWorking_7_NumDt_DeathDate,
 
-                                                p_Def_NetunimHishuviim_NumDb_AnualInterest_In : bH_WiseRet_Event_AutoWorking_7_Def_NetunimHishuviim_NumDb_AnualInterest,
+                                                bH_WiseRet_Event_AutoWorking_7_Def_NetunimHishuviim_NumDb_AnualInterest,
 
-                                                p_Lt_ReportDef_In : bH_WiseRet_Event_AutoWorking_7_Lt_ReportDef,
-
-
-                                                p_B_IsSuccess_InAllRequest_In : bH_WiseRet_Event_AutoWorking_7_IsSuccess_InAllRequest,
+                                                bH_WiseRet_Event_AutoWorking_7_Lt_ReportDef,
 
 
-                                                p_B_IsAnyNonSuccess_InAnonaRequest_In : bH_WiseRet_Event_AutoWorking_7_IsAnyNonSuccess_InAnonaRequest,
-                                                p_Lt_UsingZvirot_in : bH_WiseRet_Event_AutoWorking_7_ExpertDef_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur_Lt_UsingZvirot,
+                                                bH_WiseRet_Event_AutoWorking_7_IsSuccess_InAllRequest,
 
 
-                                                p_ListOfOne_AvailableZvirotTypeToMakeTozar_FinalIn : bH_WiseRet_Event_AutoWorking_7_ListOfOne_AvailableZvirotTypeToMakeTozar_Final,
-                                                p_ListOfOne_AvailableZvirotTypeToMakeTozars_ThanAreNotAllowodToBeUsedIn : bH_WiseRet_Event_AutoWorking_7_Original_ListOfOne_AvailableZvirotTypeToMakeTozar_ThatAreNotAllowodToBeUsed,
-                                                p_SubOption_Kelet_In : bH_WiseRet_Event_AutoWorking_7_SubOption_Kelet,
+                                                bH_WiseRet_Event_AutoWorking_7_IsAnyNonSuccess_InAnonaRequest,
+                                                bH_WiseRet_Event_AutoWorking_7_ExpertDef_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur_Lt_UsingZvirot,
 
-                                                p_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_In: bH_WiseRet_Event_AutoWorking_7_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva,
 
-                                                p_Report_Details__ExistingInNewIn
-                                                : v_Report_Zvirot,
+                                                bH_WiseRet_Event_AutoWorking_7_ListOfOne_AvailableZvirotTypeToMakeTozar_Final,
+                                                bH_WiseRet_Event_AutoWorking_7_Original_ListOfOne_AvailableZvirotTypeToMakeTozar_ThatAreNotAllowodToBeUsed,
+                                                bH_WiseRet_Event_AutoWorking_7_SubOption_Kelet,
 
-                                                p_B_HadIncludedRow_InOut
-                                                : ref b_HadIncludedRow
+                                                bH_WiseRet_Event_AutoWorking_7_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva,
+
+                                                  v_Report_Zvirot,
+
+                                                  ref b_HadIncludedRow
                                                 );                        
 
             // Adding Empty and title Line
@@ -276,17 +271,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                 // The section header is added before the appended lines, which keeps it at the top
                 // of the section.
                 ref_bH_WiseRet_Event_AutoWorking_7_Report_Details.AddOne().EnterLine_Header_Bold_WithColor(
-                    p_Position_In
-                    : Tlt_BH_PositionInLine.Tlt_BH_PositionInLine_Right,
-                    p_Colour_In
-                    : Tlt_BH_Colour.Tlt_BH_Colour_Black,
-                    p_ToPrintIn
-                    : "סיכום ניצול משאבי הנכסים הפנסיוניים והפיננסים:"
+                      Tlt_BH_PositionInLine.Tlt_BH_PositionInLine_Right,
+                      Tlt_BH_Colour.Tlt_BH_Colour_Black,
+                      "סיכום ניצול משאבי הנכסים הפנסיוניים והפיננסים:"
                     );
 
                 // Appends the collected asset lines after the header, in the order the asset step
                 // produced them.
-                ref_bH_WiseRet_Event_AutoWorking_7_Report_Details.AddListToList(p_NewListToAppendIn: v_Report_Zvirot);
+                ref_bH_WiseRet_Event_AutoWorking_7_Report_Details.AddListToList(v_Report_Zvirot);
             }
             else
             {              
@@ -299,12 +291,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                     ref_bH_WiseRet_Event_AutoWorking_7_Report_Details.AddOne().EnterLine_Empty();
 
                     ref_bH_WiseRet_Event_AutoWorking_7_Report_Details.AddOne().EnterLine_Header_Bold_WithColor(
-                        p_Position_In
-                        : Tlt_BH_PositionInLine.Tlt_BH_PositionInLine_Right,
-                        p_Colour_In
-                        : Tlt_BH_Colour.Tlt_BH_Colour_Black,
-                        p_ToPrintIn
-                        : "סיכום ניצול משאבי הנכסים הפנסיוניים והפיננסים:");
+                          Tlt_BH_PositionInLine.Tlt_BH_PositionInLine_Right,
+                          Tlt_BH_Colour.Tlt_BH_Colour_Black,
+                          "סיכום ניצול משאבי הנכסים הפנסיוניים והפיננסים:");
 
                     // Single bulleted line stating that all pension and financial sources were
                     // fully used. It is shown in place of the asset lines when none were included.
@@ -322,10 +311,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             // P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_HonPatur ;                
             P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_HonPatur
                                 (
-                                    p_UserInstruction_UseHonPatur_In : bH_WiseRet_Event_AutoWorking_7_UserInstruction_UseHonPatur,
-                                    p_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur_In : bH_WiseRet_Event_AutoWorking_7_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur,
-                                     p_SubOption_Kelet_In : bH_WiseRet_Event_AutoWorking_7_SubOption_Kelet,
-                                     p_Epilog_Hon_Patur : v_Report_Hon_Patur
+                                    bH_WiseRet_Event_AutoWorking_7_UserInstruction_UseHonPatur,
+                                    bH_WiseRet_Event_AutoWorking_7_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur,
+                                     bH_WiseRet_Event_AutoWorking_7_SubOption_Kelet,
+                                     v_Report_Hon_Patur
                                 );                       
         } // P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog();  
 
@@ -386,14 +375,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                         // Assignment, not OR: a false result leaves the flag false and the scan
                         // goes on. A true result ends the loop at the next condition check.
                         b_AnyRequestWithPriorities_Lt_Non_WhichIsNotSuccsses_HasZvirotToBeUsed = F_BH_WiseRet_IsSpecificRequestForTazrim_HasZvirotToBeUsed(
-                          p_Tashlum_NumDt_In : bH_WiseRet_Event_AutoWorking_7_ListOfOne_RequestForTazrim[index1].HadPeamiRequest.BasicDetails.NumDt_TashlumDate,
-                          p_DateOfCalculationRequested_NumDt_In : bH_WiseRet_Event_AutoWorking_7_NumDt_RequestedDateOfCalculationDate,
-                          p_Lt_TazrimRequest_In : bH_WiseRet_Event_AutoWorking_7_ListOfOne_RequestForTazrim[index1].Lt_TazrimRequest,
-                          p_HadPeamiRequest_In: bH_WiseRet_Event_AutoWorking_7_ListOfOne_RequestForTazrim[index1].HadPeamiRequest,
-                          p_ProgramKayamRezefKizva_Kelet_In : bH_WiseRet_Event_AutoWorking_7_ProgramKayamRezefKizva_Kelet,
-                          p_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_In : bH_WiseRet_Event_AutoWorking_7_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva,
-                          p_DefinitionsForCreatingHadPeamiFromRezefKizva_In : bH_WiseRet_Event_AutoWorking_7_DefinitionsForCreatingHadPeamiFromRezefKizva,
-                          p_ListOfOne_AvailableZvirotTypeToMakeTozar_In : bH_WiseRet_Event_AutoWorking_7_ListOfOne_AvailableZvirotTypeToMakeTozar
+                          bH_WiseRet_Event_AutoWorking_7_ListOfOne_RequestForTazrim[index1].HadPeamiRequest.BasicDetails.NumDt_TashlumDate,
+                          bH_WiseRet_Event_AutoWorking_7_NumDt_RequestedDateOfCalculationDate,
+                          bH_WiseRet_Event_AutoWorking_7_ListOfOne_RequestForTazrim[index1].Lt_TazrimRequest,
+                          bH_WiseRet_Event_AutoWorking_7_ListOfOne_RequestForTazrim[index1].HadPeamiRequest,
+                          bH_WiseRet_Event_AutoWorking_7_ProgramKayamRezefKizva_Kelet,
+                          bH_WiseRet_Event_AutoWorking_7_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva,
+                          bH_WiseRet_Event_AutoWorking_7_DefinitionsForCreatingHadPeamiFromRezefKizva,
+                          bH_WiseRet_Event_AutoWorking_7_ListOfOne_AvailableZvirotTypeToMakeTozar
                         );
                     }
                 }

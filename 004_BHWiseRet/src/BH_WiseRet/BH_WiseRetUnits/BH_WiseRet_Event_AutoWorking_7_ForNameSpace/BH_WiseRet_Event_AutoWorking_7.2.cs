@@ -101,9 +101,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             // past balance, so only the remaining usages of the requested type, date and annuity
             // details can mark money set aside for a future need that this drawing must avoid.
             isTherePesterPikadonToAvoid = F_BH_IsTozar_With_Lt_IsDedicatedToSomthingInTheFuture_In_T_BH_ListOfOneMimushNehesFinancy_Usage(
-                bIgnore_FitzuimAndHalvaot: true,
-                bIgnore_FarYearsHistory_That_Includes_PastBalance: true,
-                s_ReasonForUserToKnow: bH_WiseRet_Event_AutoWorking_7_S_Description,
+                true,
+                true,
+                bH_WiseRet_Event_AutoWorking_7_S_Description,
                 bH_WiseRet_Event_AutoWorking_7_TozarType, bH_WiseRet_Event_AutoWorking_7_Request_Date,
                 bH_WiseRet_Event_AutoWorking_7_AnonaDetails,
                 bH_WiseRet_Event_AutoWorking_7_SingleTypeUsages_ToBeUsed,
@@ -152,19 +152,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 
                 //--------------------------------------------
                 BH_WiseRet_MainEvents_Execute.P_BH_WiseRet_UsingTagmulimHonEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData(bH_WiseRet_Event_AutoWorking_7_ParametresForPrepareProgram,
-                            flagsForAuxiliaryCalculationIgnoring_ptorOnMutzarTijtzura: false,
-                            tlt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                            tlt_BH_WiseRet_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                            tlt_General_Allowed_NotAllowed: Tlt_General_Allowed_NotAllowed.Allowed,
-                            isItFromGuiFactory: false,
+                            false,
+                            Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                            Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                            Tlt_General_Allowed_NotAllowed.Allowed,
+                            false,
 
                             bH_WiseRet_Event_AutoWorking_7_UsingTagmulimHonEvent_ReadOnlyPreliminaryData,
-                            tlt_BH_PayingToPerunsOrGot_Bool: Tlt_BH_Bool.True,
-                            flagIsItFromAuxiliaryAutoWorkingCalcs: false,
-                            whenToDrawOlderPendingUsages: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag, flagsForAuxiliaryCalculationIgnoring_calcByPriceOrByAmountTagmul: 0,
-                            isItBasicCalculation_NoRecusrivePrisha: true,
-                            tlt_nushatShiluvOption: Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
-                            ptorOnKizvaOrOnManak_In2012ShiluvUsingTagmulimHon: Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
+                            Tlt_BH_Bool.True,
+                            false,
+                            Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag, 0,
+                            true,
+                            Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
+                            Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                             bH_WiseRet_Event_AutoWorking_7_UserDef_Kelet,
                             ref_bH_WiseRet_Event_AutoWorking_7_Kelet, ref_bH_WiseRet_Event_AutoWorking_7_ErrorData, bH_FormIdentification_Kelet
                             );
@@ -230,9 +230,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             // past balance, so only the remaining usages of the requested type, date and annuity
             // details can mark money set aside for a future need that this drawing must avoid.
             isTherePesterPikadonToAvoid = F_BH_IsTozar_With_Lt_IsDedicatedToSomthingInTheFuture_In_T_BH_ListOfOneMimushNehesFinancy_Usage(
-                bIgnore_FitzuimAndHalvaot: true,
-                bIgnore_FarYearsHistory_That_Includes_PastBalance: true,
-                s_ReasonForUserToKnow: bH_WiseRet_Event_AutoWorking_7_S_Description,
+                true,
+                true,
+                bH_WiseRet_Event_AutoWorking_7_S_Description,
                 bH_WiseRet_Event_AutoWorking_7_TozarType, bH_WiseRet_Event_AutoWorking_7_Request_Date,
                 bH_WiseRet_Event_AutoWorking_7_AnonaDetails,
                 bH_WiseRet_Event_AutoWorking_7_SingleTypeUsages_ToBeUsed,
@@ -277,19 +277,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
 
             //--------------------------------------------
             BH_WiseRet_MainEvents_Execute.P_BH_WiseRet_MimushKerenHishtalmutEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData(bH_WiseRet_Event_AutoWorking_7_ParametresForPrepareProgram,
-                            flagsForAuxiliaryCalculationIgnoring_ptorOnMutzarTijtzura: false,
-                            tlt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                            tlt_BH_WiseRet_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                            tlt_General_Allowed_NotAllowed: Tlt_General_Allowed_NotAllowed.Allowed,
-                            isItFromGuiFactory: false,
+                            false,
+                            Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                            Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                            Tlt_General_Allowed_NotAllowed.Allowed,
+                            false,
 
                             bH_WiseRet_Event_AutoWorking_7_MimushKerenHishtalmutEvent_ReadOnlyPreliminaryData,
-                            tlt_BH_PayingToPerunsOrGot_Bool: Tlt_BH_Bool.True,
-                            flagIsItFromAuxiliaryAutoWorkingCalcs: false,
-                            whenToDrawOlderPendingUsages: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag, flagsForAuxiliaryCalculationIgnoring_calcByPriceOrByAmountTagmul: 0,
-                            isItBasicCalculation_NoRecusrivePrisha: true,
-                            tlt_nushatShiluvOption: Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
-                            ptorOnKizvaOrOnManak_In2012ShiluvUsingTagmulimHon: Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
+                            Tlt_BH_Bool.True,
+                            false,
+                            Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag, 0,
+                            true,
+                            Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
+                            Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,
                             bH_WiseRet_Event_AutoWorking_7_UserDef_Kelet,
                             ref_bH_WiseRet_Event_AutoWorking_7_Kelet, ref_bH_WiseRet_Event_AutoWorking_7_ErrorData, bH_FormIdentification_Kelet
                             );

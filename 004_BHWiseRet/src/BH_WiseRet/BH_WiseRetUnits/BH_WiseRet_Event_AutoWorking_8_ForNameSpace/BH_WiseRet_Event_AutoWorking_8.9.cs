@@ -104,19 +104,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
                 .BH_WiseRet_Event_AutoWorking_1
                 .P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_Execute_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag
                      (
-                      P_Have_To_EnterData                                   :
+                      
                           false,
-                      P_BH_WiseRet_SpecialInstructionForTargetAndConstrain  :
+                      
                           bH_WiseRet_Event_AutoWorking_7_SpecialInstructionForTargetAndConstrain, 
-                      P_Event_Name_For_ErrorData                            :
+                      
                           Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_PtorRequestEvent_2012, 
-                      P_WhichProgramsToExecute                              :
+                      
                           Tlt_General_Allowed_NotAllowed.Lt_Allowed,
-                      P_BH_WiseRet_Event_AutoWorking_2_UserDef              :
+                      
                           bH_WiseRet_Event_AutoWorking_8_UserDef_Kelet, 
-                      ref_bH_WiseRet_Event_AutoWorking_2_Kelet              :
+                      
                           ref_bH_WiseRet_Event_AutoWorking_8_Kelet, 
-                      ref_bH_WiseRet_Event_AutoWorking_2_ErrorData          :
+                      
                           ref_bH_WiseRet_Event_AutoWorking_8_ErrorData
                      );
 
@@ -167,19 +167,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
                     .BH_WiseRet_Event_AutoWorking_1
                     .P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_Execute_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag
                          (
-                          P_Have_To_EnterData                                   :
+                          
                               false,
-                          P_BH_WiseRet_SpecialInstructionForTargetAndConstrain  :
+                          
                               bH_WiseRet_Event_AutoWorking_7_SpecialInstructionForTargetAndConstrain, 
-                          P_Event_Name_For_ErrorData                            :
+                          
                               Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_MimushCurrentPizuiim, 
-                          P_WhichProgramsToExecute                              :
+                          
                               Tlt_General_Allowed_NotAllowed.Lt_NotAllowed,
-                          P_BH_WiseRet_Event_AutoWorking_2_UserDef              :
+                          
                               bH_WiseRet_Event_AutoWorking_8_UserDef_Kelet, 
-                          ref_bH_WiseRet_Event_AutoWorking_2_Kelet              :
+                          
                               ref_bH_WiseRet_Event_AutoWorking_8_Kelet, 
-                          ref_bH_WiseRet_Event_AutoWorking_2_ErrorData          :
+                          
                               ref_bH_WiseRet_Event_AutoWorking_8_ErrorData
                          );
                 }
@@ -420,7 +420,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
                                                       (
                                                        Aux_MaxPossibleKizva_FromItratZvira,
                                                        Aux_Kizva,
-                                                       P_Precision :
+                                                       
                                                          0.00999999
                                                       )
                )

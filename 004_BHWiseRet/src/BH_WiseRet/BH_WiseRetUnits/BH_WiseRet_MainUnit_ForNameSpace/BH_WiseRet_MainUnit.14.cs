@@ -70,30 +70,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //////////////////////////////////////////
             ref_bH_WiseRet_MainUnit_Kelet.Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             (
-               MeholelName: Tlt_BH_WiseRest_MeholelName.Null,
-               ManakMeshichRakiaDate: BH_CommonConst_0.L_BH_DefaultDate,
-               DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda 
+               Tlt_BH_WiseRest_MeholelName.Null,
+               BH_CommonConst_0.L_BH_DefaultDate,
+               l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda 
             );
 
             //////////////////////////////////////////
            BH_WiseRet_MainEvents_Execute.P_BH_WiseRet_Events_GUI_ExecuteAllEventGroups
             (
-                Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                If_InputFromExcelToCalculationCenter: false,
-                Lt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                Lt_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                Lt_E_RemarkDating_AsInquiredByTheUser: Tlt_General_Allowed_NotAllowed.NotAllowed,
-                If_DisplayCalculationResults: false,
-                DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                B_AdministratorMode: Tlt_BH_Bool.True,
-                Lt_InitiationOfValidation: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
-                If_ChangeStateWhenApress: true,
-                Percentage_OnlyForSmallHaalotToShow: 1,
-                If_UpdateFormAfterExecution: true,
-                BH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                ref_bH_WiseRet_MainUnit_Kelet: ref_bH_WiseRet_MainUnit_Kelet,
-                ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                ref_bH_WiseRet_MainUnit_ReturnFormIdentification: ref_bH_WiseRet_MainUnit_ReturnFormIdentification
+                l_ParametresForPrepareProgramKayamForFutureCalculation,
+                false,
+                Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.NotAllowed,
+                false,
+                l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                Tlt_BH_Bool.True,
+                Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                true,
+                1,
+                true,
+                bH_WiseRet_MainUnit_UserDef_Kelet,
+                ref_bH_WiseRet_MainUnit_Kelet,
+                ref_bH_WiseRet_MainUnit_ErrorData,
+                ref_bH_WiseRet_MainUnit_ReturnFormIdentification
             );
 
             // The follow-up work runs only when the event-group run left the calculation
@@ -118,28 +118,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
                     B3 = false;
                     BH_WiseRet_MainEvents_MeshihatKsafim.P_BH_WiseRet_Execute_MeshihatKsafim_Mapping
                         (
-                            Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                            If_InputFromExcelToCalculationCenter: false,
-                            Lt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                            Lt_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                            Lt_E_RemarkDating_AsInquiredByTheUser: Tlt_General_Allowed_NotAllowed.NotAllowed,
-                            If_DisplayCalculationResults: false,
-                            DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                            B_AdministratorMode: Tlt_BH_Bool.True,
-                            If_ChangeStateWhenApress: true,
-                            If_UpdateFormAfterExecution: true,
-                            If_ValidateSubFunction: false,
-                            If_ValidationFromOuterScreen: false,
-                            If_DebugForValidation: false,
-                            BH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                            ref_bH_WiseRet_MainUnit_Kelet: ref_bH_WiseRet_MainUnit_Kelet,
-                            ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                            Ref_BH_FormIdentification: l_ReturnFormIdentification,
-                            ref_P_BH_WiseRet_InstructionEvent_Kelet: l_InstructionKelet,
-                            ref_B3: ref B3,
-                            ref_P_BH_WiseRet_Events_SubOption_AzivatAvodaEvent_Kelet_1: l_AzivatAvedaEvent_SubOptionKelet1,
-                            ref_P_BH_WiseRet_Events_SubOption_AzivatAvodaEvent_Kelet_2: l_AzivatAvedaEvent_SubOptionKelet2,
-                            ref_P_BH_WiseRet_Events_SubOption_AzivatAvodaEvent_Kelet_Forecast: l_AzivatAvedaEvent_SubOptionKelet3
+                            l_ParametresForPrepareProgramKayamForFutureCalculation,
+                            false,
+                            Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                            Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                            Tlt_General_Allowed_NotAllowed.NotAllowed,
+                            false,
+                            l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                            Tlt_BH_Bool.True,
+                            true,
+                            true,
+                            false,
+                            false,
+                            false,
+                            bH_WiseRet_MainUnit_UserDef_Kelet,
+                            ref_bH_WiseRet_MainUnit_Kelet,
+                            ref_bH_WiseRet_MainUnit_ErrorData,
+                            l_ReturnFormIdentification,
+                            l_InstructionKelet,
+                            ref B3,
+                            l_AzivatAvedaEvent_SubOptionKelet1,
+                            l_AzivatAvedaEvent_SubOptionKelet2,
+                            l_AzivatAvedaEvent_SubOptionKelet3
                         );
 
 
@@ -206,29 +206,29 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //////////////////////////////////////////
             ref_bH_WiseRet_Kelet.Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             (
-               MeholelName: Tlt_BH_WiseRest_MeholelName.Null,
-               ManakMeshichRakiaDate: BH_CommonConst_0.L_BH_DefaultDate,
-               DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
+               Tlt_BH_WiseRest_MeholelName.Null,
+               BH_CommonConst_0.L_BH_DefaultDate,
+               l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             );
 
             //////////////////////////////////////////
             BH_WiseRet_MainEvents_Execute.P_BH_WiseRet_Execute_GetPossibleMaasikimForAzivatAvodaEvent
             (
-                Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                If_InputFromExcelToCalculationCenter: false,
-                Lt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                Lt_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                Lt_E_RemarkDating_AsInquiredByTheUser: Tlt_General_Allowed_NotAllowed.NotAllowed,
-                If_DisplayCalculationResults: false,
-                DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                B_AdministratorMode: Tlt_BH_Bool.True,
-                If_ChangeStateWhenApress: true,
-                Lt_InitiationOfValidation: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
-                Percentage_OnlyForSmallHaalotToShow: 1,
-                BH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                ref_bH_WiseRet_MainUnit_Kelet: ref_bH_WiseRet_Kelet,
-                ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                ref_bH_WiseRet_MainUnit_ReturnFormIdentification: ref_bH_WiseRet_MainUnit_ReturnFormIdentification
+                l_ParametresForPrepareProgramKayamForFutureCalculation,
+                false,
+                Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.NotAllowed,
+                false,
+                l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                Tlt_BH_Bool.True,
+                true,
+                Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                1,
+                bH_WiseRet_MainUnit_UserDef_Kelet,
+                ref_bH_WiseRet_Kelet,
+                ref_bH_WiseRet_MainUnit_ErrorData,
+                ref_bH_WiseRet_MainUnit_ReturnFormIdentification
             );
             return;
         }
@@ -258,9 +258,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //CONST
             bH_WiseRet_MainUnit_Kelet.Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             (
-               MeholelName: Tlt_BH_WiseRest_MeholelName.Null,
-               ManakMeshichRakiaDate: BH_CommonConst_0.L_BH_DefaultDate,
-               DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
+               Tlt_BH_WiseRest_MeholelName.Null,
+               BH_CommonConst_0.L_BH_DefaultDate,
+               l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             );
 
             //CONST
@@ -269,24 +269,24 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //////////////////////////////////////////
             BH_WiseRet_MainEvents_Validate.P_BH_WiseRet_Validate_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent
             (
-                Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                If_InputFromExcelToCalculationCenter: false,
-                Lt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                Lt_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                Lt_E_RemarkDating_AsInquiredByTheUser: Tlt_General_Allowed_NotAllowed.NotAllowed,
-                If_DisplayCalculationResults: false,
-                DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                B_AdministratorMode: Tlt_BH_Bool.True,
-                If_ChangeStateWhenApress: true,
-                Lt_InitiationOfValidation: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
-                If_DebugForValidation:false,
-                BH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                BH_WiseRet_MainUnit_Kelet: bH_WiseRet_MainUnit_Kelet,
-                ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                ref_bH_WiseRet_MainUnit_ReturnFormIdentification: ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
-                ref_WiseRet_UserDef: l_WiseRet_UserDef,
-                ref_WiseRet: l_WiseRet,
-                ref_PriorEventClassesToBeSaved: l_PriorEventClassesToBeSaved
+                l_ParametresForPrepareProgramKayamForFutureCalculation,
+                false,
+                Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.NotAllowed,
+                false,
+                l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                Tlt_BH_Bool.True,
+                true,
+                Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                false,
+                bH_WiseRet_MainUnit_UserDef_Kelet,
+                bH_WiseRet_MainUnit_Kelet,
+                ref_bH_WiseRet_MainUnit_ErrorData,
+                ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
+                l_WiseRet_UserDef,
+                l_WiseRet,
+                l_PriorEventClassesToBeSaved
                 );
             return;
         }
@@ -318,14 +318,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //////////////////////////////////////////
             BH_WiseRet_MainEvents_Execute_And_UntilStopFlag.P_BH_WiseRet_Execute_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent_Include_P_BH_WiseRet_UntilStopFlag
             (
-                Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                If_InputFromExcelToCalculationCenter: true,
-                If_DisplayCalculationResults: false,
-                SpecialInstructionForTargetAndConstrain: l_SpecialInstructionForTargetAndConstrain,
-                bH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                ref_bH_WiseRet_Kelet: ref_bH_WiseRet_Kelet,
-                ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                ref_bH_WiseRet_MainUnit_ReturnFormIdentification: ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
+                l_ParametresForPrepareProgramKayamForFutureCalculation,
+                true,
+                false,
+                l_SpecialInstructionForTargetAndConstrain,
+                bH_WiseRet_MainUnit_UserDef_Kelet,
+                ref ref_bH_WiseRet_Kelet,
+                ref ref_bH_WiseRet_MainUnit_ErrorData,
+                ref ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
                 bH_WiseRet_MainEvents_Execute_WithReset: bH_WiseRet_MainEvents_Execute_WithReset
             );
 
@@ -357,9 +357,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //CONST
             bH_WiseRet_MainUnit_Kelet.Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             (
-               MeholelName: Tlt_BH_WiseRest_MeholelName.Null,
-               ManakMeshichRakiaDate: BH_CommonConst_0.L_BH_DefaultDate,
-               DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
+               Tlt_BH_WiseRest_MeholelName.Null,
+               BH_CommonConst_0.L_BH_DefaultDate,
+               l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             );
 
             //CONST
@@ -368,24 +368,24 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //////////////////////////////////////////
             BH_WiseRet_MainEvents_Validate.P_BH_WiseRet_Validate_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent
             (
-                Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                If_InputFromExcelToCalculationCenter: false,
-                Lt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                Lt_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                Lt_E_RemarkDating_AsInquiredByTheUser: Tlt_General_Allowed_NotAllowed.NotAllowed,
-                If_DisplayCalculationResults: false,
-                DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                B_AdministratorMode: Tlt_BH_Bool.True,
-                If_ChangeStateWhenApress: true,
-                Lt_InitiationOfValidation: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
-                If_DebugForValidation: false,
-                BH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                BH_WiseRet_MainUnit_Kelet: bH_WiseRet_MainUnit_Kelet,
-                ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                ref_bH_WiseRet_MainUnit_ReturnFormIdentification: ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
-                ref_WiseRet_UserDef: l_WiseRet_UserDef,
-                ref_WiseRet: l_WiseRet,
-                ref_PriorEventClassesToBeSaved: l_PriorEventClassesToBeSaved
+                l_ParametresForPrepareProgramKayamForFutureCalculation,
+                false,
+                Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.NotAllowed,
+                false,
+                l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                Tlt_BH_Bool.True,
+                true,
+                Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                false,
+                bH_WiseRet_MainUnit_UserDef_Kelet,
+                bH_WiseRet_MainUnit_Kelet,
+                ref_bH_WiseRet_MainUnit_ErrorData,
+                ref_bH_WiseRet_MainUnit_ReturnFormIdentification,
+                l_WiseRet_UserDef,
+                l_WiseRet,
+                l_PriorEventClassesToBeSaved
                 );
             return;
         }
@@ -409,29 +409,29 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             //CONST
             ref_bH_WiseRet_MainUnit_Kelet.Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             (
-               MeholelName: Tlt_BH_WiseRest_MeholelName.Null,
-               ManakMeshichRakiaDate: BH_CommonConst_0.L_BH_DefaultDate,
-               DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
+               Tlt_BH_WiseRest_MeholelName.Null,
+               BH_CommonConst_0.L_BH_DefaultDate,
+               l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
             );
 
             //////////////////////////////////////////
             BH_WiseRet_MainEvents_Execute.P_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData
             (
-                Out_ParametresForPrepareProgramKayamForFutureCalculation: l_ParametresForPrepareProgramKayamForFutureCalculation,
-                If_InputFromExcelToCalculationCenter: false,
-                Lt_BH_WiseRet_MeholelWiseRet_EventType: Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
-                Lt_FennoVex_MainRequiredCalculationTarget: Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
-                Lt_E_RemarkDating_AsInquiredByTheUser: Tlt_General_Allowed_NotAllowed.NotAllowed,
-                If_DisplayCalculationResults: false,
-                DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda: l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                B_AdministratorMode: Tlt_BH_Bool.True,
-                If_ChangeStateWhenApress: true,
-                Lt_InitiationOfValidation: Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
-                If_UpdateFormAfterExecution: false,
-                BH_WiseRet_MainUnit_UserDef_Kelet: bH_WiseRet_MainUnit_UserDef_Kelet,
-                ref_bH_WiseRet_MainUnit_Kelet: ref_bH_WiseRet_MainUnit_Kelet,
-                ref_bH_WiseRet_MainUnit_ErrorData: ref_bH_WiseRet_MainUnit_ErrorData,
-                ref_bH_WiseRet_MainUnit_ReturnFormIdentification: ref_bH_WiseRet_MainUnit_ReturnFormIdentification
+                l_ParametresForPrepareProgramKayamForFutureCalculation,
+                false,
+                Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.NotAllowed,
+                false,
+                l_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                Tlt_BH_Bool.True,
+                true,
+                Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                false,
+                bH_WiseRet_MainUnit_UserDef_Kelet,
+                ref_bH_WiseRet_MainUnit_Kelet,
+                ref_bH_WiseRet_MainUnit_ErrorData,
+                ref_bH_WiseRet_MainUnit_ReturnFormIdentification
             );
             return;
         }

@@ -109,14 +109,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_20_ForNameSpac
                 // and num_ItratZvirotLekizva as 0. It may also replace
                 // Local_AllProgramsKizvaOption through the ref argument.
                 debugOnly3 = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_9_ForNameSpace.BH_CommonUnits_ProgramKayam_9.F_BH_WiseRet_GetProgramMekadmeiHamaratHonLekizvaFor_KizvaProgram(
-                bIsIncreaseKizvaRequest: true,
-                numDt_StartDate: bH_WiseRet_Event_AutoWorking_20_Partial_KizvaRequest_BasicDetails.NumDt_StartDate,
-                PersonalDetails: ref_bH_WiseRet_Event_AutoWorking_20_AuxData.PersonalDetails,
-                Lt_KizvaOption: ref_bH_WiseRet_Event_AutoWorking_20_AuxData.Lt_KizvaOption,
-                num_ItratZvirotLekizva: 0,
-                ref_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun: ref_bH_WiseRet_Event_AutoWorking_20_AuxData.ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
-                ProgramGeneralDetails: ProgramGeneralDetails,
-                ref_Lt_AllProgramsKizvaOption: ref Local_AllProgramsKizvaOption);
+                true,
+                bH_WiseRet_Event_AutoWorking_20_Partial_KizvaRequest_BasicDetails.NumDt_StartDate,
+                ref_bH_WiseRet_Event_AutoWorking_20_AuxData.PersonalDetails,
+                ref_bH_WiseRet_Event_AutoWorking_20_AuxData.Lt_KizvaOption,
+                0,
+                ref_bH_WiseRet_Event_AutoWorking_20_AuxData.ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun,
+                ProgramGeneralDetails,
+                ref Local_AllProgramsKizvaOption);
             }
             else
             {
@@ -475,7 +475,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_20_ForNameSpac
                 case Tlt_BH_TazrimRequest.Lt_IturAmlgaHadPeami:
                     LocalDebug5 =
                     ref_bH_WiseRet_Event_AutoWorking_20_HadPeamiRequest.ResultForTozarRequest.Get_ItratRequest(
-                    bIsIgnoreMarginalDifference_Mas: true, numDouble_RequestedAmountNeto: ref_bH_WiseRet_Event_AutoWorking_20_HadPeamiRequest.BasicDetails.NumDb_RequestedAmountNeto);
+                    true, ref_bH_WiseRet_Event_AutoWorking_20_HadPeamiRequest.BasicDetails.NumDb_RequestedAmountNeto);
                     break;
                 default:
                     BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(Local_ListOfString);

@@ -60,7 +60,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             // fill bH_WiseRet_UpperExecute_10_T161_2023_RashutHamisim_Local
             BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace.BH_WiseRetUnits_FennoVex_WiseRet_1.P_BH_WiseRet_FennoVex_Create_FullData_In_T_BH_T161_2023_RashutHamisim
                 (
-                    Lt_KeletPeletPrishaFromTohnatTelnofen: 1,
+                    1,
                     bH_WiseRet_UpperExecute_10_T161_2023_RashutHamisim_Local
                 );
 
@@ -80,8 +80,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9.P_BH_WiseRet_FennoVex_Calculate
             (
                 bH_WiseRet_UpperExecute_10_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                Is_ToUpload_FennoVex_WiseRet_Files: false,
-                Is_CreatingT161_2020_Helek_B_Interface: false,
+                false,
+                false,
                 bH_WiseRet_UpperExecute_10_UserDef_Kelet,
                 ref_bH_WiseRet_UpperExecute_10_Kelet,
                 ref_bH_WiseRet_UpperExecute_10_ErrorData,
@@ -119,8 +119,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                 BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9.P_BH_WiseRet_FennoVex_Calculate
                 (
                     bH_WiseRet_UpperExecute_10_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                    Is_ToUpload_FennoVex_WiseRet_Files: false,
-                    Is_CreatingT161_2020_Helek_B_Interface: false,
+                    false,
+                    false,
                     bH_WiseRet_UpperExecute_10_UserDef_Kelet,
                     ref_bH_WiseRet_UpperExecute_10_Kelet,
                     ref_bH_WiseRet_UpperExecute_10_ErrorData,
@@ -226,14 +226,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_6_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_6.P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterCallingScreenPhase_And_AllFrom_AfterMainDetails_For_Lt_FennoVex_Lt_HonAndFinance
             (
                 bH_WiseRet_UpperExecute_10_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                Is_RecalculatingForBatchProcess: false,
+                false,
                 Is_PrishaFuture,
                 bH_WiseRet_UpperExecute_10_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
                 NumDt_Today,
-                Str_HeaderForProgress: "ביצוע חישוב",
+                "ביצוע חישוב",
                 bH_WiseRet_UpperExecute_10_ExecuteAutoCalculationsInstructionsAndDetails,
-                Is_InteractiveMode: true,
-                Lt_OptionalWorkOffline: BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True,
+                true,
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True,
                 bH_WiseRet_UpperExecute_10_UserDef_Kelet,
                 ref_bH_WiseRet_UpperExecute_10_Kelet,
                 ref_bH_WiseRet_UpperExecute_10_ErrorData,
@@ -393,8 +393,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9.P_BH_WiseRet_FennoVex_Calculate
             (
                 bH_WiseRet_UpperExecute_10_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                Is_ToUpload_FennoVex_WiseRet_Files: false,
-                Is_CreatingT161_2020_Helek_B_Interface: false,
+                false,
+                false,
                 bH_WiseRet_UpperExecute_10_UserDef_Kelet,
                 ref_bH_WiseRet_UpperExecute_10_Kelet,
                 ref_bH_WiseRet_UpperExecute_10_ErrorData,
@@ -467,8 +467,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                     BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9.P_BH_WiseRet_FennoVex_Calculate
                     (
                         bH_WiseRet_UpperExecute_10_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                        Is_ToUpload_FennoVex_WiseRet_Files: false,
-                        Is_CreatingT161_2020_Helek_B_Interface: false,
+                        false,
+                        false,
                         bH_WiseRet_UpperExecute_10_UserDef_Kelet,
                         ref_bH_WiseRet_UpperExecute_10_Kelet,
                         ref_bH_WiseRet_UpperExecute_10_ErrorData,

@@ -171,19 +171,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             // between the steps.
             BH_WiseRetUnits_FennoVex_WiseRet_1.
                 P_BH_WiseRet_FennoVex_PriorExecutingAnyScreen(
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName
+                    Tlt_BH_WiseRest_Meholel_ScreenPropertyName
                         .Lt_RezefKizva,
-                    bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                    
                     BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Base_FormIdentification:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ReturnFormIdentification,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                    
                     Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                    bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                    
                     Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails);
             //***************
             ActualUniqueStringForLine = "מעבר למסך הבא";
@@ -197,27 +197,27 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_2.
                 P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterCallingScreenPhase_And_AllFrom_AfterMainDetails(
                     bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                    WizeRet_BH_WiseRet_ValidationInstructionFor_CurrentMaasik:
+                    
                     Mezomanut_05_bH_WiseRet_ValidationInstructionFor_CurrentMaasik,
-                    WizeRet_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda:
+                    
                     Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                    ToDay: ToDay,
-                    ActualUniqueStringForLine: ActualUniqueStringForLine,
-                    bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                    ToDay,
+                    ActualUniqueStringForLine,
+                    
                     Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails,
-                    bh_WiseRet_UseDefined_In_UpperExecute_5_Value: false,
-                    IsExecuteWnen_SkipToNextPhase_Assigns_NotTrue: Tlt_BH_Bool.Lt_True,
-                    FennoVex_WiseRet_Event: Tlt_BH_WiseRest_MeholelName.Lt_FennoVex,
-                    IsCalled_ExecuteAfterCallingScreenPhase: true,
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Properties_Key_Name:
+                    false,
+                    Tlt_BH_Bool.Lt_True,
+                    Tlt_BH_WiseRest_MeholelName.Lt_FennoVex,
+                    true,
+                    
                     Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_RezefKizva,
-                    bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                    
                     BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Base_FormIdentification:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ReturnFormIdentification);
             //***********
             IsAnyProgram = ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet
@@ -243,30 +243,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                     P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_PriorToCalculation_From_RezefKizva_Or_ManakPrishaMezumanAndKupaMerkazit(
                         bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
                         bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_IsFuturePrisha,
-                        FennoVex_WiseRet_Event_Version2: Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                        FennoVex_WiseRet_Event_PrishaToAsmahta_New_Or_Ogen_Lt: Mezomanut_13_03_T_BH_WiseRet_T161D_WiseRet_EventType.Lt_EventType,
-                        bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                        Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                        Mezomanut_13_03_T_BH_WiseRet_T161D_WiseRet_EventType.Lt_EventType,
+                        
                         Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails,
-                        bH_WiseRet_MeholelWiseRetCommon_Screen_Properties_Key_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_RezefKizva,
-                        ToDay: ToDay,
-                        bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                        Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_RezefKizva,
+                        ToDay,
+                        
                         Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                        bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                        
                         BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                        ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                        
                         ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                        ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                        
                         ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData);
             }
             // The post-screen step always runs, whether or not the calculations ran. It receives
             // the same report line object that the earlier steps filled.
             BH_WiseRetUnits_FennoVex_WiseRet_1.
                 P_BH_WiseRet_FennoVex_PostExecutingAnyScreen(
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName
+                    Tlt_BH_WiseRest_Meholel_ScreenPropertyName
                         .Lt_RezefKizva,
-                    bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                    
                     Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet);
         }
 
@@ -319,19 +319,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                 .ZvirotPensioniot_For_T161_2023.SimpleGuiGeneralProgram_PutPizLemas_Into_Piz();
             BH_WiseRetUnits_FennoVex_WiseRet_1.
                 P_BH_WiseRet_FennoVex_PriorExecutingAnyScreen(
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName
+                    Tlt_BH_WiseRest_Meholel_ScreenPropertyName
                         .Lt_PriorToCalculation,
-                    bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                    
                     BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Base_FormIdentification:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ReturnFormIdentification,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                    
                     Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                    bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                    
                     Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails);
             //***************
             ActualUniqueStringForLine = "מעבר למסך הבא";
@@ -343,36 +343,36 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_2.
                 P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterCallingScreenPhase_And_AllFrom_AfterMainDetails(
                     bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                    WizeRet_BH_WiseRet_ValidationInstructionFor_CurrentMaasik:
+                    
                     Mezomanut_05_bH_WiseRet_ValidationInstructionFor_CurrentMaasik,
-                    WizeRet_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda:
+                    
                     Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                    ToDay: ToDay,
-                    ActualUniqueStringForLine: ActualUniqueStringForLine,
-                    bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                    ToDay,
+                    ActualUniqueStringForLine,
+                    
                     Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails,
-                    bh_WiseRet_UseDefined_In_UpperExecute_5_Value: false,
-                    IsExecuteWnen_SkipToNextPhase_Assigns_NotTrue: Tlt_BH_Bool.Lt_True,
-                    FennoVex_WiseRet_Event: Tlt_BH_WiseRest_MeholelName.Lt_FennoVex,
-                    IsCalled_ExecuteAfterCallingScreenPhase: true,
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Properties_Key_Name:
+                    false,
+                    Tlt_BH_Bool.Lt_True,
+                    Tlt_BH_WiseRest_MeholelName.Lt_FennoVex,
+                    true,
+                    
                     Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_PriorToCalculation,
-                    bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                    
                     BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Base_FormIdentification:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ReturnFormIdentification);
             //***********
             BH_WiseRetUnits_FennoVex_WiseRet_1.
                 P_BH_WiseRet_FennoVex_PostExecutingAnyScreen(
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName
+                    Tlt_BH_WiseRest_Meholel_ScreenPropertyName
                         .Lt_PriorToCalculation,
-                    bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                    
                     Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet);
         }
 
@@ -428,19 +428,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                 .ZvirotPensioniot_For_T161_2023.SimpleGuiGeneralProgram_PutPizLemas_Into_Piz();
             BH_WiseRetUnits_FennoVex_WiseRet_1.
                 P_BH_WiseRet_FennoVex_PriorExecutingAnyScreen(
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName
+                    Tlt_BH_WiseRest_Meholel_ScreenPropertyName
                         .Lt_ManakPrishaMezumanAndKupaMerkazit,
-                    bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                    
                     BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Base_FormIdentification:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ReturnFormIdentification,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                    
                     Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                    bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                    
                     Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails);
             //***************
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik
@@ -451,27 +451,27 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_2.
                 P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterCallingScreenPhase_And_AllFrom_AfterMainDetails(
                     bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
-                    WizeRet_BH_WiseRet_ValidationInstructionFor_CurrentMaasik:
+                    
                     Mezomanut_05_bH_WiseRet_ValidationInstructionFor_CurrentMaasik,
-                    WizeRet_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda:
+                    
                     Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                    ToDay: ToDay,
-                    ActualUniqueStringForLine: "מעבר למסך הבא",
-                    bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                    ToDay,
+                    "מעבר למסך הבא",
+                    
                     Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails,
-                    bh_WiseRet_UseDefined_In_UpperExecute_5_Value: false,
-                    IsExecuteWnen_SkipToNextPhase_Assigns_NotTrue: Tlt_BH_Bool.Lt_True,
-                    FennoVex_WiseRet_Event: Tlt_BH_WiseRest_MeholelName.Lt_FennoVex,
-                    IsCalled_ExecuteAfterCallingScreenPhase: true,
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Properties_Key_Name:
+                    false,
+                    Tlt_BH_Bool.Lt_True,
+                    Tlt_BH_WiseRest_MeholelName.Lt_FennoVex,
+                    true,
+                    
                     Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit,
-                    bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                    
                     BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Base_FormIdentification:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ReturnFormIdentification);
             //***********
             IsAnyProgram = ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet
@@ -521,30 +521,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                     P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_PriorToCalculation_From_RezefKizva_Or_ManakPrishaMezumanAndKupaMerkazit(
                         bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
                         bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_IsFuturePrisha,
-                        FennoVex_WiseRet_Event_Version2: Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
-                        FennoVex_WiseRet_Event_PrishaToAsmahta_New_Or_Ogen_Lt: Mezomanut_13_03_T_BH_WiseRet_T161D_WiseRet_EventType.Lt_EventType,
-                        bH_WiseRet_MeholelWiseRetCommon_UpperExecute_4:
+                        Mezomanut_02_bH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda,
+                        Mezomanut_13_03_T_BH_WiseRet_T161D_WiseRet_EventType.Lt_EventType,
+                        
                         Mezomanut_13_02_bH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails,
-                        bH_WiseRet_MeholelWiseRetCommon_Screen_Properties_Key_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit,
-                        ToDay: ToDay,
-                        bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                        Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit,
+                        ToDay,
+                        
                         Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                        bH_WiseRet_MeholelWiseRetCommon_UserDef_Kelet:
+                        
                         BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet,
-                        ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                        
                         ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet,
-                        ref_bH_WiseRet_MeholelWiseRetCommon_ErrorData:
+                        
                         ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_ErrorData);
             }
 
             // The post-screen step always runs last, whether or not the calculations ran.
             BH_WiseRetUnits_FennoVex_WiseRet_1.
                 P_BH_WiseRet_FennoVex_PostExecutingAnyScreen(
-                    bH_WiseRet_MeholelWiseRetCommon_Screen_Name: Tlt_BH_WiseRest_Meholel_ScreenPropertyName
+                    Tlt_BH_WiseRest_Meholel_ScreenPropertyName
                         .Lt_ManakPrishaMezumanAndKupaMerkazit,
-                    bH_WiseRet_MeholelWiseRetCommon_ListOfOneReportLine:
+                    
                     Mezomanut_13_03_T_BH_ListOfOneReportLine_Lt_Call_1,
-                    ref_bH_WiseRet_MeholelWiseRetCommon_Kelet:
+                    
                     ref_BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_Kelet);
         }
 

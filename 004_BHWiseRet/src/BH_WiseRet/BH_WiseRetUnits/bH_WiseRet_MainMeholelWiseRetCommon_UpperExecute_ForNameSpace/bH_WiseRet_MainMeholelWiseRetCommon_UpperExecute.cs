@@ -298,7 +298,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             // template.
             BH_WiseRet_MainEvents_Mislaka.P_BH_WiseRet_CreateHakamatMuamadFromMislakaData(
 
-                Lt_IsMainCalling: true, Lt_DubgInternal_IfLtZeroReplaceWithMislakaData: false, I_DisplayMislakaIssuingOffice: 1, strc_BH_WiseRet_UserDef: MainFennoVex_WiseRet_UpperExecute_UserDef_Kelet, MainFennoVex_WiseRet_UpperExecute_Mislaka_Mimshak_Kelet: bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_Mislaka_Mimshak_Kelet, strc_BH_WiseRet: ref_MainFennoVex_WiseRet_UpperExecute_Kelet, strc_ErrorData: ref_MainFennoVex_WiseRet_UpperExecute_ErrorData_After_CreateHakamatMuamadFromMislakaData, S_ListOfOne_T_BH_ErrorData: S_ListOfOne_T_BH_ErrorData, strc_FormIdentification: instance_PropertyFormIdentification);
+                true, false, 1, MainFennoVex_WiseRet_UpperExecute_UserDef_Kelet, bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_Mislaka_Mimshak_Kelet, ref_MainFennoVex_WiseRet_UpperExecute_Kelet, ref_MainFennoVex_WiseRet_UpperExecute_ErrorData_After_CreateHakamatMuamadFromMislakaData, S_ListOfOne_T_BH_ErrorData, instance_PropertyFormIdentification);
 
             BH_WiseRetUnits_Validtae_6.P_BH_WiseRet_MeholelWiseRetCommon_Mislaka_ChkingIdenticalTeudatZehut(ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Def.Lt_GuiLevel, MainFennoVex_WiseRet_UpperExecute_MeholelName, MainFennoVex_WiseRet_UpperExecute_SystemDef, MainFennoVex_WiseRet_UpperExecute_TeudatZehut_Known,
                 ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template.NishomData.TeudatZehut, MainFennoVex_WiseRet_UpperExecute_UserDef_Kelet, ref_MainFennoVex_WiseRet_UpperExecute_Kelet,
@@ -321,7 +321,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                 // entry in the present list after the Clear above.
                 ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template.Present.PresentTaasukaAndMaasik.AddOne().SetManufacturerDefault(
 
-                                        NumDb_LastSal: ref_MainFennoVex_WiseRet_UpperExecute_Kelet.FennoVex_WiseRet.CurrentMaasik.Details.LastSal.NumDb_LastSal, NumDt_StartDate: ref_MainFennoVex_WiseRet_UpperExecute_Kelet.FennoVex_WiseRet.CurrentMaasik.Details.NumDt_StartDate, S_Name: ref_MainFennoVex_WiseRet_UpperExecute_Kelet.FennoVex_WiseRet.CurrentMaasik.Details.PirteiMaavid.MezahehMaavid.S_Name, PairIndex_TaasukaInPresentMaasikList: 0);
+                                        ref_MainFennoVex_WiseRet_UpperExecute_Kelet.FennoVex_WiseRet.CurrentMaasik.Details.LastSal.NumDb_LastSal, ref_MainFennoVex_WiseRet_UpperExecute_Kelet.FennoVex_WiseRet.CurrentMaasik.Details.NumDt_StartDate, ref_MainFennoVex_WiseRet_UpperExecute_Kelet.FennoVex_WiseRet.CurrentMaasik.Details.PirteiMaavid.MezahehMaavid.S_Name, 0);
                 // The past employment history is filled with a "not employed" status from age 18
                 // up to the present start date. That date is the one just written into the present
                 // row, so this call must run after the row is added.

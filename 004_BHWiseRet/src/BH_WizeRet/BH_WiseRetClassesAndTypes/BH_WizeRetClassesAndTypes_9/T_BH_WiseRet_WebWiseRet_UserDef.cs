@@ -167,7 +167,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
             // CurrentYearIncome is the one sub-section copied through an overload with the
             // isForSteoContext flag set to true.
-            CurrentYearIncome.CopyFrom(isForSteoContext: true, source: source.CurrentYearIncome);
+            CurrentYearIncome.CopyFrom(true, source: source.CurrentYearIncome);
             FutureIncome.CopyFrom(source.FutureIncome);
             BituahLeumi.CopyFrom(source.BituahLeumi );
             MekorotBenZug.CopyFrom(source.MekorotBenZug);

@@ -191,7 +191,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
             PrishaDef.CopyFrom(source.PrishaDef);
 
             // As in the non-integer form, the income section is copied in the step context.
-            CurrentYearIncome.CopyFrom(isForSteoContext: true, source: source.CurrentYearIncome);
+            CurrentYearIncome.CopyFrom(true, source: source.CurrentYearIncome);
             FutureIncome.CopyFrom(source.FutureIncome);
             BituahLeumi.CopyFrom(source.BituahLeumi );
             MekorotBenZug.CopyFrom(source.MekorotBenZug);

@@ -237,7 +237,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
                                                                                                                     // routine. The stored and in-memory forms share the
                                                                                                                     // same shape for these fields.
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent.SliderDetails.CopyFrom(
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.SliderDetails);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.SliderDetails);
 
 
 
@@ -279,13 +279,13 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
 
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_AdditionalTazrimDemands.CopyFrom(
 
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Aux_Pelet_AdditionalTazrimDemands);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Aux_Pelet_AdditionalTazrimDemands);
                                                                                                         
 
 
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_Hithayvuiot.                                                                                        CopyFrom(
 
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Aux_Pelet_Hithayvuiot);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Aux_Pelet_Hithayvuiot);
 
 
 
@@ -297,7 +297,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
                                                                                                                     // near the end of the reverse method.
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_HithayvuiotAndAdditionalTazrimDemands.CopyFrom(
 
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Pelet_HithayvuiotAndAdditionalTazrimDemands);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Pelet_HithayvuiotAndAdditionalTazrimDemands);
                                                                                                         
 
 
@@ -384,7 +384,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
                                                                                                                     // after a round trip the in-memory list keeps
                                                                                                                     // whatever it held before.
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.InstructionEventMajorOption_Entries.CopyFrom(
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent.InstructionEventMajorOption_Entries);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent.InstructionEventMajorOption_Entries);
 
 
 
@@ -401,7 +401,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
 
 
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.SliderDetails.CopyFrom(
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent.SliderDetails);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent.SliderDetails);
 
 
 
@@ -452,13 +452,13 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
 
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Aux_Pelet_AdditionalTazrimDemands.CopyFrom(
 
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_AdditionalTazrimDemands);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_AdditionalTazrimDemands);
 
 
 
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Aux_Pelet_Hithayvuiot.CopyFrom(
 
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_Hithayvuiot);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_Hithayvuiot);
 
 
 
@@ -468,7 +468,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_13_ForNameSpac
                                                                                                                     // stored field that has no Aux_ prefix.
                                                                                                                     ref_bH_WiseRetKeletUnit_2_InstructionEvent_Kelet.Pelet_HithayvuiotAndAdditionalTazrimDemands.CopyFrom(
 
-                                                                                                                        other_1_: bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_HithayvuiotAndAdditionalTazrimDemands);
+                                                                                                                        bH_WiseRetKeletUnit_2_InstructionEvent.Aux_Pelet_HithayvuiotAndAdditionalTazrimDemands);
 
 
 

@@ -205,7 +205,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
             // The named argument IsDummyOld_PlzReplaceInNewEra is passed as false. The program of
             // the withdrawal period is filled in place, like the basic details above.
             ref_BH_WiseRetKeletUnit_3_OneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva.ProgramTkufatHafrasha.CopyFrom(
-                IsDummyOld_PlzReplaceInNewEra: false,
+                false,
                 bh_WiseRetKeletUnit_3_OneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.ProgramTkufatHafrasha
                 );
         }

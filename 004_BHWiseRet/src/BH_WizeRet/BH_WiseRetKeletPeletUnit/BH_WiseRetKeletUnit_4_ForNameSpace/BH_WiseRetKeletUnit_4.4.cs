@@ -69,7 +69,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
             //-------------
 
             ref_BH_WiseRetKeletUnit_4_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva_Kelet.TkufatAvoda.CopyFrom(
-                bDelayAddressing: false
+                false
                 , bh_WiseRetKeletUnit_4_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva.TkufatAvoda);
 
             //-------------
