@@ -417,9 +417,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace
         /// P_BH_T_BH_PikadonMezumanTaxCalculationData_Kelet_Into_T_BH_PikadonMezumanTaxCalculationData
         /// </summary>
         public static void P_BH_T_BH_PikadonMezumanTaxCalculationData_Kelet_Into_T_BH_PikadonMezumanTaxCalculationData
-            (T_BH_PikadonMezumanTaxCalculationData_Kelet bH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData_Kelet,
+            (T_BH_NehesFinancyTaxCalculationData_Kelet bH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData_Kelet,
 
-            T_BH_PikadonMezumanTaxCalculationData ref_BH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData)
+            T_BH_NehesFinancyTaxCalculationData ref_BH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData)
         {
             // Unlike the financial-asset tax data, this method has no Reset, and Data is copied
             // whatever Lt_IsActive holds.
@@ -436,9 +436,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace
         /// P_BH_T_BH_PikadonMezumanTaxCalculationData_Into_T_BH_PikadonMezumanTaxCalculationData_Kelet
         /// </summary>
         public static void P_BH_T_BH_PikadonMezumanTaxCalculationData_Into_T_BH_PikadonMezumanTaxCalculationData_Kelet
-            (T_BH_PikadonMezumanTaxCalculationData bH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData,
+            (T_BH_NehesFinancyTaxCalculationData bH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData,
 
-            T_BH_PikadonMezumanTaxCalculationData_Kelet ref_BH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData_Kelet)
+            T_BH_NehesFinancyTaxCalculationData_Kelet ref_BH_CommonKeletPeletUnit_4_T_BH_PikadonMezumanTaxCalculationData_Kelet)
         {
             // The enum flag is stored in the Kelet as an integer. The Kelet-to-internal method
             // converts it back.
@@ -455,9 +455,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace
         /// P_BH_T_BH_Nehes_InheritanceTaxCalculationData_Kelet_Into_T_BH_Nehes_InheritanceTaxCalculationData
         /// </summary>
         public static void P_BH_T_BH_Nehes_InheritanceTaxCalculationData_Kelet_Into_T_BH_Nehes_InheritanceTaxCalculationData
-            (T_BH_Nehes_InheritanceTaxCalculationData_Kelet bH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData_Kelet,
+            (T_BH_NehesFinancyTaxCalculationData_Kelet bH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData_Kelet,
 
-            T_BH_Nehes_InheritanceTaxCalculationData ref_BH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData)
+            T_BH_NehesFinancyTaxCalculationData ref_BH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData)
         {
             // As with the deposit tax data, nothing is reset here, and Data is copied even when
             // the flag is not true.
@@ -474,9 +474,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_6_ForNameSpace
         /// P_BH_T_BH_Nehes_InheritanceTaxCalculationData_Into_T_BH_Nehes_InheritanceTaxCalculationData_Kelet
         /// </summary>
         public static void P_BH_T_BH_Nehes_InheritanceTaxCalculationData_Into_T_BH_Nehes_InheritanceTaxCalculationData_Kelet
-            (T_BH_Nehes_InheritanceTaxCalculationData bH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData,
+            (T_BH_NehesFinancyTaxCalculationData bH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData,
 
-            T_BH_Nehes_InheritanceTaxCalculationData_Kelet ref_BH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData_Kelet)
+            T_BH_NehesFinancyTaxCalculationData_Kelet ref_BH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData_Kelet)
         {
             ref_BH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData_Kelet.Lt_IsActive = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool
                 (bH_CommonKeletPeletUnit_4_T_BH_Nehes_InheritanceTaxCalculationData.Lt_IsActive);

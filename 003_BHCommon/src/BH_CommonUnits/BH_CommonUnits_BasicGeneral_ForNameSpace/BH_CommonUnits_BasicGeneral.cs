@@ -4,7 +4,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace
 {
-	public static class BH_CommonUnits_BasicGeneral
+	public static partial class BH_CommonUnits_BasicGeneral
 	{
 
 

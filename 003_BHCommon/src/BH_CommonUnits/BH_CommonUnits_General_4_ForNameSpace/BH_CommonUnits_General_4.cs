@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace
     /// objects, combine financial assets with pension savings for reports, and build the text
     /// describing where a one-time payment's money comes from.
     /// </summary>
-    public static class BH_CommonUnits_General_4
+    public static partial class BH_CommonUnits_General_4
     {
         /// <summary>
         /// Sets the start-date fields before the stop-date fields, because the stop-date

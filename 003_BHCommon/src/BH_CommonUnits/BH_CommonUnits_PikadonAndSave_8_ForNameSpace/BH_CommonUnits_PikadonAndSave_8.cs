@@ -25,7 +25,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_8_ForNameSpace
             DateTime bH_CommonUnits_PikadonAndSave_8_PrishaDate,
 
             T_BH_SaveProgram bH_CommonUnits_PikadonAndSave_8_SaveProgram,
-            T_BH_SaveProgramTaxCalculationData ref_bH_CommonUnits_PikadonAndSave_8_SaveProgramTaxCalculationData
+            T_BH_NehesFinancyTaxCalculationData ref_bH_CommonUnits_PikadonAndSave_8_SaveProgramTaxCalculationData
             )
         {
             // Clearing first means nothing from an earlier fill survives. An inactive program

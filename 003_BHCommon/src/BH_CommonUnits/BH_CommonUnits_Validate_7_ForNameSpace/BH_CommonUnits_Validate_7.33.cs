@@ -84,7 +84,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             // The first stage runs only at GUI levels where a annuity amount may be saved at all.
             // At other levels it is skipped and the baseline stays as the reference for the next
             // gate.
-            bool Cond_CanSaveSumHafrashatBituachLeumi_In_HistoryxxxGuiLevel = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_WiseRet_CanGetKizvaInThisGuiLevel(bH_CommonUnits_Validate_7_ValidationControlPropertis.UserIdentification.Lt_GuiLevel);
+            bool Cond_CanSaveSumHafrashatBituachLeumi_In_HistoryxxxGuiLevel = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_NorreLix_CanGetKizvaInThisGuiLevel(bH_CommonUnits_Validate_7_ValidationControlPropertis.UserIdentification.Lt_GuiLevel);
 
 
 

@@ -214,7 +214,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
     public static string F_BH_WiseRet_AzivatAvoda_PrepareResultOf_Inheritance_Rezerva_Miscellaneous_FinalStage_Rezerva_BasicString(double bH_WiseRetUnits_Events_1_0_Rezerva_NumDb_Total) {
       string c_Aux_S_Rezerva;
 
-      c_Aux_S_Rezerva = "סך רזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Rezerva_NumDb_Total) + " ש'ח.";
+      c_Aux_S_Rezerva = "סך רזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Rezerva_NumDb_Total, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
       return c_Aux_S_Rezerva;
     }
 
@@ -226,7 +226,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       DateTime bH_WiseRetUnits_Events_1_0_DeathDate,
       double bH_WiseRetUnits_Events_1_0_Inheritance_NumDb_Total) {
       string c_Aux_S_Inheritance;
-      c_Aux_S_Inheritance = "סך הורשה לדורות הבאים הצפויה לתאריך " + bH_WiseRetUnits_Events_1_0_DeathDate.ToShortDateString() + " - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Inheritance_NumDb_Total) + " ש'ח.";
+      c_Aux_S_Inheritance = "סך הורשה לדורות הבאים הצפויה לתאריך " + bH_WiseRetUnits_Events_1_0_DeathDate.ToShortDateString() + " - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Inheritance_NumDb_Total, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
       return c_Aux_S_Inheritance;
     }
@@ -240,7 +240,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       string bH_WiseRetUnits_Events_1_0_S_Total,
       double bH_WiseRetUnits_Events_1_0_Demand) {
       string c_Aux_S_Result;
-      c_Aux_S_Result = bH_WiseRetUnits_Events_1_0_S_Total + " במסגרת הדרישות השונות, התבקש לשריין " + bH_WiseRetUnits_Events_1_0_Subject + " בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Demand) + " ש'ח.";
+      c_Aux_S_Result = bH_WiseRetUnits_Events_1_0_S_Total + " במסגרת הדרישות השונות, התבקש לשריין " + bH_WiseRetUnits_Events_1_0_Subject + " בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Demand, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
       return c_Aux_S_Result;
     }
@@ -278,18 +278,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
         break;
 
         case 1: {
-          c_Aux_S_Miscellaneous = "לא היו דרישות לשימושים מיוחדים. סכום כולל בפועל לשימושים מיוחדים " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Miscellaneous_NumDb_Total) + ".";
+          c_Aux_S_Miscellaneous = "לא היו דרישות לשימושים מיוחדים. סכום כולל בפועל לשימושים מיוחדים " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Miscellaneous_NumDb_Total, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
         }
         break;
 
         case 2: {
-          c_Aux_S_Miscellaneous = "לא קיים סכום בפועל לשימושים מיוחדים. היו דרישות לשימושים מיוחדים בסכום כולל בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_DemandFor_SpecificPurpose) + ".";
+          c_Aux_S_Miscellaneous = "לא קיים סכום בפועל לשימושים מיוחדים. היו דרישות לשימושים מיוחדים בסכום כולל בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_DemandFor_SpecificPurpose, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 
         }
         break;
 
         case 3: {
-          c_Aux_S_Miscellaneous = "היו דרישות לשימושים מיוחדים בסכום כולל בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_DemandFor_SpecificPurpose) + ". סכום כולל בפועל לשימושים מיוחדים " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Miscellaneous_NumDb_Total) + ".";
+          c_Aux_S_Miscellaneous = "היו דרישות לשימושים מיוחדים בסכום כולל בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_DemandFor_SpecificPurpose, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ". סכום כולל בפועל לשימושים מיוחדים " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_0_Miscellaneous_NumDb_Total, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 
         }
         break;
@@ -328,12 +328,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       " אשר נותרו בתוכנית " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_KupatGemelInsurancePensia_Family_ReadOnly + " שמספרה " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly + " בחברת " +
       bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_Company_ReadOnly + ".";
 
-      d_Aux_String_S_2 = " - " + c_Aux_String_S_1 + " סכום נטו מיועד כיום לרזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmount) + " שמקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_BrutoAmount) + ".";
+      d_Aux_String_S_2 = " - " + c_Aux_String_S_1 + " סכום נטו מיועד כיום לרזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שמקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_BrutoAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 
       // The tax sentence always shows a fixed 50 percent rate. It does not depend on the amounts
       // passed in.
       if(bH_WiseRetUnits_Events_1_IncludeTaxString) {
-        d_Aux_String_S_2 = d_Aux_String_S_2 + " מסכום הברוטו הופחת מס מרבי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(50) + "%.";
+        d_Aux_String_S_2 = d_Aux_String_S_2 + " מסכום הברוטו הופחת מס מרבי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(50, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
       }
 
       // The second value is always 0 and the flag is always Yes. This holds for every entry added
@@ -367,7 +367,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       c_Aux_String_S_1 = "תגמולים בקצבה ו/או קלמ'ק משנת 1997/2000 שלא נמשכו מתוכנית " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_KupatGemelInsurancePensia_Family_ReadOnly + " שמספרה " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly + " בחברת " +
       bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_Company_ReadOnly + ".";
 
-      d_Aux_String_S_2 = " - " + c_Aux_String_S_1 + " סכום נטו מיועד כיום לרזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmoumt) + " שמקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_BrutoAmount) + " לאחר הפחתת מס מינימאלי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35) + "%.";
+      d_Aux_String_S_2 = " - " + c_Aux_String_S_1 + " סכום נטו מיועד כיום לרזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmoumt, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שמקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_BrutoAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " לאחר הפחתת מס מינימאלי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
       ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails.AddOne().SetValues(
         bH_WiseRetUnits_Events_1_NetoAmoumt,
@@ -393,7 +393,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       c_Aux_String_S_1 = "תגמולים בקצבה עד שנת 1997/2000 שלא נמשכו מתוכנית " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_KupatGemelInsurancePensia_Family_ReadOnly + " שמספרה " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly + " בחברת " +
       bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_Company_ReadOnly + ".";
 
-      d_Aux_String_S_2 = " - " + c_Aux_String_S_1 + " סכום נטו מיועד כיום לרזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmoumt) + ".";
+      d_Aux_String_S_2 = " - " + c_Aux_String_S_1 + " סכום נטו מיועד כיום לרזרבה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmoumt, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 
       ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails.AddOne().SetValues(
         bH_WiseRetUnits_Events_1_NetoAmoumt,
@@ -467,7 +467,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       // The closing text from the switch above is reused here as the tail and then replaced by the
       // full line.
       f_Aux_String_S_2 = " - " + e_Aux_String_S_1 +
-        " סכום נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(c_Aux_Amount) + " ש'ח " + f_Aux_String_S_2;
+        " סכום נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(c_Aux_Amount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח " + f_Aux_String_S_2;
 
 
       // A second switch picks which list gets the entry. It must cover the same cases as the first
@@ -562,7 +562,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
           // both values.
           k_Aux_NetoAmount = c_Aux_Amount * 0.6499999999999999;
           d_Aux_String_RequestDescription = "לרזרבה";
-          h_Aux_String_S_3 = "לאחר הפחתת מס מינימאלי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35) + "%.";
+          h_Aux_String_S_3 = "לאחר הפחתת מס מינימאלי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
           g_Aux_String_S_2 = "זמין כיום.";
         }
@@ -571,7 +571,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
         case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Miscellaneous: {
           k_Aux_NetoAmount = c_Aux_Amount * 0.6499999999999999;
           d_Aux_String_RequestDescription = "לשימוש מיוחד <" + bH_WiseRetUnits_Events_1_SpecificPurpose_YaadString + "> בתאריך " + bH_WiseRetUnits_Events_1_SpecificPurpose_YaadDate.ToShortDateString();
-          h_Aux_String_S_3 = "לאחר הפחתת מס מינימאלי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35) + "%.";
+          h_Aux_String_S_3 = "לאחר הפחתת מס מינימאלי בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
           g_Aux_String_S_2 = "יהיה זמין במועד המבוקש.";
         }
@@ -584,8 +584,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       // The text puts the net amount first and then the gross source amount with the tax clause.
       // For inheritance the two amounts are equal.
       g_Aux_String_S_2 = " - " + f_Aux_String_S_1 +
-        " סכום נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(k_Aux_NetoAmount) + " ש'ח " + g_Aux_String_S_2 +
-        " מקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(c_Aux_Amount) + " ש'ח " + h_Aux_String_S_3;
+        " סכום נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(k_Aux_NetoAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח " + g_Aux_String_S_2 +
+        " מקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(c_Aux_Amount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח " + h_Aux_String_S_3;
 
 
       switch(bH_WiseRetUnits_Events_1_TazrimRequest) {
@@ -673,8 +673,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
       " מתוכנית " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_KupatGemelInsurancePensia_Family_ReadOnly + " שמספרה " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly + " בחברת " + bH_WiseRetUnits_Events_1_ProgramGeneralDetails.S_Company_ReadOnly + ".";
 
       e_Aux_String_S_2 = " - " + d_Aux_String_S_1 +
-        " סכום נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmount) + " ש'ח " + g_Aux_String_EndString +
-        " מקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_BrutoAmount) + " ש'ח.";
+        " סכום נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NetoAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח " + g_Aux_String_EndString +
+        " מקורו בסכום ברוטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_BrutoAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
       return e_Aux_String_S_2;
     }
   }

@@ -284,8 +284,8 @@ public static void P_BH_WiseRet_PutOneHonProgram_Into_ListOfOneMeshihaSheloKadin
             // The description shows the amount with 2 decimals and the net interest rate with 3,
             // followed by the short name of the requested pension path.
             bH_WiseRetUnits_Events_1_OneProgram.ProgramGeneralDetails.S_GeneralDescription = "משיכת קרן השתלמות חד פעמית אפשרית בסך " +
-                                                                                                    F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_ProgramKayam_KupatGemal_Lehishtalmut_OneProgram.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_Total, 2) +
-                                                                                            " (ערך עתידי מחושב לפי ריבית נטו בשיעור " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_OneProgram.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, 3) +
+                                                                                                    F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_ProgramKayam_KupatGemal_Lehishtalmut_OneProgram.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_Total, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
+                                                                                            " (ערך עתידי מחושב לפי ריבית נטו בשיעור " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_OneProgram.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                                                                                             "%) (מסלול קצבה מבוקש - " + F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(bH_WiseRetUnits_Events_1_Instruction_PrishaDef_Lt_KizvaOption) + ")";
 
             // Marks the general reserve to take whatever money remains after the one-time

@@ -44,28 +44,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             n_ConditionValue = 0;
 
             b_BothHasHivun_InActualPeriodAccordingTo_HivunOrKizvaPeriod = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                bH_WiseRetUnits_Events_1_PreEventCalculatedData_1st.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun);
+                bH_WiseRetUnits_Events_1_PreEventCalculatedData_1st.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun, 0.0099);
             if (b_BothHasHivun_InActualPeriodAccordingTo_HivunOrKizvaPeriod)
             {
                 n_ConditionValue += 1;
             }
 
             b_BothHasHivun_InActualPeriodAccordingTo_HivunOrKizvaPeriod = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                bH_WiseRetUnits_Events_1_PreEventCalculatedData_2nd.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun);
+                bH_WiseRetUnits_Events_1_PreEventCalculatedData_2nd.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun, 0.0099);
             if (b_BothHasHivun_InActualPeriodAccordingTo_HivunOrKizvaPeriod)
             {
                 n_ConditionValue += 2;
             }
 
             b_BothHasUpTo25P_HivunUpTo_5YearsPeriod_As_If_PeriodAbove5Years = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                bH_WiseRetUnits_Events_1_PreEventCalculatedData_1st.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years);
+                bH_WiseRetUnits_Events_1_PreEventCalculatedData_1st.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years, 0.0099);
             if (b_BothHasUpTo25P_HivunUpTo_5YearsPeriod_As_If_PeriodAbove5Years)
             {
                 n_ConditionValue += 4;
             }
 
             Hivun_BothHasUpTo25P_HivunUpTo_5YearsPeriod_As_If_PeriodAbove5Years = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                bH_WiseRetUnits_Events_1_PreEventCalculatedData_2nd.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years);
+                bH_WiseRetUnits_Events_1_PreEventCalculatedData_2nd.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years, 0.0099);
             if (Hivun_BothHasUpTo25P_HivunUpTo_5YearsPeriod_As_If_PeriodAbove5Years)
             {
                 n_ConditionValue += 8;
@@ -162,7 +162,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
 
             b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun);
+                bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun, 0.0099);
             if (b)
             {
                 // A period of 99 selects a different wording with no year count. Any other value
@@ -184,7 +184,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             else
             {
                 b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                    bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years);
+                    bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years, 0.0099);
                 if (b)
                 {
                     str = "לתקופת מוגבלת של " + bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumInt_5_YearsPeriod_ActualTkufatHivunInYears.ToString() + " שנים.";
@@ -211,7 +211,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             bH_WiseRetUnits_Events_1_PreEventCalculatedData)
         {
             bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_Local_B_IsHivun_Kadin_Mezaka = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun);
+                bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_AccordingToRequiredTkufatHivun, 0.0099);
             // The flag is set by this method and is read later as the answer to whether this event
             // has a commutation.
             if (bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_Local_B_IsHivun_Kadin_Mezaka)
@@ -225,7 +225,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             else
             {
                 bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_Local_B_IsHivun_Kadin_Mezaka = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                    bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years);
+                    bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_NumDb_Hivun_Kadin_Mezaka_UpTo_25Percent_To_5years, 0.0099);
 
                 if (bH_WiseRetUnits_Events_1_PreEventCalculatedData.Aux_Local_B_IsHivun_Kadin_Mezaka)
                 {
@@ -283,7 +283,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                         N_Actual_NumDb_ManakHayavToHavePrisaForward = ref_bH_WiseRetUnits_Events_1_Prisot[nPrisaIndex].ManakimPrusimDetails[nManakIndex].Aux_Actual_NumDb_ManakHayavToHavePrisaForward;
                         // If the forward amount is zero or within epsilon, the loop body never
                         // runs and no source index is touched.
-                        b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaForward);
+                        b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaForward, 0.0099);
 
 
                         // The loop ends on the remaining amount, not on the source count. Each
@@ -297,13 +297,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                             N_Actual_NumDb_ManakHayavToHavePrisaForward -= ref_bH_WiseRetUnits_Events_1_Prisot[nPrisaIndex].ManakimPrusimDetails[nManakIndex].Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C.Sources[nSource_Index].Aux_NumDb_TotalAmountNifras_FromTotalAmountHayav_Forward;
                             // The epsilon check also absorbs tiny floating-point remainders left
                             // by the subtractions, which ends the loop.
-                            b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaForward);
+                            b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaForward, 0.0099);
                         }
 
                         // In the backward pass, each source's room is its taxable amount minus its
                         // forward share.
                         N_Actual_NumDb_ManakHayavToHavePrisaBackward = ref_bH_WiseRetUnits_Events_1_Prisot[nPrisaIndex].ManakimPrusimDetails[nManakIndex].Aux_Actual_NumDb_ManakHayavToHavePrisaBackward;
-                        b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaBackward);
+                        b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaBackward, 0.0099);
 
 
                         for (int nSource_Index = 0; b; nSource_Index++)
@@ -318,7 +318,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                                 ref_bH_WiseRetUnits_Events_1_Prisot[nPrisaIndex].ManakimPrusimDetails[nManakIndex].Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C.Sources[nSource_Index].Aux_NumDb_TotalAmountNifras_FromTotalAmountHayav_Forward, N_Actual_NumDb_ManakHayavToHavePrisaBackward);
 
                             N_Actual_NumDb_ManakHayavToHavePrisaBackward -= ref_bH_WiseRetUnits_Events_1_Prisot[nPrisaIndex].ManakimPrusimDetails[nManakIndex].Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C.Sources[nSource_Index].Aux_NumDb_TotalAmountNifras_FromTotalAmountHayav_Backward;
-                            b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaBackward);
+                            b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(N_Actual_NumDb_ManakHayavToHavePrisaBackward, 0.0099);
                         }
 
                         // The total spread for each source is the forward share plus the backward

@@ -307,7 +307,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                             " " +
                             "הועברה בקשה לרצף קצבה בסך " +
                             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision (  
-                            bH_WiseRetUnits_Events_1_Sorted_HistoriatMaasikim.Data[i].BeginRezefKizva.NumDb_RequestAmount,0) +
+                            bH_WiseRetUnits_Events_1_Sorted_HistoriatMaasikim.Data[i].BeginRezefKizva.NumDb_RequestAmount,0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                             "." +
                             " " +
                             "עדיין לא התקבל אישור" +

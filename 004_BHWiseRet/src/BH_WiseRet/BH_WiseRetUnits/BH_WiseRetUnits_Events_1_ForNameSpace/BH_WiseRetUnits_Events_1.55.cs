@@ -75,7 +75,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                     // Each option below is shown only when its amount is a positive value above
                     // epsilon. Zero, negative and tiny rounding leftovers all hide the option.
                     Aux_ZviratTagmulim = bH_WiseRetUnits_Events_1_PreEventCalculatedData.MakeTotalZviratTagmulim_AmountForMeshihaHadPeamitKadinTil2000_1997();
-                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Aux_ZviratTagmulim));
+                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Aux_ZviratTagmulim, 0.0099));
                     if (!Aux_bool)
                     { ref_bH_WiseRetUnits_Events_1_DivisionUnifyingProgramDetails.MainProgramDetails.DivisionProgram_Instructions.Lt_Show_TagmulimTill2000 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False; }
                     else
@@ -89,7 +89,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                         bH_WiseRetUnits_Events_1_LookForZvira_Kizva,
                         bH_WiseRetUnits_Events_1_LookForZvira_Kizva,
                         bH_WiseRetUnits_Events_1_LookForZvira_KupaLoMeshalemetLeKizva);
-                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Aux_ZviratTagmulim));
+                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Aux_ZviratTagmulim, 0.0099));
                     if (!Aux_bool)
                     { ref_bH_WiseRetUnits_Events_1_DivisionUnifyingProgramDetails.MainProgramDetails.DivisionProgram_Instructions.Lt_Show_MezakaFromTagmulimFrom2000 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False; }
                     else
@@ -101,7 +101,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                     Aux_ZviratTagmulim = bH_WiseRetUnits_Events_1_PreEventCalculatedData.MakeTotalZviratTagmulim_PartToBeKizvaMukeret(
                         bH_WiseRetUnits_Events_1_LookForZvira_Kizva,
                         bH_WiseRetUnits_Events_1_LookForZvira_KupaLoMeshalemetLeKizva);
-                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Aux_ZviratTagmulim));
+                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Aux_ZviratTagmulim, 0.0099));
                     if (!Aux_bool)
                     { ref_bH_WiseRetUnits_Events_1_DivisionUnifyingProgramDetails.MainProgramDetails.DivisionProgram_Instructions.Lt_Show_Mukeret = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False; }
                     else
@@ -178,7 +178,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
                     // The Kizva and KupaLoMeshalemetLeKizva options are decided separately. Either
                     // one can be shown without the other.
-                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_NumDb_PizuiimKizvaAmount_ReadOnly));
+                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_NumDb_PizuiimKizvaAmount_ReadOnly, 0.0099));
                     if (!Aux_bool)
                     { ref_bH_WiseRetUnits_Events_1_DivisionUnifyingProgramDetails.MainProgramDetails.DivisionProgram_Instructions.Lt_Show_Pizuiim_Kizva = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False; }
                     else
@@ -187,7 +187,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
 
 
-                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly));
+                    Aux_bool = (BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly, 0.0099));
                     if (!Aux_bool)
                     { ref_bH_WiseRetUnits_Events_1_DivisionUnifyingProgramDetails.MainProgramDetails.DivisionProgram_Instructions.Lt_Show_Pizuiim_KupaLoMeshalemetLeKizva = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False; }
                     else

@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                 // Despite its name, this flag is true when the event's maximum exempt severance
                 // counts as zero, so events with no exemptible severance are skipped and consume
                 // no exempt capital.
-                bool IsRezefkizvakizuzManakExist = F_BH_IsThisNumberToBeConsiderAsZero(ref_bH_WiseRetUnits_Events_2_DetailedPtorRequest.Data[j].PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount);
+                bool IsRezefkizvakizuzManakExist = F_BH_IsThisNumberToBeConsiderAsZero(ref_bH_WiseRetUnits_Events_2_DetailedPtorRequest.Data[j].PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount, 0.0099);
 
                 if (IsRezefkizvakizuzManakExist == false)
                 {
@@ -111,10 +111,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                     // The loop ends at the first of three conditions: the request is covered, the
                     // capital is exhausted, or the events run out. Any request left after the last
                     // event stays unmet and is not reported.
-                    wasRestPossibilityToUseItratHonPtura = F_BH_IsThisNumberToBeConsiderAsZero(restAvailableItratHonPtura);
+                    wasRestPossibilityToUseItratHonPtura = F_BH_IsThisNumberToBeConsiderAsZero(restAvailableItratHonPtura, 0.0099);
 
                     // לבדוק האם יש כיסוי לבקשה
-                    wasRequestSucceed = F_BH_IsThisNumberToBeConsiderAsZero(bH_WiseRetUnits_Events_2_RestRequestForPtorOnManakPizuiimAmount);
+                    wasRequestSucceed = F_BH_IsThisNumberToBeConsiderAsZero(bH_WiseRetUnits_Events_2_RestRequestForPtorOnManakPizuiimAmount, 0.0099);
 
                 } // if (IsRezefkizvakizuzManakExist == false)
             } // for
@@ -358,10 +358,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                     // Once the tracked pool counts as zero, no later event can be granted
                     // anything, so the loop stops.
-                    wasRestPossibilityToUseItratHonPtura = F_BH_IsThisNumberToBeConsiderAsZero(restAvailableItratHonPtura);
+                    wasRestPossibilityToUseItratHonPtura = F_BH_IsThisNumberToBeConsiderAsZero(restAvailableItratHonPtura, 0.0099);
 
                     // לבדוק האם יש כיסוי לבקשה
-                    wasRequestSucceed = F_BH_IsThisNumberToBeConsiderAsZero(bH_WiseRetUnits_Events_2_RestRequestForPtorOnHivunKadinAmount);
+                    wasRequestSucceed = F_BH_IsThisNumberToBeConsiderAsZero(bH_WiseRetUnits_Events_2_RestRequestForPtorOnHivunKadinAmount, 0.0099);
                 } // if currentMaxHivunDueToRequested_Exit190MaxHivunKadinAmount > 0
                      
 

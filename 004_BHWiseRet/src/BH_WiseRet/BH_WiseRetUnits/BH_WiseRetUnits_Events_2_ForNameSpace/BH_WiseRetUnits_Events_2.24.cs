@@ -75,7 +75,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                 {
                     // The 15% fixed rate is written in with three decimals, and the profit amount
                     // with two.
-                    ref_bH_WiseRetUnits_Events_2_Kizva9aHivunKadin.Data[i].S_TaxCalculationMethod_Mukeret = "מס קבוע בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(15.0, 3) + "% על מרכיב הרווח היחסי בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(d_ProfitPart_SummedPtor, 2) + " ש'ח ללא אפשרות לפריסה.";
+                    ref_bH_WiseRetUnits_Events_2_Kizva9aHivunKadin.Data[i].S_TaxCalculationMethod_Mukeret = "מס קבוע בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(15.0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "% על מרכיב הרווח היחסי בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(d_ProfitPart_SummedPtor, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח ללא אפשרות לפריסה.";
                 }
                 else
                 {

@@ -153,7 +153,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                     {
                                         if (Local_AddHighLighted)
                                         {
-                                            V_BH_WiseRetUnits_Events_5_DetailsFromProgram.AddOne().S_Value = "***  " + "משיכות מ" + P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Get_Family_Company_MisparPolisaOrHeshbon() + "  ***";
+                                            V_BH_WiseRetUnits_Events_5_DetailsFromProgram.AddOne().S_Value = "***  " + "משיכות מ" + P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Get_Family_Company_MisparPolisaOrHeshbon(false, "") + "  ***";
                                             Local_AddHighLighted = false;
                                         }
 
@@ -170,7 +170,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                     {
                                         if (Local_AddHighLighted)
                                         {
-                                            V_BH_WiseRetUnits_Events_5_DetailsFromProgram.AddOne().S_Value = "***  " + "משיכות מ" + P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Get_Family_Company_MisparPolisaOrHeshbon() + "  ***";
+                                            V_BH_WiseRetUnits_Events_5_DetailsFromProgram.AddOne().S_Value = "***  " + "משיכות מ" + P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Get_Family_Company_MisparPolisaOrHeshbon(false, "") + "  ***";
                                             Local_AddHighLighted = false;
                                         }
 

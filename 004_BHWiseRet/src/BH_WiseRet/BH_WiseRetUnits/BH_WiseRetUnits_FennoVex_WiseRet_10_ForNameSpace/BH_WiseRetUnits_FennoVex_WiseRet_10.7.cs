@@ -50,20 +50,20 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
             // The summary bullets are literal strings and are not built from the program details
             // passed in.
             MyStr = "מספר התוכניות הכולל במקרה הנדון - 6.";
-            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle);
+            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle, 0);
 
 
 
             MyStr = "מספר היצרנים הכולל במקרה הנדון - 6.";
-            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle);
+            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle, 0);
 
 
             MyStr = "במקרה הנדון היו שינויי ייחוס של תשלומים במסגרת יצרנים.";
-            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle);
+            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle, 0);
             
 
             MyStr = "במקרה הנדון היו הצרחות של תשלומים בין יצרנים.";
-            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle);
+            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle, 0);
 
             MyList.AddOne();
             
@@ -73,7 +73,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                 "להלן רשימת היצרנים",
                 12);
             MyStr = "הפניקס הישראלי.";
-            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle);
+            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle, 0);
             MyList.AddOne();
             
             
@@ -83,7 +83,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                 "להלן רשימת התוכניות",
                 12);
             MyStr = "עדיף טרום 1991, מספר פוליסה 123456 בחברת הפניקס הישראלי.";
-            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle);
+            MyList.AddOne().EnterLine_SimpleBlackWithBullet(MyStr, Tlt_BH_BulletType.GeneralＷithCyrcle, 0);
 
             MyList.AddOne();
             

@@ -93,9 +93,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
           // Both amounts come from the data calculated before the event. Each counts as present
           // only when it is above the library's epsilon, so tiny rounding leftovers count as zero.
           double NumDb_TotalSchum = bH_WiseRetUnits_FennoVex_1_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet.GlobalPtorRequest.PreEventCalculatedData_ReadOnly.CalculateTotalManakimHayav();
-          bool FlgL_Maanakim = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_TotalSchum);
+          bool FlgL_Maanakim = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_TotalSchum, 0.0099);
 
-          bool FlgL_Kizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet.GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_Amount_KizvaShotefetMezaka);
+          bool FlgL_Kizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet.GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_Amount_KizvaShotefetMezaka, 0.0099);
 
           // A break-even point has meaning only when both grants and a qualifying pension can take
           // exempt capital. In any other case a report line explains why it was not calculated,

@@ -113,16 +113,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 						String_temp = "ההכנסה המוזנת בהתחלה בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(
 																																			NumDb_LasSalTimesMonth, 2,Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_Pelet_HowToDisplayZeroValueAsString_ZeroWillShow) 
 															+ " חושב על ידי המערכת לפי שכר אחרון כפול מספר חודשי העבודה בשנה זו.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						String_temp = "המס המשולם, חושב על ידי המערכת כהערכה למס אשר שולם על הכנסה זו.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						String_temp = "ערכים אלה אינם נדרשים להפקת הטופס עצמו אלא רק לצורך חישוב המס על המענק החייב ככל שקיים.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						String_temp = "במידה וסכום המס האמיתי איננו רלוונטי עבור הפורש, ניתן להשאיר ערכים אלה. במידה ורלוונטי והמספרים בפועל שונים, יש להזין את הערכים האמיתיים.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(String_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 					}
 
@@ -188,13 +188,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 									+ BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision( bH_WiseRetUnits_FennoVex_1_LastSal_NumDb_LastSal, 2,
 																	Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_Pelet_HowToDisplayZeroValueAsString_ZeroWillShow) 
 									+ " נקבע לפי השכר האחרון.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						string_temp =	"ערכים אלה אינם נדרשים להפקת הטופס עצמו אלא רק לצורך חישוב המס על המענק החייב ככל שקיים במקרה שמבוצעת פריסה קדימה.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						string_temp =	"במידה וסכום המס האמיתי איננו רלוונטי עבור הפורש, ניתן להשאיר ערכים אלה. במידה ורלוונטי והמספרים בפועל שונים, יש להזין את הערכים האמיתיים.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 
 					}
@@ -232,13 +232,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 						// The initial value is a yearly figure. For example, a last salary of
 						// 10,000 shows as 120,000.00.
 						string_temp = "הערך אשר הוזן בהתחלה בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision( bH_WiseRetUnits_FennoVex_1_LastSal_NumDb_LastSal * 12, 2,Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_Pelet_HowToDisplayZeroValueAsString_ZeroWillShow) + " נקבע לפי השכר האחרון כפול 12.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						string_temp =	"ערכים אלה אינם נדרשים להפקת הטופס עצמו אלא רק לצורך חישוב המס על המענק החייב ככל שקיים במקרה שמבוצעת פריסה אחורה.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						string_temp =	"במידה וסכום המס האמיתי איננו רלוונטי עבור הפורש, ניתן להשאיר ערכים אלה. במידה ורלוונטי והמספרים בפועל שונים, יש להזין את הערכים האמיתיים.";
-						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet);
+						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_SimpleBlackWithBullet(string_temp,Tlt_BH_BulletType.BH_BulletType_StarIsBullet, 0);
 
 						string_temp =	"שים לב! עקב בעיה זמנית לא נבדקת עתה חלופת פריסה אחורה. הנושא יטופל בהקדם.";
 						Kelet_ListOfOneReportLine_Temp.AddOne().EnterLine_Header_Bold_WithColor(Tlt_BH_PositionInLine.BH_PositionInLine_Right,Tlt_BH_Colour.BH_Colour_Red, string_temp);

@@ -66,15 +66,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleBlack("לאחר לחיצה על הכפתור הירוק, המערכת תבצע סדרת חישובים בנושאים הבאים:");
             L_T_BH_One_ExplainationTab.Details.AddOne();
 
-            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("צבירת ימי מחלה", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black);
+            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("צבירת ימי מחלה", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black, 0);
             L_T_BH_One_ExplainationTab.Details.AddOne();
-            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("שווי יום מחלה", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black);
+            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("שווי יום מחלה", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black, 0);
             L_T_BH_One_ExplainationTab.Details.AddOne();
-            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("זכאות למענק פדיון ימי מחלה", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black);
+            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("זכאות למענק פדיון ימי מחלה", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black, 0);
             L_T_BH_One_ExplainationTab.Details.AddOne();
-            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("לעובד בפנסיה צוברת שיעור היקף המשרה המשוקלל", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black);
+            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("לעובד בפנסיה צוברת שיעור היקף המשרה המשוקלל", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black, 0);
             L_T_BH_One_ExplainationTab.Details.AddOne();
-            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("לעובד בפנסיה תקציבית הזכאות למענק סעיף 22 ואת סכום המענק", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black);
+            L_T_BH_One_ExplainationTab.Details.AddOne().EnterLine_SimpleWithColourkWithBullet("לעובד בפנסיה תקציבית הזכאות למענק סעיף 22 ואת סכום המענק", Tlt_BH_BulletType.Bullet_type_1, Tlt_BH_Colour.Black, 0);
 
             L_T_BH_One_ExplainationTab.Details.AddOne();
             L_T_BH_One_ExplainationTab.Details.AddOne();

@@ -199,7 +199,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             T_BH_ListOfOneReportLine.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("במקרה הנדון אין מקום לשימוש בהון פטור. אין קצבה מזכה, היוונים, מענקי פיצויים פטורים אפשריים ומענקים פטורים אפשריים בחרטה מרצף קצבה.",
                                                                                                 Tlt_BH_BulletType.Tlt_1_None,
                                                                                                 Tlt_BH_Bool.Tlt_2_YES,
-                                                                                                Tlt_BH_Colour.Tlt_2_Blue);
+                                                                                                Tlt_BH_Colour.Tlt_2_Blue, 5);
 
 
             BH_CommonKeletUnit_2.P_BH_Put_ListOfOneReportLine_Into_ListOfOneReportLine_Pelet(T_BH_ListOfOneReportLine, ref_bH_WiseRetUnits_FennoVex_1_PreliminaryInformation_Kelet);
@@ -219,9 +219,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             int I_Count;
             // The severance grant, annuity and regret-from-continuity flags depend only on the
             // global amounts being above epsilon. No per-event check is made for them.
-            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_Amount_ManakPizuiim = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount);
-            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_Amount_Kizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_Amount_KizvaShotefetMezaka);
-            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mukeret);
+            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_Amount_ManakPizuiim = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount, 0.0099);
+            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_Amount_Kizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_Amount_KizvaShotefetMezaka, 0.0099);
+            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mukeret, 0.0099);
             // A positive global amount alone is not enough for this flag. At least one detailed
             // request must also have a positive amount and start on or after the eligibility date.
             if (ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret)
@@ -233,7 +233,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 for (I_Count = 0; (!ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret) && (I_Count <= (bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data.Count - 1));
                      I_Count = I_Count + 1)
                 {
-                    ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data[I_Count].PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mukeret);
+                    ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data[I_Count].PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mukeret, 0.0099);
 
                     // The date test runs only for items whose own amount is positive. The
                     // eligibility date must be on or before the event start date, and the same
@@ -241,7 +241,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                     if (ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret) ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mukeret = BH_CommonUnits_Time_1.F_BH_Is1stDate_PriorTo2ndDate_Or_SameDateAs2ndDate(bH_WiseRetUnits_FennoVex_1_NumDt_PtorOnKizvaMezaka_ZakautDate, bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data[I_Count].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate);
                 };
             }
-            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mezaka = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka);
+            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mezaka = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka, 0.0099);
             // Same two-stage rule as for Mukeret, applied to the Mezaka amounts of the global
             // request and the detailed requests.
             if (ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mezaka)
@@ -250,7 +250,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 for (I_Count = 0; (!ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mezaka) && (I_Count <= (bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data.Count - 1));
                      I_Count = I_Count + 1)
                 {
-                    ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mezaka = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data[I_Count].PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka);
+                    ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_HivunPaturAmount_Mezaka = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_DetailedPtorRequest_Data[I_Count].PreEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka, 0.0099);
 
                     // As above, the eligibility date must be on or before this request's start
                     // date. Otherwise the search moves on to the next item.
@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             }
             // Set from the global amount only, and independently of the two capitalisation
             // searches above.
-            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_Amount_ManakPizuiim_HarataFromRezefkizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount_HarataFromRezefkizva);
+            ref_bH_WiseRetUnits_FennoVex_1_Is_NumDb_Amount_ManakPizuiim_HarataFromRezefkizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_FennoVex_1_AzivatAvoda_PtorRequestEvent_2012_GlobalPtorRequest_PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount_HarataFromRezefkizva, 0.0099);
         }
         // BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteFutureKizvaotAndHivunim_PutDataInto_PtorRequest_Actual_Yes_MaanakimAndKizvaMezaka _PrepareBoolean - end
     }

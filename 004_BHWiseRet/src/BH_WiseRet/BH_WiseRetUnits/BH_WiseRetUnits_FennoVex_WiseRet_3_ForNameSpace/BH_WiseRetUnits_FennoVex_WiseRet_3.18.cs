@@ -60,7 +60,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                     Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_DisplayZeroWithNoNegativeValue
                 )+ 
                 " ש'ח.";
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level, 0);
 
 
                 // Later pension increases are looked for only here, so when the retirement pension
@@ -104,7 +104,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                             +
                             " ש'ח. מקור הגידול בנזילות מאוחרת של ירושה בעתיד.";
 
-                            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Reff1_level);
+                            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(s, Tlt_BH_BulletType.Reff1_level, 0);
                         }
                     }
                 }
@@ -116,7 +116,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet
                 (
                     "התבקש חד פעמי מקסימלי. במקרה זה, לא תתקבל קצבה שוטפת.",
-                    Tlt_BH_BulletType.Reff1_level
+                    Tlt_BH_BulletType.Reff1_level, 0
                 );
             }
 
@@ -143,7 +143,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                     Tlt_BH_Pelet_HowToDisplayZeroValueAsString.BH_DisplayZeroWithNoNegativeValue
                 )+                 
                 " ש'ח.";
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level);
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level, 0);
 
                 // Each later row's lump sum is reported on its own with no running total, and any
                 // row above 1 prints a line. Here the text calls it an additional sum because a
@@ -168,7 +168,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                             " ש'ח. " +
                         "מקורו בנזילות מאוחרת של ירושה בעתיד.";
 
-                        ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level);
+                        ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level, 0);
                     }
                 }
             }
@@ -178,7 +178,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                 // Their wording leaves out "additional" because nothing came before them.
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(
                 "התבקשה קצבה מקסימלית. במקרה זה, לא יתקבל סכום חד פעמי במועד הפרישה.",
-                Tlt_BH_BulletType.Reff1_level);
+                Tlt_BH_BulletType.Reff1_level, 0);
 
 
                 for (int i = 2; i <= bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data.Count - 1; i++)
@@ -202,7 +202,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                         +
                             " ש'ח. מקורו בנזילות מאוחרת של ירושה בעתיד.";
 
-                        ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level);
+                        ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(string_PrintCrLine, Tlt_BH_BulletType.Reff1_level, 0);
                     }
                 }
             }
@@ -241,7 +241,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_Report.AddOne().EnterLine_SimpleBlackWithBullet(
                 string_PrintCrLine2,
-                Tlt_BH_BulletType.Reff1_level);
+                Tlt_BH_BulletType.Reff1_level, 0);
             // The rate is printed as given with three decimals and a "%" sign, so it must already
             // be in percent units: 3.5 prints as "3.500%".
             var s2 =

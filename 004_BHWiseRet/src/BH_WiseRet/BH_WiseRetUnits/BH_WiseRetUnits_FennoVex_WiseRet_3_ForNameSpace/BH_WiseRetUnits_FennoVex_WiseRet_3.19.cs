@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 							);
 			// Sums over all years are compared against epsilon rather than zero, so tiny floating
 			// remainders do not bring in a report section.
-			bool bIsAnythingIn_KizvatTazrim_WhichIsNotInKupotGrot = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatTazrim_OfPeilut);
+			bool bIsAnythingIn_KizvatTazrim_WhichIsNotInKupotGrot = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatTazrim_OfPeilut, 0.0099);
 
 			d_Amount_OfKizvatTazrim_OfPeilut_Pensia =
 					bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.GetTotalAmount_InAllYears_AccordingTo_Tlt_BH_Pelet_TazrimSubjects_And_Tlt_BH_IncomeExactType
@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 								Tlt_BH_IncomeExactType.DemandOf_KizvatTazrim_Of_PeiilutOfPensia_58,
 								aux_What_Demand_IsInclude_11_InAllYears
 							);
-			bool bIs_KizvatTazrim_OfPeilut_OnlyOnPensiaPart = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatTazrim_OfPeilut_Pensia);
+			bool bIs_KizvatTazrim_OfPeilut_OnlyOnPensiaPart = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatTazrim_OfPeilut_Pensia, 0.0099);
 
 			d_Amount_OfKizvatGimla = bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.GetTotalAmount_InAllYears_AccordingTo_Tlt_BH_Pelet_TazrimSubjects_And_Tlt_BH_IncomeExactType
 							 (
@@ -94,7 +94,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 								Tlt_BH_IncomeExactType.DemandOf_KizvatGimla_59,
 								aux_What_Demand_IsInclude_12_InAllYears
 							);
-			bool bIsAnyThingIn_KizvatGimla_WhichIsNotInQupotGrot = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatGimla);
+			bool bIsAnyThingIn_KizvatGimla_WhichIsNotInQupotGrot = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatGimla, 0.0099);
 
 			d_Amount_OfKizvatGimla_Pensia = bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.GetTotalAmount_InAllYears_AccordingTo_Tlt_BH_Pelet_TazrimSubjects_And_Tlt_BH_IncomeExactType
 							 (
@@ -102,7 +102,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 								Tlt_BH_IncomeExactType.DemandOf_KizvatGimla_OfPensia_47,
 								aux_What_Demand_IsInclude_13_InAllYears
 							);
-			bool bIs_KizvatGimla_OnlyOnPensiaPart = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatGimla_Pensia);
+			bool bIs_KizvatGimla_OnlyOnPensiaPart = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatGimla_Pensia, 0.0099);
 
 			d_Amount_OfKizvatMishmoratZkenim = bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.GetTotalAmount_InAllYears_AccordingTo_Tlt_BH_Pelet_TazrimSubjects_And_Tlt_BH_IncomeExactType
 								(
@@ -110,7 +110,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 								   Tlt_BH_IncomeExactType.DemandOf_KizvatMishmoratZkenim_46,
 								   aux_What_Demand_IsInclude_14_InAllYears
 							   );
-			bool bIs_KizvatMishmoratZkenim_WhichIsNotInQupotGrot = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatMishmoratZkenim);
+			bool bIs_KizvatMishmoratZkenim_WhichIsNotInQupotGrot = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(d_Amount_OfKizvatMishmoratZkenim, 0.0099);
 
 			// Set before the early return so the caller also learns when nothing of these kinds
 			// was counted.
@@ -235,7 +235,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 				d_TempMaxAvailableNetCashAmount -= d_TempNumDemand;
 
 				if (BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-					 d_TempMaxAvailableNetCashAmount
+					 d_TempMaxAvailableNetCashAmount, 0.0099
 					 )
 					== false)
 					{

@@ -177,11 +177,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // look into it. Otherwise it is a plain black line.
             if (S_FoundNonZeroHon)
             {
-                S_J_OneReportLine.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold(S_InfoNonZeroItratHon + "           שים לב! אפס הון פטור מצריך בירור!!", Tlt_BH_BulletType.Square, Tlt_BH_Bool.Yes, Tlt_BH_Colour.Red);
+                S_J_OneReportLine.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold(S_InfoNonZeroItratHon + "           שים לב! אפס הון פטור מצריך בירור!!", Tlt_BH_BulletType.Square, Tlt_BH_Bool.Yes, Tlt_BH_Colour.Red, 5);
             }
             else
             {
-                S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_InfoNonZeroItratHon, Tlt_BH_BulletType.Square);
+                S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_InfoNonZeroItratHon, Tlt_BH_BulletType.Square, 0);
             }
 
             // Each consumer branch below only calls its detail builder when the matching amount
@@ -235,14 +235,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // These lines are appended after the free-capital line that was added earlier. In the
             // report, that capital line therefore comes first, followed by the eligibility dates
             // and the exempt pension status.
-            S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_ImamayBegin, Tlt_BH_BulletType.Square);
+            S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_ImamayBegin, Tlt_BH_BulletType.Square, 0);
 
-            S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_Yes_NumDb_KizvaMezakaMeshulemetPtura_Text, Tlt_BH_BulletType.Square);
+            S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_Yes_NumDb_KizvaMezakaMeshulemetPtura_Text, Tlt_BH_BulletType.Square, 0);
 
             // The consumer heading is followed by five lines indented by 4 in a fixed order:
             // severance grant, qualifying pension, recognised commutation, qualifying commutation
             // and regret from pension continuity.
-            S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet("מידע על צרכני הון פטור : ", Tlt_BH_BulletType.Square);
+            S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet("מידע על צרכני הון פטור : ", Tlt_BH_BulletType.Square, 0);
 
             S_J_OneReportLine.AddOne().EnterLine_SimpleBlackWithBullet(S_InfoLoop_S_Pizuiim, Tlt_BH_BulletType.Square, 4);
 

@@ -33,13 +33,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
             // The three overall maximum amounts are formatted with zero decimals, whichever
             // options are available. This means they never show "-".
             ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MaximumPossibleHivunAmount =
-                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaximumPossibleHivunAmount, 0);
+                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaximumPossibleHivunAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
             ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MaximumPossibleHivunAmount_MezakaPart =
-                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaximumPossibleHivunAmount_MezakaPart, 0);
+                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaximumPossibleHivunAmount_MezakaPart, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
             ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MaximumPossibleHivunAmount_MukeretPart =
-            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaximumPossibleHivunAmount_MukeretPart, 0);
+            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaximumPossibleHivunAmount_MukeretPart, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
             // Every string in this block is written in both branches. Because of that, a value
             // left over from an earlier call never survives into the output.
@@ -48,30 +48,30 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
                 // The count is an integer field passed to a double-formatting helper. With zero
                 // decimals it prints as a whole number.
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumInt_NumberOfPossibleTkufotHivun_Kizva =
-                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_NumberOfPossibleTkufotHivun_Kizva, 0);
+                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_NumberOfPossibleTkufotHivun_Kizva, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumInt_TkufatHivunInYears_Minimum_Kizva =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Minimum_Kizva, 0);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Minimum_Kizva, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumInt_TkufatHivunInYears_Maximum_Kizva =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Maximum_Kizva, 0);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Maximum_Kizva, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 // Conversion coefficients keep five decimals, while counts, years and percents use
                 // zero. Rounding a coefficient to zero decimals would show it as 0 or 1.
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Minimum_Mezaka_Kizva =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mezaka_Kizva, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mezaka_Kizva, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Maximum_Mezaka_Kizva =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mezaka_Kizva, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mezaka_Kizva, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Minimum_Mukeret_Kizva =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mukeret_Kizva, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mukeret_Kizva, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Maximum_Mukeret_Kizva =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mukeret_Kizva, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mukeret_Kizva, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MaxHivunPercent_Kizva =
-                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaxHivunPercent_Kizva, 0);
+                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaxHivunPercent_Kizva, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
             }
             else
             {
@@ -92,28 +92,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
             if (ref_bH_WiseRetUnits_Mapping_1_HivunOptions.Aux_B_IsKalmak == true)
             {
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumInt_NumberOfPossibleTkufotHivun_Kalmak =
-                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_NumberOfPossibleTkufotHivun_Kalmak, 0);
+                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_NumberOfPossibleTkufotHivun_Kalmak, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumInt_TkufatHivunInYears_Minimum_Kalmak =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Minimum_Kalmak, 0);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Minimum_Kalmak, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumInt_TkufatHivunInYears_Maximum_Kalmak =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Maximum_Kalmak, 0);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumInt_TkufatHivunInYears_Maximum_Kalmak, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Minimum_Mezaka_Kalmak =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mezaka_Kalmak, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mezaka_Kalmak, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Maximum_Mezaka_Kalmak =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mezaka_Kalmak, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mezaka_Kalmak, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Minimum_Mukeret_Kalmak =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mukeret_Kalmak, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Minimum_Mukeret_Kalmak, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MekademHivunForTkufatHivun_Maximum_Mukeret_Kalmak =
-                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mukeret_Kalmak, 5);
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MekademHivunForTkufatHivun_Maximum_Mukeret_Kalmak, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
 
                 ref_bH_WiseRetUnits_Mapping_1_HivunOptions.S_Value_NumDb_MaxHivunPercent_Kalmak =
-                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaxHivunPercent_Kalmak, 0);
+                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_Mapping_1_HivunOptions.NumDb_MaxHivunPercent_Kalmak, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
             }
             else
             {
@@ -178,7 +178,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
             // The two components are compared through a tolerance helper rather than ==, so values
             // that differ only by floating-point noise count as equal. That single value is then
             // taken directly instead of being averaged.
-            b_AreTheseNumbersToBeConsiderEqual = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_DualInterest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedPizuiim, bH_WiseRetUnits_Mapping_1_DualInterest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim);
+            b_AreTheseNumbersToBeConsiderEqual = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_DualInterest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedPizuiim, bH_WiseRetUnits_Mapping_1_DualInterest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim, 0.00999999);
             if (b_AreTheseNumbersToBeConsiderEqual == true)
             {
                 // When the returns match, the second component's value is used. Within the
@@ -193,7 +193,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
                                                                                                                 bH_WiseRetUnits_Mapping_1_DualInterest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim) / 2;
             }
 
-            b_AreTheseNumbersToBeConsiderEqualB = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_DmeiNihulZviraPizuiim, bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_DmeiNihulZviraTagmulim);
+            b_AreTheseNumbersToBeConsiderEqualB = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_DmeiNihulZviraPizuiim, bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_DmeiNihulZviraTagmulim, 0.00999999);
             if (b_AreTheseNumbersToBeConsiderEqualB == true)
             {
                 // When the fees match, the first component's value is used. Within the tolerance
@@ -208,7 +208,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
                                                                                                 bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_DmeiNihulZviraTagmulim) / 2;
             }
 
-            b_AreTheseNumbersToBeConsiderEqualC = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_ProfitSharePercentageToProgarmPizuiim, bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_ProfitSharePercentageToProgarmTagmulim);
+            b_AreTheseNumbersToBeConsiderEqualC = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_ProfitSharePercentageToProgarmPizuiim, bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_ProfitSharePercentageToProgarmTagmulim, 0.00999999);
             if (b_AreTheseNumbersToBeConsiderEqualC == true)
             {
                 ref_bH_WiseRetUnits_Mapping_1_MappingSourceInterest.NumDb_VariableDmeiNihulZvira = 100 - bH_WiseRetUnits_Mapping_1_DualInterest.NumDb_ProfitSharePercentageToProgarmPizuiim;
@@ -277,7 +277,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
             bool b_AreTheseNumbersToBeConsiderEqualB = false;
             // This uses the same tolerance comparison and averaging as the dual-interest case.
             b_AreTheseNumbersToBeConsiderEqual = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_Interest_UL.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedPizuiim, 
-                                                                                                                     bH_WiseRetUnits_Mapping_1_Interest_UL.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim);
+                                                                                                                     bH_WiseRetUnits_Mapping_1_Interest_UL.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim, 0.00999999);
             if (b_AreTheseNumbersToBeConsiderEqual == true)
             {
                 ref_bH_WiseRetUnits_Mapping_1_MappingSourceInterest.NumDb_NetAnualInterest = bH_WiseRetUnits_Mapping_1_Interest_UL.Aux_NumDb_ActualCalculatedInterestNetoToBeUsedTagmulim;
@@ -291,7 +291,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
             // Only the starting values of the two fee schedules are compared and averaged. Any
             // later values in those schedules do not reach the output.
             b_AreTheseNumbersToBeConsiderEqualB = BH_CommonUnits_General_2.F_BH_AreTheseNumbersToBeConsiderEqual(bH_WiseRetUnits_Mapping_1_Interest_UL.PizuiimDmeiNihulZvira.NumDb_StartValue, 
-                                                                                                                 bH_WiseRetUnits_Mapping_1_Interest_UL.TagmulimDmeiNihulZvira.NumDb_StartValue);
+                                                                                                                 bH_WiseRetUnits_Mapping_1_Interest_UL.TagmulimDmeiNihulZvira.NumDb_StartValue, 0.00999999);
             if (b_AreTheseNumbersToBeConsiderEqualB == true)
             {
                 ref_bH_WiseRetUnits_Mapping_1_MappingSourceInterest.NumDb_FixDmeiNihulZvira = bH_WiseRetUnits_Mapping_1_Interest_UL.PizuiimDmeiNihulZvira.NumDb_StartValue;

@@ -97,7 +97,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
           // Uses the epsilon test rather than a plain comparison with zero, so tiny rounding
           // remainders do not create an empty instruction.
-          if (F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(CurLenAmountDb))
+          if (F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(CurLenAmountDb, 0.0099))
           {
 
             // AddOne appends the new item at the end, so Count - 1 is its index. All later writes
@@ -129,7 +129,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
             // The immediate part decides the type. When both parts are positive, the item is
             // marked as an immediate-exercise request, even though the amount still includes the
             // future part.
-            if (F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_MifratLebitzua_2_OnePizuiimForTaxCalculation.NumDb_PizuiimToRezefKizvaWithImmediateMimush))
+            if (F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_MifratLebitzua_2_OnePizuiimForTaxCalculation.NumDb_PizuiimToRezefKizvaWithImmediateMimush, 0.0099))
             {
               ref_bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[LenCurIndexToListOfOneItemOfMifratLebitzua].
                 Instruction_Not_RelatedToTozar.Lt_InstructionType = Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_RezefKizvaRequestWithImmediateMimush;
@@ -180,7 +180,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
             // Records whether the taxable total before the pension request is greater than the
             // severance total. Equal values count as not greater and give No.
-            if (F_BH_CompareNumbers(bH_WiseRetUnits_MifratLebitzua_2_OnePizuiimForTaxCalculation.NumDb_TotalPizuiimLemas, bH_WiseRetUnits_MifratLebitzua_2_OnePizuiimForTaxCalculation.NumDb_TotalPizuiim)
+            if (F_BH_CompareNumbers(bH_WiseRetUnits_MifratLebitzua_2_OnePizuiimForTaxCalculation.NumDb_TotalPizuiimLemas, bH_WiseRetUnits_MifratLebitzua_2_OnePizuiimForTaxCalculation.NumDb_TotalPizuiim, 0.0099)
                == Tlt_BH_NumberCompareType.Lt_Greater)
             {
               ref_bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[LenCurIndexToListOfOneItemOfMifratLebitzua].

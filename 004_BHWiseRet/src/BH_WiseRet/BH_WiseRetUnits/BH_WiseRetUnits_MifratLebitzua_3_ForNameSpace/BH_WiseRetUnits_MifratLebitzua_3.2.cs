@@ -61,7 +61,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpa
 				s1 + ' ' + s2,
 				bH_WiseRetUnits_MifratLebitzua_6_NumDt_Date,
 				Tlt_BH_Bool.Lt_True,
-				bH_WiseRetUnits_MifratLebitzua_6_Aux_Source_And_Destination_ProgramDetails);
+				bH_WiseRetUnits_MifratLebitzua_6_Aux_Source_And_Destination_ProgramDetails, 1);
 		}
 
 		/// <summary>

@@ -59,7 +59,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // Treats each present value as present only when it is positive beyond an epsilon, so
             // zero, tiny rounding residue and negative values all count as absent.
             bh_b = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                                                                                    bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToReceivePv
+                                                                                    bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToReceivePv, 0.0099
                                                                                         );
             if (bh_b == true)
             {
@@ -68,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 i++;
             }
             bh_b = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                                                                                    bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToPayPv
+                                                                                    bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToPayPv, 0.0099
                                                                                         );
             if (bh_b == true)
             {
@@ -93,14 +93,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // Amounts are shown with precision 0, so a present value such as 12345.67
                     // prints as a whole number of shekels.
                     s = "מביטוח לאומי התקבלו קצבאות בערך נוכחי בסך "                                                                          +
-                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToReceivePv, 0)   +
+                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToReceivePv, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)   +
                             " ש'ח.";
                     break;
 
                 //2 - Mas only
                 case 2:
                     s = "לביטוח לאומי שולם מס בערך נוכחי בסך "                                                                         +
-                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToPayPv, 0)       +
+                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToPayPv, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)       +
                             " ש'ח.";
                     break;
 
@@ -109,9 +109,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // Both amounts appear in one sentence here, so a change to the wording of case
                     // 1 or case 2 has to be repeated in this case.
                     s = "מביטוח לאומי התקבלו קצבאות בערך נוכחי בסך "                                                                          +
-                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToReceivePv, 0)   +
+                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToReceivePv, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)   +
                             " ש'ח ושולם מס בערך נוכחי בסך "                                                                                        +
-                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToPayPv, 0)       +
+                            F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_FinalResult_BituhaLeumiToPayPv, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word)       +
                             " ש'ח.";
                     break;
 
@@ -188,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             s =
             "גיל בתאריך החישוב - "                                                                     +
                 bH_WiseRetUnits_Reports_1_CalculationDate.ToShortDateString() + " - "                   +
-                F_BH_ConvertDoubleToStringWithPrecision(bh_db, 2) + ".";
+                F_BH_ConvertDoubleToStringWithPrecision(bh_db, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 
             ref_bH_WiseRetUnits_Reports_1_Finalization_DataGolmi_Personal
                 .AddOne()
@@ -218,7 +218,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                                                 bh_ToheletProperties.AccurateToheletInYears,
                                                 bH_WiseRetUnits_Reports_1_NishomData.GeneralData.ToheletDef
                                           ) + " בגיל "                                                  +
-                F_BH_ConvertDoubleToStringWithPrecision(bh_db + bh_ToheletProperties.AccurateToheletInYears, 2) + ".";
+                F_BH_ConvertDoubleToStringWithPrecision(bh_db + bh_ToheletProperties.AccurateToheletInYears, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 
             ref_bH_WiseRetUnits_Reports_1_Finalization_DataGolmi_Personal
                 .AddOne()
@@ -462,7 +462,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                                                                             bH_WiseRetUnits_Reports_1_KizvaMeshulemet.Data[i].Lt_KizvaType
                                                                        )                        +
                     " בסך "                                                                         +
-                        F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_KizvaMeshulemet.Data[i].NumDb_Amount, 0) +
+                        F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_KizvaMeshulemet.Data[i].NumDb_Amount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                     " המשולמת על ידי "                                                              +
                         bH_WiseRetUnits_Reports_1_KizvaMeshulemet.Data[i].Mezaheh_GoremMeshalem.S_Name +
                     " החל מתאריך "                                                                      +

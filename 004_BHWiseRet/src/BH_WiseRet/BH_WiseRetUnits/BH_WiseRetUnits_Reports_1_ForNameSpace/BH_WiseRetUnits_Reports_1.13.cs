@@ -51,17 +51,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             var r = ref_bH_WiseRetUnits_Events_1_Finalization_ComplementaryEvents.Details;
             ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן פעילויות משלימות לביצוע");
             ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.",
-                                                                                                                                                  Tlt_BH_BulletType.RegularBullet);
+                                                                                                                                                  Tlt_BH_BulletType.RegularBullet, 0);
             ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet("מבחינת היועץ, הפעילות הצפויה בהמשך כוללת מעקב אחר הגעת האישורים המתאימים מנציבות מס הכנסה.",
-                                                                                                                                                  Tlt_BH_BulletType.RegularBullet);
+                                                                                                                                                  Tlt_BH_BulletType.RegularBullet, 0);
             ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet("מבחינת המועמד לייעוץ, הפעילות הצפויה בהמשך היא מציאת מעסיק המשך.",
-                                                                                                                                                  Tlt_BH_BulletType.RegularBullet);
+                                                                                                                                                  Tlt_BH_BulletType.RegularBullet, 0);
             // The reminder to pay the tax authorities appears only for a strictly positive amount.
             // Zero or a negative value adds no line, so the section ends after the three fixed
             // bullets.
             if (bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly > 0)
                 ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet(
-                    "לא לשכוח להעביר לרשויות המס סכום בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly) + " ש'ח.",
+                    "לא לשכוח להעביר לרשויות המס סכום בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.",
                     Tlt_BH_BulletType.RegularBullet);
 
         }
@@ -96,11 +96,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
       )
         {
             ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן דגשים רלוונטים ליועץ");
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("עליך להקפיד על משלוח הטפסים המתאימים ולעקוב אחר אישורם בנציבות מס הכנסה.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("המערכת עוקבת אחר פעילויות עתידיות לביצוע ותתריע בפניך על אישורים למיניהם אותם יש לקבל ועדיין לא התקבלו.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("לצורך ביצוע המעקב, פתח את קובץ המועמד ובצע אירוע 'דאגה ללקוח'.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("בגרסאות עתידיות, מנגנון המעקב והדיווח צפוי להיות אוטומטי.", Tlt_BH_BulletType.RegularBullet);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("עליך להקפיד על משלוח הטפסים המתאימים ולעקוב אחר אישורם בנציבות מס הכנסה.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("המערכת עוקבת אחר פעילויות עתידיות לביצוע ותתריע בפניך על אישורים למיניהם אותם יש לקבל ועדיין לא התקבלו.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("לצורך ביצוע המעקב, פתח את קובץ המועמד ובצע אירוע 'דאגה ללקוח'.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("בגרסאות עתידיות, מנגנון המעקב והדיווח צפוי להיות אוטומטי.", Tlt_BH_BulletType.RegularBullet, 0);
 
         }
 
@@ -114,10 +114,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
       )
         {
             ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן דגשים רלוונטים לנועץ");
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("מדובר בהחלטות ופעילויות שהשלכותיהן תבואנה לידי ביטוי בעתיד, אפילו בעוד עשרות שנים.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("בעת ביצוע/מימוש פעולה אשר בוצעה במסגרת הרצפים, ייתכן ותידרש להציג אישור הנציבות לפעולה שבוצעה.", Tlt_BH_BulletType.RegularBullet);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("לכן, מומלץ מאד לשמור עותק של כל בקשה המופנית לנציבות מס הכנסה וכמובן כל אישור המתקבל כתוצאה מבקשה זו.", Tlt_BH_BulletType.RegularBullet);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("מדובר בהחלטות ופעילויות שהשלכותיהן תבואנה לידי ביטוי בעתיד, אפילו בעוד עשרות שנים.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("בעת ביצוע/מימוש פעולה אשר בוצעה במסגרת הרצפים, ייתכן ותידרש להציג אישור הנציבות לפעולה שבוצעה.", Tlt_BH_BulletType.RegularBullet, 0);
+            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("לכן, מומלץ מאד לשמור עותק של כל בקשה המופנית לנציבות מס הכנסה וכמובן כל אישור המתקבל כתוצאה מבקשה זו.", Tlt_BH_BulletType.RegularBullet, 0);
         }
         /// <summary>
         /// Fills the follow-up actions section for a leaving event outcome with a single header
@@ -163,16 +163,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // An epsilon test is used so a tiny leftover from floating point arithmetic is not
             // reported as an excess. For example, 0.0000001 counts as not above the ceiling, while
             // 12.5 is reported as an excess of 12.5.
-            var r1_bool = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly);
+            var r1_bool = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0.0099);
 
             // In the excess branch the excess amount and its tax are both printed. The tax line is
             // printed even when the tax is zero.
             if (r1_bool)
             {
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל עולה על התקרה. קיים סכום עודף בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly) + " ש'ח.");
+                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל עולה על התקרה. קיים סכום עודף בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
 
 
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("סכום המס אשר חושב לסכום עודף זה הוא בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_TaxToPayOnManakPizuiimHayav_ReadOnly) + " ש'ח.");
+                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("סכום המס אשר חושב לסכום עודף זה הוא בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_TaxToPayOnManakPizuiimHayav_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
                 // The instruction to transfer the tax is added only for a strictly positive tax.
                 // This is a plain comparison, not the epsilon test used for the excess above.
                 if (bH_WiseRetUnits_Reports_1_NumDb_TaxToPayOnManakPizuiimHayav_ReadOnly > 0)

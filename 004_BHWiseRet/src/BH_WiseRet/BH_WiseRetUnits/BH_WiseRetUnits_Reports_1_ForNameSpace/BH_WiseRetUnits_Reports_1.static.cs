@@ -74,7 +74,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
             //-------
             var bool_DisplayFutureIncomeData =
-                F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_FutureIncome_ReadOnly.Calculate_Total_NumDb_Income_YegiaIshit());
+                F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_FutureIncome_ReadOnly.Calculate_Total_NumDb_Income_YegiaIshit(), 0.0099);
             // The decision uses the total over the whole future list, with an epsilon test. A
             // total that is zero or only rounding noise prints the "no future income" line. The
             // per-year list is then skipped even if the list has entries.
@@ -377,7 +377,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // Only sources whose tax to pay is above epsilon are listed and collected. Sources
                 // with zero tax, or only rounding noise, are left out of both the report and the
                 // output list.
-                if (F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_Sources[j].NumDb_TaxToPayAmount))
+                if (F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_Sources[j].NumDb_TaxToPayAmount, 0.0099))
                 {
                     // The output list is appended to and never cleared. Calling this twice with
                     // the same list adds each paying source twice. A new item is added and filled

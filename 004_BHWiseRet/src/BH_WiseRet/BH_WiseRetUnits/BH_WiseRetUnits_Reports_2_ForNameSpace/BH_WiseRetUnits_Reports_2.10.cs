@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
             {
                 // The amount shown is the total the employee requested for pension continuity,
                 // formatted by the common precision helper.
-                Local_SummationText = "על בסיס הנתונים, למרות שחלק ב' לא הועבר, התאפשר למעסיק ללפעול בשמך לבצע עבורך רצף קצבה על מלוא צבירת הפיצויים בקצבה בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.TotalOvedRequest.NumDb_AmountToRezefKizva) + " ש'ח וזה אכן נעשה.";
+                Local_SummationText = "על בסיס הנתונים, למרות שחלק ב' לא הועבר, התאפשר למעסיק ללפעול בשמך לבצע עבורך רצף קצבה על מלוא צבירת הפיצויים בקצבה בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.TotalOvedRequest.NumDb_AmountToRezefKizva, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח וזה אכן נעשה.";
                 ref_bH_WiseRetUnits_Reports_2_Nispah_Summation.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold(Local_SummationText, Tlt_BH_BulletType.Lt_Number_1, Tlt_BH_Bool.Lt_Yes, Tlt_BH_Colour.Lt_Black, bH_WiseRetUnits_Reports_2_Indentation);
 
 
@@ -276,10 +276,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                 // Positive tax is tested against an epsilon instead of by comparison with zero.
                 // This keeps floating-point residue from producing a "tax owed" line for an amount
                 // that is effectively nothing.
-                Local_IsNigdi = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.NumDb_CalculatedTaxAmount);
+                Local_IsNigdi = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.NumDb_CalculatedTaxAmount, 0.0099);
                 if (Local_IsNigdi)
                 {
-                    Local_SummationText = "בהנחה שסך ההכנסות שלך בשנת הפרישה תהינה זהות למשכורת הנוכחית כפול 12, עבור מענק הפיצויים שקיבלת יהיה עליך לשלם מס בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.NumDb_CalculatedTaxAmount) + " ש'ח.";
+                    Local_SummationText = "בהנחה שסך ההכנסות שלך בשנת הפרישה תהינה זהות למשכורת הנוכחית כפול 12, עבור מענק הפיצויים שקיבלת יהיה עליך לשלם מס בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.NumDb_CalculatedTaxAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
                     ref_bH_WiseRetUnits_Reports_2_Nispah_Summation.AddOne().EnterLine_SimpleBlackWithBullet(Local_SummationText, Tlt_BH_BulletType.Lt_Number_1, bH_WiseRetUnits_Reports_2_Indentation);
 
 
@@ -380,7 +380,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                     || bH_WiseRetUnits_Reports_2_T161_2023_Main.FinalizationByMaasik.Lt_StateRegardihRezafim == BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_RezefPizuiim_CurrentMaasik__And_RezefPizuiim_PreviousMaasik.Lt_Yes_RezefPizuiim_CurrentMaasik_____Yes_RezefPizuiim_PreviousMaasik)
                 {
 
-                    Local_SummationText = "לתשומת לבך! בעזיבת עבודות קודמות שלך בחרת ברצף פיצויים. מאחר ובחרת לבצע התחשבנות, רצף פיצויים זה מסתיים עתה ובחישוב המענק הפטור/חייב יילקח בחשבון סכום בסך" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_ManakPrishaMezumanAndKupaMerkazit_PreEventCalculatedData_NumDb_TotalPizuiimInProgKayam_OnlyFromPreviousMaasikimInRezefPizuiim_ReadOnly) + " ש'ח שמקורו ברצף הפיצויים המסתיים עתה.";
+                    Local_SummationText = "לתשומת לבך! בעזיבת עבודות קודמות שלך בחרת ברצף פיצויים. מאחר ובחרת לבצע התחשבנות, רצף פיצויים זה מסתיים עתה ובחישוב המענק הפטור/חייב יילקח בחשבון סכום בסך" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_ManakPrishaMezumanAndKupaMerkazit_PreEventCalculatedData_NumDb_TotalPizuiimInProgKayam_OnlyFromPreviousMaasikimInRezefPizuiim_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח שמקורו ברצף הפיצויים המסתיים עתה.";
                     ref_bH_WiseRetUnits_Reports_2_Nispah_Summation.AddOne().EnterLine_SimpleBlackWithBullet(Local_SummationText, Tlt_BH_BulletType.Lt_Number_1, bH_WiseRetUnits_Reports_2_Indentation);
                 }
 

@@ -39,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
           // 0.00412 keeps its precision while money rounds to cents.
           ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList.AddOne ().S_Value =
             "בשדה ["+ref_bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDb_Amount_Total.S_PropertyNameInErrorMessages+"] הוזן ערך קצבה מבוקשת " +
-            "בסך <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_YeudLeKizvaAmountDef_NumDb_Amount_Total , 2 ) + "> שמקורה בסך הצבירות בתוכנית ק אשר ייועדו לרצף קצבה." ;
+            "בסך <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_YeudLeKizvaAmountDef_NumDb_Amount_Total , 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word ) + "> שמקורה בסך הצבירות בתוכנית ק אשר ייועדו לרצף קצבה." ;
 
           ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList.AddOne().S_Value = 
           "מועד תשלום הקצבה התבקש לתאריך <"+bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_MimushYeudLeKizva_MimushDate_NumDt_Date.ToShortDateString() +">." ;
@@ -50,13 +50,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         if ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_Kizva > 0 ) {
           ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList.AddOne ().S_Value =
             "מסלול הקצבה שנבחר לכספים בקצבה הוא  <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_Lt_KizvaOption_Kizva ) +
-            ">. במסלול זה ובתאריך זה, מקדם המרת הון לקצבה צפוי להיות <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_Kizva , 5 ) + ">." ;
+            ">. במסלול זה ובתאריך זה, מקדם המרת הון לקצבה צפוי להיות <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_Kizva , 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word ) + ">." ;
         } // if ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_Kizva > 0 ) {
 
         if ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_KupaLoMeshalemetLekizva > 0 ) {
           ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList.AddOne ().S_Value =
             "מסלול הקצבה שנבחר לכספים בקלמ'ק הוא  <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_Lt_KizvaOption_KupaLoMeshalemetLekizva ) +
-            ">. במסלול זה ובתאריך זה, מקדם המרת הון לקצבה צפוי להיות <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_KupaLoMeshalemetLekizva , 5 ) + ">." ;
+            ">. במסלול זה ובתאריך זה, מקדם המרת הון לקצבה צפוי להיות <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_KupaLoMeshalemetLekizva , 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word ) + ">." ;
         } // if ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MekademHamaratHonLekizva_KupaLoMeshalemetLekizva > 0 ) {
 
           // This line and the maximum that follows are always written when an amount was
@@ -66,7 +66,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             "במונחי תאריך החישוב, הצבירה הנדרשת גבוהה מהצבירה הקיימת." ;
 
           ref_bH_WiseRetUnits_Validtae_1_FinalExplainationStringList.AddOne ().S_Value =
-            "ערך הקצבה המרבי הוא <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MaxAvailableKizvaAtMimushDateAccordingToZvirot , 2 ) + ">." ;
+            "ערך הקצבה המרבי הוא <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_Validtae_1_OneRezefKizvaEvent_Aux_MaxAvailableKizvaAtMimushDateAccordingToZvirot , 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word ) + ">." ;
 
         // The cap is set only after all explanation lines are built, and it is set whether or not
         // either conversion factor was positive, so a zero factor still leaves the

@@ -106,8 +106,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             else if ((bH_WiseRetUnits_Validtae_1_OneSimpleAmountAndPriotity.NumDb_Amount < 0) || (bH_WiseRetUnits_Validtae_1_OneSimpleAmountAndPriotity.NumDb_Amount > 20000000))
             {
                 L_S_Message.Clear();
-                L_S_Message.AddOne().S_Value = "לשדה [ערך הדרישה] בנושא [" + bH_WiseRetUnits_Validtae_1_Subject + "] אשר בלשונית [7. מטרה ודרישות] נקלט ערך <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_OneSimpleAmountAndPriotity.NumDb_Amount) + ">.";
-                L_S_Message.AddOne().S_Value = "טווח הערכים האפשריים עבורו הוא מעל 0 ועד <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(20000000) + ">.";
+                L_S_Message.AddOne().S_Value = "לשדה [ערך הדרישה] בנושא [" + bH_WiseRetUnits_Validtae_1_Subject + "] אשר בלשונית [7. מטרה ודרישות] נקלט ערך <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_OneSimpleAmountAndPriotity.NumDb_Amount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ">.";
+                L_S_Message.AddOne().S_Value = "טווח הערכים האפשריים עבורו הוא מעל 0 ועד <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(20000000, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ">.";
                 BH_CommonUnits_Validate_4.P_BH_Create_SingleError_Header_And_FinalErrorText_Without_ErrorWizardDetails("בעיה באיזי ריטייר", 3, 60055, BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_WebWiseRet_GeneralErrorInSpecificProperties_GroupHeaderString, 0, L_S_Message, ref_bH_WiseRetUnits_Validtae_1_Validate_ErrorData);
             }
 

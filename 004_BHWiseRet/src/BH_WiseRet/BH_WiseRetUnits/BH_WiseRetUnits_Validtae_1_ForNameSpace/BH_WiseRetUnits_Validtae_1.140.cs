@@ -208,8 +208,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 				{
 					// Both amounts are shown with two decimals so the user can compare the total
 					// with the maximum.
-					t_BH_ListOfOneString.AddOne().S_Value = "סך הקצבאות המזכות הפטורות כפי שנקלטו הוא " + F_BH_ConvertDoubleToStringWithPrecision(num, 2) + ".";
-					t_BH_ListOfOneString.AddOne().S_Value = "סכום הקצבה הפטורה המרבית לתאריך החישוב הוא " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_NumDb_KizvaMezakaPturaFrom_ItratHonPtura_AtCalculationDate, 2) + ".";
+					t_BH_ListOfOneString.AddOne().S_Value = "סך הקצבאות המזכות הפטורות כפי שנקלטו הוא " + F_BH_ConvertDoubleToStringWithPrecision(num, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
+					t_BH_ListOfOneString.AddOne().S_Value = "סכום הקצבה הפטורה המרבית לתאריך החישוב הוא " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_NumDb_KizvaMezakaPturaFrom_ItratHonPtura_AtCalculationDate, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 					// Uses the same code and group header as the identical-pension check, and only
 					// the message text tells the two apart.
 					P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_1_Suffix, 3, 20099, L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Data, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_1_ErrorData);

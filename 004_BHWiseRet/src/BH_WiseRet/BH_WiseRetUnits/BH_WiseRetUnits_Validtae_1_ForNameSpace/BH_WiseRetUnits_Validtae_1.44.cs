@@ -116,14 +116,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         // total requested amount with two decimals, for example 12345.6 becomes
                         // "12345.60". At the amount-per-plan line it is overwritten with that
                         // plan's amount.
-                        localWarningOrErrorText = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard.MaasikRezefKizva.BeginRezefKizva.NumDb_RequestAmount.PropertyValueToBeUsed.NumDb_Value, 2);
+                        localWarningOrErrorText = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard.MaasikRezefKizva.BeginRezefKizva.NumDb_RequestAmount.PropertyValueToBeUsed.NumDb_Value, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
                         entrompfs_localResultStr.AddOne().S_Value = "בסיום תקופת העבודה, בתאריך " + bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard.MaasikRezefKizva.BeginRezefKizva.NumDt_RequestDate.PropertyValueToBeUsed.NumDt_Value.ToShortDateString() + " התבקש רצף קצבה בסכום כולל של " + localWarningOrErrorText + ".";
                         // RelevantPropertiesFullErrorWizardDetails[0] is read without a guard.
                         // Each of these property objects must have at least one entry here, or
                         // building the message throws.
                         entrompfs_localResultStr.AddOne().S_Value = "במקרה זה, קיים פירוט של מרכיבי הסכום בתוכניות הפנסיוניות השונות כמפורט ב" + bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard.MaasikRezefKizva.BeginRezefKizvaDetails_Data.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + ".";
                         entrompfs_localResultStr.AddOne().S_Value = "ברשימת התוכניות הפנסיוניות קיימת " + bH_WiseRetUnits_Validtae_1_ListOfProgramTkufatHafrasha_WithInThatMaasik[tkufaMettakeletIndex].S_ProgramString + ".";
-                        localWarningOrErrorText = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_ListOfProgramTkufatHafrasha_WithInThatMaasik[tkufaMettakeletIndex].NumDb_PizuiimUnderRezefKizva.PropertyValueToBeUsed.NumDb_Value, 2);
+                        localWarningOrErrorText = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_ListOfProgramTkufatHafrasha_WithInThatMaasik[tkufaMettakeletIndex].NumDb_PizuiimUnderRezefKizva.PropertyValueToBeUsed.NumDb_Value, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);
                         // TkufatHafrasha_OriginalIndexInListPriorToSorting is used so that the
                         // ordinal names the period as the user entered it in the list, not its
                         // place after sorting.

@@ -73,7 +73,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // The part-time list is converted into the period list format so that both lists can
             // go through the shared two-list overlap check.
             T_BH_ListOfOneTkufa bH_WiseRetUnits_Validtae_1_ListOfOneTkufa_MisraHelkit__In_ListOfOneTkufa_Format =
-                BH_CommonUnits_General_0.F_BH_WiseRet_TransformListOfOneMisraHelkit_IntoFormatOfListOfOneTkufa
+                BH_CommonUnits_General_0.F_BH_NorreLix_TransformListOfOneMisraHelkit_IntoFormatOfListOfOneTkufa
                 (
                     bH_WiseRetUnits_Validtae_1_ListOfOneTkufa_MisraHelkit
                 );
@@ -169,7 +169,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // The part-time periods are converted into the period list format because the shared
             // overlap check only accepts that format.
             T_BH_ListOfOneTkufa bH_WiseRetUnits_Validtae_1_ListOfOneTkufa_SortedMisraHelkit__In_ListOfOneTkufa_Format =
-                BH_CommonUnits_General_0.F_BH_WiseRet_TransformListOfOneMisraHelkit_IntoFormatOfListOfOneTkufa
+                BH_CommonUnits_General_0.F_BH_NorreLix_TransformListOfOneMisraHelkit_IntoFormatOfListOfOneTkufa
                 (
                     bH_WiseRetUnits_Validtae_1_SortedMisraHelkit.Data
                 );

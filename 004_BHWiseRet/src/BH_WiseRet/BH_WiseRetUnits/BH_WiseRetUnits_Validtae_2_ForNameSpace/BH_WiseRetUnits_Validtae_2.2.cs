@@ -200,7 +200,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
                         // Converts the status periods to the partial-position format that the
                         // shared period checks expect.
-                        l_list_T_BH_WiseRet_OneTkufat_IntoFormat_OfMisraHelkit = BH_CommonUnits_General_0.F_BH_WiseRet_TransformListOfOneTkufa_IntoFormatOfMisraHelkit(bH_WiseRetUnits_Validate_2_SortedHalat.Data);
+                        l_list_T_BH_WiseRet_OneTkufat_IntoFormat_OfMisraHelkit = BH_CommonUnits_General_0.F_BH_NorreLix_TransformListOfOneTkufa_IntoFormatOfMisraHelkit(bH_WiseRetUnits_Validate_2_SortedHalat.Data);
                           
                         // Checks the periods against the work period, which runs from its start
                         // date to its stop date or the requested calculation date. This gets a

@@ -246,7 +246,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                             {
                                 TempHalufaUsed = BH_WiseRet_Event_AutoWorking_1_0.F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_Zvirot_Prepare_Amount_String_For_Lt_PensiaTakzivit_Or_PensiaVatikaBahesder(bH_WiseRet_Event_AutoWorking_1_NumDt_RequestedDateOfCalculationDate, bH_WiseRet_Event_AutoWorking_1_NumDt_DeathDate, bH_WiseRet_Event_AutoWorking_1_Def_NetunimHishuviim_NumDb_AnualInterest, TempUnUsedZviraForPensiaSort[K]);
 
-                                bH_WiseRet_Event_AutoWorking_1_Details.AddOne().EnterLine_SimpleBlackWithBullet($"{TempMetaarYakar} - {TempHalufaUsed}", Tlt_BH_BulletType.Lt_RegularBullet);
+                                bH_WiseRet_Event_AutoWorking_1_Details.AddOne().EnterLine_SimpleBlackWithBullet($"{TempMetaarYakar} - {TempHalufaUsed}", Tlt_BH_BulletType.Lt_RegularBullet, 0);
 
                                 break;
                             }
@@ -257,7 +257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                         default:
                             {
                                 // never to happen
-                                bH_WiseRet_Event_AutoWorking_1_Details.AddOne().EnterLine_SimpleBlackWithBullet("חלופה לא מוכרת בפרוצדורה P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_Put_ListOfOne_UnUsedZvira_Into_T_BH_ListOfOneReportLine_FamiliesOfZvirot_SingleFamily_Sources", Tlt_BH_BulletType.Lt_RegularBullet);
+                                bH_WiseRet_Event_AutoWorking_1_Details.AddOne().EnterLine_SimpleBlackWithBullet("חלופה לא מוכרת בפרוצדורה P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_Epilog_Put_ListOfOne_UnUsedZvira_Into_T_BH_ListOfOneReportLine_FamiliesOfZvirot_SingleFamily_Sources", Tlt_BH_BulletType.Lt_RegularBullet, 0);
                                 break;
                             }
                     }
@@ -268,7 +268,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     // accumulation therefore still gets a line, but with no figure in it.
                     TempHalufaUsed = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(TempUnUsedZviraForPensiaSort[K].NumDb_UnUsedZviraAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowZeroValueAsBlank);
 
-                    bH_WiseRet_Event_AutoWorking_1_Details.AddOne().EnterLine_SimpleBlackWithBullet($"{TempMetaarYakar} - צבירה ברוטו בסך {TempHalufaUsed} ש'ח.", Tlt_BH_BulletType.Lt_RegularBullet);
+                    bH_WiseRet_Event_AutoWorking_1_Details.AddOne().EnterLine_SimpleBlackWithBullet($"{TempMetaarYakar} - צבירה ברוטו בסך {TempHalufaUsed} ש'ח.", Tlt_BH_BulletType.Lt_RegularBullet, 0);
                 }
 
 

@@ -397,15 +397,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                             .F_BH_ConvertDoubleToStringWithPrecision(
                                 bH_WiseRet_Event_AutoWorking_1_DefinitionsForCreatingHadPeamiFromRezefKizva
                                     .NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad,
-                                0) +
+                                0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                                  "% מהצבירה הכוללת של המועמד (במקרה הנדון עודף בסך " + BH_CommonUnits_BasicGeneral
                                      .F_BH_ConvertDoubleToStringWithPrecision(
                                          bH_WiseRet_Event_AutoWorking_1_DefinitionsForCreatingHadPeamiFromRezefKizva
-                                             .Aux_Calculated_NumDb_WhenHaratah_AllowedSpecificAmountOverBrutoRequired,0) +
+                                             .Aux_Calculated_NumDb_WhenHaratah_AllowedSpecificAmountOverBrutoRequired,0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                                  " ש'ח) או בשיעור " + BH_CommonUnits_BasicGeneral
                                      .F_BH_ConvertDoubleToStringWithPrecision(
                                          bH_WiseRet_Event_AutoWorking_1_DefinitionsForCreatingHadPeamiFromRezefKizva
-                                             .NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired,0) +
+                                             .NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired,0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                                  "% מהדרישה לחד פעמי (לפי הגבוה). במקרה הנדון העודף היה גבוה יותר.";
                 }
                 else
@@ -423,11 +423,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     "הוא " + BH_CommonUnits_BasicGeneral
                         .F_BH_ConvertDoubleToStringWithPrecision(
                             bH_WiseRet_Event_AutoWorking_1_One_UnUsedZvira
-                                .CannotMakeHarathBecauseThereWasOdefOverLimits.NumDb_ActualTotalAtHarata, 0) +
+                                .CannotMakeHarathBecauseThereWasOdefOverLimits.NumDb_ActualTotalAtHarata, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                     " ש'ח בעוד שהסכום ברוטו הנדרש לייצור המענה למטרה/דרישה הוא " + BH_CommonUnits_BasicGeneral
                         .F_BH_ConvertDoubleToStringWithPrecision(
                             bH_WiseRet_Event_AutoWorking_1_One_UnUsedZvira
-                                .CannotMakeHarathBecauseThereWasOdefOverLimits.NumDb_TotalRequestAtHarata, 0) +
+                                .CannotMakeHarathBecauseThereWasOdefOverLimits.NumDb_TotalRequestAtHarata, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                     " ש'ח בלבד. " + Tmp_String +
                     " מאחר ומדובר בחוסר יעילות משמעותי בניצול הכספים, המערכת לא נתנה לדרישה זו מענה כלל מצבירות אלה.";
             }

@@ -192,7 +192,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 
             var loc_Ret =
               " -  " +
-              BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_SourceAmount_Bruto, 2) +
+              BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_SourceAmount_Bruto, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
               " ש'ח ברוטו אשר שולמו " +
               bH_WiseRet_Event_AutoWorking_3_TheWayZviraHadBeenUsed +
               "ממקור " +
@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             if (!bH_WiseRet_Event_AutoWorking_3_IsAfterHonPatur)
             {
                 loc_Ret += " לאחר תשלום מס על הסכום החייב במקור זה, נותר סכום בסך " +
-                           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_SourceAmount_Neto, 2) +
+                           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_SourceAmount_Neto, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                            " ממנו שולם בפועל המס על הפיצויים החייבים.";
             }
             else 
@@ -219,7 +219,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                 if (loc_AboveEpsilan)
                 {
                     loc_Ret += " לאחר הפעלת הון פטור על פיצויים חייבים, סכום בסך " +
-                               BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_SourceAmount_Neto, 2) +
+                               BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_SourceAmount_Neto, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                                " שימש תשלום בפועל של מס על הפיצויים החייבים.";
                 }
                 else
@@ -311,7 +311,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                     // unlike the two decimals used in the tax-payment sentence.
                     loc_Temp_S_Present_UnUsedPureZviraAmount_Of_SourceWithoutZvira =
                       "[סך הצבירה ברוטו הפנויה לשימוש " +
-                      BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_ListOfOne_UnUsedZvira[loc_i].NumDb_UnUsedZviraAmount, 0) +
+                      BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_3_ListOfOne_UnUsedZvira[loc_i].NumDb_UnUsedZviraAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                       " ש'ח]";
 
                     // The remark depends on whether any target was set and whether every request

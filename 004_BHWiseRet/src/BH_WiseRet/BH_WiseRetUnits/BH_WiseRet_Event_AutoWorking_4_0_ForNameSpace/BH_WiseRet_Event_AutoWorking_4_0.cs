@@ -91,7 +91,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_0_ForNameSpa
 
                     // Anything not above epsilon counts as used up, so rounding remainders never
                     // pull in another source.
-                    IsCalculationAvailable = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra);
+                    IsCalculationAvailable = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra, 0.0099);
 
                     SourceIndex++;
 
@@ -342,12 +342,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_0_ForNameSpa
 
             // If the reduction is already used up, the loop is skipped, but the zero entries stay
             // in place.
-            IsTaxReductionLeft = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra);
+            IsTaxReductionLeft = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra, 0.0099);
             for (int SourceIndexInListOfSorted = 0; IsTaxReductionLeft && SourceIndexInListOfSorted <= (ListOfOneMagor_BySortedByAmount_PairOfAmountWithIndex.Count - 1); SourceIndexInListOfSorted++)
             {
                 ProgIndex_TaxOnRange = ListOfOneMagor_BySortedByAmount_PairOfAmountWithIndex[SourceIndexInListOfSorted].NumInt_Index;
                 // Sources with no tax above epsilon are passed over.
-                IsTaxToPay = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_SourcesTaxPayment[ProgIndex_TaxOnRange].NumDb_TaxToPayAmount);
+                IsTaxToPay = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_SourcesTaxPayment[ProgIndex_TaxOnRange].NumDb_TaxToPayAmount, 0.0099);
 
                 if (IsTaxToPay)
                 {
@@ -382,7 +382,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_0_ForNameSpa
 
                             ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra -= NumDb_UsedForTaxAdd;
 
-                            IsTaxReductionLeft = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra);
+                            IsTaxReductionLeft = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_4_0_0_NumDb_TaxReduction_Itra, 0.0099);
 
                             // Set, not added. The sorted list visits each source at most once, so
                             // there is never an earlier value to add to.

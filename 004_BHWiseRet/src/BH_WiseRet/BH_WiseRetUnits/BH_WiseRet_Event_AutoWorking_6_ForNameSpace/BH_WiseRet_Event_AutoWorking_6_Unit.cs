@@ -115,7 +115,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                 // The same epsilon test is used for the remaining amount further down. Zero,
                 // negative and tiny rounding-sized amounts all count as nothing produced and take
                 // the not-produced branch.
-                bool B_AtLeastSomeActualHadPeamiWasProduced = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRet_Event_AutoWorking_6_ActualHadPeamiProduce_Bruto_UsedToCreateTozar_AtCalculationDate);
+                bool B_AtLeastSomeActualHadPeamiWasProduced = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRet_Event_AutoWorking_6_ActualHadPeamiProduce_Bruto_UsedToCreateTozar_AtCalculationDate, 0.0099);
 
                 //Call Event  750 -< Not Calculate -4-
                 if (!B_AtLeastSomeActualHadPeamiWasProduced)
@@ -160,7 +160,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                     // 2000, so another source is needed. If it gives 5000 or 6000, the remainder
                     // is 0 or -1000, so no more is needed. An overshoot is not clamped and stays
                     // negative in the remainder.
-                    ref_bH_WiseRet_Event_AutoWorking_6_IsNeededAddtionalAnona = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_6_Itrat_RequestedAnonaAmountNeto);
+                    ref_bH_WiseRet_Event_AutoWorking_6_IsNeededAddtionalAnona = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_6_Itrat_RequestedAnonaAmountNeto, 0.0099);
 
                     // Post  Call Event -5
                     ref_bH_WiseRet_Event_AutoWorking_6_ResultForTozarRequest.B_IsActualTozar_Equlas_TozarRequested = !ref_bH_WiseRet_Event_AutoWorking_6_IsNeededAddtionalAnona;

@@ -1,0 +1,189 @@
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+
+namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
+{
+    /// <summary>
+    /// Builds the constant lists that BH_CommonConst_1 holds: characters allowed in text inputs,
+    /// number words, life expectancy, retirement-age dates, linking items and risk costs.
+    /// </summary>
+    public static class BH_CommonConst_1Test
+    {
+        #region Constrains
+        // Not known: the default constraints are not in the program's sources; the list is empty.
+        public static T_BH_ListOfOneConstrainForSetManufacturerDefault C_T_BH_ListOfOneConstrainForSetManufacturerDefault_OptimizationCharacteristic()
+        {
+            return new T_BH_ListOfOneConstrainForSetManufacturerDefault();
+        }
+        #endregion Constrains
+
+        #region AdditionalSpecificCharacters
+        // Not known: which characters each field allows beyond the ordinary ones is not in the
+        // program's sources, so each list is given empty (only the ordinary characters pass). The
+        // argument is the number of characters the list holds.
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_T_BH_OneMimushNehesFinancy_Usage_S_DedicationExplain(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_Name(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_Title(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_MisparPolisaOrHeshbon(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_MisparNispah(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_MezahehMaavid_S_Name(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_Password(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+
+        public static T_BH_ListOfOneChar_Constant C_T_BH_ListOfOneChar_Constant_AdditionalSpecificCharacters_For_GeneralReminder(int numberOfCharacters)
+        {
+            return new T_BH_ListOfOneChar_Constant();
+        }
+        #endregion AdditionalSpecificCharacters
+
+        #region NumbersInWords
+        /// <summary>
+        /// Entry i is the ordinal word of i + 1 ("ראשון" at entry 0); callers put "ה" before it.
+        /// From eleven on the cardinal word is used, as in Hebrew.
+        /// </summary>
+        public static T_BH_ListOfOneString_Constant C_T_BH_ListOfOneString_Constant_NumbersInWords_Male(int numberOfWords)
+        {
+            string[] ordinals = { "ראשון", "שני", "שלישי", "רביעי", "חמישי", "שישי", "שביעי", "שמיני", "תשיעי", "עשירי" };
+            string[] units = { "אחד", "שניים", "שלושה", "ארבעה", "חמישה", "שישה", "שבעה", "שמונה", "תשעה" };
+            string[] teens = { "אחד עשר", "שנים עשר", "שלושה עשר", "ארבעה עשר", "חמישה עשר", "שישה עשר", "שבעה עשר", "שמונה עשר", "תשעה עשר" };
+            return F_BH_NumbersInWords(numberOfWords, ordinals, units, teens);
+        }
+
+        public static T_BH_ListOfOneString_Constant C_T_BH_ListOfOneString_Constant_NumbersInWords_FeMale(int numberOfWords)
+        {
+            string[] ordinals = { "ראשונה", "שנייה", "שלישית", "רביעית", "חמישית", "שישית", "שביעית", "שמינית", "תשיעית", "עשירית" };
+            string[] units = { "אחת", "שתיים", "שלוש", "ארבע", "חמש", "שש", "שבע", "שמונה", "תשע" };
+            string[] teens = { "אחת עשרה", "שתים עשרה", "שלוש עשרה", "ארבע עשרה", "חמש עשרה", "שש עשרה", "שבע עשרה", "שמונה עשרה", "תשע עשרה" };
+            return F_BH_NumbersInWords(numberOfWords, ordinals, units, teens);
+        }
+
+        private static T_BH_ListOfOneString_Constant F_BH_NumbersInWords(int numberOfWords, string[] ordinals, string[] units, string[] teens)
+        {
+            string[] tens = { "עשרים", "שלושים", "ארבעים", "חמישים", "שישים", "שבעים", "שמונים", "תשעים" };
+            T_BH_ListOfOneString_Constant result = new T_BH_ListOfOneString_Constant();
+            for (int number = 1; number <= numberOfWords; number++)
+            {
+                if (number <= 10)
+                    result.Add(ordinals[number - 1]);
+                else if (number < 20)
+                    result.Add(teens[number - 11]);
+                else if (number % 10 == 0)
+                    result.Add(tens[number / 10 - 2]);
+                else
+                    result.Add(tens[number / 10 - 2] + " ו" + units[number % 10 - 1]);
+            }
+            return result;
+        }
+        #endregion NumbersInWords
+
+        #region ToheletMutna
+        // Not known: the life expectancy by age is not in the program's sources; the list holds
+        // the one value passed in, as the entry of the first age.
+        public static T_BH_ListOfOneDouble_Constant C_T_BH_ListOfOneDouble_Constant_FeMale_ToheletMutna(double tohelet)
+        {
+            T_BH_ListOfOneDouble_Constant result = new T_BH_ListOfOneDouble_Constant();
+            result.Add(tohelet);
+            return result;
+        }
+
+        public static T_BH_ListOfOneDouble_Constant C_T_BH_ListOfOneDouble_Constant_Male_ToheletMutna(double tohelet)
+        {
+            T_BH_ListOfOneDouble_Constant result = new T_BH_ListOfOneDouble_Constant();
+            result.Add(tohelet);
+            return result;
+        }
+        #endregion ToheletMutna
+
+        #region DatesToDetermibeGilPrisha
+        // Not known: the birth-date steps of the retirement age law are not in the program's
+        // sources; each table holds one row that covers every birth date with the age passed in.
+        public static T_BH_ListOfOneDateForGilPrisha C_T_BH_ListOfOneDateForGilPrisha_Male_DatesToDetermibeGilPrishaAccordingToHokGilPrisha(int gilPrisha)
+        {
+            return F_BH_OneRowForAllBirthDates(gilPrisha);
+        }
+
+        public static T_BH_ListOfOneDateForGilPrisha C_T_BH_ListOfOneDateForGilPrisha_FeMale_DatesToDetermibeGilPrishaAccordingToHokGilPrisha(int gilPrisha)
+        {
+            return F_BH_OneRowForAllBirthDates(gilPrisha);
+        }
+
+        public static T_BH_ListOfOneDateForGilPrisha C_T_BH_ListOfOneDateForGilPrisha_FeMale_DatesToDetermibeGilPrishaAccording_2022Update(int gilPrisha)
+        {
+            return F_BH_OneRowForAllBirthDates(gilPrisha);
+        }
+
+        private static T_BH_ListOfOneDateForGilPrisha F_BH_OneRowForAllBirthDates(int gilPrisha)
+        {
+            T_BH_ListOfOneDateForGilPrisha result = new T_BH_ListOfOneDateForGilPrisha();
+            T_BH_OneDateForGilPrisha row = result.AddOne();
+            row.Start = DateTime.MinValue;
+            row.Stop = DateTime.MaxValue;
+            row.GilPrisha = gilPrisha;
+            return result;
+        }
+        #endregion DatesToDetermibeGilPrisha
+
+        #region KohotBitahon and RiscCost
+        // Not known: the linking items and the risk costs are not in the program's sources; the
+        // lists are empty and the risk-cost tables hold what Reset gives.
+        public static T_BH_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem C_L_BH_FeMale_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem()
+        {
+            return new T_BH_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem();
+        }
+
+        public static T_BH_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem C_L_BH_Male_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem()
+        {
+            return new T_BH_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem();
+        }
+
+        public static T_BH_RiscCostInPercentFromPremia C_T_BH_RiscCostInPercentFromPremia_Male_Mavet()
+        {
+            return new T_BH_RiscCostInPercentFromPremia();
+        }
+
+        public static T_BH_RiscCostInPercentFromPremia C_T_BH_RiscCostInPercentFromPremia_FeMale_Mavet()
+        {
+            return new T_BH_RiscCostInPercentFromPremia();
+        }
+
+        public static T_BH_RiscCostInPercentFromPremia C_T_BH_RiscCostInPercentFromPremia_Male_Nehut()
+        {
+            return new T_BH_RiscCostInPercentFromPremia();
+        }
+
+        public static T_BH_RiscCostInPercentFromPremia C_T_BH_RiscCostInPercentFromPremia_FeMale_Nehut()
+        {
+            return new T_BH_RiscCostInPercentFromPremia();
+        }
+        #endregion KohotBitahon and RiscCost
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
+
+namespace BH_Common.BH_CommonConst.BH_CommonConst_Tikrot_ForNameSpace
+{
+    /// <summary>
+    /// Monthly tables of the index, the exchange rates and the ceilings. Element 0 of every table
+    /// belongs to the month of L_BH_TikrotArrays_1stDateOfValidData and each later element to the
+    /// next month. Readers clamp a month past the end to the last element.
+    /// </summary>
+    public static class BH_CommonConst_Tikrot
+    {
+        #region Const variables
+        /// <summary>
+        /// Not known: the first month of the monthly data is not in the program's sources; the
+        /// first year of the tax tables stands in for it.
+        /// </summary>
+        public static readonly DateTime L_BH_TikrotArrays_1stDateOfValidData = new DateTime(BH_CommonConst_Tax_1.L_BH_Tax_1stYearOfValidData, 1, 1);
+        #endregion// Const variables
+
+        #region Monthly tables
+        /// <summary>
+        /// Not known: the monthly figures of these tables are not in the program's sources. Each
+        /// table holds one plain entry, read for every month, until the figures are supplied. The
+        /// index holds 100 (no change between months); the rates and the ceilings hold 0.
+        /// </summary>
+        public static readonly List<double> L_Madad_Tikra = new List<double> { 100 };
+        public static readonly List<double> L_Dolar = new List<double> { 0 };
+        public static readonly List<double> L_Euro = new List<double> { 0 };
+        public static readonly List<double> L_HahnasahMezaka_Sahir_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_HahnasahMezaka_Azmai_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_HahnasahLeamitAzmai_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_TelnofenMinimum_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_HahnasahKovaatAccordingToS17_5_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_TelnofenMemuza = new List<double> { 0 };
+        public static readonly List<double> L_ManakPrishaPatur_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_ManakPtiraPatur_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_KizvaMezaka_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_PtorOnKizvatMaavidNotFromHeskemKibuzi_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_LowSalS45_A_D_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_HafkadaMutevet_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_PensiatMinimum_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_TelnofenLepizuiim_3_H3_A1_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_TikraTHafkadaToKupatGemelLehashkaah = new List<double> { 0 };
+        public static readonly List<double> L_RezefKizvaBreratMehdal_Tikra = new List<double> { 0 };
+        public static readonly List<double> L_BasicKizvatZikna = new List<double> { 0 };
+        public static readonly List<double> L_BasicKizvatZikna_Zug = new List<double> { 0 };
+        #endregion// Monthly tables
+    }
+}
