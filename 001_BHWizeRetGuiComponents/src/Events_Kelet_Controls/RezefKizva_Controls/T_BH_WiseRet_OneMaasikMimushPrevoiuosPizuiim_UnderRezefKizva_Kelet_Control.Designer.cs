@@ -37,11 +37,20 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
             this.t_BH_OneMezahehMaavid_Kelet_Control1 = new BH_WizeRet_Gui.Components.Base.T_BH_OneMezahehMaavid_Kelet_Control();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.t_BH_ListOfOneTkufa_Kelet_Control1 = new BH_WizeRet_Gui.Components.T_BH_WiseRet_EndTkufatAvodaDetailsForCalculations.T_BH_ListOfOneTkufa_Kelet_Control();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.ZviraAndInstructions1 = new T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_ZviraAndInstructions_Kelet_Control();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.Programs1 = new T_BH_WiseRet_ListOfOneProgramUnderPrevoiuosMaasikRezefKizvaEvent_Kelet_Control();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.PostCalculation1 = new T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_PostCalculation_Kelet_Control();
             this.bH_VerticalGroup1.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.tableLayoutPanel1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox6.SuspendLayout();
             this.SuspendLayout();
             // 
             // bH_VerticalGroup1
@@ -49,6 +58,9 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
             this.bH_VerticalGroup1.Controls.Add(this.groupBox1);
             this.bH_VerticalGroup1.Controls.Add(this.groupBox2);
             this.bH_VerticalGroup1.Controls.Add(this.groupBox3);
+            this.bH_VerticalGroup1.Controls.Add(this.groupBox4);
+            this.bH_VerticalGroup1.Controls.Add(this.groupBox5);
+            this.bH_VerticalGroup1.Controls.Add(this.groupBox6);
             this.bH_VerticalGroup1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bH_VerticalGroup1.Location = new System.Drawing.Point(0, 0);
             this.bH_VerticalGroup1.MinimumSize = new System.Drawing.Size(30, 20);
@@ -147,6 +159,72 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
             this.t_BH_ListOfOneTkufa_Kelet_Control1.Size = new System.Drawing.Size(590, 180);
             this.t_BH_ListOfOneTkufa_Kelet_Control1.TabIndex = 0;
             // 
+            // groupBox4
+            // 
+            this.groupBox4.AutoSize = true;
+            this.groupBox4.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.groupBox4.Controls.Add(this.ZviraAndInstructions1);
+            this.groupBox4.Location = new System.Drawing.Point(3, 3);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(600, 200);
+            this.groupBox4.TabIndex = 3;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "צבירה והנחיות";
+            // 
+            // ZviraAndInstructions1
+            // 
+            this.ZviraAndInstructions1.AutoSize = true;
+            this.ZviraAndInstructions1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.ZviraAndInstructions1.Location = new System.Drawing.Point(3, 16);
+            this.ZviraAndInstructions1.Name = "ZviraAndInstructions1";
+            this.ZviraAndInstructions1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.ZviraAndInstructions1.Size = new System.Drawing.Size(590, 180);
+            this.ZviraAndInstructions1.TabIndex = 0;
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.AutoSize = true;
+            this.groupBox5.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.groupBox5.Controls.Add(this.Programs1);
+            this.groupBox5.Location = new System.Drawing.Point(3, 3);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(600, 200);
+            this.groupBox5.TabIndex = 4;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "תוכניות";
+            // 
+            // Programs1
+            // 
+            this.Programs1.AutoSize = true;
+            this.Programs1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.Programs1.Location = new System.Drawing.Point(3, 16);
+            this.Programs1.Name = "Programs1";
+            this.Programs1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Programs1.Size = new System.Drawing.Size(590, 180);
+            this.Programs1.TabIndex = 0;
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.AutoSize = true;
+            this.groupBox6.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.groupBox6.Controls.Add(this.PostCalculation1);
+            this.groupBox6.Location = new System.Drawing.Point(3, 3);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(600, 200);
+            this.groupBox6.TabIndex = 5;
+            this.groupBox6.TabStop = false;
+            this.groupBox6.Text = "תוצאות החישוב";
+            // 
+            // PostCalculation1
+            // 
+            this.PostCalculation1.AutoSize = true;
+            this.PostCalculation1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.PostCalculation1.Location = new System.Drawing.Point(3, 16);
+            this.PostCalculation1.Name = "PostCalculation1";
+            this.PostCalculation1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.PostCalculation1.Size = new System.Drawing.Size(590, 180);
+            this.PostCalculation1.TabIndex = 0;
+            // 
             // T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva_Kelet_Control
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -156,6 +234,12 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
             this.Name = "T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva_Kelet_Control";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.Size = new System.Drawing.Size(650, 400);
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.groupBox2.ResumeLayout(false);
@@ -181,5 +265,11 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
         private BH_WizeRet_Gui.Components.Base.T_BH_OneMezahehMaavid_Kelet_Control t_BH_OneMezahehMaavid_Kelet_Control1;
         private System.Windows.Forms.GroupBox groupBox3;
         private BH_WizeRet_Gui.Components.T_BH_WiseRet_EndTkufatAvodaDetailsForCalculations.T_BH_ListOfOneTkufa_Kelet_Control t_BH_ListOfOneTkufa_Kelet_Control1;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_ZviraAndInstructions_Kelet_Control ZviraAndInstructions1;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private T_BH_WiseRet_ListOfOneProgramUnderPrevoiuosMaasikRezefKizvaEvent_Kelet_Control Programs1;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_PostCalculation_Kelet_Control PostCalculation1;
     }
 }

@@ -3,12 +3,15 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 
 namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizva_Controls
 {
     public partial class T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet_Control : BH_ControlsBase
     {
         private T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet _data;
+        private T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context _guiContext1_ManakOrPrisa;
+        private T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SetOfSubOption_Context _guiContext2_Shiluv2012;
 
         public T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet_Control()
         {
@@ -20,9 +23,17 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
         {
         }
 
-        public void LinkData(T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet data)
+        /// <summary>
+        /// The two exemption contexts are kept for the employer tabs, which are linked only when
+        /// first shown.
+        /// </summary>
+        public void LinkData(T_BH_WiseRet_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva_Event_Kelet data,
+            T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context guiContext1_ManakOrPrisa,
+            T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SetOfSubOption_Context guiContext2_Shiluv2012)
         {
             _data = data;
+            _guiContext1_ManakOrPrisa = guiContext1_ManakOrPrisa;
+            _guiContext2_Shiluv2012 = guiContext2_Shiluv2012;
         }
 
         protected override void InitControls()
@@ -76,7 +87,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
         private void bH_TabControlList1_TabInitializing(object sender, BH_TabControlList.TabControlListEventArgs e)
         {
             var c = e.BhControl as T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva_Kelet_Control;
-            c.LinkData(_data.Data[e.DataIndex]);
+            c.LinkData(_data.Data[e.DataIndex],
+                PrevoiuosPizuiim_GuiContext.OneMaasik_Details,
+                T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context2.RequestedPtorForMaanakPizuiimKizvaAndHivun,
+                _guiContext1_ManakOrPrisa,
+                _guiContext2_Shiluv2012);
             c.UpdateUIFromData();
         }
 

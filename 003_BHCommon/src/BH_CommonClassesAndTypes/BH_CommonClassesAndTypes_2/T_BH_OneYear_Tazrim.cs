@@ -270,6 +270,19 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             ref_Headers.AddOne().S_Value = S_Header_Neto;
         }
 
+        /// <summary>
+        /// The cell of one income type and one part in a year row of the by-income-type table: the
+        /// income types follow each other in their cash-flow row order, and each holds one cell per
+        /// part in the order of Put_Headers_Into_T_BH_ListOfOneString. For example, the liable part
+        /// (third) of the income type at row 2 is cell 2 * 7 + 2 = 16.
+        /// </summary>
+        public int CalculateExactPositionIndexInTazrim(Tlt_BH_IncomeExactType incomeExactType, Tlt_BH_Pelet_TazrimSubjects tazrimSubject)
+        {
+            int numberOfParts = (int)Tlt_BH_Pelet_TazrimSubjects.Lt_Neto - (int)Tlt_BH_Pelet_TazrimSubjects.Lt_IncomeMezumanAmount + 1;
+            int partIndex = (int)tazrimSubject - (int)Tlt_BH_Pelet_TazrimSubjects.Lt_IncomeMezumanAmount;
+            return IncomeMezumanAmount.Details.GetPositionIndexInTazrimAccordingTo_Tlt_BH_IncomeExactType(incomeExactType) * numberOfParts + partIndex;
+        }
+
         public override void Reset()
         {
             NumInt_Age = 0;

@@ -61,7 +61,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8
       int i = 0;
       while((!ret)&&(i<=compact_HistoriatMaasikim.Count-1))
       {
-        T_BH_OneTkufa_MezahehMaavid_Kelet oneTkufa_MezahehMaavid_Lamas = compact_HistoriatMaasikim[i];
+        T_BH_One_MezahehMaavid_Tkufa_Kelet oneTkufa_MezahehMaavid_Lamas = compact_HistoriatMaasikim[i];
         ret = MezahehMaavid.Are_2_MezahehMaavid_Identical( MezahehMaavid, oneTkufa_MezahehMaavid_Lamas.MezahehMaavid);
         i++;
       }

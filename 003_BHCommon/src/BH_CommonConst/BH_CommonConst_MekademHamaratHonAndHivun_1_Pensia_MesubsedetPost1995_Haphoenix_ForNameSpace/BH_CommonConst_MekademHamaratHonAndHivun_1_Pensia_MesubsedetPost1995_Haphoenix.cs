@@ -6,21 +6,6 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_Pe
         /// Shared static instance for this fund; every savings and tax-year calculation that reads
         /// it sees the same object, so changing a field at runtime affects all later calculations.
         /// </summary>
-        public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6.T_BH_DetailsForMekademHamaratHonLekizvaAndHivun L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Pensia_MesubsedetPost1995_Haphoenix = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6.T_BH_DetailsForMekademHamaratHonLekizvaAndHivun
-        {
-            BH_Mekadem = 1f,
-           BH_PensiaMekademDatMaximali=401500,
-            BH_MekademHamaratHon=2.50388f,
-BH_Lekiza=1.35444875f,
-BH_Hivun=2.45455375f,
-BH_PitzuyimSpecial=3f,
-BH_PitzuyimRegular=2.5f,
-BH_MekademKavua1=123f,
-BH_MekademKavua2 = 123f,
-
-
-
-
-        };
+        public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6.T_BH_DetailsForMekademHamaratHonLekizvaAndHivun L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Pensia_MesubsedetPost1995_Haphoenix = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6.T_BH_DetailsForMekademHamaratHonLekizvaAndHivun();
     }
 }

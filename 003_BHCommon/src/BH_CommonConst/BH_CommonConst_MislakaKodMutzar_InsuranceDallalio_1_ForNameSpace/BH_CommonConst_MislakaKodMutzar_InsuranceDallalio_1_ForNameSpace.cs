@@ -6,6 +6,7 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 
 
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 
 
@@ -20,7 +21,7 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceDall
         /// assignment changes what every caller sees.
         /// </summary>
         public static T_BH_ListOfOne_Mislaka_InsuranceProgramIdentifiers_And_Family L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Dallalio  =
-            new      T_BH_ListOfOne_Mislaka_InsuranceProgramIdentifiers_And_Family("14500",T_BH_CommonEnums.T_BH_Enums_WorkerFamilyStatusCode.B_WithChildren);
+            new      T_BH_ListOfOne_Mislaka_InsuranceProgramIdentifiers_And_Family() { new T_BH_One_Mislaka_InsuranceProgramIdentifiers_And_Family() { NumLong_Mislaka_KodMutzzar = 14500 } };
 
 
     }

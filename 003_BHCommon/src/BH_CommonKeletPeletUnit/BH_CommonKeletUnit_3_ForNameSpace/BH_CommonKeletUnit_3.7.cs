@@ -90,8 +90,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 // One new working element is added per source element, so both lists end with the
                 // same count. For example, three source entries give indexes 0 to 2 on both sides.
                 ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.FullDetails.AddOne();
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.FullDetails[i];
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.FullDetails[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.FullDetails[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Kelet bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.FullDetails[i];
 
                 // Per-element conversion for FullDetails goes through BH_CommonKeletUnit_1, while
                 // Takzir below goes through BH_CommonKeletUnit_2.
@@ -184,8 +184,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
 
                 ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.FullDetails.AddOne();
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.FullDetails[i];
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.FullDetails[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Kelet ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim_Kelet = ref_bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim_Kelet.FullDetails[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_PizuiimHayavim = bH_CommonKeletPeletUnit_3_T_BH_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_OtherHayavim.FullDetails[i];
 
                 // Per-element FullDetails copy from working form to Kelet, via
                 // BH_CommonKeletUnit_1.

@@ -467,11 +467,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_0_ForNameSpace
 			if(bH_CommonUnits_Kizva_0_Lt_MoneySpecificSource == Tlt_BH_MoneySpecificSource.Lt_Pizuiim_Kizva || 
 			   bH_CommonUnits_Kizva_0_Lt_MoneySpecificSource == Tlt_BH_MoneySpecificSource.Lt_Pizuiim_KupaLoMeshalemetLekizva)
 			{
-				Loc_Int_IsKizvaOrKupaLoMeshalemtLekizva = C_BH_CommonClassesAndTypes_0_ALL.C_BH_Number1_CommonUse;
+				Loc_Int_IsKizvaOrKupaLoMeshalemtLekizva = Globalz.Int_One;
 			}
 			else
 			{
-				Loc_Int_IsKizvaOrKupaLoMeshalemtLekizva = C_BH_CommonClassesAndTypes_0_ALL.C_BH_Number0_CommonUse;
+				Loc_Int_IsKizvaOrKupaLoMeshalemtLekizva = Globalz.Int_Zero;
 			}
 			return Loc_Int_IsKizvaOrKupaLoMeshalemtLekizva;
 		}

@@ -5,7 +5,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsurancePhoenix_1_ForNameSpace;
+using DalnoDor.DalnoDorConst.DalnoDorConst_MislakaKodMutzar_InsurancePhoenix_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceCaldatix_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsurancePelvovex_1_ForNameSpace;
 using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceDallalio_1_ForNameSpace;
@@ -330,7 +330,7 @@ public static bool F_BH_GetForInsuranceProgram_T_BH_One_Mislaka_InsuranceProgram
       // through unchanged. When no case matches, the flag stays false.
       success = BH_CommonUnits_Mislaka_0.F_BH_GetForInsuranceProgram_T_BH_One_Mislaka_InsuranceProgramIdentifiers_And_Family_FromOneInsuranceCompany(
         bH_CommonUnits_Mislaka_1_Mislaka_KodMutzzar ,
-        BH_CommonConst_MislakaKodMutzar_InsurancePhoenix_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Haphoenix ,
+        DalnoDorConst_MislakaKodMutzar_InsurancePhoenix_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Haphoenix ,
         bH_CommonUnits_Mislaka_1_InsuranceProgramIdentifiers_And_Family);
       break;
 

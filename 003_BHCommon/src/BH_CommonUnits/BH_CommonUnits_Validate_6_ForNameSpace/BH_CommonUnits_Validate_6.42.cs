@@ -219,7 +219,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             if (bH_CommonUnits_Validate_6_AllowZviraWithotNominal==false)
             {
                 i1 = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                    (BH_Common.BH_CommonErrorCategories.BH_CommonErrorCategories_1_ForNameSpace.BH_CommonErrorCategories_1.TLt_BH_ErrorCategory.Lt_Medium,ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData);
+                    ((int)BH_ErrorCategory.Lt_GeneralInputsErrors,ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData);
 
                 l_bh_listOfOneString_ValidationExplenation.Clear();
 
@@ -238,10 +238,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     bH_CommonUnits_Validate_6_ValidationControlPropertis, ref_bH_CommonUnits_Validate_6_ErrorData);
 
                 // Range checking only runs if the zero/non-zero pairing check just above added no
-                // new medium-category errors. Comparing the medium count before and after that
+                // new category 3 errors. Comparing that count before and after that
                 // call keeps a balance-versus-premium range error from stacking on a pairing
-                // error. Medium errors already in the list before this method do not block it.
-                if (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(BH_Common.BH_CommonErrorCategories.BH_CommonErrorCategories_1_ForNameSpace.BH_CommonErrorCategories_1.TLt_BH_ErrorCategory.Lt_Medium, ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData) == i1)
+                // error. Category 3 errors already in the list before this method do not block it.
+                if (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData) == i1)
                 {
                     // The interest period starts at whichever of the program start date and the
                     // possible balance start date F_BH_GetYoungestDate returns. The same date is

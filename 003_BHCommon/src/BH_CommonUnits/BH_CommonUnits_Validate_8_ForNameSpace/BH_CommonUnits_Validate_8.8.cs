@@ -63,7 +63,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace {
       // compare against this count rather than against zero, because the error data may already
       // hold errors from earlier validations, and those must not block these steps.
       int _1_int = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-        E_BH_ErrorCategory.ScreenValidateVsSaveMessages,
+        (int)BH_ErrorCategory.Lt_GeneralInputsErrors,
         ref_bH_CommonUnits_Validate_8_ErrorData.ErrorData
       );
       // Gets every control detail, both the compensation (Piz) ones and the benefits (Tag) ones,
@@ -102,10 +102,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace {
         bH_CommonUnits_Validate_8_ValidationControlPropertis,
         ref_bH_CommonUnits_Validate_8_ErrorData
       );
-      // The count after step one. Only errors of the ScreenValidateVsSaveMessages category are
+      // The count after step one. Only errors of the general input category (3) are
       // compared, so errors that step one adds in other categories never stop the later steps.
       int _2_int = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-        E_BH_ErrorCategory.ScreenValidateVsSaveMessages,
+        (int)BH_ErrorCategory.Lt_GeneralInputsErrors,
         ref_bH_CommonUnits_Validate_8_ErrorData.ErrorData
       );
       // Step two runs only when step one left the count unchanged. Comparing the benefits total
@@ -139,7 +139,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace {
       // Recounted after step two whether or not step two ran. When it was skipped, _3_int equals
       // _2_int, and that only matters because step three also sits behind step one's result.
       int _3_int = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-        E_BH_ErrorCategory.ScreenValidateVsSaveMessages,
+        (int)BH_ErrorCategory.Lt_GeneralInputsErrors,
         ref_bH_CommonUnits_Validate_8_ErrorData.ErrorData
       );
       // Compares against _2_int, not _1_int, so this step runs only when the benefits-total check

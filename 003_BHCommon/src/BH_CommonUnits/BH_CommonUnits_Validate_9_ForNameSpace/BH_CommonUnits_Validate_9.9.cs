@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
       /// <summary>
       /// Validates a financial-asset withdrawal that has a single usage. The amount definition is
       /// checked first; the common per-usage checks run only if that step added no
-      /// NehasimFinansiim_Logical error. Every validation flag and wizard-detail argument is passed
+      /// general input error (category 3). Every validation flag and wizard-detail argument is passed
       /// through unchanged to the common check. The one exception is the item index, which is
       /// replaced by the usage's original position.
       /// </summary>
@@ -102,7 +102,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
           // only errors raised by that call are seen. Errors already present in ErrorData from
           // earlier checks are included in both counts and cancel out.
           Temp_ErrorCat_3Count_BeforeCall = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-              BH_CommonErrorCategory.BH_CommonErrorCategory_Lt.NehasimFinansiim_Logical
+              (int)BH_ErrorCategory.Lt_GeneralInputsErrors
               , ref_bH_CommonUnits_Validate_9_ErrorData.ErrorData);
           // Index 0 is fixed here because this path handles exactly one usage. Sorted_Usage must
           // hold at least one entry, or the indexing throws.
@@ -118,9 +118,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
           // The count is taken again right after the call, from the same ErrorData, so the
           // difference is exactly what the amount-definition check added.
           Temp_ErrorCat_3Count_AfterCall = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-               BH_CommonErrorCategory.BH_CommonErrorCategory_Lt.NehasimFinansiim_Logical
+               (int)BH_ErrorCategory.Lt_GeneralInputsErrors
               , ref_bH_CommonUnits_Validate_9_ErrorData.ErrorData);
-          // Only the count of NehasimFinansiim_Logical errors decides this branch; errors of other
+          // Only the count of general input errors (category 3) decides this branch; errors of other
           // categories added by the amount-definition check do not stop the common checks. Equal
           // counts before and after mean the amount definition raised no new logical error, so
           // running the per-usage checks on an amount that is already wrong would only stack more

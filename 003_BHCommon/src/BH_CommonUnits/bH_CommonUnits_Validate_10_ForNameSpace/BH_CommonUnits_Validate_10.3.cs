@@ -101,9 +101,9 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 
             bool Local_BH_CommonUnits_Validate_10_Is_AssistanceOption_AssistanceOption_ChkWithoutTotalAmounts_JustRealPizuiimPremiaAloc = false;
 
-            // This count of HitrachSizuim errors is taken before any validation runs. The later
+            // This count of general input errors (category 3) is taken before any validation runs. The later
             // comparison with it shows whether this method added any errors of that category.
-            Local_bH_CommonUnits_Validate_10_NumberOfSpecificErrors_BeforeValidation = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)EN_BH_Validate_ErrorDataCategories.BasicErrorForValidation_HitrachSizuim, ref_bH_CommonUnits_Validate_10_ErrorData.ErrorData);
+            Local_bH_CommonUnits_Validate_10_NumberOfSpecificErrors_BeforeValidation = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_CommonUnits_Validate_10_ErrorData.ErrorData);
 
             // Builds an extra property that points the error wizard at the Pizuiim
             // assistance-option control, placed under the TotalAmounts hierarchy. Because of the
@@ -250,7 +250,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
             // the pattern checks above is not followed by a second set of errors about the same
             // totals. The count is compared with the one taken at entry, so errors that were
             // already in the list before this method do not block the pass.
-            if (T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)EN_BH_Validate_ErrorDataCategories.BasicErrorForValidation_HitrachSizuim
+            if (T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_ErrorCategory.Lt_GeneralInputsErrors
                                                                     ,ref_bH_CommonUnits_Validate_10_ErrorData.ErrorData)  == Local_bH_CommonUnits_Validate_10_NumberOfSpecificErrors_BeforeValidation)
             {
                 string Local_bH_CommonUnits_Validate_10_ExplainationForWhyTotalAmountsAreNotValidatedUnderCurrentAssistanceOption_Final;

@@ -7,6 +7,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_0_ForNameSpace {
   using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
   using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace;
   using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 
   internal static class BH_WiseRetUnits_Events_1_0 {
 
