@@ -5,7 +5,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
 {
     public partial class T_BH_ProgramSave_GeneralDef_AdditionalAdif_Kelet_Control : BH_ControlsBase
     {
-        private T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceAdif _data;
+        private T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceAdif_Kelet _data;
 
         public T_BH_ProgramSave_GeneralDef_AdditionalAdif_Kelet_Control()
         {
@@ -29,7 +29,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
         /// <summary>
         /// Must be called before any data transfer; the overrides below read _data without a null check.
         /// </summary>
-        public void LinkData(T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceAdif data)
+        public void LinkData(T_BH_SpecificAddditinalGeneralProgramKayam_InsuranceAdif_Kelet data)
         {
             _data = data;
         }
@@ -41,16 +41,16 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
 
         protected override void GetDataFromUI()
         {
-            _data.Lt_KnownDataOption = (Tlt_BH_Adif_GeneralKnownDataOption)Lt_KnownDataOption.SelectedBhValue;
-            _data.Lt_MaslulBituah = (Tlt_BH_Adif_MaslulBituah)Lt_MaslulBituah.SelectedBhValue;
+            _data.Lt_KnownDataOption = Lt_KnownDataOption.SelectedBhValue;
+            _data.Lt_MaslulBituah = Lt_MaslulBituah.SelectedBhValue;
             _data.NumDb_MaslulAmount = NumDb_MaslulAmount.SelectedBhValueDouble;
             _data.NumDb_ShiurHusahonMeshuklal = NumDb_ShiurHusahonMeshuklal.SelectedBhValueDouble;
         }
 
         protected override void SetDataToUI()
         {
-            Lt_KnownDataOption.SelectedBhValue = (int)_data.Lt_KnownDataOption;
-            Lt_MaslulBituah.SelectedBhValue = (int)_data.Lt_MaslulBituah;
+            Lt_KnownDataOption.SelectedBhValue = _data.Lt_KnownDataOption;
+            Lt_MaslulBituah.SelectedBhValue = _data.Lt_MaslulBituah;
             NumDb_MaslulAmount.SelectedBhValueDouble = _data.NumDb_MaslulAmount;
             NumDb_ShiurHusahonMeshuklal.SelectedBhValueDouble = _data.NumDb_ShiurHusahonMeshuklal;
         }

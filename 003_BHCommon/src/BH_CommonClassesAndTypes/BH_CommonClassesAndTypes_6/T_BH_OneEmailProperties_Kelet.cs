@@ -22,12 +22,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
         private T_BH_OneEmailPriorities_From_Or_To_Kelet m_From = new T_BH_OneEmailPriorities_From_Or_To_Kelet();
         private T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet m_To = new T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet();
         private T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet m_Cc = new T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet();
+        private T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet m_Bcc = new T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet();
         private T_BH_ListOfOneReportLine_Pelet m_FinalReport = new T_BH_ListOfOneReportLine_Pelet();
 
         public T_BH_ListOfOneString Body { get { return m_Body; } }
         public T_BH_OneEmailPriorities_From_Or_To_Kelet From { get { return m_From; } }
         public T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet To { get { return m_To; } }
         public T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet Cc { get { return m_Cc; } }
+        public T_BH_ListOfOneEmailPriorities_From_Or_To_Kelet Bcc { get { return m_Bcc; } }
         public T_BH_ListOfOneReportLine_Pelet FinalReport { get { return m_FinalReport; } }
 
         public override void Reset()
@@ -41,6 +43,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
             From.Reset();
             To.Clear();
             Cc.Clear();
+            Bcc.Clear();
             FinalReport.Clear();
         }
 
@@ -56,6 +59,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
             From.CopyFrom(source.From);
             To.CopyFrom(source.To);
             Cc.CopyFrom(source.Cc);
+            Bcc.CopyFrom(source.Bcc);
             FinalReport.CopyFrom(source.FinalReport);
         }
     }

@@ -148,7 +148,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 // equals this baseline, so the first section that adds an error stops every later
                 // gated section.
                 INT_TotalErrorBeforeFunction = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                    Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                    (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                 INT_TotalError = INT_TotalErrorBeforeFunction;
 
@@ -179,7 +179,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData);
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     // The row number records which section failed, and the return navigation uses
                     // it to pick the screen to send the user back to. Because later sections are
@@ -200,7 +200,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData);
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1905;
@@ -227,7 +227,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1915;
@@ -293,7 +293,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1920;
@@ -328,7 +328,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1925;
@@ -361,7 +361,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1930;
@@ -391,7 +391,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1931;
@@ -422,7 +422,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             );
 
                         INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                            (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                         if (INT_TotalError != INT_TotalErrorBeforeFunction)
                             INT_ErrorRowNumber = 1935;
@@ -498,7 +498,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1941;
@@ -537,7 +537,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1940;
@@ -590,7 +590,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1945;
@@ -612,7 +612,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1950;
@@ -646,7 +646,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1955;
@@ -678,7 +678,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             );
 
                         INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                            (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                         if (INT_TotalError != INT_TotalErrorBeforeFunction)
                             INT_ErrorRowNumber = 1960;
@@ -716,7 +716,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                                 );
 
                             INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                                (Tlt_BH_ErrorCategory.Lt_Error_Exception,
+                                ((int)Tlt_BH_ErrorCategory.Lt_Error_Exception,
                                     ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                             if (INT_TotalError != INT_TotalErrorBeforeFunction)
@@ -761,7 +761,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             );
 
                         INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                            (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                         if (INT_TotalError != INT_TotalErrorBeforeFunction)
                             INT_ErrorRowNumber = 1960;
@@ -782,7 +782,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             );
 
                         INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                            (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                         if (INT_TotalError != INT_TotalErrorBeforeFunction)
                             INT_ErrorRowNumber = 1965;
@@ -819,7 +819,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             );
 
                         INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                            (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                         if (INT_TotalError != INT_TotalErrorBeforeFunction)
                             INT_ErrorRowNumber = 1970;
@@ -841,7 +841,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             );
 
                         INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                            Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                            (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                         if (INT_TotalError != INT_TotalErrorBeforeFunction)
                             INT_ErrorRowNumber = 1975;
@@ -877,7 +877,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                                 );
 
                             INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                                (Tlt_BH_ErrorCategory.Lt_Error_Exception,
+                                ((int)Tlt_BH_ErrorCategory.Lt_Error_Exception,
                                     ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                             if (INT_TotalError != INT_TotalErrorBeforeFunction)
@@ -931,7 +931,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1980;
@@ -950,7 +950,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         );
 
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception, ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
                         INT_ErrorRowNumber = 1985;
@@ -964,7 +964,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                     // No validator runs in this section; it only recounts errors. Because the
                     // count cannot change here, 1990 is never set.
                     INT_TotalError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        Tlt_BH_ErrorCategory.Lt_Error_Exception,
+                        (int)Tlt_BH_ErrorCategory.Lt_Error_Exception,
                         ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData.ErrorData);
 
                     if (INT_TotalError != INT_TotalErrorBeforeFunction)
@@ -976,7 +976,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2
                     .P_BH_FinaleValidationProcedures
                     (
-                        Tlt_BH_FinaleValidationType.Lt_Calculation,
+                        (int)Tlt_BH_FinaleValidationType.Lt_Calculation,
                         bH_WiseRet_MainWebWiseRet_Validate_UserDef.Maintanance
                             .Lt_AddHierarchyOfProprtiesNamesUntillNow_To_S_PropertyNameInErrorMessages,
                         ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData
@@ -1088,7 +1088,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                     BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2.
                         P_BH_FinaleValidationProcedures
                         (
-                            Tlt_BH_FinaleValidationType.Lt_Calculation
+                            (int)Tlt_BH_FinaleValidationType.Lt_Calculation
                             ,
                             bH_WiseRet_MainWebWiseRet_Validate_UserDef.Maintanance.
                                 Lt_AddHierarchyOfProprtiesNamesUntillNow_To_S_PropertyNameInErrorMessages

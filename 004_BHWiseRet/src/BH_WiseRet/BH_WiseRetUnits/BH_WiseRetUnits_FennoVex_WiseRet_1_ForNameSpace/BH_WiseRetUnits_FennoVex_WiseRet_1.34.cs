@@ -61,19 +61,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 
             // Aux_IsRent is a bit mask. Private rent adds 1 and business rent adds 2, so the value
             // 3 selects the combined sentence in the switch.
-            if (bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.IsThis_Tlt_BH_StatusShimush_InList((int)BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_StatusShimush.BenZugGova_He))
+            if (bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.IsThis_Tlt_BH_StatusShimush_InList((int)BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.BenZugGova_He))
             {
                 Aux_IsRent += 1;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_1_IsRentFromNadlan = true;
-                tmp_Aux_Num_AmountNetOfNadlan_RentGova_Haval = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.TotalMonthlyRentFor_StatusShimush((int)BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_StatusShimush.BenZugGova_He);
-                tmp_Aux_Num_AmountOfNadlan_RentGova_Haval = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.NumberOfItemsFor_StatusShimush((int)BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_StatusShimush.BenZugGova_He);
+                tmp_Aux_Num_AmountNetOfNadlan_RentGova_Haval = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.TotalMonthlyRentFor_StatusShimush((int)BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.BenZugGova_He);
+                tmp_Aux_Num_AmountOfNadlan_RentGova_Haval = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.NumberOfItemsFor_StatusShimush((int)BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.BenZugGova_He);
             }
-            if (bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.IsThis_Tlt_BH_StatusShimush_InList((int)BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_StatusShimush.BaalEsek))
+            if (bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.IsThis_Tlt_BH_StatusShimush_InList((int)BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.BaalEsek))
             {
                 Aux_IsRent += 2;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_1_IsRentFromNadlan = true;
-                tmp_Aux_Num_AmountNetOfNadlan_RentBaalEsek = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.TotalMonthlyRentFor_StatusShimush((int)BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_StatusShimush.BaalEsek);
-                tmp_Aux_Num_AmountOfNadlan_RentBaal_Esek = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.NumberOfItemsFor_StatusShimush((int)BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_StatusShimush.BaalEsek);
+                tmp_Aux_Num_AmountNetOfNadlan_RentBaalEsek = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.TotalMonthlyRentFor_StatusShimush((int)BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.BaalEsek);
+                tmp_Aux_Num_AmountOfNadlan_RentBaal_Esek = bH_WiseRetUnits_FennoVex_WiseRet_1_Nadlan.Data.NumberOfItemsFor_StatusShimush((int)BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.BaalEsek);
             }
             switch (Aux_IsRent)
             {

@@ -251,7 +251,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             // are empty, or hold only skipped entries, the flag keeps whatever state Reset left.
             if (ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data.Count > 0)
             {
-                ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Lt_IsActive = (int)Tlt_BH_Active.F_Active;
+                ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Lt_IsActive = (int)BH_CommonClassesAndTypes_LT.Tlt_BH_Active.F_Active;
             }
         }
 
@@ -429,7 +429,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivun_2012_Request_Kelet ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest
         )
         {
-            ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim = (int)Tlt_GlobalRequest_State.F_True;
+            ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim = (int)BH_CommonClassesAndTypes_LT.Tlt_GlobalRequest_State.F_True;
         }
 
 

@@ -10,9 +10,6 @@ using BH_WizeRet.BH_WiseRetUnits;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0_ForNameSpace;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_Tax_0_ForNameSpace;
 
-using Kts=BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0.Tkts;
-using Kwt = BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0.Twt;
-using Kt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.Tk_XmlNode;
 using Klt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_XmlNode;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_9_ForNameSpace

@@ -13,10 +13,7 @@ using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetUnits;
 using BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_1_ForNameSpace;
 
-using KWiseRet=BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_1.WiseRet;
-using Kt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.Tk_XmlNode;
 using Klt =BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_XmlNode;
-using Kts=BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0.Tkts;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_4_ForNameSpace
 {

@@ -114,7 +114,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                   bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].NumDt_Date,
                   Tlt_BH_Bool.Tlt_2_True,
                   lAsAuxSourceData,
-                  Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
+                  (int)Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
                  );
             }
 
@@ -246,7 +246,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                   bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[i].NumDt_Date,
                   Tlt_BH_Bool.Tlt_2_True,
                   lAsAuxSourceData,
-                  Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
+                  (int)Tlt_BH_TlAuxRealationshipCalculation.Tlt_2_ActualDirectSonMasterBechinaNichesetBePaal
                  );
             }
 

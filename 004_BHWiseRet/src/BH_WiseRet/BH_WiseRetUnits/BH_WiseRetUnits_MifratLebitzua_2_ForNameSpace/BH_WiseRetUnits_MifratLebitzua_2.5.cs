@@ -269,7 +269,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.SourceProgramDetails.Reset();
 
                         // A blank separator line follows each source block.
-                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty(Tlt_BH_Bool.LtYes);
+                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty((int)Tlt_BH_Bool.LtYes);
 
 
                         }
@@ -288,7 +288,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.Lt_Destination = Tlt_BH_MifratLebitzua_TozarSource.Empty;
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.DestinationProgramDetails.Reset();
 
-                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty(Tlt_BH_Bool.LtYes);
+                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty((int)Tlt_BH_Bool.LtYes);
 
 
                         }
@@ -314,7 +314,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                         // the source. This leaves the line with no program details on either path.
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.SourceProgramDetails.Reset();
 
-                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty(Tlt_BH_Bool.LtYes);
+                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty((int)Tlt_BH_Bool.LtYes);
 
                         }
 
@@ -330,7 +330,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.Lt_Destination = Tlt_BH_MifratLebitzua_TozarSource.Empty;
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.DestinationProgramDetails.Reset();
 
-                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty(Tlt_BH_Bool.LtYes);
+                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty((int)Tlt_BH_Bool.LtYes);
 
                         }
 
@@ -350,7 +350,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.Lt_Source = Tlt_BH_MifratLebitzua_TozarSource.Empty;
                         bH_WiseRetUnits_MifratLebitzua_2_DatesDetails[I].Aux_Source_And_Destination.SourceProgramDetails.Reset();
 
-                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty(Tlt_BH_Bool.LtYes);
+                        ref_bH_WiseRetUnits_MifratLebitzua_2_SourcesDetails.EnterLine_Empty((int)Tlt_BH_Bool.LtYes);
 
 
                         }

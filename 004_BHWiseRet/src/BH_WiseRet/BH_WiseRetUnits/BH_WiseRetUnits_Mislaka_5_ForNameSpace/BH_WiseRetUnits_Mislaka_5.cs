@@ -9,9 +9,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetUnits;
 
-using Kts=BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_0.Tkts;
 using Klt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_XmlNode;
-using Kt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.Tk_XmlNode;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_5_ForNameSpace

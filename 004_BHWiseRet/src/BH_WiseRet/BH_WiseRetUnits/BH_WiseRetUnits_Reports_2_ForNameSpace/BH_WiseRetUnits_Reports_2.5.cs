@@ -62,7 +62,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                                     // The mapping call is what turns it into text fitting the
                                     // chosen option.
                                     targetValueString = BH_WiseRetUnits_Mapping_1.F_BH_WiseRet_CreateTargetValueString(bH_WiseRetUnits_Reports_2_TotalValue_Rezerva, bH_WiseRetUnits_Reports_2_Lt_InstructionEventMajorOption, bH_WiseRetUnits_Reports_2_Tazrim_WithNpv_And_TaxPv, singalCalculationResult_MaximumKizva_Or_MaximumHadPeami);
-                                    ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מטרה - " + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_InstructionEventMajorOption(bH_WiseRetUnits_Reports_2_Lt_InstructionEventMajorOption) + " - " + targetValueString + ".", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                    ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מטרה - " + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_InstructionEventMajorOption(bH_WiseRetUnits_Reports_2_Lt_InstructionEventMajorOption) + " - " + targetValueString + ".", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 }
                                 break;
                             // These four options share one code path with the maximum-kizva option
@@ -74,28 +74,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                             case Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_MaximumRezerva_InMaslulPizuiimCurrentMaasikMaxRezefKizvaForMaxKizvaShotefet_BeforeDeath:
                                 {
                                     targetValueString = BH_WiseRetUnits_Mapping_1.F_BH_WiseRet_CreateTargetValueString(bH_WiseRetUnits_Reports_2_TotalValue_Rezerva, bH_WiseRetUnits_Reports_2_Lt_InstructionEventMajorOption, bH_WiseRetUnits_Reports_2_Tazrim_WithNpv_And_TaxPv, singalCalculationResult_MaximumKizva_Or_MaximumHadPeami);
-                                    ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מטרה - " + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_InstructionEventMajorOption(bH_WiseRetUnits_Reports_2_Lt_InstructionEventMajorOption) + " - " + targetValueString + ".", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                    ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מטרה - " + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_InstructionEventMajorOption(bH_WiseRetUnits_Reports_2_Lt_InstructionEventMajorOption) + " - " + targetValueString + ".", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 }
                                 break;
                             case Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_MaximumNpv:
-                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מקסימום ענ'נ.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מקסימום ענ'נ.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 break;
                             case Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_CombinedHadPeamiAmdKizva:
-                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("חישוב להשגת פתרון משולב לקצבה וחד פעמי.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("חישוב להשגת פתרון משולב לקצבה וחד פעמי.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 break;
                             case Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_CashAction:
-                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("משיכת כספים.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("משיכת כספים.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 break;
                             // Only this option reads the target field of the target-and-constraint
                             // object. It must be non-null here, or the access fails.
                             case Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_MimushTargetAndConstrain:
-                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("חישוב לצורך מימוש מטרה ודרישות. מטרה ראשית - " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_OptimizationCharacteristic(bH_WiseRetUnits_Reports_2_TargetAndConstrain.Lt_Target) + ".", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("חישוב לצורך מימוש מטרה ודרישות. מטרה ראשית - " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_OptimizationCharacteristic(bH_WiseRetUnits_Reports_2_TargetAndConstrain.Lt_Target) + ".", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 break;
                             // Any option not listed, manual work included, falls back to a line
                             // saying no special goal was set, so a goal line is always written
                             // when the permission is on.
                             default:
-                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מטרה - נקבעה עבודה ידנית ללא קביעת מטרה מיוחדת.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                                ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("מטרה - נקבעה עבודה ידנית ללא קביעת מטרה מיוחדת.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                                 break;
                         }
                     }
@@ -116,22 +116,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                         // Amounts are shown with zero decimal places, so a present value of
                         // 12345.6 is written as a whole-shekel figure. The zero-display option
                         // only matters if rounding brings the value to zero.
-                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("הערך הנוכחי של התחייבויותיך להן יש לתת מענה כספי מגיע לסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_Pv_Hithayvuiot, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_0) + " ש'ח.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("הערך הנוכחי של התחייבויותיך להן יש לתת מענה כספי מגיע לסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_Pv_Hithayvuiot, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_0) + " ש'ח.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                     }
                     else
                     {
-                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("לא נקלטו התחייבויות להן יש לתת מענה כספי.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("לא נקלטו התחייבויות להן יש לתת מענה כספי.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                     }
 
                     flagForOptimizationDemmands = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_2_Pv_AdditionalTazrimDemands, 0.0099);
 
                     if (flagForOptimizationDemmands)
                     {
-                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("הערך הנוכחי של דרישותיך לתזרים מזומנים מגיע לסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_Pv_AdditionalTazrimDemands, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_0) + " ש'ח.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("הערך הנוכחי של דרישותיך לתזרים מזומנים מגיע לסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_2_Pv_AdditionalTazrimDemands, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_0) + " ש'ח.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                     }
                     else
                     {
-                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("לא נקלטו דרישות לתזרים מזומנים.", Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet("לא נקלטו דרישות לתזרים מזומנים.", Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                     }
 
                     // The special-use, reserve and inheritance comparisons are gated only by the
@@ -183,7 +183,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                         // The special-use sentence gets its own bullet line, while the reserve and
                         // inheritance sentences are held back and joined below.
-                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet(stringForTabal, Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet(stringForTabal, Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
 
 
                         // The reserve sentence is built first but printed after the inheritance
@@ -250,7 +250,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                         // Inheritance comes first and reserve second in this single bullet,
                         // separated by one space. If the order changes, the report reads
                         // differently.
-                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet(stringForInheritance + " " + stringForCalcCapital, Tlt_BH_BulletType.Lt_Bullet_8, Tlt_BH_CapitalColumnNumber.Lt_0);
+                        ref_bH_WiseRetUnits_Reports_2_SummeryDetails.AddOne().EnterLine_SimpleBlackWithBullet(stringForInheritance + " " + stringForCalcCapital, Tlt_BH_BulletType.Lt_Bullet_8, (int)Tlt_BH_CapitalColumnNumber.Lt_0);
                     }
                 }
             };

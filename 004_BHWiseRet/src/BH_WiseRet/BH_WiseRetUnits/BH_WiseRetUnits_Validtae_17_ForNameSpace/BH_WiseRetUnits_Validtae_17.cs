@@ -154,7 +154,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined_UnDesired_Disable_Or_Force,
                      false,//Is_Error_Else_Is_Warning
                      0,
-                     Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                     (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                      60021,//_BasicErrorCode
                      BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluv_SetOfSubOption_GroupHeaderString,//_SubErrorCode        
                  l_BH_Source_FullCodeStringForRashiMaara,//T_BH_Source_FullCodeStringForRashiMaara       
@@ -216,7 +216,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // or errors in other categories never stop the chain.
                             l_Int_CountErrorUnTill =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -269,7 +269,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // later step in this branch is skipped.
                             l_Int_CountErrorAfter =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -289,7 +289,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // this step's result.
                             l_Int_CountErrorUnTill =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -339,7 +339,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // A difference here stops B_No, B_Yes and both combination checks.
                             l_Int_CountErrorAfter =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
                         }
@@ -358,7 +358,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // The count is taken again before B_No.
                             l_Int_CountErrorUnTill =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -406,7 +406,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // A difference here stops B_Yes and both combination checks.
                             l_Int_CountErrorAfter =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
                         }
@@ -423,7 +423,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // The count is taken again before B_Yes.
                             l_Int_CountErrorUnTill =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -471,7 +471,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                             // A difference here skips the combination checks.
                             l_Int_CountErrorAfter =
                              T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                       Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                       (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
                   ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
                         }
@@ -489,7 +489,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                         // added no category-3 errors.
                         l_Int_CountErrorUnTill =
                          T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                   Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                   (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
        ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -510,7 +510,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                         // A difference here skips the blocking check.
                         l_Int_CountErrorAfter =
                          T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                   Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                   (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
        ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -528,7 +528,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                         // The count is taken before the blocking check.
                         l_Int_CountErrorUnTill =
                          T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                   Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                   (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
        ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 
@@ -552,7 +552,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_17_ForNameSpace
                         // same form.
                         l_Int_CountErrorAfter =
                          T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                   Tlt_BH_CategoryIdentification.CategoryIdentification_3,
+                   (int)Tlt_BH_CategoryIdentification.CategoryIdentification_3,
        ref_bH_WiseRetUnits_Validtae_17_ErrorData.ErrorData);
 
 

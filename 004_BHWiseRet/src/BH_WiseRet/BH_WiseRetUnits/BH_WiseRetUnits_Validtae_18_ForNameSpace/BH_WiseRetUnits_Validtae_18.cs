@@ -186,7 +186,7 @@ internal static class BH_WiseRetUnits_Validtae_18
       // Counts only Lt_OutImporance_Warning errors. Errors of other categories added by a group do
       // not stop the chain.
       COUNT_BeforeValidation
-          = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+          = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
       //
       BH_WiseRetUnits_Validtae_6.P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MaasikForAzivatAvodaEvent
         (BH_WiseRetUnits_Validtae_18_AdditionalPropertyForValidationOf_DeathDate.PropertyValueToBeUsed.NumDt_Value,
@@ -213,7 +213,7 @@ internal static class BH_WiseRetUnits_Validtae_18
          VALIDATEPROC_LeScenario_Shiluv_JustaReturnForm_InternalKizvaProgramInterest,
          VALIDATEPROC_LeManakPrishaMezumanAndKupaMerkazit_ProcedureValidate_KupotMerkaziot_Pizuim);
       COUNT_AfterValidation
-          = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+          = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
       }
 
     // Decided after the first group, from the employer prediction flag. The instruction and
@@ -260,7 +260,7 @@ internal static class BH_WiseRetUnits_Validtae_18
       if (BH_WiseRetUnits_Validtae_18_AzivatAvodaEvent.Validate_ManakPrishaMezumanAndKupaMerkazit)
         {
         COUNT_BeforeValidation
-            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
         //
         BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_Past_HistoriatMaasikim
               (BH_WiseRetUnits_Validtae_18_UserDef,
@@ -289,7 +289,7 @@ internal static class BH_WiseRetUnits_Validtae_18
                VALIDATEPROC_LeManakPrishaMezumanAndKupaMerkazit_ProcedureValidate_TaasukaPensyonitAndMaasik_RelevantForProgramZkaiakZhawiya_Kaspit,
                VALIDATEPROC_LeManakPrishaMezumanAndKupaMerkazit_ProcedureValidate_TaasukaPensyonitAndMaasik_RelevantForProgramZkaiakZhawiya_NotKaspit);
         COUNT_AfterValidation
-            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
         }
       }
 
@@ -299,7 +299,7 @@ internal static class BH_WiseRetUnits_Validtae_18
       if (BH_WiseRetUnits_Validtae_18_AzivatAvodaEvent.Validate_Instruction)
         {
         COUNT_BeforeValidation
-            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
 
         BH_WiseRetUnits_Validtae_7.P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Instruction
               (BH_WiseRetUnits_Validtae_18_EventsAuxDetails.Lt_EventFamily,
@@ -333,7 +333,7 @@ internal static class BH_WiseRetUnits_Validtae_18
                ErrorPropertyHierarchyUntillError_LeInstructions_ProgramMekadmeiHamaratHonLekizvaAndHivun,
                KeletControlBasicDetails_LeInstructions_ProgramMekadmeiHamaratHonLekizvaAndHivun);
         COUNT_AfterValidation
-            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
         }
       }
     //
@@ -346,7 +346,7 @@ internal static class BH_WiseRetUnits_Validtae_18
         if (BH_WiseRetUnits_Validtae_18_AzivatAvodaEvent.Validate_NushatShiluvTil2012)
           {
           COUNT_BeforeValidation
-              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
           //
           BH_WiseRetUnits_Validtae_17.P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluv_SetOfSubOption_Lt_Main
                 (BH_WiseRetUnits_Validtae_18_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
@@ -382,7 +382,7 @@ internal static class BH_WiseRetUnits_Validtae_18
                  BH_WiseRetUnits_Validtae_18_ValidationControlPropertis,
                  ref_BH_WiseRetUnits_Validtae_18_ErrorData);
           COUNT_AfterValidation
-              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
           }
         }
       // Runs the from-2012 scheme only if the before-2012 group added no errors. If that group was
@@ -392,7 +392,7 @@ internal static class BH_WiseRetUnits_Validtae_18
         if (BH_WiseRetUnits_Validtae_18_AzivatAvodaEvent.Validate_NushatShiluvFrom2012)
           {
           COUNT_BeforeValidation
-              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
           //
           BH_WiseRetUnits_Validtae_17.P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluv_SetOfSubOption_Lt_Main
                 (BH_WiseRetUnits_Validtae_18_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation,
@@ -428,7 +428,7 @@ internal static class BH_WiseRetUnits_Validtae_18
                  BH_WiseRetUnits_Validtae_18_ValidationControlPropertis,
                  ref_BH_WiseRetUnits_Validtae_18_ErrorData);
           COUNT_AfterValidation
-              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
           }
         }
 
@@ -451,7 +451,7 @@ internal static class BH_WiseRetUnits_Validtae_18
              && BH_WiseRetUnits_Validtae_18_AzivatAvodaEvent.Validate_Instruction)
           {
           COUNT_BeforeValidation
-              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
           //
           BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_NushatShiluvTil2012_AndOr_NushatShiluvFrom2012_IsOperative
                 (BH_WiseRetUnits_Validtae_18_Suffix,
@@ -464,7 +464,7 @@ internal static class BH_WiseRetUnits_Validtae_18
                  BH_WiseRetUnits_Validtae_18_ValidationControlPropertis,
                  ref_BH_WiseRetUnits_Validtae_18_ErrorData);
           COUNT_AfterValidation
-              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+              = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
           }
         }
 
@@ -473,7 +473,7 @@ internal static class BH_WiseRetUnits_Validtae_18
       if (COUNT_AfterValidation == COUNT_BeforeValidation)
         {
         COUNT_BeforeValidation
-            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
         BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_Blocking_NushatShiluvTil2012
               (BH_WiseRetUnits_Validtae_18_Suffix,
                BH_WiseRetUnits_Validtae_18_AzivatAvodaEvent.Shiluv2011.Lt_ShouldCalculate,
@@ -482,7 +482,7 @@ internal static class BH_WiseRetUnits_Validtae_18
                BH_WiseRetUnits_Validtae_18_ValidationControlPropertis,
                ref_BH_WiseRetUnits_Validtae_18_ErrorData);
         COUNT_AfterValidation
-            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors (Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
+            = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors ((int)Tlt_BH_ErrorCategory.Lt_OutImporance_Warning, ref_BH_WiseRetUnits_Validtae_18_ErrorData.ErrorData);
         }
       }
     else

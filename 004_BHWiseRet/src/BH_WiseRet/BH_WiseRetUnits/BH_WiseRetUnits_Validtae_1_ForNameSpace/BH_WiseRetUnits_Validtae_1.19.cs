@@ -9,8 +9,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using WzA = BH_Common.BH_CommonFixedArray.BH_CommonFixedArray_Basic_1;
-using WzAserial = BH_Common.BH_CommonFixedArray.BH_CommonFixedArray_Basic_Serial_1;
 using lt = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using ct = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using a = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;

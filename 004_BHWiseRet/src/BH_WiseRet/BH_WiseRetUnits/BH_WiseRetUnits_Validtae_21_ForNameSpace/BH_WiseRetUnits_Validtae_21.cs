@@ -102,7 +102,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_21_ForNameSpace
 
             // This is a count of existing BusinessLevel1 errors and not a zero check, so errors
             // added before this method are not confused with new ones.
-            ErrorsCountBeforeAllEventGroups = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BusinessLevel1, ref_bH_WiseRetUnits_Validtae_21_ErrorData.ErrorData);
+            ErrorsCountBeforeAllEventGroups = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BusinessLevel1, ref_bH_WiseRetUnits_Validtae_21_ErrorData.ErrorData);
 
 
             switch (bH_WiseRetUnits_Validtae_21_ValidateAllEventGroups)
@@ -136,7 +136,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_21_ForNameSpace
 
             // Counted even when the groups stage was skipped. In that case both counts are equal
             // and the details stage is allowed to run.
-            ErrorsCountAfterAllEventGroups = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BusinessLevel1, ref_bH_WiseRetUnits_Validtae_21_ErrorData.ErrorData);
+            ErrorsCountAfterAllEventGroups = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BusinessLevel1, ref_bH_WiseRetUnits_Validtae_21_ErrorData.ErrorData);
 
             switch (bH_WiseRetUnits_Validtae_21_ValidateAllEventGroupsDetails)
             {

@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // at-least-one-nonzero check runs only if none of the checks in this method add an
             // error, so a field already reported as out of range or non-zero is not reported a
             // second time.
-            int NumberOfErrors_KodemBLoh = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorType.Lt_Error, ref_BH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            int NumberOfErrors_KodemBLoh = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorType.Lt_Error, ref_BH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
             // This is assigned on every path before any validation call reads it.
             bool IsValueRequired;
@@ -917,7 +917,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
              אין חובה ששניהם יכילו ערך שונה מאפס, אולם חובה שלפחות אחד מהם יכיל ערך שונה מאפס.
              */
             var ErrorCountAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                    (Tlt_BH_ErrorType.Lt_Error, ref_BH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+                    ((int)Tlt_BH_ErrorType.Lt_Error, ref_BH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
             // This runs only when the three field checks above added no Lt_Error entry and the
             // option uses the percent fields. Any error already in the list from earlier callers

@@ -91,7 +91,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                 // This must be taken before step 1 runs. Step 1 appends to the same ErrorData, and
                 // the later count is compared with this one to tell whether step 1 added a fatal
                 // error.
-                NumberOf_SpecificCategoryErrorsInErrorData_BeforeValidation_MimushKerenHishtalmutEvent	= BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategoryTypes.Fatal_Error, 
+                NumberOf_SpecificCategoryErrorsInErrorData_BeforeValidation_MimushKerenHishtalmutEvent	= BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategoryTypes.Fatal_Error, 
                                                                                                                                                                                             ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 
                 /***********************************************
@@ -129,7 +129,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                 /***********************************************
                  * 2) _CentralDesicion_ Regarding All <BH_CommonClassesAndTypes_8.T_BH_OneMimushNehesFinancy_Usage> in <T_BH_WiseRet_OneMimushKerenHishtalmutEvent>
                 *************************************************/
-                NumberOf_SpecificCategoryErrorsInErrorData_AfterValidation_MimushKerenHishtalmutEvent			= BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategoryTypes.Fatal_Error, 
+                NumberOf_SpecificCategoryErrorsInErrorData_AfterValidation_MimushKerenHishtalmutEvent			= BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategoryTypes.Fatal_Error, 
                                                                                                                                                                                                             ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
                 // The fatal-error count is read before and after step 1, and the dedication check
                 // runs only when the two counts are equal. A fatal error already in ErrorData

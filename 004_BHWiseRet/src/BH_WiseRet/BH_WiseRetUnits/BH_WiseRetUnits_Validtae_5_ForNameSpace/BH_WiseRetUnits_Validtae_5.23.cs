@@ -156,7 +156,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
             // only while this count is unchanged, so errors of other categories never stop the
             // checks. Identification errors already in ErrorData before this call do not block
             // them either.
-            NumOfErrorIdent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+            NumOfErrorIdent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
             // Both counters start equal, so the first section's gate always passes. After that,
             // the counter is refreshed only after a section actually runs.
             NumOfErrorAfter = NumOfErrorIdent;
@@ -181,7 +181,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                     );
                     // This recount is the only thing that can close the gates of the sections that
                     // follow.
-                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 }
             }
             if (NumOfErrorAfter == NumOfErrorIdent)
@@ -203,7 +203,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                         bH_WiseRetUnits_Validtae_5_ValidationControlPropertis,
                         ref_bH_WiseRetUnits_Validtae_5_ErrorData
                     );
-                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 }
             }
             if (NumOfErrorAfter == NumOfErrorIdent)
@@ -231,7 +231,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                        bH_WiseRetUnits_Validtae_5_ValidationControlPropertis,
                        ref_bH_WiseRetUnits_Validtae_5_ErrorData
                     );
-                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 }
             }
             if (NumOfErrorAfter == NumOfErrorIdent)
@@ -254,7 +254,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                         bH_WiseRetUnits_Validtae_5_ValidationControlPropertis,
                         ref_bH_WiseRetUnits_Validtae_5_ErrorData
                     );
-                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 }
             }
 
@@ -293,7 +293,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                         bH_WiseRetUnits_Validtae_5_ValidationControlPropertis,
                         ref_bH_WiseRetUnits_Validtae_5_ErrorData
                     );
-                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                    NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 }
             }
             if (NumOfErrorAfter == NumOfErrorIdent)
@@ -341,7 +341,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                         );
                         // This is the last count. It is kept only for symmetry with the other
                         // sections, since no later gate reads it.
-                        NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                        NumOfErrorAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorCategory.BH_EC_Form_Ident, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                     }
                 }
             }

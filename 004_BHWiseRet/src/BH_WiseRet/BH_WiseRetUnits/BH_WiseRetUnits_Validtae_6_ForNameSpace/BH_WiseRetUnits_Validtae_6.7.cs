@@ -231,7 +231,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 // shared error data from earlier programs are part of both counts and cancel out.
                 // For example, 4 before and 4 after means this program added none, so Task II
                 // runs. 4 before and 5 after means Task II is skipped.
-                iBH_WiseRetUnits_Validate_6_ErrorDates_4_Counting = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.LogError,
+                iBH_WiseRetUnits_Validate_6_ErrorDates_4_Counting = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.LogError,
                                                                                                                                                                                   ref_bH_WiseRetUnits_Validate_6_ErrorData.ErrorData);
 
                 // This branch covers any Lt_IsActive value other than False or True, which
@@ -311,7 +311,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
 
 
                 // Task II
-                iBH_WiseRetUnits_Validate_6_ErrorDates_4_Counting_After = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.LogError,
+                iBH_WiseRetUnits_Validate_6_ErrorDates_4_Counting_After = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.LogError,
                                                                                                                                                                                           ref_bH_WiseRetUnits_Validate_6_ErrorData.ErrorData);
                 if (iBH_WiseRetUnits_Validate_6_ErrorDates_4_Counting_After == iBH_WiseRetUnits_Validate_6_ErrorDates_4_Counting)
                 {

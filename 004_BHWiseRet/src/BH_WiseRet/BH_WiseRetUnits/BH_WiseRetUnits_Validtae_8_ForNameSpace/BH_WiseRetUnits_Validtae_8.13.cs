@@ -131,7 +131,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
             // decide whether the follow-up checks run.
             l_Num_NumberOfErrors_OnEntry =    //
                     BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                    BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,
+                    (int)BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,
                     ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);//
 
             // This validates one present employment-and-position period against birth date, sex
@@ -167,7 +167,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 
             l_Num_NumberOfErrors_AfterCompleteValidation =//
                 BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(//
-                BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,//
+                (int)BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,//
                     ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData
                     );
 
@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 
                 l_Num_NumberOfErrors_After_6_5 =//
                      BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(//
-                     BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,//
+                     (int)BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,//
                          ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData//
                          );
             }
@@ -389,7 +389,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 
             l_Num_NumberOfErrors_OnEntry =    //
                      BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                     BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,
+                     (int)BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategories.Lt_Error,
                      ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);//
 
         }

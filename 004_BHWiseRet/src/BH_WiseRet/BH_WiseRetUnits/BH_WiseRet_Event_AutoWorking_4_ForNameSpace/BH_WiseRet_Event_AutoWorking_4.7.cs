@@ -108,7 +108,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 				// no prior-calculation entry.
 				BH_WiseRet_Event_AutoWorking_1_ForNameSpace.BH_WiseRet_Event_AutoWorking_1.P_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_UsingRezefKizva_ProgramKayamRezefKizva_Lt_Immediate_MimushCurrentPizuiim_ProgramMimushCurrentPizuiim_Part_NoPriorUsage
 				(
-					Tlt_BH_NestingLevel.First,
+					(int)Tlt_BH_NestingLevel.First,
 					A_BH_WiseRet_Event_AutoWorking_4_Lt_OriginalRequest,
 					A_BH_WiseRet_Event_AutoWorking_4_S_Description,
 					A_BH_WiseRet_Event_AutoWorking_4_TashlumDate,

@@ -54,7 +54,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                   lb_NehesExistInList =
                       bH_WiseRet_Event_AutoWorking_5_FutureAnualInvesmentUntilPrishaAge_NehasimFinansiim.
                           IsItemInList_AccordingTo_Aux_Lt_Nehes_Or_ProgramIdentifierCode_And_Aux_S_NehesName(
-                              Tlt_BH_Nehes_Or_ProgramIdentifierCode.Pikadon,
+                              (int)Tlt_BH_Nehes_Or_ProgramIdentifierCode.Pikadon,
                               bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction_Kelet.
                                   NehesFinansiIdentifiers.S_NehesName);
                   if (lb_NehesExistInList == true)
@@ -90,7 +90,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                   lb_NehesExistInList =
                       bH_WiseRet_Event_AutoWorking_5_FutureAnualInvesmentUntilPrishaAge_NehasimFinansiim.
                           IsItemInList_AccordingTo_Aux_Lt_Nehes_Or_ProgramIdentifierCode_And_Aux_S_NehesName(
-                              Tlt_BH_Nehes_Or_ProgramIdentifierCode.Hishtalmut_Gimel,
+                              (int)Tlt_BH_Nehes_Or_ProgramIdentifierCode.Hishtalmut_Gimel,
                               bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction_Kelet.
                                   NehesFinansiIdentifiers.S_NehesName);
                   if (lb_NehesExistInList == true)
@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                   lb_NehesExistInList =
                       bH_WiseRet_Event_AutoWorking_5_FutureAnualInvesmentUntilPrishaAge_NehasimFinansiim.
                           IsItemInList_AccordingTo_Aux_Lt_Nehes_Or_ProgramIdentifierCode_And_Aux_S_NehesName(
-                              Tlt_BH_Nehes_Or_ProgramIdentifierCode.Menaya,
+                              (int)Tlt_BH_Nehes_Or_ProgramIdentifierCode.Menaya,
                               bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction_Kelet.
                                   NehesFinansiIdentifiers.S_NehesName);
                   if (lb_NehesExistInList == true)
@@ -149,7 +149,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                   lb_NehesExistInList =
                       bH_WiseRet_Event_AutoWorking_5_FutureAnualInvesmentUntilPrishaAge_NehasimFinansiim.
                           IsItemInList_AccordingTo_Aux_Lt_Nehes_Or_ProgramIdentifierCode_And_Aux_S_NehesName(
-                              Tlt_BH_Nehes_Or_ProgramIdentifierCode.Nadlan,
+                              (int)Tlt_BH_Nehes_Or_ProgramIdentifierCode.Nadlan,
                               bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction_Kelet.
                                   NehesFinansiIdentifiers.S_NehesName);
                   if (lb_NehesExistInList == true)
@@ -188,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                   lb_NehesExistInList =
                       bH_WiseRet_Event_AutoWorking_5_FutureAnualInvesmentUntilPrishaAge_NehasimFinansiim.
                           IsItemInList_AccordingTo_Aux_Lt_Nehes_Or_ProgramIdentifierCode_And_Aux_Lt_CompanyWhenProgram_And_Aux_S_MisparPolisaWhenProgram(
-                              Tlt_BH_Nehes_Or_ProgramIdentifierCode.Polisa,
+                              (int)Tlt_BH_Nehes_Or_ProgramIdentifierCode.Polisa,
                               ref_bH_WiseRet_Event_AutoWorking_5_HonAndFinance.PolisaFinansit.Data[li_IndexFound]
                                   .General.Lt_Company,
                               ref_bH_WiseRet_Event_AutoWorking_5_HonAndFinance.PolisaFinansit.Data[li_IndexFound]
@@ -227,7 +227,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                   lb_NehesExistInList =
                       bH_WiseRet_Event_AutoWorking_5_FutureAnualInvesmentUntilPrishaAge_NehasimFinansiim.
                           IsItemInList_AccordingTo_Aux_Lt_Nehes_Or_ProgramIdentifierCode_And_Aux_Lt_CompanyWhenProgram_And_Aux_S_MisparPolisaWhenProgram(
-                              Tlt_BH_Nehes_Or_ProgramIdentifierCode.Polisa,
+                              (int)Tlt_BH_Nehes_Or_ProgramIdentifierCode.Polisa,
                               ref_bH_WiseRet_Event_AutoWorking_5_HonAndFinance.KupatKemelLehashkaah.Data[li_IndexFound]
                                   .General.Lt_Company,
                               ref_bH_WiseRet_Event_AutoWorking_5_HonAndFinance.KupatKemelLehashkaah.Data[li_IndexFound]

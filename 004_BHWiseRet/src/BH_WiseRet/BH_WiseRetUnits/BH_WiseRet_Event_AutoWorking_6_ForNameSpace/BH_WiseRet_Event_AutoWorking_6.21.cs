@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
         {
             // Hard errors are counted before and after validation so that only errors added here
             // block the steps below; errors already present do not.
-            int BeforErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorDataCategory.ECDEC_HardErrors, ref_bH_WiseRet_Event_AutoWorking_6_ErrorData.ErrorData);
+            int BeforErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorDataCategory.ECDEC_HardErrors, ref_bH_WiseRet_Event_AutoWorking_6_ErrorData.ErrorData);
 
             // Both the central and the specific parts start out marked as having zvirot left, and
             // the current source reduction is reset, so that a reduction pass starts from a clean
@@ -299,7 +299,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                      );
             }
 
-            int AfterError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(Tlt_BH_ErrorDataCategory.ECDEC_HardErrors, ref_bH_WiseRet_Event_AutoWorking_6_ErrorData.ErrorData);
+            int AfterError = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Tlt_BH_ErrorDataCategory.ECDEC_HardErrors, ref_bH_WiseRet_Event_AutoWorking_6_ErrorData.ErrorData);
 
             // Calculation and validation of the cash action are skipped entirely if validating the
             // usages added a hard error.

@@ -1,14 +1,8 @@
-using RC = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesMessages;
 
-using BH_UC = BH_WizeRet.BH_WiseRetUnits.BH_WiseRetLocalFunctions.BH_WizeRetLocalFunctions_UserCheckFunctions;
-using BH_W = BH_WizeRet.BH_WiseRetUnits.BH_WiseRet_MainUnit.BH_WiseRet_MainUnit_For_HiddingNotVisibleGroups;
-using BH_LF = BH_WizeRet.BH_WiseRetUnits.BH_WiseRetLocalFunctions.BH_WiseRetLocalFunctionsClass.BH_WiseRetLocalFunctions_Kizva;
-using BH_LF_Manak = BH_WizeRet.BH_WiseRetUnits.BH_WiseRetLocalFunctions.BH_WiseRetLocalFunctionsClass.BH_WiseRetLocalFunctions_Manak;
 
 
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
-using QQ = BH_Common.BH_CommonClassesAndTypes.MyCommonDeclaration;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;

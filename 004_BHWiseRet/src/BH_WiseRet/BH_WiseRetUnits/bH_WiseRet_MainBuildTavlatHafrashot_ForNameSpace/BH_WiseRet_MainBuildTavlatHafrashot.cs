@@ -645,7 +645,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainBuildTavlatHafrashot_ForName
 
                 // Runs whenever the licence check passed, including when the preliminary step
                 // reported an error. It does not run when permission is refused.
-                BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2.P_BH_FinaleValidationProcedures((Tlt_BH_Bool.False), lt_AddHierarchyOfProprtiesNamesUntillNow, bH_WiseRet_MainSilukProgram_AllPrograms_Current_ErrorData);
+                BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2.P_BH_FinaleValidationProcedures(((int)Tlt_BH_Bool.False), lt_AddHierarchyOfProprtiesNamesUntillNow, bH_WiseRet_MainSilukProgram_AllPrograms_Current_ErrorData);
             }
 
             // Reached on every path, including a refused licence.

@@ -37,11 +37,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             // rate maps to the other choice with a rate of 0.
             if (NumDb_Intetrest > 0)
             {
-                ref_Result.HazmadaDetails.SetManufacturerDefault(Tlt_StockChoiceCode.OntinotGeneralStockChoice, NumDb_Intetrest );
+                ref_Result.HazmadaDetails.SetManufacturerDefault((int)Tlt_StockChoiceCode.OntinotGeneralStockChoice, NumDb_Intetrest );
             }
             else
             {
-                ref_Result.HazmadaDetails.SetManufacturerDefault(Tlt_StockChoiceCode.EsterMassHoonStockChoice, 0);
+                ref_Result.HazmadaDetails.SetManufacturerDefault((int)Tlt_StockChoiceCode.EsterMassHoonStockChoice, 0);
             }
             // Availability is always expressed as a fixed date, taken from NumDt_NezilutDate.
             ref_Result.Nezilut.Lt_Option = Tlt_NezilutOption.Date;

@@ -2,7 +2,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
-namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 {
     /// <summary>
     /// The severance redemption details of every program, with the amounts kept under annuity

@@ -1,7 +1,7 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 
-namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
+namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
 {
     /// <summary>
     /// The future benefit and annuity possibilities of every program, gathered from all three plan
