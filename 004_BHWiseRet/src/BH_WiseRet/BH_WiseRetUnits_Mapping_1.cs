@@ -30,7 +30,7 @@ namespace BH_WiseRet
                     // the short-name lookup. Every other value goes through that lookup. The same
                     // pattern repeats for the next three fields, so a new enum member reaches the
                     // report only through the lookup helper.
-                    if(ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.Lt_KizvaOption_ZvirotKizva != Tlt_BH_WiseRest_AllProgramsKizvaOption.ה_לא_מוגדר)
+                    if(ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.Lt_KizvaOption_ZvirotKizva != Tlt_BH_AllProgramsKizvaOption.Null)
                     {
                         ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.S_Value_Lt_KizvaOption_ZvirotKizva =
                             BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.Lt_KizvaOption_ZvirotKizva);
@@ -42,7 +42,7 @@ namespace BH_WiseRet
 
                     // Same rule as above for the Kalmak side: the unset value becomes a dash, and
                     // anything else takes its short name.
-                    if(ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.Lt_KizvaOption_ZvirotKalmak != Tlt_BH_WiseRest_AllProgramsKizvaOption.ה_לא_מוגדר)
+                    if(ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.Lt_KizvaOption_ZvirotKalmak != Tlt_BH_AllProgramsKizvaOption.Null)
                     {
                         ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.S_Value_Lt_KizvaOption_ZvirotKalmak =
                             BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_WiseRest_AllProgramsKizvaOption_ShortVersion(ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot.Lt_KizvaOption_ZvirotKalmak);

@@ -6,6 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_SetUp_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
 {
@@ -46,14 +47,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5
         }
 
         /// <summary>
-        /// Starts from Reset and adds numberOf default items, named by their running number, each valued at
+        /// Starts from Reset and adds numberOf default items, named by their Hebrew letter (א, ב, ...), each valued at
         /// salAccordingToAsiron_Meion_Alpion.
         /// </summary>
         public void SetManufacturerDefault(int numberOf, int salAccordingToAsiron_Meion_Alpion)
         {
             Reset();
             for (int i = 0; i <= numberOf - 1; i++)
-                Data.AddOne().SetManufacturerDefault("ירושה " + (i + 1).ToString(), salAccordingToAsiron_Meion_Alpion);
+                Data.AddOne().SetManufacturerDefault("ירושה " + BH_CommonUnits_BasicGeneral.F_BH_GetAlefBetGimel(i + 1), salAccordingToAsiron_Meion_Alpion);
             if (Data.Count > 0)
                 Lt_IsActive = 1;
         }

@@ -2,6 +2,7 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
 {
@@ -39,7 +40,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
         {
             Reset();
             for (int i = 0; i <= numberOfElements - 1; i++)
-                Data.AddOne().SetManufacturerDefault("תשלום חד פעמי " + (i + 1).ToString(), amount, startDateOf1st.AddYears(i));
+                Data.AddOne().SetManufacturerDefault("תשלום חד פעמי " + BH_CommonUnits_BasicGeneral.F_BH_GetAlefBetGimel(i + 1), amount, startDateOf1st.AddYears(i));
             if (Data.Count > 0)
                 Lt_IsActive = 1;
         }

@@ -41,6 +41,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7
         private T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault_YitrotShonot m_YitrotShonot = new T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault_YitrotShonot();
         public T_BH_Mislaka_AuxDataForProgram_PostSetManufacturerDefault_YitrotShonot YitrotShonot { get { return m_YitrotShonot; } }
 
+        private T_BH_Mislaka_One_AuxDataForProgram_PostSetManufacturerDefault_NetuneiGvia_InPirteiTaktziv m_NetuneiGvia = new T_BH_Mislaka_One_AuxDataForProgram_PostSetManufacturerDefault_NetuneiGvia_InPirteiTaktziv();
+        public T_BH_Mislaka_One_AuxDataForProgram_PostSetManufacturerDefault_NetuneiGvia_InPirteiTaktziv NetuneiGvia { get { return m_NetuneiGvia; } }
+
+        private T_BH_Mislaka_One_AuxDataForProgram_PostSetManufacturerDefault_PirteiHaasaka_InPirteiTaktziv m_PirteiHaasaka = new T_BH_Mislaka_One_AuxDataForProgram_PostSetManufacturerDefault_PirteiHaasaka_InPirteiTaktziv();
+        public T_BH_Mislaka_One_AuxDataForProgram_PostSetManufacturerDefault_PirteiHaasaka_InPirteiTaktziv PirteiHaasaka { get { return m_PirteiHaasaka; } }
+
         /// <summary>
         /// Marks every subject as OK (the general data has no status of its own).
         /// </summary>
@@ -54,6 +60,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7
             PerutYitrot.Set_All_OK(setUnconditionally, lt_Gui_Complex);
             Tsua_DmeiNihulZvira_DmeiNihulPremia.Set_All_OK(setUnconditionally, lt_Gui_Complex);
             YitrotShonot.Set_All_OK(setUnconditionally, lt_Gui_Complex);
+            NetuneiGvia.Set_All_OK(setUnconditionally, lt_Gui_Complex);
+            PirteiHaasaka.Set_All_OK(setUnconditionally, lt_Gui_Complex);
         }
 
         /// <summary>
@@ -78,6 +86,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7
             PerutYitrot.Reset();
             Tsua_DmeiNihulZvira_DmeiNihulPremia.Reset();
             YitrotShonot.Reset();
+            NetuneiGvia.Reset();
+            PirteiHaasaka.Reset();
         }
     }
 }

@@ -2,6 +2,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_8;
 
 namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9
 {

@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     public enum TLt_BH_KupatGemelInsuranceProgramKayam_Status
     {
         Null = 0,
-        Lt_Hadpeama_Peami = 1
+        Lt_Hadpeama_Peami = 2
     }
 
     #endregion

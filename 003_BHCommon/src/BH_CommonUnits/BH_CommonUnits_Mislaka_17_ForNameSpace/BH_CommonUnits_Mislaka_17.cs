@@ -1,6 +1,8 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13;
@@ -472,10 +474,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_17_ForNameSpace
 
             /// ------------------------------------------------------------------------
             /// Lehishtalmut
+            // The study-fund routine takes no employment history, so it is not passed here.
             BH_CommonUnits_Mislaka_16.P_BH_SetManufacturerDefault_ApplyDataFromMislaka_Present_ProgramKayam_KupatGemal_Lehishtalmut
             (
                   bH_CommonUnits_Mislaka_17_Is_FennoVex
-                , bH_CommonUnits_Mislaka_17_Compact_HistoriatMaasikim
                 , bH_CommonUnits_Mislaka_17_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay
                 , bH_CommonUnits_Mislaka_17_Mimshak
                 , ref_bH_CommonUnits_Mislaka_17_KupatGemal_Kelet.Lehishtalmut

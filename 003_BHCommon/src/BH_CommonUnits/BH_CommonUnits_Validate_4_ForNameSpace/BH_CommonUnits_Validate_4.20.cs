@@ -1,5 +1,6 @@
 namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 {
+	using System;
 	using BH_Common;
 	using BH_Common.BH_CommonClassesAndTypes;
 	using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;

@@ -50,7 +50,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 			 T_BH_ErrorData ref_bH_CommonUnits_Validate_8_ErrorData)
 		{
 			//----------
-			String L_GroupHeaderString = BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString;
+			T_BH_ListOfOneString_Constant L_GroupHeaderString = BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Program_TkufutHafrasha_GroupHeaderString;
 			String L_CurrentFullPropertyName;
 			String L_RelevantProperty_TypeInStringFormat;
 

@@ -69,11 +69,11 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 )
             {
                 ref_bH_WiseRetUnits_Events_0_AzivatAvodaEvent_Kelet.Aux_Lt_KizvaOption_And_Mekadmim_ShouldBeDetermined_AccordingTo_Instruction = 
-                    Tlt_KizvaOption_And_Mekadmim_ShouldBeDetermined_AccordingTo_Instruction.Lt_NotDefined;
+                    (int)Tlt_KizvaOption_And_Mekadmim_ShouldBeDetermined_AccordingTo_Instruction.Lt_NotDefined;
 
                 ref_bH_WiseRetUnits_Events_0_AzivatAvodaEvent_Kelet.AuxiliaryDetails_RelatedTo_CashActionCalculation.Reset();
                 ref_bH_WiseRetUnits_Events_0_AzivatAvodaEvent_Kelet.AuxiliaryDetails_RelatedTo_CashActionCalculation.Lt_IsValidFirstCalculation_Lt_SimpleAzivatAvoda_Now_AtPresentDate =
-                    Tlt_YesNoNotDefined.Lt_NotDefined;
+                    (int)Tlt_YesNoNotDefined.Lt_NotDefined;
 
                 if (BH_WiseRetUnits_Events_0_IncludeResetFor_ManakPrishaMezumanAndKupaMerkazit == true)
                 {

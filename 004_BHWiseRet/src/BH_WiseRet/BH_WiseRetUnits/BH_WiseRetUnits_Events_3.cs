@@ -294,16 +294,16 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 switch (bH_WiseRetUnits_Events_3_SingleTypeSourcesDetails_OneItem.NehesFinansiIdentifiers.Lt_NehesFinancy_Type)
                 {
                     //Reviewed
-                    case Tlt_BH_NehesFinansi_Enum.NehesPensioni:
-                    case Tlt_BH_NehesFinansi_Enum.NehesFinansiKupaTagmulyot:
-                    case Tlt_BH_NehesFinansi_Enum.NehesInvestment_INCLUDING_LtPayUpContributionPlusInterest:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesPensioni:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesFinansiKupaTagmulyot:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesInvestment_INCLUDING_LtPayUpContributionPlusInterest:
 
                         S_NehesFinansTasibaNetoMisratimNihulKamutHishtatfut += ". " + "התשואה השנתית נטו בתוכנית היא " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_3_SingleTypeSourcesDetails_OneItem.NumDb_TsuaNetoForNehesFinncy, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsKeva_Str) + "%." ;
                         break;
                     // The PayUpContribution type and the Investment type both insert the program
                     // identification with their own Hebrew prefix before the yield. The three
                     // types handled above show only the yield.
-                    case Tlt_BH_NehesFinansi_Enum.NehesFinansiPayUpContribution:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesFinansiPayUpContribution:
                         S_NehesFinansTasibaNetoMisratimNihulKamutHishtatfut += ". " 
                                                                              + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_For_PolisaFinansit_And_KupatKemelLehashkaah("קופת גמל מספר",
                                                                                                                                                                                                           bH_WiseRetUnits_Events_3_SingleTypeSourcesDetails_OneItem.NehesFinansiIdentifiers.ProgramGeneralDetails)
@@ -313,7 +313,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                                                                              + "%."
                                                                              ; 
                         break;
-                    case Tlt_BH_NehesFinansi_Enum.NehesInvestment:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesInvestment:
                         S_NehesFinansTasibaNetoMisratimNihulKamutHishtatfut += ". "
                                                                              + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_For_PolisaFinansit_And_KupatKemelLehashkaah("תוכנית ביטוח מספר",
                                                                                                                                                                                                           bH_WiseRetUnits_Events_3_SingleTypeSourcesDetails_OneItem.NehesFinansiIdentifiers.ProgramGeneralDetails)
@@ -324,17 +324,17 @@ namespace BH_WiseRet.BH_WiseRetUnits
                                                                              ;
                         break;
                     // Rishuma tivit
-                    case Tlt_BH_NehesFinansi_Enum.NehesKapitali_HeshboneiMimunAchuz_And_AnafVeserPensiyonimYeshanim:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesKapitali_HeshboneiMimunAchuz_And_AnafVeserPensiyonimYeshanim:
                         // For this asset type the percentage is described as growth in the asset's
                         // value rather than as a program yield. It still uses the same net figure
                         // with 3 decimals.
                         S_NehesFinansTasibaNetoMisratimNihulKamutHishtatfut += ". " + "הגידול השנתי נטו בשווי הנכס הוא " +BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_3_SingleTypeSourcesDetails_OneItem.NumDb_TsuaNetoForNehesFinncy, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsKeva_Str) + "%.";
                         break;
                     // Tikvat emut
-                    case Tlt_BH_NehesFinansi_Enum.NehesAppreciating:
+                    case (int)Tlt_BH_NehesFinansi_Enum.NehesAppreciating:
                         S_NehesFinansTasibaNetoMisratimNihulKamutHishtatfut += ". " + "התשואה השנתית נטו בתיק המניות היא " +BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_3_SingleTypeSourcesDetails_OneItem.NumDb_TsuaNetoForNehesFinncy, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsKeva_Str) + "%.";
                         break; 
-                    case Tlt_BH_NehesFinansi_Enum.Lt_NehesFinansi_SalCehov:
+                    case (int)Tlt_BH_NehesFinansi_Enum.Lt_NehesFinansi_SalCehov:
                         BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(ListOfOneString_Aux);
                         break;
                     default:

@@ -91,7 +91,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
             {
                 // Only entries marked as main are compared; other entries are never chosen, even
                 // if their details match.
-                if (bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                if (bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                 {
                     isFoundMainProgramForMishni = BH_CommonUnits_ProgramKayam_1.F_BH_AreProgramsConsiderToBeIdentical_By_ProgramGeneralDetails_Kelet(bH_WiseRetUnits_Events_1_MishniProgram.ProgramGeneralDetails, bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].ProgramGeneralDetails);
                     if (isFoundMainProgramForMishni == true) { ref_bH_WiseRetUnits_Events_1_MainProgramFoundProgIndex = i; }
@@ -110,7 +110,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
             bool isFoundMainProgramForMishni = false;
             for (int i = 0; (i <= (bH_WiseRetUnits_Events_1_ListOf_AllPrograms.Count - 1)) && isFoundMainProgramForMishni == false; i++)
             {
-                if (bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                if (bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                 {
                     isFoundMainProgramForMishni = BH_CommonUnits_ProgramKayam_1.F_BH_AreProgramsConsiderToBeIdentical_By_ProgramGeneralDetails_Kelet(bH_WiseRetUnits_Events_1_MishniProgram.ProgramGeneralDetails, bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].ProgramGeneralDetails);
                     if (isFoundMainProgramForMishni == true) { ref_bH_WiseRetUnits_Events_1_MainProgramFoundProgIndex = i; }
@@ -128,7 +128,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
             bool isFoundMainProgramForMishni = false;
             for (int i = 0; (i <= (bH_WiseRetUnits_Events_1_ListOf_AllPrograms.Count - 1)) && isFoundMainProgramForMishni == false; i++)
             {
-                if (bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                if (bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                 {
                     isFoundMainProgramForMishni = BH_CommonUnits_ProgramKayam_1.F_BH_AreProgramsConsiderToBeIdentical_By_ProgramGeneralDetails_Kelet(bH_WiseRetUnits_Events_1_MishniProgram.ProgramGeneralDetails, bH_WiseRetUnits_Events_1_ListOf_AllPrograms[i].ProgramGeneralDetails);
                     if (isFoundMainProgramForMishni == true) { ref_bH_WiseRetUnits_Events_1_MainProgramFoundProgIndex = i; }
@@ -205,7 +205,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
                 stopLoop = false;
                 for (int i = 0; (i <= (ref_bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent.Count - 1)) && stopLoop == false; i++)
                 {
-                    if (ref_bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                    if (ref_bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                     {
                         stopLoop = true;
                         ref_bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent.RemoveAt(i);
@@ -228,7 +228,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
                     stopLoop = false;
                     for (int i = 0; (i <= (ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamRezefKizva.Count - 1)) && stopLoop == false; i++)
                     {
-                        if (ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamRezefKizva[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                        if (ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamRezefKizva[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                         {
                             stopLoop = true;
                             ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamRezefKizva.RemoveAt(i);
@@ -244,7 +244,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
                     stopLoop = false;
                     for (int i = 0; (i <= (ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamUnderRezefPizuiimWithoutRezefKizva.Count - 1)) && stopLoop == false; i++)
                     {
-                        if (ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamUnderRezefPizuiimWithoutRezefKizva[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                        if (ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamUnderRezefPizuiimWithoutRezefKizva[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                         {
                             stopLoop = true;
                             ref_bH_WiseRetUnits_Events_1_ListOfOneProgramKayamUnderRezefPizuiimWithoutRezefKizva.RemoveAt(i);
@@ -270,7 +270,7 @@ public static void P_BH_WiseRet_Actual_MimushPrevoiuosPizuiimEvent_DivisionUnify
                 {
                     for (int i = 0; (i <= (bH_WiseRetUnits_Events_1_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva[j].Programs.Count - 1)) && stopLoop == false; i++)
                     {
-                        if (bH_WiseRetUnits_Events_1_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva[j].Programs[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
+                        if (bH_WiseRetUnits_Events_1_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva[j].Programs[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Mishni_Or_MishniProgram_For_DivisionUnifyingProgramDetails)
                         {
                             stopLoop = true;
                             bH_WiseRetUnits_Events_1_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva[j].Programs.RemoveAt(i);

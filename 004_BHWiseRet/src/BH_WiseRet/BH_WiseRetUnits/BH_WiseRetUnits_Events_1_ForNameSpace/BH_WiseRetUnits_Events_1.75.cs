@@ -180,7 +180,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_SetDefaultWhenRequired(BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_Kelet ref_bH_WiseRetUnits_Events_1_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_Kelet)
         {
-            if (ref_bH_WiseRetUnits_Events_1_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_Kelet.Lt_WhenHaratah_AllowAmountOverBrutoRequired == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed.Tlt_General_NotAllowed)
+            if (ref_bH_WiseRetUnits_Events_1_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_Kelet.Lt_WhenHaratah_AllowAmountOverBrutoRequired == (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed.Tlt_General_NotAllowed)
             {
                 if ((ref_bH_WiseRetUnits_Events_1_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_Kelet.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired == 0) &&
                     (ref_bH_WiseRetUnits_Events_1_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva_Kelet.NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad == 0))

@@ -220,7 +220,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 
                 // Only entries whose main/secondary flag is Lt_NoMeaning are treated as candidate
                 // secondary programs; all other entries in the starting list are skipped here.
-                if (bH_WiseRetUnits_Events_3_ListOfProgram_Kelet_AtStart[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == Tlt_BH_DivisionZvira_IsMain.Lt_NoMeaning)
+                if (bH_WiseRetUnits_Events_3_ListOfProgram_Kelet_AtStart[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_DivisionZvira_IsMain.Lt_NoMeaning)
                 {
                     a = 99999999;
                     // Sentinel index: the helper is expected to overwrite a with the position of

@@ -238,7 +238,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
           // source leaves the fund reset.
           if (ref_bH_WiseRetUnits_FennoVex_1_HonAndFinance_Final_KerenHishtalmut.Details.Data.Count > 0)
           {
-              ref_bH_WiseRetUnits_FennoVex_1_HonAndFinance_Final_KerenHishtalmut.Details.Lt_IsActive = Tlt_BH_Bool.Tlt_BH_Bool_1_True;
+              ref_bH_WiseRetUnits_FennoVex_1_HonAndFinance_Final_KerenHishtalmut.Details.Lt_IsActive = (int)Tlt_BH_Bool.Tlt_BH_Bool_1_True;
           }
 
 

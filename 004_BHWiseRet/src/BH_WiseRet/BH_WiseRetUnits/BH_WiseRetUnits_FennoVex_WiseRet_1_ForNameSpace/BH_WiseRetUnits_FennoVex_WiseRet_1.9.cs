@@ -38,7 +38,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
             HivunPtur;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-            Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+            (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
     }
         /// <summary>
         /// State 8 is commutation recognized alone. It mirrors state 4 except that the
@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
             HivunPtur;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-               Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+               (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
     }
         /// <summary>
         /// State 3 is severance plus annuity secured. The flag decides whether severance is ranked
@@ -96,7 +96,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
             HivunPtur;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
@@ -125,7 +125,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-            Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+            (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Hivun =
             RoketHivun;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Kizva =
@@ -150,7 +150,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-            Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+            (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
         HivunPtur;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
@@ -179,7 +179,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-            Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+            (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Hivun =
            RoketHivun;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Kizva =
@@ -212,11 +212,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         {
             case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
                 break;
             case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
                 break;
         }
     }
@@ -235,7 +235,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-            Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+            (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
             RoketManakPizuiim;
         // The variable c is reused for each flag in turn. All three branches must run, so only the
@@ -284,7 +284,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-            Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+            (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
             RoketManakPizuiim;
         var c = bH_WiseRetUnits_FennoVex_1_Is_Lt_Pizuiim_PriorityHigherThen_Lt_KizvaMezaka == !false;
@@ -339,11 +339,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         {
             case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
                 break;
             case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
                 break;
         }
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
@@ -375,11 +375,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         {
             case GALBENO.Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    GALBENO.Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+                    (int)GALBENO.Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
                 break;
             case GALBENO.Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    GALBENO.Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+                    (int)GALBENO.Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
                 break;
         }
         // One flag ranks the annuity against both commutations together. It only picks the
@@ -414,11 +414,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         {
             case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
                 break;
             case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst:
                 ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
-                    Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
+                    (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
                 break;
         }
         var c = bH_WiseRetUnits_FennoVex_1_Is_Lt_Pizuiim_PriorityHigherThen_Lt_KizvaMezaka == !false;

@@ -377,9 +377,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_20_ForName
                     // stays as a future-retirement scenario until the finalization method restores
                     // it.
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_20_Kelet.FennoVex_WiseRet.EventType.Lt_EventType
-                        = Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_PrishaMeavodaAndHithashbenut_FuturePrisha;
+                        = (int)Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_PrishaMeavodaAndHithashbenut_FuturePrisha;
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_20_Kelet.FennoVex_WiseRet.EventType.Aux_Is_PrishaMeavodaAndHithashbenut_FuturePrisha
-                        = global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True;
+                        = (int)global::BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True;
                     // Main details are moved by the distance in years to the future retirement,
                     // and the birth date is replaced with the one computed for the future
                     // calculation. The original birth date is put back at finalization from
@@ -477,7 +477,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_20_ForName
                 // The event type is set to MeshihatKsafim, not to the value held before
                 // preparation, so every restored scenario returns as a cash withdrawal event.
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_20_Kelet.FennoVex_WiseRet.EventType.Lt_EventType
-                    = Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_MeshihatKsafim;
+                    = (int)Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_MeshihatKsafim;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_20_Kelet.FennoVex_WiseRet.MainDetails.CopyFrom(
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_20_Kelet.Aux_Original_FennoVex_WiseRet_For_FuturePrisha.MainDetails);
                 // This must follow the MainDetails copy. The copy would otherwise overwrite the

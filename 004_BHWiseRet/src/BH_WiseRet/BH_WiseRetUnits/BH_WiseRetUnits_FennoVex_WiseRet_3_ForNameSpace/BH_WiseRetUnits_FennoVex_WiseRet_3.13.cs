@@ -189,7 +189,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                 //  Set the yeud
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AzivatAvoda_RezefKizvaEvent_Kelet.
                     ProgramKayamRezefKizva.Data[Buffer_ProgramIndex].YeudLeKizvaAmountDef.
-                    Lt_YeudLekizvaOptionRequest = Tlt_BH_WiseRest_YeudLekizvaOptionRequest.
+                    Lt_YeudLekizvaOptionRequest = (int)Tlt_BH_WiseRest_YeudLekizvaOptionRequest.
                     Lt_MakeYeudOfSpecificAmountTotalAmount;
                 // Each program gets the smaller of what is still required and what it can give,
                 // which is its pizuim kizva amount plus its kupa lo meshalemet lekizva amount.

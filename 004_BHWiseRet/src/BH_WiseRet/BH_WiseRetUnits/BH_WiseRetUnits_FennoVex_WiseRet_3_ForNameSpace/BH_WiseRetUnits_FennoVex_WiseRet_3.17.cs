@@ -50,7 +50,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                // Under Elementary the row carries the employee's period of work. Under any other
                // option it carries this program's first and last deposit dates, so rows for
                // different programs may show different periods.
-               if (bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].General.Lt_DepositeDatesOptions == Tlt_BH_DepositeDatesOptions.Elementary)
+               if (bH_WiseRetUnits_FennoVex_3_ZvirotPensioniot_For_T161_2023_Kelet.ProgramKayam.SimpleGuiGeneralProgram.Data[i_Programs].General.Lt_DepositeDatesOptions == (int)Tlt_BH_DepositeDatesOptions.Elementary)
                {
                   TkufatAvoda_NumDt_StartDate = bH_WiseRetUnits_FennoVex_3_TkufatAvoda_NumDt_StartDate;
                   TkufatAvoda_NumDt_StopDate  = bH_WiseRetUnits_FennoVex_3_TkufatAvoda_NumDt_StopDate;

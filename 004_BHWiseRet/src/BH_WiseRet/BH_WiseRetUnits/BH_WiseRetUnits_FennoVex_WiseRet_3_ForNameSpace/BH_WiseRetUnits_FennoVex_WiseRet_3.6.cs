@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // The regional credit is always taken as a fixed amount, never as some other kind of
             // regional entry, and its value comes straight from the main-details record.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.EzorPituahDef.Lt_EzorPituahKeletType =
-                Tlt_EzorPituahKeletType.Lt_ZikuiKetem;
+                (int)Tlt_EzorPituahKeletType.Lt_ZikuiKetem;
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.EzorPituahDef.NumDb_AnualZikui =
                 bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_MainDetails_Kelet.NumDb_AnualZikui;
             // A zero or negative annual credit counts as missing. Only a strictly positive amount
@@ -53,17 +53,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.EzorPituahDef.NumDb_AnualZikui > 0)
             {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.EzorPituahDef.Lt_EzorPituahFromKelet =
-                    Tlt_EzorPituahFromKelet.Lt_Found;
+                    (int)Tlt_EzorPituahFromKelet.Lt_Found;
             }
             else
             {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.EzorPituahDef.Lt_EzorPituahFromKelet =
-                    Tlt_EzorPituahFromKelet.Lt_Missing;
+                    (int)Tlt_EzorPituahFromKelet.Lt_Missing;
             }
             // Credit points are always marked as real values taken from the main details, not
             // derived here.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.NekudotZikuiDef.Lt_NekudotZikuiKeletType =
-                Tlt_NekudotZikuiKeletType.Lt_Real;
+                (int)Tlt_NekudotZikuiKeletType.Lt_Real;
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_Kelet_NishomData.GeneralData.NekudotZikuiDef.NumDb_NekudotZikuiFromKelet =
                 bH_WiseRetUnits_FennoVex_WiseRet_3_WiseRet_FennoVex_WiseRet_MainDetails_Kelet.NumDb_NekudotZikuiFromKelet;
             // The period details are copied field by field with CopyFrom into the record's

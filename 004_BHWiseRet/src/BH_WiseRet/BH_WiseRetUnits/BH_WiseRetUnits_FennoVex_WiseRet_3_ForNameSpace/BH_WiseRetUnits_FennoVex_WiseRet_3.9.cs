@@ -194,7 +194,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             if (AuxTestFound)
             {
                 // Only the found item is checked. The rest keep the false value set at line 144.
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrisaOptions_Kelet[AuxFoundIndex].Lt_ChkBox = Tlt_BH_Bool.Lt_True;
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrisaOptions_Kelet[AuxFoundIndex].Lt_ChkBox = (int)Tlt_BH_Bool.Lt_True;
             }
             else
             {
@@ -206,7 +206,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
                 if (AuxTestFound)
                 {
-                    ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrisaOptions_Kelet[AuxFoundIndex].Lt_ChkBox = Tlt_BH_Bool.Lt_True;
+                    ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrisaOptions_Kelet[AuxFoundIndex].Lt_ChkBox = (int)Tlt_BH_Bool.Lt_True;
                 }
                 else
                 {
@@ -219,7 +219,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
                     // Reads the list at the position from the search above. If no code 0 item
                     // exists, the index stays at 99999999.
-                    ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrisaOptions_Kelet[AuxFoundIndex].Lt_ChkBox = Tlt_BH_Bool.Lt_True;
+                    ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PrisaOptions_Kelet[AuxFoundIndex].Lt_ChkBox = (int)Tlt_BH_Bool.Lt_True;
                 }
             }
 
@@ -257,7 +257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
             if (AuxTestFound)
             {
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_SourcesTaxPaymentOption_Kelet[AuxFoundIndex].Lt_ChkBox = Tlt_BH_Bool.Lt_True;
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_SourcesTaxPaymentOption_Kelet[AuxFoundIndex].Lt_ChkBox = (int)Tlt_BH_Bool.Lt_True;
             }
             else
             {
@@ -270,7 +270,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
                 // Uses the index from the search above. If no code 0 item exists, it stays at
                 // 99999999.
-                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_SourcesTaxPaymentOption_Kelet[AuxFoundIndex].Lt_ChkBox = Tlt_BH_Bool.Lt_True;
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_SourcesTaxPaymentOption_Kelet[AuxFoundIndex].Lt_ChkBox = (int)Tlt_BH_Bool.Lt_True;
 
             }
 

@@ -362,13 +362,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             if(ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_TagmulimKizva_Till1997_2000_Kelet.Details.Data.Count > 0)
             {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_TagmulimKizva_Till1997_2000_Kelet.Details.Lt_IsActive
-                    = Tlt_BH_IsActive.Yes_IsHasDetailsIfNotZero;
+                    = (int)Tlt_BH_IsActive.Yes_IsHasDetailsIfNotZero;
             }
 
             if(ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_TagmulimHon_Till2008_Kelet.Details.Data.Count > 0)
             {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_Final_TagmulimHon_Till2008_Kelet.Details.Lt_IsActive
-                    = Tlt_BH_IsActive.Yes_IsHasDetailsIfNotZero;
+                    = (int)Tlt_BH_IsActive.Yes_IsHasDetailsIfNotZero;
             }
         }
 

@@ -47,7 +47,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
             // The guard flag is set at the end of this block. A second call on the same container
             // therefore skips the event-specific button setup and the Set_Lt_Show call.
-            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.Aux_HasBeenInLeshonit == Tlt_BH_Bool.False)
+            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.Aux_HasBeenInLeshonit == (int)Tlt_BH_Bool.False)
             {
                 switch (bH_WiseRetUnits_FennoVex_WiseRet_3_Lt_EventType)
                 {
@@ -90,14 +90,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // Backward and current-year income always show their full details, not the simple
             // personal-contribution field. These lines sit outside the guard, so they override any
             // earlier value on every call.
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_Details = Tlt_BH_Bool.True;
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_Details = (int)Tlt_BH_Bool.True;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = (int)Tlt_BH_Bool.False;
 
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_Details = Tlt_BH_Bool.True;
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_Details = (int)Tlt_BH_Bool.True;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = (int)Tlt_BH_Bool.False;
 
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BituahLeumi.VetekBituahLeumi.Lt_ShowFullData = Tlt_BH_Bool.True;
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.MekorotBenZug.VetekBituahLeumi.Lt_ShowFullData = Tlt_BH_Bool.True;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BituahLeumi.VetekBituahLeumi.Lt_ShowFullData = (int)Tlt_BH_Bool.True;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.MekorotBenZug.VetekBituahLeumi.Lt_ShowFullData = (int)Tlt_BH_Bool.True;
 
             // This receives Aux_HasBeenInLeshonit after it has been set above. On a first call it
             // therefore already sees True, not the value the container held on entry.

@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisInt_IndexOfList = iii;
                     // The rate chosen by the start-year split above is forwarded here.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = thisKlasiTsuahMuvtahatNeto_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeoravTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeoravTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeoravTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     // This takes the value as left by the label builder, not necessarily the seed.
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
@@ -184,7 +184,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     // insurance families, Regila and Lehishtalmut. Changing the constant changes
                     // all of them.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiMeorav1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -246,7 +246,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 9;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = thisKlasiTsuahMuvtahatNeto_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimlaTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -297,7 +297,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 10;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.KlasiGimla1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -359,7 +359,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 11;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = thisKlasiTsuahMuvtahatNeto_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifTrom1991.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -410,7 +410,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 12;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.Adif1991_1992.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -460,7 +460,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 13;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifHon.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -510,7 +510,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 14;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -560,7 +560,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 15;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.AdifDallalioHashkaot.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -610,7 +610,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 16;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.PelvovexProfile.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -661,7 +661,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisE_Sohar_TnuaMeulam = 17;
                     int thisInt_IndexOfList = iii;
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Insurance.UL.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -723,7 +723,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     // Each pensia family has its own dedicated rate constant rather than the
                     // shared Mishtatefet one.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_PensiaTsuahNeto_MesubsedetPost1995_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.MesubsedetPost1995.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -775,7 +775,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisInt_IndexOfList = iii;
                     // This rate is specific to KlalitPost1995.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_PensiaTsuahNeto_KlalitPost1995_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.KlalitPost1995.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -827,7 +827,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     // This rate is specific to VatikaBahesder.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_PensiaTsuahMuvtahat_VatikaBahesder_StandartInterest_Percent;
 
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaBahesder.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -878,7 +878,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisInt_IndexOfList = iii;
                     // This rate is specific to VatikaMeuzenet.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_PensiaTsuahMuvtahat_VatikaMeuzenet_StandartInterest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.Pensia.VatikaMeuzenet.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -939,7 +939,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisInt_IndexOfList = iii;
                     // Regila shares the Mishtatefet rate with the insurance families.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Regila.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -990,7 +990,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     // Movement code for TsuaMuvtahat.
                     int thisE_Sohar_TnuaMeulam = 24;
                     int thisInt_IndexOfList = iii;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.TsuaMuvtahat.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;
@@ -1055,7 +1055,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                     int thisInt_IndexOfList = iii;
                     // Lehishtalmut shares the Mishtatefet rate constant.
                     double thisDouble_TsuahMuvtahat_StandartInterest_Percent = L_BH_Insurance_And_Gemel_TsuahNeto_Mishtatefet_Interest_Percent;
-                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
+                    TLt_BH_KupatGemelInsurancePensia_Company thisLt_Company = (TLt_BH_KupatGemelInsurancePensia_Company)bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company;
                     string thisString_S_MisparPolisa = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon;
                     int thisInt_S_MisparTashlum = Fake_S_MisparTovashlum;
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet thisT_BH_Insurance_WhatToDo_WhatDid_Kelet = bH_WiseRetUnits_FennoVex_4_ProgramKayam_Kelet.KupatGemal.Lehishtalmut.Data[iii].CurrentSave.SimpleGuiLevel_FuturePrishaDetails;

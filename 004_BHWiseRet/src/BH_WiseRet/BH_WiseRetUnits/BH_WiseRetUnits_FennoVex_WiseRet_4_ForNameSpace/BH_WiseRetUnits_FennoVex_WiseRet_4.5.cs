@@ -180,9 +180,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             // are independent, so one can be active while the other stays inactive. Neither is
             // ever lowered to BH_No here.
             if (((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_OneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet>)ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Kelet.Details.Data).Count > 0)
-                ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Kelet.Details.Lt_IsActive = Tlt_BH_Bool.BH_Yes;
+                ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.BH_Yes;
             if (((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_OneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet>)ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008_Kelet.Details.Data).Count > 0)
-                ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008_Kelet.Details.Lt_IsActive = Tlt_BH_Bool.BH_Yes ;
+                ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.BH_Yes ;
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             // sets it back to BH_No. With empty input, or programs whose three usage lists are all
             // empty, the flag is left as it was after Reset.
             if (((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_OneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet>)ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Data).Count > 0)
-                ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Lt_IsActive = Tlt_BH_Bool.BH_Yes;
+                ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.BH_Yes;
         }
     }
 }

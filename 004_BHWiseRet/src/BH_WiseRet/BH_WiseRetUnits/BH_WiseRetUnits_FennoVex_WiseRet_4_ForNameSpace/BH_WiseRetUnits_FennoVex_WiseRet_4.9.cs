@@ -83,7 +83,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
 			// steps get the same CurrentMaasik start date, stop date and flag. They are also
 			// handed the same NonTaxExemptGrants object, so swapping their order can change what
 			// ends up in it.
-			if (bH_WiseRetUnits_FennoVex_WiseRet_4_FennoVex_Kelet.EventType.Lt_EventType == Tlt_BH_WiseRet_EventType.Enum_3_Prisha)
+			if (bH_WiseRetUnits_FennoVex_WiseRet_4_FennoVex_Kelet.EventType.Lt_EventType == (int)Tlt_BH_WiseRet_EventType.Enum_3_Prisha)
 			{
 				ThisIsPrishaEventType = Tlt_BH_Bool.Enum_2_True;
 			}

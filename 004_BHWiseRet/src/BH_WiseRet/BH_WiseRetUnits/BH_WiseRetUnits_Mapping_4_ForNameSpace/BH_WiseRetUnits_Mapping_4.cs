@@ -257,7 +257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_4_ForNameSpace
             ref_bH_WiseRetUnits_Mapping_4_MeshihatKsafimMapping_Kelet.FlexibleLeshoniot.Reset() ;
             // This marks the output as the asset mapping. The sort, jump and block commands later
             // receive a caller id separately.
-            ref_bH_WiseRetUnits_Mapping_4_MeshihatKsafimMapping_Kelet.Lt_MappingCaller_Subject_ID = Tlt_BH_WiseRest_MappingCaller_Subject_ID.Lt_NehesimPenitim ;
+            ref_bH_WiseRetUnits_Mapping_4_MeshihatKsafimMapping_Kelet.Lt_MappingCaller_Subject_ID = (int)Tlt_BH_WiseRest_MappingCaller_Subject_ID.Lt_NehesimPenitim ;
             ref_bH_WiseRetUnits_Mapping_4_MeshihatKsafimMapping_Kelet.FlexibleLeshoniot.S_LeshonitName = "מיפוי נכסים" ;
             
             // Component order is fixed on every row before anything is copied, so the Aux copy and

@@ -22,21 +22,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0_
             // deliberately different in option but equal in value.
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatAvoda.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_CalculateNumberOfDays;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatAvoda.NumInt_Value = 1;
-            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatAvoda.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
+            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatAvoda.Lt_Option = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatAvoda.NumInt_Value = 1;
 
             // Minimum leave period: 3, computed as days in the settings copy and using the other
             // option in the Kelet copy.
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatHalat.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_CalculateNumberOfDays;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatHalat.NumInt_Value = 3;
-            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatHalat.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
+            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatHalat.Lt_Option = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatHalat.NumInt_Value = 3;
 
             // Minimum period of partial or full 100 percent position: 3, set the same way as the
             // leave period.
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatMisra_Helkit_Or_Full100Percent.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_CalculateNumberOfDays;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatMisra_Helkit_Or_Full100Percent.NumInt_Value = 3;
-            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatMisra_Helkit_Or_Full100Percent.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
+            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatMisra_Helkit_Or_Full100Percent.Lt_Option = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatMisra_Helkit_Or_Full100Percent.NumInt_Value = 3;
         }
     }

@@ -262,7 +262,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_3_ForNameSpace
         {
             ref_BH_WiseRetUnits_Prisa_3_PrisaDef_Pizuiim.Lt_IsPrisaAndPrisaDirection = Tlt_BH_IsPrisaAndPrisaDirection.PrisaFromDate;
 
-            if (BH_WiseRetUnits_Prisa_3_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest != Tlt_BH_WiseRet_ForwardPrisaRequest._NoForwardPrisa)
+            if (BH_WiseRetUnits_Prisa_3_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest != (int)Tlt_BH_WiseRet_ForwardPrisaRequest._NoForwardPrisa)
             {
                 ref_BH_WiseRetUnits_Prisa_3_PrisaDef_Pizuiim.Lt_IsPrisaAndPrisaDirection = Tlt_BH_IsPrisaAndPrisaDirection.PrishaAndBackwardsPrisa;
                 // The first entry of the forward list sets the start year and the count sets the

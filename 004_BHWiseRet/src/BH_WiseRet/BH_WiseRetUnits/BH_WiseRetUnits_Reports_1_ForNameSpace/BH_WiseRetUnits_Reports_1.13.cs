@@ -240,7 +240,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             }
             // The asset bullets and the total are added only when the report data is active.
             // Otherwise the page holds just the copied listing.
-            if (bH_WiseRetUnits_Reports_1_NehasimFinansiimForReport.Lt_IsActive == Tlt_BH_Active.Yes)
+            if (bH_WiseRetUnits_Reports_1_NehasimFinansiimForReport.Lt_IsActive == (int)Tlt_BH_Active.Yes)
             {
                 // Numbering restarts at 1 for the asset section, separately from the copied
                 // listing.

@@ -38,14 +38,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             if (bH_WiseRetUnits_Reports_9_T161_2023_Helek_B_FromUser_Kelet_Manakim.Count > 5)
             {
                 _NumLt_To = 4;
-                ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim = Tlt_BH_Bool.True;
+                ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim = (int)Tlt_BH_Bool.True;
             }
             else
             {
                 // With an empty input list this is -1, so the loop below never runs and only the
                 // totals are filled in.
                 _NumLt_To = bH_WiseRetUnits_Reports_9_T161_2023_Helek_B_FromUser_Kelet_Manakim.Count - 1;
-                ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim = Tlt_BH_Bool.False;
+                ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim = (int)Tlt_BH_Bool.False;
             }
 
             // Reset before adding, so rows from an earlier run are not kept. Index i of the input
@@ -62,7 +62,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     false, "", ref_bH_WiseRetUnits_Reports_9_BakashotHaovedRegardingMaanakim.Manakim[_NumLt_Index]
                         );
             }
-            if (ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim == Tlt_BH_Bool.True)
+            if (ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim == (int)Tlt_BH_Bool.True)
             {
                 // One appendix entry is added, and all overflow rows go into its Data list. Only
                 // Manakim[0] is written to, so the appendix is expected to start empty.

@@ -57,9 +57,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
         {
             // In Standard mode the form is skipped only for the Tagmulim_OR_Hafraa event type. In
             // the other mode it is skipped only when money is withdrawn without leaving work.
-            if (BH_WiseRetUnits_Reports_2_FennoVex_WiseRet_Kelet.SystemDef.Lt_GuiOperationMode == Tlt_BH_GuiOperationMode.Standard)
+            if (BH_WiseRetUnits_Reports_2_FennoVex_WiseRet_Kelet.SystemDef.Lt_GuiOperationMode == (int)Tlt_BH_GuiOperationMode.Standard)
             {
-                if (BH_WiseRetUnits_Reports_2_FennoVex_WiseRet_Kelet.EventType.Lt_EventType == Tlt_BH_WiseRet_EventType.Tagmulim_OR_Hafraa)
+                if (BH_WiseRetUnits_Reports_2_FennoVex_WiseRet_Kelet.EventType.Lt_EventType == (int)Tlt_BH_WiseRet_EventType.Tagmulim_OR_Hafraa)
                 {
                     return Tlt_BH_Bool.False;
                     }

@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SearchTargetInterest_16_For
                 ref_bH_WiseRetUnits_SearchTargetInterest_16_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ReSet_False_In_Lt_StopFlag();
                 // Forces the event's major option to the target-interest mode. The search routines
                 // below rely on the instruction being in this mode while they run.
-                ref_bH_WiseRetUnits_SearchTargetInterest_16_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_InstructionEventMajorOption = Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_0_AsettTargetInterest /* 0 */;
+                ref_bH_WiseRetUnits_SearchTargetInterest_16_WiseRet_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_InstructionEventMajorOption = (int)Tlt_BH_WiseRest_InstructionEventMajorOption.Lt_0_AsettTargetInterest /* 0 */;
                 // This reads from the non-Kelet WiseRet event, unlike the Kelet structures used
                 // elsewhere in this method. It fills the local search record with the chosen
                 // search option and asset interest for the given combination and exemption

@@ -333,8 +333,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_1_ForNameSpace
         {
                 // The reset must come first, or it would wipe the two Known flags set next.
                 ref_bH_WiseRetUnits_SetUp_1_Kelet_Events_AllEventGroupsDetails_HakamtNishomRelated_Template.Reset();
-                ref_bH_WiseRetUnits_SetUp_1_Kelet_Events_AllEventGroupsDetails_HakamtNishomRelated_Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit = TLt_BH_KnownOrNotKnown.BH_Known;
-                ref_bH_WiseRetUnits_SetUp_1_Kelet_Events_AllEventGroupsDetails_HakamtNishomRelated_Template.Present.Lt_IsKnownDetailsPresentTaasukaAndMaasik = TLt_BH_KnownOrNotKnown.BH_Known;
+                ref_bH_WiseRetUnits_SetUp_1_Kelet_Events_AllEventGroupsDetails_HakamtNishomRelated_Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit = (int)TLt_BH_KnownOrNotKnown.BH_Known;
+                ref_bH_WiseRetUnits_SetUp_1_Kelet_Events_AllEventGroupsDetails_HakamtNishomRelated_Template.Present.Lt_IsKnownDetailsPresentTaasukaAndMaasik = (int)TLt_BH_KnownOrNotKnown.BH_Known;
                 // After the template is emptied, the user is sent back to the form they came from.
                 ref_bH_WiseRetUnits_SetUp_1_ReturnFormIdentification.ReturnToTheSameForm();
 

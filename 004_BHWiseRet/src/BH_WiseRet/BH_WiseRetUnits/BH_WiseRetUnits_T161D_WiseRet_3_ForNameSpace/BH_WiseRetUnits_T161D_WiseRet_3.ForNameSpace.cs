@@ -67,7 +67,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_3_ForNameSpac
             if (ref_BH_WiseRetUnits_T161D_WiseRet_3_PtorRequestEvent_2012.Lt_PtorRequest_MajorOption == T_BH_WiseRet_PtorRequest_MajorOption_Enum.I_NotDefined_0)
             {
                 ref_BH_WiseRetUnits_T161D_WiseRet_3_PtorRequestEvent_2012.Lt_PtorRequest_MajorOption = T_BH_WiseRet_PtorRequest_MajorOption_Enum.II_Kizva_1;
-                ref_BH_WiseRetUnits_T161D_WiseRet_3_PtorRequestEvent_2012.GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Kizva = Tlt_BH_WiseRet_MainPtorOptionRequest_Kizva.I_GilZakaut_1;
+                ref_BH_WiseRetUnits_T161D_WiseRet_3_PtorRequestEvent_2012.GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Kizva = (int)Tlt_BH_WiseRet_MainPtorOptionRequest_Kizva.I_GilZakaut_1;
             }
             else { }
         }

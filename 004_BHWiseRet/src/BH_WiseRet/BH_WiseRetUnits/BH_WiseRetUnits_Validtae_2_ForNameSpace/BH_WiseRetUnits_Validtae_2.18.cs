@@ -362,7 +362,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                             , ListOfOne_KeletControlBasicDetails
                             , ListOfOne_PropertyFullErrorWizardDetails
                             , List_DoesNotUseFormulaOfRefererences
-                            , bH_WiseRetUnits_Validate_2_ValidationControlPropertis
                             , ref_bH_WiseRetUnits_Validate_2_ErrorData
                              );
 

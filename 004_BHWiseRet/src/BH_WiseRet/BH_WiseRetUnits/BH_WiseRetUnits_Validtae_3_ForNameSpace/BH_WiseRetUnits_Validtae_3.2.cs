@@ -288,7 +288,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                     }
                     else if(
                         !(bH_WiseRetUnits_Validtae_3_Def.Lt_RequestedKizvaOptionForMimushNehesFinancyAsKizva_AsComeFromTheKelet ==
-                        Tlt_BH_WiseRet_RequestedKizvaOptionForMimushNehesFinancyAsKizva.Null)
+                        Tlt_BH_AllProgramsKizvaOption.Null)
                         )
                     {
                         // Reached only when the source equals the local-option value. Any non-Null

@@ -180,7 +180,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                     (
                         bH_WiseRetUnits_Validtae_7_OneRezefKizvaUsageOfMimushAsKizva.Lt_KizvaOption
                         ==
-                        BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_AllProgramKizvaOption.Undefined
+                        BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_AllProgramsKizvaOption.Undefined
                     )
                     {
                         BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3

@@ -799,7 +799,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_5_ForNameSpace
       // stops. Selections 2 and 3 stop, and any other value leaves the event type unchanged.
       switch (bH_WiseRetUnits_WebWiseRet_5_WebWiseRet_Kelet.GimlaotOrCash.Lt_GimlaotDateOption)
       {
-        case Tlt_BH_MimushDateOption.Selection_0:
+        case (int)Tlt_BH_MimushDateOption.Selection_0:
 
           ref_bH_WiseRetUnits_WebWiseRet_5_FennoVex_Kelet.EventType.Lt_EventType = 1;
           Auxbh_WiseRetUnits_WebWiseRet_5_ListOfOneString = new();
@@ -807,18 +807,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_5_ForNameSpace
                   Auxbh_WiseRetUnits_WebWiseRet_5_ListOfOneString
                                                                                               );
           break;
-        case Tlt_BH_MimushDateOption.Selection_1:
+        case (int)Tlt_BH_MimushDateOption.Selection_1:
 
           ref_bH_WiseRetUnits_WebWiseRet_5_FennoVex_Kelet.EventType.Lt_EventType = 6;
           break;
-        case Tlt_BH_MimushDateOption.Selection_2:
+        case (int)Tlt_BH_MimushDateOption.Selection_2:
 
           Auxbh_WiseRetUnits_WebWiseRet_5_ListOfOneString = new();
           BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(
                   Auxbh_WiseRetUnits_WebWiseRet_5_ListOfOneString
                                                                                               );
           break;
-        case Tlt_BH_MimushDateOption.Selection_3:
+        case (int)Tlt_BH_MimushDateOption.Selection_3:
 
           Auxbh_WiseRetUnits_WebWiseRet_5_ListOfOneString = new();
           BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(

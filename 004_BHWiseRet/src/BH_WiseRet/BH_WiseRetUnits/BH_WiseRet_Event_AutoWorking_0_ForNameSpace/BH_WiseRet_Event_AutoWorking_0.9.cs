@@ -254,7 +254,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
             for (var NumInt_ProgramIndex = 0; NumInt_ProgramIndex <= ref_bH_WiseRet_Event_AutoWorking_0_ProgramKayamRezefKizva.Count - 1; NumInt_ProgramIndex++)
             {
                 // @ Start of statement - if
-                if (ref_bH_WiseRet_Event_AutoWorking_0_ProgramKayamRezefKizva[NumInt_ProgramIndex].ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Lt_Pizuim && ref_bH_WiseRet_Event_AutoWorking_0_ProgramKayamRezefKizva[NumInt_ProgramIndex].MimushYeudLeKizva.MimushDate .Lt_Option == Tlt_BH_WiseRet_MimushYeudTypesForMimushDate.Lt_FutureHaratah)
+                if (ref_bH_WiseRet_Event_AutoWorking_0_ProgramKayamRezefKizva[NumInt_ProgramIndex].ProgramGeneralDetails.FullFamilyDefinition.Family == (int)TLt_BH_KupatGemelInsurancePensia_Family.Lt_Pizuim && ref_bH_WiseRet_Event_AutoWorking_0_ProgramKayamRezefKizva[NumInt_ProgramIndex].MimushYeudLeKizva.MimushDate .Lt_Option == (int)Tlt_BH_WiseRet_MimushYeudTypesForMimushDate.Lt_FutureHaratah)
                 {
                     ref_bH_WiseRet_Event_AutoWorking_0_ProgramKayamRezefKizva[NumInt_ProgramIndex].Set_MaximumToHaratah_At_SpecificDate(bH_WiseRet_Event_AutoWorking_0_HarataDate);
                 } // End of statement - if

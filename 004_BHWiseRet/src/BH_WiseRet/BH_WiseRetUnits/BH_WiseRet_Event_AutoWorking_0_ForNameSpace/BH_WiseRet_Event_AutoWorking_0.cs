@@ -370,8 +370,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
         {
             // Lt_EvenIfDatePassed keeps the mimush in force even when the start date is already
             // past, because a kizva request must still be produced.
-            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.Lt_MainOption = Tlt_BH_WiseRest_MimushYeudLeKizva_MainOption.Lt_EvenIfDatePassed;
-            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.MimushDate.Lt_Option = Tlt_BH_WiseRest_MimushDate_Option.Lt_SpecificDate;
+            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.Lt_MainOption = (int)Tlt_BH_WiseRest_MimushYeudLeKizva_MainOption.Lt_EvenIfDatePassed;
+            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.MimushDate.Lt_Option = (int)Tlt_BH_WiseRest_MimushDate_Option.Lt_SpecificDate;
             ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.MimushDate.NumDt_Date = bH_WiseRet_Event_AutoWorking_0_KizvaRequest_NumDt_StartDate;
             // The specific date and the maximum amount are set together. The date alone does not
             // fix how much is taken.
@@ -388,8 +388,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
         {
             // Unlike the kizva preparation, Lt_OnlyIfDateNotPassed drops the mimush when the
             // precalculated date has already passed.
-            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.Lt_MainOption = Tlt_BH_WiseRest_MimushYeudLeKizva_MainOption.Lt_OnlyIfDateNotPassed;
-            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.MimushDate.Lt_Option = Tlt_BH_WiseRest_MimushDate_Option.Lt_SpecificDate;
+            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.Lt_MainOption = (int)Tlt_BH_WiseRest_MimushYeudLeKizva_MainOption.Lt_OnlyIfDateNotPassed;
+            ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.MimushDate.Lt_Option = (int)Tlt_BH_WiseRest_MimushDate_Option.Lt_SpecificDate;
             ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.MimushYeudLeKizva.MimushDate.NumDt_Date = bH_WiseRet_Event_AutoWorking_0_NumDt_PreCalculatedDateOfCreatingHadPeami;
             ref_bH_WiseRet_Event_AutoWorking_0_OneRezefKizvaEvent_Kelet.YeudLeKizvaAmountDef.Set_To_Maximum();
         }

@@ -54,7 +54,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                 int numInt_Program_IndexInKelet = bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[bH_WiseRet_Event_AutoWorking_1_CounterZvirotTypeUses].GeneralIdentifiers.NumInt_Program_Or_Nehes_IndexInKelet;
                 // Programs marked as not paid through a pension cannot fund this payout and are
                 // never recorded.
-                if (bH_WiseRet_Event_AutoWorking_1_Maasik_UnderRezefKizva.Programs[numInt_Program_IndexInKelet].ZviraAndInstructions.Lt_MainHaratahDef == Tlt_BH_MainHaratahDef.No_MainHaratahDef_Lo_RokimMeshalemDerechPensia)
+                if (bH_WiseRet_Event_AutoWorking_1_Maasik_UnderRezefKizva.Programs[numInt_Program_IndexInKelet].ZviraAndInstructions.Lt_MainHaratahDef == (int)Tlt_BH_MainHaratahDef.No_MainHaratahDef_Lo_RokimMeshalemDerechPensia)
 				{continue;}
 
                 // AddOne must come before the fill call. The new entry is the last element (Count

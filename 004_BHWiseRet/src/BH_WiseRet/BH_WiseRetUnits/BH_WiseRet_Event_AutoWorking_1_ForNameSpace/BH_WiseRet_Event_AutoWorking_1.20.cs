@@ -43,11 +43,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 			);
 
 			//Specific part:
-			ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.Lt_KizvaPturaOrHivunPaturPrefernce = Tlt_BH_YesNoRandomLogicCalculationPerfernceExact.Yes;
+			ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.Lt_KizvaPturaOrHivunPaturPrefernce = (int)Tlt_BH_YesNoRandomLogicCalculationPerfernceExact.Yes;
 
 			if (bH_WiseRet_Event_AutoWorking_1_ShouldRequestMaximumPtor == true)
 			{
-				ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.Lt_MainPtorOptionRequest_Kizva = Tlt_BH_PtorRequestKizvaOption.Maximum;
+				ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.Lt_MainPtorOptionRequest_Kizva = (int)Tlt_BH_PtorRequestKizvaOption.Maximum;
 				// The remaining exempt capital is spread over 180 months and added on top of
 				// whatever monthly exempt amount the request already holds, so repeated calls
 				// accumulate rather than overwrite.
@@ -73,7 +73,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 					// Even for a specific monthly amount the option is set to Maximum here, with
 					// the amount added to the existing one; amounts of 0.00999999 or less leave
 					// the request untouched.
-					ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.Lt_MainPtorOptionRequest_Kizva = Tlt_BH_PtorRequestKizvaOption.Maximum;
+					ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.Lt_MainPtorOptionRequest_Kizva = (int)Tlt_BH_PtorRequestKizvaOption.Maximum;
 
 					ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.NumDb_Amount_Kizva =
 							ref_bH_WiseRet_Event_AutoWorking_1_PtorRequestEvent_2012_Kelet.DetailedPtorRequest.Data[detailedPtorRequest_KizvaMezakaIndex].Request.NumDb_Amount_Kizva

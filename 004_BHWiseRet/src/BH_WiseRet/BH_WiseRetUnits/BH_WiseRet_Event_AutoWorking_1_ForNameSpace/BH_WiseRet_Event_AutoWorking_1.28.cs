@@ -216,7 +216,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     // If the stated rule does not allow the deduction method, the result is
                     // switched to Lt_Immediate. The program is then stopped through the overflow
                     // routine, so the return value is not expected to be used on that path.
-                    if (BH_WiseRet_Event_AutoWorking_1_OneRezefKizvaEvent_Kelet.Aux_Lt_DoesHafrashotAllowHivunAccordingTo_9_A_H_4 == Tlt_BH_WiseRet_DoesAVoidHafrashotAllowHivunAccordingTo_9_A_H_4.Lt_False)
+                    if (BH_WiseRet_Event_AutoWorking_1_OneRezefKizvaEvent_Kelet.Aux_Lt_DoesHafrashotAllowHivunAccordingTo_9_A_H_4 == (int)Tlt_BH_WiseRet_DoesAVoidHafrashotAllowHivunAccordingTo_9_A_H_4.Lt_False)
                         {
                         LH_ReturnValue = Tlt_BH_WiseRet_UsingRezefKizvaMethod_ToProduce_HadPeami.Lt_Immediate;
                         BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf (LH_S_Diagnostic);

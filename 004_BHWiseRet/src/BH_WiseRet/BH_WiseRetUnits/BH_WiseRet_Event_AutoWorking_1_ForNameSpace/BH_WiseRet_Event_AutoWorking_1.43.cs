@@ -212,7 +212,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     // Only a line with source 0 counts, and only when it is marked as target and
                     // constraint (flag == 1). Its lump-sum index must equal the index of the
                     // demand this annuity source creates.
-                    if (bH_WiseRet_Event_AutoWorking_1_Data[datesCntr].ManakimPrusimDetails[manakimPrusimCntr].Aux_Lt_IncomePrusaSource == Tlt_BH_IncomePrusaSource.Lt_IncomePrusaSource_0 &&
+                    if (bH_WiseRet_Event_AutoWorking_1_Data[datesCntr].ManakimPrusimDetails[manakimPrusimCntr].Aux_Lt_IncomePrusaSource == (int)Tlt_BH_IncomePrusaSource.Lt_IncomePrusaSource_0 &&
                         bH_WiseRet_Event_AutoWorking_1_Data[datesCntr].ManakimPrusimDetails[manakimPrusimCntr].TargetAndConstrainHadPeamiDemandIndex.B_IsTargetAndConstrain == 1 &&
                         bH_WiseRet_Event_AutoWorking_1_Data[datesCntr].ManakimPrusimDetails[manakimPrusimCntr].TargetAndConstrainHadPeamiDemandIndex.NumInt_HadPeamiUsedManakIndex == ref_bH_WiseRet_Event_AutoWorking_1_UsedZvirotToMakeTozar_Single.AdditionalWhenTozarIs_Anona.NumInt_SourceIndexeCreatingHadPeamiDemmand)
                     {

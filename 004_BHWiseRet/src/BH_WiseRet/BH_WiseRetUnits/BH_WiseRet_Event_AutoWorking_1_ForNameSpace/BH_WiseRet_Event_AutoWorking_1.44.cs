@@ -207,7 +207,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             // and halts the program. Amounts at or below the epsilon are ignored.
             if (BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
                     bH_WiseRet_Event_AutoWorking_1_MimushCurrentPizuiim_Kelet.Calculate_TotalTaxSources_ThatAreNotOn_SourcesTaxPayment_Sources(true, true), 0.00999999)
-                || (bH_WiseRet_Event_AutoWorking_1_MimushCurrentPizuiim_Kelet.PreliminaryTaxPaymentHadPeamiRequest_NonMezuman_Sources.Lt_Show == Tlt_WiseRet_ConfigRequestPreliminaryTaxPaymentHadPeamiRequest_NonMezuman_Sources.Lt_HadPeamiRequestCalculatedByProgram))
+                || (bH_WiseRet_Event_AutoWorking_1_MimushCurrentPizuiim_Kelet.PreliminaryTaxPaymentHadPeamiRequest_NonMezuman_Sources.Lt_Show == (int)Tlt_WiseRet_ConfigRequestPreliminaryTaxPaymentHadPeamiRequest_NonMezuman_Sources.Lt_HadPeamiRequestCalculatedByProgram))
             {
                 T_BH_ListOfOneString bH_WiseRet_Event_AutoWorking_1_ErrDetails = new T_BH_ListOfOneString();
 

@@ -329,7 +329,7 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                   // the usage list. The two lists must be parallel, in the same order and of the
                   // same length.
                   ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.Aux_NumDb_CurrentUsedPercentFromTotalValue_For_AmountToPayTheTax   = bH_WiseRet_Event_AutoWorking_1_DetailsForTaxCalculationsResult[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_AmountToPayTheTax].DetailsForTaxCalculationsResults.Aux_NumDb_CurrentUsedPercentFromTotalValue;
-                  if (bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_AmountToPayTheTax].Lt_AmountDef == Tlt_BH_Mimush_AmountDef.RestOfTheMoneyIfLeft)
+                  if (bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_AmountToPayTheTax].Lt_AmountDef == (int)Tlt_BH_Mimush_AmountDef.RestOfTheMoneyIfLeft)
                       {
                       ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.B_IsUsag_For_AmountToPayTheTax_AmountDef_Lt_RestOfTheMoneyIfLeft
                                                                                                                                                                          = Tlt_BH_General_Yes_Or_No_Or_MayBe_Or_DoNotCare.Yes;
@@ -357,7 +357,7 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                        if (ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.B_IsUsag_For_CurrentHadPeamiRequest == true)
                            {
                            ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.Aux_NumDb_CurrentUsedPercentFromTotalValue_For_CurrentHadPeamiRequest   = bH_WiseRet_Event_AutoWorking_1_DetailsForTaxCalculationsResult[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_CurrentHadPeamiRequest].DetailsForTaxCalculationsResults.Aux_NumDb_CurrentUsedPercentFromTotalValue;
-                           if (bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_CurrentHadPeamiRequest].Lt_AmountDef == Tlt_BH_Mimush_AmountDef.RestOfTheMoneyIfLeft)
+                           if (bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_CurrentHadPeamiRequest].Lt_AmountDef == (int)Tlt_BH_Mimush_AmountDef.RestOfTheMoneyIfLeft)
                                {
                                // The state combines two facts: whether the current request takes
                                // the rest of the money, and the fact that a tax-payment usage is

@@ -302,7 +302,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                    .A_No
                    .UsingTagmulimKizva2012
                    .Lt_UsingTagmulimKizvaEventMajorOption_AmountDef
-                   = Tlt_General_Allowed_NotAllowed.Allowed;
+                   = (int)Tlt_General_Allowed_NotAllowed.Allowed;
 
 
                 ref_bH_WiseRet_Event_AutoWorking_2_Kelet
@@ -316,7 +316,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                     .GlobalUsingTagmulimKizva
                     .AmountDef
                     .Lt_MainAmountOptionRequest
-                    = Tlt_General_Allowed_NotAllowed.Allowed;
+                    = (int)Tlt_General_Allowed_NotAllowed.Allowed;
 
 
                 ref_bH_WiseRet_Event_AutoWorking_2_Kelet
@@ -331,7 +331,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                     .KizvaMimushDate
                     .Lt_Option
                     =
-                    Tlt_BH_WiseRest_RequestedDateOrOtherDateOptions.Lt_RequestedDate;
+                    (int)Tlt_BH_WiseRest_RequestedDateOrOtherDateOptions.Lt_RequestedDate;
 
 
                 ref_bH_WiseRet_Event_AutoWorking_2_Kelet
@@ -360,7 +360,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                     .GlobalUsingTagmulimKizva
                     .Lt_KizvaMimushDate_PtorExistanceLimitation
                     =
-                    Tlt_BH_WiseRest_KizvaMimushDate_PtorExistanceLimitation.Lt_CheckOnetime;
+                    (int)Tlt_BH_WiseRest_KizvaMimushDate_PtorExistanceLimitation.Lt_CheckOnetime;
 
 
                 // This first fill prepares the read-only program data that the per-program loop
@@ -481,7 +481,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                         .A_No
                         .UsingTagmulimKizva2012
                         .Lt_UsingTagmulimKizvaEventMajorOption_AmountDef
-                        = Tlt_General_Allowed_NotAllowed.Not_allowed;
+                        = (int)Tlt_General_Allowed_NotAllowed.Not_allowed;
 
 
                     ref_bH_WiseRet_Event_AutoWorking_2_Kelet
@@ -495,7 +495,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                         .GlobalUsingTagmulimKizva
                         .AmountDef
                         .Lt_MainAmountOptionRequest
-                        = Tlt_General_Allowed_NotAllowed.Not_allowed;
+                        = (int)Tlt_General_Allowed_NotAllowed.Not_allowed;
 
                     BH_WiseRet_MainEvents_Execute
                         .P_BH_WiseRet_UsingTagmulimKizvaEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData

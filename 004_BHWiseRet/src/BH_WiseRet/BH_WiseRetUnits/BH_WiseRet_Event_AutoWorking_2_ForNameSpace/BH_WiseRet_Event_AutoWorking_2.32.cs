@@ -36,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             T_BH_ListOfOneString Lo_StackListOfFunctions = new T_BH_ListOfOneString();
 
             //Set UsingUnUsedItratHonPturaInTheFuture to default - ZeroCountUnusedHonPatur
-            ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.UsingUnUsedItratHonPturaInTheFuture.Lt_UsingUnUsedItratHonPturaInTheFuture = Tlt_BH_UsingUnUsedItratHonPturaInTheFuture.Lt_ZeroCountUnusedHonPatur;
+            ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.UsingUnUsedItratHonPturaInTheFuture.Lt_UsingUnUsedItratHonPturaInTheFuture = (int)Tlt_BH_UsingUnUsedItratHonPturaInTheFuture.Lt_ZeroCountUnusedHonPatur;
 
 
             //Find the index of T_BH_WiseRet_OnePtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet.T_BH_WiseRet_OneTargetAndConstrainForCreatingProgramKayam where exist KizvaMezaka.
@@ -52,11 +52,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
 
             //Update that T_BH_WiseRet_LtManakToMeasureDoffim for PtorMelakoti will not update here. it will be updated on PtorMelakoti prepare report.
-            if ((ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.Lt_PtorRequest_MajorOption == Tlt_BH_WiseRet_MainPtorOptionRequest.Lt_PtorMelakoti))
+            if ((ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.Lt_PtorRequest_MajorOption == (int)Tlt_BH_WiseRet_MainPtorOptionRequest.Lt_PtorMelakoti))
                 {
                 // A PtorMelakoti major option is rewritten to Kizva on the shared request event,
                 // so callers see the changed option after this returns.
-                ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.Lt_PtorRequest_MajorOption = Tlt_BH_WiseRet_MainPtorOptionRequest.Lt_Kizva;
+                ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.Lt_PtorRequest_MajorOption = (int)Tlt_BH_WiseRet_MainPtorOptionRequest.Lt_Kizva;
                 }
 
 
@@ -105,7 +105,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                     ref_bH_WiseRet_Event_AutoWorking_2_ActualUsedHonPatur = NumDb_ActualHonPtaraRoundedToSpecificNumberOfDigisption;
                     ref_bH_WiseRet_Event_AutoWorking_2_ActualUsedHonPatur_ActualUsageDate = ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.DetailedPtorRequest.Data[NumInt_IndexInWhichThereIsKizvaMezaka].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
 
-                    ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.DetailedPtorRequest.Data[NumInt_IndexInWhichThereIsKizvaMezaka].Request.Lt_MainPtorOptionRequest_Kizva = (Tlt_BH_WiseRet_MainPtorOptionRequest.Lt_KizvaMezaka);
+                    ref_bH_WiseRet_Event_AutoWorking_2_PtorRequestEvent_2012.DetailedPtorRequest.Data[NumInt_IndexInWhichThereIsKizvaMezaka].Request.Lt_MainPtorOptionRequest_Kizva = ((int)Tlt_BH_WiseRet_MainPtorOptionRequest.Lt_KizvaMezaka);
 
                     // Stored divided by 180, while the ref output above keeps the undivided
                     // rounded amount; callers get both scales and must not mix them.

@@ -37,7 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                 // the calculation. progIndex must be a valid index into Data.
                 ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.
                     A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[progIndex].KizvaMimushDate.Lt_Option =
-                        BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_KizvaMimushDate_Options.Lt_NumericDateHasValue;
+                        (int)BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_KizvaMimushDate_Options.Lt_NumericDateHasValue;
                 ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.
                     A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[progIndex].KizvaMimushDate.NumDt_Date =
                         bH_WiseRet_Event_AutoWorking_3_KizvaRequest_NumDt_StartDate; //	ESHB_Kelet.Events.AllEventGroups.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[BKU_Integer_Index].KizvaMimushDate.NumDt_Date = KizvaRequest_Meholosh.NumDt_StartDate
@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                 // event.
                 ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.
                     A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[progIndex].Lt_KizvaMimushDate_PtorExistanceLimitation =
-                        BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_KizvaMimushDate_PtorExistanceLimitation_Options.Lt_LimitationConditionExists;    //	ESHB_Kelet.Events.AllEventGroups.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data.PtorExistanceLimitation = 1
+                        (int)BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_KizvaMimushDate_PtorExistanceLimitation_Options.Lt_LimitationConditionExists;    //	ESHB_Kelet.Events.AllEventGroups.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data.PtorExistanceLimitation = 1
                 // The amount is first set to the maximum for the given source type. It is narrowed
                 // to the requested amounts only at the end, and only if an amount was produced.
                 ref_bH_WiseRet_Event_AutoWorking_3_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.

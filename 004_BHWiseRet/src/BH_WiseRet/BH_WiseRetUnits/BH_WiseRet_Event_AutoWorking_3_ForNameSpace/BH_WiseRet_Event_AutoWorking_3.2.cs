@@ -270,8 +270,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             // Counted as available only when no usage date is set and the allocation is not given
             // as a fixed amount. A plan with a date, or one with a fixed-amount allocation, gives
             // false.
-            if ((bH_WiseRet_Event_AutoWorking_3_Program.MimushYeudLeKizva.MimushDate.Lt_Option == Tlt_Questions_YesNo.Lt_No)
-                    && (bH_WiseRet_Event_AutoWorking_3_Program.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest != Tlt_Amount_Percent.Lt_Amount))
+            if ((bH_WiseRet_Event_AutoWorking_3_Program.MimushYeudLeKizva.MimushDate.Lt_Option == (int)Tlt_Questions_YesNo.Lt_No)
+                    && (bH_WiseRet_Event_AutoWorking_3_Program.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest != (int)Tlt_Amount_Percent.Lt_Amount))
                 bH_WiseRet_Event_AutoWorking_3_Is_AvailableZvirotTypeToMakeTozarToBeIncluded = true;
             else
                 bH_WiseRet_Event_AutoWorking_3_Is_AvailableZvirotTypeToMakeTozarToBeIncluded = false;

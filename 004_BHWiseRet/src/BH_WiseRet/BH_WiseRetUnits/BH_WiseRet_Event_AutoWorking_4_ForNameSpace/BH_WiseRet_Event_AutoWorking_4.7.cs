@@ -222,7 +222,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 				if (A_BH_WiseRet_Event_AutoWorking_4_NewProgram_MoneySpecificSource == Tlt_BH_MoneySpecificSource.Kizva)
 				{
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
-						.Aux_Lt_ShowUsageKizva = Tlt_BH_Bool.TRUE;
+						.Aux_Lt_ShowUsageKizva = (int)Tlt_BH_Bool.TRUE;
 					// AddOne adds an entry, and the prepare call then fills element 0 of this
 					// list.
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
@@ -247,7 +247,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 				else
 				{
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
-						.Aux_Lt_ShowUsageKupaLoMeshalemetLekizva = Tlt_BH_Bool.TRUE;
+						.Aux_Lt_ShowUsageKupaLoMeshalemetLekizva = (int)Tlt_BH_Bool.TRUE;
 					// As in the Kizva branch, AddOne adds an entry and element 0 of this list is
 					// filled next.
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]

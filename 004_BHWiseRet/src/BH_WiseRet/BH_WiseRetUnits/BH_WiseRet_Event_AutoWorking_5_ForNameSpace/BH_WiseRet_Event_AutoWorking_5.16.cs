@@ -92,7 +92,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                 // Need to identify between situation bH_WiseRet_Event_AutoWorking_5_NewProgram_ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia = 0 and 1
                 if(bH_WiseRet_Event_AutoWorking_5_NewProgram_ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia
                      ==
-                    BH_CommonClassesAndTypes_LT.Tlt_BH_MasterFamily.Lt_PrimaryFamilyInProgram)
+                    (int)BH_CommonClassesAndTypes_LT.Tlt_BH_MasterFamily.Lt_PrimaryFamilyInProgram)
                 {
                     // The primary family in the program draws the payout from the existing
                     // reserve.

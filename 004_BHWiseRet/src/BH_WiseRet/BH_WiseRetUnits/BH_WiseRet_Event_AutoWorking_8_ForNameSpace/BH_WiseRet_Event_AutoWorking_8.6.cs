@@ -345,7 +345,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
                     B_IsPossible_UseInZvira =
                         (
                         (ref_bH_WiseRet_Event_AutoWorking_8_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.MimushPrevoiuosPizuiimEvent.MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data)[maasikToBeUsedIndex_InKelet].Programs[sourceProgramToBeUsedIndex_InKelet].Aux_Lt_DoesHafrashotAllowHivunAccordingTo_9_A_H_4
-                        == BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_IfToDoHivunHilufiMatbeiaKizva.Lt_MakeHivunHilufi
+                        == (int)BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_IfToDoHivunHilufiMatbeiaKizva.Lt_MakeHivunHilufi
                         );
 
                     // As in the other branch, nothing is reported here. The capitalization amount

@@ -44,9 +44,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
       T_BH_EmailFullDetails_Kelet l_Dummy_EmailFullDetails_Kelet=new T_BH_EmailFullDetails_Kelet();
       // Start-up work runs only when all three files are in the not-yet-opened-or-just-closed
       // mode. If any one is open, nothing here runs, including the post start-up step.
-      if(((bH_WiseRet_MainUnit_Kelet.WebWiseRet.SystemDef.Lt_GuiOperationMode==Tlt_BH_AsIsFileIsManipulatedByUser.sFileNotYetOpened_OrClosedNow)
-      && (bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode==Tlt_BH_AsIsFileIsManipulatedByUser.sFileNotYetOpened_OrClosedNow))
-      && (bH_WiseRet_MainUnit_Kelet.T161D_WiseRet.SystemDef.Lt_GuiOperationMode==Tlt_BH_AsIsFileIsManipulatedByUser.sFileNotYetOpened_OrClosedNow))
+      if(((bH_WiseRet_MainUnit_Kelet.WebWiseRet.SystemDef.Lt_GuiOperationMode==(int)Tlt_BH_AsIsFileIsManipulatedByUser.sFileNotYetOpened_OrClosedNow)
+      && (bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode==(int)Tlt_BH_AsIsFileIsManipulatedByUser.sFileNotYetOpened_OrClosedNow))
+      && (bH_WiseRet_MainUnit_Kelet.T161D_WiseRet.SystemDef.Lt_GuiOperationMode==(int)Tlt_BH_AsIsFileIsManipulatedByUser.sFileNotYetOpened_OrClosedNow))
       {
    // Checks the licence key. Errors from the check go into the caller's error data. A result not
    // listed below skips all set-up, and only the post start-up step runs.

@@ -88,7 +88,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             // main-details path.
             if (bH_WiseRet_MainUnit_CallingSource == 0)
             {
-                ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = Tlt_BH_SimpleGui_Load_Type.Lt_Regular;
+                ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = (int)Tlt_BH_SimpleGui_Load_Type.Lt_Regular;
                 BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_7.P_BH_WiseRet_MeholelWiseRetCommon_ExecuteLoadOperationType(T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation1, false, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot, T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails, Tlt_BH_WiseRest_MeholelName.Lt_FennoVex, bH_WiseRet_MainUnit_UserDef_Kelet, ref_bH_WiseRet_MainUnit_Kelet.Def, ref_bH_WiseRet_MainUnit_Kelet, ref_bH_WiseRet_MainUnit_ErrorData, ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
             }
 

@@ -302,7 +302,7 @@ public static partial class BH_WiseRet_MainUnit
              // routine, so an unhandled classification can never reach calculation silently.
              switch(ref_bH_WiseRet_MainUnit_Kelet        .FennoVex_WiseRet    .EventType.T161_2023_UserInstructiona.Lt_UserClassification    )
              {                  
-               case Tlt_BH_WiseRet_T161_UserClassification.Lt_Maasik:
+               case (int)Tlt_BH_WiseRet_T161_UserClassification.Lt_Maasik:
                  BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_9.P_BH_WiseRet_FennoVex_Calculate(
                    SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation          ,
                    false                                       ,
@@ -312,10 +312,10 @@ public static partial class BH_WiseRet_MainUnit
                    ref_bH_WiseRet_MainUnit_ErrorData           ,
                     ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
                 break;                  
-              case Tlt_BH_WiseRet_T161_UserClassification.Lt_Mevutah:           
+              case (int)Tlt_BH_WiseRet_T161_UserClassification.Lt_Mevutah:           
                  BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(BH_WiseRet_MainUnit_Descriptor) ;
                  break;
-              case Tlt_BH_WiseRet_T161_UserClassification.Lt_Mal:
+              case (int)Tlt_BH_WiseRet_T161_UserClassification.Lt_Mal:
                 // For this classification the allowance-continuity stage runs right after this
                 // screen, and its screen is then hidden by setting Lt_Show to 0 directly.
                 BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5 .P_BH_WiseRet_FennoVex_ExecuteAfterRezefKizva(
@@ -365,13 +365,13 @@ public static partial class BH_WiseRet_MainUnit
                     
                     // On success the pre-calculation screen is marked as both shown and visited.
                     // This keeps it visible on later passes through show-if-visited checks.
-                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Lt_Show                  =(Tlt_BH_Bool)1;
-                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Aux_HasBeenInLeshonit    =(Tlt_BH_Bool)1;
+                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Lt_Show                  =(int)(Tlt_BH_Bool)1;
+                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Aux_HasBeenInLeshonit    =(int)(Tlt_BH_Bool)1;
 
                     // Setting the button only when it is not yet shown means the flash and
                     // description happen once, on first appearance, and do not repeat on every
                     // pass.
-                    if(ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .Common.Calculate   .Lt_ShowButton==(Tlt_BH_Bool)1 )
+                    if(ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .Common.Calculate   .Lt_ShowButton==1 )
                     { }
                     else
                     {

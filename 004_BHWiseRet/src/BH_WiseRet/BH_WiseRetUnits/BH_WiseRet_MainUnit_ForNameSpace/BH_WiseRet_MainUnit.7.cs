@@ -226,7 +226,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
 
             // Only a death event chains straight on to the tax-at-source step. Every other event
             // type falls to the else branch and only controls whether that screen is shown.
-            if (ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.EventType.Lt_EventType == Tlt_BH_WiseRet_EventType.Lt_NachutPtira)
+            if (ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.EventType.Lt_EventType == (int)Tlt_BH_WiseRet_EventType.Lt_NachutPtira)
             {
                 // The check runs after the shared processing and the post step, so it reflects
                 // this screen's result. If the calculation is unavailable, the return form set by
@@ -288,7 +288,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
             {
                 // In the non-death case, the tax screen is shown again only if it was visited
                 // before. Otherwise its show state is left untouched.
-                if (ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.SourcesTaxPayment.Aux_HasBeenInLeshonit == Tlt_BH_Bool.Tlt_True)
+                if (ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.SourcesTaxPayment.Aux_HasBeenInLeshonit == (int)Tlt_BH_Bool.Tlt_True)
                 {
                     ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet.SourcesTaxPayment.Set_Lt_Show();
                 }

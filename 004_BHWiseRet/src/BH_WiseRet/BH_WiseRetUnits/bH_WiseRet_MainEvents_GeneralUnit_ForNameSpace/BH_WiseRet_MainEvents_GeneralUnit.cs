@@ -56,7 +56,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_GeneralUnit_ForNameSp
             // values.
             if(
 				ref_bH_WiseRet_MainEvents_GeneralUnit_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda.Lt_IsPredictionOfFuturePrisha!=
-				default(Tlt_BH_Bool)
+				(int)default(Tlt_BH_Bool)
 			)
             {
 				bH_WiseRetEventsAuxDetails.SetMeshihatKsafim_InTheFuture();

@@ -103,7 +103,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainT161D_WiseRet_Execute_ForNam
             {
                 // Undefined means the future instructions screen has never been entered. Preparing
                 // it only then keeps whatever the user already entered there on later passes.
-                if (ref_mainT161D_WiseRet_Execute_Kelet.T161D_WiseRet.FutureInstructionAndHivunimPturim.Aux_HasBeenInLeshonit == Tlt_BH_Bool.Lt_Undefined) 
+                if (ref_mainT161D_WiseRet_Execute_Kelet.T161D_WiseRet.FutureInstructionAndHivunimPturim.Aux_HasBeenInLeshonit == (int)Tlt_BH_Bool.Lt_Undefined) 
                 {
                     BH_WiseRetUnits_T161D_WiseRet_4.P_BH_WiseRet_T161D_PriorTo_1stTimeIn_FutureInstructionAndHivunimPturim(ref_mainT161D_WiseRet_Execute_Kelet.T161D_WiseRet.Common.Calculate, ref_mainT161D_WiseRet_Execute_Kelet.T161D_WiseRet.FutureInstructionAndHivunimPturim);
                 }

@@ -44,7 +44,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
                 ref_Result.HazmadaDetails.SetManufacturerDefault((int)Tlt_StockChoiceCode.EsterMassHoonStockChoice, 0);
             }
             // Availability is always expressed as a fixed date, taken from NumDt_NezilutDate.
-            ref_Result.Nezilut.Lt_Option = Tlt_NezilutOption.Date;
+            ref_Result.Nezilut.Lt_Option = (int)Tlt_NezilutOption.Date;
             ref_Result.Nezilut.NumDt_Date = NumDt_NezilutDate;
         }
 
