@@ -62,7 +62,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace.BH_Commo
         if (BH_CommonUnits_Tax_6_IsZakaiLeptorAccordingTo_9_5[0].Zakaut != Tlt_BH_ZakautLeptorAccordingTo_9_5.Lt_NoZakaut)
           {
            // Guard before any indexing: fewer T106 years than TkufatHishuv calls the stop routine.
-           if (BH_CommonUnits_Tax_6_AnualIncome106.Count < BH_CommonUnits_Tax_6_TkufatHishuv) new T_BH_ListOfOneString().P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf();
+           if (BH_CommonUnits_Tax_6_AnualIncome106.Count < BH_CommonUnits_Tax_6_TkufatHishuv) P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(new T_BH_ListOfOneString());
            if (BH_CommonUnits_Tax_6_IsZakaiLeptorAccordingTo_9_5[0].Zakaut == Tlt_BH_ZakautLeptorAccordingTo_9_5.Lt_ZakautAccordingTo_184_364_Days_AllOfThemIn_1Year)
             {
              // Only the first year of the income list and of the ref list is used.
@@ -316,7 +316,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace.BH_Commo
         NumDb_TaxOnGetYegiaIshitAdditionalMeshihah= BH_CommonUnits_Tax_6_Extra_ActualMonthlyProduce_9b-TaxOnMezaka; 
         break;
            // Any other income type calls the stop routine; if control returns, the result is 0.
-           default: ListOfOneString_4Errors.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf();
+           default: P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(ListOfOneString_4Errors);
                break;
             };
         return NumDb_TaxOnGetYegiaIshitAdditionalMeshihah; 
@@ -587,7 +587,7 @@ public static double F_BH_Prepare_And_FullCalculation_For_RequiredExtraBrutoAmou
               break;
             // An unknown method reaches the stop call with interest and tax both left at zero.
             default:
-                 new T_BH_ListOfOneString().P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf();
+                 P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(new T_BH_ListOfOneString());
               break;
            };
           // Example: 5,000 a month with a Mekadem of 200 needs 1,000,000 at the start date.

@@ -139,8 +139,8 @@ namespace BH_WiseRet
               , 0
               , bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_HarataOfWhathDef
               , bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails
-              , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
               , bH_WiseRetUnits_Validtae_1_ListOfOne_PropertyFullErrorWizardDetails
+              , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
               , bH_WiseRetUnits_Validtae_1_ListOfOneString
               , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
               
@@ -290,8 +290,8 @@ namespace BH_WiseRet
                 , 0
                 , bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_MeshihatKizvaOfWhathDef
                 , bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails
-                , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
                 , bH_WiseRetUnits_Validtae_1_ListOfOne_PropertyFullErrorWizardDetails
+                , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow
                 , bH_WiseRetUnits_Validtae_1_ListOfOneString
                 , bH_WiseRetUnits_Validtae_1_ValidationControlPropertis
 

@@ -40,13 +40,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
             // The stored record keeps these choices as raw codes. Each one is turned back into its
             // typed value, so a code with no matching value is handled by the converter, not here.
-            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_IsHafkadaHodshitAtStart = bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_IsHafkadaHodshitAtStart.F_BH_Get_Tlt_BH_Bool();
-            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_IsHafkadaHodshitAtPresent = bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_IsHafkadaHodshitAtPresent.F_BH_Get_Tlt_BH_Bool();
-            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_OfenKabalatHanehes = bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_OfenKabalatHanehes.F_BH_Get_Tlt_BH_OfenKabalatHanehes();
-            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_IsDedicatedToSomthingInTheFuture = bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_IsDedicatedToSomthingInTheFuture.F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim();
+            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_IsHafkadaHodshitAtStart = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_IsHafkadaHodshitAtStart);
+            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_IsHafkadaHodshitAtPresent = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_IsHafkadaHodshitAtPresent);
+            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_OfenKabalatHanehes = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_OfenKabalatHanehes(bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_OfenKabalatHanehes);
+            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Lt_IsDedicatedToSomthingInTheFuture = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim(bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Lt_IsDedicatedToSomthingInTheFuture);
             // This flag is carried through so that a program saved while skipping the
             // current-value versus one-time-deposit check still skips it after reload.
-            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Aux_DoNotMakeValidationOf_NumDb_CurrentValue_Vs_NumDb_OriginalHafkadaHadPeamitAtStart= bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Aux_DoNotMakeValidationOf_NumDb_CurrentValue_Vs_NumDb_OriginalHafkadaHadPeamitAtStart.F_BH_Get_Tlt_BH_Bool();
+            ref_BH_CommonKeletPeletUnit_2_OneSaveProgram.Aux_DoNotMakeValidationOf_NumDb_CurrentValue_Vs_NumDb_OriginalHafkadaHadPeamitAtStart= BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_CommonKeletPeletUnit_3_OneSaveProgram_Kelet.Aux_DoNotMakeValidationOf_NumDb_CurrentValue_Vs_NumDb_OriginalHafkadaHadPeamitAtStart);
 
 
             // The end date fills the Nezilut date and the usage date fills the Mimush date. Each
@@ -91,10 +91,10 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
             // Coded fields are decoded from their stored integer form into the model's typed
             // values.
-            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_OfenKabalatHanehes = bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_OfenKabalatHanehes.F_BH_Get_Tlt_BH_OfenKabalatHanehes();
-            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_IsDedicatedToSomthingInTheFuture = bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_IsDedicatedToSomthingInTheFuture.F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim();
-            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_StatusShimush = bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_StatusShimush.F_BH_Get_Tlt_BH_StatusShimush();
-            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_Location = bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_Location.F_BH_Get_Tlt_BH_General_Israel_Or_Hul();
+            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_OfenKabalatHanehes = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_OfenKabalatHanehes(bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_OfenKabalatHanehes);
+            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_IsDedicatedToSomthingInTheFuture = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim(bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_IsDedicatedToSomthingInTheFuture);
+            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_StatusShimush = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_StatusShimush(bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_StatusShimush);
+            ref_BH_CommonKeletPeletUnit_2_OneNehesNadlan.Lt_Location = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_General_Israel_Or_Hul(bH_CommonKeletPeletUnit_3_OneNehesNadlan_Kelet.Lt_Location);
 
             // The sale date goes through the Mimush-date converter and the Nezilut date through
             // the Nezilut converter, the same split used for savings programs.
@@ -149,10 +149,10 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
             // Going toward storage, typed values become integers, which is the reverse of the
             // decoding done on load.
-            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_MoneySpecificSource = bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_MoneySpecificSource.F_BH_Get_Int_AccordongTo_Tlt_BH_MoneySpecificSource();
+            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_MoneySpecificSource = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_MoneySpecificSource(bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_MoneySpecificSource);
 
-            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsDedicatedToSomthingInTheFuture = bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsDedicatedToSomthingInTheFuture.F_BH_Get_Int_AccordongTo_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim();
-            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsHadPeamiTaxPayment= bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsHadPeamiTaxPayment.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool();
+            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsDedicatedToSomthingInTheFuture = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim(bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsDedicatedToSomthingInTheFuture);
+            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsHadPeamiTaxPayment= BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsHadPeamiTaxPayment);
 
 
             // The stored employer list is emptied first, so saving the same object twice replaces
@@ -190,10 +190,10 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
             // Stored integer codes are decoded into typed values. The codes must match the ones
             // written by the method above.
-            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_MoneySpecificSource = bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_MoneySpecificSource.F_BH_Get_Tlt_BH_MoneySpecificSource();
+            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_MoneySpecificSource = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_MoneySpecificSource(bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_MoneySpecificSource);
 
-            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsDedicatedToSomthingInTheFuture = bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsDedicatedToSomthingInTheFuture.F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim();
-            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsHadPeamiTaxPayment = bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsHadPeamiTaxPayment.F_BH_Get_Tlt_BH_Bool();
+            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsDedicatedToSomthingInTheFuture = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim(bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsDedicatedToSomthingInTheFuture);
+            ref_BH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment.Lt_IsHadPeamiTaxPayment = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(bH_CommonKeletPeletUnit_1_One_UsageDetailsOfHadPeamiAmountForCreateMifratLebitzuaTaxPayment_Kelet.Lt_IsHadPeamiTaxPayment);
 
             // Each stored employer entry is appended to the model's list and filled in place, in
             // the stored order. Pairing by index requires the model's list to start with no

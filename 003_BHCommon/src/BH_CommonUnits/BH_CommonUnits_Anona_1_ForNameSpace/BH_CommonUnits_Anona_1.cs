@@ -288,8 +288,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_1_ForNameSpace
                 iWarning = iWarning + 2;
 
             // The headline amount is the sum of both parts, shown with no decimals.
-            sRes = "סכום בסך " + (bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_Pay_Tax + bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_DoesNotPay_Tax).
-                F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
+            sRes = "סכום בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_Pay_Tax + bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_DoesNotPay_Tax), 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                 " ש'ח יועבר מתוכנית המקור שהיא " + bH_CommonUnits_Anona_1_SourceString + " אל התוכנית ממנה תשולם האנונה בפועל בדרך של ניוד";
             switch (iWarning)
                 {
@@ -310,11 +309,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_1_ForNameSpace
 
                 case 3:
                     sRes = sRes + ", מתוכו חייב סכום בסך " +
-                        bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_Pay_Tax.
-                        F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_Pay_Tax, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                         " ש'ח ופטור סכום בסך " +
-                        bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_DoesNotPay_Tax.
-                        F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_Anona_1_NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_DoesNotPay_Tax, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                         " ש'ח.";
 
                     break;

@@ -315,7 +315,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// Maps 0, 1 and 2 to purchase, inheritance and gift, in that order. Any other code yields
         /// Null.
         /// </summary>
-        public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_OfenKabalatHanehes F_BH_Get_Tlt_BH_OfenKabalatHanehes(this int ofenKabalatHanehes)
+        public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_OfenKabalatHanehes F_BH_Get_Tlt_BH_OfenKabalatHanehes(int ofenKabalatHanehes)
         {
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_OfenKabalatHanehes currentTlt_OfenKabalatHanehes = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_OfenKabalatHanehes.Null;
             switch (ofenKabalatHanehes)
@@ -541,7 +541,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// for example, 5 here is Lt_KizvaMukeretForPersonaUse_AtSpecificDate, but 5 is
         /// Lt_PartOfYerusha in the FennoVex numbering.
         /// </summary>
-        public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IsDedicatedToSomthingInTheFuture F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim(this int isDedicatedToSomthingInTheFuture)
+        public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IsDedicatedToSomthingInTheFuture F_BH_Get_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim(int isDedicatedToSomthingInTheFuture)
         {
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IsDedicatedToSomthingInTheFuture currentTlt_IsDedicatedToSomthingInTheFuture = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IsDedicatedToSomthingInTheFuture.Null;
             switch (isDedicatedToSomthingInTheFuture)

@@ -20,7 +20,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
          /// tables: for example Lt_KizvaMukeretForPersonaUse_AtSpecificDate is 5 here but 9 in both
          /// newer layouts, and Lt_Automatic is 9 here but 15 or 16 there.
          /// </summary>
-         public static int F_BH_Get_Int_AccordongTo_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim( this Tlt_BH_IsDedicatedToSomthingInTheFuture isDedicatedToSomthingInTheFuture )
+         public static int F_BH_Get_Int_AccordongTo_Tlt_BH_IsDedicatedToSomthingInTheFuture_OtherThenCurrentPizuiim( Tlt_BH_IsDedicatedToSomthingInTheFuture isDedicatedToSomthingInTheFuture )
          {
             
             // Any enum value without a case below, including Null, falls through and returns this

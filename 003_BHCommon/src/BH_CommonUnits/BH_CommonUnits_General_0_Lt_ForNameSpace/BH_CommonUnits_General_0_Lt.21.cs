@@ -184,7 +184,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			return type;
 		}
 		//BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush type
-		public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush F_BH_Get_Tlt_BH_StatusShimush(this int statusSimush)
+		public static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush F_BH_Get_Tlt_BH_StatusShimush(int statusSimush)
 		{
 			// Codes 0 to 4. Anything else, including negative values, becomes Null.
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Null;

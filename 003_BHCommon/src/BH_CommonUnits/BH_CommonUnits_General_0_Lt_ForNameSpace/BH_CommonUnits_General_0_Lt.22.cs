@@ -246,7 +246,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// <summary>
         /// Reads a stored money-source code from 0 to 17. Codes outside that range give Null.
         /// </summary>
-        public static Tlt_BH_MoneySpecificSource F_BH_Get_Tlt_BH_MoneySpecificSource(this int moneySource)
+        public static Tlt_BH_MoneySpecificSource F_BH_Get_Tlt_BH_MoneySpecificSource(int moneySource)
         {
             // Null is kept when the switch finds no match, so unknown codes never throw.
             Tlt_BH_MoneySpecificSource localResultLt = Tlt_BH_MoneySpecificSource.Null;
@@ -337,7 +337,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// Maps a money source to its stored code from 0 to 17. This is the reverse of the function
         /// above.
         /// </summary>
-        public static int F_BH_Get_Int_AccordongTo_Tlt_BH_MoneySpecificSource(this Tlt_BH_MoneySpecificSource moneySource)
+        public static int F_BH_Get_Int_AccordongTo_Tlt_BH_MoneySpecificSource(Tlt_BH_MoneySpecificSource moneySource)
         {
             // Null and unmatched values return 2, which is also the code for Lt_Pizuiim_Hon.
             // Reading that result back gives Lt_Pizuiim_Hon, not Null.

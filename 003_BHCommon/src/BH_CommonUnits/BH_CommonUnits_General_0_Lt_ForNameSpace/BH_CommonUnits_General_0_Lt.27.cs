@@ -520,7 +520,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// <summary>
         /// Code 0 is Lt_Israel and 1 is Lt_Hul. Any other code returns Null.
         /// </summary>
-        public static Tlt_BH_General_Israel_Or_Hul F_BH_Get_Tlt_BH_General_Israel_Or_Hul(this int general_Israel_Or_Hul)
+        public static Tlt_BH_General_Israel_Or_Hul F_BH_Get_Tlt_BH_General_Israel_Or_Hul(int general_Israel_Or_Hul)
         {
             Tlt_BH_General_Israel_Or_Hul ret = Tlt_BH_General_Israel_Or_Hul.Null;
 

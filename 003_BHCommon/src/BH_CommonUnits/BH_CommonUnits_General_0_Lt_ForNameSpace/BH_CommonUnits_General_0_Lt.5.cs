@@ -205,7 +205,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// Only 0 and 1 are accepted; any other integer, such as 2 or -1, gives Null rather than
         /// being read as true.
         /// </summary>
-        public static Tlt_BH_Bool F_BH_Get_Tlt_BH_Bool(this int false_True)
+        public static Tlt_BH_Bool F_BH_Get_Tlt_BH_Bool(int false_True)
         {
             Tlt_BH_Bool Tlt_BH_TadirutTashlumim_ = Tlt_BH_Bool.Null;
 
@@ -221,7 +221,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// Null gives the 11223344 sentinel, not 0, so an unset flag cannot be stored as false by
         /// accident.
         /// </summary>
-        public static int F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(this Tlt_BH_Bool false_True)
+        public static int F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool false_True)
         {
             int dTotalUnitFromSpecificJob = 11223344;
 

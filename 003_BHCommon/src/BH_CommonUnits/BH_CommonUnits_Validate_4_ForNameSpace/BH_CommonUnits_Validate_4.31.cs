@@ -84,7 +84,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 // messages, and the value chosen in it.
                 FinalErrorText_ListOfSingleErrorText.AddOne().S_Value = "לבורר [ " + bH_CommonUnits_Validate_4_keletControlBasicDetails_Lt_IsDedicatedToSomthingInTheFuture.S_PropertyNameInErrorMessages
                                                                         + " ] נקבעה חלופה <" 
-                                                                         + bH_CommonUnits_Validate_4_IsCurrentPizuiim.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture(bH_CommonUnits_Validate_4_Lt_IsDedicatedToSomthingInTheFuture)
+                                                                         + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture(bH_CommonUnits_Validate_4_IsCurrentPizuiim, bH_CommonUnits_Validate_4_Lt_IsDedicatedToSomthingInTheFuture)
                                                                           + ">.";
                 FinalErrorText_ListOfSingleErrorText.AddOne().S_Value = "חלופה זו איננה אפשרית.";
                 // The reason text comes from the caller and is placed just before the option list.
@@ -103,8 +103,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                     // IsCurrentPizuiim, so the chosen value and the list read alike.
                     FinalErrorText_ListOfSingleErrorText.AddOne().S_Value
                                           =   " - <" 
-                                            +  bH_CommonUnits_Validate_4_IsCurrentPizuiim.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
-                                                                (bH_CommonUnits_Validate_4_ListOfEnabledDedications_Or_ListOf_DoesNotKnowToProduce[i]
+                                            +  BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
+                                                                (bH_CommonUnits_Validate_4_IsCurrentPizuiim, bH_CommonUnits_Validate_4_ListOfEnabledDedications_Or_ListOf_DoesNotKnowToProduce[i]
                                                                                                                                                                           .Lt_Value)
                                             + " >";
                 } //// for i
@@ -200,7 +200,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 FinalErrorText_ListOfSingleErrorText.AddOne().S_Value = bH_CommonUnits_Validate_4_FinalOptionString_Lt_MimushNehasimFinansiimMajorOption;
                 FinalErrorText_ListOfSingleErrorText.AddOne().S_Value = "לבורר [ " + bH_CommonUnits_Validate_4_keletControlBasicDetails_Lt_IsDedicatedToSomthingInTheFuture.S_PropertyNameInErrorMessages
                                                                         + " ] נקבעה חלופה <" 
-                                                                        + bH_CommonUnits_Validate_4_IsCurrentPizuiim.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture(bH_CommonUnits_Validate_4_Lt_IsDedicatedToSomthingInTheFuture)
+                                                                        + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture(bH_CommonUnits_Validate_4_IsCurrentPizuiim, bH_CommonUnits_Validate_4_Lt_IsDedicatedToSomthingInTheFuture)
                                                                           + ">.";
                 FinalErrorText_ListOfSingleErrorText.AddOne().S_Value = "חלופה זו איננה אפשרית.";
                 // This fixed sentence takes the place of the caller-supplied reason used in the
@@ -212,8 +212,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 {
                     FinalErrorText_ListOfSingleErrorText.AddOne().S_Value
                                           =   " - <" 
-                                            +  bH_CommonUnits_Validate_4_IsCurrentPizuiim.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
-                                                                (bH_CommonUnits_Validate_4_ListOf_DoesNotKnowToProduce_Dedications[i].Lt_Value)
+                                            +  BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
+                                                                (bH_CommonUnits_Validate_4_IsCurrentPizuiim, bH_CommonUnits_Validate_4_ListOf_DoesNotKnowToProduce_Dedications[i].Lt_Value)
                                             + " >";
                 } //// for i
 
@@ -296,9 +296,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                     // Index 0 is safe here only because the enclosing check guarantees exactly one
                     // element.
                     FinalErrorText_ListOfSingleErrorText.AddOne().S_Value = "היעוד האפשרי הוא< "
-                                                                        +  bH_CommonUnits_Validate_4_IsCurrentPizuiim
+                                                                        +  BH_CommonUnits_General_0_Lt
                                                                              .F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
-                                                                                                    ( bH_CommonUnits_Validate_4_ListOfEnabledDedications[0].Lt_Value)
+                                                                                                    ( bH_CommonUnits_Validate_4_IsCurrentPizuiim, bH_CommonUnits_Validate_4_ListOfEnabledDedications[0].Lt_Value)
                                                                           + " >.";
                 } //// if (ListOfEnabledDedications.Count == 1)
                 else
@@ -308,9 +308,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                     {
                         FinalErrorText_ListOfSingleErrorText.AddOne().S_Value 
                                             = " - < " 
-                                              +  bH_CommonUnits_Validate_4_IsCurrentPizuiim
+                                              +  BH_CommonUnits_General_0_Lt
                                                  .F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
-                                                                     ( bH_CommonUnits_Validate_4_ListOfEnabledDedications[i].Lt_Value)
+                                                                     ( bH_CommonUnits_Validate_4_IsCurrentPizuiim, bH_CommonUnits_Validate_4_ListOfEnabledDedications[i].Lt_Value)
                                                 + " >";
                     } //// for i
                 } //// if...else (ListOfEnabledDedications.Count == 1)

@@ -980,7 +980,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         bH_CommonUnits_Validate_12_AdditionalPropertyForValidationOf_TeudatZehut, bH_CommonUnits_Validate_12_TeudatZehutDef, bH_CommonUnits_Validate_12_Benzug.GeneralData,
                         t_BH_One_KeletControlBasicDetails_GeneralData,
                         t_BH_ListOfOne_PropertyLevelInErrorWizard_GeneralData, bH_CommonUnits_Validate_12_ValidationControlPropertis,
-                        ref bH_CommonUnits_Validate_12_ErrorData, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth,
+                        bH_CommonUnits_Validate_12_ErrorData, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth,
                         relevantPropertiesFullErrorWizardDetailsOf_GeneralData);
 
                     // Children are checked against the spouse's birth date only when the caller
@@ -997,11 +997,11 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         t_BH_One_KeletControlBasicDetails_Lt_IsWork,
                         t_BH_One_KeletControlBasicDetails_Income_1,
                         t_BH_One_KeletControlBasicDetails_Income_2,
-                        t_BH_One_KeletControlBasicDetails_Income_3, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        t_BH_One_KeletControlBasicDetails_Income_3, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                     BH_CommonUnits_Validate_6.P_BH_Validate_Benzug_Lt_PensiaDataSource_And_PensiaSources(vCharge_Of_BenZug,
                         bH_CommonUnits_Validate_12_Benzug,
                         t_BH_One_KeletControlBasicDetails_BenZug, t_BH_One_KeletControlBasicDetails_PensiaSources
-                        , bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        , bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
 
                     //=========================================================================================
                     BH_CommonUnits_Time_5.P_BH_CalculateToheletProperties(bH_CommonUnits_Validate_12_AdditionalPropertyForValidation_NumDt_RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value,
@@ -1018,7 +1018,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                     //------------------ Check the Prisha Date with tohelet death date ------------------------------             
 
                     BH_CommonUnits_Validate_7.P_BH_Validate_DateOption_Prisha(true, relevantPropertiesFullErrorWizardDetailsOf_Benzug, vCharge_Of_BenZug, bH_CommonUnits_Validate_12_Benzug.PrishaDate, bH_CommonUnits_Validate_12_AdditionalPropertyForValidation_NumDt_RequestedDateOfCalculationDate,
-                        t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_ToheletDeathDate, t_BH_ListOfOne_PropertyLevelInErrorWizard_PrishaDate, bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_ToheletDeathDate, t_BH_ListOfOne_PropertyLevelInErrorWizard_PrishaDate, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
 
                     // -----------------HITHAYVUIOT ---------------------
 
@@ -1040,7 +1040,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                             t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_ToheletDeathDate,
                             relevantPropertiesFullErrorWizardDetailsOf_GeneralData,
                             bH_CommonUnits_Validate_12_RelevantListOfPropertyFullErrorWizardDetails_PrishaDate,
-                            bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData,
+                            bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData,
                             t_BH_ListOfOne_PropertyLevelInErrorWizard_Hithayvuiot, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Hithayvuiot_1, t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Hithayvuiot_2);
                 }
                 else
@@ -1061,13 +1061,13 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                         t_BH_ListOfOne_PropertyLevelInErrorWizard_NetPersonalGlobalSources,
                         t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_BenZug_AffectOnly_LtBenZugStatus,
                         t_BH_ListOfOneString_BenZug_AffectOnly_LtBenZugStatus,
-                        bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                     BH_CommonUnits_Validate_6.P_BH_Validate_NishomGeneralData_ForceNoKizvatZiknaFromBituahLeumi(vCharge_Of_BenZug, bH_CommonUnits_Validate_12_Benzug.GeneralData,
                         t_BH_One_KeletControlBasicDetails_GeneralData,
                         t_BH_ListOfOne_PropertyLevelInErrorWizard_GeneralData,
                         t_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_BenZug_AffectOnly_LtBenZugStatus,
                         t_BH_ListOfOneString_BenZug_AffectOnly_LtBenZugStatus,
-                        bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                        bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 }
             }
         }
@@ -1127,12 +1127,12 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                          bH_CommonUnits_Validate_12_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                     bH_CommonUnits_Validate_12_ErrorStringListKavua, bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
                      bH_CommonUnits_Validate_12_AuxDataForProgram_PostSetManufacturerDefault.NetuneiGvia,
-                    bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 BH_CommonUnits_Validate_7.P_BH_PostSetManufacturerDefault_ApplyDataFromMislaka_OneProgramValidation_MislakaDataProblem_PirteiTakziv_DisplayProblems_PirteiHaasaka(
                       bH_CommonUnits_Validate_12_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
                     bH_CommonUnits_Validate_12_ErrorStringListKavua, bH_CommonUnits_Validate_12_Additional_ListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow,
                       bH_CommonUnits_Validate_12_AuxDataForProgram_PostSetManufacturerDefault.PirteiHaasaka,
-                    bH_CommonUnits_Validate_12_ValidationControlPropertis, ref bH_CommonUnits_Validate_12_ErrorData);
+                    bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
 
                 // One check per imported item, in list order. The item index is passed so each
                 // message can name its item.

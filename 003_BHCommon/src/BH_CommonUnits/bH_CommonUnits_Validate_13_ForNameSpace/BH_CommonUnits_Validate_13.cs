@@ -716,7 +716,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_13_ForNameSpace
                 Local_One_AdditionalPropertyForValidationOf_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed,
                 Local_HierarchyOfProprtiesNamesUntillNow_ToheletDef,
                 bH_CommonUnits_Validate_13_ValidationControlPropertis,
-                ref_bH_CommonUnits_Validate_13_ErrorData);
+                ref ref_bH_CommonUnits_Validate_13_ErrorData);
 
         }
 

@@ -509,7 +509,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             // The external-program flag is checked before the money source, so when it is set the
             // money source is ignored entirely.
             if (bH_WiseRetUnits_Events_1_IsAnonaPayedFromExternalProgram ==
-                Le_BH_Bool.YesOrNonZero)
+                Tlt_BH_Bool.Lt_True)
             {
                 ref_bH_WiseRetUnits_Events_1_ProgramGeneralDetails_OfActuallyPaysAnona.
                 CopyFrom

@@ -30,9 +30,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
             ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.TotalPrevoiuosPizuiim.BasicDetails_ReadOnly.S_PizuiimAmounts_Header          = bH_WiseRetUnits_Events_2_S_PizuiimAmounts_Header                         ;
             ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.TotalPrevoiuosPizuiim.BasicDetails_ReadOnly.Set_Lt_Show_Components_In_PrevoiuosPizuiimBasicDetails_To_ShowPosition();
             ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event                 .SetShowUsageAccordingToZvira();
-            ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.TotalPrevoiuosPizuiim.Aux_Lt_PirteiMaasikForRezefKizva_ReadOnly          = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_Bool_Positive ;
-            ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.                            Aux_Lt_ShowDetails           = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_Bool_Negative ;
-            ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.                            Aux_Lt_ShowProgramDetails    = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_Bool_Negative ;
+            ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.TotalPrevoiuosPizuiim.Aux_Lt_PirteiMaasikForRezefKizva_ReadOnly          = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True ;
+            ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.                            Aux_Lt_ShowDetails           = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False ;
+            ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.                            Aux_Lt_ShowProgramDetails    = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False ;
             ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.                            Aux_Lt_ShowDetailedPrevoiuosPizuiim          =bH_WiseRetUnits_Events_2_Aux_Lt_ShowDetailedPrevoiuosPizuiim              ;
               
             // When the severance is not current, only its tax side is kept, so the event source is

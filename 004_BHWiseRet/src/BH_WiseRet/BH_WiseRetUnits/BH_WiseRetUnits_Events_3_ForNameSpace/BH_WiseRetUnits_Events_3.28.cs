@@ -51,9 +51,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             var tlt_1 = new T_BH_ListOfOne_IncomeExactType();
             // All three flags are reset to false first, so a call with no request items, or no
             // tax, leaves them false rather than keeping earlier values.
-            ref_bH_WiseRetUnits_Events_3_B_IsAnyHayavThatCanUseUnUsedHonPatur = e_False;
-            ref_bH_WiseRetUnits_Events_3_B_IsAnyHayavThatCanUseUnUsedHonPatur_ThatActuallyPaysTax = e_False;
-            ref_bH_WiseRetUnits_Events_3_B_IsAnyIncomeType_Lt_YegiaIshit_ThatActuallyPaysTax = e_False;
+            ref_bH_WiseRetUnits_Events_3_B_IsAnyHayavThatCanUseUnUsedHonPatur = Tlt_BH_Bool.Lt_False;
+            ref_bH_WiseRetUnits_Events_3_B_IsAnyHayavThatCanUseUnUsedHonPatur_ThatActuallyPaysTax = Tlt_BH_Bool.Lt_False;
+            ref_bH_WiseRetUnits_Events_3_B_IsAnyIncomeType_Lt_YegiaIshit_ThatActuallyPaysTax = Tlt_BH_Bool.Lt_False;
             // Items are appended one per request entry, in index order; the index is passed so
             // each item can refer back to its source entry.
             for (int t = 0; t <= bH_WiseRetUnits_Events_3_DetailedPtorRequest_Data.Count - 1; t++)
@@ -65,7 +65,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // it stays false from the reset above.
             if (ref_bH_WiseRetUnits_Events_3_HayavThanCanUnUsedHonPaturDetails.Count > 0)
             {
-                ref_bH_WiseRetUnits_Events_3_B_IsAnyHayavThatCanUseUnUsedHonPatur = e_True;
+                ref_bH_WiseRetUnits_Events_3_B_IsAnyHayavThatCanUseUnUsedHonPatur = Tlt_BH_Bool.Lt_True;
                 ref_bH_WiseRetUnits_Events_3_HayavThanCanUnUsedHonPaturDetails
                 .Create_T_BH_ListOfOne_IncomeExactType_From_T_BH_WiseRet_ListOfOne_HayavThatCanUnUsedHonPaturDetails
                 (false, tlt_0);
@@ -187,14 +187,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
         {
             // Every option is cleared and spreading is set to "do not spread" before the dates are
             // scanned. Each date can then only switch options on.
-            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_IsAnyManakThatCanPrisaBackwardOnly = e_False;
+            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_IsAnyManakThatCanPrisaBackwardOnly = Tlt_BH_Bool.Lt_False;
             ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.SetDoNotMakePrisa();
-            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake = e_False;
+            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake = Tlt_BH_Bool.Lt_False;
             var s_NoManakimToPrisa = "אין מענקים ברי פריסה";
-            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake = e_False;
+            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake = Tlt_BH_Bool.Lt_False;
             var s_NoManakimToPrisa2 = "אין מענקים ברי פריסה";
-            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.AuxiliaryDetails_ForwardPrisa.B_IsPossibleToShiftStartPrisaNextYear = e_False;
-            if (bH_WiseRetUnits_Events_3_Prisot_DetaildPrisaRequestDef.Lt_IsActive_ReadOnly == e_True)
+            ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.AuxiliaryDetails_ForwardPrisa.B_IsPossibleToShiftStartPrisaNextYear = Tlt_BH_Bool.Lt_False;
+            if (bH_WiseRetUnits_Events_3_Prisot_DetaildPrisaRequestDef.Lt_IsActive_ReadOnly == Tlt_BH_Bool.Lt_True)
             {
                 // Runs only when the detailed request is active; otherwise both directions stay
                 // impossible unless the steps below set them.
@@ -212,28 +212,28 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // is at least one year.
             if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.AuxiliaryDetails_ForwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears > 0)
             {
-                ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake = e_True;
+                ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake = Tlt_BH_Bool.Lt_True;
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.S_ForwardPrisaHeader_ReadOnly = "פריסה קדימה אפשרית";
             }
             var s_ManakAppealInConjunctionToKizva_NullIfNone = "";
             var B_ManakAppealInConjunctionToKizva = false;
             BH_WiseRetUnits_Events_2
             .P_BH_WiseRet_AzivatAvoda_PrepareTaxCalculationData_Prisot_SetEntriesAndHeader_ForwardPrisa
-            (true, e_ExactType_Null, Tlt_BH_WiseRest_ManakTypeToHavePrisa.Null, e_Null,
+            (true, Tlt_BH_IncomeExactType.Null, Tlt_BH_WiseRest_ManakTypeToHavePrisa.Null, Tlt_BH_Bool.Null,
             ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake, ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.AuxiliaryDetails_ForwardPrisa, s_NoManakimToPrisa, s_ManakAppealInConjunctionToKizva_NullIfNone, B_ManakAppealInConjunctionToKizva,
             ref ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.S_ForwardPrisaHeader_ReadOnly,
             ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.ForwardPrisaRequest_Entries, ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.ForwardPrisaRequest_ShiftStartPrisaNextYear_Entries);
             // Sets the forward header again after the helper has written it, so a possible forward
             // spread always ends with this header. The automatic-choice entry is added after the
             // helper's entries, so it comes last.
-            if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake == e_True)
+            if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake == Tlt_BH_Bool.Lt_True)
             {
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.S_ForwardPrisaHeader_ReadOnly = "פריסה קדימה אפשרית";
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.ForwardPrisaRequest_Entries.AddOne().S_Value = "קביעה אוטומטית לפי החלטת המערכת";
             }
 
             // A forced shift overrides the next-year shift setting whatever the helper chose.
-            if (bH_WiseRetUnits_Events_3_SpecialInstructionForTargetAndConstrain_PrisaRequest.B_ForceShiftStartPrisaNextYear == e_True)
+            if (bH_WiseRetUnits_Events_3_SpecialInstructionForTargetAndConstrain_PrisaRequest.B_ForceShiftStartPrisaNextYear == Tlt_BH_Bool.Lt_True)
             {
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear
                 = bH_WiseRetUnits_Events_3_SpecialInstructionForTargetAndConstrain_PrisaRequest.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear;
@@ -242,7 +242,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // least one year.
             if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.AuxiliaryDetails_BackwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears > 0)
             {
-                ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake = e_True;
+                ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake = Tlt_BH_Bool.Lt_True;
             }
             BH_WiseRetUnits_Events_1
             .P_BH_WiseRet_AzivatAvoda_PrepareTaxCalculationData_Prisot_SetEntriesAndHeader_BackwardPrisa
@@ -251,15 +251,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
 
             // Same as forward: this header overrides the helper's, and the automatic-choice entry
             // is added last.
-            if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake == e_True)
+            if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake == Tlt_BH_Bool.Lt_True)
             {
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.S_BackwardPrisaHeader_ReadOnly = "פריסה אחורה אפשרית";
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.BackwardPrisaRequest_Entries.AddOne().S_Value = "קביעה אוטומטית לפי החלטת המערכת";
             }
             // The overall header says no grants can be spread only when neither direction is
             // possible.
-            if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake == e_False
-            && ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake == e_False)
+            if (ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_ForwardPrisa_IsPossibleToMake == Tlt_BH_Bool.Lt_False
+            && ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake == Tlt_BH_Bool.Lt_False)
             {
                 ref_bH_WiseRetUnits_Events_3_Prisot_GlobalPrisaRequestDef.S_Header_ReadOnly = "אין מענקים ברי פריסה";
             }

@@ -236,7 +236,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 				if(bH_WiseRetUnits_FennoVex_1_NumDt_RequestedDateOfCalculationDate.Year<=ref_bH_WiseRetUnits_FennoVex_1_BackwardIncome_Kelet.Details.Data[Local_NumInt_YearPointer].NumInt_Year)	{ref_bH_WiseRetUnits_FennoVex_1_BackwardIncome_Kelet.Details.Data.RemoveAt(Local_NumInt_YearPointer);}
 				// Active is set only when at least one year row was produced. With no rows it
 				// stays as Reset left it.
-				ref_bH_WiseRetUnits_FennoVex_1_BackwardIncome_Kelet.Details.Lt_IsActive	=(int)CLt_BH_Bool._True;
+				ref_bH_WiseRetUnits_FennoVex_1_BackwardIncome_Kelet.Details.Lt_IsActive	=BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
 			}
 			#endregion
 			#region copy data before need update

@@ -219,7 +219,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 
                         // The entry just added is always the last one, so Count - 1 addresses it.
                         int indexOfKizva = ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data.Count - 1;
-                        ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data[indexOfKizva].Aux_IsKizvaIsFromRezefKizva = (int)Tdef_GeneralBool.F_True;
+                        ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data[indexOfKizva].Aux_IsKizvaIsFromRezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
                         // This holds the index in the source list, not the position in the
                         // combined list. Code that maps back to the source must pair it with
                         // Aux_IsKizvaIsFromRezefKizva.
@@ -242,7 +242,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                     int indexOfKizva = ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data.Count - 1;
                     // Marked False so these entries can be told apart from the entries copied from
                     // the first list above.
-                    ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data[indexOfKizva].Aux_IsKizvaIsFromRezefKizva = (int)Tdef_GeneralBool.F_False;
+                    ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data[indexOfKizva].Aux_IsKizvaIsFromRezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
                     ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data[indexOfKizva].Aux_ProgIndexInOriginalList = indexInProgramKayamUsingTagmulimKizva;
                 }
             }

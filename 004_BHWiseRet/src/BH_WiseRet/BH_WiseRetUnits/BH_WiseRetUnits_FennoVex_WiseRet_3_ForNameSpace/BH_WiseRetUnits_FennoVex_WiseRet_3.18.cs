@@ -42,14 +42,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // 12, so 120000 becomes 10000. It is written to the holder before any check, so the
             // caller gets it even when no pension line is printed.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_KizvaAmoumt_HadPeamiAmoumt_NpvAmoumt.NumDb_KizvaAmoumt =
-                bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [1].Neto.Details.GetKizva_9a_9b(True, True) / 12;
+                bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [1].Neto.Details.GetKizva_9a_9b(true, true) / 12;
 
             var
             numDb_Kizva = ref_bH_WiseRetUnits_FennoVex_WiseRet_3_KizvaAmoumt_HadPeamiAmoumt_NpvAmoumt.NumDb_KizvaAmoumt;
             // The pension counts only above about one agora (0.00999999), while lump sums below
             // use a threshold of 1, so a tiny residual pension still selects this branch.
             bool b = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(numDb_Kizva, 0.00999999);
-            if (b == True)
+            if (b == true)
             {
                 var string_PrintCrLine =
                 "החל מגיל פרישה תשולם קצבה חודשית נטו בסך "+ 
@@ -68,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                 for (int i = 2; i <= bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data.Count - 1; i++)
                 {
                     double
-                    numDb_Kizva_Of_CurrentTazrim = bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].Neto.Details.GetKizva_9a_9b(True, True) / 12;
+                    numDb_Kizva_Of_CurrentTazrim = bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].Neto.Details.GetKizva_9a_9b(true, true) / 12;
 
                     // numDb_Kizva is a running maximum: each row is compared with the highest
                     // pension seen so far, with 1 passed as the margin. Rows that fall or stay
@@ -79,7 +79,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                         numDb_Kizva,
                         1
                     );
-                    if (b2 == True)
+                    if (b2 == true)
                     {
                         // The baseline is raised before the year check, so a row whose NumInt_Year
                         // is 2025 still raises the level later rows are compared with, even though
@@ -89,7 +89,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                         // Rows with NumInt_Year equal to 2025 are left out of the report text
                         // only; their amount has already been taken into numDb_Kizva.
                         bool b4 = bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].NumInt_Year != 2025;
-                        if (b4 == True)
+                        if (b4 == true)
                         {
                             var s = "החל מגיל " +
                             bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].NumInt_Age.ToString() + 
@@ -132,7 +132,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // Amounts of 1 or less count as no lump sum, which leads to the "maximal pension was
             // requested" text in the else branch.
             bool b3 = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_HadPeami, 1);
-            if (b3 == True)
+            if (b3 == true)
             {
                 var string_PrintCrLine =                 
                 "במועד הפרישה יתקבל סכום חד פעמי נטו בסך " + 
@@ -154,7 +154,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                         bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].Neto.Details.GetHadPeami()
                     ;
                     bool b5 = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_HadPeami, 1);
-                    if (b5 == True)
+                    if (b5 == true)
                     {
                         string_PrintCrLine = 
                         "בגיל " + bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].NumInt_Age.ToString() + 
@@ -187,7 +187,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                         bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].Neto.Details.GetHadPeami()
                     ;
                     bool b5 = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_HadPeami, 1);
-                    if (b5 == True)
+                    if (b5 == true)
                     {
                         var string_PrintCrLine = 
                         "בגיל " + bH_WiseRetUnits_FennoVex_WiseRet_3_Results.Details.Aux_Tazrim_WithNpv_And_TaxPv.Data [i].NumInt_Age.ToString()
@@ -218,7 +218,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // The note ends with a space and the alternative is a single space, so the sentence
             // keeps one gap between words in both cases.
             var string_HeadIncludePeulot =
-            bH_WiseRetUnits_FennoVex_WiseRet_3_Is_OtherSourcesIncludedIn_NPV == True
+            bH_WiseRetUnits_FennoVex_WiseRet_3_Is_OtherSourcesIncludedIn_NPV == true
             ? "(כולל ענ'נ של מקורות נוספים המפורטים להלן) "
             : " ";
 

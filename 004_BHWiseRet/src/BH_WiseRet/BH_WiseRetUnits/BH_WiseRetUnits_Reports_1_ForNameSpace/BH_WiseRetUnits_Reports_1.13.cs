@@ -62,7 +62,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             if (bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly > 0)
                 ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet(
                     "לא לשכוח להעביר לרשויות המס סכום בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.",
-                    Tlt_BH_BulletType.RegularBullet);
+                    Tlt_BH_BulletType.RegularBullet, 0);
 
         }
         /// <summary>

@@ -56,7 +56,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                         if (b_GreaterThenZero)
                         {
                             // Let verify that the EventDate starts after the request date
-                            b_BeforeRequestDate = F_BH_Is1stDatePriorTo2ndDate(bH_WiseRetUnits_Reports_2_NumDt_TaarichHagasha, bH_WiseRetUnits_Reports_2_PtorRequestEvent_2012.DetailedPtorRequest.Data[Int_NumInt_Index].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate);
+                            b_BeforeRequestDate = BH_CommonUnits_Time_1.F_BH_Is1stDatePriorTo2ndDate(bH_WiseRetUnits_Reports_2_NumDt_TaarichHagasha, bH_WiseRetUnits_Reports_2_PtorRequestEvent_2012.DetailedPtorRequest.Data[Int_NumInt_Index].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate);
 
                             // Add 1 line to Nispah_KibuaZehuiot_5_ListOfOne_FutureManakPaturBeginYearsPriorToGilZakaut
                             if (b_BeforeRequestDate)

@@ -61,7 +61,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace {
             // Lt_RequestPtorMugdal is only ever raised to Yes here. When the 150 percent exemption
             // is not allowed, the field keeps its incoming value.
             if(bH_WiseRetUnits_Reports_5_Is150PercentPtorAllowed == Tlt_General_Allowed_NotAllowed.Lt_Allowed) {
-                ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.Lt_RequestPtorMugdal = (int)(T_BH_Basic_YesNo.Tlt_YesNo_Yes);
+                ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.Lt_RequestPtorMugdal = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
             }   // if(bH_WiseRetUnits_Reports_5_Is150PercentPtorAllowed == Tlt_General_Allowed_NotAllowed.Lt_Allowed)
 
             // This call fills ChosenPtorRequestToPrint_2012, which starts empty here, with only
@@ -98,11 +98,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace {
             // This must run after both Section 5.1 and Section 5.2 have been filled, because it
             // reads the Lt_IsRequest flags those calls set. Lt_AreAnyRezafim is set to Yes when
             // either flag is Yes.
-            if( (ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.RequestRezefPizuiim.Lt_IsRequest == (int)(T_BH_Basic_YesNo.Tlt_YesNo_Yes)) ||
-             (ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.RequestRezefKizva.Lt_IsRequest == (int)(T_BH_Basic_YesNo.Tlt_YesNo_Yes)) ) {
+            if( (ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.RequestRezefPizuiim.Lt_IsRequest == BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True) ||
+             (ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.RequestRezefKizva.Lt_IsRequest == BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True) ) {
                 // The flag is never set to No here. When neither request is Yes, it keeps whatever
                 // value the caller's object already held.
-                ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.Lt_AreAnyRezafim = (int)(T_BH_Basic_YesNo.Tlt_YesNo_Yes);
+                ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.Lt_AreAnyRezafim = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
             } // if( (ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.RequestRezefPizuiim.Lt_IsRequest == (int)(T_BH_Basic_YesNo.Tlt_YesNo_Yes)) || ...
             
 
@@ -115,7 +115,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace {
             // Section 7.5 (Section 9) - RequestPtorTagmulimKizva_9_17_18
             // ---------------------------------------------------------------
 
-            ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.Lt_RequestPtorTagmulimKizva_9_17_18 = (int)(T_BH_Basic_YesNo.Tlt_YesNo_No);
+            ref_bH_WiseRetUnits_Reports_5_BakashotVehodaotAlpiPkudatMasHahnasah.Lt_RequestPtorTagmulimKizva_9_17_18 = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             
         } // P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah
 
@@ -314,7 +314,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace {
 
         public static void P_BH_WiseRet_CreateReports_T161_Nispah_OutputOfRashutHamisim(DateTime bH_WiseRetUnits_Reports_5_NumDt_TaarichHagasha, double bH_WiseRetUnits_Reports_5_TotalHivunPaturPriorToTikun190Amount, T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012 bH_WiseRetUnits_Reports_5_PtorRequest, T_BH_WiseRet_T161D_Section1_PirteiOved_Pelet bH_WiseRetUnits_Reports_5_PirteiOved, T_BH_WiseRet_T161D_ListOfOneNispah_KibuaZehuiot_3 bH_WiseRetUnits_Reports_5_Nispah_KibuaZehuiot_3, T_BH_WiseRet_T161D_ListOfOneNispah_KibuaZehuiot_2 bH_WiseRetUnits_Reports_5_Nispah_KibuaZehuiot_2, T_BH_WiseRet_T161D_ListOfOneNispah_KibuaZehuiot_5 bH_WiseRetUnits_Reports_5_Nispah_KibuaZehuiot_5, T_BH_WiseRet_T161D_Section2_KibuaZehuiot_Pelet bH_WiseRetUnits_Reports_5_KibuaZehuiot, ref int ref_bH_WiseRetUnits_Reports_5_Lt_IsNispah_OutputOfRashutHamisim, T_BH_WiseRet_T161D_OutputOfRashutHamisim_Pelet ref_bH_WiseRetUnits_Reports_5_Nispah_OutputOfRashutHamisim) {
             // The appendix is always marked as present when this method runs.
-            ref_bH_WiseRetUnits_Reports_5_Lt_IsNispah_OutputOfRashutHamisim = (int)(T_BH_Basic_YesNo.Tlt_YesNo_Yes);
+            ref_bH_WiseRetUnits_Reports_5_Lt_IsNispah_OutputOfRashutHamisim = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
 
             // The printing date is the submission date, written in the short date format of the
             // current culture.

@@ -278,9 +278,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                             , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
                             , 0
-                            , L_bH_ListOfOne_KeletControlBasicDetails
-
                             , L_bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_EventMajorOption_0
+
+                            , L_bH_ListOfOne_KeletControlBasicDetails
                             , la_tLOOne_PropertyFullErrorWizardDetails
 
                             , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_GlobalRezefKizva
@@ -401,9 +401,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                         , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_GroupHeaderString
                         , 0
-                        , la_tLOOne_KeletControlBasicDetails
-
                         , L_tK_ErrorGeneralProperty
+
+                        , la_tLOOne_KeletControlBasicDetails
                         , la_tLOOne_PropertyFullErrorWizardDetails
 
                         , L_bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow

@@ -64,7 +64,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             //*1 - Get count of number of errors accumulated so far
             bH_WiseRetUnits_Validate_1_NumberOfTimesString_MainLevelErrorsToBeManaged = 
                 BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                ((int)(BH_CommonClassesAndTypes_2.tE_BH_ErrorCategory.EnumThree_ErrorAndWarning), ref_bH_WiseRetUnits_Validate_1_ErrorData.ErrorData);
+                ((int)(BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors), ref_bH_WiseRetUnits_Validate_1_ErrorData.ErrorData);
 
             //*2 - Validations
 
@@ -112,7 +112,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                          bH_WiseRetUnits_Validate_1_ItemIndex,
                          "",
                          bH_WiseRetUnits_Validate_1_Suffix,
-                         (int)BH_CommonClassesAndTypes_2.tE_BH_ErrorCategory.EnumThree_ErrorAndWarning,
+                         (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                          60038,
                          BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_GroupHeaderString,
                          bH_WiseRetUnits_Validate_1_NumDb_Amount_ManakPizuiim,
@@ -127,7 +127,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             bH_WiseRetUnits_Validate_1_NumberOfTimesString_MainLevelErrorsToBeManaged_LocalAfter =
                BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-               ((int)(BH_CommonClassesAndTypes_2.tE_BH_ErrorCategory.EnumThree_ErrorAndWarning), ref_bH_WiseRetUnits_Validate_1_ErrorData.ErrorData);
+               ((int)(BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors), ref_bH_WiseRetUnits_Validate_1_ErrorData.ErrorData);
 
             // The second count is compared with the first so that the per-option amount check runs
             // only when the zero-maximum check above added no error or warning. When the maximum
@@ -167,7 +167,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                      bH_WiseRetUnits_Validate_1_ItemIndex,
                      "",
                      bH_WiseRetUnits_Validate_1_Suffix,
-                     (int)BH_CommonClassesAndTypes_2.tE_BH_ErrorCategory.EnumThree_ErrorAndWarning,
+                     (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                      60038,
                      BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_GroupHeaderString,
                      bH_WiseRetUnits_Validate_1_NumDb_Amount_ManakPizuiim,
@@ -217,7 +217,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                      true, false, "",
                      false, false, "",
                      "", true,
-                     (int)BH_CommonClassesAndTypes_2.tE_BH_ErrorCategory.EnumThree_ErrorAndWarning,
+                     (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                      60038,
                      BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_GroupHeaderString,
                      0,
@@ -290,7 +290,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                      bH_WiseRetUnits_Validate_1_IsItemInList,
                      bH_WiseRetUnits_Validate_1_ItemIndex,
                      bH_WiseRetUnits_Validate_1_Suffix,
-                     (int)BH_CommonClassesAndTypes_2.tE_BH_ErrorCategory.EnumThree_ErrorAndWarning,
+                     (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                      60038,
                      BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_GroupHeaderString,
                      0,

@@ -81,7 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // The error count is taken before the basic check so that the gate at 102 can tell
             // whether that check added any user-input validation errors. Only that category is
             // counted, so errors of other categories never block the detailed step.
-            n_ErrorCount_Old = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+            n_ErrorCount_Old = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
             // These must start empty or false for each call. The basic check adds to them, and the
             // later check relies on their state, for example to avoid adding the same warning
             // twice.
@@ -95,7 +95,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 oHierarchyOfProprtiesNamesUntillNow_Mikdam, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validate_2_ValidationControlPropertis, ref_bH_WiseRetUnits_Validate_2_ErrorData,
                 ref S_ConcatAllsIgnoredOptions_Temp, ref bIsAlreadyWarningAdded, ref S_ConcatAllsIgnoredOptions);
 
-            n_ErrorCount_New = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+            n_ErrorCount_New = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
             // Detailed prisa validation runs only when the basic check added no user-input errors,
             // the major option is anything other than Lt_DoNot, and there is an amount that can
@@ -212,7 +212,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // depends on.
             oListOfPropertiesHierarchy1Part.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_Lt_RezefKizvaEventMajorOption);
 
-            n_ErrorCount_OldOuter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+            n_ErrorCount_OldOuter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
             // A main option of Null is reported as undefined. The error count then rises, so none
             // of the later checks at 232 run. A date is never validated against a missing option.
@@ -225,7 +225,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_BH_UnDefined, // Lt_UseProperty
                     bH_WiseRetUnits_Validate_2_IsItemInList, bH_WiseRetUnits_Validate_2_ItemIndex,
-                    (int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, 60028,
+                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60028,
                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_GroupHeaderString, S_Suffix1,
                     oForceDataPossibleOptionsManager_FreeText,
                     keletControlBasicDetails_YeudLeKizva, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
@@ -252,7 +252,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_BH_UdDesired,
                     bH_WiseRetUnits_Validate_2_IsItemInList, bH_WiseRetUnits_Validate_2_ItemIndex,
-                    (int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, 60028,
+                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60028,
                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_GroupHeaderString, S_Suffix1,
                     oInsertedErrorDetailsList,
                     keletControlBasicDetails_YeudLeKizva, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
@@ -260,11 +260,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     oListOfPropertiesHierarchy1Part,
                     bH_WiseRetUnits_Validate_2_ValidationControlPropertis, ref_bH_WiseRetUnits_Validate_2_ErrorData);
             }
-            n_ErrorCount_NewOuter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+            n_ErrorCount_NewOuter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
             if (n_ErrorCount_NewOuter == n_ErrorCount_OldOuter)
             {
-                n_ErrorCount_OldInner = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+                n_ErrorCount_OldInner = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
                 if (n_ErrorCount_OldInner == n_ErrorCount_NewOuter)
                 {
@@ -298,7 +298,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_BH_Disable, // Lt_UseProperty
                                     bH_WiseRetUnits_Validate_2_IsItemInList, bH_WiseRetUnits_Validate_2_ItemIndex,
-                                    (int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, 60028,
+                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60028,
                                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_GroupHeaderString, S_Suffix1,
                                     oInsertedErrorDetailsList,
                                     keletControlBasicDetails_YeudLeKizva, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
@@ -322,7 +322,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
                     // The general date check at 282 runs only if the pensia vatika bahesder checks
                     // added no errors. The user then gets one kind of date message at a time.
-                    n_ErrorCount_NewInner = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enm_CategoryOfErrorOrException.BH_CategoryUserInputValidationErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
+                    n_ErrorCount_NewInner = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
                     // Receives the main option, the termination-in-future flag and the reference
                     // dates (calculation, death, birth). It checks the realization date against

@@ -69,9 +69,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // compared with the count taken after those checks to decide whether the
             // interface-level check runs.
             var _BH_Section_ErrorAmountBefore =
-                                      ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData
+                                      T_BH_ErrorData
                                          .SpecificCategory_CountNumberOfErrors
-                                                              (Tlt_BH_ClassErrorCategory._5_B_Console_SentenceWithBulets);
+                                                              ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
 
 
@@ -273,9 +273,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // This is the same category counted before the checks. Counting a different category
             // here would break the comparison below.
             var _BH_Section_ErrorAmountAfter =
-                      ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData
+                      T_BH_ErrorData
                          .SpecificCategory_CountNumberOfErrors
-                                                      (Tlt_BH_ClassErrorCategory._5_B_Console_SentenceWithBulets);
+                                                      ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData);
 
 
 

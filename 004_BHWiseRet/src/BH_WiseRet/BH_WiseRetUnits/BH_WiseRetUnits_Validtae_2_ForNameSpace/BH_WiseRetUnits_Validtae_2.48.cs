@@ -68,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             // This is the count of positive-validation errors before validating. It is compared
             // with the count after validating to tell whether this method added an error.
-            PositiveErrorAfterValidation = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_CommonClassesAndTypes_Basic_0.Ts_BH_Severity.PositiveValidationErrorOnly, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            PositiveErrorAfterValidation = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
             
             // All three positivity tests use the epsilon of the withholding-amount control, so
@@ -224,7 +224,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             }
 
 
-            NegativeErrorAfterValidation = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_CommonClassesAndTypes_Basic_0.Ts_BH_Severity.PositiveValidationErrorOnly, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            NegativeErrorAfterValidation = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 
            
@@ -381,7 +381,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             //Validate NumDb_DeductionTaxAmount
 
-            Int32_PositiveError = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_CommonClassesAndTypes_Basic_0.Ts_BH_Severity.PositiveValidationErrorOnly, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            Int32_PositiveError = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
             // Here the upper limit is the total cash paid by the employer, not the tax-based
             // minimum used by the first method.
@@ -434,7 +434,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                                                                                         ref_bH_WiseRetUnits_Validtae_2_ErrorData); 
 
 
-            Int32_NegativeError  = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_CommonClassesAndTypes_Basic_0.Ts_BH_Severity.PositiveValidationErrorOnly, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            Int32_NegativeError  = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
             // If the count changed, the amount failed, so the method returns without checking the
             // transfer date.

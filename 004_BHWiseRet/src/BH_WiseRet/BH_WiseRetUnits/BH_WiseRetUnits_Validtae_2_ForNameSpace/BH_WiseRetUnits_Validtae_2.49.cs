@@ -202,8 +202,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 "",
                 "",
                 true, // allow zero value and error message level 3
-                (uint)T_BH_ValidationControlPropertis.
-                        Tlt_ErrorLevelToBeControled.Lt_CheckForGreaterThanZErrorLevel,
+                (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                 PA_Local_iBH_ErrorCode,
                 PA_Local_One_ListOfOneString_CodeWithValueAsString,
                 0, // minimum default
@@ -323,8 +322,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             PA_Local_ErrorWizard_TotalErrorValueAsNumber_BeforeMazumanZvira =
                 T_BH_ErrorData.
                     SpecificCategory_CountNumberOfErrors(
-                        (uint)T_BH_ValidationControlPropertis.
-                            Tlt_ErrorLevelToBeControled.Lt_CheckForGreaterThanZErrorLevel,
+                        (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                             ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
             PA_Local_Bool_B_ZvirotPensioniot_UseOriginallyMadadBituahLeyumiMezukansPensiaForReg
@@ -421,9 +419,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             PA_Local_ErrorWizard_TotalErrorValueAsNumber_AfterMazumanZvira =
                 T_BH_ErrorData.
                     SpecificCategory_CountNumberOfErrors(
-                        (uint)
-                        T_BH_ValidationControlPropertis.
-                        Tlt_ErrorLevelToBeControled.Lt_CheckForGreaterThanZErrorLevel,
+                        (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                         ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 

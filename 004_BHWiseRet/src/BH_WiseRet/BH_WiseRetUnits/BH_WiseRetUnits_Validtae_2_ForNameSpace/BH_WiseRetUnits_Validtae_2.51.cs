@@ -78,10 +78,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
                                                           , T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_2_ErrorData)
         {
-            // Counts only Lir_1_OnlyError entries, so warnings or other levels added by the
+            // Counts only category 3 (error) entries, so warnings or other levels added by the
             // start-date check do not block the stop-date check.
             int intCountBefore =
-                                         ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData.SpecificCategory_CountNumberOfErrors(Enm_LevelOfErrorResolve.Lir_1_OnlyError);
+                                         T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 
             BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_T161D_WiseRet_FutureManakimPturim_Actual_GilZakautDate_Vs_TkufatAvodaPriorGilZakaut_TkufatAvodaPriorGilZakaut_NumDt_StartDate
@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // Taken right after the start-date check so the difference from intCountBefore is
             // exactly what that one call added.
             int intCountAfter =
-                                     ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData.SpecificCategory_CountNumberOfErrors(Enm_LevelOfErrorResolve.Lir_1_OnlyError);
+                                     T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 
             // The stop-date check runs only when the start-date check added no blocking errors.
@@ -302,7 +302,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 				// Suffix appended to every message in this loop, naming the screen of past
 				// employers and exempt grants, so the user knows where to fix the data.
 				strErrorValueSuffix = "במסך מעסיקי עבר ומענקים פטורים";
-				intCountErrors = ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData.SpecificCategory_CountNumberOfErrors(Enm_LevelOfErrorResolve.Lir_1_OnlyError);
+				intCountErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 				intCountErrors = 0;
 
@@ -358,7 +358,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
 					// The count is taken again after each employer; the loop condition reads it to
 					// decide whether to go on.
-					intCountErrors = ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData.SpecificCategory_CountNumberOfErrors(Enm_LevelOfErrorResolve.Lir_1_OnlyError);
+					intCountErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 				}
 			}

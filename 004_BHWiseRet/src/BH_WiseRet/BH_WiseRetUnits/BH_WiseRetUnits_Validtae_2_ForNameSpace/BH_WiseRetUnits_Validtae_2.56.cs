@@ -589,7 +589,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             .
             SpecificCategory_CountNumberOfErrors
             (
-            Tlt_SingleErrorCategory
+            (int)Tlt_SingleErrorCategory
             .
             Critical
             ,
@@ -622,7 +622,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             .
             SpecificCategory_CountNumberOfErrors
             (
-            Tlt_SingleErrorCategory
+            (int)Tlt_SingleErrorCategory
             .
             Critical
             ,
@@ -856,7 +856,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         .
                         SpecificCategory_CountNumberOfErrors
                         (
-                        Tlt_SingleErrorCategory
+                        (int)Tlt_SingleErrorCategory
                         .
                         Critical
                         ,

@@ -140,7 +140,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             // Count the Data-category errors before the check so that any growth after it can be
             // measured; errors already in the data before this method do not count.
-            LocControlNumberOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enum_BH_CategoryOfErrors.Data, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            LocControlNumberOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 
             BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MaasikForAzivatAvodaEvent_Basic_Lt_IsPredictionOfFuturePrisha
@@ -162,7 +162,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             // Same count after the check; the two counts are equal only when the check added no
             // Data-category errors.
-            LocDataErrorNumberOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)Enum_BH_CategoryOfErrors.Data, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
+            LocDataErrorNumberOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_2_ErrorData.ErrorData);
 
 
 
@@ -384,7 +384,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                        false,
                        0,
                        bH_WiseRetUnits_Validtae_2_Suffix,
-                       (int)Enum_BH_CategoryOfErrors.Data,
+                       (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                          60014,
                          BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MaasikForAzivatAvodaEvent_GroupHeaderString,
                          0,
@@ -518,7 +518,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined,
                  false,
                  0,
-                 (int)Enum_BH_CategoryOfErrors.Data,
+                 (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                         bH_WiseRetUnits_Validate_2_ErrorValue,
                         bH_WiseRetUnits_Validate_2_GroupHeaderString,
                         bH_WiseRetUnits_Validate_2_Suffix_ToBeUsed,

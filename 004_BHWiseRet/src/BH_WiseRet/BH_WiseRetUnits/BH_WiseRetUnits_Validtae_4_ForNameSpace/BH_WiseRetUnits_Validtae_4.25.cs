@@ -76,7 +76,7 @@ ref_BH_WiseRetUnits_Validtae_4_ErrorData
                 // steps.
                 Wh_2074345_BeforeError_Lt_CountNumberOfErrors =
                     T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        RegularErrorKindCategory.Missing, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+                        (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 
                 // The prefix is "במסגרת ", then the field name, a space and the suffix. For
                 // example, name "A" and suffix "B" give "במסגרת A B". If the suffix is empty, the
@@ -89,7 +89,7 @@ ref_BH_WiseRetUnits_Validtae_4_ErrorData
 
                 Wh_2074346_AfterError_Lt_CountNumberOfErrors =
                                T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                   RegularErrorKindCategory.Missing, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+                                   (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
                 // The nested steps run only when no new Missing error appeared since the baseline.
                 if (Wh_2074346_AfterError_Lt_CountNumberOfErrors == Wh_2074345_BeforeError_Lt_CountNumberOfErrors)
                 {
@@ -103,14 +103,14 @@ ref_BH_WiseRetUnits_Validtae_4_ErrorData
                     // The baseline is taken again, so the next comparison measures only this step.
                     Wh_2074345_BeforeError_Lt_CountNumberOfErrors =
                               T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                  RegularErrorKindCategory.Missing, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+                                  (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
                     // The comparison uses the counts in the same roles as above: an equal count
                     // means no Missing error was added.
                     if (Wh_2074345_BeforeError_Lt_CountNumberOfErrors == Wh_2074346_AfterError_Lt_CountNumberOfErrors)
                     {
                         Wh_2074346_AfterError_Lt_CountNumberOfErrors =
                           T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                              RegularErrorKindCategory.Missing, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+                              (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
                     }
 
 

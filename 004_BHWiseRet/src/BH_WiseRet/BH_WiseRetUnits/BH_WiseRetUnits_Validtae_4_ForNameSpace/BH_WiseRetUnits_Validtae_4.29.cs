@@ -117,7 +117,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                      Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefinedLt__1,
                      false,
                      0,
-                     (Int32)Ten_BH_ExceptionsErrorTypes.Error__3,
+                     (Int32)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                      20098,
                      BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentTaasukaAndMaasik_GroupHeaderString,
                      L_StringFor_ToSaveBountyLine,
@@ -158,7 +158,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                             L_GroupOf_FinalErrorText.AddOne().S_Value = "נתונים אלה אינם תקינים שכן החל משנת <" + 2000.ToString() + "> לא ניתן להיות במסגרת פנסיונית זו.";
                             // The call gets the three message lines just built plus the SugOved
                             // control details, so the error is shown under the SugOved selector.
-                            BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, L_StringFor_ToSaveBountyLine, (Int32)Ten_BH_ExceptionsErrorTypes.Error__3, 20097, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString, 0, L_keletControlBasicDetails_CurrentMaasik_SugOved, L_GroupOf_keletControlBasicDetails, L_GroupOf_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_4_HierarchyOfProprtiesNamesUntillNow_SpesialZone_1, L_GroupOf_FinalErrorText, bH_WiseRetUnits_Validtae_4_ValidationProcedures, ref_bH_WiseRetUnits_Validtae_4_ErrorData);
+                            BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, L_StringFor_ToSaveBountyLine, (Int32)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 20097, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString, 0, L_keletControlBasicDetails_CurrentMaasik_SugOved, L_GroupOf_keletControlBasicDetails, L_GroupOf_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_4_HierarchyOfProprtiesNamesUntillNow_SpesialZone_1, L_GroupOf_FinalErrorText, bH_WiseRetUnits_Validtae_4_ValidationProcedures, ref_bH_WiseRetUnits_Validtae_4_ErrorData);
                         };
                     };
                 };

@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                 // The error count is taken before any per-program validation so that it can be
                 // compared with the count at the end. Only category Lt_3ForTheFormalPresentation
                 // is counted. Errors of other categories do not affect the decision below.
-                I_NumOfErrorInBeginning = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_CategoryLevel.Lt_3ForTheFormalPresentation, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+                I_NumOfErrorInBeginning = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 
                 #endregion ***** *****
 
@@ -198,7 +198,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 
                 // Same category as the starting count; both counts must use one category for the
                 // comparison to hold.
-                I_NumOfErrorInEnd = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_CategoryLevel.Lt_3ForTheFormalPresentation, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+                I_NumOfErrorInEnd = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 
                 #endregion ***** *****
 
@@ -293,7 +293,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                                                                                     #endregion
 
                                                                                     S_PropertyFullNameInErrorMessages,
-                                                                                    T_CategoryLevel.Lt_3ForTheFormalPresentation,
+                                                                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                                                                                     60039,
                                                                                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimHon_GroupHeaderString,
                                                                                     0,

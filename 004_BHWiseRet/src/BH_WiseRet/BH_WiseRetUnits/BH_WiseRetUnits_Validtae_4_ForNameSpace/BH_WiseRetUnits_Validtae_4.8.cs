@@ -222,7 +222,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                                                                                                                                                         false, 
                                                                                                                                                         0,
                                                                                                                                                         CurrentSuffix_MimushKerenHishtalmutEvent, 
-                                                                                                                                                        (UInt32)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategoryTypes.Fatal_Error,
+                                                                                                                                                        (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_ErrorCategoryTypes.Fatal_Error,
                                                                                                                                                         60040,
                                                                                                                                                         BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushKerenHishtalmut_GroupHeaderString,
                                                                                                                                                         0,

@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
             // Only errors that already exist are counted here. For example, 3 errors at entry with
             // 3 after the basic stage means the basic stage passed.
             lInt_NumberOfErrorsAtStart = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                            (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
 
 
             // Basic checks run on both lists first. The later stages depend on values that the
@@ -123,7 +123,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
 
             lInt_NumberOfErrorsAfter_ValidateMisraHelkit = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                            (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
 
 
             // Compared with the count at start, so errors recorded before this method was called
@@ -164,7 +164,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
                 );
             lInt_NumberOfErrorsAfterHalat = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                            (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
 
 
             // When the Halat stage added errors, the total-years output keeps whatever that stage
@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                 , lAdditional_OneValidationProcedure_For_OneMaasik_Validate_OverlappingMisraHelkit //Input
                 );
             lInt_NumberOfErrorsAfter_ValidateFinalSortedMisraHelkit = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                            (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
 
 
             // The overlap check needs both sorted lists to be valid on their own. It is reached
@@ -243,7 +243,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
 
             lInt_NumberOfErrorsAfter_CheckOverlapping = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                            (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
 
 
             if (lInt_NumberOfErrorsAfter_CheckOverlapping != lInt_NumberOfErrorsAfter_ValidateFinalSortedMisraHelkit)
@@ -277,7 +277,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                                             );
 
             lInt_NumberOfErrorsAfter_CheckOverlappingOfCurrent = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                            T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                            (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
 
 
             // The final MisraHelkit stage runs only when all the overlap checks added no errors.
@@ -429,7 +429,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                 // The last employer in the history is checked on its own first. The comparison
                 // against the tested employer runs only when that check added no errors.
                 int lInt_ErrorBefore_CheckLastNewMaasikInCaseOfSingleMaasikSpecialSituations = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                                                                T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                                                                                (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_EndRezefPizuiim_OfLastMaasik_WhenLastMassikIsFrom_HistoriatMaasikim(
                     linE_TestedMaasikIndexInTavla//Input
                     , lS_PropertyCircumstancesDescription//Input
@@ -441,7 +441,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                     );
 
                 int lInt_ErrorAfter_CheckLastNewMaasikInCaseOfSingleMaasikSpecialSituations = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                                                                T_BH_ErrorData.TypeOf_BH_ErrorData_PossibleCategories.Lt_Error, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
+                                                                                                (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_5_ErrorData.ErrorData);
                 if (lInt_ErrorAfter_CheckLastNewMaasikInCaseOfSingleMaasikSpecialSituations == lInt_ErrorBefore_CheckLastNewMaasikInCaseOfSingleMaasikSpecialSituations)
                 {
                     // When the last employer is the tested employer itself, there is no separate

@@ -52,7 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             {
                 // Business errors that existed before this call are counted as the baseline. This
                 // way errors from other lists do not stop the duplicate-name check here.
-                counterOfErrorsInSpecificCategoryAt_BeforLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ListError_ErrorCategories.Business, bH_WiseRetValidate_ref_ErrorData.ErrorData);
+                counterOfErrorsInSpecificCategoryAt_BeforLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, bH_WiseRetValidate_ref_ErrorData.ErrorData);
 
                 for
                 (
@@ -73,7 +73,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
 
                 }
 
-                counterOfErrorsInSpecificCategoryAt_AfterLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ListError_ErrorCategories.Business, bH_WiseRetValidate_ref_ErrorData.ErrorData);
+                counterOfErrorsInSpecificCategoryAt_AfterLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, bH_WiseRetValidate_ref_ErrorData.ErrorData);
 
                 // Duplicate names are checked only if no entry added a Business error. This avoids
                 // piling list-level errors on top of item-level ones.
@@ -117,7 +117,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             {
                 // This is the baseline of Business errors from earlier validations, so only this
                 // list's new errors affect the name check.
-                counterOfErrorsInSpecificCategoryAt_BeforLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ListError_ErrorCategories.Business, bH_WiseRetValidate_ref_ErrorData.ErrorData);
+                counterOfErrorsInSpecificCategoryAt_BeforLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, bH_WiseRetValidate_ref_ErrorData.ErrorData);
 
                 for
                 (
@@ -136,7 +136,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
 
                 }
 
-                counterOfErrorsInSpecificCategoryAt_AfterLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ListError_ErrorCategories.Business, bH_WiseRetValidate_ref_ErrorData.ErrorData);
+                counterOfErrorsInSpecificCategoryAt_AfterLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, bH_WiseRetValidate_ref_ErrorData.ErrorData);
 
                 // Annuity names are compared only when every entry passed on its own.
                 if (counterOfErrorsInSpecificCategoryAt_AfterLoop == counterOfErrorsInSpecificCategoryAt_BeforLoop)
@@ -192,7 +192,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             // Business errors already in the error data from earlier validations are counted as
             // the baseline. Only errors added by this method's entries change the result, and
             // errors of other categories never block the later checks.
-            counterOfErrorsInSpecificCategoryAt_BeforLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ListError_ErrorCategories.Business, bH_WiseRetValidate_ref_ErrorData.ErrorData);
+            counterOfErrorsInSpecificCategoryAt_BeforLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, bH_WiseRetValidate_ref_ErrorData.ErrorData);
 
             // Starting both counters equal lets the loop condition pass on the first entry. It
             // also keeps the later comparison true when the list is empty, but that branch is only
@@ -221,7 +221,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
 
                     // The count is taken again after every entry because the loop condition above
                     // reads it. Without this refresh the loop would never stop early.
-                    counterOfErrorsInSpecificCategoryAt_AfterLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ListError_ErrorCategories.Business, bH_WiseRetValidate_ref_ErrorData.ErrorData);
+                    counterOfErrorsInSpecificCategoryAt_AfterLoop = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, bH_WiseRetValidate_ref_ErrorData.ErrorData);
                 }
 
                 // The overall fund check runs only when no entry added a Business error. It

@@ -60,7 +60,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             // Individual nifraim validation
             //
             NumberOfErrorsBefore = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                           BH_CC_ErrorCategory.CriticalError, //     Input 
+                                                           (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, //     Input 
                                                            ref_BH_WiseRetUnits_Validtae_7_ErrorData.ErrorData ////               InputOutput
                     );
             // This starts equal to the "before" count so that the overall check below still runs
@@ -106,7 +106,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                     // Check if must leave
                     //
                     NumberOfErrorsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                               BH_CC_ErrorCategory.CriticalError, //     Input 
+                                                               (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, //     Input 
                                                                ref_BH_WiseRetUnits_Validtae_7_ErrorData.ErrorData ////               InputOutput
                     );
                     // The count of critical errors is taken again after every policy, so any
@@ -176,7 +176,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                 // compared with the count after the whole loop, so a critical error from any item
                 // blocks the duplicate-name check.
                 NumberOfErrorsBefore = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                               BH_CC_ErrorCategory.CriticalError, //     Input 
+                                                               (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, //     Input 
                                                                ref_BH_WiseRetUnits_Validtae_7_ErrorData.ErrorData ////               InputOutput
                         );
                 // Unlike the policy list, this loop does not stop at the first critical error.
@@ -212,7 +212,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                 // Report if no critical errors 
                 //
                 NumberOfErrorsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                               BH_CC_ErrorCategory.CriticalError, //     Input 
+                                                               (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, //     Input 
                                                                ref_BH_WiseRetUnits_Validtae_7_ErrorData.ErrorData ////               InputOutput
                     );
                 // The duplicate-name check runs only when no inheritance item added a critical
@@ -264,7 +264,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                 // The count is read once before the loop. An empty list skips the whole block, so
                 // no counts are taken and no name check is made.
                 NumberOfErrorsBefore = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                               BH_CC_ErrorCategory.CriticalError, //     Input 
+                                                               (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, //     Input 
                                                                ref_BH_WiseRetUnits_Validtae_7_ErrorData.ErrorData ////               InputOutput
                         );
                 // Like the inheritance loop, this loop checks every real-estate item without
@@ -300,7 +300,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                 // Report if no critical errors 
                 //
                 NumberOfErrorsAfter = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                                               BH_CC_ErrorCategory.CriticalError, //     Input 
+                                                               (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, //     Input 
                                                                ref_BH_WiseRetUnits_Validtae_7_ErrorData.ErrorData ////               InputOutput
                     );
                 // The duplicate-name check runs only when the whole real-estate loop added no

@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 
 
                 i_OtherCategory_CountBeforeValidation = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
+(int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
 
 
                 //------------------------------------------------------------------------------
@@ -216,7 +216,7 @@ T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorDa
 
 
                 i_OtherCategory_CountAfterValidation = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
+(int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
 
 
 
@@ -247,7 +247,7 @@ T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorDa
 
 
                         i_OtherCategory_CountBeforeValidation = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                        T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
+                        (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
 
 
 
@@ -291,7 +291,7 @@ T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorDa
 
 
                         i_OtherCategory_CountAfterValidation = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
+                (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
 
 
 
@@ -327,7 +327,7 @@ T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorDa
 
 
                         i_OtherCategory_CountBeforeValidation = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                    T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
+                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
 
 
 
@@ -377,7 +377,7 @@ T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorDa
 
 
                     i_OtherCategory_CountAfterValidation = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                    T_BH_ErrorData.eCategories.OtherCategory, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
+                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_8_ErrorData.ErrorData);
 
 
 

@@ -79,7 +79,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
                 //You have to count how many mistakes exist before the validations
 
                 numberOfErrorsBeforeValidations = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                 Wlt_BH_ErrorCategory.Lt_FinalSladError,
+                                 (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                                  ref_bH_WiseRetUnits_Validate_8_ErrorData.ErrorData);
 
                 // Visits every entry in Data in order, from 0 to Count - 1. When Data is empty the
@@ -123,7 +123,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
                 // Counts final-level errors again, using the same category as the earlier count.
                 // Both counts must use one category for the comparison below to mean anything.
                 numberOfErrorsAfterValidations = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
-                                    Wlt_BH_ErrorCategory.Lt_FinalSladError,
+                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                                     ref_bH_WiseRetUnits_Validate_8_ErrorData.ErrorData);
 
                 //---End of copy vaid 123

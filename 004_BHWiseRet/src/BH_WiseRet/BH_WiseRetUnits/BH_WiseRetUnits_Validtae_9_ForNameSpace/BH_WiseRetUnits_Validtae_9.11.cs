@@ -162,7 +162,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
             // validation of other events do not block this event's stages. Example: with 3 general
             // errors on entry, a stage that leaves the count at 3 lets the next stage run, while
             // one that raises it to 4 stops every stage after it.
-            l_ErrorCountOnEntry = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+            l_ErrorCountOnEntry = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
             // First stage. It is the only one that receives Lt_ThisTofes161_IsMekori, and every
             // other stage depends on it recording no general error.
@@ -180,7 +180,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 
             // Only the general error category is counted here. Errors of other severities recorded
             // by a stage do not stop the following stages.
-            l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+            l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
             // Each stage runs only while the general error count still equals the entry count, so
             // a later stage never reports on data an earlier stage has already rejected. The
@@ -201,7 +201,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                              BH_WiseRetUnits_Validtae_9_ValidationControlPropertis,
                                              ref_BH_WiseRetUnits_Validtae_9_ErrorData);
 
-                l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+                l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
                 if (l_ErrorCount == l_ErrorCountOnEntry)
                 {
@@ -220,7 +220,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                                                                 BH_WiseRetUnits_Validtae_9_ValidationControlPropertis,
                                                                                 ref_BH_WiseRetUnits_Validtae_9_ErrorData);
 
-                    l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+                    l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
                     if (l_ErrorCount == l_ErrorCountOnEntry)
                     {
@@ -246,7 +246,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 
                         // For event types that skip the continuity step, this recount gives the
                         // same value as the previous one.
-                        l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+                        l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
                         if (l_ErrorCount == l_ErrorCountOnEntry)
                         {
@@ -289,7 +289,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                 // From here on the later stages also need this user-instruction
                                 // stage to have added no general error, because they read the
                                 // strings it filled.
-                                l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+                                l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
                                 if (l_ErrorCount == l_ErrorCountOnEntry)
                                 {
@@ -324,7 +324,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                                                             BH_WiseRetUnits_Validtae_9_ValidationControlPropertis,
                                                                             ref_BH_WiseRetUnits_Validtae_9_ErrorData);
 
-                                    l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+                                    l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
                                     if (l_ErrorCount == l_ErrorCountOnEntry)
                                     {
@@ -350,7 +350,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                                                                 BH_WiseRetUnits_Validtae_9_ValidationControlPropertis,
                                                                                 ref_BH_WiseRetUnits_Validtae_9_ErrorData);
 
-                                        l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorWizard_Severity.Lt_General_PityonError, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
+                                        l_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_BH_WiseRetUnits_Validtae_9_ErrorData.ErrorData);
 
                                         if (l_ErrorCount == l_ErrorCountOnEntry)
                                         {

@@ -83,7 +83,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                              );
 
                 // The returned line object is discarded; only adding the line to the list matters.
-                _ = ref_bH_WiseRet_Event_AutoWorking_2_Header_ListOfOneReportLine.AddOne().EnterLine_SimpleBlack(F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_BrutoMustReachPensiatMinimumRequest_Result);
+                ref_bH_WiseRet_Event_AutoWorking_2_Header_ListOfOneReportLine.AddOne().EnterLine_SimpleBlack(F_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_Kizva_ResultForTozarRequest_CreateHeader_BrutoMustReachPensiatMinimumRequest_Result);
             }
         }
         /// <summary>

@@ -77,7 +77,7 @@ T_BH_AuxAbout_Source_And_Destination data_AuxSourceAndDestination;
  // underline come from the caller.
  TozarimDetails[0].EnterLine_FullDetails(s_TozarimDetails,0,data_PositionInLine,
  data_Lt_Color,data_Lt_Bold,data_Lt_UnderLine,
- BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
+ Tlt_BH_Bool.Lt_True,Tlt_BH_Bool.Lt_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
  Tlt_BH_BulletType.LB_BH_BulletType_None,
  0,data_AuxSourceAndDestination);
 
@@ -88,7 +88,7 @@ T_BH_AuxAbout_Source_And_Destination data_AuxSourceAndDestination;
  DatesDetails.AddFirst();
  DatesDetails[0].EnterLine_FullDetails(s_DatesDetails,0,data_PositionInLine,
  data_Lt_Color,data_Lt_Bold,data_Lt_UnderLine,
- BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
+ Tlt_BH_Bool.Lt_True,Tlt_BH_Bool.Lt_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
  Tlt_BH_BulletType.LB_BH_BulletType_None,
  0,data_AuxSourceAndDestination);
 
@@ -98,7 +98,7 @@ T_BH_AuxAbout_Source_And_Destination data_AuxSourceAndDestination;
  ActionsDetails.AddFirst();
  ActionsDetails[0].EnterLine_FullDetails(s_ActionsDetails,0,data_PositionInLine,
  data_Lt_Color,data_Lt_Bold,data_Lt_UnderLine,
- BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
+ Tlt_BH_Bool.Lt_True,Tlt_BH_Bool.Lt_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
  Tlt_BH_BulletType.LB_BH_BulletType_None,
  0,data_AuxSourceAndDestination);
 
@@ -108,7 +108,7 @@ T_BH_AuxAbout_Source_And_Destination data_AuxSourceAndDestination;
  SourcesDetails.AddFirst();
  SourcesDetails[0].EnterLine_FullDetails(s_SourcesDetails,0,data_PositionInLine,
  data_Lt_Color,data_Lt_Bold,data_Lt_UnderLine,
- BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
+ Tlt_BH_Bool.Lt_True,Tlt_BH_Bool.Lt_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
  Tlt_BH_BulletType.LB_BH_BulletType_None,
  0,data_AuxSourceAndDestination);
 
@@ -118,7 +118,7 @@ T_BH_AuxAbout_Source_And_Destination data_AuxSourceAndDestination;
  YazranimDetails.AddFirst();
  YazranimDetails[0].EnterLine_FullDetails(s_YazranimDetails,0,data_PositionInLine,
  data_Lt_Color,data_Lt_Bold,data_Lt_UnderLine,
- BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
+ Tlt_BH_Bool.Lt_True,Tlt_BH_Bool.Lt_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
  Tlt_BH_BulletType.LB_BH_BulletType_None,
  0,data_AuxSourceAndDestination);
 
@@ -128,7 +128,7 @@ T_BH_AuxAbout_Source_And_Destination data_AuxSourceAndDestination;
  GeneralAlertDetails.AddFirst();
  GeneralAlertDetails[0].EnterLine_FullDetails(s_GeneralAlertDetails,0,data_PositionInLine,
  data_Lt_Color,data_Lt_Bold,data_Lt_UnderLine,
- BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
+ Tlt_BH_Bool.Lt_True,Tlt_BH_Bool.Lt_True,BH_CommonConst_0.L_BH_DefaultDate,0,false,
  Tlt_BH_BulletType.LB_BH_BulletType_None,
  0,data_AuxSourceAndDestination);
 }

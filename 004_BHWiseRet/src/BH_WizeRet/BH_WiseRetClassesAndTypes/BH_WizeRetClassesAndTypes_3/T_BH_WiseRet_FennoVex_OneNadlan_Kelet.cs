@@ -110,10 +110,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             // Only a positive interest is passed as a net yield; zero or negative interest is
             // stored as a zero-value yield of 0.
             if (NumDb_Intetrest > 0)
-                ref_Result.HazmadaDetails.SetManufacturerDefault(Tlt_TsuaTypesBasic_7.CO_9_NetoB,
+                ref_Result.HazmadaDetails.SetManufacturerDefault((int)Tlt_TsuaTypesBasic_7.CO_9_NetoB,
                                                                                                NumDb_Intetrest);
             else
-                ref_Result.HazmadaDetails.SetManufacturerDefault(Tlt_TsuaTypesBasic_7.CO_0_EfesValue,
+                ref_Result.HazmadaDetails.SetManufacturerDefault((int)Tlt_TsuaTypesBasic_7.CO_0_EfesValue,
                                                                                                0);
 
             ref_Result.NumDb_MonthlyRent = NumDb_MonthlyRent;

@@ -38,12 +38,12 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public void Reset_Lt_GuiSourceCall()
         {
-            Lt_GuiSourceCall = (int)Cte_BH_YesOrNo.No;
+            Lt_GuiSourceCall = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
         }
 
         public void Set_Lt_GuiSourceCall()
         {
-            Lt_GuiSourceCall = (int)Cte_BH_YesOrNo.Yes;
+            Lt_GuiSourceCall = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
         }
         public void SetGlobal_To_DoNot(ref int ref_NumberOf_TrueValue_Lt_SetGlobal)
         {
@@ -58,9 +58,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         {
             // The flag works once. It is set back to No before the global summary is reset, so
             // calling this again does nothing until something sets the flag to Yes again.
-            if (Lt_RezefKizva_SetGlobal_To_DoNot == (int)Cte_BH_YesOrNo.Yes)
+            if (Lt_RezefKizva_SetGlobal_To_DoNot == BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True)
             {
-                Lt_RezefKizva_SetGlobal_To_DoNot = (int)Cte_BH_YesOrNo.No;
+                Lt_RezefKizva_SetGlobal_To_DoNot = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
                 GlobalRezefKizva.Set_To_DoNot();
             }
@@ -70,9 +70,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         {
             // Works once, in the same way as the method above, but for the branch without the
             // annuity.
-            if (Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot == (int)Cte_BH_YesOrNo.Yes)
+            if (Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot == BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True)
             {
-                Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot = (int)Cte_BH_YesOrNo.No;
+                Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
                 GlobalRezefPizuiimWithoutRezefKizva.Set_To_DoNot();
             }
@@ -84,19 +84,19 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public void SetToStartCalculationCondition_False_In_Aux_Lt_HadBeenInThisScreen_And_True_In_Lt_StopFlag()
         {
-            Aux_Lt_HadBeenInThisScreen = (int)Cte_BH_YesOrNo.No;
-            Lt_StopFlag = (int)Cte_BH_YesOrNo.Yes;
+            Aux_Lt_HadBeenInThisScreen = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_StopFlag = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
         }
 
         public void Set_True_In_Lt_StopFlag()
         {
-            Lt_StopFlag = (int)Cte_BH_YesOrNo.Yes;
+            Lt_StopFlag = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
             return;
         }
 
         public void ReSet_False_In_Lt_StopFlag()
         {
-            Lt_StopFlag = (int)Cte_BH_YesOrNo.No;
+            Lt_StopFlag = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             return;
         }
         /// <summary>
@@ -145,17 +145,17 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public override void Reset()
         {
-            Lt_GuiSourceCall = (int)Cte_BH_YesOrNo.No;
-            Aux_Lt_HadBeenInThisScreen = (int)Cte_BH_YesOrNo.No;
-            Lt_StopFlag = (int)Cte_BH_YesOrNo.No;
-            Lt_RezefKizva_SetGlobal_To_DoNot = (int)Cte_BH_YesOrNo.No;
-            Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot = (int)Cte_BH_YesOrNo.No;
+            Lt_GuiSourceCall = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Aux_Lt_HadBeenInThisScreen = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_StopFlag = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_RezefKizva_SetGlobal_To_DoNot = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             Lt_Show = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
             Lt_Show_RezefKizva = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
             Lt_Show_RezefPizuiimWithoutRezefKizva = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
             Lt_RezefKizvaEventMajorOption = (int)Cte_BH_Wiz_RezefKizva.Undefined;
             Lt_RezefPizuiimWithoutRezefKizvaEventMajorOption = (int)Cte_BH_Wiz_RezefKizva.Undefined;
-            Aux_Lt_Original_FennoVexLt_YeudLekizvaOptionRequest = (int)Cte_BH_YesOrNo.No;
+            Aux_Lt_Original_FennoVexLt_YeudLekizvaOptionRequest = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             // The sub-objects are reset in place, so outside references to them stay valid.
             PreEventCalculatedData.Reset();
             ProgramKayamRezefKizva.Reset();

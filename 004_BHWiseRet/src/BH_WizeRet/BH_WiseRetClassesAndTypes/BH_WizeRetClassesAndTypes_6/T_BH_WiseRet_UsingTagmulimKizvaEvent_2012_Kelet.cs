@@ -141,26 +141,26 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public void AmountDef_SetGlobal_To_DoNot()
         {
-            if (Lt_AmountDef_SetGlobal_To_DoNot == BH_CommonConst_0.L_BH_IntTrue)
+            if (Lt_AmountDef_SetGlobal_To_DoNot == BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True)
             {
-                Lt_AmountDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
+                Lt_AmountDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
                 this.GlobalUsingTagmulimKizva.AmountDef_Set_To_DoNot();
             }
         }
         public void HivunDef_SetGlobal_To_DoNot()
         {
-            if (Lt_HivunDef_SetGlobal_To_DoNot == BH_CommonConst_0.L_BH_IntTrue)
+            if (Lt_HivunDef_SetGlobal_To_DoNot == BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True)
             {
-                Lt_HivunDef_SetGlobal_To_DoNot= BH_CommonConst_0.L_BH_IntFalse;
+                Lt_HivunDef_SetGlobal_To_DoNot= BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
                 this.GlobalUsingTagmulimKizva.HivunDef_Set_To_DoNot();
             }
         }
 
         public void MeshihaHadPeamitDef_SetGlobal_To_DoNot()
         {
-            if (Lt_MeshihaHadPeamitDef_SetGlobal_To_DoNot == BH_CommonConst_0.L_BH_IntTrue)
+            if (Lt_MeshihaHadPeamitDef_SetGlobal_To_DoNot == BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True)
             {
-                Lt_MeshihaHadPeamitDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
+                Lt_MeshihaHadPeamitDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
                 this.GlobalUsingTagmulimKizva.MeshihaHadPeamitDef_Set_To_DoNot();
             }
         }
@@ -171,9 +171,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public void RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot()
         {
-            if(Lt_RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot == BH_CommonConst_0.L_BH_IntTrue)
+            if(Lt_RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot == BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True)
             {
-                Lt_RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
+                Lt_RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
                 this.GlobalRezefKizvaUsageOfmimushAsKizva.HivunDef_Set_To_DoNot();
             }
         }
@@ -183,25 +183,25 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public void SetToStartCalculationCondition_False_In_Aux_Lt_HadBeenInThisScreen_And_True_In_Lt_StopFlag()
         {
-            Aux_Lt_HadBeenInThisScreen = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_StopFlag = BH_CommonConst_0.L_BH_IntTrue;
+            Aux_Lt_HadBeenInThisScreen = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_StopFlag = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
         }
 
         public void Set_True_In_Lt_StopFlag()
         {
-            Lt_StopFlag = BH_CommonConst_0.L_BH_IntTrue;
+            Lt_StopFlag = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
         }
 
         public void ReSet_False_In_Lt_StopFlag()
         {
-            Lt_StopFlag = BH_CommonConst_0.L_BH_IntFalse;
+            Lt_StopFlag = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
         }
 
         public void Set_LtShowTo_DoNotShowState()
-        {   Lt_Show = BH_CommonConst_0.L_BH_IntFalse;    }
+        {   Lt_Show = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;    }
 
         public void Set_LtShowTo_ShowState()
-        {   Lt_Show = BH_CommonConst_0.L_BH_IntTrue;    }
+        {   Lt_Show = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;    }
 
         /// <summary>
         /// Returns every scalar to L_BH_IntFalse, L_BH_DefaultDate or zero, and resets or clears
@@ -210,24 +210,24 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public override void Reset()
         {
-            Lt_GuiSourceCall = BH_CommonConst_0.L_BH_IntFalse;
+            Lt_GuiSourceCall = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
-            Aux_Lt_HadBeenInThisScreen = BH_CommonConst_0.L_BH_IntFalse;
+            Aux_Lt_HadBeenInThisScreen = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
-            Lt_StopFlag = BH_CommonConst_0.L_BH_IntFalse;
+            Lt_StopFlag = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
-            Lt_AmountDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_HivunDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_MeshihaHadPeamitDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot = BH_CommonConst_0.L_BH_IntFalse;
+            Lt_AmountDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_HivunDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_MeshihaHadPeamitDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_RezefKizvaUsageOfmimushAsKizva_HivunDef_SetGlobal_To_DoNot = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
 
-            Lt_Show = BH_CommonConst_0.L_BH_IntFalse;
+            Lt_Show = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
 
-            Lt_UsingTagmulimKizvaEventMajorOption_AmountDef = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_UsingTagmulimKizvaEventMajorOption_HivunDef = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_UsingTagmulimKizvaEventMajorOption_MeshihaHadPeamitDef = BH_CommonConst_0.L_BH_IntFalse;
-            Lt_UsingTagmulimKizvaEventMajorOption_RezefKizvaUsageOfmimushAsKizva_HivunDef = BH_CommonConst_0.L_BH_IntFalse;
+            Lt_UsingTagmulimKizvaEventMajorOption_AmountDef = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_UsingTagmulimKizvaEventMajorOption_HivunDef = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_UsingTagmulimKizvaEventMajorOption_MeshihaHadPeamitDef = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_UsingTagmulimKizvaEventMajorOption_RezefKizvaUsageOfmimushAsKizva_HivunDef = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             
             // The read-only dates and the minimum pension are returned to defaults here as well,
             // so an earlier calculation's values do not stay in place until they are filled again.
@@ -235,9 +235,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
             NumDt_PtorOnKizvaMukeret_ZakautDate_ReadOnly= BH_CommonConst_0.L_BH_DefaultDate; 
             NumDb_PensiatMinimum_ReadOnly = 0 ;
 
-            Aux_IsKizvaMezaka = BH_CommonConst_0.L_BH_IntFalse;
+            Aux_IsKizvaMezaka = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             Aux_1stKizvaMezakaStart_StartDate = BH_CommonConst_0.L_BH_DefaultDate;
-            Aux_IsRequestedKizvaMezakaInThisCalculationFromNowAndOn = BH_CommonConst_0.L_BH_IntFalse;
+            Aux_IsRequestedKizvaMezakaInThisCalculationFromNowAndOn = BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             Aux_RequestedKizvaMezakaInThisCalculationFromNowAndOn_StartDate = BH_CommonConst_0.L_BH_DefaultDate;
 
             PreEventCalculatedData.Reset();

@@ -44,12 +44,12 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
 
         public void Set_Lt_Show()
         {
-            Lt_Show = (int)enum_Yes.Yes;
+            Lt_Show = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
         }
 
         public void ReSet_Lt_Show()
         {
-            Lt_Show = (int)enum_Yes.No;
+            Lt_Show = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
         public override void Reset()
         {
             S_Header = string.Empty;
-            Lt_Show = (int)enum_Yes.No;
+            Lt_Show = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             BakashotHaovedRegardingMaanakim.Reset();
             BakashotNosafot.Reset();
             HazharotHaoved.Reset();
