@@ -64,8 +64,8 @@
                 ref_bH_WiseRetUnits_Events_1_OneT116C_Section2_OneSource.TkufatHivunForPrisaPurposes.CopyFrom(false, bH_WiseRetUnits_Events_1_TkufatHivunForPrisaPurposes);
                 // The flags are stored as integers so that the True value picks the same branch
                 // below as the stored field.
-                ref_bH_WiseRetUnits_Events_1_OneT116C_Section2_OneSource.Lt_IsProgram = bH_WiseRetUnits_Events_1_IsProgram.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool();
-                ref_bH_WiseRetUnits_Events_1_OneT116C_Section2_OneSource.Lt_IsKupaMerkazit = bH_WiseRetUnits_Events_1_IsKupaMerkazit.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool();
+                ref_bH_WiseRetUnits_Events_1_OneT116C_Section2_OneSource.Lt_IsProgram = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_WiseRetUnits_Events_1_IsProgram);
+                ref_bH_WiseRetUnits_Events_1_OneT116C_Section2_OneSource.Lt_IsKupaMerkazit = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bH_WiseRetUnits_Events_1_IsKupaMerkazit);
 
                 // The program branch takes precedence: when IsProgram is true, the payer
                 // identifier comes from the program, and the program details and one-time demand
@@ -181,19 +181,13 @@
                     // the linked amount is reported as of that date.
                     ref_bH_WiseRetUnits_Events_1_S_GeneralDescription =
                         "מענק פיצויים פטור מכסימלי לנוסחת הקיזוז מכל מקורות הפיצויים לאחר הפחתת סכום ברצף קצבה במידה והתבקש בסך " +
-                        bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz.F_BH_ConvertDoubleToStringWithPrecision
-                        (
-                        2,
-                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                        ) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz, 2,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                         ". לאחר הצמדה ל-1/1 של תאריך הגעה לגיל הזכאות (חושב לתאריך " +
                         bH_WiseRetUnits_Events_1_GilZakautDate.ToShortDateString() +
                         ") הסכום לנוסחת הקיזוז הוא בסך " +
-                        bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz_WithHazmadaTo_1_1.F_BH_ConvertDoubleToStringWithPrecision
-                        (
-                        2,
-                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                        ) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz_WithHazmadaTo_1_1, 2,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                         ".";
                 }
                 else
@@ -203,19 +197,13 @@
                     // apply later.
                     ref_bH_WiseRetUnits_Events_1_S_GeneralDescription =
                         "במועד החישוב לא קיים עדיין תאריך הגעה לגיל הזכאות. לכן, למעשה גם אין הפעלה של נוסחת הקיזוז. למרות, מאחר ותיתכן הפעלת הנוסחה בעתיד, מבוצע חישוב תחת האפשרות שתופעל בעתיד. מענק פיצויים פטור מכסימלי לנוסחת הקיזוז מכל מקורות הפיצויים לאחר הפחתת סכום ברצף קצבה במידה והתבקש בסך " +
-                        bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz.F_BH_ConvertDoubleToStringWithPrecision
-                        (
-                        2,
-                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                        ) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz, 2,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                         ". לאחר הצמדה ל-1/1 של התאריך הקובע לקבלת המענק (חושב לתאריך " +
                         bH_WiseRetUnits_Events_1_PresentManakDateKovea.ToShortDateString() +
                         ") הסכום לנוסחת הקיזוז הוא בסך " +
-                        bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz_WithHazmadaTo_1_1.F_BH_ConvertDoubleToStringWithPrecision
-                        (
-                        2,
-                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                        ) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz_WithHazmadaTo_1_1, 2,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                         ".";
                 }
 
@@ -282,11 +270,8 @@
                         case 1:
                             ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
                                 " קיים מענק פטור נוסף שלא נכלל בנוסחת הקיזוז בסך " +
-                                bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut.F_BH_ConvertDoubleToStringWithPrecision
-                                (
-                                2,
-                                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                                ) +
+                                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut, 2,
+                                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                                 " שמקורו בחלק תקופת העבודה מעל " +
                                 32.ToString() +
                                 " שנה ו/או מעבר למועד הגעה לגיל הזכאות. במקרה זה, מדובר בתאריך המוקדם ביותר לעניין " +
@@ -298,11 +283,8 @@
                         case 2:
                             ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
                                 " קיים מענק פטור נוסף שלא נכלל בנוסחת הקיזוז בסך " +
-                                bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut.F_BH_ConvertDoubleToStringWithPrecision
-                                (
-                                2,
-                                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                                ) +
+                                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut, 2,
+                                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                                 " שמקורו בחלק תקופת העבודה מעל " +
                                 32.ToString() +
                                 " שנה ו/או מעבר למועד הגעה לגיל הזכאות. במקרה זה מדובר במועד הגעה לגיל הזכאות שהוא " +
@@ -312,11 +294,8 @@
                         case 3:
                             ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
                                 " קיים מענק פטור נוסף שלא נכלל בנוסחת הקיזוז בסך " +
-                                bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut.F_BH_ConvertDoubleToStringWithPrecision
-                                (
-                                2,
-                                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                                ) +
+                                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut, 2,
+                                Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                                 " שמקורו בחלק תקופת העבודה מעל " +
                                 32.ToString() +
                                 " שנה ו/או מעבר למועד הגעה לגיל הזכאות. התאריך המוקדם ביותר לעניין " +
@@ -340,11 +319,8 @@
                 {
                     ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
                         " קיים מענק פטור נוסף שלא נכלל בנוסחת הקיזוז בסך " +
-                        bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_KohotBitahon.F_BH_ConvertDoubleToStringWithPrecision
-                        (
-                        2,
-                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                        ) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_KohotBitahon, 2,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                         " שמקורו במענק כוחות הביטחון.";
                 }
 
@@ -355,11 +331,8 @@
                 {
                     ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
                         " קיים מענק פטור נוסף שלא נכלל בנוסחת הקיזוז בסך " +
-                        bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_Nehut.F_BH_ConvertDoubleToStringWithPrecision
-                        (
-                        2,
-                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt
-                        ) +
+                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_Nehut, 2,
+                        Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayIt) +
                         " שמקורו במענק פרישה עקב נכות.";
                 }
             }

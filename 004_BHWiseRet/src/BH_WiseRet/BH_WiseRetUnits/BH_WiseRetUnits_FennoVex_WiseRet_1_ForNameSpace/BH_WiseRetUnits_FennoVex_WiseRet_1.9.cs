@@ -23,7 +23,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         // commutation fields are never touched here.
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Kizva = RoketKizva;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            KizvaPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
     }
         /// <summary>
         /// State 4 is commutation secured alone. The secured-first preference is fixed because
@@ -36,7 +36,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Hivun =
             RoketHivun;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
             (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
     }
@@ -51,7 +51,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Hivun =
                RoketHivun;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
                (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
     }
@@ -66,7 +66,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
     {
         // The preference is always annuity here because no commutation was requested. It is
         // written before the branch so both exits leave it set.
-        ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce = KizvaPtur; 
+        ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce = (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst; 
 
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
             RoketManakPizuiim; 
@@ -98,7 +98,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
                     (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
             RoketManakPizuiim;
         
@@ -134,10 +134,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         {
             // When the annuity ranks above the commutation, the annuity is preferred. The return
             // skips the commutation preference written after the block.
-            ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce = KizvaPtur;
+            ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce = (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
             return;
         }
-        ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce = HivunPtur;
+        ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce = (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
     }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_HivunPaturMukeretOrMezakaPrefernce =
             (int)Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-        HivunPtur;
+        (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_ManakPizuiim =
             RoketManakPizuiim;
         
@@ -187,11 +187,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         if (bH_WiseRetUnits_FennoVex_1_Is_Lt_KizvaMezaka_PriorityHigherThen_Lt_HivunMukeret == !false    )
         {
             ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-                KizvaPtur;
+                (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
             return;
         }
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-                HivunPtur;
+                (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
     }
         /// <summary>
         /// State 12 requests both kinds of commutation. The caller's ranking between secured and
@@ -205,7 +205,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
        ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_MainPtorOptionRequest_Hivun =
             RoketHivun;
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
         // There is no default case. A value outside the two listed members leaves the request's
         // existing preference unchanged instead of raising an error.
         switch (bH_WiseRetUnits_FennoVex_1_Lt_HivunPaturMukeretOrMezakaPrefernce)
@@ -266,11 +266,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         if (c)
         {
             ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-                KizvaPtur;
+                (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
             return;
         }
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
     }
         /// <summary>
         /// State 11 is severance, annuity secured and commutation recognized. It follows state 7
@@ -315,11 +315,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         if (c)
         {
             ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-                KizvaPtur;
+                (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
             return;
         }
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
     }
         /// <summary>
         /// State 13 is severance plus both kinds of commutation. The secured/recognized order comes
@@ -332,7 +332,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 )
     {
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
         // This switch has no default, so an unlisted value leaves the existing preference
         // unchanged, the same as in state 12.
         switch (bH_WiseRetUnits_FennoVex_1_Lt_HivunPaturMukeretOrMezakaPrefernce)
@@ -387,11 +387,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         if (bH_WiseRetUnits_FennoVex_1_Is_Lt_KizvaMezaka_PriorityHigherThen_Lt_HivunMezaka_And_HivunMukeret == !false)
         {
             ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-                KizvaPtur;
+                (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
             return;
         }
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
     }
         /// <summary>
         /// State 15 requests all four options. It combines the caller's commutation order with
@@ -449,11 +449,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         if (c)
         {
             ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-                KizvaPtur;
+                (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_KizvaPturaFirst;
             return;
         }
         ref_bH_WiseRetUnits_FennoVex_1_AzivatAvoda_GlobalPtorRequest.Lt_KizvaPturaOrHivunPaturPrefernce =
-            HivunPtur;
+            (int)Tlt_BH_WiseRest_KizvaPturaOrHivunPaturPreference.Lt_HivunPaturFirst;
     }
     }
 }

@@ -106,7 +106,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_5_ForN
                 bH_WiseRetUnits_MeholelWiseRetCommon_5_UserKey2_S_UserEntryCode
                 );
 
-            retInt = L_Common_Calculate_Lt_IsValidLicense.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool ();
+            retInt = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(L_Common_Calculate_Lt_IsValidLicense);
 
             return retInt;
         } // F_BH_WiseRet_MeholelWiseRetCommon_Create_Common_Calculate_Lt_IsValidLicense_KeletProperties

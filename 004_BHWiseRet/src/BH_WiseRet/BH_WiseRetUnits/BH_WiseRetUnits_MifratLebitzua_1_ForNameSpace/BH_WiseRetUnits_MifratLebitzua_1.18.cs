@@ -201,11 +201,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
       // option, so the sentence may still print without a visible figure.
       S_Description = "בתאריך " + bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date.ToShortDateString() +
                       " משולם/ישולם מענק בסך " +
-                      bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
+                      BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
                          .InstructionRelatedToTozar
                          .AmountAndInstruction
-                         .KabalatMezumanRelated.NumDb_TotalAmount
-                         .F_BH_ConvertDoubleToStringWithPrecision( 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroAsNonExist ) + " ש'ח.";
+                         .KabalatMezumanRelated.NumDb_TotalAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroAsNonExist) + " ש'ח.";
 
       ref_bH_WiseRetUnits_MifratLebitzua_1_TozarimDetails
          .AddOne()
@@ -226,11 +225,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                          .F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon() )
          {
          S_Description = "מתוכו מענק כוחות הביטחון בסך " +
-                                           bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
+                                           BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
                                             .InstructionRelatedToTozar
                                             .AmountAndInstruction
-                                            .KabalatMezumanRelated.NumDb_PartOfTotalMezumanWhichIsManakKohotHabitahon
-                                            .F_BH_ConvertDoubleToStringWithPrecision( 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroAsNonExist ) + " ש'ח.";
+                                            .KabalatMezumanRelated.NumDb_PartOfTotalMezumanWhichIsManakKohotHabitahon, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroAsNonExist) + " ש'ח.";
 
          ref_bH_WiseRetUnits_MifratLebitzua_1_TozarimDetails
             .AddOne()
@@ -324,12 +322,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
       // handling match the cash block.
       S_Description = "בתאריך " + bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua.NumDt_Date.ToShortDateString() +
                       " משולם/ישולם מענק בסך " +
-                       bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
+                       BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
                          .InstructionRelatedToTozar
                          .AmountAndInstruction
                          .KabalatKupaMerkazitRelated
-                         .NumDb_Amount
-                         .F_BH_ConvertDoubleToStringWithPrecision( 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroAsNonExist ) +
+                         .NumDb_Amount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroAsNonExist) +
                       " ש'ח.";
 
       ref_bH_WiseRetUnits_MifratLebitzua_1_TozarimDetails

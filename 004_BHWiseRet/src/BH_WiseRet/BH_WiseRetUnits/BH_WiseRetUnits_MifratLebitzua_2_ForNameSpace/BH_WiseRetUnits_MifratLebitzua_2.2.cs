@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                       + "].";
     //**************************************
     if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_IsOriginalSourceIsKupaLoMeshalemetLeKizva ==
-        (Tlt_BH_Bool)EBH_CommonGenericElements.BH_True)
+        (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
       {
       // T_BH_SimpleGuiLevel_GeneralProgramKayam
       BH_CommonUnits_ProgramKayam_0.P_BH_Put_ProgramGeneralDetailsForMeshihatKsafim_Into_SimpleGuiLevel_GeneralProgramKayam(bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva,
@@ -109,7 +109,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                                                                                                                     bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.NehesFinansiIdentifiers_SourceToBePayedAsKizvaMukeret);
       }
     else if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_MoneySpecificSource ==
-             (Tlt_BH_MoneySpecificSource)EBH_CommonGenericElements_MoneySpecificSource.BH_FromNehesFinansi)
+             (Tlt_BH_MoneySpecificSource)Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
       {
       // A financial-asset source uses the same builder with the placeholder program left empty. It
       // relies on the asset identifiers instead.
@@ -134,7 +134,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     //********
     // Init
     //
-    N_DetailsMaskCount = (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_BothBitsOff;
+    N_DetailsMaskCount = 0;
     NumDb_Reference = 0;
     NumDb_PitzuyimHaNomediim = 0;
     NumDb_NetToMagi = 0;
@@ -146,7 +146,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
       // Each portion adds its own flag value to the mask only when its grossed-up amount passes
       // the 0.0099 threshold. The switch below picks which texts to join from the sum. Adding a
       // flag twice, or reusing a value already taken, would send the sum to the wrong case.
-      N_DetailsMaskCount += (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Kizva_BitOn;
+      N_DetailsMaskCount += 1;
       // For the two managers'-insurance 9a families, the recognized portion gets no tax text. The
       // mask still sets the flag, so the joined output shows two separating spaces with empty
       // texts between them.
@@ -166,7 +166,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
         // Both branches build the same tax text. They differ only in the heading: "financial asset
         // redemption" versus "redemption of benefits as pension".
         if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_MoneySpecificSource ==
-            (Tlt_BH_MoneySpecificSource)EBH_CommonGenericElements_MoneySpecificSource.BH_FromNehesFinansi)
+            (Tlt_BH_MoneySpecificSource)Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
           {
           S_Total_Explain_Mukeret = "פדיון נכס פיננסי";
           S_Explain_RegularTax = BH_WiseRetUnits_1.F_BH_WiseRet_GetKizva_PidionAmount_Kizva_Mekadem_Maslul_ForMifratLebizua("מוכרת",
@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
         (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.NumDb_MegulemetAtStartDate_Mezaka,
          0.0099) == true)
       {
-      N_DetailsMaskCount += (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Hon_BitOn;
+      N_DetailsMaskCount += 2;
       // For the same two families, the entitling portion shows only its grossed-up amount, rounded
       // to whole shekels. It has no redemption and coefficient text. S_Total_Explain_Mezaka stays
       // empty here.
@@ -228,12 +228,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
         (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.NumDb_MegulemetAtStartDate_FromRezefKizva,
          0.0099) == true)
       {
-      N_DetailsMaskCount += (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_FromRezefKizva_BitOn;
+      N_DetailsMaskCount += 4;
           
       // The warning is built before the family check, so it shows even when the family check
       // blanks the continuity tax text.
       if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_RezefKizvaUsageOfmimushAsKizvaImmediately_IsPizuiimLemasGreaterThenPiziim == 
-          (Tlt_BH_Bool)EBH_CommonGenericElements.BH_True)
+          (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
         {
         S_Explain_PizuiimLemasGreater = @" במקרה הנדון סכום הפיצויים למס היה גבוה מסכום הפיצויים בפועל. " +
                                         @"להקטנה מלאה של סכום הפיצויים למס יש לבצע את משיכת הקצבה לפני ההתחשבנות עם מס הכנסה על הפיצויים.";
@@ -273,33 +273,33 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
       // portions has exactly one case. A mask of zero, meaning no portion above the threshold,
       // matches no case. S_TextReturn then stays empty, and the result holds only the heading and
       // the source explanation.
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Kizva_BitOn: // 1
+      case 1: // 1
         S_TextReturn = S_Total_Explain_Mukeret + " " + S_Explain_RegularTax;
         break;
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Hon_BitOn:  // 2
+      case 2:  // 2
         S_TextReturn = S_Total_Explain_Mezaka + " " + S_Explain_MezakaTax;
         break;
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Kizva_BitOn +
-           (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Hon_BitOn:
+      case 1 +
+           2:
         S_TextReturn = S_Total_Explain_Mukeret + " " + S_Explain_RegularTax + " " + S_Total_Explain_Mezaka + " " + S_Explain_MezakaTax;
         break;
       // The warning about compensation-for-tax being higher than actual compensation is joined
       // with no space before it. Only cases that include the continuity portion append it, because
       // it is set only inside that branch.
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_FromRezefKizva_BitOn:  // 4
+      case 4:  // 4
         S_TextReturn = S_Total_Explain_RezefKizva + " " + S_Explain_RezefKizvaTax + S_Explain_PizuiimLemasGreater;
           break;
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Kizva_BitOn +
-           (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_FromRezefKizva_BitOn:
+      case 1 +
+           4:
         S_TextReturn = S_Total_Explain_Mukeret + " " + S_Explain_RegularTax + " " + S_Total_Explain_RezefKizva + " " + S_Explain_RezefKizvaTax + S_Explain_PizuiimLemasGreater;
         break;
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Hon_BitOn + 
-           (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_FromRezefKizva_BitOn:
+      case 2 + 
+           4:
         S_TextReturn = S_Total_Explain_Mezaka + " " + S_Explain_MezakaTax + " " + S_Total_Explain_RezefKizva + " " + S_Explain_RezefKizvaTax + S_Explain_PizuiimLemasGreater;
         break;
-      case (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Kizva_BitOn +
-           (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_Hon_BitOn +
-           (Int32)EBH_CommonGenericElements_TwoBitsContentExtruction.BH_FromRezefKizva_BitOn:
+      case 1 +
+           2 +
+           4:
         S_TextReturn = S_Total_Explain_Mukeret + " " + S_Explain_RegularTax + " " + S_Total_Explain_Mezaka + " " + S_Explain_MezakaTax + " " + S_Total_Explain_RezefKizva + " " + S_Explain_RezefKizvaTax + S_Explain_PizuiimLemasGreater;
       break;
       }
@@ -339,7 +339,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     // HashvaatAnona
     //
     if (bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_MoneySpecificSource == 
-        (Tlt_BH_MoneySpecificSource)EBH_CommonGenericElements_MoneySpecificSource.BH_FromNehesFinansi)
+        (Tlt_BH_MoneySpecificSource)Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
       S_Assignment_To = "נכס פיננסי [" + BH_CommonUnits_NehasimFinansiim_2.F_BH_Prepare_NehesFinansiIdentifiers_String(bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Aux_NehesFinansiIdentifiers_SourceToBePayedAsAnona) + "]";
     else
       S_Assignment_To = "נכס פנסיוני [" + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim(bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Aux_ProgramGeneralDetails_SourceToBePayedAsAnona) + "]";
@@ -359,7 +359,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     // HazmadaRequested
     if (
         bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_IsAmmountDerivedUsingRibitOnly ==
-        (Tlt_BH_Bool)EBH_CommonGenericElements.BH_True
+        (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True
        )
       S_Explain_Anona_Rabitonly = "שיטת הצמדת האנונה - [נבחרה חלופה בה סכום האנונה נקבע לפי הריבית התקופתית בתוכנית. ההצמדה נגזרת מתנאי התוכנית].";
     else
@@ -371,7 +371,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     //
     if (
         bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_IsAnonaPayedFromExternalProgram ==
-        (Tlt_BH_Bool)EBH_CommonGenericElements.BH_False
+        (Tlt_BH_Bool)Tlt_BH_Bool.Lt_False
        )
       {
       // For an annuity paid by the plan itself, a compensation source lists the compensation
@@ -388,7 +388,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
       {
         // 1 - mehshev niud
       if (bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_IsAnonaPayedFromExternalSpecificProgram_AfterNiud ==
-          (Tlt_BH_Bool)EBH_CommonGenericElements.BH_True)
+          (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
         S_Explain_Anona_Hashvaat = BH_CommonUnits_Anona_1.F_BH_CreateAmountThatShouldBeTransfared_ByNiud_ToExternalAnonaProgram_String
                             (S_Assignment_To,
                             bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Aux_AmountsThatCreateTheAnona.NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_Pay_Tax,

@@ -156,7 +156,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
             // Net period is shown to three decimals; a zero period is shown as a double dash.
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.S_NetTkufatAvodaPeriod = 
-                            bH_WiseRetUnits_Reports_1_Tkufa.Neto.F_BH_ConvertDoubleToStringWithPrecision(3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
+                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_Tkufa.Neto, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
 
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.NumDt_TashlumManakDate = bH_WiseRetUnits_Reports_1_OneManakPizuiimPatur.NumDt_TashlumDate;
             
@@ -180,9 +180,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // Grant amount keeps two decimals, while the reduction amount below is rounded to
             // whole units; both show zero as a double dash.
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.S_ManakPaturAmount = 
-                            bH_WiseRetUnits_Reports_1_OneManakPizuiimPatur.NumDb_Amount.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
+                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_OneManakPizuiimPatur.NumDb_Amount, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.S_ManakPaturAmount_ToReduceItratHonPtura =
-                            bH_WiseRetUnits_Reports_1_ManakPaturAmount_ToReduceItratHonPtura.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
+                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_ManakPaturAmount_ToReduceItratHonPtura, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
 
             //  Auxiliray Values
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.Aux_NumDb_ManakPaturAmount_ToReduceItratHonPtura = bH_WiseRetUnits_Reports_1_ManakPaturAmount_ToReduceItratHonPtura;
@@ -238,8 +238,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                             + bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.DetailedPtorRequest.Data[l_I].PostEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka_Hayav;
                         // Both amounts are shown as whole numbers, zero as a double dash; the
                         // unrounded exempt value is passed as well.
-                        l_StringOfTash = l_Tash.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
-                        l_StringOfShchar = l_Shchar.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
+                        l_StringOfTash = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(l_Tash, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
+                        l_StringOfShchar = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(l_Shchar, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ChangeToDoubleDash);
                         BH_WiseRetUnits_Reports_0.P_BH_WiseRet_CreateReports_T161_D_Nispah_KibuaZehuiot_7_AddFutureHivunPaturRequest(
                                     l_Shchar,
                                     l_StringOfTash, 

@@ -136,8 +136,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             if (b)
             {
                 // Amounts are rounded to whole units, and zero is shown as an empty string.
-                string s_NumDb_Amount = bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDb_OriginalAmount.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
-                string s_NumDb_AmountAtStart = bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
+                string s_NumDb_Amount = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDb_OriginalAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
+                string s_NumDb_AmountAtStart = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
                 // The period is shown as month/year of the start date without zero padding, for
                 // example 3/2021.
                 string s_Period = bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDt_StartDate.Month.ToString() + "/" + bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDt_StartDate.Year.ToString();
@@ -148,8 +148,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         }
         public static void P_BH_WiseRet_CreateReports_T161_2023_Main_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_CreateNispah_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_InMaxDetasils_SingleItem(int itemIndex, T_BH_WiseRet_OneT161_Section8_TashlumAndZviratZehuiot_Pelet bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails, T_BH_WiseRet_T161_2023_OneNispah_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_Pelet ref_bH_WiseRetUnits_Reports_1_Nispah_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_InMaxDetails_Local)
         {
-            string s_NumDb_PremiaOfIshuvim = bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.Aux_NumDb_NominalPremiaOf_PizuiimPturimOverTikra.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
-            string s_NumDb_PizuiimPturimOverTikra = bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.Aux_NumDb_PizuiimPturimOverTikra.F_BH_ConvertDoubleToStringWithPrecision(0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
+            string s_NumDb_PremiaOfIshuvim = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.Aux_NumDb_NominalPremiaOf_PizuiimPturimOverTikra, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
+            string s_NumDb_PizuiimPturimOverTikra = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.Aux_NumDb_PizuiimPturimOverTikra, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.EmptyString);
             
             // Row numbers in the appendix are 1-based, so the index passed in is 0-based.
             ref_bH_WiseRetUnits_Reports_1_Nispah_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_InMaxDetails_Local.Data.AddOne().SetValues(itemIndex + 1, bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly, s_NumDb_PremiaOfIshuvim, s_NumDb_PizuiimPturimOverTikra, bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.Aux_NumDb_NominalPremiaOf_PizuiimPturimOverTikra, bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.Aux_NumDb_PizuiimPturimOverTikra, bH_WiseRetUnits_Reports_1_OneSourceFor_A_10_PerutMaanakimPizuiimPturimOverTikra_InMaxDetails.GoremMeshalem);

@@ -121,18 +121,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // fresh count against the previous snapshot, and the next step runs only if no new
             // Enhad3 error was added. For example, a count of 4 here and 5 after the first check
             // means the first answer was invalid, and every dependent check is skipped.
-            var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+            var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
                                
              // Only exactly No or Yes is accepted. Any other integer, including an unset default,
              // is reported as an undefined value on the withdrawal answer.
-             if ( (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakePrisa != (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_YesNo.NoVal )
-                   && (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakePrisa != (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_YesNo.YesVal) )
+             if ( (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakePrisa != BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False )
+                   && (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakePrisa != BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True) )
              {
                BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
-                        (Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force)BH_Common.BH_TransAndValues.BH_Values.T_BH_Basic__Lt_Values.BasicLtVal,
+                        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
                          false,
-                         (int)BH_Common.BH_TransAndValues.BH_Values.BranchLevelOfRoot.Level0,
-                         ((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3),
+                         0,
+                         ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors),
                          bH_WiseRetUnits_Validtae_1_ErrorValue,
                          bH_WiseRetUnits_Validtae_1_GroupHeaderString,
                          bH_WiseRetUnits_Validtae_1_Prefix_Str,
@@ -145,7 +145,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                          ref_bH_WiseRetUnits_Validtae_1_ErrorData);
              }
 
-            var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+            var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
              // Go on only when the withdrawal answer added no Enhad3 error. If the answer is
              // neither Yes nor No, the severance questions below are not asked, so one bad answer
@@ -153,15 +153,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
              if (bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_1 == bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3)
              {
               // Same rule for the severance answer. Its error is tied to LeRef, not to LeYad2.
-              if ( (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakeRezefPizuiimFromMeauman_Or_KupaMerkazit != (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_YesNo.NoVal)
-                    && (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakeRezefPizuiimFromMeauman_Or_KupaMerkazit != (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_YesNo.YesVal) )
+              if ( (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakeRezefPizuiimFromMeauman_Or_KupaMerkazit != BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False)
+                    && (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakeRezefPizuiimFromMeauman_Or_KupaMerkazit != BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True) )
               {                
 
                 BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
-                        (Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force)BH_Common.BH_TransAndValues.BH_Values.T_BH_Basic__Lt_Values.BasicLtVal,
+                        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
                          false,
-                         (int)BH_Common.BH_TransAndValues.BH_Values.BranchLevelOfRoot.Level0,
-                         ((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3),
+                         0,
+                         ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors),
                          bH_WiseRetUnits_Validtae_1_ErrorValue,
                          bH_WiseRetUnits_Validtae_1_GroupHeaderString,
                          bH_WiseRetUnits_Validtae_1_Prefix_Str,
@@ -174,7 +174,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                          ref_bH_WiseRetUnits_Validtae_1_ErrorData);  
               }
 
-              var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+              var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
               // Compares against the count taken after the first answer's check, so only errors
               // from the severance answer block this branch. At this point both answers are known
@@ -192,7 +192,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                 // No means the related fields must be cleared. Any other value reaching here is
                 // Yes, because of the check above.
-                if (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakeRezefPizuiimFromMeauman_Or_KupaMerkazit == (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_YesNo.NoVal)
+                if (bH_WiseRetUnits_Validtae_1_BakashotNosafot.Lt_WantToMakeRezefPizuiimFromMeauman_Or_KupaMerkazit == BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False)
                 {
                  // The remarks are rebuilt from the context lines each time, so text added for one
                  // check never carries over into the next.
@@ -204,10 +204,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                  BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace.BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero(
                                       true //bH_WiseRetUnits_Validtae_1_IsDouble
                                    , false
-                                   , (int)BH_Common.BH_TransAndValues.BH_Values.IntegerForBH.Value0
+                                   , 0
                                    , "" //bH_WiseRetUnits_Validtae_1_PropertyNameForErrorMessage
                                    , bH_WiseRetUnits_Validtae_1_Prefix_Str
-                                   , (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3
+                                   , (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                                    , bH_WiseRetUnits_Validtae_1_ErrorValue
                                    , bH_WiseRetUnits_Validtae_1_GroupHeaderString
                                    , bH_WiseRetUnits_Validtae_1_BakashotNosafot.NumDb_AmountToRezefPizuiim
@@ -218,7 +218,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                    , bH_WiseRetUnits_Validtae_1_String_List_Of_Remarks_Temp
                                    , ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 
-                 var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+                 var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory3_3 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
                  // The identifier-must-be-empty check runs only when the amount-must-be-zero check
                  // added no Enhad3 error. When both fields are filled, the user sees the amount
@@ -236,7 +236,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                 P_BH_Validate_MezaheMaavid_S_Name__MustBeEmpty_And_TikNikuiim_MustBeZero
                                 (
                                    false
-                                 , (int)BH_Common.BH_TransAndValues.BH_Values.BranchLevelOfRoot.Level0//bH_CommonUnits_Validate_7_1_1_Level Of Root
+                                 , 0//bH_CommonUnits_Validate_7_1_1_Level Of Root
                                  , "מזהה קופת גמל לקצבה לרצף פיצויים"
                                  , bH_WiseRetUnits_Validtae_1_Prefix_Str
                                  , bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Temp
@@ -262,7 +262,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace.BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(
                                     true // bH_WiseRetUnits_Validtae_1_IsDouble
                                   , false // bH_WiseRetUnits_Validtae_1_ForZeroLimit_ExsistLeftLimit
-                                  , (int)BH_Common.BH_TransAndValues.BH_Values.IntegerForBH.Value0
+                                  , 0
                                   , "" // bH_WiseRetUnits_Validtae_1_PropertyNameForErrorMessage
                                   , bH_WiseRetUnits_Validtae_1_Prefix_Str
                                   , true // bH_WiseRetUnits_Validtae_1_InRangeExsistLeftLimit
@@ -273,10 +273,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                   , "" // bH_WiseRetUnits_Validtae_1_InRangeRightLimit
                                   , ""// bH_WiseRetUnits_Validtae_1_SpecificValue
                                   , true //bH_WiseRetUnits_Validtae_1_SpeificValueExsist
-                                  , (int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3
+                                  , (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                                   , bH_WiseRetUnits_Validtae_1_ErrorValue// <0 if no code err 
                                   , bH_WiseRetUnits_Validtae_1_GroupHeaderString
-                                  , (int)BH_Common.BH_TransAndValues.BH_Values.BranchLevelOfRoot.Level0
+                                  , 0
                                   , bH_WiseRetUnits_Validtae_1_BakashotNosafot.NumDb_AmountToRezefPizuiim
                                   , bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Temp_LeCapam
                                   , bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_BakashotNosafot
@@ -285,7 +285,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                   , bH_WiseRetUnits_Validtae_1_String_List_Of_Remarks_Temp
                                   , ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 
-               var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory2_2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_TransAndValues.BH_Values.T_BH_EnhadErrorCategories.Enhad3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+               var bH_WiseRetUnits_Validtae_1_CountErrorsInCategory2_2 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
                // The baseline here is the count taken after the severance answer's check, so it
                // measures only what the amount check added. The pension-fund identifier is checked
@@ -309,7 +309,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                  BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace.BH_CommonUnits_Validate_7.
                               P_BH_Validate_MezaheMaavid_Simple_S_Name_And_TikNikuiim
                               (false
-                               , (int)BH_Common.BH_TransAndValues.BH_Values.BranchLevelOfRoot.Level0
+                               , 0
                                , "יעד סכום לרצף פיצויים"
                                , bH_WiseRetUnits_Validtae_1_Prefix_Str
                                , bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Temp

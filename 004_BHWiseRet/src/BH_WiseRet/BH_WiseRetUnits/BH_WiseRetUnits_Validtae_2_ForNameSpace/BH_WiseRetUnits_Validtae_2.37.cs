@@ -108,12 +108,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                             LocalErrorMessagesList.AddOne().S_Value =
                             "בחלופה המבוקשת, חייב להיות ערך בשדה [" + bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.S_PropertyNameInErrorMessages +
                             "] אך לא מעבר לסכום הפיצויים החייבים בסך <" +
-                            bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                             "> המופיע בשדה [" + bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_NumDb_ManakHayavInPtorOnManakOption.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages +
                             "] ולא מתחת לסכום המינימאלי בסך <" +
-                            bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMinValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMinValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                             "> אליו ניתן להגיע המחושב לפי הפיצויים החייבים בניכוי הסכום המרבי אותו ניתן לייעד לקצבה בסך <" +
-                            (bH_WiseRetUnits_Validate_2_OneRezefKizvaEvent.NumDb_PizuiimKizvaAmount_ReadOnly + bH_WiseRetUnits_Validate_2_OneRezefKizvaEvent.NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly).F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((bH_WiseRetUnits_Validate_2_OneRezefKizvaEvent.NumDb_PizuiimKizvaAmount_ReadOnly + bH_WiseRetUnits_Validate_2_OneRezefKizvaEvent.NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly), 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                             ">.";
 
                             // The transferable amounts are listed as related fields only when
@@ -150,16 +150,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                 LocalErrorMessagesList.AddOne().S_Value = "בחלופה המבוקשת, חייב להיות ערך בשדה [" + bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.S_PropertyNameInErrorMessages + "].";
                                 LocalErrorMessagesList.AddOne().S_Value = "בחלופה המבוקשת, יש לבצע רצף קצבה במטרה להפחית את יתרת הפיצויים שנותרים עד לערך מסוים לאחר ביצוע רצף הקצבה.";
                                 LocalErrorMessagesList.AddOne().S_Value = "במידה ונבצע רצף קצבה מכסימלי, ערכם יוכל לרדת עד לסכום של <" +
-                                        bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMinValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMinValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                                         ">.";
                                 LocalErrorMessagesList.AddOne().S_Value =
                                  "במידה ולא נבצע רצף כלל, ערכם ישאר בסכום של <" +
-                                        bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                                         ">.";
 
                                 LocalErrorMessagesList.AddOne().S_Value = "לכן, יש להזין ערך לפי טווח הערכים המופיע בהודעה זו.";
                                 LocalErrorMessagesList.AddOne().S_Value = "שים לב ! לא ניתן להזין ערך <" +
-                                                bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                                                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                                                 "> שכן פירושו של דבר שבפועל לא מבוצע רצף קצבה. ";
                                 LocalErrorMessagesList.AddOne().S_Value = "שים לב ! במקרה הנדון יש גם רצף פיצויים קודם ובו כספי פיצויים בקצבה שניתן למשוך אותם כקצבה.";
                                 LocalErrorMessagesList.AddOne().S_Value = "מדובר בכספים שלא ניתן להחיל עליהם רצף קצבה אך כן ניתן לממש כקצבה. במידה ותוגדר משיכה כקצבה,  סכום הפיצויים הסופי, יכול שיהיה נמוך יותר.";
@@ -169,16 +169,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                 LocalErrorMessagesList.AddOne().S_Value = "בחלופה המבוקשת, חייב להיות ערך בשדה [" + bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.S_PropertyNameInErrorMessages + "].";
                                 LocalErrorMessagesList.AddOne().S_Value = "בחלופה המבוקשת, יש לבצע רצף קצבה במטרה להפחית את יתרת הפיצויים שנותרים עד לערך מסוים לאחר ביצוע רצף הקצבה.";
                                 LocalErrorMessagesList.AddOne().S_Value = "במידה ונבצע רצף קצבה מכסימלי, ערכם יוכל לרדת עד לסכום של <" +
-                                        bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMinValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMinValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                                         ">.";
                                 LocalErrorMessagesList.AddOne().S_Value =
                                  "במידה ולא נבצע רצף כלל, ערכם ישאר בסכום של <" +
-                                        bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                                        BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                                         ">.";
 
                                 LocalErrorMessagesList.AddOne().S_Value = "לכן, יש להזין ערך לפי טווח הערכים המופיע בהודעה זו.";
                                 LocalErrorMessagesList.AddOne().S_Value = "שים לב ! לא ניתן להזין ערך <" +
-                                                bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue.F_BH_ConvertDoubleToStringWithPrecision(2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
+                                                BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_NumDb_Amount_Total.NumDb_AbsoluteMaxValue, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ShowAsBlank) +
                                                 "> שכן פירושו של דבר שבפועל לא מבוצע רצף קצבה. ";
                             }
 

@@ -94,7 +94,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
             Loc_bH_WiseRetUnits_Validate_5_ErrorCount_Start
                   = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                      (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                      ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                       , ref_bH_WiseRetUnits_Validate_5_ErrorData.ErrorData
                       );
 
@@ -144,7 +144,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                 // reports only through the shared error list.
                 Loc_bH_WiseRetUnits_Validate_5_ErrorCount_After
                             = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                                (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                                ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                                 , ref_bH_WiseRetUnits_Validate_5_ErrorData.ErrorData
                                 );
 
@@ -209,7 +209,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
                         Loc_bH_WiseRetUnits_Validate_5_ErrorCount_After
                                    = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                                       (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                                       ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                                        , ref_bH_WiseRetUnits_Validate_5_ErrorData.ErrorData
                                        );
 
@@ -532,7 +532,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
             Loc_bH_WiseRetUnits_Validate_5_ErrorCount_Start
                   = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                  (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                  ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                   , ref_bH_WiseRetUnits_Validate_5_Validate_ErrorData.ErrorData
                   );
 
@@ -570,7 +570,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                 // the gating counts only that level.
                 BH_CommonUnits_Validate_4.P_BH_Create_SingleError_Header_And_FinalErrorText_Without_ErrorWizardDetails
                 ("בעיה באיזי ריטייר"
-                , BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                , (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                 , 60055
                 , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_WebWiseRet_GeneralErrorInSpecificProperties_GroupHeaderString
                 , 0
@@ -591,7 +591,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
             Loc_bH_WiseRetUnits_Validate_5_ErrorCount_After
                   = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                  (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                  ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                   , ref_bH_WiseRetUnits_Validate_5_Validate_ErrorData.ErrorData
                   );
 
@@ -631,7 +631,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
                 Loc_bH_WiseRetUnits_Validate_5_ErrorCount_After
                       = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                      (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                      ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                       , ref_bH_WiseRetUnits_Validate_5_Validate_ErrorData.ErrorData
                       );
 
@@ -668,7 +668,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
                     Loc_bH_WiseRetUnits_Validate_5_ErrorCount_After
                           = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                          (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                          ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                           , ref_bH_WiseRetUnits_Validate_5_Validate_ErrorData.ErrorData
                           );
 
@@ -697,7 +697,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
                     Loc_bH_WiseRetUnits_Validate_5_ErrorCount_After
                           = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
-                          (BH_CommonEnumType.T_BH_ErrorseverityLevels.Warning_3
+                          ((int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors
                           , ref_bH_WiseRetUnits_Validate_5_Validate_ErrorData.ErrorData
                           );
 

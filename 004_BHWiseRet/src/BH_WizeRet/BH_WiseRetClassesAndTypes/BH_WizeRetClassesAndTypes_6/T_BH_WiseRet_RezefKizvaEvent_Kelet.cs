@@ -17,9 +17,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         public int                                     Lt_StopFlag                     = 0;
         public int                                     Lt_RezefKizva_SetGlobal_To_DoNot                  = 0;
         public int                                     Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot                  = 0;
-        public int                                     Lt_Show                         = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
-        public int                                     Lt_Show_RezefKizva                         = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
-        public int                                     Lt_Show_RezefPizuiimWithoutRezefKizva                = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
+        public int                                     Lt_Show                         = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+        public int                                     Lt_Show_RezefKizva                         = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+        public int                                     Lt_Show_RezefPizuiimWithoutRezefKizva                = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
         public int                                     Lt_RezefKizvaEventMajorOption    = (int)Cte_BH_Wiz_RezefKizva.Undefined;
         public int                                     Lt_RezefPizuiimWithoutRezefKizvaEventMajorOption =(int)Cte_BH_Wiz_RezefKizva.Undefined;
         public int                                     Aux_Lt_Original_FennoVexLt_YeudLekizvaOptionRequest = 0;
@@ -105,16 +105,16 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         /// </summary>
         public void Set_LtShowTo_DoNotShowState()
         {
-            Lt_Show = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
-            Lt_Show_RezefKizva = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
-            Lt_Show_RezefPizuiimWithoutRezefKizva = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
+            Lt_Show = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_Show_RezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_Show_RezefPizuiimWithoutRezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
         }
 
         public void Set_LtShowTo_ShowState()
         {
-            Lt_Show = (int)Cte_BH_Vigour_LtOptions.Show;
-            Lt_Show_RezefKizva = (int)Cte_BH_Vigour_LtOptions.Show;
-            Lt_Show_RezefPizuiimWithoutRezefKizva = (int)Cte_BH_Vigour_LtOptions.Show;
+            Lt_Show = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
+            Lt_Show_RezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
+            Lt_Show_RezefPizuiimWithoutRezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_True;
         }
 
         public void SumAvailableGlobal_From_ProgramKayam(T_BH_WiseRet_ProgramKayamRezefKizvaEvent_Kelet source_ProgramKayamRezefKizva, T_BH_WiseRet_OneRezefKizvaEvent_Kelet ref_GlobalRezefKizva)
@@ -150,9 +150,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
             Lt_StopFlag = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             Lt_RezefKizva_SetGlobal_To_DoNot = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             Lt_RezefPizuiimWithoutRezefKizva_SetGlobal_To_DoNot = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
-            Lt_Show = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
-            Lt_Show_RezefKizva = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
-            Lt_Show_RezefPizuiimWithoutRezefKizva = (int)Cte_BH_Vigour_LtOptions.DoNotShow;
+            Lt_Show = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_Show_RezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
+            Lt_Show_RezefPizuiimWithoutRezefKizva = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
             Lt_RezefKizvaEventMajorOption = (int)Cte_BH_Wiz_RezefKizva.Undefined;
             Lt_RezefPizuiimWithoutRezefKizvaEventMajorOption = (int)Cte_BH_Wiz_RezefKizva.Undefined;
             Aux_Lt_Original_FennoVexLt_YeudLekizvaOptionRequest = BH_Common.BH_CommonConsts.CommonClasses.Lt_TrueottFalse_False;
