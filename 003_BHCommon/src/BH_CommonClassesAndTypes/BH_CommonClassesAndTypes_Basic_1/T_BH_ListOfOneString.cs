@@ -10,6 +10,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1
     /// </summary>
     public class T_BH_ListOfOneString : T_BH_List<T_BH_OneString>
     {
+        public enum TlE
+        {
+            E_ReturnedError_GetMimushTozarStringFrom_Tlt_BH_TazrimRequest
+        }
+
         /// <summary>
         /// Needs every S_Value to be non-null, because Length is read. An empty list returns 0.
         /// </summary>

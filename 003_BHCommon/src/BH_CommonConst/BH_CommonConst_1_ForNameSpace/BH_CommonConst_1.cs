@@ -33,6 +33,7 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
         /// calculation.
         /// </summary>
         public const int L_ErrorType_3_NotDesblockingError = 3;
+        public const double L_BH_ExactlyZeroAsDouble = 0d;
 
 
         #region "Vector adresses for output"

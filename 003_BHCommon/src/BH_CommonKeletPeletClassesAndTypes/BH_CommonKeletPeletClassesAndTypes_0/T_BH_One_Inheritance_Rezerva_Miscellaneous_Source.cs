@@ -15,9 +15,10 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
         public double NumDb_ReversMashkantah_When_NadlanToInheritance;
         public string S_NehesName;
         public Tlt_BH_NehesFinancy_Type Lt_NehesFinancy_Type;
-        public void SetValues(double data_NumDb_Value, string data_S_Details, Tlt_BH_Bool data_B_IsSourceCurrentPizuiim)
+        public void SetValues(double data_NumDb_Value, double data_NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance, string data_S_Details, Tlt_BH_Bool data_B_IsSourceCurrentPizuiim)
         {
             NumDb_Value = data_NumDb_Value;
+            NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance = data_NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance;
             S_Details = data_S_Details;
             B_IsSourceCurrentPizuiim = data_B_IsSourceCurrentPizuiim;
         }
@@ -70,10 +71,11 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
             S_NehesName = string.Empty;
             Lt_NehesFinancy_Type = 0;
         }
-        public void SetValues(double data_NumDb_Value, string data_S_Details,
+        public void SetValues(double data_NumDb_Value, double data_NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance, string data_S_Details,
             int data_B_IsSourceCurrentPizuiim)
         {
             NumDb_Value = data_NumDb_Value;
+            NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance = data_NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance;
             S_Details = data_S_Details;
             B_IsSourceCurrentPizuiim = data_B_IsSourceCurrentPizuiim;
         }

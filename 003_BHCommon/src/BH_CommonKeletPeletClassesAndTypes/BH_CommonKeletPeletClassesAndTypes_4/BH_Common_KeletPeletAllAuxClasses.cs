@@ -364,7 +364,7 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
         public double NumDb_Total;
         public string S_Total;
         public BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString SourcesDetailsToPelet { get { return m_SourcesDetailsToPelet; } }
-        public BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet Aux_SourcesDetails { get { return m_Aux_SourcesDetails; } }
+        public BH_CommonKeletPeletClassesAndTypes_1.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet Aux_SourcesDetails { get { return m_Aux_SourcesDetails; } }
         
         /// <summary>
         /// The total goes back to 0 and its display text to empty; both lists are emptied, not
@@ -389,7 +389,7 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
             Aux_SourcesDetails.CopyFrom(source.Aux_SourcesDetails);
         }
         BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString m_SourcesDetailsToPelet = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
-        BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet m_Aux_SourcesDetails = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet();
+        BH_CommonKeletPeletClassesAndTypes_1.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet m_Aux_SourcesDetails = new BH_CommonKeletPeletClassesAndTypes_1.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet();
     }
 
     /// <summary>

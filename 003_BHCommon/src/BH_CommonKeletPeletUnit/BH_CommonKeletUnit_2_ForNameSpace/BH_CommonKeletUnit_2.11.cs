@@ -66,7 +66,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// Rebuilds the internal list of prisa details from the exchange form. Only the Details
         /// list is copied.
         /// </summary>
-        public static void P_BH_Put_T_BH_PrisaDetailsForPrisaOrder_Kelet_Into_T_BH_PrisaDetailsForPrisaOrder ( T_BH_PrisaDetailsForPrisaOrder_Kelet bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet , ref T_BH_PrisaDetailsForPrisaOrder bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder ) {
+        public static void P_BH_Put_T_BH_PrisaDetailsForPrisaOrder_Kelet_Into_T_BH_PrisaDetailsForPrisaOrder ( T_BH_PrisaDetailsForPrisaOrder_Kelet bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet , T_BH_PrisaDetailsForPrisaOrder bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder ) {
             bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder.Details.Clear();
             if (bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details.Count > 0) {
                 for (int i=0; i <= bH_CommonKeletPeletUnit_2_PrisaDetailsForPrisaOrder_Kelet.Details.Count - 1 ; i++) {
@@ -148,7 +148,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// Writes the handling body's details back to the exchange form. The folder-location kind
         /// is translated once here.
         /// </summary>
-        public static void P_BH_Put_T_BH_One_GoremMetapelDetails_Into_T_BH_One_GoremMetapelDetails_Kelet ( T_BH_One_GoremMetapelDetails bH_CommonKeletPeletUnit_3_GoremMetapelDetails , ref T_BH_One_GoremMetapelDetails_Kelet BH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet ) {
+        public static void P_BH_Put_T_BH_One_GoremMetapelDetails_Into_T_BH_One_GoremMetapelDetails_Kelet ( T_BH_One_GoremMetapelDetails bH_CommonKeletPeletUnit_3_GoremMetapelDetails , T_BH_One_GoremMetapelDetails_Kelet BH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet ) {
             BH_CommonKeletPeletUnit_3_GoremMetapelDetails_Kelet.S_ImportExportNetworkFolderLocation = bH_CommonKeletPeletUnit_3_GoremMetapelDetails.S_ImportExportNetworkFolderLocation ;
             // The folder-location list value is turned back into its exchange code. The network
             // folder path above is copied as plain text.
@@ -163,7 +163,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// Reads one table line: the selector, then each of the three option blocks through its own
         /// nested copier.
         /// </summary>
-        public static void P_BH_Put_T_BH_One_TableLine_Kelet_Into_T_BH_One_TableLine ( T_BH_One_TableLine_Kelet bH_CommonKeletPeletUnit_2_One_TableLine_Kelet , ref T_BH_One_TableLine bH_CommonKeletPeletUnit_2_One_TableLine ) {
+        public static void P_BH_Put_T_BH_One_TableLine_Kelet_Into_T_BH_One_TableLine ( T_BH_One_TableLine_Kelet bH_CommonKeletPeletUnit_2_One_TableLine_Kelet , T_BH_One_TableLine bH_CommonKeletPeletUnit_2_One_TableLine ) {
             // Lt_Option_ToDisplay is assigned as is in both directions, with no lookup. Both forms
             // therefore keep the same value for the option selector.
             bH_CommonKeletPeletUnit_2_One_TableLine.Lt_Option_ToDisplay = bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Lt_Option_ToDisplay;
@@ -177,7 +177,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// <summary>
         /// Writes one table line back to the exchange form. It mirrors the reading method above.
         /// </summary>
-        public static void P_BH_Put_T_BH_One_TableLine_Into_T_BH_One_TableLine_Kelet ( T_BH_One_TableLine bH_CommonKeletPeletUnit_2_One_TableLine , ref T_BH_One_TableLine_Kelet bH_CommonKeletPeletUnit_2_One_TableLine_Kelet ) {
+        public static void P_BH_Put_T_BH_One_TableLine_Into_T_BH_One_TableLine_Kelet ( T_BH_One_TableLine bH_CommonKeletPeletUnit_2_One_TableLine , T_BH_One_TableLine_Kelet bH_CommonKeletPeletUnit_2_One_TableLine_Kelet ) {
             // The option selector is copied as is, matching the reading direction, so a round trip
             // keeps it unchanged.
             bH_CommonKeletPeletUnit_2_One_TableLine_Kelet.Lt_Option_ToDisplay = bH_CommonKeletPeletUnit_2_One_TableLine.Lt_Option_ToDisplay;
@@ -190,7 +190,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// Reads one explanation tab from its output form. The header is copied, and one report
         /// line is appended per source line.
         /// </summary>
-        public static void P_BH_Put_T_BH_One_ExplainationTab_Pelet_Into_T_BH_One_ExplainationTab ( T_BH_One_ExplainationTab_Pelet bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet , ref T_BH_One_ExplainationTab bH_WiseRetKeletUnit_1_ExplainationTab ) {
+        public static void P_BH_Put_T_BH_One_ExplainationTab_Pelet_Into_T_BH_One_ExplainationTab ( T_BH_One_ExplainationTab_Pelet bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet , T_BH_One_ExplainationTab bH_WiseRetKeletUnit_1_ExplainationTab ) {
             bH_WiseRetKeletUnit_1_ExplainationTab.S_TabHeader = bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.S_TabHeader;
             BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool ( bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Lt_Show ) ; 
             if (bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details.Count > 0) {

@@ -84,7 +84,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
         (
                           T_BH_OneKupatKemelLehashkaah                        bH_CommonKeletPeletUnit_3_OneKupatKemelLehashkaah,
 
-            ref           T_BH_OneKupatKemelLehashkaah_Kelet                  ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah_Kelet
+                          T_BH_OneKupatKemelLehashkaah_Kelet                  ref_BH_CommonKeletPeletUnit_2_KupatKemelLehashkaah_Kelet
         )
 
         {

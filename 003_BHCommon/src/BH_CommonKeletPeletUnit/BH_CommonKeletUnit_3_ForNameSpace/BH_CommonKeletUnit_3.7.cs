@@ -42,15 +42,14 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 // AddOne appends a fresh element that is then filled in place. The target list is
                 // therefore never shorter than i + 1 when it is indexed on the next line.
                 ref_bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_Kelet.PerutPirteiHafkadaAchrona.AddOne();
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_Mislaka_PirteiHafkadaAchrona_InterctionKelet ref_BH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InterctionKelet = ref_bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_Kelet.PerutPirteiHafkadaAchrona[i];
-                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_Mislaka_PirteiHafkadaAchrona_InterctionKelet bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InteractionKelet = bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona.PerutPirteiHafkadaAchrona[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Kelet ref_BH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InterctionKelet = ref_bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_Kelet.PerutPirteiHafkadaAchrona[i];
+                BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InteractionKelet = bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona.PerutPirteiHafkadaAchrona[i];
 
-                // Both the source and target elements are of the InterctionKelet type. The
-                // per-element copy is delegated, so field-level rules live in
+                // The per-element copy is delegated, so field-level rules live in
                 // BH_CommonKeletUnit_2.
                 BH_CommonKeletUnit_2.P_BH_T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv_Into_T_BH_One_Mislaka_PerutPirteiHafkadaAchrona_InPirteiHafkadaAchrona_InPirteiTaktziv(
                bH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InteractionKelet,
-               ref_BH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InterctionKelet);
+               ref ref_BH_CommonKeletPeletUnit_3_PirteiHafkadaAchrona_InterctionKelet);
 
               }
 

@@ -85,12 +85,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_6_ForNameSpace
 
     // The same yearly summary gets every item, so it ends up holding the totals over all of them.
     BH_CommonUnits_Payment_5.P_BH_PreparePelet_OneHadPeamiPayment(
-      bH_CommonUnits_AnualInterest: bH_CommonUnits_Hithayvuiot_6_AnualInterest,
-      bH_CommonUnits_CalculationDate: bH_CommonUnits_Hithayvuiot_6_CalculationDate,
-      bH_CommonUnits_FuturePaymentType: bH_CommonUnits_Hithayvuiot_6_FuturePaymentType,
-      bH_CommonUnits_FutureHadPeami: bH_CommonUnits_Hithayvuiot_6_HithayvuiotHadPeamiot.Data[i],
-      ref_bH_CommonUnits_Pelet_HadPeamiPayment: ref_bH_CommonUnits_Hithayvuiot_6_Pelet_HithayvuiotHadPeamiot[j],
-      ref_bH_CommonUnits_Pelet_TotalYearlyDebt_OrPremimum_TranslatedToSumAndPercantage: ref_bH_CommonUnits_Hithayvuiot_6_Pelet_Hithayvuiot_Rikuz
+      bH_CommonUnits_Hithayvuiot_6_AnualInterest,
+      bH_CommonUnits_Hithayvuiot_6_CalculationDate,
+      bH_CommonUnits_Hithayvuiot_6_FuturePaymentType,
+      bH_CommonUnits_Hithayvuiot_6_HithayvuiotHadPeamiot.Data[i],
+      ref_bH_CommonUnits_Hithayvuiot_6_Pelet_HithayvuiotHadPeamiot[j],
+      ref_bH_CommonUnits_Hithayvuiot_6_Pelet_Hithayvuiot_Rikuz
       );
     }
 

@@ -97,7 +97,6 @@ if (bH_CommonUnits_Nadlan_2_NehesNadlan_Lt_IsActive == Tlt_BH_Bool.Lt_True)
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_DevelopmentData_AddToExistingPizuiim_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Arnona_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Gas_ ,
-                ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVb_Electricty_
                 ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent // istart
                 ,ref_bH_CommonUnits_Nadlan_2_Tazrim // ostart
                 );
@@ -124,7 +123,6 @@ if (bH_CommonUnits_Nadlan_2_NehesNadlan_Lt_IsActive == Tlt_BH_Bool.Lt_True)
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_DevelopmentData_AddToExistingPizuiim_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Arnona_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Gas_ ,
-                ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVb_Electricty_
                 ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent // istart
                 ,ref_bH_CommonUnits_Nadlan_2_Tazrim // ostart
                 );

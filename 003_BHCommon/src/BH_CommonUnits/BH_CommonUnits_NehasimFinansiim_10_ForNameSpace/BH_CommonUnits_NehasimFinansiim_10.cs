@@ -68,9 +68,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_10_ForNameSpa
         /// </summary>
         public static void P_BH_Get_DetailsForMapping_NehasimFinansiim(T_BH_NehasimFinansiim bH_CommonUnits_NehasimFinansiim_10_NehasimFinansiim, T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_NehasimFinansiim_10_HierarchyOfProprtiesNamesUntillNow_Present_NehasimFinansiim, T_BH_UserIdentification bH_CommonUnits_NehasimFinansiim_10_UserIdentification, T_BH_ListOfOneNehesFinansiDetailsForMapping ref_bH_CommonUnits_NehasimFinansiim_10_NehasimFinansiimDetailsForMapping)
         {
-            // For the Nehesfinansi
-            T_BH_ListOfOne_PropertyLevelInErrorWizard bH_HierarchyOfProprtiesNamesUntillNow_NehasimFinansiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-
             // For PikadonMezuman
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_HierarchyOfProprtiesNamesUntillNow_PikadonMezuman = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
@@ -98,8 +95,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_10_ForNameSpa
 
             // The detail structures are created empty here and filled by the call below. That call
             // writes into them, so each one has to be a new instance and not shared.
-            T_BH_One_KeletControlBasicDetails bH_StructDetails_NehasimFinansiim = new T_BH_One_KeletControlBasicDetails();
-
             T_BH_One_KeletControlBasicDetails bH_StructDetails_PikadonMezuman = new T_BH_One_KeletControlBasicDetails();
 
             T_BH_One_KeletControlBasicDetails bH_StructDetails_SaveProgram = new T_BH_One_KeletControlBasicDetails();
@@ -118,9 +113,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_10_ForNameSpa
 
             // The arguments are positional and all have the same type within each group. Swapping
             // two hierarchy or detail arguments would silently attach one asset type's property
-            // path to another asset type. The order has to match the method signature: the nine
-            // hierarchies first, then the nine detail structures.
-            bH_CommonUnits_NehasimFinansiim_10_NehasimFinansiim.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_NehasimFinansiim_10_HierarchyOfProprtiesNamesUntillNow_Present_NehasimFinansiim, bH_CommonUnits_NehasimFinansiim_10_UserIdentification, bH_HierarchyOfProprtiesNamesUntillNow_NehasimFinansiim,
+            // path to another asset type. The order has to match the method signature: the eight
+            // hierarchies first, then the eight detail structures.
+            bH_CommonUnits_NehasimFinansiim_10_NehasimFinansiim.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_NehasimFinansiim_10_HierarchyOfProprtiesNamesUntillNow_Present_NehasimFinansiim, bH_CommonUnits_NehasimFinansiim_10_UserIdentification,
 
                                                                                                                                                                                       bH_HierarchyOfProprtiesNamesUntillNow_PikadonMezuman, bH_HierarchyOfProprtiesNamesUntillNow_SaveProgram, bH_HierarchyOfProprtiesNamesUntillNow_NehesNadlan,
 
@@ -129,7 +124,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_10_ForNameSpa
                                                                                                                                                                                       bH_HierarchyOfProprtiesNamesUntillNow_PizuiimPturimOverTikra, bH_HierarchyOfProprtiesNamesUntillNow_Inheritance,
 
 
-                                                                                                                                                                                      bH_StructDetails_NehasimFinansiim, bH_StructDetails_PikadonMezuman, bH_StructDetails_SaveProgram,
+                                                                                                                                                                                      bH_StructDetails_PikadonMezuman, bH_StructDetails_SaveProgram,
 
                                                                                                                                                                                       bH_StructDetails_NehesNadlan, bH_StructDetails_NehesMenaiot, bH_StructDetails_PolisaFinansit,
 

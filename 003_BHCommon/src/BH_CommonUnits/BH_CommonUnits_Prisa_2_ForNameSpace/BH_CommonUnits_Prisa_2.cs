@@ -174,7 +174,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
                         // year with the first forward year.
                         for (int NumInt_i2 = 0; NumInt_i2 <= (ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].BackwardAnualHahanasaPrusaWithTax_ReadOnly.Count - 2); NumInt_i2++)
                         {
-                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].BackwardAnualHahanasaPrusaWithTax_ReadOnly[NumInt_i2].CopyFrom(B_AddToTotalState:false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa[NumInt_i2]);
+                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].BackwardAnualHahanasaPrusaWithTax_ReadOnly[NumInt_i2].CopyFrom(false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa[NumInt_i2]);
                         }
                         // When the last backward year and the first forward year are the same tax
                         // year, the combined row holds one merged entry for that year, so its tax
@@ -210,7 +210,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
                         // years, with at most one merged year between them.
                         for (int NumInt_i2 = (NumInt_LastYear + 1); NumInt_i2 <= (bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa.Count - 1); NumInt_i2++)
                         {
-                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].ForwardAnualHahanasaPrusaWithTax_ReadOnly[NumInt_ForwardIndex].CopyFrom(B_AddToTotalState: false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa[NumInt_i2]);
+                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].ForwardAnualHahanasaPrusaWithTax_ReadOnly[NumInt_ForwardIndex].CopyFrom(false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa[NumInt_i2]);
                             NumInt_ForwardIndex++;
                         }
                     }
@@ -220,11 +220,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
                         // direction's table.
                         if (ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].Lt_BackwardPrisaRequest != Tlt_BH_PrisaRequest.Lt_NoRequest)
                         {
-                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].BackwardAnualHahanasaPrusaWithTax_ReadOnly.CopyFrom(B_AddToTotalState:false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa);
+                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].BackwardAnualHahanasaPrusaWithTax_ReadOnly.CopyFrom(false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa);
                         }
                         else
                         {
-                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].ForwardAnualHahanasaPrusaWithTax_ReadOnly.CopyFrom(B_AddToTotalState:false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa);
+                            ref_bH_CommonUnits_Prisa_1_DetaildPrisaRequestDef.Data[NumInt_IndexInDetaildPrisaRequestDef].ManakimPrusimDetails[NumInt_IndexInThisDateManakimPrusim].ForwardAnualHahanasaPrusaWithTax_ReadOnly.CopyFrom(false, bH_CommonUnits_Prisa_1_PrisotDetailedData.Data[NumInt_PrisotDetailedDataRow].AnualHahanasaPrusa);
                         }
 
                     }
@@ -257,7 +257,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_2_ForNameSpace
             // Picks the year row of the cash flow that holds the requested calculation date.
             NumInt_Temp = bH_CommonUnits_Prisa_1_Tazrim_WithNpv_And_TaxPv.Get_IndexOfCalculationDateYear(bH_CommonUnits_Prisa_1_NumDt_RequestedDateOfCalculationDate);
             BH_CommonUnits_Prisa_1.P_BH_Create_T_BH_IncomeExactType_IncomeHayav_TaxOnIncome_String_Of_AllInncomeThatCanHavePrisa_From_T_BH_OneYear_Tazrim(bH_CommonUnits_Prisa_2_ReturnOnlyThoseThatHaveHayavPart, bH_CommonUnits_Prisa_2_ReturnOnlyThoseThatPaysTax, 
-                T_BH_OneYear_Tazrim: bH_CommonUnits_Prisa_1_Tazrim_WithNpv_And_TaxPv.Data[NumInt_Temp], ret: S_Temp);
+                bH_CommonUnits_Prisa_1_Tazrim_WithNpv_And_TaxPv.Data[NumInt_Temp], S_Temp);
 
             if (S_Temp.List.Count > 0)
             {

@@ -316,6 +316,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
             // the ref total reach the caller.
             bool ReturnValue;
             bool bH_CommonUnits_ProgramKayam_4_IsTheBhasisForCalculation_Possible_ChanakotTotal = false;
+            double bH_CommonUnits_ProgramKayam_4_ChanakotTotal = 0;
 
             bool bH_CommonUnits_ProgramKayam_4_IsChanakotFromSofiimIncluded = false;
             // These zero and false values are only initial values. The detailed call overwrites
@@ -334,6 +335,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
                  ref ref_bH_CommonUnits_ProgramKayam_4_TotalAmountOfTagmulimAccordingTo_DetaildTagmulim,
 
                  ref bH_CommonUnits_ProgramKayam_4_IsTheBhasisForCalculation_Possible_ChanakotTotal,
+                 ref bH_CommonUnits_ProgramKayam_4_ChanakotTotal,
 
                  ref bH_CommonUnits_ProgramKayam_4_IsChanakotFromSofiimIncluded,
                  ref bH_CommonUnits_ProgramKayam_4_ChanakotFromSofiim_Total,

@@ -110,7 +110,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
                     AUX_String,
                     (int)(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_Error_Type.Change_To_Not_Valid),
                     20043,
-                    (int)BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SilukProgramKayam_GroupHeaderString,
+                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_SilukProgramKayam_GroupHeaderString,
                     0,
                     AUX_One_KeletControlBasicDetails,
                     AUX_ListOfOne_KeletControlBasicDetails,

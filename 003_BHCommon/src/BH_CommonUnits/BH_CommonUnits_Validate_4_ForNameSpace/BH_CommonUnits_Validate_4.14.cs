@@ -320,11 +320,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             // Here are the general placeholders
 
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Mehakim_NotAdif = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            // These four placeholders are filled by the wizard request call, one per group, and
+            // These five placeholders are filled by the wizard request call, one per group, and
             // are then read by the any-not-no-info check.
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Mechaneh_NotAdif = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Memalea_NotAdif = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Oved_NotAdif = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_KupahLoMeshalemetLeKizva_NotAdif = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
             // Here we have to take of the LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure
             // both for lack of Adifa and for wrong values
@@ -342,7 +343,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Mehakim_NotAdif,
                 LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Mechaneh_NotAdif,
                 LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Memalea_NotAdif,
-                LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Oved_NotAdif);
+                LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Oved_NotAdif,
+                LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_KupahLoMeshalemetLeKizva_NotAdif);
 
 
             // 2nd ASKER IS DEFINED HERE IN THE SAME PLACE
@@ -358,6 +360,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Mechaneh_NotAdif,
                 LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Memalea_NotAdif,
                 LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Oved_NotAdif,
+                LT_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_KupahLoMeshalemetLeKizva_NotAdif,
 
                 // This is crucial because it holds the relevant wizard data for the
                 // entire valdation procedure

@@ -82,10 +82,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
            BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_Regila = new BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard();
            BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_TsuaMuvtahat = new BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard();
            BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_Lehishtalmut = new BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard();
-           // The control-details object without a product suffix belongs to the template as a
-           // whole. The nineteen after it are per product, in the same order as the hierarchy
-           // lists above.
-           BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails = new BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
+           // The nineteen control-details objects are per product, in the same order as the
+           // hierarchy lists above.
            BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_KlasiMeoravTrom1991 = new BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
            BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_KlasiMeorav1991_1992 = new BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
            BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_KlasiGimlaTrom1991 = new BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
@@ -130,7 +128,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
 							, bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_Regila
 							, bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_TsuaMuvtahat
 							, bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_Lehishtalmut
-							, bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails
 							, bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_KlasiMeoravTrom1991
 							, bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_KlasiMeorav1991_1992
 							, bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_KlasiGimlaTrom1991

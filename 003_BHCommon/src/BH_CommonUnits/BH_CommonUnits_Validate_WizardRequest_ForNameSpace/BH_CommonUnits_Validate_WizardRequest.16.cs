@@ -203,7 +203,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
             // Lt_DetailedInformationIsKnown; for any other value their two out objects are left
             // exactly as the caller passed them, so callers must not read them as freshly built in
             // that case.
-            if (bH_CommonUnits_Validate_WR_OneTkufatData.SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations == BH_CommonClassesAndTypes.BH_Common_Validate_.T_BH_Lt_TablesOfValuesInProperty.Tlt_BH_AssistanceOptionInCalculations_For_SalAndHafrashotDuringTkufa.Lt_DetailedInformationIsKnown)
+            if (bH_CommonUnits_Validate_WR_OneTkufatData.SalAndHafrashotDuringTkufa.Lt_AssistanceOptionInCalculations == BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_AssistanceOptionInCalculations_For_SalAndHafrashotDuringTkufa.Lt_DetailedInformationIsKnown)
             {
                 ref_bH_CommonUnits_Validate_WR_One_AdditionalPropertyForValidationOf_Lt_SalAndHafrashotDuringTkufa.CreateOneFrom_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed(
                     "",

@@ -108,11 +108,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_4       =new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_5       =new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6       =new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_7       =new T_BH_One_KeletControlBasicDetails();
 
 
 
-            // Matched by position: six hierarchy lists followed by seven control-details
+            // Matched by position: six hierarchy lists followed by six control-details
             // instances, and the first control slot is Lt. Changing the order silently attaches
             // the wrong field.
             bH_CommonUnits_Validate_WR_Usage.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
@@ -130,8 +129,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_3,
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_4,
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_5,
-                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6,
-                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_7);
+                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6);
             
             // Uses the Lt control details, the first control slot of the fill, together with the
             // caller's hierarchy rather than one of the per-child lists, so the path ends at the
@@ -177,7 +175,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_4       =new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_5       =new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6       =new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_7       =new T_BH_One_KeletControlBasicDetails();
 
 
 
@@ -198,8 +195,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_3,
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_4,
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_5,
-                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6,
-                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_7);
+                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6);
 
             // Delegates to the date helper with the UsageDate hierarchy that the fill above
             // produced, not the caller's hierarchy, so the date's path is nested under the usage
@@ -244,7 +240,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_4       =new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_5       =new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6       =new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails                   bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_7       =new T_BH_One_KeletControlBasicDetails();
 
 
             // The fifth hierarchy slot receives the annuity-details position, which the nested
@@ -264,8 +259,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_3,
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_4,
                                                     bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_5,
-                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6,
-                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_7);
+                                                    bH_CommonUnits_VDorush_1_KeletControlBasicDetails_Usage_6);
 
             // Reuses the annuity-details method for the nested AnonaDetails object, passing the
             // AnonaDetails hierarchy produced by the fill above. That method repeats the fill one

@@ -109,7 +109,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
             // assistance-option control, placed under the TotalAmounts hierarchy. Because of the
             // empty value argument, no property value is shown with it.
             Local_bH_CommonUnits_Validate_10_AdditionalPropertyForValidationWithChildId_One_NotDesign.CreateOneFrom_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed
-            (   NumDt.EN_ValidationProcedureToUse.ValidateOnInputDb_DescriptionOfPremiaAnafitKaAdif_Distinctive,
+            (   "",
                     bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow_TotalAmounts,
                     bH_CommonUnits_Validate_10_KeletControlBasicDetails_Lt_AssistanceOptionInCalculations_Pizuiim,
                     ""

@@ -356,7 +356,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                     // announces the details that come below it.
                     ref_bH_WiseRet_Event_AutoWorking_2_Details.AddOne().
                         EnterLine_SimpleBlackWithBullet(
-                        F_BH_WiseRet_Event_AutoWorking_2_Line);
+                        F_BH_WiseRet_Event_AutoWorking_2_Line, Tlt_BH_BulletType.Lt_RegularBullet, 0);
 
                     if (bH_WiseRet_Event_AutoWorking_2_AddProgramsDetails)
                     {

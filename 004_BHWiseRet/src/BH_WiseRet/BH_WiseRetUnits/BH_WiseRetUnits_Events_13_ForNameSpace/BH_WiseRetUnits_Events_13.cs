@@ -178,7 +178,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_13_ForNameSpace
                 // One call writes two blocks: HarataFromRezefKizva_ReadOnly and
                 // MimushPrevoiuosPizuiim_UnderRezefKizva_ReadOnly. Both come from the same
                 // DetailedPtorRequest.
-                BH_WiseRetUnits_Events_3.BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_HarataFromRezefKizva(BH_WiseRetUnits_Events_13_SubOption.PtorRequestEvent_2012.DetailedPtorRequest, ref_BH_WiseRetUnits_Events_13_Pensioni_ReadOnly.HarataFromRezefKizva_ReadOnly,
+                BH_WiseRetUnits_Events_3.P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_HarataFromRezefKizva(BH_WiseRetUnits_Events_13_SubOption.PtorRequestEvent_2012.DetailedPtorRequest, ref_BH_WiseRetUnits_Events_13_Pensioni_ReadOnly.HarataFromRezefKizva_ReadOnly,
                                                       ref_BH_WiseRetUnits_Events_13_Pensioni_ReadOnly.MimushPrevoiuosPizuiim_UnderRezefKizva_ReadOnly);
             }
         }
@@ -260,7 +260,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_13_ForNameSpace
             // Merges the new harata list with
             // BH_WiseRetUnits_Events_13_HarataFromRezefKizva_PriviousPizuiim into the _FutureUsage
             // object. Only that merged object is checked below.
-            BH_WiseRetUnits_Events_3.P_BH_WiseRet_Unify_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva(LocalList_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva, BH_WiseRetUnits_Events_13_HarataFromRezefKizva_PriviousPizuiim,
+            BH_WiseRetUnits_Events_2.P_BH_WiseRet_Unify_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_From_2_Sources(LocalList_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva, BH_WiseRetUnits_Events_13_HarataFromRezefKizva_PriviousPizuiim,
                                                      Local_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_FutureUsage);
             // When the merged result is inactive, none of the global harata fields is touched.
             // They keep whatever values they had on entry.
@@ -345,7 +345,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_13_ForNameSpace
                                                                           BH_WiseRetUnits_Events_13_PresentTkufatAvoda_SortedMisraHelkit, BH_WiseRetUnits_Events_13_PresentTkufatAvoda_KirvaShlitaBaalut, NumDb_MizuiPtorMekomiAccordingToActualManakPizuiimPaturAmount,
                                                                           BH_WiseRetUnits_Events_13_RezefKizva, BH_WiseRetUnits_Events_13_Aux_MimushPrevoiuosPizuiiUnderRezefPizuiimUnderRezefKizvaOnHaratahBases,
                                                                           LocalList_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva);
-            BH_WiseRetUnits_Events_3.P_BH_WiseRet_Unify_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva(LocalList_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva, BH_WiseRetUnits_Events_13_HarataFromRezefKizva_PriviousPizuiim,
+            BH_WiseRetUnits_Events_2.P_BH_WiseRet_Unify_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_From_2_Sources(LocalList_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva, BH_WiseRetUnits_Events_13_HarataFromRezefKizva_PriviousPizuiim,
                                                                  Local_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_FutureUsage);
             // Unlike the central path, the available amounts are written into the single harata
             // request whether or not the merged harata is active.

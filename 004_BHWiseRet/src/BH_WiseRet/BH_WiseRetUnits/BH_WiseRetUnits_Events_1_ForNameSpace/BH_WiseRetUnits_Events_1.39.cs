@@ -214,11 +214,7 @@
 
                 if
                 (
-                bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut
-                .F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
-                (
-                webGatEpsilon
-                )
+                BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_TkufatAvodaPrior32Years_Or_BeyondGilZakaut, webGatEpsilon)
                 )
                 {
                     int
@@ -314,7 +310,7 @@
                 // sentences can appear.
                 if
                 (
-                bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_KohotBitahon.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(webGatEpsilon)
+                BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_KohotBitahon, webGatEpsilon)
                 )
                 {
                     ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
@@ -326,7 +322,7 @@
 
                 if
                 (
-                bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_Nehut.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(webGatEpsilon)
+                BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Events_1_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_Nehut, webGatEpsilon)
                 )
                 {
                     ref_bH_WiseRetUnits_Events_1_S_GeneralDescription +=
@@ -424,7 +420,7 @@
                                 // remainder or a negative value returns false while still writing
                                 // that value into the ref output.
                                 bH_WiseRetUnits_Events_1_AffectiveRequestOutputResult =
-                                    ref_bH_WiseRetUnits_Events_1_RequestForPtorOnManakPizuiim.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(0.0099);
+                                    BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRetUnits_Events_1_RequestForPtorOnManakPizuiim, 0.0099);
                             }
 
                             break;

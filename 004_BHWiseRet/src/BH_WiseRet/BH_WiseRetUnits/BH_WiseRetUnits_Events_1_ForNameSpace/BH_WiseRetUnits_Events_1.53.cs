@@ -246,7 +246,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                             "עדיין לא התקבל אישור."
                           ;
 
-                        bH_WiseRetUnits_Events_1_OneNishomLookAfterItem.Details.AddOne().EnterLine_SimpleBlackWithBullet(Lc_EventStr);
+                        bH_WiseRetUnits_Events_1_OneNishomLookAfterItem.Details.AddOne().EnterLine_SimpleBlackWithBullet(Lc_EventStr, Tlt_BH_BulletType.Lt_Type1, 0);
                     }
                 }
             }
@@ -316,7 +316,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
                             ;
 
-                        bH_WiseRetUnits_Events_1_OneNishomLookAfterItem.Details.AddOne().EnterLine_SimpleBlackWithBullet(Lc_EventStr);
+                        bH_WiseRetUnits_Events_1_OneNishomLookAfterItem.Details.AddOne().EnterLine_SimpleBlackWithBullet(Lc_EventStr, Tlt_BH_BulletType.Lt_Type1, 0);
                     }
                 }
             }

@@ -170,7 +170,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             T_BH_SimpleGuiLevel_SaveAmounts bH_CommonUnits_ProgramKayam_14_SimpleGuiLevel_SaveAmounts,
             T_BH_WiseRet_AllSourcesDetailsFor_CashAction_OneType_Kelet ref_bH_WiseRetUnits_Events_4_UsingTagmulimHon_Kelet)
         {
-            Double CurrentPizuiimHon = bH_CommonUnits_ProgramKayam_14_SimpleGuiLevel_SaveAmounts.CalculateTotalTagmulimHon();
+            Double CurrentPizuiimHon = bH_CommonUnits_ProgramKayam_14_SimpleGuiLevel_SaveAmounts.CalculateTotalTagmulimHon(1);
             // This threshold is 0.00999999, slightly different from the 0.0099 used for the spread
             // totals. A total of exactly 0.01 passes.
             Boolean B_IsNumberConsiderGreater_Than_9_9_PerThousand_WithEpsilon = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
@@ -271,7 +271,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         {
 
 
-            var CurrentPizuiimHon = bH_CommonUnits_ProgramKayam_14_SimpleGuiLevel_SaveAmounts.CalculateTotalTagmulim_Kizva_Till_2000_1997();
+            var CurrentPizuiimHon = bH_CommonUnits_ProgramKayam_14_SimpleGuiLevel_SaveAmounts.CalculateTotalTagmulim_Kizva_Till_2000_1997(1);
             var B_IsNumberConsiderGreater_Than_9_9_PerThousand_WithEpsilon = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(CurrentPizuiimHon
                                                                                                                                                                 , 0.00999999);
 

@@ -240,7 +240,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
             T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva BH_4_WiseRetUnits_4_TemporaryHarataFromRezefKizva = new T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva();
 
 
-            BH_WiseRetUnits_Events_3_ForNameSpace.BH_WiseRetUnits_Events_3.P_BH_WiseRet_Unify_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva(bH_WiseRetUnits_Events_4_HarataFromRezefKizva_AfterAzivatAvoda, // CurrentSource
+            BH_WiseRetUnits_Events_2_ForNameSpace.BH_WiseRetUnits_Events_2.P_BH_WiseRet_Unify_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva_From_2_Sources(bH_WiseRetUnits_Events_4_HarataFromRezefKizva_AfterAzivatAvoda, // CurrentSource
                                                                                                                                                               bH_WiseRetUnits_Events_4_HarataFromRezefKizva_PriviousPizuiim, // Ekeleny
                                                                                                                                                               BH_4_WiseRetUnits_4_TemporaryHarataFromRezefKizva);
 

@@ -3,6 +3,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_0_ForNam
     using System;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+    using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -288,15 +289,15 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                             localNumDb_Help_0 = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(false, false, bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.Period.NumDt_StartDate, bH_WiseRetUnits_FennoVex_WiseRet_1_0_NumDt_StopWork);
                             var S1_1_2 =
                                 "במהלך תקופת העבודה לא היו תקופות משרה חלקית למעט תקופת משרה חלקית עכשווית. " +
-                                "היקף משרה בשיעור " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.NumDb_MisraPercent.F_BH_ConvertDoubleToStringWithPrecision(3) + "% החל מתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.Period.NumDt_StartDate.ToShortDateString() + " ועד לסיום העבודה בתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_NumDt_StopWork.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
+                                "היקף משרה בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.NumDb_MisraPercent, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "% החל מתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.Period.NumDt_StartDate.ToShortDateString() + " ועד לסיום העבודה בתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_NumDt_StopWork.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
 
                             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2, Tlt_BH_BulletType.Bt_Square, 0);
 
                             // The weighted rate is not computed here. The ready value passed in is
                             // only printed next to the net total work period.
                             S1_1_2 =
-                                "תקופת העבודה הכוללה נטו הינה " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_Aux_NumDb_TkufatAvodaNetInYears.F_BH_ConvertDoubleToStringWithPrecision(3) + " שנים." +
-                                " לפיכך, שיעור היקף המשרה המשוקלל הינו " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPensiaTzoveret_DetailsFor_2_33_NumDb_CalculatedNumber_ReadOnly.F_BH_ConvertDoubleToStringWithPrecision(3) + "%.";
+                                "תקופת העבודה הכוללה נטו הינה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_Aux_NumDb_TkufatAvodaNetInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים." +
+                                " לפיכך, שיעור היקף המשרה המשוקלל הינו " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPensiaTzoveret_DetailsFor_2_33_NumDb_CalculatedNumber_ReadOnly, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
                             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2, Tlt_BH_BulletType.Bt_Square, 0);
                         }
@@ -307,13 +308,13 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                             localNumDb_Help_0 = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(false, false, bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].Period.NumDt_StartDate, bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].Period.NumDt_StopDate);
                             var S1_1_2 =
                                 "במהלך תקופת העבודה הייתה תקופת משרה חלקית אחת. " +
-                                "היקף משרה בשיעור " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].NumDb_MisraPercent.F_BH_ConvertDoubleToStringWithPrecision(3) + "% החל מתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].Period.NumDt_StartDate.ToShortDateString() + " ועד לתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].Period.NumDt_StopDate.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
+                                "היקף משרה בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].NumDb_MisraPercent, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "% החל מתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].Period.NumDt_StartDate.ToShortDateString() + " ועד לתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[0].Period.NumDt_StopDate.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
 
                             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2, Tlt_BH_BulletType.Bt_Square, 0);
 
                             S1_1_2 =
-                                "תקופת העבודה הכוללה נטו הינה " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_Aux_NumDb_TkufatAvodaNetInYears.F_BH_ConvertDoubleToStringWithPrecision(3) + " שנים." +
-                                " לפיכך, שיעור היקף המשרה המשוקלל הינו " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPensiaTzoveret_DetailsFor_2_33_NumDb_CalculatedNumber_ReadOnly.F_BH_ConvertDoubleToStringWithPrecision(3) + "%.";
+                                "תקופת העבודה הכוללה נטו הינה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_Aux_NumDb_TkufatAvodaNetInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים." +
+                                " לפיכך, שיעור היקף המשרה המשוקלל הינו " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPensiaTzoveret_DetailsFor_2_33_NumDb_CalculatedNumber_ReadOnly, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
                             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2, Tlt_BH_BulletType.Bt_Square, 0);
                         }
@@ -328,7 +329,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                         {
                             localNumDb_Help_0 = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(false, false, bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.Period.NumDt_StartDate, bH_WiseRetUnits_FennoVex_WiseRet_1_0_NumDt_StopWork);
                             var S1_1_2 =
-                                "תקופת משרה חלקית עכשווית בהיקף משרה בשיעור " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.NumDb_MisraPercent.F_BH_ConvertDoubleToStringWithPrecision(3) + "% החל מתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.Period.NumDt_StartDate.ToShortDateString() + " ועד לסיום העבודה בתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_NumDt_StopWork.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
+                                "תקופת משרה חלקית עכשווית בהיקף משרה בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.NumDb_MisraPercent, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "% החל מתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.CurrentMisraHelkit.Period.NumDt_StartDate.ToShortDateString() + " ועד לסיום העבודה בתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_NumDt_StopWork.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
 
                             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2, Tlt_BH_BulletType.Bt_Square, 2);
                         }
@@ -341,14 +342,14 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                         {
                             localNumDb_Help_0 = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(false, false, bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.NumDt_StartDate, bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.NumDt_StopDate);
                             var S1_1_2 =
-                                "תקופת משרה חלקית עכשווית בהיקף משרה בשיעור " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].NumDb_MisraPercent.F_BH_ConvertDoubleToStringWithPrecision(3) + "% החל תאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.NumDt_StartDate.ToShortDateString() + " ועד לתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.NumDt_StopDate.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.Neto, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
+                                "תקופת משרה חלקית עכשווית בהיקף משרה בשיעור " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].NumDb_MisraPercent, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "% החל תאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.NumDt_StartDate.ToShortDateString() + " ועד לתאריך " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.NumDt_StopDate.ToShortDateString() + " ובסך הכל במשך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_TkufaLoRezifa_MisraHelkit_SalReduction.Data[localI].Period.Neto, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים.";
 
                             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2, Tlt_BH_BulletType.Bt_Square, 2);
                         }
 
                         var S1_1_2_2 =
-                            "תקופת העבודה הכוללה נטו הינה " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_Aux_NumDb_TkufatAvodaNetInYears.F_BH_ConvertDoubleToStringWithPrecision(3) + " שנים." +
-                            " לפיכך, שיעור היקף המשרה המשוקלל הינו " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPensiaTzoveret_DetailsFor_2_33_NumDb_CalculatedNumber_ReadOnly.F_BH_ConvertDoubleToStringWithPrecision(3) + "%.";
+                            "תקופת העבודה הכוללה נטו הינה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_Aux_NumDb_TkufatAvodaNetInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים." +
+                            " לפיכך, שיעור היקף המשרה המשוקלל הינו " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPensiaTzoveret_DetailsFor_2_33_NumDb_CalculatedNumber_ReadOnly, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%.";
 
                         ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1_1_2_2, Tlt_BH_BulletType.Bt_Square, 0);
 
@@ -371,10 +372,10 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
             }
             else
             {
-                var S1 = "שכר בסיס - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_SalBasis.F_BH_ConvertDoubleToStringWithPrecision(2) + ".";
+                var S1 = "שכר בסיס - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_SalBasis, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1, Tlt_BH_BulletType.Bt_Square, 0);
 
-                var S2 = "תשלום עבור הבראה - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_ManakHavraah_FromUser.F_BH_ConvertDoubleToStringWithPrecision(2) + ".";
+                var S2 = "תשלום עבור הבראה - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_ManakHavraah_FromUser, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S2, Tlt_BH_BulletType.Bt_Square, 0);
 
                 // Whether the clothing amount is shown depends on the worker type. Non-eligible
@@ -383,7 +384,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                 var localB_IsZakayManakBigud = BH_CommonUnits_General_1.F_BH_IsZakayManakBigud_AccordongTo_Tlt_BH_SpecialZone_1_SugOved(bH_WiseRetUnits_FennoVex_WiseRet_1_0_SpecialZone_1_0_SugOved);
                 if (localB_IsZakayManakBigud)
                 {
-                    var S3 = "תשלום עבור ביגוד - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_ManakBigud_FromUser.F_BH_ConvertDoubleToStringWithPrecision(3) + ".";
+                    var S3 = "תשלום עבור ביגוד - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_ManakBigud_FromUser, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S3, Tlt_BH_BulletType.Bt_Square, 0);
                 }
                 else
@@ -392,7 +393,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S3, Tlt_BH_BulletType.Bt_Square, 0);
                 }
 
-                var S4 = "שווי יום מחלה מחושב - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.ShoviYomMahala.NumDb_CalculatedNumber_ReadOnly.F_BH_ConvertDoubleToStringWithPrecision(2) + ".";
+                var S4 = "שווי יום מחלה מחושב - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.ShoviYomMahala.NumDb_CalculatedNumber_ReadOnly, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S4, Tlt_BH_BulletType.Bt_Square, 0);
             }
         }
@@ -403,19 +404,19 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.Bpl_right, Tlt_BH_Colour.Bt_BgcCopper, "להלן חישובי המערכת בנושא צבירת ימי מחלה וזכאות בסיסית למענק פדיון ימי מחלה");
 
-            var S1 = "גיל במועד סיום העבודה - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_AgeAtSiumAvoda.F_BH_ConvertDoubleToStringWithPrecision(3) + ".";
+            var S1 = "גיל במועד סיום העבודה - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_AgeAtSiumAvoda, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S1, Tlt_BH_BulletType.Bt_Square, 0);
 
-            var S2 = "תקופת העבודה נטו בשנים - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_TkufatAvodaNetInYears.F_BH_ConvertDoubleToStringWithPrecision(3) + ".";
+            var S2 = "תקופת העבודה נטו בשנים - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_TkufatAvodaNetInYears, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S2, Tlt_BH_BulletType.Bt_Square, 0);
 
-            var S3 = "תקופת העבודה נטו בחודשים - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_TkufatAvodaNetInMonth.F_BH_ConvertDoubleToStringWithPrecision(2) + ".";
+            var S3 = "תקופת העבודה נטו בחודשים - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_TkufatAvodaNetInMonth, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S3, Tlt_BH_BulletType.Bt_Square, 0);
 
             // The monthly accrual rate is fixed in this text at 2.5. The text does not read it
             // from the details object, so a change to the rate used elsewhere must be made here
             // too.
-            var S4 = "צבירת ימי מחלה לכל חודש עבודה - " + 2.5.F_BH_ConvertDoubleToStringWithPrecision(3) + ".";
+            var S4 = "צבירת ימי מחלה לכל חודש עבודה - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(2.5, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S4, Tlt_BH_BulletType.Bt_Square, 0);
 
             // The reason string is taken from the details object and completed with the yes or no
@@ -433,7 +434,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
             // The accrued days are printed from the calculated value in the details object. This
             // block does not recompute them.
-            var S6 = "צבירת ימי מחלה לפי חישוב המערכת - " + bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.ZviratYemeiMahalaAccordintToTkufatAvoda.NumDb_CalculatedNumber_ReadOnly.F_BH_ConvertDoubleToStringWithPrecision(2) + ".";
+            var S6 = "צבירת ימי מחלה לפי חישוב המערכת - " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_1_0_AdditionalDetailsForPidionYemeiMahala.ZviratYemeiMahalaAccordintToTkufatAvoda.NumDb_CalculatedNumber_ReadOnly, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
             ref_bH_WiseRetUnits_FennoVex_WiseRet_1_0_ExplainationTab_Details.AddOne().EnterLine_SimpleBlackWithBullet(S6, Tlt_BH_BulletType.Bt_Square, 0);
         }
 
@@ -467,24 +468,24 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
             BH_Common.BH_CommonUnits.BH_CommonUnits_BituahLeumi_4_ForNameSpace.BH_CommonUnits_BituahLeumi_4.F_BH_CalculateBituahLeumi_KizvatZikna_AccordingTo_Vetek_And_BirthDate_And_Sex_Kelet(bH_WiseRetUnits_FennoVex_1_0_Sex_Kelet, bH_WiseRetUnits_FennoVex_1_0_BirthDate, bH_WiseRetUnits_FennoVex_1_0_Vetek, localAux1);
 
             var S2 =
-                    "החל מגיל " + localAux1.NumDb_GilPrishaToHaveKizvatZikna.F_BH_ConvertDoubleToStringWithPrecision(3) +
+                    "החל מגיל " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localAux1.NumDb_GilPrishaToHaveKizvatZikna, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                     " (בתאריך " + localAux1.NumDt_GilPrishaToHaveKizvatZikna_Date.ToShortDateString() + ") ולא יאוחר מגיל " +
-                    localAux1.NumDb_GilZakautRegardlessOfHahanasot.F_BH_ConvertDoubleToStringWithPrecision(3) + " (בתאריך " +
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localAux1.NumDb_GilZakautRegardlessOfHahanasot, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " (בתאריך " +
                     localAux1.NumDt_GilZakautRegardlessOfHahanasot_Date.ToShortDateString() + ") יש זכאות לקצבת זקנה בסיסית בסכום של " +
-                    localAux1.NumDb_BasikKizvatZikna.F_BH_ConvertDoubleToStringWithPrecision(0) + " ש'ח והיא גדלה לפי וותק.";
+                    BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localAux1.NumDb_BasikKizvatZikna, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח והיא גדלה לפי וותק.";
 
             ref_bH_WiseRetUnits_FennoVex_1_0_PreliminaryInformation.AddOne().EnterLine_SimpleBlackWithBullet(S2, Tlt_BH_BulletType.Bt_Square, 0);
 
             // The 35-year maximum seniority is fixed text. The printed amounts themselves come
             // from the helper.
             var S3 =
-                "לוותק מקסימלי אשר מובא בחשבון ( " + 35d.F_BH_ConvertDoubleToStringWithPrecision(0) + " שנים), ערך הקצבה יהיה " + localAux1.NumDb_FinalKizvatZikna.F_BH_ConvertDoubleToStringWithPrecision(0) +
-                " ש'ח וככל שבן/בת זוג לא זכאית לקצבת זקנה, סכום הקצבה יהיה " + localAux1.NumDb_FinalKizvatZiknaIncludingBenzug.F_BH_ConvertDoubleToStringWithPrecision(0) + " ש'ח.";
+                "לוותק מקסימלי אשר מובא בחשבון ( " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(35d, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " שנים), ערך הקצבה יהיה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localAux1.NumDb_FinalKizvatZikna, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
+                " ש'ח וככל שבן/בת זוג לא זכאית לקצבת זקנה, סכום הקצבה יהיה " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localAux1.NumDb_FinalKizvatZiknaIncludingBenzug, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.";
 
             ref_bH_WiseRetUnits_FennoVex_1_0_PreliminaryInformation.AddOne().EnterLine_SimpleBlackWithBullet_WithFontSize(S3, 12, Tlt_BH_BulletType.Bt_Square, 0);
 
             var S4 =
-                "בשורה התחתונה, אם אין לך בן/בת זוג או שיש לך אבל בן/בת זוג מקבל קצבת זקנה בזכות עצמו, סביר להניח שקצבת הזקנה שלך תהיה בסך " + localAux1.NumDb_FinalKizvatZikna.F_BH_ConvertDoubleToStringWithPrecision(0) +
+                "בשורה התחתונה, אם אין לך בן/בת זוג או שיש לך אבל בן/בת זוג מקבל קצבת זקנה בזכות עצמו, סביר להניח שקצבת הזקנה שלך תהיה בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localAux1.NumDb_FinalKizvatZikna, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
                 " ש'ח ותשולם החל מתאריך " + localAux1.NumDt_GilPrishaToHaveKizvatZikna_Date.ToShortDateString() + ".";
 
             ref_bH_WiseRetUnits_FennoVex_1_0_PreliminaryInformation.AddOne().EnterLine_SimpleBlackWithBullet_WithFontSize(S4, 12, Tlt_BH_BulletType.Bt_Square, 0);
@@ -540,8 +541,8 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                         // request of 1000 gives 60.00%. The actual amount itself is printed
                         // rounded to whole units.
                         var localNumDb_Shiur = 100 * bH_WiseRetUnits_FennoVex_1_0_ActualTozar / bH_WiseRetUnits_FennoVex_1_0_OroginalRequest;
-                        R += " התקבל מענה חלקי בסך " + bH_WiseRetUnits_FennoVex_1_0_ActualTozar.F_BH_ConvertDoubleToStringWithPrecision(0) +
-                             " ש'ח  (מענה בשיעור של " + localNumDb_Shiur.F_BH_ConvertDoubleToStringWithPrecision(2) + "%).";
+                        R += " התקבל מענה חלקי בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_1_0_ActualTozar, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) +
+                             " ש'ח  (מענה בשיעור של " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Shiur, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + "%).";
                     }
                     else
                     {
@@ -574,7 +575,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
                                                                                     bH_WiseRetUnits_FennoVex_1_0_ToheletInYears, bH_WiseRetUnits_FennoVex_1_0_Inheritance_Local_Aux_SourcesDetails[localI].NumDb_TsuaNeto_UsedOnlyFor_NehesFinansi_NadlanToInheritance, 
                                                                                     Tlt_TimeStampTiming.Bt_EndOfPeriod);
 
-                R = R + "   <" + bH_WiseRetUnits_FennoVex_1_0_Inheritance_Local_Aux_SourcesDetails[localI].S_NehesName + " בסכום בסך " + localNumDb_Help_0.F_BH_ConvertDoubleToStringWithPrecision(0) + " ש'ח נכון למועד הפרישה>";
+                R = R + "   <" + bH_WiseRetUnits_FennoVex_1_0_Inheritance_Local_Aux_SourcesDetails[localI].S_NehesName + " בסכום בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(localNumDb_Help_0, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח נכון למועד הפרישה>";
             }
 
             return R;

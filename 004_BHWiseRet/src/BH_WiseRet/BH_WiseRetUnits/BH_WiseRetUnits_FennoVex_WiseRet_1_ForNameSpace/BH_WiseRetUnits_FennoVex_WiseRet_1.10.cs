@@ -109,19 +109,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                   if (!FlgL_Kizva)
                   {
                       // This line covers the case with neither grants nor a qualifying pension.
-                      ref_bH_WiseRetUnits_FennoVex_1_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("חישוב נקודת איזון - במקרה הנדון אין לא מענקים/היוונים ולא קצבה מזכה עליהם ניתן להפעיל הון פטור כך שנקודת האיזון לא חושבה."); 
+                      ref_bH_WiseRetUnits_FennoVex_1_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("חישוב נקודת איזון - במקרה הנדון אין לא מענקים/היוונים ולא קצבה מזכה עליהם ניתן להפעיל הון פטור כך שנקודת האיזון לא חושבה.", Tlt_BH_BulletType.Text, Tlt_BH_Bool.True, Tlt_BH_Colour.Blue, 0); 
                   }
                   else
                   {
                       // This line covers the case with only a qualifying pension.
-                      ref_bH_WiseRetUnits_FennoVex_1_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("חישוב נקודת איזון - במקרה הנדון קיימת רק קצבה מזכה עליה ניתן להפעיל הון פטור כך שנקודת האיזון לא חושבה.");
+                      ref_bH_WiseRetUnits_FennoVex_1_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("חישוב נקודת איזון - במקרה הנדון קיימת רק קצבה מזכה עליה ניתן להפעיל הון פטור כך שנקודת האיזון לא חושבה.", Tlt_BH_BulletType.Text, Tlt_BH_Bool.True, Tlt_BH_Colour.Blue, 0);
                   }
 
               }
               else
               {
                   // This line covers the case with only grants.
-                  ref_bH_WiseRetUnits_FennoVex_1_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("חישוב נקודת איזון - במקרה הנדון קיימים רק מענקים עליהם ניתן להפעיל הון פטור כך שנקודת האיזון לא חושבה."); 
+                  ref_bH_WiseRetUnits_FennoVex_1_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold("חישוב נקודת איזון - במקרה הנדון קיימים רק מענקים עליהם ניתן להפעיל הון פטור כך שנקודת האיזון לא חושבה.", Tlt_BH_BulletType.Text, Tlt_BH_Bool.True, Tlt_BH_Colour.Blue, 0); 
               }
           }
 

@@ -35,7 +35,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
         {
             ref_bH_WiseRetUnits_FennoVex_1_PreliminaryInformation
                 .AddOne()
-                    .EnterLine_SimpleBlackWithBullet(bH_WiseRetUnits_FennoVex_1_ItemHeader);
+                    .EnterLine_SimpleBlackWithBullet(bH_WiseRetUnits_FennoVex_1_ItemHeader, Tlt_BH_BulletType.Lt_PlusForLibra_Along_LiveReports, 0);
             // The header was just appended, so it is the last entry; the caller gets its index
             // through the ref parameter to address this line later.
             ref_bH_WiseRetUnits_FennoVex_1_LineIndex = ref_bH_WiseRetUnits_FennoVex_1_PreliminaryInformation.Count - 1;

@@ -1,5 +1,6 @@
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace;
 
 using B = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using GALBENO = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
@@ -8,6 +9,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 {
     internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_1
     {
+        // Codes written into the global request: the plain options ask for the maximum exemption, and
+        // the combined ones keep the severance exemption and use what is left of the exempt capital.
+        private static readonly int RoketManakPizuiim = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_PtorMainOptionRequest_ManakPizuiim_AdditionalDetailsForAllManakim(Tlt_BH_WiseRest_PtorMainOptionRequest_ManakPizuiim.Lt_RequestForMaximumPtor);
+        private static readonly int RoketKizva = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_PtorMainOptionRequest_Kizva_AdditionalDetailsForAllManakim(Tlt_BH_WiseRest_PtorMainOptionRequest_Kizva.Lt_RequestForMaximumPtor);
+        private static readonly int RoketHivun = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_PtorMainOptionRequest_Hivun_AdditionalDetailsForAllManakim(Tlt_BH_WiseRest_PtorMainOptionRequest_Hivun.Lt_RequestForMaximumPtor);
+        private static readonly int RoketManakAndKizvaMezaka = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_PtorMainOptionRequest_Kizva_AdditionalDetailsForAllManakim(Tlt_BH_WiseRest_PtorMainOptionRequest_Kizva.Lt_RequestForPtorUntilUsingAllItartHonPturaWithOutReductionOfManakPatur);
+        private static readonly int RoketManakAndHivunMezaka = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_PtorMainOptionRequest_Hivun_AdditionalDetailsForAllManakim(Tlt_BH_WiseRest_PtorMainOptionRequest_Hivun.Lt_RequestForPtorUntilUsingAllItartHonPturaWithOutReductionOfManakPatur);
+
          /// <summary>
          /// Each method is named by a state number that is the sum of the requested options: 1 is
          /// severance (Pizuiim), 2 is annuity secured (KizvaMezaka), 4 is commutation secured

@@ -21,8 +21,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 
         {
             // This list is created here but never read or passed on below.
-            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet Local_BH_WiseRetUnits_FennoVex_2_T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet =
-                        new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet();
+            BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet Local_BH_WiseRetUnits_FennoVex_2_T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet =
+                        new BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_1.T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source_Pelet();
 
 
 

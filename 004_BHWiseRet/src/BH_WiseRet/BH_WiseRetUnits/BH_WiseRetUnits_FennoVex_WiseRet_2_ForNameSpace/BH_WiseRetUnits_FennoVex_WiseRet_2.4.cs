@@ -6,6 +6,7 @@ using System;
 using BH_Common.BH_CommonClassesAndTypes;
 using BH_WizeRet.BH_WiseRetClassesAndTypes;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_Common.BH_CommonUnits;       
 using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
@@ -66,9 +67,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             // same index.
             int last =  bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnManakim.Count-1;
             string FinalString = "חישוב נקודת איזון - " + Toheletstring + " ככל שיש אפשרות לפריסה, זו תבוצע במקסימום קדימה. הערך הנוכחי הנקי בתוחלת תוך הקצאת ההון הפטור לטובת פטור על מענקים הוא "
-                 + bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnManakim[last].NumDb_Value.F_BH_ConvertDoubleToStringWithPrecision()
+                 + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnManakim[last].NumDb_Value, BH_CommonUnits_BasicGeneral.C_BH_Pirsum_2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DoNotShowAString)
                  + " ולטובת פטור על קצבה מזכה הוא " +
-                 bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnKizva[last].NumDb_Value.F_BH_ConvertDoubleToStringWithPrecision()
+                 BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnKizva[last].NumDb_Value, BH_CommonUnits_BasicGeneral.C_BH_Pirsum_2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DoNotShowAString)
                  + ".";
 
             // The headline uses indent 0, while the conclusion line and the stopped notice use

@@ -218,11 +218,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
 
 
       //----------------------------------------------------------------------------------------
-      if( bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
+      if( BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua
                          .InstructionRelatedToTozar
                          .AmountAndInstruction
-                         .KabalatMezumanRelated.NumDb_PartOfTotalMezumanWhichIsManakKohotHabitahon
-                         .F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon() )
+                         .KabalatMezumanRelated.NumDb_PartOfTotalMezumanWhichIsManakKohotHabitahon, 0.0099) )
          {
          S_Description = "מתוכו מענק כוחות הביטחון בסך " +
                                            BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_MifratLebitzua_1_OneItemOfMifratLebitzua

@@ -206,7 +206,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     + bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.GlobalPtorRequest.PostEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka_Patur;
             // Threshold just under 1, so 1.0 passes and 0.99 does not; when the global sum fails,
             // no rows are added even if a detailed request alone would pass.
-            var l_IsShcharPositiveNonZero = l_Shchar.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(0.999999);
+            var l_IsShcharPositiveNonZero = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(l_Shchar, 0.999999);
             double l_Tash;
             string l_StringOfTash;
             string l_StringOfShchar;
@@ -219,7 +219,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 {
                     l_Shchar = bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.DetailedPtorRequest.Data[l_I].PostEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mukeret_Patur 
                             + bH_WiseRetUnits_Reports_1_PtorRequestEvent_2012.DetailedPtorRequest.Data[l_I].PostEventCalculatedData_ReadOnly.NumDb_HivunKadinAmount_Mezaka_Patur;
-                    l_IsShcharPositiveNonZero = l_Shchar.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(0.999999);
+                    l_IsShcharPositiveNonZero = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(l_Shchar, 0.999999);
 
                     if (l_IsShcharPositiveNonZero == true)
                     {

@@ -81,6 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             T_BH_One_KeletControlBasicDetails auxT_BH_One_KeletControlBasicDetails_9 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails auxT_BH_One_KeletControlBasicDetails_10 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails auxT_BH_One_KeletControlBasicDetails_11 = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails auxT_BH_One_KeletControlBasicDetails_12 = new T_BH_One_KeletControlBasicDetails();
 
 
             auxT_BH_ToheletProperties_0 = new T_BH_ToheletProperties();
@@ -138,7 +139,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 auxT_BH_One_KeletControlBasicDetails_8,
                 auxT_BH_One_KeletControlBasicDetails_9,
                 auxT_BH_One_KeletControlBasicDetails_10,
-                auxT_BH_One_KeletControlBasicDetails_11);
+                auxT_BH_One_KeletControlBasicDetails_11,
+                auxT_BH_One_KeletControlBasicDetails_12);
 
 
             //{D0C006C2-AF1F-4AAB-BD7B-2C6FF1E42CBB}

@@ -108,11 +108,11 @@ T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
             T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun LocalZahuyot_MekadmeiHamaratHonLekizvaAndHivun_OfKupotGemelLehishtalmutLeMeshalemtLikizva = new T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun();
             T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun LocalZahuyot_MekadmeiHamaratHonLekizvaAndHivun_OfPremiaMofredetLeMimush = new T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun();
 
-            // Fills the seven hierarchy levels and the eight control-detail holders from the
+            // Fills the seven hierarchy levels and the seven control-detail holders from the
             // incoming hierarchy and the user identification. This must run before the usage
             // check, because that check reads L_ListOfFullErrorWizardDetails, which is filled
             // here.
-            bH_WiseRetUnits_Validtae_1_OneAmountMeshihathKerenHishtalmutInProgram.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification, L_HierarchyOfProprtiesNamesUntillNow_0, L_HierarchyOfProprtiesNamesUntillNow_1, L_HierarchyOfProprtiesNamesUntillNow_2, L_HierarchyOfProprtiesNamesUntillNow_3, L_HierarchyOfProprtiesNamesUntillNow_4, L_HierarchyOfProprtiesNamesUntillNow_5, L_HierarchyOfProprtiesNamesUntillNow_6, L_AboutKeletSim_Identification, L_WhatToCheck, L_NumberOfErrors, L_GroupHeaderStringForThisRequestToManyConsistentOptions, L_GroupHeaderStringForThisRequestAndSituation, L_GroupHeaderStringForONlyThisRequest_No_Situation, L_ForSituationValidationName, L_ListOfFullErrorWizardDetails);
+            bH_WiseRetUnits_Validtae_1_OneAmountMeshihathKerenHishtalmutInProgram.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification, L_HierarchyOfProprtiesNamesUntillNow_0, L_HierarchyOfProprtiesNamesUntillNow_1, L_HierarchyOfProprtiesNamesUntillNow_2, L_HierarchyOfProprtiesNamesUntillNow_3, L_HierarchyOfProprtiesNamesUntillNow_4, L_HierarchyOfProprtiesNamesUntillNow_5, L_HierarchyOfProprtiesNamesUntillNow_6, L_AboutKeletSim_Identification, L_WhatToCheck, L_NumberOfErrors, L_GroupHeaderStringForThisRequestToManyConsistentOptions, L_GroupHeaderStringForThisRequestAndSituation, L_GroupHeaderStringForONlyThisRequest_No_Situation, L_ListOfFullErrorWizardDetails);
             string_Suffix = bH_WiseRetUnits_Validtae_1_Suffix;
             // 23/12/2018
             string_Suffix = bH_WiseRetUnits_Validtae_1_Suffix;

@@ -363,7 +363,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 				switch (BH_CommonUnits_General_3.F_BH_IsThisNumberToBeConsiderZero_OverMax_LessThenMin(
 				ref_bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikim.BeginRezefKizva.NumDb_RequestAmount,
 				bH_WiseRetUnits_Validtae_1_Total_PvOfRezefKizva_MinusTolerance,
-				bH_WiseRetUnits_Validtae_1_Total_PvOfRezefKizva_PlusTolerance))
+				bH_WiseRetUnits_Validtae_1_Total_PvOfRezefKizva_PlusTolerance, 2, 0.0099))
 				{
 
 				// A zero result cannot normally arrive here, since the zero case was handled

@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 finalPropertyErrorDetails_A_List.AddOne().S_Value = $"נבחרה חלופה < {
                     BH_CommonUnits_General_0_Lt
                         .F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
-                            (bH_WiseRetUnits_Validate_2_IsCurrentPizuiim)
+                            (bH_WiseRetUnits_Validate_2_IsCurrentPizuiim, Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_False)
                 } > .";
 
                 // RelevantPropertiesFullErrorWizardDetails must hold at least one entry. Index 0
@@ -220,7 +220,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 finalPropertyErrorDetails_A_List.AddOne().S_Value = $"לכולן נבחרה חלופה < {
                     BH_CommonUnits_General_0_Lt
                         .F_BH_GetStringOf_Tlt_BH_IsDedicatedToSomthingInTheFuture
-                            (bH_WiseRetUnits_Validate_2_IsCurrentPizuiim)
+                            (bH_WiseRetUnits_Validate_2_IsCurrentPizuiim, Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_False)
                 } > .";
 
                 // Index 0 of RelevantPropertiesFullErrorWizardDetails must exist, as in the

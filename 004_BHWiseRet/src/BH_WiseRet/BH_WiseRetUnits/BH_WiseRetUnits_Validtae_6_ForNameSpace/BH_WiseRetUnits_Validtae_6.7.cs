@@ -266,7 +266,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                                           bH_WiseRetUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_HierarchyForErrorMessages_YeladimSataniyim_1,
                                           bH_WiseRetUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_HierarchyForErrorMessages_Hitmarut_1,
                                           bH_WiseRetUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_HierarchyForErrorMessages_HitmarutKtinim_1,
-                                          bH_WiseRetUnits_Validate_6_keletControlBasicDetails_Depracted_1,
+                                          new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard(),
                                           bH_WiseRetUnits_Validate_6_keletControlBasicDetails_1,
                                           bH_WiseRetUnits_Validate_6_keletControlBasicDetails_Piturim_1,
                                           bH_WiseRetUnits_Validate_6_keletControlBasicDetails_Yeladim_1,

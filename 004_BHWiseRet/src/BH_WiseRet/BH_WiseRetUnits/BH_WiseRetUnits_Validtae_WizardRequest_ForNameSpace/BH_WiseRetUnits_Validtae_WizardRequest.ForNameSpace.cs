@@ -23,7 +23,7 @@ public static void P_BH_WiseRet_Get_T_BH_OneKizvaMeshulemet_ProprtiesNamesThatAr
 // default state.
 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_OneKizvaMeshulemet bH_WiseRetUnits_Validtae_WR_LocalObjectToFillSomeProprties=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_OneKizvaMeshulemet();
 
-// Each of t1 to t17 is a separate new instance for one positional slot of GetControlBasicDetails.
+// Each of t1 to t16 is a separate new instance for one positional slot of GetControlBasicDetails.
 // None is read after the call, so anything written into them is dropped when the method returns.
 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails t1=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails t2=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
@@ -41,7 +41,6 @@ BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_On
 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails t14=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails t15=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails t16=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
-BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails t17=new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
 
 
 
@@ -49,7 +48,7 @@ BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_On
 	
 	 // UserIdentification comes from the validation control properties, so those properties must
 	 // be non-null before this method is called.
-	 bH_WiseRetUnits_Validtae_WR_LocalObjectToFillSomeProprties.GetControlBasicDetails(bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,t1,t2,t3,t4,t5,t6,t7,t8,t9,t10,t11,t12,t13,t14,t15,t16,t17, ref_bH_WiseRetUnits_Validtae_WR_ProprtiesNamesThatAreChkedIn_IsIdenticalForValidation);
+	 bH_WiseRetUnits_Validtae_WR_LocalObjectToFillSomeProprties.GetControlBasicDetails(bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,t1,t2,t3,t4,t5,t6,t7,t8,t9,t10,t11,t12,t13,t14,t15,t16, ref_bH_WiseRetUnits_Validtae_WR_ProprtiesNamesThatAreChkedIn_IsIdenticalForValidation);
 }
 /// <summary>
 /// Gathers the hierarchy and control details for a manufacturer default template

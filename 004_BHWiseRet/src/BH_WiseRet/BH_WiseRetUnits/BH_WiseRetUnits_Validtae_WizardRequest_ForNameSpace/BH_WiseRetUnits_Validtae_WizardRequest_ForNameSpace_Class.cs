@@ -50,12 +50,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             T_BH_One_KeletControlBasicDetails W_BH_WiseRetUnits_Validtae_1_KeletControl_FirstLevelNotAllTBLsDataFromGroupOfWelcome = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails W_BH_WiseRetUnits_Validtae_1_KeletControl_ForFirstLevelErrorInWizard_AllowFinishIfThereIsError = new T_BH_One_KeletControlBasicDetails();
 
-            // There are six property paths under MainDetails: the scheme ID data type, the form
-            // pair ID data type, the wizard order data type, the wizard order, the value control
-            // data type and the value control. Each path gets three lists, one for each error
-            // source: common requirement, account reconciliation and transaction-nature
-            // allocation. The 18 lists are passed in this same path-then-source order, so any new
-            // list must be inserted at the matching position in the call.
+            // There are five property paths under MainDetails: the scheme ID data type, the form
+            // pair ID data type, the wizard order data type, the wizard order and the value
+            // control data type. Each path gets three lists, one for each error source: common
+            // requirement, account reconciliation and transaction-nature allocation. The 15 lists
+            // are passed in this same path-then-source order, so any new list must be inserted at
+            // the matching position in the call.
             T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_AccountingPlanVersionShcemeID_DataType_ChangesInErrorWizard_ErrorsByCommonRequirement = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_AccountingPlanVersionShcemeID_DataType_ChangesInErrorWizard_ErrorsByAccountRecon = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_AccountingPlanVersionShcemeID_DataType_ChangesInErrorWizard_ErrorsByTransactionNatureAllocation = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -75,10 +75,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_DataType_ChangesInErrorWizard_ErrorsByCommonRequirement = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_DataType_ChangesInErrorWizard_ErrorsByAccountRecon = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_DataType_ChangesInErrorWizard_ErrorsByTransactionNatureAllocation = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-
-            T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_ChangesInErrorWizard_ErrorsByCommonRequirement = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_ChangesInErrorWizard_ErrorsByAccountRecon = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_ChangesInErrorWizard_ErrorsByTransactionNatureAllocation = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
 
             // These two objects are created here and filled by the main-details step rather than
@@ -123,10 +119,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
                          W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_DataType_ChangesInErrorWizard_ErrorsByCommonRequirement ,
                          W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_DataType_ChangesInErrorWizard_ErrorsByAccountRecon ,
                          W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_DataType_ChangesInErrorWizard_ErrorsByTransactionNatureAllocation ,
-
-                         W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_ChangesInErrorWizard_ErrorsByCommonRequirement ,
-                         W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_ChangesInErrorWizard_ErrorsByAccountRecon ,
-                         W_BH_WiseRetUnits_Validtae_1_MainDetails_WizardOrder_ValueControl_ChangesInErrorWizard_ErrorsByTransactionNatureAllocation ,
 
                          W_BH_WiseRetUnits_Validtae_1_KeletControl_RequestOfWizard ,
                          W_BH_WiseRetUnits_Validtae_1_KeletControl_BalanceSheetGetFromWelcome ,

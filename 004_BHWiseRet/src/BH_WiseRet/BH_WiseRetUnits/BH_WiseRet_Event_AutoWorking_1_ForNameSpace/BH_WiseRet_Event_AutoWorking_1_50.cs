@@ -102,7 +102,7 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                     // epsilon, so a floating-point leftover just above zero still counts as no
                     // amount left.
                     ref_bH_WiseRet_Event_AutoWorking_1_Sorted_UseingHonPaturForManakOrHivun      [ bH_No0_FoundZviraIndexToGet_AmountCompensation_ToHafhatCompensation ].B_IsAnyManakHayavAmountLeft
-                                                     = ref_bH_WiseRet_Event_AutoWorking_1_Sorted_UseingHonPaturForManakOrHivun   [ bH_No0_FoundZviraIndexToGet_AmountCompensation_ToHafhatCompensation ].NumDb_ItratManakHayavAmount.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon();
+                                                     = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_1_Sorted_UseingHonPaturForManakOrHivun   [ bH_No0_FoundZviraIndexToGet_AmountCompensation_ToHafhatCompensation ].NumDb_ItratManakHayavAmount, 0.00999999);
 
 
                     }//if (B_FlagToCallSecondPhase == true)

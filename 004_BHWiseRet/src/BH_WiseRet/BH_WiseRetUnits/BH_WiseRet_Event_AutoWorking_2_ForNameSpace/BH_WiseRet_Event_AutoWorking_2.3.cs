@@ -89,7 +89,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                  // Each request is appended empty, then filled in place through its index, so Int2
                  // must be read right after AddOne.
                  List1.AddOne(); Int2 = List1.Count - 1;
-                 Int1 = bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InKizva [k].Lt_Priority.F_BH_Get_IntAccordingTo_Tlt_Priority();
+                 Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InKizva [k].Lt_Priority);
                  // The description is passed twice, and so is the net amount; the called method
                  // receives both slots with the same value.
                  List1 [Int2].CreateRequest_Lt_Kizva(bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InKizva [k].S_Description,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InKizva [k].S_Description,
@@ -103,7 +103,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             while (k <= bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona.Count - 1)
             {
                 List2.AddOne(); Int2 = List2.Count - 1;
-                Int1 = bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].Lt_Priority.F_BH_Get_IntAccordingTo_Tlt_Priority();
+                Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].Lt_Priority);
                 List2 [Int2].CreateRequest_Lt_Anona(bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].S_Description,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].S_Description,
                                                     bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].NumDt_StartDate,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].NumDb_RequestedAmountNeto,
                                                     bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].NumDb_RequestedAmountNeto,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InAnona [k].NumInt_NumberPayments,
@@ -119,7 +119,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 // One-time payments share List2 with annuities, so they are ordered together with
                 // them.
                 List2.AddOne(); Int2 = List2.Count - 1;
-                Int1 = bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InHadPeami [k].Lt_Priority.F_BH_Get_IntAccordingTo_Tlt_Priority();
+                Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InHadPeami [k].Lt_Priority);
                 // Both leading flags are passed as false for every one-time payment built here.
                 List2 [Int2].CreateRequest_Lt_HadPeami(false,false,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InHadPeami [k].S_Name,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InHadPeami [k].S_Name,
                                                        bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InHadPeami [k].NumDt_TashlumDate,bH_WiseRet_Event_AutoWorking_2_DemmandsAndHithayvuiot_InHadPeami [k].NumDb_Amount,
@@ -131,7 +131,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             if (bH_WiseRet_Event_AutoWorking_2_InheritanceDemmand.NumDb_Amount > 0)
             {
                 List2.AddOne(); Int2 = List2.Count - 1;
-                Int1 = bH_WiseRet_Event_AutoWorking_2_InheritanceDemmand.Lt_Priority.F_BH_Get_IntAccordingTo_Tlt_Priority();
+                Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_InheritanceDemmand.Lt_Priority);
                 List2 [Int2].CreateRequest_Lt_Inheritance("ירושה כללית","ירושה כללית",bH_WiseRet_Event_AutoWorking_2_DeathDate,
                                                           bH_WiseRet_Event_AutoWorking_2_InheritanceDemmand.NumDb_Amount,bH_WiseRet_Event_AutoWorking_2_InheritanceDemmand.NumDb_Amount,
                                                           bH_WiseRet_Event_AutoWorking_2_InheritanceDemmand.Lt_Priority,Int1,List2 [Int2].Inheritance);
@@ -141,7 +141,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             {
                 List2.AddOne(); Int2 = List2.Count - 1;
                 Date1 = bH_WiseRet_Event_AutoWorking_2_CalculationDate;
-                Int1 = bH_WiseRet_Event_AutoWorking_2_RezervaDemmand.Lt_Priority.F_BH_Get_IntAccordingTo_Tlt_Priority();
+                Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_RezervaDemmand.Lt_Priority);
                 List2 [Int2].CreateRequest_Lt_Rezerva("רזרבה כללית","רזרבה כללית",Date1,bH_WiseRet_Event_AutoWorking_2_RezervaDemmand.NumDb_Amount,bH_WiseRet_Event_AutoWorking_2_RezervaDemmand.NumDb_Amount,
                                                       bH_WiseRet_Event_AutoWorking_2_RezervaDemmand.Lt_Priority,Int1,List2 [Int2].Rezerva);
             }
@@ -155,7 +155,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 // A payment date that is not the 1st moves to the 1st of the next month. For
                 // example, 15 March becomes 1 April, while 1 March stays as it is.
                 Date1 = bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDt_TashlumDate.F_BH_GetNextMonth1stDayIfNot1stDayOfmonth();
-                Int1 = bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].Lt_Priority.F_BH_Get_IntAccordingTo_Tlt_Priority();
+                Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].Lt_Priority);
                 List2 [Int2].CreateRequest_Lt_SpecificPurpose(bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].S_Name,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].S_Name,Date1,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDb_Amount,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDb_Amount,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].Lt_Priority,
                                                               Int1,List2 [Int2].SpecificPurpose);
                 k++;

@@ -10,6 +10,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 
 
@@ -117,7 +118,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 // to whole shekels, so 1234.56 prints as 1235.
                 Str_3 =
                     "עבור צבירה זו פקטור שימוש בהון פטור הוא " 
-                    + bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.NumDb_UsingHonPaturFactor.F_BH_ConvertDoubleToStringWithPrecision(3)
+                    + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.NumDb_UsingHonPaturFactor, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsNormalZero)
                     + ".";
             }
 
@@ -127,7 +128,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             {
                 Str_4   =
                     "סכום בסך "
-                    + bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.NumDb_ManakAmountShiftetFromHayavToPatur.F_BH_ConvertDoubleToStringWithPrecision(0)
+                    + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.NumDb_ManakAmountShiftetFromHayavToPatur, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsNormalZero)
                     + " ש'ח הפך מחייב לפטור."
                     ;
             }
@@ -138,7 +139,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             {
                 Str_5   =
                     "תוספת הנטו כתוצאה משימוש בהון פטור הייתה "
-                    + bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.NumDb_ExtraNetoTozar_ByUsingHonPatur.F_BH_ConvertDoubleToStringWithPrecision(0)
+                    + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.NumDb_ExtraNetoTozar_ByUsingHonPatur, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsNormalZero)
                     + " ש'ח."
                     ;
             }
@@ -232,10 +233,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
                         "ההון הפטור מופעל על היוונים אלה באופן סלקטיבי בהתאם לשיעור המס עליהם. "
 
-                        + 15.0D.F_BH_ConvertDoubleToStringWithPrecision(3)
+                        + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(15.0D, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsNormalZero)
                         + "% או "
 
-                        + 25.0D.F_BH_ConvertDoubleToStringWithPrecision(3)
+                        + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(25.0D, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsNormalZero)
                         + "% ומרכיב הרווח היחסי. "
 
                         + "סדר הפיזור בין היוונים בעלי מאפיינים זהים של מס ומרכיב רווח יחסי לא משנה את התוצאה הסופית. "

@@ -182,7 +182,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
                     ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.SpesialZone);
 
             BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_ExplainationTab_Pelet_Into_T_BH_One_ExplainationTab(wiseRetKeletUnit_4_OnePresentTaasukaAndMaasik_Kelet.ExplainationTab,
-                   ref ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.ExplainationTab);
+                   ref_WiseRetKeletUnit_4_OnePresentTaasukaAndMaasik.ExplainationTab);
         }
 
         /// <summary>
