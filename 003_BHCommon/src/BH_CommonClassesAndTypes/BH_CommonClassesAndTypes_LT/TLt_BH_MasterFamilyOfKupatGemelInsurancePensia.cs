@@ -13,8 +13,8 @@ Null = 0,
 Lt_Insurance = 1,
 Lt_Pensia = 2,
 Lt_KupatGemel = 3,
-LT_BH_MasterFamily_Pensia = 4,
-BH_MasterFamilyOfKupatGemelKerenHishtalamut = 5,
+LT_BH_MasterFamily_Pensia = Lt_Pensia,
+BH_MasterFamilyOfKupatGemelKerenHishtalamut = Lt_KupatGemel,
 ProgramHaTicun = 6
 }
 

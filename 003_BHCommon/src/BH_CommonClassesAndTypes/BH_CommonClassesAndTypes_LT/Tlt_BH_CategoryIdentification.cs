@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     public enum Tlt_BH_CategoryIdentification
     {
         Null = 0,
-        CategoryIdentification_3 = 1
+        CategoryIdentification_3 = 3
     }
 
     #endregion

@@ -5,7 +5,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     public enum Tlt_BH_Validate_KeletVsError
     {
         Null = 0,
-        Lt_Error = 1
+        Lt_Error = 3
     }
 
     #endregion
