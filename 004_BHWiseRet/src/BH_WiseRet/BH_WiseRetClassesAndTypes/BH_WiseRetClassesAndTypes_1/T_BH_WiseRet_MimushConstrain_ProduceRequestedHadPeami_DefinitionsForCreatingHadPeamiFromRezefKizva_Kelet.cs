@@ -1,4 +1,3 @@
-using static BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.BH_Common_BaseOne;
 
 namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 {

@@ -16,14 +16,10 @@ using System.Windows;
 using static BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0;
 
 
-using static BH_Common.BH_WpfClassesAndTypes.BH_WpfGlobalMembers.BH_WpfGlobalMembers_0_ForNameSpace.BH_WpfGlobalMembers_0;
 
 
-using static BH_Common.BH_WpfClassesAndTypes.BH_WpfGlobalMembers.BH_WpfGlobalMembers_3_ForNameSpace.BH_WpfGlobalMembers_3;
 
-using static BH_WiseRet.BH_WiseRetGlobalMembers.BH_WiseRetGlobalMembers_1_ForNameSpace.BH_WiseRetGlobalMembers_1;
 
-using static BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.BH_WiseRetClassesAndTypes_1_PreDeclarations;
 
 
 

@@ -280,7 +280,7 @@ public static void P_BH_WiseRet_PutOneHonProgram_Into_ListOfOneMeshihaSheloKadin
             // one-time withdrawal is described as of that single date.
             BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace.BH_CommonUnits_ProgramKayam_4.P_BH_FillProgramGeneralDetailsForMeshihatKsafim(bH_WiseRetUnits_Events_1_ProgramKayam_KupatGemal_Lehishtalmut_OneProgram.OriginalIndexInListPriorToSorting,
                                                                                                                                                                 bH_WiseRetUnits_Events_1_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_Events_1_NumDt_RequestedDateOfCalculationDate, bH_WiseRetUnits_Events_1_NumDt_RequestedDateOfCalculationDate,
-                                                                                                                                                                    NumDb_EmployeeRateNet, NumDb_EmployerRateNet, false, Tlt_BH_IsMekademKizvaMuvtah_False, ClassGeneral, bH_WiseRetUnits_Events_1_OneProgram.ProgramGeneralDetails);
+                                                                                                                                                                    NumDb_EmployeeRateNet, NumDb_EmployerRateNet, false, Tlt_BH_IsMekademKizvaMuvtah.Lt_False, ClassGeneral, bH_WiseRetUnits_Events_1_OneProgram.ProgramGeneralDetails);
 
             // The description shows the amount with 2 decimals and the net interest rate with 3,
             // followed by the short name of the requested pension path.

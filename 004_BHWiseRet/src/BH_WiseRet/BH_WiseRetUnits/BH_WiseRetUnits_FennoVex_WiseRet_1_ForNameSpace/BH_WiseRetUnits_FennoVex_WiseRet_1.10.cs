@@ -2,7 +2,6 @@ using System.Dynamic;
 using System.Runtime.Caching;
 using System.ServiceModel;
 using System.Data.SqlClient;
-using Microsoft.SharePoint.Client;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Net.NetworkInformation;

@@ -23,7 +23,6 @@ using BH_Common.BH_CommonList.BH_CommonList_BaseList;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
-using static BH_Common.BH_CommonUnits.BH_Common_Validate_2_ForNameSpace.BH_Common_Validate_2;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace
 {

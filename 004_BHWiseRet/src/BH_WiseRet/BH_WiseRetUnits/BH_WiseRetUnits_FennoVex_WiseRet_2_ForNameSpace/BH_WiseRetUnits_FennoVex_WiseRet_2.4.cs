@@ -76,7 +76,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             // indent 4, so the conclusion sits under the headline.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_2_NekudatIzun_String.AddOne().EnterLine_SimpleWithColourkWithBullet_And_Bold(FinalString, BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.Text, BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True, BH_CommonClassesAndTypes_LT.Tlt_BH_Colour.Blue, 0);
 
-            BH_CommonClassesAndTypes_Basic_1.T_BH_ListOf_One_NumberCompareType bH_WiseRetUnits_FennoVex_WiseRet_2_ListOf_One_NumberCompareType = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOf_One_NumberCompareType();
+            BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_NumberCompareType bH_WiseRetUnits_FennoVex_WiseRet_2_ListOf_One_NumberCompareType = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_NumberCompareType();
             // Builds one comparison per index, the qualifying-pension NPV against the grants NPV,
             // with a tolerance of 0.0099. Differences below it count as equal, so rounding noise
             // under one hundredth does not create a false crossing. The pension list is indexed by

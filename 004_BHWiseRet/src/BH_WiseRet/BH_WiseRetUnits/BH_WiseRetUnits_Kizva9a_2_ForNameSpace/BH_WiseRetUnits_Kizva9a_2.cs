@@ -25,7 +25,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Hivun_3_ForNameSpace;
-using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;

@@ -1,9 +1,7 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 {
-    using static BH_Common.BH_CommonUnits.BH_CommonUnits_VarForProject_ForNameSpace.BH_CommonUnits_VarForProject;
     using BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral;
-    using static BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_VarForProject_ForNameSpace.BH_WiseRetUnits_VarForProject;
     using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_1;
     using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
     using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3;

@@ -8,7 +8,6 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_1_ForNameSpace;
 
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace;
-using static BH_Common.BH_CommonUnits.BH_CommonUnits_IncomeTax_6_ForNameSpace.BH_CommonUnits_IncomeTax_6;
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
 {

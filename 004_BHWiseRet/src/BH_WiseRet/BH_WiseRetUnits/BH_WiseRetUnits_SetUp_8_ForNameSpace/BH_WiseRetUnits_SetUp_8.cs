@@ -107,7 +107,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_8_ForNameSpace
   // Clearing-house data is applied only after the reset, so it overlays defaults instead of being
   // wiped; it may also set the return screen and add errors.
   if (bH_WiseRetUnits_SetUp_8_UseDataFromMislaka == true)
-  bH_WiseRet_MainEvents_Mislaka.P_BH_WiseRet_SetManufacturerDefault_ApplyDataFromMislaka(bH_WiseRetUnits_SetUp_8_Is_FennoVex, 
+  BH_WiseRet_MainEvents_Mislaka.P_BH_WiseRet_SetManufacturerDefault_ApplyDataFromMislaka(bH_WiseRetUnits_SetUp_8_Is_FennoVex, 
 						       bH_WiseRetUnits_SetUp_8_AddMessageInCaseOfErrorsInLowerLevelThen_UserInstructuonForMislaka_Lt_ErrorLevelDisplay,
 						       bH_WiseRetUnits_SetUp_8_PropertyReturnFormIdentification, 
 						       bH_WiseRetUnits_SetUp_8_UserDef_Kelet, 

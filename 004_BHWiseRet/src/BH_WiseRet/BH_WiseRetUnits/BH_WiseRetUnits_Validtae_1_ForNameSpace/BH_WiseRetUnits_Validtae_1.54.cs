@@ -1,14 +1,8 @@
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 {
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
-    using static BH_Common.BH_CommonConst.BH_CommonConst_Main_1_ForNameSpace.BH_CommonConst_Main_1;
-    using static BH_Common.BH_CommonConst.BH_CommonConst_Units_1_ForNameSpace.BH_CommonConst_Units_1;
-    using static BH_Common.BH_CommonErrors.BH_CommonErrors_1_ForNameSpace.BH_CommonErrors_1;
-    using static BH_Common.BH_CommonKeletPeletConst.BH_CommonKeletPeletConst_Pelet_1_ForNameSpace.BH_CommonKeletPeletConst_Pelet_1;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral;
-    using static BH_Common.BH_CommonUnits.BH_CommonUnits_Pelet_2_ForNameSpace.BH_CommonUnits_Pelet_2;
-    using static BH_Common.BH_CommonUnits.BH_CommonUnits_Transmit_6_ForNameSpace.BH_CommonUnits_Transmit_6;
     using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_1_ForNameSpace.BH_CommonUnits_Validate_1;
     using static BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_2_ForNameSpace.BH_CommonUnits_Validate_2;
     using static BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace.BH_CommonUnits_Validate_3;

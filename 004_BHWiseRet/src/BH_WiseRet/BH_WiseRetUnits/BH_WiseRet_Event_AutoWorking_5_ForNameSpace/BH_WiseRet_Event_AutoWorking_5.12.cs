@@ -492,7 +492,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 				bH_WiseRet_Event_AutoWorking_5_TempSpecialInstructionForTargetAndConstrain;
 
 			bH_WiseRet_Event_AutoWorking_5_NumInt_TempIndex =
-				BH_LorbetraRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.
+				BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.
 					BH_WiseRetUnits_General_0_Lt.
 					F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRet_PropertyEventNameForErrorWizard
 				(
@@ -509,7 +509,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 					bH_WiseRet_Event_AutoWorking_5_LowestValueOf_GeneralIdentifiers_Lt_MasterSource
 				);
 			bH_WiseRet_Event_AutoWorking_5_TempLastActionBeforeError =
-				BH_LorbetraRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.
+				BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.
 					BH_WiseRetUnits_General_0_Lt.
 					F_BH_WiseRet_Get_Tlt_BH_WiseRet_PropertyEventNameForErrorWizard
 					(

@@ -41,8 +41,8 @@ public void Calculate_TotalAvialabilityOfThisEvent()
 {
 // The event is available only when all three flags are exactly On. Any other value, not just Off,
 // makes it unavailable, so a flag still at its reset value also blocks the event.
-if (this.Lt_NishomHistoryMakeThisEventPossible_ReadOnly!=(Tlt_BH_Bool)Pub_BHStaticEnum1.On|| this.Lt_UserCapabilityToOperateThisEvent_ReadOnly!=(Tlt_BH_Bool)Pub_BHStaticEnum1.On||this.Lt_SystemCanSolveThisEvent_ReadOnly!=(Tlt_BH_Bool)Pub_BHStaticEnum1.On )  {this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)Pub_BHStaticEnum1.Off;}
-else{this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)Pub_BHStaticEnum1.On;}
+if (this.Lt_NishomHistoryMakeThisEventPossible_ReadOnly!=(Tlt_BH_Bool)Tlt_BH_Bool.On|| this.Lt_UserCapabilityToOperateThisEvent_ReadOnly!=(Tlt_BH_Bool)Tlt_BH_Bool.On||this.Lt_SystemCanSolveThisEvent_ReadOnly!=(Tlt_BH_Bool)Tlt_BH_Bool.On )  {this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)Tlt_BH_Bool.Off;}
+else{this.Lt_TotalAvialabilityOfThisEvent=(Tlt_BH_Bool)Tlt_BH_Bool.On;}
 }
 public override void Reset()
 {

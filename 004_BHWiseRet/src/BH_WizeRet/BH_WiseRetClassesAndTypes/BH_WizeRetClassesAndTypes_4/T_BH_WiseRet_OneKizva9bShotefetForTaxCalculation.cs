@@ -13,8 +13,6 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 
 
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
-using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_BaseOne;
-using BH_WizeRet.BH_WizeRetEnum.BH_WizeRetEnum_1;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 
