@@ -291,7 +291,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         MslPrishaMasWithoutZvira = 284,
         KizvaPeilaChozeret = 285,
         Empty_Zero = Null,
-        NoneAtAll = 287,
+        NoneAtAll = Null,
         LT_CapitalPiezui = 288,
         LT_Capital_Mezake = 289,
         LT_Lo_Katzav = 290,

@@ -77,7 +77,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_DateSetManually = 70,
         Lt_BeforeDeath = 71,
         Lt_SetInTheImmediatFuture = 72,
-        None = 73,
+        None = Null,
         Lt_MimushForCurremtDate = 74,
         Lt_GimlaotAskariAsOfBirthDateForKizvaTehiliAtAge67 = 75,
         Mimush_ByCurrentDate = 76,

@@ -34,7 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
             if ((bH_WiseRetUnits_1_IsRezefPizuiim) &&
                   (bH_WiseRetUnits_1_ManakeiPizuiimDetails[i].Aux_IsManakLeshiurin == Tlt_BH_Bool.Lt_True))
             {
-               new T_BH_ListOfOneString().P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf();
+               BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(new T_BH_ListOfOneString());
             }
 
             // Program is tested first, so a record flagged both program and central fund lands

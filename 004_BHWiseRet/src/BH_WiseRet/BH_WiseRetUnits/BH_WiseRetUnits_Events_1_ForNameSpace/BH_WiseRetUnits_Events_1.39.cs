@@ -223,7 +223,7 @@
                     // The default date marks "no such date"; any other value means the accumulated
                     // work periods do reach 32 years.
                     bool
-                        isDateInThePastThatAccTkufotAvodaReaches_32Years = bH_WiseRetUnits_Events_1_DateInThePastThatAccTkufotAvodaReaches_32Years.F_BH_Is_Not_SameDate(BH_CommonConst_0.L_BH_DefaultDate);
+                        isDateInThePastThatAccTkufotAvodaReaches_32Years = BH_CommonUnits_Time_0_0_0.F_BH_Is_Not_SameDate(bH_WiseRetUnits_Events_1_DateInThePastThatAccTkufotAvodaReaches_32Years, BH_CommonConst_0.L_BH_DefaultDate);
 
                     if
                     (
@@ -237,7 +237,7 @@
                     // independently of Aux_Lt_IsThereGilZakaut, which only chose the opening
                     // sentence above.
                     bool
-                        isGilZakautDate = bH_WiseRetUnits_Events_1_GilZakautDate.F_BH_Is_Not_SameDate(BH_CommonConst_0.L_BH_DefaultDate);
+                        isGilZakautDate = BH_CommonUnits_Time_0_0_0.F_BH_Is_Not_SameDate(bH_WiseRetUnits_Events_1_GilZakautDate, BH_CommonConst_0.L_BH_DefaultDate);
 
                     if
                     (

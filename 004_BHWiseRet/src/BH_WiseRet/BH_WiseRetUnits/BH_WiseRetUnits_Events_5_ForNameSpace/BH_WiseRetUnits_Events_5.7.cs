@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                 case Tlt_BH_WiseRest_MifratLebitzua_TozarType.Lt_Kizva9a:
                                 case Tlt_BH_WiseRest_MifratLebitzua_TozarType.Lt_Hivun9b:
                                     // The Pikadon Program IS Not Categories Here      
-                                    (P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company).P_BH_ChkIfProgramDetailsAreOnList_AndIfNot_AddToList(
+                                    BH_CommonUnits_ProgramKayam_1.P_BH_ChkIfProgramDetailsAreOnList_AndIfNot_AddToList(P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company, 
                                         P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly,
                                         V_BH_WiseRetUnits_Events_5_OutputDetails);
                                     break;
@@ -120,7 +120,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                         // type.
                         case Tlt_BH_General_HadPeami_Or_Periodically.Lt_Periodically:
                             // The Pikadon Program Do Not Need Special Category
-                            (P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company).P_BH_ChkIfProgramDetailsAreOnList_AndIfNot_AddToList(P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly,
+                            BH_CommonUnits_ProgramKayam_1.P_BH_ChkIfProgramDetailsAreOnList_AndIfNot_AddToList(P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company, P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly,
                                 V_BH_WiseRetUnits_Events_5_OutputDetails);
                             break;
                     }
@@ -146,7 +146,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                     // rather than plain equality, so details whose policy or
                                     // account numbers are considered identical by the company are
                                     // merged under one header.
-                                    if (P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company.F_BH_AreProgramsConsiderToBeIdentical(
+                                    if (BH_CommonUnits_ProgramKayam_0.F_BH_AreProgramsConsiderToBeIdentical(P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company, 
                                             P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly,
                                             V_BH_WiseRetUnits_Events_5_OutputDetails[Local_VD_1].Lt_Company,
                                             V_BH_WiseRetUnits_Events_5_OutputDetails[Local_VD_1].S_MisparPolisaOrHeshbon))
@@ -163,7 +163,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                     break;
 
                                 case Tlt_BH_General_HadPeami_Or_Periodically.Lt_Periodically:
-                                    if (P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company.F_BH_AreProgramsConsiderToBeIdentical(
+                                    if (BH_CommonUnits_ProgramKayam_0.F_BH_AreProgramsConsiderToBeIdentical(P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.Lt_Company, 
                                             P_BH_WiseRetUnits_Events_5_AllDetails[Local_VD_0].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly,
                                             V_BH_WiseRetUnits_Events_5_OutputDetails[Local_VD_1].Lt_Company,
                                             V_BH_WiseRetUnits_Events_5_OutputDetails[Local_VD_1].S_MisparPolisaOrHeshbon))

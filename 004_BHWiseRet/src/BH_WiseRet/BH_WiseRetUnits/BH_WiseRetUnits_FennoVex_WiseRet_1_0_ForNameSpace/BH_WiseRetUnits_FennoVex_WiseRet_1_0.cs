@@ -443,7 +443,7 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
         /// </summary>
         public static bool F_BH_WiseRet_FennoVex_MakeCalculationIncluding_Benzug(Tlt_BH_BenZugStatus bH_WiseRetUnits_FennoVex_1_0_Lt_BenZugStatus)
         {
-            var R = bH_WiseRetUnits_FennoVex_1_0_Lt_BenZugStatus.F_BH_IsAnyKindOfBenZug();
+            var R = BH_CommonUnits_General_0.F_BH_IsAnyKindOfBenZug(bH_WiseRetUnits_FennoVex_1_0_Lt_BenZugStatus);
             return R;
         }
 

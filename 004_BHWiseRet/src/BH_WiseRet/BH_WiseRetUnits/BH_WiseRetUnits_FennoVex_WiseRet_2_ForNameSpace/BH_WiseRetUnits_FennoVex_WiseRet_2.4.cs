@@ -82,7 +82,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             // under one hundredth does not create a false crossing. The pension list is indexed by
             // the grants list's count, so it must be at least as long.
             for (int i = 0; i <= bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnManakim.Count-1; i++)
-                bH_WiseRetUnits_FennoVex_WiseRet_2_ListOf_One_NumberCompareType.AddOne().Lt_Value = bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnKizva[i].NumDb_Value.F_BH_CompareNumbers(bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnManakim[i].NumDb_Value, 0.0099); 
+                bH_WiseRetUnits_FennoVex_WiseRet_2_ListOf_One_NumberCompareType.AddOne().Lt_Value = BH_CommonUnits_General_1.F_BH_CompareNumbers(bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnKizva[i].NumDb_Value, bH_WiseRetUnits_FennoVex_WiseRet_2_NpvForEachYear_PtorOnManakim[i].NumDb_Value, 0.0099); 
          
             // The three all-items checks run in this order. Only when no single relation holds
             // across the whole period does the code search for where the relation changes, which

@@ -141,7 +141,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_5_ForN
 
             // This must follow the licence assignment, since it reads the value just set. The
             // marketing flag is the negation of the licence result.
-            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_Common_Marketing_Lt_Show_S_MarketingString = ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_Common_Calculate_Lt_IsValidLicense.F_BH_Get_Not_Of_Tlt_BH_Bool ();
+            ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_Common_Marketing_Lt_Show_S_MarketingString = BH_CommonUnits_Boolen_0.F_BH_Get_Not_Of_Tlt_BH_Bool(ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_Common_Calculate_Lt_IsValidLicense);
         }
 
         /// <summary>

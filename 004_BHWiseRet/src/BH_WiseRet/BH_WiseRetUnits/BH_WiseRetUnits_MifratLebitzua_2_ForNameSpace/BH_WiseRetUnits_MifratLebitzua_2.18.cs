@@ -54,8 +54,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
             for (int myOneTozarLineIndex = 0; myOneTozarLineIndex <= bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua.Count - 1; myOneTozarLineIndex++)
             {
-                L_DateOf_Oldest_Tozar = L_DateOf_Oldest_Tozar.F_BH_GetOldestDate(bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[myOneTozarLineIndex].NumDt_Date);
-                L_DateOf_Youngest_Tozar = L_DateOf_Youngest_Tozar.F_BH_GetYoungestDate(bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[myOneTozarLineIndex].NumDt_Date);
+                L_DateOf_Oldest_Tozar = BH_CommonUnits_Time_1.F_BH_GetOldestDate(L_DateOf_Oldest_Tozar, bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[myOneTozarLineIndex].NumDt_Date);
+                L_DateOf_Youngest_Tozar = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(L_DateOf_Youngest_Tozar, bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[myOneTozarLineIndex].NumDt_Date);
 
                 // Running total across all items. It is passed as its own target, so each item's
                 // amounts add in place.

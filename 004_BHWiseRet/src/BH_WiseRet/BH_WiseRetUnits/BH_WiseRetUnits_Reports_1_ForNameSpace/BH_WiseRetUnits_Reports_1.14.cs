@@ -174,7 +174,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             else
             {
                 ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.S_ManakType = 
-                    bH_WiseRetUnits_Reports_1_OneManakPizuiimPatur.Lt_Nature.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_ManakPizuiimPaturNature();
+                    BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_ManakPizuiimPaturNature(bH_WiseRetUnits_Reports_1_OneManakPizuiimPatur.Lt_Nature);
             }
 
             // Grant amount keeps two decimals, while the reduction amount below is rounded to
@@ -188,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.Aux_NumDb_ManakPaturAmount_ToReduceItratHonPtura = bH_WiseRetUnits_Reports_1_ManakPaturAmount_ToReduceItratHonPtura;
             ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.Aux_Lt_Nature = bH_WiseRetUnits_Reports_1_OneManakPizuiimPatur.Lt_Nature;
 
-            bH_WiseRetUnits_Reports_1_MezahehMaavid.P_BH_Put_T_BH_OneMezahehMaavid_Into_T_BH_OneMezahehMaavid_Kelet( ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.MezahehMaavid );
+            BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Into_T_BH_OneMezahehMaavid_Kelet(bH_WiseRetUnits_Reports_1_MezahehMaavid,  ref_bH_WiseRetUnits_Reports_1_KibuaZehuiot_2_One_ManakPaturFromPast.MezahehMaavid );
         }  //  Nispah KibuaZehuiot 2
 
         

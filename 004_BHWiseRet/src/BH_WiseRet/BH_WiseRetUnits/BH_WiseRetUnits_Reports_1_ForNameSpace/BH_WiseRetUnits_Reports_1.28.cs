@@ -43,7 +43,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // unemployment grants are shown under a fixed name with deductions file 0.
                     // This changes the source item before it is copied, so the caller's item is
                     // altered as well.
-                    bool b = bH_WiseRetUnits_Reports_1_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast[0].MezahehMaavid.F_BH_Is_TikNikuiim_And_MezahehMaavid_S_Name_RepresentAzmaiForManakAvtalaLeazmai_AccordingToKelet();
+                    bool b = BH_CommonUnits_General_2.F_BH_Is_TikNikuiim_And_MezahehMaavid_S_Name_RepresentAzmaiForManakAvtalaLeazmai_AccordingToKelet(bH_WiseRetUnits_Reports_1_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast[0].MezahehMaavid);
                     if (b)
                     {
                         bH_WiseRetUnits_Reports_1_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast[0].MezahehMaavid.S_Name = "מענק אבטלה לעצמאי";
@@ -74,7 +74,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 double NumDb_AmountToBeRemoved = bH_WiseRetUnits_Reports_1_ManakimPturimInPeriods[i].NumDb_Amount_Or_Percent * bH_WiseRetUnits_Reports_1_Aux_NumDb_KavuaForHaktanatItratHonPtura_DueTo_Manakim;
                 // The 0.00999999 tolerance keeps rounding noise below one agora from being treated
                 // as an excess that spills into earlier periods.
-                bool b = NumDb_AmountToBeRemoved.F_BH_Does_1st_GreaterThen_2nd(bH_WiseRetUnits_Reports_1_AdditionalHonPatur[i].NumDb_Amount_Or_Percent, 0.00999999);
+                bool b = BH_CommonUnits_General_2.F_BH_Does_1st_GreaterThen_2nd(NumDb_AmountToBeRemoved, bH_WiseRetUnits_Reports_1_AdditionalHonPatur[i].NumDb_Amount_Or_Percent, 0.00999999);
                 if (b)
                 {
                     NumDb_AmountRemovedFromCurrentPeriod = NumDb_AmountToBeRemoved - bH_WiseRetUnits_Reports_1_AdditionalHonPatur[i].NumDb_Amount_Or_Percent;
@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     // goes to 0 with excess 3, the loop stops before period 0 and 3 is returned.
                     for (int j = i - 1; b && j > 0; j--)
                     {
-                        b = NumDb_AmountRemovedFromCurrentPeriod.F_BH_Does_1st_GreaterThen_2nd(bH_WiseRetUnits_Reports_1_AdditionalHonPatur[j].NumDb_Amount_Or_Percent, 0.00999999);
+                        b = BH_CommonUnits_General_2.F_BH_Does_1st_GreaterThen_2nd(NumDb_AmountRemovedFromCurrentPeriod, bH_WiseRetUnits_Reports_1_AdditionalHonPatur[j].NumDb_Amount_Or_Percent, 0.00999999);
                         if (b)
                         {
                             NumDb_AmountRemovedFromCurrentPeriod -= bH_WiseRetUnits_Reports_1_AdditionalHonPatur[j].NumDb_Amount_Or_Percent;
@@ -142,7 +142,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // example 3/2021.
                 string s_Period = bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDt_StartDate.Month.ToString() + "/" + bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDt_StartDate.Year.ToString();
                 T_BH_OneMezahehMaavid_Kelet? Mezaheh_KeletLocal = new();
-                bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.Mezaheh_GoremMeshalem.P_BH_Put_T_BH_OneMezahehMaavid_Into_T_BH_OneMezahehMaavid_Kelet(Mezaheh_KeletLocal);
+                BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Into_T_BH_OneMezahehMaavid_Kelet(bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.Mezaheh_GoremMeshalem, Mezaheh_KeletLocal);
                 ref_bH_WiseRetUnits_Reports_1_Data.AddOne().SetValues(bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.AdditionalDetailsForT161_2023.Lt_KodSugMeshalem, bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDb_OriginalAmount, bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart, s_NumDb_Amount, s_NumDb_AmountAtStart, s_Period, bH_WiseRetUnits_Reports_1_OneKizvaMeshulemet.NumDt_StartDate, Mezaheh_KeletLocal);
             }
         }

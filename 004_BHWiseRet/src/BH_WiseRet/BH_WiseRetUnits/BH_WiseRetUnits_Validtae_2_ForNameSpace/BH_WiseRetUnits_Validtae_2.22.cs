@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
 			// An undefined status is reported as an error with only the status flag attached as
 			// context.
-			if (bH_WiseRetUnits_Validate_2_OneCompactPresentTaasukaAndMaasik.Lt_NishomStatusMas == (Tlt_BH_NishomStatusMas)e_Tlt_BH_NishomStatusMas.e_Tlt_BH_NishomStatusMas_UnDefined)
+			if (bH_WiseRetUnits_Validate_2_OneCompactPresentTaasukaAndMaasik.Lt_NishomStatusMas == Tlt_BH_NishomStatusMas.Null)
 			{
 				vL_AdditionalPropertyForValidation.Clear();
 				vL_AdditionalPropertyForValidation.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidation_Lt_IsKnownDetailsPresentTaasukaAndMaasik);
@@ -291,7 +291,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 				// NotSahir one.
 				if (vL_ErrorCount3 == vL_ErrorCount2)
 				{
-					if (bH_WiseRetUnits_Validate_2_OneCompactPresentTaasukaAndMaasik.Lt_NishomStatusMas == (Tlt_BH_NishomStatusMas)e_Tlt_BH_NishomStatusMas.e_Tlt_BH_NishomStatusMas_Sahir)
+					if (bH_WiseRetUnits_Validate_2_OneCompactPresentTaasukaAndMaasik.Lt_NishomStatusMas == Tlt_BH_NishomStatusMas.Lt_Sahir)
 					{
 						BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace.BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_Validate_ListOfOneCompactPresentTaasukaAndMaasikTaasukaAndMaasik_OneTkufa_Sahir
 						(

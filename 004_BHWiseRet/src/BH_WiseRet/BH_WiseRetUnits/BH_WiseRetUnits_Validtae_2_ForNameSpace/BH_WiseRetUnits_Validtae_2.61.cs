@@ -80,12 +80,12 @@ internal static partial class BH_WiseRetUnits_Validtae_2
         if (!IsInvalid)
         {
             //this should be  caught as it is wrong flow
-            DateTime NumDt_ExectRetirementDate = bH_WiseRetUnits_Validtae_2_NumDt_BirthDate.F_BH_CalculateExactDateWhenRechesGilPrishaFrom20040401_AndOn(bH_WiseRetUnits_Validtae_2_Lt_Sex);
+            DateTime NumDt_ExectRetirementDate = BH_CommonUnits_Time_3.F_BH_CalculateExactDateWhenRechesGilPrishaFrom20040401_AndOn(bH_WiseRetUnits_Validtae_2_NumDt_BirthDate, bH_WiseRetUnits_Validtae_2_Lt_Sex);
 
             // The retirement date comes from birth date and sex. The check needs both values, and
             // both are echoed back in the message below.
             bool Is1stBefore2nds =
-            bH_WiseRetUnits_Validtae_2_NumDt_RequestedDateOfCalculationDate.F_BH_Is1stIsBefore2nd(NumDt_ExectRetirementDate);
+            BH_CommonUnits_Time_1.F_BH_Is1stIsBefore2nd(bH_WiseRetUnits_Validtae_2_NumDt_RequestedDateOfCalculationDate, NumDt_ExectRetirementDate);
 
             // From here, IsInvalid is false exactly when the requested date is before the
             // retirement date. That is the case that gets reported, so the flag's meaning is
@@ -112,13 +112,13 @@ internal static partial class BH_WiseRetUnits_Validtae_2
                 // lt_WOMEN_ForFemale gets the masculine form.
                 if (bH_WiseRetUnits_Validtae_2_Lt_Sex == Tlt_BH_Sex.lt_WOMEN_ForFemale)
                 {
-                    bH_WiseRetUnits_Validtae_2_Loc_StringToPrintList.AddOne().S_Value = @"נקלט כי מין העובדת הוא <" + bH_WiseRetUnits_Validtae_2_Lt_Sex.F_BH_GetStringOf_Tlt_Sex() + @">.";
+                    bH_WiseRetUnits_Validtae_2_Loc_StringToPrintList.AddOne().S_Value = @"נקלט כי מין העובדת הוא <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_Sex(bH_WiseRetUnits_Validtae_2_Lt_Sex) + @">.";
 
 
                 }
                 else
                 {
-                    bH_WiseRetUnits_Validtae_2_Loc_StringToPrintList.AddOne().S_Value = @"נקלט כי מין העובד הוא <" + bH_WiseRetUnits_Validtae_2_Lt_Sex.F_BH_GetStringOf_Tlt_Sex() + @">.";
+                    bH_WiseRetUnits_Validtae_2_Loc_StringToPrintList.AddOne().S_Value = @"נקלט כי מין העובד הוא <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_Sex(bH_WiseRetUnits_Validtae_2_Lt_Sex) + @">.";
                 }
 
                 // Dates use ToShortDateString, so their format follows the current culture.

@@ -345,8 +345,8 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                   // result records whether that usage covers the reduction exactly, exceeds it or
                   // falls short.
                   ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.Lt_NetAmountAtUsageDate_In_Usag_For_AmountToPayTheTax_Vs_TaxReduction
-                                                 = bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_AmountToPayTheTax].NumDb_NetAmountAtUsageDate_ReadOnly.F_BH_CompareNumbers
-                                                                                                                                                                         (bH_WiseRet_Event_AutoWorking_1_TaxReduction);
+                                                 = BH_CommonUnits_General_1.F_BH_CompareNumbers
+                                                                                                                                                                         (bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[ref_bH_WiseRet_Event_AutoWorking_1_AuxClass.NumInt_UsageIndex_For_AmountToPayTheTax].NumDb_NetAmountAtUsageDate_ReadOnly, bH_WiseRet_Event_AutoWorking_1_TaxReduction, 0.00999999);
 
 
                   // With only one usage, that usage must be the tax-payment one, because of the

@@ -154,7 +154,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 List2.AddOne(); Int2 = List2.Count - 1;
                 // A payment date that is not the 1st moves to the 1st of the next month. For
                 // example, 15 March becomes 1 April, while 1 March stays as it is.
-                Date1 = bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDt_TashlumDate.F_BH_GetNextMonth1stDayIfNot1stDayOfmonth();
+                Date1 = BH_CommonUnits_Time_0_0_0.F_BH_GetNextMonth1stDayIfNot1stDayOfmonth(bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDt_TashlumDate);
                 Int1 = BH_CommonUnits_General_0_Lt.F_BH_Get_IntAccordingTo_Tlt_Priority(bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].Lt_Priority);
                 List2 [Int2].CreateRequest_Lt_SpecificPurpose(bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].S_Name,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].S_Name,Date1,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDb_Amount,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].NumDb_Amount,bH_WiseRet_Event_AutoWorking_2_SpecificPurpose.Data [k].Lt_Priority,
                                                               Int1,List2 [Int2].SpecificPurpose);

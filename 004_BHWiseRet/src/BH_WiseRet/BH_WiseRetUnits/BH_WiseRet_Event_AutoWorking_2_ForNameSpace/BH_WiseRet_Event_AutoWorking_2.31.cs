@@ -316,7 +316,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                         // Empty and NoneAtAll types should not appear in the list, so meeting one
                         // stops the program.
                         case Tlt_BH_IncomeExactType.Empty_Zero:
-                        case Tlt_BH_IncomeExactType.NoneAtAll:
                             {
                                 BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(T_BH_ListOfOneString_ErrorCauser);
                                 break;

@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 case Tlt_BH_IncomeExactType.LT_Capital_Mezake:
                     //falls    thru!!!
                 case Tlt_BH_IncomeExactType.LT_Lo_Katzav:
-                    Str_2 = "ההון הפטור הופעל על צבירה מסוג <" + bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.Lt_ManakType_Or_KizvaMezaka_ThatHonPaturWasApplliedOn.F_BH_GetStringOf_Tlt_IncomeType() + ">.";
+                    Str_2 = "ההון הפטור הופעל על צבירה מסוג <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_IncomeType(bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.Lt_ManakType_Or_KizvaMezaka_ThatHonPaturWasApplliedOn) + ">.";
                     break;
 
                 // This type uses the stored explanation text instead of the income-type name.
@@ -91,7 +91,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                     {
                     Str_2 =
                             "ההון הפטור הופעל על צבירה מסוג <"
-                            + bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.Lt_ManakType_Or_KizvaMezaka_ThatHonPaturWasApplliedOn.F_BH_GetStringOf_Tlt_IncomeType()
+                            + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_IncomeType(bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.Lt_ManakType_Or_KizvaMezaka_ThatHonPaturWasApplliedOn)
                             + "> ממעסיק <"
                             + BH_CommonUnits_General_2.F_BH_GetStringFromMezahehMaavid_With_TkufatAvoda(
                               bH_WiseRet_Event_AutoWorking_2_One_UsedHonPaturDetails.TkufatAvoda
@@ -267,7 +267,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
                         Str_12      =
                             Str_12 + " הון פטור זה הופעל על היוון שמקורו בתוכנית "
-                            + bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar[Num_ZviraIndex].GeneralIdentifiers.ProgramGeneralDetails.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet()
+                            + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet(bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar[Num_ZviraIndex].GeneralIdentifiers.ProgramGeneralDetails)
                             + "."
                             ;
                         }
@@ -292,7 +292,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
                             Str_12      =
                                     Str_12 + " <"
-                                    + bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar[Num_Zvira_Index].GeneralIdentifiers.ProgramGeneralDetails.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet()
+                                    + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet(bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar[Num_Zvira_Index].GeneralIdentifiers.ProgramGeneralDetails)
                                     + ">"
                                     ;
                             }

@@ -158,7 +158,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 			// would let the reset overwrite the request.
 			this.YeudLeKizvaAmountDef.Set_To_DoNot();
 
-			this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = (int)Lt_YeudLekizvaOptionRequest.Lt_YeudLekizvaOptionRequest_AutomaticalCalculationRequest;
+			this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = (int)Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_MakeYeudOfMaximumAvailable;
 			this.MimushYeudLeKizva.Lt_MainOption = data_MimushYeudLeKizva_Lt_MainOption_MimushAsKizvaInTheFuture_Or_MimushAsHadPeami;
 			this.MimushYeudLeKizva.MimushDate.CopyFrom(data_MimushDate);
 		}
@@ -171,8 +171,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		{
 			this.YeudLeKizvaAmountDef.Set_To_DoNot();
 
-			this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = (int)Lt_YeudLekizvaOptionRequest.Lt_YeudLekizvaOptionRequest_AutomaticalCalculationRequest;
-			this.MimushYeudLeKizva.Lt_MainOption = (int)Lt_KizvaKupaLemeshalemetListYeud.Lt_KizvaHolekAdMomed;
+			this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = (int)Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_MakeYeudOfMaximumAvailable;
+			this.MimushYeudLeKizva.Lt_MainOption = (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsKizvaInTheFuture;
 			this.MimushYeudLeKizva.MimushDate.CopyFrom(data_MimushDate);
 		}
 
@@ -185,8 +185,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		{
 			this.YeudLeKizvaAmountDef.Set_To_DoNot();
 
-			this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = (int)Lt_YeudLekizvaOptionRequest.Lt_YeudLekizvaOptionRequest_AutomaticalCalculationRequest;
-			this.MimushYeudLeKizva.Lt_MainOption = (int)Lt_KizvaKupaLemeshalemetListYeud.Lt_YeudAsHadPeami;
+			this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = (int)Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_MakeYeudOfMaximumAvailable;
+			this.MimushYeudLeKizva.Lt_MainOption = (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsHadPeami;
 			this.MimushYeudLeKizva.MimushDate.CopyFrom(data_MimushDate);
 		}
 
@@ -216,7 +216,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 			// True only when both hold: the request is anything other than YeudAsHadPeami, and the
 			// exercise option is YeudAsHadPeami. A record whose request is YeudAsHadPeami is never
 			// treated as for Haratah, whatever its exercise option.
-			if ((this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest != (int)Lt_YeudLekizvaOptionRequest.Lt_YeudLekizvaOptionRequest_YeudAsHadPeami) && (this.MimushYeudLeKizva.Lt_MainOption == (int)Lt_KizvaKupaLemeshalemetListYeud.Lt_YeudAsHadPeami))
+			if ((this.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest != (int)Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Null) && (this.MimushYeudLeKizva.Lt_MainOption == (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsHadPeami))
 			{
 				retOutput = true;
 			}
@@ -234,7 +234,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		public bool IsMimushForKizvaJustBeforeDeathDate()
 		{
 			bool retOutput = false;
-			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Lt_KizvaKupaLemeshalemetListYeud.Lt_KizvaHolekAdMomed)
+			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsKizvaInTheFuture)
 			{
 				if (this.MimushYeudLeKizva.MimushDate.Lt_Option == (int)Lt_NameWiseRet_DateOptions.Lt_Date_Haul_DateOfDeathOfRezef)
 				{
@@ -464,7 +464,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		public double Calculate_AtCalculationDate_HaPeami_ThatGoesToHaratah()
 		{
 			double retOutput;
-			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Lt_KizvaKupaLemeshalemetListYeud.Lt_YeudAsHadPeami)
+			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsHadPeami)
 			{
 				retOutput = this.YeudLeKizvaAmountDef.NumDb_Amount_Kizva + this.YeudLeKizvaAmountDef.NumDb_Amount_KupaLoMeshalemetLekizva;
 			}
@@ -482,7 +482,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		public double Calculate_AtMimushDate_HaPeami_ThatComeFromHaratah()
 		{
 			double retOutput;
-			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Lt_KizvaKupaLemeshalemetListYeud.Lt_YeudAsHadPeami)
+			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsHadPeami)
 			{
 				retOutput = this.NumDb_AtMimushDate_HaPeami_FromPizuiimKizva_ReadOnly + this.NumDb_AtMimushDate_HaPeami_FromPizuiimKupaLoMeshalemetLekizva_ReadOnly;
 			}
