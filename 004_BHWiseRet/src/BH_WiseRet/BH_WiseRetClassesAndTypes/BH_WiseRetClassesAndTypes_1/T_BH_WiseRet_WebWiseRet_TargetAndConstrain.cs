@@ -106,7 +106,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
             Lt_Show = Tlt_BH_Bool.Unknown;
             Lt_ShowContinueButton = Tlt_BH_Bool.Unknown;
 
-            NumDb_BasicMonhly = NumDbConsts.CST_D_NumericZero;
+            NumDb_BasicMonhly = 0;
             Lt_Target = Tlt_BH_OptimizationCharacteristic.Unknown;
 
             Aux_HasBeenInLeshonit = Tlt_BH_Bool.Unknown;

@@ -73,7 +73,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
 
             Lt_Show = 0; // Tlt_BH_Bool.Unknown;
 
-            NumDb_BasicMonhly = NumDbConsts.CST_D_NumericZero;
+            NumDb_BasicMonhly = 0;
             Lt_Target = 0; // Tlt_BH_OptimizationCharacteristic.Unknown;
 
             Aux_HasBeenInLeshonit = 0; // Tlt_BH_Bool.Unknown;

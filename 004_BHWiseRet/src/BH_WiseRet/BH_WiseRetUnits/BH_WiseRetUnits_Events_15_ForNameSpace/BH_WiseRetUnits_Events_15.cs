@@ -338,7 +338,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_15_ForNameSpace
 
                     // Saves the row's properties, with flag true, before the exemption steps
                     // overwrite them.
-                    aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim.Data[aux_Ix].OneDateHarataFromRezefKizva.CopyFromSource_IntoPropertiesRequired_When_ManakPizuiimPaturAmount_IsZero(true, ref_bH_WiseRetUnits_Events_15_PtorRequestEvent_2012.DetailedPtorRequest.Data[aux_Ix].OneDateHarataFromRezefKizva, aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim.Data[aux_Ix].OneDateHarataFromRezefKizva);
+                    aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim[aux_Ix].OneDateHarataFromRezefKizva.CopyFromSource_IntoPropertiesRequired_When_ManakPizuiimPaturAmount_IsZero(true, ref_bH_WiseRetUnits_Events_15_PtorRequestEvent_2012.DetailedPtorRequest.Data[aux_Ix].OneDateHarataFromRezefKizva, aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim[aux_Ix].OneDateHarataFromRezefKizva);
                 }
 
                 // Computed once and shared by the central and the specific branch.
@@ -384,7 +384,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_15_ForNameSpace
                     // Restores the saved properties into the real rows, with flag false. This
                     // relies on the detailed list keeping the same count as when the snapshot was
                     // taken.
-                    aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim.Data[aux_Ix].OneDateHarataFromRezefKizva.CopyFromSource_IntoPropertiesRequired_When_ManakPizuiimPaturAmount_IsZero(false, aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim.Data[aux_Ix].OneDateHarataFromRezefKizva, ref_bH_WiseRetUnits_Events_15_PtorRequestEvent_2012.DetailedPtorRequest.Data[aux_Ix].OneDateHarataFromRezefKizva);
+                    aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim[aux_Ix].OneDateHarataFromRezefKizva.CopyFromSource_IntoPropertiesRequired_When_ManakPizuiimPaturAmount_IsZero(false, aux_List_StartWith_HarataFromRezefKizva_PriviousPizuiim[aux_Ix].OneDateHarataFromRezefKizva, ref_bH_WiseRetUnits_Events_15_PtorRequestEvent_2012.DetailedPtorRequest.Data[aux_Ix].OneDateHarataFromRezefKizva);
                 }
             }
         }

@@ -60,7 +60,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                 // explanation text, but every employer is still summed below, whatever its flag.
                 if (zira.Lt_MainHaratahDef != Lt_DoNotMakeHaratah)
                     {
-                    if (zira.Aux_Lt_IsUnderRezefPizuiim == Lt_True)
+                    if (bH_WiseRetUnits_Events_1_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data[y].Aux_Lt_IsUnderRezefPizuiim == Lt_True)
                         aux_IsAnyUnderRezefPizuimThatMustHaveFactHaratah = Lt_True;
                     else
                         aux_IsAnyNotUnderRezefPizuim = Lt_True;

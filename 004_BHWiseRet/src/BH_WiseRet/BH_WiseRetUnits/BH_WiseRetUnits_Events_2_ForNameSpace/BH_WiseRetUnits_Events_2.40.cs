@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                     break;
 
-                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_WiseRet_PizuiimSource_Prisha_Pitzuim                                    :
+                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_WiseRest_PizuiimSource.Lt_MaanakMezuman                                   :
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_WiseRet_PizuiimSource_MezhanToSeavruByKoksim_Terem_HitchaziyutLeMatanah:
 
                     ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.ProgramGeneralDetails.Put_S_GeneralDescription_And_Set_OptionThatWillReturnNoString("מענק מזומן");
@@ -63,7 +63,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                     ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.ProgramGeneralDetails                 .NumDb_NetInterest_Pizuiim = bH_WiseRetUnits_Events_2_NetunimHishuviim_NumDb_AnualInterestOnPikadon;
                     break;
 
-                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_WiseRet_PizuiimSource_KupaMerkazit:
+                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_WiseRest_PizuiimSource.Lt_KupaMerkazit:
 
                     // The central-fund description combines a fixed prefix with the name built
                     // from the deduction-file number and the fund name. The short company label

@@ -141,8 +141,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                 Int32 I_NewLast = bH_WiseRetUnits_Events_4_Pizuiim_FromMimushCurrentPizuiim.Count - 1;
                 // The new row holds the negative of the total paid and is dated on the calculation
                 // date. For example, payouts of 30,000 and 20,000 give one row of -50,000.
-                bH_WiseRetUnits_Events_4_Pizuiim_FromMimushCurrentPizuiim.Data[I_NewLast].NumDb_Net = -NumDb_TotalPaid;
-                bH_WiseRetUnits_Events_4_Pizuiim_FromMimushCurrentPizuiim.Data[I_NewLast].NumDt_Date = bH_WiseRetUnits_Events_4_CalculationDate;
+                bH_WiseRetUnits_Events_4_Pizuiim_FromMimushCurrentPizuiim[I_NewLast].NumDb_Net = -NumDb_TotalPaid;
+                bH_WiseRetUnits_Events_4_Pizuiim_FromMimushCurrentPizuiim[I_NewLast].NumDt_Date = bH_WiseRetUnits_Events_4_CalculationDate;
             }
         }
         /// <summary>

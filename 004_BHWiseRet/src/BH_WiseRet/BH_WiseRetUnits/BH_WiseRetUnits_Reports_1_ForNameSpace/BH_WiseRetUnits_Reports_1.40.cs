@@ -65,18 +65,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             if (ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim == (int)Tlt_BH_Bool.True)
             {
                 // One appendix entry is added, and all overflow rows go into its Data list. Only
-                // Manakim[0] is written to, so the appendix is expected to start empty.
+                // entry [0] is written to, so the appendix is expected to start empty.
                 ref_bH_WiseRetUnits_Reports_9_Nispah_B_1_BakashotHaovedRegardingMaanakim.AddOne();
                 // Appendix rows start at index 5 and continue to the last input row. With 8 rows,
                 // indexes 5, 6 and 7 go to the appendix, and input index 5 lands at appendix
                 // position 0.
                 for (_NumLt_Index = _NumLt_To + 1; _NumLt_Index <= bH_WiseRetUnits_Reports_9_T161_2023_Helek_B_FromUser_Kelet_Manakim.Count - 1; _NumLt_Index++)
                 {
-                    ref_bH_WiseRetUnits_Reports_9_Nispah_B_1_BakashotHaovedRegardingMaanakim.Manakim[0].Data.AddOne().CopyFrom(
+                    ref_bH_WiseRetUnits_Reports_9_Nispah_B_1_BakashotHaovedRegardingMaanakim[0].Data.AddOne().CopyFrom(
                     bH_WiseRetUnits_Reports_9_T161_2023_Helek_B_FromUser_Kelet_Manakim[_NumLt_Index]
                     );
                     P_BH_WiseRet_CreateReports_T161_2023_CalculateStringOf_T_BH_WiseRet_One_T161_2023_Section_B_1_BakashotHaovedRegardingMaanakim_Pelet(
-                    false, "", ref_bH_WiseRetUnits_Reports_9_Nispah_B_1_BakashotHaovedRegardingMaanakim.Manakim[0].Data[_NumLt_Index - _NumLt_To - 1]
+                    false, "", ref_bH_WiseRetUnits_Reports_9_Nispah_B_1_BakashotHaovedRegardingMaanakim[0].Data[_NumLt_Index - _NumLt_To - 1]
                     );
                 }
             }

@@ -107,7 +107,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                                                             +"] חובה לקבוע חלופה <"+ BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_TakeKizvaFromAmountLeftAfterTakingIntoAccountAmountRequirtedForHaratah) + ">.";
                 // The spacer separates the explanation from the line that says what the
                 // instructions belong to.
-                Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = ConstantsAndGeneralFunctions.C_sSpace; 
+                Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = " "; 
                 Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value =  bH_WiseRetUnits_Validtae_1_ZviraAndInstructions_OfWhat_String;
 
                 #endregion
@@ -271,9 +271,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_OneMaasik_Lt_MainMeshihatKizvaDef_FinalStringOption;
                 // The spacers around the rule line set it apart from the option lines above it and
                 // the owner line below it.
-                Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = ConstantsAndGeneralFunctions.C_sSpace;
+                Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = " ";
                 Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = "במצב זה, חובה שתהיה בקשת חרטה ו/או משיכת קצבה בלפחות תוכנית אחת תחת מעסיק זה.";
-                Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = ConstantsAndGeneralFunctions.C_sSpace;
+                Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value = " ";
                 Local_V_BH_CommonClassesAndTypes_BasicError_1_1_Errors_FinalErrorTexts.AddOne().S_Value =  bH_WiseRetUnits_Validtae_1_OneMaasik_ZviraAndInstructions_OfWhat_String;
 
                 #endregion

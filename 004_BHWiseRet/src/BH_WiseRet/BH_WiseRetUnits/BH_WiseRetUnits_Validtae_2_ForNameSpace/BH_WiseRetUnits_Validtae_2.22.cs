@@ -211,7 +211,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
 				BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
 				(
-					(Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force)e_Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.e_Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_UnDefined,
+					Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined,
 					true,
 					bH_WiseRetUnits_Validate_2_Index,
 					3,

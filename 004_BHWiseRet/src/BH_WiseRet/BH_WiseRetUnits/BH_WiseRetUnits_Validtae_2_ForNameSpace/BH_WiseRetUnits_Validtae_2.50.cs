@@ -103,7 +103,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 {
                     // The sort direction is copied along with the rows so the validation reads
                     // them in the same oldest-or-youngest-first order as the source list.
-                    L_PastPresentTaasukaAndMaasik_AllDataForValidation.PresentTaasukaAndMaasik.Lt_PresentTaasukaAndMaasik_FirstElementIsTheOldestTkufaOrYoungestTkufa = bH_WiseRetUnits_Validtae_2_Present.Lt_PresentTaasukaAndMaasik_FirstElementIsTheOldestTkufaOrYoungestTkufa;
+                    L_PastPresentTaasukaAndMaasik_AllDataForValidation.PresentTaasukaAndMaasik.Lt_FirstElementIsTheOldestTkufaOrYoungestTkufa = bH_WiseRetUnits_Validtae_2_Present.Lt_PresentTaasukaAndMaasik_FirstElementIsTheOldestTkufaOrYoungestTkufa;
 
                     for (int i = 0; i <= bH_WiseRetUnits_Validtae_2_Present.Sorted_PresentTaasukaAndMaasik.Count - 1; i++)
                     {

@@ -13,6 +13,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
     using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+    using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace;
     using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_1_ForNameSpace;
     using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
     using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt;
@@ -261,7 +262,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
                                                                                                                                                                                 bH_WiseRetUnits_Validtae_7_MaasikIndex,
                                                                                                                                                                                 bH_WiseRetUnits_Validtae_7_ManakPaturFromWhat,
                                                                                                                                                                                 (int)Tlt_BH_ErrorCategories.Lt_Iskiat_Error,
-                                                                                                                                                                                BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_ErrorCode,
+                                                                                                                                                                                BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ManakPizuiimPatur_AmountAndTashlumDate_ErrorValue,
                                                                                                                                                                                 BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString,
                                                                                                                                                                                 0,
                                                                                                                                                                                 o_KeletControlBasicDetails_ForSubject_Lt_Nature,
@@ -299,7 +300,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
                                                                                                                                                                                     bH_WiseRetUnits_Validtae_7_MaasikIndex,
                                                                                                                                                                                     bH_WiseRetUnits_Validtae_7_ManakPaturFromWhat,
                                                                                                                                                                                     (int)Tlt_BH_ErrorCategories.Lt_Iskiat_Error,
-                                                                                                                                                                                    BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_ErrorCode,
+                                                                                                                                                                                    BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ManakPizuiimPatur_AmountAndTashlumDate_ErrorValue,
                                                                                                                                                                                     BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString,
                                                                                                                                                                                     0,
                                                                                                                                                                                     o_KeletControlBasicDetails_ForSubject_NumDt_TashlumDate,
@@ -371,7 +372,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
                                                                         bH_WiseRetUnits_Validtae_7_ManakPaturFromWhat,
 
                                                                         (int)Tlt_BH_ErrorCategories.Lt_Iskiat_Error,
-                                                                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_ErrorCode,
+                                                                        BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ManakPizuiimPatur_AmountAndTashlumDate_ErrorValue,
                                                                         BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString,
 
                                                                         o_ListOfKCBDin_DateValidation,
@@ -525,7 +526,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
                                                                                                                         "",
                                                                                                                         true,
                                                                                                                         (int)Tlt_BH_ErrorCategories.Lt_Iskiat_Error,
-                                                                                                                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_ErrorCode,
+                                                                                                                        BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ManakPizuiimPatur_AmountAndTashlumDate_ErrorValue,
                                                                                                                         BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString,
                                                                                                                         0,
                                                                                                                         bH_WiseRetUnits_Validtae_7_OneManakPizuiimPatur_AmountAndTashlumDate.NumDb_Amount,

@@ -1525,12 +1525,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_1_ForNameSpace
                         for (Int32 VCI_X2 = 0; VCI_X2 <= bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails.Count - 1; VCI_X2++)
                             {
                                 VCI_S = "תוכנית מסוג " +
-                                    bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramGeneralDetails.S_KupatGemelInsurancePensia_Family_ReadOnly +
-                                " שמספרה " + bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly +
-                                " בחברת " + bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramGeneralDetails.S_Company_ReadOnly + '.';
+                                    bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramThatActualyPayKizvaGeneralDetails.S_KupatGemelInsurancePensia_Family_ReadOnly +
+                                " שמספרה " + bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramThatActualyPayKizvaGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly +
+                                " בחברת " + bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramThatActualyPayKizvaGeneralDetails.S_Company_ReadOnly + '.';
                                 ref_bH_WiseRetUnits_WebWiseRet_13_Aux_TargetAndConstrain_Full_Kizva.AddOne().EnterLine_SimpleBlackWithBullet(
                                     VCI_S, Tlt_BH_BulletType.Lt_Colored_Square, 0);
-                                VCI_S = bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramGeneralDetails.S_GeneralDescription + '.';
+                                VCI_S = bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].ProgramThatActualyPayKizvaGeneralDetails.S_GeneralDescription + '.';
                                 ref_bH_WiseRetUnits_WebWiseRet_13_Aux_TargetAndConstrain_Full_Kizva.AddOne().EnterLine_SimpleBlackWithBullet(
                                     VCI_S, Tlt_BH_BulletType.Lt_Colored_Square, 2);
                                 VCI_S = bH_WiseRetUnits_WebWiseRet_2_TaxCalculationData_Pensioni_ReadOnly.Kizva9bShotefet_ReadOnly.Data[VCI_X1].KizvaotDetails[VCI_X2].S_GeneralDescription + '.';

@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_29_ForNameSpac
                                                                     //                   Event_AutoWorking_2 , 
                                                                     ( bH_WiseRet_Event_AutoWorking_29_Post2025_ExplainationStringForDef_Progress_S_ProgressString // InputParameter 
                                                                       , // InputParameter 
-                                                                      BH_CommonConstants.MC_Int_ZeroValueForIntVariable // InputParameter 
+                                                                      BH_Common.Globalz.Int_Zero // InputParameter 
                                                                       , // InputParameter 
                                                                       Intrnl_Lt_CalculationPhase // InputParameter 
                                                                       , // InputParameter 
@@ -103,7 +103,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_29_ForNameSpac
                                                                       , // InputParameter 
                                                                       ref_bH_WiseRet_Event_AutoWorking_29_ListOfOneRequestForTazrim[ I ].HadPeamiRequest.B_IsAmountToPayTheTax // InputParameter
                                                                       , // InputParameter 
-                                                                      BH_CommonConstants.MC_Boolean_False 
+                                                                      false 
                                                                       , // InputParameter 
                                                                       ref_bH_WiseRet_Event_AutoWorking_29_ListOfOneRequestForTazrim[ I ].KizvaRequest.BasicDetails // InputParameter
                                                                       , // InputParameter 
@@ -176,7 +176,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_29_ForNameSpac
                                                                         //                    Event_AutoWorking_2 , 
                                                                         ( bH_WiseRet_Event_AutoWorking_29_Post2025_ExplainationStringForDef_Progress_S_ProgressString // InputParameter 
                                                                           , // InputParameter 
-                                                                          BH_CommonConstants.MC_Int_ZeroValueForIntVariable // InputParameter 
+                                                                          BH_Common.Globalz.Int_Zero // InputParameter 
                                                                           , // InputParameter 
                                                                           Intrnl_Lt_CalculationPhase // InputParameter 
                                                                           , // InputParameter 
@@ -186,7 +186,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_29_ForNameSpac
                                                                           , // InputParameter 
                                                                           ref_bH_WiseRet_Event_AutoWorking_29_ListOfOneRequestForTazrim[ I ].HadPeamiRequest.B_IsAmountToPayTheTax // InputParameter
                                                                           , // InputParameter 
-                                                                          BH_CommonConstants.MC_Boolean_False 
+                                                                          false 
                                                                           , // InputParameter 
                                                                           ref_bH_WiseRet_Event_AutoWorking_29_ListOfOneRequestForTazrim[ I ].KizvaRequest.BasicDetails // InputParameter
                                                                           , // InputParameter 

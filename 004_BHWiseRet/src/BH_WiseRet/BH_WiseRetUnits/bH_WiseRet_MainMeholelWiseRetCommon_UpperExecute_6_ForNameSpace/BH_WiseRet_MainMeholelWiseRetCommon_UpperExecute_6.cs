@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                 BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3.P_BH_WiseRet_MeholelWiseRetCommon_ExecuteLoadOperationType_FennoVex_Lt_SetManufacturerDefaultMuamad
                     (
                     bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation
-                    , BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_ForNameSpace.BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3.Tlt_BH_WiseRet_MeholelWiseRetCommon_ExecuteLoadOperationType_WisePrihs.Lt_NoChanges
+                    , 0
                     , bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda
                     , bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_NumDt_RequestedDateOfCalculationDate
                     , bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_5_UserDef_Kelet

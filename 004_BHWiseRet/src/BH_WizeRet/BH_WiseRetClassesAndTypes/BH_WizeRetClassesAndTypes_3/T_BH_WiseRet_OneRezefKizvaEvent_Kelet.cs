@@ -192,10 +192,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 
 		public void Set_MaximumToHaratah_At_SpecificDate(DateTime data_SpecificMimushDate)
 		{
-			// Wraps the plain date in a date option of kind Lt_Specific_Date, so it follows the
+			// Wraps the plain date in a date option of kind Lt_DateSetManually, so it follows the
 			// same path as the other date options.
 			T_BH_DateOption_Kelet currDate = new T_BH_DateOption_Kelet();
-			currDate.Lt_Option = (int)Lt_NameWiseRet_DateOptions.Lt_Specific_Date;
+			currDate.Lt_Option = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_DateSetManually;
 			currDate.NumDt_Date = data_SpecificMimushDate;
 
 			Set_MaximumToHaratah_At_MimushDate(currDate);
@@ -236,7 +236,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 			bool retOutput = false;
 			if (this.MimushYeudLeKizva.Lt_MainOption == (int)Tlt_BH_WiseRest_YeudLekizvaMimush_MainOption.Lt_MimushAsKizvaInTheFuture)
 			{
-				if (this.MimushYeudLeKizva.MimushDate.Lt_Option == (int)Lt_NameWiseRet_DateOptions.Lt_Date_Haul_DateOfDeathOfRezef)
+				if (this.MimushYeudLeKizva.MimushDate.Lt_Option == (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption._F_DateBeforeDeathDateForBZ)
 				{
 					retOutput = true;
 				}
