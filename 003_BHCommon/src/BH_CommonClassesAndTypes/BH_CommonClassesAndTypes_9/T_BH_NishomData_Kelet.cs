@@ -1,4 +1,6 @@
+using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
@@ -37,6 +39,32 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9
             GeneralData.CopyFrom(source.GeneralData);
             Kids.CopyFrom(source.Kids);
             Benzug.CopyFrom(source.Benzug);
+        }
+
+        /// <summary>
+        /// Fills the person, the spouse and the kids from the template values. The person's
+        /// general data takes the name, birth, sex, 9.5 flag and ID; a spouse gets the status, the
+        /// other sex and the person's birth date; each kid is born one year before the previous
+        /// one, the first one year before the base date.
+        /// </summary>
+        public void SetManufacturerDefault(DateTime baseDate, string muamad_Name, string muamad_LastName, DateTime birth,
+                                           int sex, int benzugStatus, int numberOfKids, int isPtor9_5, T_BH_TeudatZehut teudatZehut)
+        {
+            Reset();
+
+            GeneralData.SetManufacturerDefault(true, muamad_Name, muamad_LastName, baseDate, birth, sex, isPtor9_5, teudatZehut);
+
+            if (benzugStatus != 0)
+            {
+                Benzug.SetValues_Basic_Lt_BenZugStatus_Lt_Sex_NumDt_Birth(benzugStatus, 1 - sex, birth);
+            }
+
+            for (int kidIndex = 0; kidIndex <= numberOfKids - 1; kidIndex++)
+            {
+                Kids.AddOne().SetManufacturerDefault(kidIndex, baseDate.AddYears(-(kidIndex + 1)), 0);
+            }
+
+            Lt_IsKids = (numberOfKids > 0) ? 1 : 0;
         }
     }
 }

@@ -432,7 +432,8 @@ TLt_BH_KupaminBitachonHafrusha_KupaWithTechnicalPikadon = 407,
 Tlt_KupatGemel_Kranot_Pensia = 408,
 Tlt_KupatGemelHishtalmut = Lt_KupatGemelLehishtalmut,
 Tlt_VatikaBahesder_Code19 = Lt_PensiaVatikaBahesder,
-Tlt_Takzivit_Code21 = Lt_PensiaTakzivit
+Tlt_Takzivit_Code21 = Lt_PensiaTakzivit,
+F_ProgramKizva_DetailsHashlama = 409
 }
 
     #endregion

@@ -13,9 +13,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         E_Anona = 6,
         Lt_DedicatedForKizva = 7,
         Ptor_OtherSituation = 8,
-        Manak = 9,
-        Kizva = 10,
-        Anona = 11,
+        Manak = Lt_Manak,
+        Kizva = Lt_Kizva,
+        Anona = Lt_Anona,
         Tlt_Anona = 12
     }
 

@@ -117,7 +117,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Tlt_BH_WiseRest_PizuiimSource_Mapanka = 110,
         Tlt_BH_WiseRest_PizuiimSource_MapankaMemalehet_SachirHon = 111,
         Tlt_BH_WiseRest_PizuiimSource_TkufotVehafsakot = 112,
-        Tlt_BH_WiseRest_PizuiimSource_Rezef_And_TkufatRezef = 113
+        Tlt_BH_WiseRest_PizuiimSource_Rezef_And_TkufatRezef = 113,
+        Lt_OnlyTax = 114,
+        Lt_MezhanToSeavruByKoksim_Terem_HitchaziyutLeMatanah = 115
     }
 
     #endregion

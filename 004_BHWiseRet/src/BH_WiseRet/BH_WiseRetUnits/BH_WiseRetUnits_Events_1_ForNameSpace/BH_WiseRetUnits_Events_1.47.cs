@@ -522,8 +522,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                 // For this money source no paying program is recorded; the target is reset to the
                 // no-program details instead of copying either input.
                 if (bH_WiseRetUnits_Events_1_Lt_MoneySpecificSource ==
-                    Le_BH_MoneySpecificSource.
-                    HonOPenYedkani)
+                    Tlt_BH_MoneySpecificSource.
+                    MoneySpecificSource_11_NehesFinansi)
                 {
                     BH_CommonUnits_ProgramKayam_0.
                     P_BH_SetDetailsFor_NoProgram_In_ProgramGeneralDetailsForMeshihatKsafim

@@ -39,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
             // forced to OnlyTax whatever the program's own source is. When it is current, the
             // program's source is copied as it stands.
             if (!bH_WiseRetUnits_Events_2_IsCurrentPizuiim)
-                 ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.Aux_Lt_PizuiimSource = BH_Common.BH_CommonClassesAndTypes .BH_CommonClassesAndTypes_3.C_BH_WiseRet_PizuiimSource_OnlyTax;
+                 ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.Aux_Lt_PizuiimSource = BH_Common.BH_CommonClassesAndTypes .BH_CommonClassesAndTypes_LT.Tlt_BH_WiseRest_PizuiimSource.Lt_OnlyTax;
             else ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.Aux_Lt_PizuiimSource = bH_WiseRetUnits_Events_2_OneProgramPizuuiimAmountAfterHithashbenut.Lt_PizuiimSource;
 
             // This switch looks at the program's own source, not the event source set just above.
@@ -49,12 +49,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
             {
                 // A tax-only source gets no description, company name or interest rate, so those
                 // program details keep whatever values they already had.
-                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_WiseRet_PizuiimSource_OnlyTax:
+                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_WiseRest_PizuiimSource.Lt_OnlyTax:
 
                     break;
 
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_WiseRest_PizuiimSource.Lt_MaanakMezuman                                   :
-                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.C_BH_WiseRet_PizuiimSource_MezhanToSeavruByKoksim_Terem_HitchaziyutLeMatanah:
+                case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_WiseRest_PizuiimSource.Lt_MezhanToSeavruByKoksim_Terem_HitchaziyutLeMatanah:
 
                     ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.ProgramGeneralDetails.Put_S_GeneralDescription_And_Set_OptionThatWillReturnNoString("מענק מזומן");
                     ref_bH_WiseRetUnits_Events_2_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.ProgramGeneralDetails                 .S_Company_ReadOnly  = "מענק מזומן";

@@ -109,7 +109,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                     // The identifier, employer and period objects are passed fresh and empty,
                     // because this source has no financial asset, employer or period of its own.
-                    ref_bH_WiseRetUnits_Events_2_SourceDetails_Kelet.AddOne().SetValues(0, withBlock.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, 0d, 0d, T_BH_Lt_ClaimForCashAction.Lt_MimushZviratTagmulimInHon, withBlock.ProgramGeneralDetails, Aux_NehesFinansiIdentifiers_Kelet, Aux_PrevoiuosPizuiimBasicDetails_Kelet, Aux_PirteiMaasik_Kelet, Aux_One_Tkufa_Kelet);
+                    ref_bH_WiseRetUnits_Events_2_SourceDetails_Kelet.AddOne().SetValues(0, withBlock.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, 0d, 0d, BH_WiseRetBL_AzivatAvoda_CashAction_Source_Possible.UsingTagmulimHon, withBlock.ProgramGeneralDetails, Aux_NehesFinansiIdentifiers_Kelet, Aux_PrevoiuosPizuiimBasicDetails_Kelet, Aux_PirteiMaasik_Kelet, Aux_One_Tkufa_Kelet);
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                     // This call differs from the tagmulim one in its fourth argument (25 instead
                     // of 0) and in the claim type. The rest follows the same layout.
-                    ref_bH_WiseRetUnits_Events_2_SourceDetails_Kelet.AddOne().SetValues(0, withBlock.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, 0d, 25d, T_BH_Lt_ClaimForCashAction.Lt_MimushZviratKerenHishtalmutInHon, withBlock.ProgramGeneralDetails, Aux_NehesFinansiIdentifiers_Kelet, Aux_PrevoiuosPizuiimBasicDetails_Kelet, Aux_PirteiMaasik_Kelet, Aux_One_Tkufa_Kelet);
+                    ref_bH_WiseRetUnits_Events_2_SourceDetails_Kelet.AddOne().SetValues(0, withBlock.ProgramGeneralDetails.NumDb_NetInterest_Tagmulim, 0d, 25d, BH_WiseRetBL_AzivatAvoda_CashAction_Source_Possible.MimushKerenHishtalmut, withBlock.ProgramGeneralDetails, Aux_NehesFinansiIdentifiers_Kelet, Aux_PrevoiuosPizuiimBasicDetails_Kelet, Aux_PirteiMaasik_Kelet, Aux_One_Tkufa_Kelet);
                 }
             }
         }

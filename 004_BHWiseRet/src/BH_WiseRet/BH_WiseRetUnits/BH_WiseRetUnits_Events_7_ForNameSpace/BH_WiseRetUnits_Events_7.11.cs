@@ -291,7 +291,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 
             // The major option is set before the central plan is built, because the central plan
             // may depend on it.
-            ref_bH_WiseRetUnits_Events_7_CashAction_Kelet.Lt_CashActionMajorOption=T_BH_WiseRet_CashActionMajorOptions.Twr_Ptor;
+            ref_bH_WiseRetUnits_Events_7_CashAction_Kelet.Lt_CashActionMajorOption=BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_Instruction_CashActionMajorOption.Lt_CentralDesicion);
 
             // The false flag marks this as the non-FennoVex path. The simple GUI aux object is
             // passed still in its default state.
@@ -456,7 +456,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
             ref_bH_WiseRetUnits_Events_7_CashAction_Kelet.Aux_NumDb_MaxAvailableNetCashAmount=TempSourceAmountDetailsForCashAction.NumDb_Net;
             
 
-            ref_bH_WiseRetUnits_Events_7_CashAction_Kelet.Lt_CashActionMajorOption=T_BH_WiseRet_CashActionMajorOptions.Twr_Azivat_Avoda_FennoVex;
+            ref_bH_WiseRetUnits_Events_7_CashAction_Kelet.Lt_CashActionMajorOption=BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_Instruction_CashActionMajorOption.Lt_CentralDesicion);
 
             // The true flag selects FennoVex handling in the central builder. This time the aux
             // data filled above about earlier employers is used.

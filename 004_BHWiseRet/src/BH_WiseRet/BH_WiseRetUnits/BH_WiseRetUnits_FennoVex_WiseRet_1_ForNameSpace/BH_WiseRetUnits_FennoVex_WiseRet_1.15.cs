@@ -61,7 +61,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                                 // The family code picks which group of existing holdings is
                                 // searched. Any code not listed below stops the program instead of
                                 // quietly keeping or dropping the entry.
-                                ENUM_CODE_BH_WizeRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet_Code_For_Nihul_Hon_And_Finance_Type codeOfTheSimpleGuiThatWeAreRunning = ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Data[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia;
+                                ENUM_CODE_BH_WizeRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet_Code_For_Nihul_Hon_And_Finance_Type codeOfTheSimpleGuiThatWeAreRunning = (ENUM_CODE_BH_WizeRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra_Kelet_Code_For_Nihul_Hon_And_Finance_Type)ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Data[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia;
 
                                 switch (codeOfTheSimpleGuiThatWeAreRunning)
                                 {

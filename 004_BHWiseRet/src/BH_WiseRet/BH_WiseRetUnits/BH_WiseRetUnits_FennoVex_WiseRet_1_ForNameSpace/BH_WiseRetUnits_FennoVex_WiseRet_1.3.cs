@@ -100,7 +100,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			{
 				if(bH_WiseRetUnits_FennoVex_1_PriorToCalculation_MekorotBenZug_NumDb_PensiaNeto>0)
 				{
-					ref_bH_WiseRetUnits_FennoVex_1_WiseRet_Benzug_Kelet.NetPersonalGlobalSources.Hodshiot.Lt_IsActive=(int)T_BH_Identifier.NTlt_BH_Bool._True;
+					ref_bH_WiseRetUnits_FennoVex_1_WiseRet_Benzug_Kelet.NetPersonalGlobalSources.Hodshiot.Lt_IsActive=(int)Tlt_BH_Bool.Lt_True;
 					// Adds one monthly entry holding the spouse's net pension from the given start
 					// date. The end date is the common default date and the last argument is true.
 					ref_bH_WiseRetUnits_FennoVex_1_WiseRet_Benzug_Kelet.NetPersonalGlobalSources.Hodshiot.Data.AddOne().SetManufacturerDefault(
@@ -111,7 +111,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 				if(bH_WiseRetUnits_FennoVex_1_PriorToCalculation_MekorotBenZug_HadPeami.Count>0)
 				{
 					// One-off incomes are marked active only when at least one exists.
-					ref_bH_WiseRetUnits_FennoVex_1_WiseRet_Benzug_Kelet.NetPersonalGlobalSources.HadPeami.Lt_IsActive=(int)T_BH_Identifier.NTlt_BH_Bool._True;
+					ref_bH_WiseRetUnits_FennoVex_1_WiseRet_Benzug_Kelet.NetPersonalGlobalSources.HadPeami.Lt_IsActive=(int)Tlt_BH_Bool.Lt_True;
 					for(int k=0;k<=bH_WiseRetUnits_FennoVex_1_PriorToCalculation_MekorotBenZug_HadPeami.Count-1;k++)
 					{	ref_bH_WiseRetUnits_FennoVex_1_WiseRet_Benzug_Kelet.NetPersonalGlobalSources.HadPeami.Data.CopyFrom(bH_WiseRetUnits_FennoVex_1_PriorToCalculation_MekorotBenZug_HadPeami);}
 				}
@@ -135,9 +135,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Data[0].MezahehMaavid_ReadOnly.CopyFrom(bH_WiseRetUnits_FennoVex_1_CurrentMaasik_Kelet.Details.PirteiMaavid.MezahehMaavid);
 			// The current employer is always prepared as linked (Kishuri) with its own stop date,
 			// and the run is marked as not a prediction of a future severance.
-			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Data[0].Lt_IsAzivatAvoda												=(int)EnmWiseRet_BefOrAftAzivatAvoda.Kishuri;
+			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Data[0].Lt_IsAzivatAvoda												=(int)Tlt_BH_Bool.Lt_True;
 			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Data[0].NumDt_StopDate													=bH_WiseRetUnits_FennoVex_1_CurrentMaasik_Kelet.Details.NumDt_StopDate_FromKelet;
-			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Lt_IsPredictionOfFuturePrisha											=(int)T_BH_Identifier.NTlt_BH_Bool._False;
+			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Lt_IsPredictionOfFuturePrisha											=(int)Tlt_BH_Bool.Lt_False;
 			return;
 		}
 		
@@ -242,7 +242,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			#region copy data before need update
 			// Earlier values are restored only if the previous table was active. A year that is
 			// new to the window keeps its freshly reset row.
-			if(Local_BackwardIncome_Lineage_Source_Kelet.Lt_IsActive==(int)T_BH_Identifier.NTlt_BH_Bool._True)
+			if(Local_BackwardIncome_Lineage_Source_Kelet.Lt_IsActive==(int)Tlt_BH_Bool.Lt_True)
 			{
 				for(int m=0;m<=ref_bH_WiseRetUnits_FennoVex_1_BackwardIncome_Kelet.Details.Data.Count-1;m++)
 				{

@@ -210,7 +210,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                     // source positions. For example, if source entries 0, 1 and 2 exist and entry
                     // 1 is Hashlama, the copies keep original indexes 0 and 2 at combined
                     // positions 0 and 1.
-                    if (bH_WiseRetUnits_FennoVex_1_AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012.ProgramKayamRezefKizvaUsageOfmimushAsKizva.Data[indexInProgramRezefKizva].ProgramGeneralDetails.FullFamilyDefinition.Family != (int)Def_0.Tdef_Program_Family.F_ProgramKizva_DetailsHashlama)    //Hashlama Kizva is already inside
+                    if (bH_WiseRetUnits_FennoVex_1_AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012.ProgramKayamRezefKizvaUsageOfmimushAsKizva.Data[indexInProgramRezefKizva].ProgramGeneralDetails.FullFamilyDefinition.Family != (int)BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.F_ProgramKizva_DetailsHashlama)    //Hashlama Kizva is already inside
                     {
                         ref_bH_WiseRetUnits_FennoVex_1_Final_FutureKizvaotAndHivunim_Details_Kelet_ProgramKayamUsingTagmulimKizva.Data.AddOne().CopyFrom(
                             false,
@@ -404,12 +404,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                     false,
                     true,
                     false,
-                    (int)Tdef_GuiTargetFolderIdentificationInTheProgram.F_DoNotCare,
-                    Def_0.Tdef_GuiTargetFileTypeIdentificationInTheProgram.F_DoNotCare,
+                    0,
+                    "",
                     3,
                     20042,
                     BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_KizvaMukeretCalculation_GroupHeaderString,
-                    (int)Tdef_IsErrorLockingControl.F_Locking,
+                    0,
                     lBH_One_KeletControlBasicDetails,
                     lBH_ListOfOne_KeletControlBasicDetails,
                     lBH_ListOfOne_PropertyFullErrorWizardDetails,

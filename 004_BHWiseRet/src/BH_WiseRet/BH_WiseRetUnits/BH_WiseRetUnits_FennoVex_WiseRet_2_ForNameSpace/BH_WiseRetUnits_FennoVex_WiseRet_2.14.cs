@@ -305,7 +305,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Zone_1_Kelet.Reset_Lt_Show_AdditionalDetailsForallTypes();
             // Marks the employee type as changed so that later steps handle the zone as freshly
             // reset.
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Zone_1_Kelet.Aux_B_IsSugOvedChanged = (byte)B_IsSugOvedChanged.Lt_Yes;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Zone_1_Kelet.Aux_B_IsSugOvedChanged = (byte)Tlt_BH_WiseRet_YesNo.Lt_Yes;
 
             // The zone's employee type decides which setup runs. Any value other than the three
             // handled types stops the program.

@@ -148,7 +148,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_3_ForNameSpace
                 Aux_N_IncreaseInHafrashaS47 = 0;
                 Aux_N_IncreaseInHafrashaS45 = 0;
 
-                BH_WiseRetUnits_Prisa_1.P_BH_WiseRet_Update_AddtionalAnual_HafrashaS47_And_S45_AccordingToHahanasagPrusa(Aux_Tofes106.NumDb_HafrashaS47_Azmai,
+                BH_WiseRetUnits_Prisa_1.P_BH_WiseRet_Update_AddtionalAnual_HafrashaS47_And_S45_AccordingToHahanasagPrusa(Aux_Tofes106.NumInt_Year, Aux_Tofes106.NumDb_HafrashaS47_Azmai,
                                                                                                                           Aux_Tofes106.Aux_NumDb_HafrashaS45_SahirPlusAzmai,
                                                                                                                           Aux_T_BH_AnualHahanasaPrusaDetail_Aggregated,
                                                                                                                           ref Aux_N_IncreaseInHafrashaS47,
@@ -162,7 +162,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_3_ForNameSpace
 
             // The 9.5 exemption is worked from the part of the aggregated detail that is allowed
             // to use it, and the result is written into the form's own field.
-            BH_WiseRetUnits_Prisa_1.P_BH_WiseRet_CalculateActualIncomeAnualPtorAmountAccordingTo_9_5_AccordingToHahanasagPrusa(Aux_T_BH_AnualHahanasaPrusaDetail_Aggregated.PartThatThatCanUse_Ptor9_5,
+            BH_WiseRetUnits_Prisa_1.P_BH_WiseRet_CalculateActualIncomeAnualPtorAmountAccordingTo_9_5_AccordingToHahanasagPrusa(Aux_T_BH_AnualHahanasaPrusaDetail_Aggregated.PartThatThatCanUse_Ptor9_5, Aux_Tofes106.Calculated_Maximum_PtorAmountAccordingTo_9_5,
                                                                                                                                 Aux_Tofes106.Calculated_AccordingToActualIncomeAnual_PtorAmountAccordingTo_9_5
                                                                                                                                );//since the revision on 8 December 2016, also "partial anual part that can be used for Ptor 9.5" calculation was added !!
 

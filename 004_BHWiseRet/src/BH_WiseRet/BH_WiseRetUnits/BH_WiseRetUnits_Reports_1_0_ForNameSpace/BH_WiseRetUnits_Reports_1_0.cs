@@ -158,5 +158,67 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_0_ForNameSpace
                 }
             }
         }
+
+        /// <summary>
+        /// Adds the exempt-grant line of the pension-reduction section: the exempt grant, less its
+        /// part over 32 years, times the constant reduces the exempt capital, and the exempt
+        /// capital divided by 180 is the monthly exempt pension lost from the retirement date.
+        /// </summary>
+        public static void P_BH_WiseRet_CreateReports_T161_2023_Create_ListOfOneReportLine_For_TotalOvedReques_And_Tax_For_OtherThen_RequestRezefPizuiim_ReductionOfPensia_ManakPatur(int bH_WiseRetUnits_Reports_1_0_Indentation,
+                bool bH_WiseRetUnits_Reports_1_0_IsManakPatur,
+                DateTime bH_WiseRetUnits_Reports_1_0_NumDt_TkufatAvoda_StopDate,
+                double bH_WiseRetUnits_Reports_1_0_TotalTkufatAvodaIncludingRezefPizuiim_Neto,
+                DateTime bH_WiseRetUnits_Reports_1_0_NumDt_PrishatHaasaka,
+                double bH_WiseRetUnits_Reports_1_0_KavuaForHaktanatItratHonPtura_DueTo_Manakim,
+                double bH_WiseRetUnits_Reports_1_0_NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseOver32Years,
+                double bH_WiseRetUnits_Reports_1_0_NumDb_AmountPatur,
+                T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_Reports_1_0_Nispah_Summation)
+        {
+            String S_Temp;
+            if (bH_WiseRetUnits_Reports_1_0_IsManakPatur)
+            {
+                // The part over 32 years does not reduce the exempt capital.
+                Double NumDb_HaktanatItratHonPtura = BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_0_ForNameSpace.BH_WiseRetUnits_Shiluv2012_0.F_BH_WiseRet_CalculateHivunPatur_Or_ItratHonPtura_InExchangeOf_ManakPizuiimPatur_2012_When_KavuaForHaktanatItratHonPtura_DueTo_Manakim_IsKnown(
+                    bH_WiseRetUnits_Reports_1_0_KavuaForHaktanatItratHonPtura_DueTo_Manakim,
+                    bH_WiseRetUnits_Reports_1_0_NumDb_AmountPatur - bH_WiseRetUnits_Reports_1_0_NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseOver32Years);
+                // Inverse of the exempt capital taken by a monthly exempt pension (pension times 180).
+                Double NumDb_HaktanatKizvaPtura = NumDb_HaktanatItratHonPtura / BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_0_ForNameSpace.BH_WiseRetUnits_Shiluv2012_0.F_BH_WiseRet_CalculateAmountForHaktanatItratHonPtura_DueTo_KizvaMezakaPtura(1.0);
+                S_Temp = "לגבי הקצבה הפטורה. המענק הפטור בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_0_NumDb_AmountPatur, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number) + " ש'ח בגין עזיבת העבודה ביום " + bH_WiseRetUnits_Reports_1_0_NumDt_TkufatAvoda_StopDate.ToShortDateString() + " מקטין את יתרת ההון הפטורה בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(NumDb_HaktanatItratHonPtura, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number) + " ש'ח. לפיכך, הקצבה הפטורה החודשית מיום " + bH_WiseRetUnits_Reports_1_0_NumDt_PrishatHaasaka.ToShortDateString() + " תקטן בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(NumDb_HaktanatKizvaPtura, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number) + " ש'ח.";
+            }
+            else
+            {
+                S_Temp = "לגבי הקצבה הפטורה. אין מענק פטור ולפיכך יתרת ההון הפטורה והקצבה הפטורה אינן קטנות.";
+            }
+            ref_bH_WiseRetUnits_Reports_1_0_Nispah_Summation.AddOne().EnterLine_SimpleBlackWithBullet(S_Temp, Tlt_BH_BulletType.Lt_SimpleFullRound, bH_WiseRetUnits_Reports_1_0_Indentation);
+        }
+
+        /// <summary>
+        /// Adds the gross-pension line of the pension-reduction section: the net grant drawn now
+        /// (after the tax, when there is tax) no longer builds pension from the retirement date.
+        /// </summary>
+        public static void P_BH_WiseRet_CreateReports_T161_2023_Create_ListOfOneReportLine_For_TotalOvedReques_And_Tax_For_OtherThen_RequestRezefPizuiim_ReductionOfPensia_KizvaBrutoDecrease(int bH_WiseRetUnits_Reports_1_0_Indentation,
+                DateTime bH_WiseRetUnits_Reports_1_0_NumDt_PrishatHaasaka,
+                Tlt_BH_Sex bH_WiseRetUnits_Reports_1_0_Sex,
+                bool bH_WiseRetUnits_Reports_1_0_IsTax_Amount,
+                double bH_WiseRetUnits_Reports_1_0_ManakNeto,
+                T_BH_WiseRet_T161_2023_Pelet bH_WiseRetUnits_Reports_1_0_T161_2023_Main,
+                T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_Reports_1_0_Nispah_Summation)
+        {
+            String S_Temp;
+            if (BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_0_ManakNeto, 0.00999999))
+            {
+                S_Temp = "לגבי הקצבה ברוטו. סכום הפיצויים נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_0_ManakNeto, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number) + " ש'ח";
+                if (bH_WiseRetUnits_Reports_1_0_IsTax_Amount)
+                {
+                    S_Temp = S_Temp + " (לאחר מס בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_0_T161_2023_Main.FinalizationByMaasik.NumDb_CalculatedTaxAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number) + " ש'ח)";
+                }
+                S_Temp = S_Temp + " נמשך עתה ולא יועבר לרצף קצבה. לפיכך, הקצבה ברוטו החל מגיל הפרישה ביום " + bH_WiseRetUnits_Reports_1_0_NumDt_PrishatHaasaka.ToShortDateString() + " תקטן בהתאם.";
+            }
+            else
+            {
+                S_Temp = "לגבי הקצבה ברוטו. לא נמשכים פיצויים ולפיכך הקצבה ברוטו מגיל הפרישה אינה קטנה.";
+            }
+            ref_bH_WiseRetUnits_Reports_1_0_Nispah_Summation.AddOne().EnterLine_SimpleBlackWithBullet(S_Temp, Tlt_BH_BulletType.Lt_SimpleFullRound, bH_WiseRetUnits_Reports_1_0_Indentation);
+        }
     }
 }

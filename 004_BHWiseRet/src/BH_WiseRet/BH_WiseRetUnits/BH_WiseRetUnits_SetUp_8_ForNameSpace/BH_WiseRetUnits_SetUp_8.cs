@@ -152,7 +152,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_8_ForNameSpace
   // The return screen is set here only when clearing-house data was not used, because in that case
   // the clearing-house step has already set it.
   if (bH_WiseRetUnits_SetUp_8_UseDataFromMislaka == false)
-  BH_WiseRetUnits_FormNavigation_1.P_BH_WiseRet_ReturnDestination_WhenReturnToGui(false, true, eBH_FormIternalNavigation.BH_SetUp, false,
+  BH_WiseRetUnits_FormNavigation_1.P_BH_WiseRet_ReturnDestination_WhenReturnToGui(false, true, 0, false,
 								   bH_WiseRetUnits_SetUp_8_PropertyReturnFormIdentification,
 								   w_BH_WiseRet_UserDef, w_TMP_BH_WiseRet, 
 								   ref_bH_WiseRetUnits_SetUp_8_ReturnFormIdentification);

@@ -115,7 +115,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails               l_tmp2_BH_WiseRet_PropertyFullErrorWizardDetails = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             //In case a Future Maasik Is Found
-            if (bH_WiseRetUnits_Validate_1_RezefPizuiim_Lt_IsFound_FutureMaasik == BH_Common.BH_CommonConst.BH_CommonConst_LT.L_BH_TrueValueOfTlt_BH_Bool)
+            if (bH_WiseRetUnits_Validate_1_RezefPizuiim_Lt_IsFound_FutureMaasik == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True)
             {
                 // Clearing first keeps the wizard details of an earlier check from leaking into
                 // this one; both selector controls are listed so the error points back to the

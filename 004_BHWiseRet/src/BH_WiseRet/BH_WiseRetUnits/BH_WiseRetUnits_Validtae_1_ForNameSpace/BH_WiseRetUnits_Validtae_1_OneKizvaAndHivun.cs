@@ -122,14 +122,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // check on the same form. The retirement date control is the anchor.
                     BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
 
-                                 bIsTest: true,
+                                 true,
                                  true,
                                  bH_WiseRetUnits_Validtae_1_IsInList,//[in]
                                  bH_WiseRetUnits_Validtae_1_IndexInList,//[in]
                                  bH_WiseRetUnits_Validtae_1_Suffix,//[in]                                    
 
-                                 (int)E_BH_WiseRet_AndOtherValidationErrorCodes.ErrorTypeCode_InfoInList,//[in]
-                                 (int)E_BH_WiseRet_ValidationErrorCodes.CrossValidated_Of_Different_Properties_OnTheSame_Form,//[in]
+                                 3,//[in]
+                                 60058,//[in]
 
                                  BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_KizvaAndHivun_GroupHeaderString,//[in]                                      
                                  0,// The Group Number in Error List   
@@ -207,14 +207,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // error is attached to the amount the user entered.
                     BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
 
-                                 bIsTest: true,
+                                 true,
                                  true,
                                  bH_WiseRetUnits_Validtae_1_IsInList,//[in]
                                  bH_WiseRetUnits_Validtae_1_IndexInList,//[in]
                                  bH_WiseRetUnits_Validtae_1_Suffix,//[in]                                    
 
-                                 (int)E_BH_WiseRet_AndOtherValidationErrorCodes.ErrorTypeCode_InfoInList,//[in]
-                                 (int)E_BH_WiseRet_ValidationErrorCodes.CrossValidated_Of_Different_Properties_OnTheSame_Form,//[in]
+                                 3,//[in]
+                                 60058,//[in]
 
                                  BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_KizvaAndHivun_GroupHeaderString,//[in]                                      
                                  0,// The Group Number in Error List   
@@ -340,14 +340,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
                     // The commutation percent control is the anchor, since the percent is the
                     // value that made the entry invalid.
-                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(bIsTest: true,
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true,
                         true,
                         bH_WiseRetUnits_Validtae_1_IsInList,//[in]
                         bH_WiseRetUnits_Validtae_1_IndexInList,//[in]
                         strSuffix,//[in]
 
-                        (int)E_BH_WiseRet_AndOtherValidationErrorCodes.ErrorTypeCode_InfoInList,//[in]
-                        (int)E_BH_WiseRet_ValidationErrorCodes.CrossValidated_Of_Different_Properties_OnTheSame_Form,//[in]
+                        3,//[in]
+                        60058,//[in]
 
                         BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_KizvaAndHivun_GroupHeaderString,//[in]                                      
                         0,// The Group Number in Error List   

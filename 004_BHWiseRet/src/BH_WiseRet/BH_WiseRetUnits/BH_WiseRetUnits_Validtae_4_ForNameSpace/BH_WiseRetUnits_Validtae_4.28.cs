@@ -65,7 +65,7 @@
 				// data. Each later step compares against a count like this, so only errors added
 				// by this method decide what runs next, and errors that were already there do not
 				// block anything.
-				loc_CountOfErrors_Final = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int) BH_CommonClassesAndTypes_Constants.Tenm_BH_ErrorSeverity.Constant_Err,
+				loc_CountOfErrors_Final = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorSeverityLevels.Lt_Error,
 					ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 				loc_NumberOfCheckedItems_Absolute = 0;
 				loc_NumberOfCheckedItems_Amount = 0;
@@ -99,7 +99,7 @@
 					// if that check added no errors.
 					loc_NumberOfCheckedItems_Absolute = BH_WiseRetUnits_Validtae_4_AbsoluteList.CalculateNymberOfChkedItems();
 				}
-				loc_CountOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int) BH_CommonClassesAndTypes_Constants.Tenm_BH_ErrorSeverity.Constant_Err,
+				loc_CountOfErrors = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorSeverityLevels.Lt_Error,
 					ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 				// The amount list is checked only if the fixed-amount list check added no errors.
 				// So at most one of the two lists reports errors per call.
@@ -132,7 +132,7 @@
 						// amount-list check added no errors.
 						loc_NumberOfCheckedItems_Amount = BH_WiseRetUnits_Validtae_4_AmountList.CalculateNymberOfChkedItems();
 					}
-					loc_CountOfErrors_1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int) BH_CommonClassesAndTypes_Constants.Tenm_BH_ErrorSeverity.Constant_Err,
+					loc_CountOfErrors_1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(T_BH_ErrorSeverityLevels.Lt_Error,
 						ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 					// The exactly-one check runs only if the amount-list check added no errors.
 					// Counting marked items is only meaningful when both lists passed their own
@@ -195,12 +195,12 @@
 								true, 
 								true,
 								false,
-							 (int)BH_CommonClassesAndTypes_Constants.Tenm_BH_ErrorNature.UnSpecified,
+							 0,
 								loc_Suffix,
-								(int)BH_CommonClassesAndTypes_Constants.Tenm_BH_ErrorSeverity.Constant_Err,
+								T_BH_ErrorSeverityLevels.Lt_Error,
 								BH_WiseRetUnits_Validtae_4_ErrorValue,
 								BH_WiseRetUnits_Validtae_4_GroupHeaderString,
-								(int)BH_CommonClassesAndTypes_Constants.TenmPredefintion_BH_Enm_ErrorToAdd.PropertyFullErrorWizardDetails,
+								0,
 								loc_KeletControlBasicDetails,
 								loc_HardCodedKeletControlBasicDetails_ListContainingOne_KeletControlBasicDetails,
 								loc_ListOf_PropertyFullErrorWizardDetails,

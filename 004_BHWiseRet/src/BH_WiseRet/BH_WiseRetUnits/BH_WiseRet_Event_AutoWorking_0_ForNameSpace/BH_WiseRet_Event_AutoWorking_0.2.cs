@@ -8,6 +8,7 @@ using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace;
 
 
 namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
@@ -185,7 +186,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
                 default:
                     // This message is built in a local list that is never returned. The caller
                     // only ever sees the Null result.
-                    o_ErrorMessages[0].S_Value = BH_WizeRet_CommonErrorLoa.S_BH_WizeRet_Error + "Method:BH_WiseRet_Get_UsingTagmulimKizavMethod_ToProduce_HadPeami_AccordingTo_Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar, "
+                    o_ErrorMessages[0].S_Value = BH_CommonConst_ErrorCodes_0.L_BH_FatalErrorErrorCategory_Outputstring + "Method:BH_WiseRet_Get_UsingTagmulimKizavMethod_ToProduce_HadPeami_AccordingTo_Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar, "
                     + "Zvirot Type has no match in method";
                     break;
             }//switch (bH_WiseRet_Event_AutoWorking_0_Lt_ZvirotTypeToMakeTozar)

@@ -38,6 +38,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
    static partial class BH_WiseRet_Event_AutoWorking_4
    {
       /// <summary>
+      /// Division kinds for a sub-program split off a main program. The split reads the
+      /// percentages only for ExecuteDivisionUnifyingProgramRequestForMainProgramDivision and
+      /// otherwise takes the whole program.
+      /// </summary>
+      enum EN_BH_MainProgramDivision
+      {
+         EN_Lt_ZviraNormalit = (int)Tlt_BH_MainProgramDivision.Use_CurrentPercentDivision,
+         EN_Lt_TagmulimKizva2000 = (int)Tlt_BH_MainProgramDivision.ExecuteDivisionUnifyingProgramRequestForMainProgramDivision
+      }
+
+      /// <summary>
       /// Adds one source's produced pension to the running result and recomputes the missing net
       /// monthly amount. Reading from the result goes through the last entry of
       /// UsedZvirotToMakeTozar and through the start year index, so both must already match this

@@ -77,11 +77,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainSilukProgram_AllPrograms_For
             Lc_s_hierarchy = "";
             BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_HierarchyOfProprtiesNamesUntillNow_Present_ProgramKayam_FromRoot(Lc_One_UserDefPresent, ref Lc_s_hierarchy, Lc_One_KeletControlBasicDetails, Lc_io_o_HierarchyOfProprtiesNames);
 
-            // Only errors of the Lt_ProgramKayamCalculate kind are counted. This gives a baseline,
+            // Only errors of category 3 (the level validation raises) are counted. This gives a baseline,
             // so errors already present before this call do not block the calculation. Only errors
             // that validation adds can block it.
             Lc_i_errorsBefore =
-            T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(enum_BH_CommonControl_class_ControlKind_ToFind.Lt_ProgramKayamCalculate,
+            T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3,
                   ref_bH_WiseRet_MainSilukProgram_AllPrograms_ErrorData.ErrorData);
 
             // This date starts at the default and is passed by ref into validation, which may
@@ -100,7 +100,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainSilukProgram_AllPrograms_For
             // added nothing, and the calculation goes ahead. 2 before and 3 after means it added
             // one error, and every plan is skipped.
             Lc_i_errorsAfter =
-            T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(enum_BH_CommonControl_class_ControlKind_ToFind.Lt_ProgramKayamCalculate,
+            T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3,
                   ref_bH_WiseRet_MainSilukProgram_AllPrograms_ErrorData.ErrorData);
 
             // The check is equality, not "no errors at all", so older errors of this kind still

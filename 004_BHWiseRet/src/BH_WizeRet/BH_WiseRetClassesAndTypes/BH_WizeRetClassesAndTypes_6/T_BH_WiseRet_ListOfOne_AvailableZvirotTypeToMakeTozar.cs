@@ -141,6 +141,25 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
         }
 
         /// <summary>
+        /// Finds the entry with the same identifiers as the used source and sets the used source's
+        /// Anona flag from that entry's Anona rank: a rank of 99999999 marks a source that is not
+        /// used to produce an Anona. With no matching entry the flag is false.
+        /// </summary>
+        public void Fill_B_CanThisZviraCreateAnona_Into_UsedZviraToMakeTozar(T_BH_WiseRet_One_ActualZvirotTypeThatMakeTozar ref_UsedZviraToMakeTozar)
+        {
+            ref_UsedZviraToMakeTozar.B_CanThisZviraCreateAnona = false;
+
+            for (int i = 0; i <= Count - 1; ++i)
+            {
+                if (this[i].GeneralIdentifiers.IsIdentical_Lt_Properties_And_IndexInKelet(this[i].GeneralIdentifiers, ref_UsedZviraToMakeTozar.GeneralIdentifiers))
+                {
+                    ref_UsedZviraToMakeTozar.B_CanThisZviraCreateAnona = (this[i].AdditionalWhenTozarIs_Anona.NumInt_RankForCreatingTozar != 99999999);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
         /// Clears first, so the list mirrors the source entry for entry afterwards.
         /// </summary>
         public void CopyFrom(T_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar source)

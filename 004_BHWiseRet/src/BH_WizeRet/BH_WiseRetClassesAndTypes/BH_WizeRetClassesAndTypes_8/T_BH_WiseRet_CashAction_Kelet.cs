@@ -61,8 +61,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
 
         public void     Update()
         {
-            // An option value that is neither Central nor Specific, including the 0 that Reset
-            // sets, leaves both views unchanged.
+            // An option value that is neither Central nor Specific leaves both views unchanged.
             switch(Lt_CashActionMajorOption)
             {
                 case    (int)Consts_BH_WiseRet.MajorOptionPlaceToStartCashAction.Central:{  Update_From_Centarl_To_Specific();  break;}

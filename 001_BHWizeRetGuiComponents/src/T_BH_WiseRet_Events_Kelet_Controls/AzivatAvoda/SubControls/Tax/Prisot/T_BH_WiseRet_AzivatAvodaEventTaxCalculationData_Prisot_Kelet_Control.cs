@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
 using BH_WizeRet_Gui.Components.Base;
 

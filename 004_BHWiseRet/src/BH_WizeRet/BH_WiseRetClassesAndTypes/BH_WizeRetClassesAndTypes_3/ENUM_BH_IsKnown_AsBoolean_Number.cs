@@ -1,0 +1,7 @@
+namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
+{
+    public enum ENUM_BH_IsKnown_AsBoolean_Number
+    {
+        Yes = 1
+    }
+}
