@@ -71,8 +71,7 @@ namespace BH_WizeRet_Gui.Components
         {
             // The panel shows at most 30 entries. OpenWithWord is meant to receive output from
             // FillDisplay called with maxRows <= 0, which renders every entry.
-            var rtf=FillDisplay(richTextBoxEx1,30);
-            this.richTextBoxEx1.Rtf=rtf;
+            FillDisplay(richTextBoxEx1,30);
         }
         /// <summary>
         /// Renders _data into the given box and returns the resulting RTF. It copies this control's

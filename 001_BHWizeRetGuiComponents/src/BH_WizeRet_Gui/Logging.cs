@@ -33,7 +33,7 @@ namespace BH_WizeRet_Gui
 
         public static string[] GetSystemLogs()
         {
-            string logFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"BH_WiseRet\BH_Logs\bh_log.txt");
+            string logFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BH_WiseRet", "BH_Logs", "bh_log.txt");
             // A missing file yields an empty array rather than an exception.
             if (File.Exists(logFilePath))
             {

@@ -52,7 +52,7 @@ namespace BH_WizeRet_Gui
             var arguments = (Dictionary<string, object>)e.Argument;
             var zipFileName = arguments["zipFileName"] as string;
 
-            var tempExtractedArchiveFolder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"BH_WiseRet\BH_Mislaka\" + System.Guid.NewGuid().ToString());
+            var tempExtractedArchiveFolder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BH_WiseRet", "BH_Mislaka", System.Guid.NewGuid().ToString());
             _kelet.Def.Progress.S_ProgressString = "10%";
             bool unzipSuccessful = BH_WizeRet_Gui.Mislaka.Utils.BH_MislakaUtils.UnzipArchive(zipFileName, tempExtractedArchiveFolder);
             if (unzipSuccessful)

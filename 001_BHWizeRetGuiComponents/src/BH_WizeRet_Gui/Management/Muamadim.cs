@@ -30,15 +30,15 @@ namespace BH_WizeRet_Gui.Management
         public static string CalculatorNushatShiluv2011_FileName = "BH_CalculatorNushatShiluv2011.bhcfg";
         const string MuamadimSummariesFileName = "BH_Muamadim.bhcfg";
 
-        public static string Muamadim_Folder = "BH_WiseRet\\BH_Muamadim";
-        public static string Muamadim_Folder_Web = "BH_WiseRet\\BH_Muamadim_Web";
-        public static string Muamadim_Folder_T161D = "BH_WiseRet\\BH_Muamadim_T161D";
-        public static string Muamadim_Folder_FennoVex = "BH_WiseRet\\BH_Muamadim_FennoVex";
+        public static string Muamadim_Folder = Path.Combine("BH_WiseRet", "BH_Muamadim");
+        public static string Muamadim_Folder_Web = Path.Combine("BH_WiseRet", "BH_Muamadim_Web");
+        public static string Muamadim_Folder_T161D = Path.Combine("BH_WiseRet", "BH_Muamadim_T161D");
+        public static string Muamadim_Folder_FennoVex = Path.Combine("BH_WiseRet", "BH_Muamadim_FennoVex");
 
-        static string Settings_Folder = "BH_WiseRet\\BH_Settings";
-        static string Settings_Folder_Web = "BH_WiseRet\\BH_Settings_Web";
-        static string Settings_Folder_T161D = "BH_WiseRet\\BH_Settings_T161D";
-        static string Settings_Folder_FennoVex = "BH_WiseRet\\BH_Settings_FennoVex";
+        static string Settings_Folder = Path.Combine("BH_WiseRet", "BH_Settings");
+        static string Settings_Folder_Web = Path.Combine("BH_WiseRet", "BH_Settings_Web");
+        static string Settings_Folder_T161D = Path.Combine("BH_WiseRet", "BH_Settings_T161D");
+        static string Settings_Folder_FennoVex = Path.Combine("BH_WiseRet", "BH_Settings_FennoVex");
 
         public Muamadim(T_BH_WiseRet_UserDef_Kelet userDef, MainForm2.WiseRetMode overrideMode = MainForm2.WiseRetMode.Unassigned)
         {

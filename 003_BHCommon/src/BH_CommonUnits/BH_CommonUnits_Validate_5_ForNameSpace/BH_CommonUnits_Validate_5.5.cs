@@ -238,9 +238,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                 ref b_AreZeroValuesPermitted
             );
 
-            // A false result from the helper means the value failed the maximum test. The name
-            // reads as "is above", but here false is treated as the failure.
-            if (false == b_Validate_Result)
+            // The helper returns true when the value is above the maximum, and that is the
+            // failure.
+            if (true == b_Validate_Result)
             {// Validate failed, as required.
                 t_BH_ListOfOneString_TempList = new T_BH_ListOfOneString();
                 // The helper's detailed text always comes first in the message lines. The caller's
@@ -281,7 +281,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 
 
 
-            }// End if of "(false == b_Validate_Result)"
+            }// End if of "(true == b_Validate_Result)"
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                 ref b_AreZeroValuesPermitted
             );
 
-            if (false == b_Validate_Result)
+            if (true == b_Validate_Result)
             {// Validate failed, as required.
                 t_BH_ListOfOneString_TempList = new T_BH_ListOfOneString();
                 t_BH_ListOfOneString_TempList.AddOne().S_Value = s_DetailedText;
@@ -369,7 +369,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                     bH_CommonUnits_Validate_5_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                     ref_bH_CommonUnits_Validate_5_ErrorData
                 );
-            }// End if of "(false == b_Validate_Result)"
+            }// End if of "(true == b_Validate_Result)"
         }
 
         /// <summary>
@@ -436,8 +436,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                 ref b_AreZeroValuesPermitted
             );
 
-            // A false result is treated as the failure, as in the maximum and minimum checks.
-            if (false == b_Validate_Result)
+            // A true result (out of range) is the failure, as in the maximum and minimum checks.
+            if (true == b_Validate_Result)
             {// Validate failed, as required.
                 t_BH_ListOfOneString_TempList = new T_BH_ListOfOneString();
                 t_BH_ListOfOneString_TempList.AddOne().S_Value = s_DetailedText;
@@ -468,7 +468,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                     bH_CommonUnits_Validate_5_Additional_RelevantListOfPropertyFullErrorWizardDetails,
                     ref_bH_CommonUnits_Validate_5_ErrorData
                 );
-            }// End if of "(false == b_Validate_Result)"
+            }// End if of "(true == b_Validate_Result)"
         }
 
         /// <summary>

@@ -281,7 +281,7 @@ namespace BH_WizeRet_Gui.Mislaka.Utils
         {
             List<string> log = new List<string>();
             List<string> err = new List<string>();
-            string cfgFilesPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"ListValuesAndCfg\MislakaXml.bhcfg");
+            string cfgFilesPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ListValuesAndCfg", "MislakaXml.bhcfg");
             string[] iniFile = File.ReadAllLines(cfgFilesPath);
             string[] files = Directory.GetFiles(mislakaFilesPath, "*.xml");
 
