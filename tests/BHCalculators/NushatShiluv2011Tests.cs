@@ -1,17 +1,23 @@
 using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndTypes_1;
 using BH_Calculators.BH_CalculatorsUnits.BH_CalculatorsUnits_MainUnit_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonConst.BH_CommonConst_Tikrot_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011;
+using BH_WizeRet_Gui.Management;
 using Xunit;
 
 namespace Tests.BHCalculators
 {
     /// <summary>
     /// The 2011 combination formula calculator, through its two entry points as the calculator
-    /// window calls them. The ceiling tables hold no figures in the tree, so each test supplies
-    /// its own: a qualifying pension ceiling of 8,000 and an exempt grant ceiling of 12,000 a year.
+    /// window calls them, and the window itself. The ceiling tables hold no figures in the tree, so
+    /// each test supplies its own: a qualifying pension ceiling of 8,000 and an exempt grant
+    /// ceiling of 12,000 a year.
     /// </summary>
     [Collection("Ceilings")]
     public class NushatShiluv2011Tests : IDisposable
@@ -28,8 +34,8 @@ namespace Tests.BHCalculators
             BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 0;
         }
 
-        // 20 years of work, a pension of 10,000 starting on the calculation date, and a current
-        // exempt grant paid on that date.
+        // 20 years of work ending in 2009, a pension of 10,000 (4,000 of it recognised) starting on
+        // the calculation date in 2020, and a current exempt grant paid on that date.
         static T_BH_CalculatorNushatShiluv2011_Kelet Input(double currentGrant)
         {
             var kelet = new T_BH_CalculatorNushatShiluv2011_Kelet();
@@ -39,8 +45,8 @@ namespace Tests.BHCalculators
             kelet.NumDb_TotalKizvaMezaka = 10000;
             kelet.NumDb_PartMukeretFromTotalMezaka = 4000;
             kelet.NumDb_CurrentAvailableManakPatur = currentGrant;
-            kelet.TkufatAvodaBeginaMeshulemetKizva.NumDt_StartDate = new DateTime(2000, 1, 1);
-            kelet.TkufatAvodaBeginaMeshulemetKizva.NumDt_StopDate = new DateTime(2019, 12, 31);
+            kelet.TkufatAvodaBeginaMeshulemetKizva.NumDt_StartDate = new DateTime(1990, 1, 1);
+            kelet.TkufatAvodaBeginaMeshulemetKizva.NumDt_StopDate = new DateTime(2009, 12, 31);
             return kelet;
         }
 
@@ -53,12 +59,36 @@ namespace Tests.BHCalculators
 
             Assert.True(errors.IsCalculationAvailable);
             Assert.Equal(0, errors.ErrorData.Count);
-            // 100,000 paid on the pension start keeps its whole weight: 100,000 / 20 years = 5,000.
-            Assert.Equal(5000, pelet.NumDb_PtorOnKizva_Hefersh, 6);
-            // The offset times the 20 years makes the whole grant taxable on the pension route.
-            Assert.Equal(100000, pelet.NumDb_PtorOnKizva_ActualManakHayav, 6);
-            Assert.Equal(0, pelet.NumDb_PtorOnKizva_ActualManakPatur, 6);
-            Assert.Equal(10000, pelet.NumDb_PtorOnKizva_ActualKizvaHayevet + pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
+            // The largest exempt pension of 2020: 52% of the 8,000 ceiling for the 6,000 not
+            // recognised, plus the 4,000 recognised.
+            Assert.Equal(8160, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
+            Assert.Equal(1840, pelet.NumDb_PtorOnKizva_ActualKizvaHayevet, 6);
+            // 100,000 over 20 years is 5,000 a month; the loss is held at 35% of the ceiling
+            // (2,800), which leaves an offset of 2,800 x 13,000 / 8,000 = 4,550 a month.
+            Assert.Equal(2800, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
+            Assert.Equal(4550, pelet.NumDb_PtorOnKizva_Hefersh, 6);
+            Assert.Equal(91000, pelet.NumDb_PtorOnKizva_ActualManakHayav, 6);
+            Assert.Equal(9000, pelet.NumDb_PtorOnKizva_ActualManakPatur, 6);
+        }
+
+        [Fact]
+        public void Calculate_WithAPastGrant_IsAccepted_AndTakesTheGrantRoute()
+        {
+            var kelet = Input(50000);
+            kelet.Lt_IsMaanakimPturimInPast = 1;
+            kelet.MaanakimPturimInPast.AddOne().SetValues(new DateTime(2012, 6, 1), 30000);
+            var errors = new T_BH_ErrorData();
+            var pelet = new T_BH_CalculatorNushatShiluv2011_Pelet();
+            BH_CalculatorsUnits_MainUnit.P_BH_CalculatorsUnits_CalculatorNushatShiluv2011_Calculate_Call(new T_BH_WiseRet_UserDef_Kelet(), kelet, errors, pelet);
+
+            // Only the closing warning that no exemption on the pension can be claimed.
+            Assert.True(errors.IsCalculationAvailable);
+            Assert.Equal(2, Assert.Single(errors.ErrorData).NumInt_ErrorCategory);
+            // Both grants count in full: 80,000 over 20 years is 4,000 a month, a loss of
+            // 4,000 x 8,000 / 12,000.
+            Assert.Equal(8000.0 / 3, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
+            Assert.Equal(8160 - 8000.0 / 3, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
+            Assert.Equal(0, pelet.NumDb_PtorOnKizva_Hefersh, 6);
         }
 
         [Fact]
@@ -74,6 +104,59 @@ namespace Tests.BHCalculators
             errors = new T_BH_ErrorData();
             BH_CalculatorsUnits_MainUnit.P_BH_CalculatorsUnits_CalculatorNushatShiluv2011_Validate_Call(new T_BH_WiseRet_UserDef_Kelet(), Input(200000), errors);
             Assert.True(errors.IsCalculationAvailable);
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void Window_CalculatesAPastGrant_AndKeepsItForTheNextOpening()
+        {
+            // The window keeps its input in the settings folder; the file there is put back after.
+            string settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BH_WiseRet", "BH_Settings", Muamadim.CalculatorNushatShiluv2011_FileName);
+            string saved = File.Exists(settings) ? File.ReadAllText(settings) : null;
+            Exception failure = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (var form = new T_BH_CalculatorNushatShiluv2011_Window())
+                    {
+                        form.Show();
+                        Field<DateTimePicker>(form, "NumDt_CalculationDate").Value = new DateTime(2020, 1, 1);
+                        Field<DateTimePicker>(form, "NumDt_BitrhDate").Value = new DateTime(1953, 1, 1);
+                        Field<DateTimePicker>(form, "NumDt_KizvaStartDate").Value = new DateTime(2020, 1, 1);
+                        Field<DateTimePicker>(form, "TkufatAvoda_NumDt_StartDate").Value = new DateTime(1990, 1, 1);
+                        Field<DateTimePicker>(form, "TkufatAvoda_NumDt_StopDate").Value = new DateTime(2009, 12, 31);
+                        Field<TextBox>(form, "NumDb_TotalKizvaMezaka").Text = "10000";
+                        Field<TextBox>(form, "NumDb_PartMukeretFromTotalMezaka").Text = "4000";
+                        Field<TextBox>(form, "NumDb_CurrentAvailableManakPatur").Text = "50000";
+                        Field<CheckBox>(form, "Lt_IsMaanakimPturimInPast").Checked = true;
+                        Field<DataGridView>(form, "MaanakimPturimInPast").Rows.Add(new DateTime(2012, 6, 1).ToShortDateString(), "30000");
+                        Field<Button>(form, "buttonCalculate").PerformClick();
+
+                        // The results show, with the closing warning above them.
+                        TextBox results = Field<TextBox>(form, "textBox_Results");
+                        Assert.True(results.Visible);
+                        Assert.Contains((8160 - 8000.0 / 3).ToString("N2"), results.Text);
+                        form.Close();
+                    }
+                    using (var form = new T_BH_CalculatorNushatShiluv2011_Window())
+                    {
+                        DataGridView grants = Field<DataGridView>(form, "MaanakimPturimInPast");
+                        Assert.Equal("30000", Convert.ToString(grants.Rows[0].Cells[1].Value));
+                        Assert.Equal(new DateTime(1990, 1, 1), Field<DateTimePicker>(form, "TkufatAvoda_NumDt_StartDate").Value);
+                    }
+                }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (saved != null) File.WriteAllText(settings, saved); else File.Delete(settings);
+            if (failure != null) throw new Exception("Calculator window", failure);
         }
     }
 }

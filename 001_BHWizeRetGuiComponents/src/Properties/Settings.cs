@@ -34,5 +34,56 @@ namespace BH_WizeRet_Gui.Properties
         {
             get { return ((string)(this["InternetTimeHost"])); }
         }
+
+        /// <summary>
+        /// The upload server of client files (export and import by code, send to support): the
+        /// upload goes to "/BH_Upload_by_Export.php" and a file comes back from "/exported/".
+        /// </summary>
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("http://localhost/BH_Upload")]
+        public string UploadBaseUrl
+        {
+            get { return ((string)(this["UploadBaseUrl"])); }
+        }
+
+        /// <summary>
+        /// The SMTP server that sends the program's mail.
+        /// </summary>
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("localhost")]
+        public string SmtpHost
+        {
+            get { return ((string)(this["SmtpHost"])); }
+        }
+
+        /// <summary>
+        /// The port of the SMTP server.
+        /// </summary>
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("25")]
+        public int SmtpPort
+        {
+            get { return ((int)(this["SmtpPort"])); }
+        }
+
+        /// <summary>
+        /// Whether the mail goes to the SMTP server over SSL (STARTTLS).
+        /// </summary>
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("False")]
+        public bool SmtpEnableSsl
+        {
+            get { return ((bool)(this["SmtpEnableSsl"])); }
+        }
+
+        /// <summary>
+        /// The chart page that a report renders with a pie chart drawn by a script.
+        /// </summary>
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("http://localhost/charts/chart.html")]
+        public string ChartsUrl
+        {
+            get { return ((string)(this["ChartsUrl"])); }
+        }
     }
 }

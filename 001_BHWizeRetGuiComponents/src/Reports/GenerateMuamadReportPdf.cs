@@ -1615,7 +1615,7 @@ namespace BH_WizeRet_Gui.Components.Reports
                 script = script.Replace("$ROWS_DATA$", string.Join(",", rows.ToArray()));
 
                 theDoc.HtmlOptions.GeckoSubset.OnLoadScript = script;
-                theDoc.AddImageUrl("http://www.charts-host.example/charts/chart.html");
+                theDoc.AddImageUrl(Properties.Settings.Default.ChartsUrl);
             }
             catch (Exception ex)
             {

@@ -11,7 +11,7 @@ namespace BH_WizeRet_Gui.Management
 {
 	public static class UploadMuamad
 	{
-		private static string UploadUrl = "http://www.uploads.example/BH_Upload/BH_Upload_by_Export.php";
+		private static string UploadUrl { get { return Properties.Settings.Default.UploadBaseUrl + "/BH_Upload_by_Export.php"; } }
 		#region -----methods-----
 
 		public static void CopyTo(Stream src, Stream dest)
@@ -111,7 +111,7 @@ namespace BH_WizeRet_Gui.Management
 		public static string DownloadFile(string fileToDownload)
 		{
 
-			string getUrl = "http://www.uploads.example/BH_Upload/exported/" + Path.ChangeExtension(fileToDownload, ".bhzip");
+			string getUrl = Properties.Settings.Default.UploadBaseUrl + "/exported/" + Path.ChangeExtension(fileToDownload, ".bhzip");
 
 			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(getUrl);
 			httpWebRequest.Timeout = 15000;

@@ -11,12 +11,11 @@ using System.Net.Mime;
 namespace BH_WizeRet_Gui.Utils
 {
     /// <summary>
-    /// Sends report mail through a fixed SMTP account on port 587 with SSL, using the account
-    /// credentials held in the constants.
+    /// Sends report mail through the SMTP server of the program's settings (SmtpHost, SmtpPort,
+    /// SmtpEnableSsl), using the account credentials held in the constants.
     /// </summary>
     static class EmailUtils
     {
-        const string GmailSmtp = "smtp.gmail.com";
         const string accountName = "mailer@sender.example";
         const string accountPassword = "<SMTP_PASSWORD>";
 
@@ -46,16 +45,16 @@ namespace BH_WizeRet_Gui.Utils
                     pdfFileNameOrNull, FileMode.Open);
             }
 
-            string server = GmailSmtp;
+            string server = Properties.Settings.Default.SmtpHost;
             string fromAccountName = accountName;
             string fromAccountPassword = accountPassword;
 
             SmtpClient smtp = new SmtpClient();
             smtp.Host = server;
-            smtp.Port = 587;
+            smtp.Port = Properties.Settings.Default.SmtpPort;
             smtp.UseDefaultCredentials = false;
             smtp.Credentials = new System.Net.NetworkCredential(fromAccountName, fromAccountPassword);
-            smtp.EnableSsl = true;
+            smtp.EnableSsl = Properties.Settings.Default.SmtpEnableSsl;
 
             MailMessage message = new MailMessage();
             message.From = new MailAddress(fromEmail, fromName);

@@ -5,6 +5,7 @@ using BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndTypes
 using BH_Calculators.BH_CalculatorsUnits.BH_CalculatorsUnits_MainUnit_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet_Gui.Management;
@@ -14,7 +15,7 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
     /// <summary>
     /// The 2011 combination formula calculator. The input is kept in the settings folder between
     /// openings; Calculate validates and calculates through the calculators part and shows either
-    /// the errors or the results.
+    /// the errors, or the results with any warnings of the calculation.
     /// </summary>
     public class T_BH_CalculatorNushatShiluv2011_Window : Form
     {
@@ -22,6 +23,7 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
         private readonly T_BH_CalculatorNushatShiluv2011_Pelet _pelet = new T_BH_CalculatorNushatShiluv2011_Pelet();
         private readonly T_BH_ErrorData _errorData = new T_BH_ErrorData();
         private readonly T_BH_WiseRet_UserDef_Kelet _userDef;
+        private ListItem[] _sexItems;
 
         private DateTimePicker NumDt_CalculationDate;
         private DateTimePicker NumDt_BitrhDate;
@@ -81,7 +83,8 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             Lt_Sex = new ComboBox();
             Lt_Sex.DropDownStyle = ComboBoxStyle.DropDownList;
             Lt_Sex.Width = 150;
-            Lt_Sex.DataSource = ListsValues.Sex;
+            _sexItems = ListsValues.Sex ?? SexItems();
+            Lt_Sex.Items.AddRange(_sexItems);
             Lt_IsMaanakimPturimInPast = new CheckBox();
             Lt_IsMaanakimPturimInPast.AutoSize = true;
             NumDb_CurrentAvailableManakPatur = NewAmountBox();
@@ -164,6 +167,23 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             this.PerformLayout();
         }
 
+        /// <summary>
+        /// The program's sex list when one is loaded; otherwise the two codes the calculator reads,
+        /// named as the engine names them.
+        /// </summary>
+        private static ListItem[] SexItems()
+        {
+            Tlt_BH_Sex[] sexes = { Tlt_BH_Sex.Lt_FeMale, Tlt_BH_Sex.Lt_Male };
+            ListItem[] items = new ListItem[sexes.Length];
+            for (int i = 0; i < sexes.Length; i++)
+            {
+                items[i] = new ListItem();
+                items[i].Text = BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_Sex(sexes[i]);
+                items[i].Value = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_Sex(sexes[i]);
+            }
+            return items;
+        }
+
         private static DateTimePicker NewDatePicker()
         {
             DateTimePicker picker = new DateTimePicker();
@@ -192,8 +212,8 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
 
         private static void SetDate(DateTimePicker picker, DateTime value)
         {
-            // Dates outside the picker's range (the default and far-future dates) show as today.
-            if (value < picker.MinDate || value > picker.MaxDate)
+            // The unset default date and dates outside the picker's range show as today.
+            if (value == BH_CommonConst_0.L_BH_DefaultDate || value < picker.MinDate || value > picker.MaxDate)
                 picker.Value = DateTime.Today;
             else
                 picker.Value = value;
@@ -212,11 +232,11 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             SetDate(NumDt_CalculationDate, _kelet.NumDt_CalculationDate);
             SetDate(NumDt_BitrhDate, _kelet.NumDt_BitrhDate);
             Lt_Sex.SelectedIndex = -1;
-            if (ListsValues.Sex != null)
+            if (_sexItems != null)
             {
-                for (int i = 0; i < ListsValues.Sex.Length; i++)
+                for (int i = 0; i < _sexItems.Length; i++)
                 {
-                    if (ListsValues.Sex[i].Value == _kelet.Lt_Sex)
+                    if (_sexItems[i].Value == _kelet.Lt_Sex)
                         Lt_Sex.SelectedIndex = i;
                 }
             }
@@ -291,11 +311,20 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             _pelet.Reset();
             BH_CalculatorsUnits_MainUnit.P_BH_CalculatorsUnits_CalculatorNushatShiluv2011_Calculate_Call(_userDef, _kelet, _errorData, _pelet);
 
-            if (ShowErrors())
+            // A calculation that finished may still carry warnings (past grants): they are shown
+            // above the results.
+            if (!_errorData.IsCalculationAvailable)
+            {
+                ShowErrors();
                 return;
+            }
+            string warnings = "";
+            for (int i = 0; i < _errorData.ErrorData.Count; i++)
+                for (int j = 0; j < _errorData.ErrorData[i].ErrorText.Count; j++)
+                    warnings += _errorData.ErrorData[i].ErrorText[j].S_Value + Environment.NewLine;
             t_BH_ErrorData_Control1.Visible = false;
             textBox_Results.Visible = true;
-            textBox_Results.Text =
+            textBox_Results.Text = warnings + (warnings.Length > 0 ? Environment.NewLine : "") +
                 "פטור על מענק" + Environment.NewLine +
                 "קצבה פטורה מקסימלית: " + _pelet.NumDb_PtorOnMaanak_MaxKizvaPtura.ToString("N2") + Environment.NewLine +
                 "אובדן פטור מחושב ראשוני: " + _pelet.NumDb_PtorOnMaanak_PreliminaryCalcultedOvdanPtor.ToString("N2") + Environment.NewLine +

@@ -97,7 +97,7 @@ namespace BH_Calculators.BH_CalculatorsUnits.CalculatorsUnits_5_ForNameSpace
             Kizva9a_ParameteresForCalcForClassAndBasicPeulot.NumDb_Kizva_NotMukeret = bH_CalculatorsUnits_5_NumDb_TotalKizvaMezaka - bH_CalculatorsUnits_5_NumDb_PartMukeretFromTotalMezaka;
             double Num_PlainKizvaMaanak_Prisha = BH_CommonUnits_General_0_0.F_BH_Get_Tikra(bH_CalculatorsUnits_5_NumDt_CalculationDate, Tlt_BH_Tikra.MonthTikra);
             double NumInt_Age = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(true, true, bH_CalculatorsUnits_5_NumDt_BitrhDate, bH_CalculatorsUnits_5_NumDt_CalculationDate);
-            double DayForCalculationOf_GilPrisha = BH_CommonUnits_Time_2.F_BH_CalculateGilPrishaAccordingToHokGilPrisha_From20040401_AndOn(bH_CalculatorsUnits_5_NumDt_CalculationDate, bH_CalculatorsUnits_5_Lt_Sex);
+            double DayForCalculationOf_GilPrisha = BH_CommonUnits_Time_2.F_BH_CalculateGilPrishaAccordingToHokGilPrisha_From20040401_AndOn(bH_CalculatorsUnits_5_NumDt_BitrhDate, bH_CalculatorsUnits_5_Lt_Sex);
             T_BH_WiseRet_OneKizva9aBasicComponents Kizva9aBasicComponents = BH_WiseRetUnits_Kizva9a_3.F_BH_WiseRet_AssembleKizva9aBasicComponents_WithZakautLeptor(MaxPotentialkizva9a_DetailsForCalculatingKizvaPtura.Megulemet_WithZakautLeptor_And_MaxKizvaPtura.Megulemet_WithZakautLeptor, false, 0, NumInt_Age, DayForCalculationOf_GilPrisha, Tlt_BH_WiseRest_Kizva9a_Type.Toshav, bH_CalculatorsUnits_5_NumDt_CalculationDate, Kizva9a_ParameteresForCalcForClassAndBasicPeulot);
             // The formula is chosen by the year of the calculation date, not the pension start
             // date. Dates from the start of 2012 on take the second formula.

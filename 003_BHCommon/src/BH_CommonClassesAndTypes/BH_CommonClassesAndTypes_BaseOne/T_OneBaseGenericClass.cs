@@ -76,7 +76,18 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne
 
         static bool IsList(Type type)
         {
-            return typeof(IList).IsAssignableFrom(type) && type.IsGenericType && !type.IsArray;
+            return typeof(IList).IsAssignableFrom(type) && !type.IsArray && ListItemType(type) != null;
+        }
+
+        /// <summary>
+        /// The item type of a List, also through a named list class such as T_BH_ListOfOneString.
+        /// </summary>
+        static Type ListItemType(Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
+                    return t.GetGenericArguments()[0];
+            return null;
         }
 
         static IEnumerable<MemberInfo> SerializedMembers(Type type)
@@ -123,7 +134,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne
             {
                 IList list = (current as IList) ?? (IList)Activator.CreateInstance(type, true);
                 list.Clear();
-                Type itemType = type.GetGenericArguments()[0];
+                Type itemType = ListItemType(type);
                 ReadChildren(reader, delegate (XmlReader child)
                 {
                     list.Add(ReadValue(child, itemType, null));

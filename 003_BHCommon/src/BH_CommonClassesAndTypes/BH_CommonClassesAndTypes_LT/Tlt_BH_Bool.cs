@@ -289,7 +289,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         tv_UnDefined = Null,
         tv_True = Yes,
         False_1 = No,
-        B = Yes,
+        B = No,
         UnDefined = Null,
         L_LT_FALSE = No,
         L_LT_TRUE = Yes,

@@ -107,18 +107,23 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
 
         #region ToheletMutna
         // Not known: the life expectancy by age is not in the program's sources; the list holds
-        // the one value passed in, as the entry of the first age.
+        // the one value passed in as the entry of every age the lookup reads (entry 0 is age 18,
+        // the last entry age 90).
         public static T_BH_ListOfOneDouble_Constant C_T_BH_ListOfOneDouble_Constant_FeMale_ToheletMutna(double tohelet)
         {
-            T_BH_ListOfOneDouble_Constant result = new T_BH_ListOfOneDouble_Constant();
-            result.Add(tohelet);
-            return result;
+            return F_BH_OneValueForAllAges(tohelet);
         }
 
         public static T_BH_ListOfOneDouble_Constant C_T_BH_ListOfOneDouble_Constant_Male_ToheletMutna(double tohelet)
         {
+            return F_BH_OneValueForAllAges(tohelet);
+        }
+
+        private static T_BH_ListOfOneDouble_Constant F_BH_OneValueForAllAges(double tohelet)
+        {
             T_BH_ListOfOneDouble_Constant result = new T_BH_ListOfOneDouble_Constant();
-            result.Add(tohelet);
+            for (int age = 18; age <= 90; age++)
+                result.Add(tohelet);
             return result;
         }
         #endregion ToheletMutna

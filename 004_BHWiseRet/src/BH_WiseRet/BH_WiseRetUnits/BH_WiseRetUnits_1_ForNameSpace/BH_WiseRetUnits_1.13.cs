@@ -254,8 +254,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 
         /// <summary>
         /// Converts the master family to the family type, then records whether the company's
-        /// annuity factor is guaranteed. Only gemel, hishtalmut and bituah are handled; any other
-        /// family goes to the stop routine.
+        /// annuity factor is guaranteed. Only the two destinations the screen offers (insurance and
+        /// general pension after 1995) are handled; any other family goes to the stop routine.
         /// </summary>
         public static void P_BH_WiseRet_PutFinalDatesAndActualProprties_DestinationForKupaLoMeshalemetLekizva(T_BH_DestinationForKupaLoMeshalemetLekizva ref_BH_WiseRetUnits_1_DestinationForKupaLoMeshalemetLekizva)
         {
@@ -263,14 +263,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 
             switch (ref_BH_WiseRetUnits_1_DestinationForKupaLoMeshalemetLekizva.Lt_MasterFamily)
             {
-                case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_KupaGemel:
-                    BH_Tlt_BH_KupatGemelInsurancePensia_Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupaGemel;
+                case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_Insurance:
+                    BH_Tlt_BH_KupatGemelInsurancePensia_Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_UL;
                     break;
-                case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_KupatGemelLeHishtalmut:
-                    BH_Tlt_BH_KupatGemelInsurancePensia_Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelLeHishtalmut;
-                    break;
-                case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_Bituah:
-                    BH_Tlt_BH_KupatGemelInsurancePensia_Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_Bituah;
+                case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_PensiaKlalitPost1995:
+                    BH_Tlt_BH_KupatGemelInsurancePensia_Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995;
                     break;
                 default:
                     {

@@ -1,0 +1,77 @@
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using Xunit;
+
+namespace Tests.BHWiseRet
+{
+    /// <summary>
+    /// The editions (WebWiseRet=2 T161D, =3 FennoVex, =1-x WiseRetWeb) as their wizards call the
+    /// engine, with the user settings' manufacturer defaults and no licence key.
+    /// </summary>
+    public class EditionsTests
+    {
+        static T_BH_WiseRet_UserDef_Kelet UserDef()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+            return userDef;
+        }
+
+        delegate void Step(T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_ErrorData errors, T_BH_FormIdentification formId);
+
+        static T_BH_ErrorData Run(Step step, T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet)
+        {
+            var errors = new T_BH_ErrorData();
+            step(userDef, kelet, errors, new T_BH_FormIdentification());
+            return errors;
+        }
+
+        [Fact]
+        public void T161D_StartUpStopsAtTheVersionDate_AndTheSampleClientPassesTheFirstSteps()
+        {
+            var userDef = UserDef();
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.T161D_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
+            kelet.Def.S_Version = "0.0.0.0";
+            var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_StartUp_Call, userDef, kelet);
+            Assert.False(errors.IsCalculationAvailable);
+            Assert.Equal(60056, errors.ErrorData[0].NumInt_ErrorValue);
+
+            // The program's own client (the one the calculation uses without a licence): the
+            // main details (name, sex, birth date), the event and the exempt grants validate.
+            kelet.T161D_WiseRet.SetManufacturerDefault(DateTime.Today, false, false, false, true, true, false, true, true, true, true);
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterMainDetails_Call, userDef, kelet).IsCalculationAvailable);
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterMainEventType_Call, userDef, kelet).IsCalculationAvailable);
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterManakimPturim_Call, userDef, kelet).IsCalculationAvailable);
+        }
+
+        [Fact]
+        public void FennoVex_StartUpStopsAtTheVersionDate()
+        {
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
+            kelet.Def.S_Version = "0.0.0.0";
+            var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_StartUp_Call, UserDef(), kelet);
+            Assert.False(errors.IsCalculationAvailable);
+            Assert.Equal(60063, errors.ErrorData[0].NumInt_ErrorValue);
+        }
+
+        [Fact]
+        public void WiseRetWeb_FirstStepsRun()
+        {
+            var userDef = UserDef();
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.WebWiseRet.SystemDef.Lt_GuiOperationMode = 1;
+            kelet.WebWiseRet.SystemDef.Lt_OperatingEngin = 2;
+            kelet.Def.S_Version = "0.0.0.0";
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_StartUp_Call, userDef, kelet).IsCalculationAvailable);
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_ExecuteAfterUserDef_Call, userDef, kelet).IsCalculationAvailable);
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_ExecuteAfterMoneyWithdrawal_Call, userDef, kelet).IsCalculationAvailable);
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using BH_WizeRet_Gui;
+using BH_WizeRet_Gui.Components.Reports;
+using Xunit;
+
+namespace Tests.Gui
+{
+    /// <summary>
+    /// The report jobs: the PDF reports made through the PDF engine (wkhtmltopdf and qpdf, see
+    /// .ci/run) and the errors' export for Word. Runs under Xvfb.
+    /// </summary>
+    public class ReportTests
+    {
+        // The recognised-pension report, as its screen's link makes it: the spread step builds the
+        // report data from the client's details, then the report is written to a PDF.
+        [Fact]
+        public void RecognisedPensionReport_IsAPdfWithTheClientsNameAndTheCompanyPage()
+        {
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.NishomData.GeneralData.TeudatZehut.NumInt_Number = 123456782;
+            kelet.FennoVex_WiseRet.MainDetails.TeudatZehut.NumInt_Number = 123456782;
+            kelet.FennoVex_WiseRet.MainDetails.Name.S_FirstName = "Dana";
+            kelet.FennoVex_WiseRet.MainDetails.Name.S_SirName = "Levi";
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_SetResulstIntoPrograms_Call(
+                new T_BH_WiseRet_UserDef_Kelet(), kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+
+            var pdf = GenerateReportPdf.GenerateReport("דוח חישוב קצבה מוכרת", kelet.Reports, 123456782, false, false);
+            try
+            {
+                // The text pages, then one filled company page.
+                Assert.Equal(2, PageCount(pdf));
+                var text = PdfText(pdf);
+                Assert.Contains("Dana Levi", text);
+                Assert.Contains("99,999,999", text);
+            }
+            finally { File.Delete(pdf); }
+        }
+
+        // The PDF of report lines that goes with the clearing-house e-mails: the lines under the
+        // client's name and ID.
+        [Fact]
+        public void ReportLinesPdf_HoldsTheLinesUnderTheClientsName()
+        {
+            var lines = new T_BH_ListOfOneReportLine_Pelet();
+            lines.AddOne().S_Text = "Line one of the report";
+
+            var pdf = GenerateReportPdf.GeneratePreviewUserDataReport(123456782, lines, "Dana Levi 123456782", null);
+            try
+            {
+                Assert.Equal(1, PageCount(pdf));
+                var text = PdfText(pdf);
+                Assert.Contains("Dana Levi 123456782", text);
+                Assert.Contains("Line one of the report", text);
+            }
+            finally { File.Delete(pdf); }
+        }
+
+        // The main window's Word button renders every error, beyond the 30 that the panel shows.
+        [Fact]
+        public void WordExport_RendersEveryError()
+        {
+            string rtf = null;
+            Exception failure = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (var form = new MainForm2())
+                    {
+                        var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                        var errors = (T_BH_ErrorData)typeof(MainForm2).GetField("_errorData", flags).GetValue(form);
+                        for (int i = 1; i <= 31; i++)
+                        {
+                            var one = errors.ErrorData.AddOne();
+                            one.NumInt_ErrorCategory = 3;
+                            one.NumInt_ErrorValue = i;
+                            one.ErrorText.AddOne().S_Value = "Error number " + i;
+                        }
+                        typeof(MainForm2).GetMethod("LinkDataToUI", flags).Invoke(form, null);
+                        var work = new DoWorkEventArgs(null);
+                        typeof(MainForm2).GetMethod("backgroundWorker_exportToWord_DoWork", flags).Invoke(form, new object[] { null, work });
+                        rtf = (string)work.Result;
+                    }
+                }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) throw new Exception("Word export", failure);
+
+            Assert.StartsWith(@"{\rtf", rtf);
+            Assert.Contains("Error number 31", rtf);
+        }
+
+        static int PageCount(string pdf)
+        {
+            Assert.True(File.Exists(pdf), "No report at " + pdf);
+            return int.Parse(Run("qpdf", "--show-npages \"" + pdf + "\"").Trim());
+        }
+
+        /// <summary>The PDF's text through pdftotext (poppler-utils).</summary>
+        static string PdfText(string pdf)
+        {
+            return Run("pdftotext", "\"" + pdf + "\" -");
+        }
+
+        static string Run(string program, string arguments)
+        {
+            var info = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = Process.Start(info))
+            {
+                var output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+    }
+}
