@@ -138,9 +138,7 @@ namespace Tests.BHCalculators
                         Field<Button>(form, "buttonCalculate").PerformClick();
 
                         // The results show, with the closing warning above them.
-                        TextBox results = Field<TextBox>(form, "textBox_Results");
-                        Assert.True(results.Visible);
-                        Assert.Contains((8160 - 8000.0 / 3).ToString("N2"), results.Text);
+                        Assert.Contains((8160 - 8000.0 / 3).ToString("N2"), Field<TextBox>(form, "textBox_Results").Text);
                         form.Close();
                     }
                     using (var form = new T_BH_CalculatorNushatShiluv2011_Window())

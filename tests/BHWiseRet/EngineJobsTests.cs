@@ -23,7 +23,7 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
-        public void StartUpAndValidation_WithoutAKey_StopAtTheLicenceField()
+        public void StartUpValidationAndEvents_WithoutAKey_StopAtTheLicenceField()
         {
             var userDef = UserDef();
             var kelet = new T_BH_WiseRet_Kelet();
@@ -36,6 +36,12 @@ namespace Tests.BHWiseRet
             BH_WiseRet_MainUnit.P_BH_WiseRet_Validate_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.False(errors.IsCalculationAvailable);
             Assert.Equal(LicenceFieldError, errors.ErrorData[0].NumInt_ErrorValue);
+
+            // The events' own gate (the check before an event runs) stops at the same answer.
+            errors = new T_BH_ErrorData();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_Execute_InstructionEvent_AfterEnterData_Call(userDef, kelet, errors, new T_BH_FormIdentification(), false);
+            Assert.False(errors.IsCalculationAvailable);
+            Assert.Contains(errors.ErrorData, e => e.NumInt_ErrorValue == LicenceFieldError);
         }
 
         [Fact]

@@ -2,6 +2,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
 {
     #region Enum Tlt_BH_UserKeyActivities_IsAllowToUse
 
+    /// <summary>
+    /// The licence check (BH_WiseRetUnits_UserKey_2) answers Allowed_WiseRet when use is allowed and
+    /// IsNotAllowed_Error when no key pair matches; the callers' other names for those answers stand
+    /// for the same values.
+    /// </summary>
     public enum Tlt_BH_UserKeyActivities_IsAllowToUse
     {
         Null = 0,
@@ -16,20 +21,20 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Check_WizardProccess_Because_No_Error_In_UploadedKey = 9,
         Allowed_WiseRet = 10,
         Lt_Do_NotUseInNetwork = 11,
-        Lt_DoNotAllowGuiLevelBH_WiseRet = 12,
+        Lt_DoNotAllowGuiLevelBH_WiseRet = IsNotAllowed_Error,
         Lt_Not = 13,
         DefaultSetAccordingToActiveBH_SimpleWiseEngineUser = 14,
-        User_KeyIsAllowToUse = 15,
-        Admin_KeyIsAllowToUse = 16,
+        User_KeyIsAllowToUse = Allowed_WiseRet,
+        Admin_KeyIsAllowToUse = Allowed_WiseRet,
         Set_IsOK_ButShouldNotBeUsed = 17,
-        IsOK = 18,
-        HasPermission = 19,
+        IsOK = Allowed_WiseRet,
+        HasPermission = Allowed_WiseRet,
         RequestForTrialPeriod = 20,
-        UserKeyCorrect = 21,
+        UserKeyCorrect = Allowed_WiseRet,
         UserKeyOverride = 22,
         IsRestricted = 23,
         Lt_False = 24,
-        Lt_True = 25,
+        Lt_True = Allowed_WiseRet,
         No = 26,
         Whatever = 27,
         Tlt_BH_UserKeyActivities_IsAllowToUse_Yes = 28
