@@ -105,6 +105,29 @@ namespace Tests.BHCalculators
             BH_CalculatorsUnits_MainUnit.P_BH_CalculatorsUnits_CalculatorNushatShiluv2011_Validate_Call(new T_BH_WiseRet_UserDef_Kelet(), Input(200000), errors);
             Assert.True(errors.IsCalculationAvailable);
         }
+    }
+
+    /// <summary>
+    /// Windows share the native font library, which does not bear two GUI threads at once, so the
+    /// tests that open windows run alone, after the other tests.
+    /// </summary>
+    [CollectionDefinition("Windows", DisableParallelization = true)]
+    public class WindowsCollection { }
+
+    [Collection("Windows")]
+    public class NushatShiluv2011WindowTests : IDisposable
+    {
+        public NushatShiluv2011WindowTests()
+        {
+            BH_CommonConst_Tikrot.L_KizvaMezaka_Tikra[0] = 8000;
+            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 12000;
+        }
+
+        public void Dispose()
+        {
+            BH_CommonConst_Tikrot.L_KizvaMezaka_Tikra[0] = 0;
+            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 0;
+        }
 
         static T Field<T>(object form, string name)
         {
@@ -134,11 +157,19 @@ namespace Tests.BHCalculators
                         Field<TextBox>(form, "NumDb_PartMukeretFromTotalMezaka").Text = "4000";
                         Field<TextBox>(form, "NumDb_CurrentAvailableManakPatur").Text = "50000";
                         Field<CheckBox>(form, "Lt_IsMaanakimPturimInPast").Checked = true;
+                        Field<DataGridView>(form, "MaanakimPturimInPast").Rows.Clear();
                         Field<DataGridView>(form, "MaanakimPturimInPast").Rows.Add(new DateTime(2012, 6, 1).ToShortDateString(), "30000");
                         Field<Button>(form, "buttonCalculate").PerformClick();
 
                         // The results show, with the closing warning above them.
                         Assert.Contains((8160 - 8000.0 / 3).ToString("N2"), Field<TextBox>(form, "textBox_Results").Text);
+
+                        // Grants listed but not marked: the error list is filled in.
+                        Field<CheckBox>(form, "Lt_IsMaanakimPturimInPast").Checked = false;
+                        Field<Button>(form, "buttonCalculate").PerformClick();
+                        object errorList = Field<object>(form, "t_BH_ErrorData_Control1");
+                        Assert.Contains("פירוט מענקים שהתקבלו בעבר", Field<RichTextBox>(errorList, "richTextBoxEx1").Text);
+                        Field<CheckBox>(form, "Lt_IsMaanakimPturimInPast").Checked = true;
                         form.Close();
                     }
                     using (var form = new T_BH_CalculatorNushatShiluv2011_Window())

@@ -1,6 +1,7 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
@@ -32,7 +33,7 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
-        public void T161D_StartUpStopsAtTheVersionDate_AndTheSampleClientPassesTheFirstSteps()
+        public void T161D_StartUpStopsAtTheVersionDate_AndTheSampleClientPassesTheStepsToItsPensions()
         {
             var userDef = UserDef();
             var kelet = new T_BH_WiseRet_Kelet();
@@ -48,6 +49,15 @@ namespace Tests.BHWiseRet
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterMainDetails_Call, userDef, kelet).IsCalculationAvailable);
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterMainEventType_Call, userDef, kelet).IsCalculationAvailable);
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterManakimPturim_Call, userDef, kelet).IsCalculationAvailable);
+
+            // The pensions step carries the sample pension into the client's present pensions,
+            // its type and its calculation-instruction code (0: the data are reliable) unchanged.
+            Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call, userDef, kelet);
+            var pension = Assert.Single(kelet.Present.KizvaMeshulemet_Zikna.Data);
+            Assert.Equal(5000, pension.NumDb_Amount);
+            Assert.Equal((int)Tlt_BH_KizvaMeshulemetGroupType.Lt_PensiaMezakaType, pension.Lt_KizvaType);
+            Assert.Equal(kelet.T161D_WiseRet.KizvaotAndHivunim.Data[0].Lt_HivunLezmitutForPoreshKohotHabitahonCalculationInstruction,
+                pension.Lt_HivunLezmitutForPoreshKohotHabitahonCalculationInstruction);
         }
 
         [Fact]

@@ -14,6 +14,7 @@ namespace Tests.Gui
     /// The client files kept under the user's application data, and the main window's tree of
     /// screens. Runs under Xvfb (see .ci/run).
     /// </summary>
+    [Collection("Windows")]
     public class ClientFilesAndMainWindowTests
     {
         [Fact]

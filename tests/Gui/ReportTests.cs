@@ -19,6 +19,7 @@ namespace Tests.Gui
     /// The report jobs: the PDF reports made through the PDF engine (wkhtmltopdf and qpdf, see
     /// .ci/run) and the errors' export for Word. Runs under Xvfb.
     /// </summary>
+    [Collection("Windows")]
     public class ReportTests
     {
         // The recognised-pension report, as its screen's link makes it: the spread step builds the

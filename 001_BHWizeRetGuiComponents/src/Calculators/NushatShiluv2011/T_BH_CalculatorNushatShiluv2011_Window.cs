@@ -350,6 +350,7 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             textBox_Results.Visible = false;
             t_BH_ErrorData_Control1.Visible = true;
             t_BH_ErrorData_Control1.LinkData(_errorData);
+            t_BH_ErrorData_Control1.UpdateUIFromData();
             return true;
         }
 

@@ -4,9 +4,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt
 
     public enum Tlt_BH_WiseRet_PensiaMeshulemetCategory
     {
-        Null = 0,
-        Lt_PensiaNotMeshulemet = 1,
-        Lt_PensiaMeshulembet = 2
+        Lt_PensiaMeshulembet = 0,
+        Lt_PensiaNotMeshulemet = 1
     }
 
     #endregion
