@@ -92,8 +92,8 @@ namespace DevExpress.XtraGrid
                 m_Grid.DataSource = null;
                 m_Grid.Columns.Clear();
                 view.Populate(m_Grid);
-                m_Grid.DataMember = m_DataMember;
                 m_Grid.DataSource = m_DataSource;
+                m_Grid.DataMember = m_DataMember;
             }
             finally
             {

@@ -18,7 +18,7 @@ Lt_Silek = 5,
 Lt_HafkadaPaveta = 6,
 Lt_Paid = 7,
 Lt_MafsikimNow_WasntCurrentSave = 8,
-Paid = 9,
+Paid = Lt_Meshulemet,
 Lt_Paid_3 = 10,
 TLt_IsVigia_PreCalclulateVigiotWasPerformed = 11
 }

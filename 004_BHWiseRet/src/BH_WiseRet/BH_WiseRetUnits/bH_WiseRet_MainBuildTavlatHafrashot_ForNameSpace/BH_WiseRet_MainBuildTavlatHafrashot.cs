@@ -88,15 +88,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainBuildTavlatHafrashot_ForName
             // goes straight to returning to the same form.
             if ((lt_UserPermission == Tlt_BH_UserKeyActivities_IsAllowToUse.HasPermission) || (lt_UserPermission == Tlt_BH_UserKeyActivities_IsAllowToUse.RequestForTrialPeriod))
             {
-                // Reset before the call, because the preliminary step receives the flag by ref and
-                // the shown code relies on it to report failure.
+                // Reset before the call; the preliminary step sets it by ref to whether the
+                // essential items passed validation (true when they did).
                 b_IsError = false;
                 // Fills the freshly created WiseRet, user-def, tax-details and
                 // additional-properties objects from the Kelet inputs. Everything below reads from
                 // these prepared objects, not from the Kelet inputs, so this call must come first.
                 BH_WiseRetUnits_Preliminary.P_BH_WiseRet_Preliminary(lt_UserPermission, DateTime.Today, false, bH_WiseRet_BuildTavlatHafrashotProgram_UserDef_Kelet, ref_bH_WiseRet_BuildTavlatHafrashotProgram_WiseRet_Kelet, ref b_IsError, ref lt_AddHierarchyOfProprtiesNamesUntillNow, bH_WiseRet_BuildTavlatHafrashotProgram_WiseRet, bH_WiseRet_BuildTavlatHafrashotProgram_BhPension_DetailsForTaxCalculations, t_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures, ref_bH_WiseRet_BuildTavlatHafrashotProgram_ErrorData, t_BH_WiseRet_UserDef);
 
-                if (!(b_IsError))
+                if (b_IsError)
                 {
                     t_BH_ValidationControlPropertis = new T_BH_ValidationControlPropertis();
 
@@ -623,7 +623,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainBuildTavlatHafrashot_ForName
                 // objects. The search and the build below read only from these.
                 BH_WiseRetUnits_Preliminary.P_BH_WiseRet_Preliminary(lt_UserPermission, DateTime.Today, false, bH_WiseRet_BuildTavlatHafrashotProgram_UserDef_Kelet, ref_bH_WiseRet_BuildTavlatHafrashotProgram_WiseRet_Kelet, ref b_IsError, ref lt_AddHierarchyOfProprtiesNamesUntillNow, bH_WiseRet_BuildTavlatHafrashotProgram_WiseRet, bH_WiseRet_BuildTavlatHafrashotProgram_BhPension_DetailsForTaxCalculations, t_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures, bH_WiseRet_MainSilukProgram_AllPrograms_Current_ErrorData, t_BH_WiseRet_UserDef);
 
-                if (!(b_IsError))
+                if (b_IsError)
                 {
                     // Searches the prepared ProgramKayam for the programme to build and fills the
                     // instructions. Its result decides whether the build acts on a programme.

@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17;
+using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet_Gui;
+using BH_WizeRet_Gui.Components.Pelet.WiseRet_Pelet_Genetal_Tavla;
+using BH_WizeRet_Gui.Utils;
+using Xunit;
+
+namespace Tests.Gui
+{
+    /// <summary>
+    /// The main window's other jobs: bookmarks, about, the clearing-house (Mislaka) import and the
+    /// grid's export to Excel, each through its handler on an STA thread under Xvfb. The window is
+    /// prepared as its Load does after the licence prompts (binding and linking the data); client
+    /// files go to a folder of their own.
+    /// </summary>
+    [Collection("Windows")]
+    public class MainWindowJobsTests
+    {
+        const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static void OnWindowThread(Action<MainForm2> job)
+        {
+            Exception failure = null;
+            var appData = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            var dir = Path.Combine(Path.GetTempPath(), "bh_tests_" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (var form = new MainForm2())
+                    {
+                        Call(form, "CreateTree");
+                        Call(form, "BindGuiToData");
+                        Call(form, "LinkDataToUI");
+                        job(form);
+                    }
+                }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            if (failure != null) throw new Exception("Main window job", failure);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            try { return target.GetType().GetMethod(method, Flags).Invoke(target, args); }
+            catch (TargetInvocationException e) { throw new Exception(method, e.InnerException); }
+        }
+
+        static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, Flags).GetValue(target);
+        }
+
+        static void Click(object target, string handler)
+        {
+            Call(target, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>Runs <paramref name="look"/> on the next modal window of type T once it shows, then closes it.</summary>
+        static void WhenShown<T>(Action<T> look) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var window = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (window == null) return;
+                timer.Stop();
+                try { look(window); } finally { window.Close(); }
+            };
+            timer.Start();
+        }
+
+        static IEnumerable<Control> Descendants(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (var grandChild in Descendants(child)) yield return grandChild;
+            }
+        }
+
+        // A bookmark set on a field of a screen is listed by "show bookmarks" with its path (tree
+        // nodes, then tabs), and its link leads back to that screen from another one.
+        [Fact]
+        public void Bookmark_IsListedWithItsPathAndLeadsBackToItsScreen()
+        {
+            OnWindowThread(form =>
+            {
+                var tree = (TreeView)Field(form, "treeView1");
+                var screenNode = (MainForm2.MyTreeNode)tree.Nodes[0].Nodes[0];
+                tree.SelectedNode = screenNode;
+                Call(form, "displayNodeControl", screenNode, true);
+                var field = Descendants(screenNode.bhControl).OfType<TextBox>().First();
+                form.ActiveControl = field;
+                var tabs = new List<string>();
+                for (Control c = field; c != screenNode.bhControl; c = c.Parent)
+                    if (c is TabPage) tabs.Insert(0, c.Text);
+
+                Click(form, "קבעסימניהToolStripMenuItem_Click");
+
+                string listed = null;
+                WhenShown<BookmarksDialog>(dialog =>
+                {
+                    var links = Descendants(dialog).OfType<LinkLabel>().ToList();
+                    listed = links[2].Text;
+                    tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                    links[0].GetType().GetMethod("OnClick", Flags).Invoke(links[0], new object[] { EventArgs.Empty });
+                });
+                Click(form, "הצגסימניותToolStripMenuItem_Click");
+
+                Assert.Equal(string.Join(" > ", new[] { tree.Nodes[0].Text, screenNode.Text }.Concat(tabs)), listed);
+                Assert.Same(screenNode, tree.SelectedNode);
+            });
+        }
+
+        // "About" shows the program's version and the licence's last date as the engine answers it.
+        [Fact]
+        public void About_ShowsTheVersionAndTheLicencesLastDate()
+        {
+            OnWindowThread(form =>
+            {
+                var lastDate = BH_WiseRet_MainUnit.P_BH_WiseRet_Get_AbsoluteMaxDateToBeUsed_Call((T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef"));
+                string text = null;
+                WhenShown<Form>(about => text = string.Join("\n", Descendants(about).OfType<TextBox>().Select(t => t.Text)));
+
+                Click(form, "אודותToolStripMenuItem_Click");
+
+                Assert.Contains("גרסה " + AboutBox1.AssemblyVersion, text);
+                Assert.Contains("רישיון שימוש עד לתאריך " + lastDate.ToShortDateString(), text);
+            });
+        }
+
+        // The clearing-house import as the screens start it: the chosen zip is unpacked and each XML
+        // file in it becomes one clearing-house record, filled through the mapping lines. The tree
+        // ships no mapping lines, so the test gives its own for the duration.
+        [Fact]
+        public void MislakaImport_FillsOneRecordPerXmlFileThroughTheMapping()
+        {
+            var mapping = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ListValuesAndCfg", "MislakaXml.bhcfg");
+            var shipped = File.ReadAllText(mapping);
+            var zip = Path.Combine(Path.GetTempPath(), "bh_mislaka_" + Guid.NewGuid().ToString("N") + ".zip");
+            try
+            {
+                File.WriteAllText(mapping, "[Mapping]\n" +
+                    "KoteretKovetz.S_SHEM_SHOLEACH = Mimshak.KoteretKovetz.SHEM-SHOLEACH\n" +
+                    "YeshutYatzran.[x].NumInt_KOD_MEZAHE_YATZRAN = Mimshak.YeshutYatzran.[x].KOD-MEZAHE-YATZRAN\n");
+                using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+                using (var writer = new StreamWriter(archive.CreateEntry("fund.xml").Open()))
+                    writer.Write("<Mimshak><KoteretKovetz><SHEM-SHOLEACH>Fund</SHEM-SHOLEACH></KoteretKovetz>" +
+                        "<YeshutYatzran><KOD-MEZAHE-YATZRAN>7</KOD-MEZAHE-YATZRAN></YeshutYatzran>" +
+                        "<YeshutYatzran><KOD-MEZAHE-YATZRAN>8</KOD-MEZAHE-YATZRAN></YeshutYatzran></Mimshak>");
+
+                OnWindowThread(form =>
+                {
+                    var work = new DoWorkEventArgs(new Dictionary<string, object> { { "zipFileName", zip } });
+                    Call(form, "backgroundWorker_mislaksImport_DoWork", null, work);
+                    WhenShown<Form>(message => { });
+                    Call(form, "backgroundWorker_mislaksImport_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(work.Result, null, false));
+
+                    var imported = (T_BH_Mislaka_Mimshak_Kelet)Field(form, "_mislakaKelet");
+                    Assert.Equal(1, imported.Lt_IsValidMimshak);
+                    var record = imported.Mimshak.Single();
+                    Assert.Equal("fund.xml", record.S_Aux_FileName);
+                    Assert.Equal("Fund", record.KoteretKovetz.S_SHEM_SHOLEACH);
+                    Assert.Equal(new[] { 7, 8 }, record.YeshutYatzran.Select(y => y.NumInt_KOD_MEZAHE_YATZRAN));
+                });
+            }
+            finally
+            {
+                File.WriteAllText(mapping, shipped);
+                File.Delete(zip);
+            }
+        }
+
+        // The grid's export writes an Excel workbook holding the table's headers and rows. The
+        // program then opens it with Process.Start, which Mono cannot do for a document.
+        [Fact]
+        public void GridExport_WritesTheTablesHeadersAndRowsToAnXlsxFile()
+        {
+            var table = new T_BH_Pelet_General_Tavla();
+            table.Level_0_Headers.AddOne().S_Value = "Year";
+            table.Level_0_Headers.AddOne().S_Value = "Amount";
+            table.Lt_IsStringData = true;
+            table.S_StringData_TitlesColoumnHeader = "Program";
+            table.StringData_TitlesColoumn.AddOne().S_Value = "Pension";
+            var row = table.StringData.AddOne();
+            row.InnerList.AddOne().S_Value = "2030";
+            row.InnerList.AddOne().S_Value = "1,500";
+
+            string sheet = null;
+            Exception failure = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (var control = new T_BH_Pelet_General_Tavla_Control())
+                    {
+                        control.LinkData(table);
+                        control.ForceUpdateUIFromData();
+                        var before = Directory.GetFiles(Path.GetTempPath(), "tmp*.xlsx");
+                        try { Click(control, "buttonExport_Click"); }
+                        catch (Exception e) when (e.InnerException is Win32Exception) { }
+                        var file = Directory.GetFiles(Path.GetTempPath(), "tmp*.xlsx").Except(before).Single();
+                        using (var workbook = ZipFile.OpenRead(file))
+                        using (var reader = new StreamReader(workbook.GetEntry("xl/worksheets/sheet1.xml").Open()))
+                            sheet = reader.ReadToEnd();
+                        File.Delete(file);
+                        File.Delete(Path.ChangeExtension(file, ".tmp"));
+                    }
+                }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) throw new Exception("Grid export", failure);
+
+            var cells = System.Text.RegularExpressions.Regex.Matches(sheet, "<t xml:space=\"preserve\">([^<]*)</t>")
+                .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value);
+            Assert.Equal(new[] { "Program", "Year", "Amount", "Pension", "2030", "1,500" }, cells);
+        }
+    }
+}
