@@ -13,7 +13,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Frozen = 6,
         Maasik = Lt_Sahir,
         Fatherless = 8,
-        _1_NishomStatusMas_TerminteredMaasik = 9,
+        _1_NishomStatusMas_TerminteredMaasik = Lt_Sahir,
         L_BH_NishomMeshalem = 10,
         Lt_NishomStatusMas_D = 11,
         Muvtal = Lt_Muvtal,

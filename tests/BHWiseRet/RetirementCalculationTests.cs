@@ -1,0 +1,98 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using Xunit;
+
+namespace Tests.BHWiseRet
+{
+    /// <summary>
+    /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
+    /// check: the preliminary step with the check's allowed answer, then the units the event's
+    /// "possible employers" step and its instruction step run once validation has passed.
+    /// </summary>
+    public class RetirementCalculationTests
+    {
+        static object CallEngine(string type, string method, params object[] args)
+        {
+            var m = typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Where(t => t.Name == type)
+                .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                .Single(x => x.Name == method && x.GetParameters().Length == args.Length);
+            try { return m.Invoke(null, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        // P_BH_WiseRet_Preliminary with the check's allowed answer: the working copy, the
+        // validation's additional properties and the user settings.
+        static object[] Preliminary(T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet)
+        {
+            var args = new object[] { Tlt_BH_UserKeyActivities_IsAllowToUse.Allowed_WiseRet, DateTime.Today, false, userDef, kelet, false,
+                default(Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow), new T_BH_WiseRet(), new T_BH_DetailsForTaxCalculations(),
+                new T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures(), new T_BH_ErrorData(), new T_BH_WiseRet_UserDef() };
+            CallEngine("BH_WiseRetUnits_Preliminary", "P_BH_WiseRet_Preliminary", args);
+            Assert.True((bool)args[5]);
+            return args;
+        }
+
+        [Fact]
+        public void LeavingWork_ListsTheSalariedEmployer_AndTheInstructionTakesItsWorkPeriod()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+
+            // P_BH_WiseRet_Execute_GetPossibleMaasikimForAzivatAvodaEvent after validation: the
+            // present salaried employer is offered for leaving, its stop date the calculation date.
+            var wiseRet = (T_BH_WiseRet)Preliminary(userDef, kelet)[7];
+            var present = wiseRet.Present.Sorted_PresentTaasukaAndMaasik;
+            var calculationDate = wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate;
+            CallEngine("BH_WiseRetUnits_Events_3", "P_BH_WiseRet_ActualExecute_FamilyEvents_PrishaRelated_AzivatAvoda_FillMaasikForAzivatAvoda",
+                1, calculationDate, wiseRet.Future.PrishaDate, wiseRet.Past.Sorted_HistoriatMaasikim, present, azivat);
+            Assert.Equal(1, azivat.MaasikForAzivatAvoda.Data.Count);
+            azivat.MaasikForAzivatAvoda.Data[0].Lt_IsAzivatAvoda = 1; // the user's choice on the screen
+
+            // The instruction step (BH_WiseRet_MainEvents_Instruction.P_BH_WiseRet_InstructionEvent_AfterEnterData)
+            // after its validation: final dates, read-only data, then the preparation that picks the
+            // chosen employer and works out the grant's exempt part.
+            var args = Preliminary(userDef, kelet);
+            wiseRet = (T_BH_WiseRet)args[7];
+            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            var validated = new T_BH_WiseRet_AllEventGroupsDetails();
+            validated.Set_False_AllControls(true, true);
+            validated.PutFinalDatesAndActualProprties_PrishaRelated = true;
+            validated.PrishaRelated.PutFinalDatesAndActualProprties_AzivatAvodaEvent = true;
+            wiseRet.Events.AllEventGroupsDetails.CopyPutFinalDatesAndActualProprties_And_Validate_InstructionFromSource(validated);
+            var personal = new T_BH_PersonalDetails();
+            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
+            CallEngine("BH_WiseRetUnits_12", "P_BH_WiseRet_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails",
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, false,
+                new T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda(),
+                Tlt_BH_WiseRet_GuiSourceCall.Lt_Main, kelet.Def.CalculationDateSetUp, personal,
+                kelet.Events.AllEventGroupsDetails.MeshihatKsafimRelated.MeshihatKsafimMapping.Aux_MappingSource, wiseRet, wiseRet.Events.AllEventGroupsDetails,
+                new T_BH_WiseRet_PriorEventClassesToBeSaved { B_ActivatePriorEventClassesToBeSaved = true }, additional.ValidationControlPropertis.Lt_IsAutoMode,
+                additional.RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value);
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_Actual_InstructionEvent_FillReadOnlyPreliminaryData", wiseRet, kelet);
+            CallEngine("BH_WiseRetUnits_Events_9", "P_BH_WiseRet_Actual_InstructionEvent_AfterEnterData_PrepareAllRequiredForRezefKizva",
+                Tlt_BH_Bool.No, Tlt_BH_WiseRest_SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut, true, false, Tlt_BH_Bool.Yes, (T_BH_WiseRet_UserDef)args[11], wiseRet, kelet);
+
+            var chosen = azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda;
+            Assert.Equal(present[0].NumDt_StartDate, chosen.NumDt_StartDate_ReadOnly);
+            Assert.Equal(calculationDate, chosen.NumDt_StopDate);
+        }
+    }
+}
