@@ -6,6 +6,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_Tikrot_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
@@ -13,6 +15,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using Xunit;
@@ -22,10 +25,23 @@ namespace Tests.BHWiseRet
     /// <summary>
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
-    /// "possible employers" step and its instruction step run once validation has passed.
+    /// "possible employers" step, its choice of employer, the cash grant screen and its
+    /// instruction step run once validation has passed. The exempt grant ceiling holds no figure
+    /// in the tree, so the test supplies its own: 12,000 a year.
     /// </summary>
-    public class RetirementCalculationTests
+    [Collection("Ceilings")]
+    public class RetirementCalculationTests : IDisposable
     {
+        public RetirementCalculationTests()
+        {
+            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 12000;
+        }
+
+        public void Dispose()
+        {
+            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 0;
+        }
+
         static object CallEngine(string type, string method, params object[] args)
         {
             var m = typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Where(t => t.Name == type)
@@ -48,7 +64,7 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
-        public void LeavingWork_ListsTheSalariedEmployer_AndTheInstructionTakesItsWorkPeriod()
+        public void LeavingWork_ListsTheSalariedEmployer_AndSplitsItsCashGrantByTheCeilingForTheYearsWorked()
         {
             var userDef = new T_BH_WiseRet_UserDef_Kelet();
             userDef.SetManufacturerDefault();
@@ -66,10 +82,25 @@ namespace Tests.BHWiseRet
             Assert.Equal(1, azivat.MaasikForAzivatAvoda.Data.Count);
             azivat.MaasikForAzivatAvoda.Data[0].Lt_IsAzivatAvoda = 1; // the user's choice on the screen
 
+            // The choice (P_BH_WiseRet_Execute_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent
+            // after validation) stores the chosen employer and prepares the cash grant screen.
+            var args = Preliminary(userDef, kelet);
+            CallEngine("BH_WiseRetUnits_Events_8", "P_BH_WiseRet_ActualExecute_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent",
+                Tlt_BH_Bool.No, Tlt_BH_Bool.Yes, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_Bool.Yes, true, (T_BH_WiseRet_UserDef)args[11], (T_BH_WiseRet)args[7],
+                kelet.Def.CalculationDateSetUp, azivat.ManakPrishaMezumanAndKupaMerkazit, azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda, new T_BH_FormIdentification());
+
+            // A cash grant of 300,000 on the cash grant screen, then its step after validation
+            // (P_BH_WiseRet_Execute_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_AfterEnterData_Call).
+            azivat.ManakPrishaMezumanAndKupaMerkazit.Lt_IsActiveManakMezuman = 1;
+            azivat.ManakPrishaMezumanAndKupaMerkazit.NumDb_ManakRagil = 300000;
+            args = Preliminary(userDef, kelet);
+            CallEngine("BH_WiseRetUnits_Events_8", "P_BH_WiseRet_Actual_ManakPrishaMezumanAndKupaMerkazitEvent_FillReadOnlyPreliminaryData",
+                Tlt_BH_Bool.No, (T_BH_WiseRet_UserDef)args[11], (T_BH_WiseRet)args[7], kelet, new T_BH_FormIdentification());
+
             // The instruction step (BH_WiseRet_MainEvents_Instruction.P_BH_WiseRet_InstructionEvent_AfterEnterData)
             // after its validation: final dates, read-only data, then the preparation that picks the
             // chosen employer and works out the grant's exempt part.
-            var args = Preliminary(userDef, kelet);
+            args = Preliminary(userDef, kelet);
             wiseRet = (T_BH_WiseRet)args[7];
             var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
             var validated = new T_BH_WiseRet_AllEventGroupsDetails();
@@ -93,6 +124,16 @@ namespace Tests.BHWiseRet
             var chosen = azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda;
             Assert.Equal(present[0].NumDt_StartDate, chosen.NumDt_StartDate_ReadOnly);
             Assert.Equal(calculationDate, chosen.NumDt_StopDate);
+
+            // The grant's split: exempt is the ceiling for each year worked (the salary is above
+            // the ceiling), the rest of the grant is taxable.
+            double years = wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda.Aux_T161_Section7_MisraHelkit.TkufatAvoda.Neto;
+            Assert.InRange(years, 16.99, 17.02);
+            var rezefKizva = new T_BH_WiseRet_RezefKizvaEvent_Kelet();
+            azivat.CopyRezefKizva(Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012, Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa, rezefKizva);
+            Assert.Equal(300000, rezefKizva.PreEventCalculatedData.NumDb_TotalPizuiimLemas_ReadOnly, 6);
+            Assert.Equal(12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 6);
+            Assert.Equal(300000 - 12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 6);
         }
     }
 }

@@ -5,6 +5,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Income_7_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Zkifa_7_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace;
@@ -59,7 +60,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
         /// Gives the partial positions their final form over the work period: with positions, each
         /// keeps its index and the parts of the work period they do not cover are added as full
         /// positions at the last salary; without positions, one full position covers the whole
-        /// work period.
+        /// work period, with the length of that period.
         /// </summary>
         public static void P_BH_WiseRet_PutFinalDatesAndActualProprties_MisraHelkit(double bH_WiseRetUnits_2_Num_LastSal, T_BH_OneTkufa_Kelet bH_WiseRetUnits_2_TkufatAvoda,
             T_BH_WiseRet_T161_Section7_MisraHelkit ref_bH_WiseRetUnits_2_SortedMisraHelkit)
@@ -79,6 +80,8 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
             else
             {
                 ref_bH_WiseRetUnits_2_SortedMisraHelkit.CreateSingleOneFullMisraHelkit(bH_WiseRetUnits_2_Num_LastSal, bH_WiseRetUnits_2_TkufatAvoda);
+                ref_bH_WiseRetUnits_2_SortedMisraHelkit.Data[0].Period.Bruto = BH_CommonUnits_Time_2.F_BH_CalculateTkufatAvoda(ref_bH_WiseRetUnits_2_SortedMisraHelkit.Data[0].Period);
+                ref_bH_WiseRetUnits_2_SortedMisraHelkit.Data[0].Period.Neto = ref_bH_WiseRetUnits_2_SortedMisraHelkit.Data[0].Period.Bruto;
             }
         }
 
@@ -156,15 +159,15 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
         }
 
         /// <summary>
-        /// Returns a new exemption-use axis that covers the work period: an active axis is widened
-        /// by the years the work period adds before or after it, an inactive one is created from
-        /// the work period. The work length in each year is then filled in.
+        /// Returns a new exemption-use axis that covers the work period: an active axis that holds
+        /// years is widened by the years the work period adds before or after it, any other is
+        /// created from the work period. The work length in each year is then filled in.
         /// </summary>
         public static T_BH_WiseRet_GlobalItratMizuiPtorAxis F_BH_WiseRet_UpdateNumberOfYearsOrCreateGlobalItratMizuiPtorAxis(T_BH_WiseRet_T161_Section7_MisraHelkit bH_WiseRetUnits_2_SortedMisraHelkit,
             T_BH_WiseRet_GlobalItratMizuiPtorAxis bH_WiseRetUnits_2_GlobalItratMizuiPtorAxis)
         {
             T_BH_WiseRet_GlobalItratMizuiPtorAxis Result = new T_BH_WiseRet_GlobalItratMizuiPtorAxis();
-            if (bH_WiseRetUnits_2_GlobalItratMizuiPtorAxis.Lt_IsActive == Tlt_BH_Bool.Lt_True)
+            if (bH_WiseRetUnits_2_GlobalItratMizuiPtorAxis.Lt_IsActive == Tlt_BH_Bool.Lt_True && bH_WiseRetUnits_2_GlobalItratMizuiPtorAxis.Data.Count > 0)
             {
                 Result = BH_WiseRetUnits_1.F_BH_WiseRet_UpdateUpdateNumberOfYearsOnGlobalItratMizuiPtorAxis_AccordingToTkufatAvoda(bH_WiseRetUnits_2_SortedMisraHelkit, bH_WiseRetUnits_2_GlobalItratMizuiPtorAxis);
             }
