@@ -12,6 +12,7 @@ using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
@@ -25,8 +26,8 @@ namespace Tests.BHWiseRet
     /// <summary>
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
-    /// "possible employers" step, its choice of employer, the cash grant screen and its
-    /// instruction step run once validation has passed. The exempt grant ceiling holds no figure
+    /// "possible employers" step, its choice of employer, the cash grant screen, its
+    /// instruction step and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
     /// in the tree, so the test supplies its own: 12,000 a year.
     /// </summary>
     [Collection("Ceilings")]
@@ -48,7 +49,7 @@ namespace Tests.BHWiseRet
                 .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 .Single(x => x.Name == method && x.GetParameters().Length == args.Length);
             try { return m.Invoke(null, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
         }
 
         // P_BH_WiseRet_Preliminary with the check's allowed answer: the working copy, the
@@ -60,6 +61,31 @@ namespace Tests.BHWiseRet
                 new T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures(), new T_BH_ErrorData(), new T_BH_WiseRet_UserDef() };
             CallEngine("BH_WiseRetUnits_Preliminary", "P_BH_WiseRet_Preliminary", args);
             Assert.True((bool)args[5]);
+            return args;
+        }
+
+        // The validation's final-dates step (P_BH_WiseRet_RequestValidate_Events) after the
+        // preliminary one, for the parts of the event that the step's validation names.
+        static object[] Validated(T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, Action<T_BH_WiseRet_AllEventGroupsDetails> parts, out T_BH_PersonalDetails personal)
+        {
+            var args = Preliminary(userDef, kelet);
+            var wiseRet = (T_BH_WiseRet)args[7];
+            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            var validated = new T_BH_WiseRet_AllEventGroupsDetails();
+            validated.Set_False_AllControls(true, true);
+            validated.PutFinalDatesAndActualProprties_PrishaRelated = true;
+            validated.PrishaRelated.PutFinalDatesAndActualProprties_AzivatAvodaEvent = true;
+            parts(validated);
+            wiseRet.Events.AllEventGroupsDetails.CopyPutFinalDatesAndActualProprties_And_Validate_InstructionFromSource(validated);
+            personal = new T_BH_PersonalDetails();
+            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
+            CallEngine("BH_WiseRetUnits_12", "P_BH_WiseRet_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails",
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, false,
+                new T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda(),
+                Tlt_BH_WiseRet_GuiSourceCall.Lt_Main, kelet.Def.CalculationDateSetUp, personal,
+                kelet.Events.AllEventGroupsDetails.MeshihatKsafimRelated.MeshihatKsafimMapping.Aux_MappingSource, wiseRet, wiseRet.Events.AllEventGroupsDetails,
+                new T_BH_WiseRet_PriorEventClassesToBeSaved { B_ActivatePriorEventClassesToBeSaved = true }, additional.ValidationControlPropertis.Lt_IsAutoMode,
+                additional.RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value);
             return args;
         }
 
@@ -100,23 +126,8 @@ namespace Tests.BHWiseRet
             // The instruction step (BH_WiseRet_MainEvents_Instruction.P_BH_WiseRet_InstructionEvent_AfterEnterData)
             // after its validation: final dates, read-only data, then the preparation that picks the
             // chosen employer and works out the grant's exempt part.
-            args = Preliminary(userDef, kelet);
+            args = Validated(userDef, kelet, v => { }, out var personal);
             wiseRet = (T_BH_WiseRet)args[7];
-            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
-            var validated = new T_BH_WiseRet_AllEventGroupsDetails();
-            validated.Set_False_AllControls(true, true);
-            validated.PutFinalDatesAndActualProprties_PrishaRelated = true;
-            validated.PrishaRelated.PutFinalDatesAndActualProprties_AzivatAvodaEvent = true;
-            wiseRet.Events.AllEventGroupsDetails.CopyPutFinalDatesAndActualProprties_And_Validate_InstructionFromSource(validated);
-            var personal = new T_BH_PersonalDetails();
-            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
-            CallEngine("BH_WiseRetUnits_12", "P_BH_WiseRet_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails",
-                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, false,
-                new T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda(),
-                Tlt_BH_WiseRet_GuiSourceCall.Lt_Main, kelet.Def.CalculationDateSetUp, personal,
-                kelet.Events.AllEventGroupsDetails.MeshihatKsafimRelated.MeshihatKsafimMapping.Aux_MappingSource, wiseRet, wiseRet.Events.AllEventGroupsDetails,
-                new T_BH_WiseRet_PriorEventClassesToBeSaved { B_ActivatePriorEventClassesToBeSaved = true }, additional.ValidationControlPropertis.Lt_IsAutoMode,
-                additional.RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value);
             CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_Actual_InstructionEvent_FillReadOnlyPreliminaryData", wiseRet, kelet);
             CallEngine("BH_WiseRetUnits_Events_9", "P_BH_WiseRet_Actual_InstructionEvent_AfterEnterData_PrepareAllRequiredForRezefKizva",
                 Tlt_BH_Bool.No, Tlt_BH_WiseRest_SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut, true, false, Tlt_BH_Bool.Yes, (T_BH_WiseRet_UserDef)args[11], wiseRet, kelet);
@@ -134,6 +145,32 @@ namespace Tests.BHWiseRet
             Assert.Equal(300000, rezefKizva.PreEventCalculatedData.NumDb_TotalPizuiimLemas_ReadOnly, 6);
             Assert.Equal(12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 6);
             Assert.Equal(300000 - 12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 6);
+
+            // The exemption request step (P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData)
+            // after its validation, whose final-dates step reaches the pension-continuity screens
+            // before it: the instruction step chose a specific date for the continuity pension,
+            // which becomes the first of a month.
+            var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
+            var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
+            var chosenDate = rezefKizva.GlobalRezefKizva.MimushYeudLeKizva.MimushDate.NumDt_Date;
+            args = Validated(userDef, kelet, v =>
+            {
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
+                    true, true, true, false, true, true, true, true, true, true, true, false, false, false, false, false);
+            }, out personal);
+            wiseRet = (T_BH_WiseRet)args[7];
+            var nohal = ((T_BH_WiseRet_UserDef)args[11]).NohalNezivut;
+            CallEngine("BH_WiseRetUnits_Events_17", "P_BH_WiseRet_Actual_PtorRequestEventForAzivatAvodaEvent_2012_FillReadOnlyPreliminaryData",
+                nohal.Lt_Allow150PercentPtorToSahirRagil, nohal.Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov, wiseRet.Def.Lt_GuiLevel, false, Tlt_BH_Bool.True,
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Def.DestinationForKupaLoMeshalemetLekizva, wiseRet.Present.Aux_KizvaAllreadyPayed, personal,
+                wiseRet.NishomData.GeneralData.TeudatZehut.NumInt_Number, from2012, ptorOnManak, wiseRet.Past.Sorted_HistoriatMaasikim, wiseRet.Present.Sorted_PresentTaasukaAndMaasik,
+                wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, azivat);
+            var subOption = new T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption();
+            wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.GetSubOption(from2012, ptorOnManak, wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, subOption);
+            var mimushDate = subOption.RezefKizva.GlobalRezefKizva.MimushYeudLeKizva.MimushDate;
+            Assert.Equal(Tlt_BH_MimushDateOption.Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth, mimushDate.Lt_Option);
+            Assert.Equal(new DateTime(chosenDate.Year, chosenDate.Month, 1).AddMonths(chosenDate.Day == 1 ? 0 : 1), mimushDate.NumDt_Date);
         }
     }
 }

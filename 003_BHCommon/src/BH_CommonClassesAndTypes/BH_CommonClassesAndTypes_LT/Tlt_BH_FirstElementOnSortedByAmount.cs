@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Large = 7,
         SecondLittleAllocate = 8,
         Fon_Max = 9,
-        Lt_FromBiggerToSmaller = 10,
+        Lt_FromBiggerToSmaller = Lt_First_Is_Biggest,
         Ascending = 11,
         BH_LargestOnFirst = 12,
         Lt_Greater = 13,

@@ -72,7 +72,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_IsFutureDateAccordingTo_HokGilPrisha_TheExactDate = 65,
         Lt_ByDateOfCalculationDate = 66,
         _F_DateBeforeDeathDateForBZ = 67,
-        _100_SpecificDate = 68,
+        _100_SpecificDate = Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth,
         _18_DateInRiskEventForBZ = 69,
         Lt_DateSetManually = 70,
         Lt_BeforeDeath = 71,

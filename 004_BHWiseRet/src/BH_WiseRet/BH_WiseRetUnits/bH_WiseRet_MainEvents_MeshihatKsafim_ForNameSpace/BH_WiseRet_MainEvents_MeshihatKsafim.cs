@@ -143,9 +143,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainEvents_MeshihatKsafim_ForNam
 
 
 
-            // Validation fills the instruction table and decides, through
-            // HolehLebadok_DetailsForMeshihatKsafim, which mapping object receives the
-            // instructions.
+            // The screen's request, written into the mapping's instructions, is handed on to the
+            // validation, which decides, through HolehLebadok_DetailsForMeshihatKsafim, which
+            // mapping object receives the instructions.
+            BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace.BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_MappingTavlaInstructions_Kelet_Into_T_BH_WiseRet_MappingTavlaInstructions(bH_WiseRet_MainEvents_MeshihatKsafim_InWorkMappingDetails.MappingTavlaInstructions, bH_WiseRet_MainEvents_MeshihatKsafim_MappingTavlaInstruction_Kelet);
             BH_WiseRet_MainEvents_Validate.P_BH_WiseRet_MeshihatKsafim_MappingInstruction_Validate(
                 bH_WiseRet_MainEvents_MeshihatKsafim_UserDef_Kelet,
                 bH_WiseRet_MainEvents_MeshihatKsafim_InWorkMappingDetails,

@@ -4,11 +4,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt
 
     public enum Tlt_BH_WiseRet_MappingTavlaInstructions
     {
-        Null = 0,
-        Lt_Sorting_FirstIsSmallest = 1,
-        Lt_Sorting_FirstIsBiggest = 2,
-        Lt_JumpToProgram = 3,
-        Lt_AddDeleteBlock = 4
+        Null = -1,
+        Lt_Sorting_FirstIsSmallest = 0,
+        Lt_Sorting_FirstIsBiggest = 1,
+        Lt_JumpToProgram = 2,
+        Lt_AddDeleteBlock = 3
     }
 
     #endregion

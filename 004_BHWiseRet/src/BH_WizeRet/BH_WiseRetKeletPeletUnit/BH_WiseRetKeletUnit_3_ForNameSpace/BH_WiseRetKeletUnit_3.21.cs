@@ -145,12 +145,12 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
             BH_WiseRetKeletUnit_1.P_BH_T_BH_WiseRet_One_MappingSource_Kizvaot_Identification_Kelet_Into_T_BH_WiseRet_One_MappingSource_Kizvaot_Identification(
                 bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot_Kelet.Identification,
                 ref_BH_bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot.Identification);
-            BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem_Into_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem_Kelet(
-                ref_BH_bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot.MainDetails_KizvaMezaka,
-                bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot_Kelet.MainDetails_KizvaMezaka);
-            BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem_Into_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem_Kelet(
-                ref_BH_bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot.MainDetails_KizvaMekeret,
-                bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot_Kelet.MainDetails_KizvaMekeret);
+            BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem_Kelet_Into_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem(
+                bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot_Kelet.MainDetails_KizvaMezaka,
+                ref_BH_bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot.MainDetails_KizvaMezaka);
+            BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem_Kelet_Into_T_BH_WiseRet_One_MappingSource_Kizvaot_MainSetails_SingleItem(
+                bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot_Kelet.MainDetails_KizvaMekeret,
+                ref_BH_bH_WiseRetKeletUnit_3_OneMappingSource_Kizvaot.MainDetails_KizvaMekeret);
             // Each paired group, one per side (Mezaka and Mukeret), is copied in place with
             // CopyFrom. Both sides of every pair are handled, and adding a new pair means adding
             // both of its lines here and in the reverse method.
