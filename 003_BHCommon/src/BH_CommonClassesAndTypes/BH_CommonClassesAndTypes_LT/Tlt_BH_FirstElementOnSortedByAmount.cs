@@ -2,28 +2,34 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
 {
     #region Enum Tlt_BH_FirstElementOnSortedByAmount
 
+    /// <summary>
+    /// Sort direction: the callers' names for biggest-first and smallest-first stand for
+    /// Lt_First_Is_Biggest and Lt_First_Is_Smallest. Lt_FirstElementEqualsLowestAmount is the
+    /// member the profit-share sort (BH_WiseRetUnits_General_1_0) puts the biggest first for, as
+    /// its caller asks, so it stands for Lt_First_Is_Biggest too.
+    /// </summary>
     public enum Tlt_BH_FirstElementOnSortedByAmount
     {
         Null = 0,
         Lt_First_Is_Smallest = 1,
         Lt_First_Is_Biggest = 2,
-        FirstElementIsTheBiggest = 3,
-        LargestFirst = 4,
-        hasi_FirstElementOnSortedByAmountIsHigest = 5,
-        Lt_GreaterFirst = 6,
-        Large = 7,
+        FirstElementIsTheBiggest = Lt_First_Is_Biggest,
+        LargestFirst = Lt_First_Is_Biggest,
+        hasi_FirstElementOnSortedByAmountIsHigest = Lt_First_Is_Biggest,
+        Lt_GreaterFirst = Lt_First_Is_Biggest,
+        Large = Lt_First_Is_Biggest,
         SecondLittleAllocate = 8,
-        Fon_Max = 9,
+        Fon_Max = Lt_First_Is_Biggest,
         Lt_FromBiggerToSmaller = Lt_First_Is_Biggest,
-        Ascending = 11,
-        BH_LargestOnFirst = 12,
-        Lt_Greater = 13,
-        Lt_BiggestSortedAmount = 14,
-        Lt_FirstElementEqualsLowestAmount = 15,
+        Ascending = Lt_First_Is_Smallest,
+        BH_LargestOnFirst = Lt_First_Is_Biggest,
+        Lt_Greater = Lt_First_Is_Biggest,
+        Lt_BiggestSortedAmount = Lt_First_Is_Biggest,
+        Lt_FirstElementEqualsLowestAmount = Lt_First_Is_Biggest,
         Last = 16,
-        Tlt_DescendingFirstElement = 17,
+        Tlt_DescendingFirstElement = Lt_First_Is_Biggest,
         Tlt_BH_ThereIsNoSortingInThisCase = 18,
-        Tlt_BH_FirstElementOnSortedByAmount_Biggest = 19
+        Tlt_BH_FirstElementOnSortedByAmount_Biggest = Lt_First_Is_Biggest
     }
 
     #endregion
