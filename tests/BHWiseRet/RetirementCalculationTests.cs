@@ -27,7 +27,7 @@ namespace Tests.BHWiseRet
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
     /// "possible employers" step, its choice of employer, the cash grant screen, its
-    /// instruction step and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
+    /// instruction step, the tagmulim and annuity screen and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
     /// in the tree, so the test supplies its own: 12,000 a year.
     /// </summary>
     [Collection("Ceilings")]
@@ -146,12 +146,36 @@ namespace Tests.BHWiseRet
             Assert.Equal(12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 6);
             Assert.Equal(300000 - 12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 6);
 
+            var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
+            var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
+
+            // The tagmulim and annuity screen (full screen; the beginner level has its simpler
+            // one) after its validation: its read-only data, then its step after the data is
+            // entered. The client file's "do not convert" for the continuity-pension use reads
+            // as such, so no use of a converted program is looked for.
+            args = Validated(userDef, kelet, v =>
+            {
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
+                    true, true, true, false, true, false, false, false, false, false, false, false, false, false, false, false);
+            }, out personal);
+            wiseRet = (T_BH_WiseRet)args[7];
+            CallEngine("BH_WiseRetUnits_Events_11", "P_BH_WiseRet_Actual_UsingTagmulimKizva2012Event_FillReadOnlyPreliminaryData",
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Present.Aux_KizvaAllreadyPayed, false, personal,
+                wiseRet.Present.Sorted_PresentTaasukaAndMaasik, wiseRet.Past.Sorted_HistoriatMaasikim, from2012, ptorOnManak, Tlt_BH_Bool.True,
+                wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, azivat);
+            CallEngine("BH_WiseRetUnits_Events_16", "P_BH_WiseRet_Actual_Execute_UsingTagmulimKizvaEventForAzivatAvodaEvent_AfterEnterData", false, from2012, ptorOnManak,
+                (T_BH_WiseRet_UserDef)args[11], wiseRet, ((T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9]).DeathDate.PropertyValueToBeUsed.NumDt_Value,
+                kelet, new T_BH_FormIdentification());
+            var tagmulim = new T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption();
+            wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.GetSubOption(from2012, ptorOnManak, wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, tagmulim);
+            Assert.Equal(Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_DoNotMakeHivun,
+                tagmulim.UsingTagmulimKizva2012.GlobalRezefKizvaUsageOfmimushAsKizva.HivunDef.Lt_MainHivunOptionRequest);
+
             // The exemption request step (P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData)
             // after its validation, whose final-dates step reaches the pension-continuity screens
             // before it: the instruction step chose a specific date for the continuity pension,
             // which becomes the first of a month.
-            var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
-            var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
             var chosenDate = rezefKizva.GlobalRezefKizva.MimushYeudLeKizva.MimushDate.NumDt_Date;
             args = Validated(userDef, kelet, v =>
             {

@@ -4,11 +4,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt
 
     public enum Tlt_BH_WiseRet_HivunKizvaMetodEfshri
     {
-        Null = 0,
+        Lt_Do_Not_Hivun = 0,
         Lt_HivunAndOrKizvaMukeretByOtTkufa = 1,
         Lt_HivunMezakaByOtTkufaPlusKizvaMukeretByYitrat = 2,
         Lt_HivunTakzivitBecauseOldPension = 3,
-        Lt_Do_Not_Hivun = 4,
         Lt_Use_Hivun = 5
     }
 
