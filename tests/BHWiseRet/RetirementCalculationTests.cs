@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
@@ -27,7 +28,7 @@ namespace Tests.BHWiseRet
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
     /// "possible employers" step, its choice of employer, the cash grant screen, its
-    /// instruction step, the tagmulim and annuity screen and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
+    /// instruction step, the severance-continuity screen's data, the tagmulim and annuity screen, the financial-assets step and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
     /// in the tree, so the test supplies its own: 12,000 a year.
     /// </summary>
     [Collection("Ceilings")]
@@ -149,6 +150,20 @@ namespace Tests.BHWiseRet
             var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
             var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
 
+            // The severance-continuity screen (P_BH_WiseRet_Execute_RezefPizuiimEventForAzivatAvodaEvent_AfterEnterData)
+            // after its validation, its read-only data: no continuity is asked for, so the grant's
+            // exempt part is the continuity-pension step's. (Its step after entry is not run here.)
+            args = Validated(userDef, kelet, v =>
+            {
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
+                    true, true, true, false, false, false, false, false, false, false, false, false, false, false, false, false);
+            }, out personal);
+            wiseRet = (T_BH_WiseRet)args[7];
+            CallEngine("BH_WiseRetUnits_Events_8", "P_BH_WiseRet_Actual_RezefPizuiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Aux_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami, from2012, ptorOnManak,
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Def.NetunimHishuviim, wiseRet.NishomData, wiseRet.Past.BackwardIncome,
+                wiseRet.Present.CurrentYearIncome, wiseRet.Future.FutureIncome, wiseRet.Future.FutureZkifa, wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, azivat);
             // The tagmulim and annuity screen (full screen; the beginner level has its simpler
             // one) after its validation: its read-only data, then its step after the data is
             // entered. The client file's "do not convert" for the continuity-pension use reads
@@ -171,6 +186,24 @@ namespace Tests.BHWiseRet
             wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.GetSubOption(from2012, ptorOnManak, wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, tagmulim);
             Assert.Equal(Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_DoNotMakeHivun,
                 tagmulim.UsingTagmulimKizva2012.GlobalRezefKizvaUsageOfmimushAsKizva.HivunDef.Lt_MainHivunOptionRequest);
+
+            // The financial-assets step (P_BH_WiseRet_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_AfterEnterData)
+            // after its validation: its read-only data, then its step after the data is entered,
+            // which fills the exemption request's preliminary lines.
+            args = Validated(userDef, kelet, v =>
+            {
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
+                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
+                    true, true, true, false, true, true, true, true, true, true, false, false, false, false, false, false);
+            }, out personal);
+            wiseRet = (T_BH_WiseRet)args[7];
+            var validation = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_Actual_MimushNehasimFinansiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), from2012, ptorOnManak, validation.DeathDate.PropertyValueToBeUsed.NumDt_Value,
+                (T_BH_WiseRet_UserDef)args[11], wiseRet, kelet, validation.ValidationControlPropertis, new T_BH_ErrorData());
+            CallEngine("BH_WiseRetUnits_Events_16", "P_BH_WiseRet_Actual_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_AfterEnterData",
+                ((T_BH_WiseRet_UserDef)args[11]).NohalNezivut.Lt_Allow150PercentPtorToSahirRagil, ((T_BH_WiseRet_UserDef)args[11]).NohalNezivut.Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov,
+                false, from2012, ptorOnManak, (T_BH_WiseRet_UserDef)args[11], wiseRet, kelet, new T_BH_FormIdentification());
 
             // The exemption request step (P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData)
             // after its validation, whose final-dates step reaches the pension-continuity screens
@@ -195,6 +228,14 @@ namespace Tests.BHWiseRet
             var mimushDate = subOption.RezefKizva.GlobalRezefKizva.MimushYeudLeKizva.MimushDate;
             Assert.Equal(Tlt_BH_MimushDateOption.Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth, mimushDate.Lt_Option);
             Assert.Equal(new DateTime(chosenDate.Year, chosenDate.Month, 1).AddMonths(chosenDate.Day == 1 ? 0 : 1), mimushDate.NumDt_Date);
+
+            // The request's line for the grant: its exempt part, the ceiling for each year
+            // worked, split among the parts that do and do not go into the offset formula.
+            var line = Assert.Single(subOption.PtorRequestEvent_2012.DetailedPtorRequest.Data);
+            Assert.Equal(12000 * years, line.PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount
+                + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseOver32Years
+                + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseKohotBitahon
+                + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseNehut, 6);
         }
     }
 }
