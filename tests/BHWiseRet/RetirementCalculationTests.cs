@@ -28,7 +28,7 @@ namespace Tests.BHWiseRet
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
     /// "possible employers" step, its choice of employer, the cash grant screen, its
-    /// instruction step, the severance-continuity screen's data, the tagmulim and annuity screen, the financial-assets step and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
+    /// instruction step, the severance-continuity screen's data and its step after entry, the tagmulim and annuity screen, the financial-assets step and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
     /// in the tree, so the test supplies its own: 12,000 a year.
     /// </summary>
     [Collection("Ceilings")]
@@ -152,7 +152,8 @@ namespace Tests.BHWiseRet
 
             // The severance-continuity screen (P_BH_WiseRet_Execute_RezefPizuiimEventForAzivatAvodaEvent_AfterEnterData)
             // after its validation, its read-only data: no continuity is asked for, so the grant's
-            // exempt part is the continuity-pension step's. (Its step after entry is not run here.)
+            // exempt part is the continuity-pension step's. Its step after entry then returns, at
+            // the beginner level, to the simple tagmulim screen (10404) for the option pair.
             args = Validated(userDef, kelet, v =>
             {
                 v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
@@ -164,6 +165,13 @@ namespace Tests.BHWiseRet
                 wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Aux_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami, from2012, ptorOnManak,
                 wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Def.NetunimHishuviim, wiseRet.NishomData, wiseRet.Past.BackwardIncome,
                 wiseRet.Present.CurrentYearIncome, wiseRet.Future.FutureIncome, wiseRet.Future.FutureZkifa, wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, azivat);
+            var returnForm = new T_BH_FormIdentification();
+            CallEngine("BH_WiseRetUnits_Events_16", "P_BH_WiseRet_Actual_Execute_RezefPizuiimEventForAzivatAvodaEvent_AfterEnterData",
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, false, false, false, from2012, ptorOnManak, (T_BH_WiseRet_UserDef)args[11], Tlt_BH_Bool.True,
+                wiseRet, ((T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9]).DeathDate.PropertyValueToBeUsed.NumDt_Value, false, kelet, returnForm);
+            Assert.True(returnForm.B_IsRelevant && returnForm.B_IsProperty);
+            Assert.Equal("Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.SimpleGuiLevel_TagmulimAndKizvaEvent_2012",
+                string.Join(".", returnForm.ReturnFormDetailsOfHierarchy.Select(l => l.S_PropertyNameForErrorWizard)));
             // The tagmulim and annuity screen (full screen; the beginner level has its simpler
             // one) after its validation: its read-only data, then its step after the data is
             // entered. The client file's "do not convert" for the continuity-pension use reads

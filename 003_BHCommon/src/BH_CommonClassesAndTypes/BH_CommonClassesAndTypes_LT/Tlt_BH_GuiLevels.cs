@@ -37,7 +37,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Detailed = 30,
         Lt_ChishuvimComplexRegular = 31,
         Lt_ChishuvimComplex75Mishtane = 32,
-        Lt_TagmulimAndKizva_SimpleGui = 33,
+        Lt_TagmulimAndKizva_SimpleGui = Lt_Level_Beginer,
         Lt_TagmulimAndKizva_Wise75 = 34,
         Lt_TagmulimAndKizva_WiseRegular = 35,
         Lt_TagmulimAndKizva_ComplexRegular = 36,
