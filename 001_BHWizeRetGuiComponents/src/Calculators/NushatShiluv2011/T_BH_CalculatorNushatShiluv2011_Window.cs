@@ -232,13 +232,10 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             SetDate(NumDt_CalculationDate, _kelet.NumDt_CalculationDate);
             SetDate(NumDt_BitrhDate, _kelet.NumDt_BitrhDate);
             Lt_Sex.SelectedIndex = -1;
-            if (_sexItems != null)
+            for (int i = 0; i < _sexItems.Length; i++)
             {
-                for (int i = 0; i < _sexItems.Length; i++)
-                {
-                    if (_sexItems[i].Value == _kelet.Lt_Sex)
-                        Lt_Sex.SelectedIndex = i;
-                }
+                if (_sexItems[i].Value == _kelet.Lt_Sex)
+                    Lt_Sex.SelectedIndex = i;
             }
             Lt_IsMaanakimPturimInPast.Checked =
                 _kelet.Lt_IsMaanakimPturimInPast == BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Yes);
