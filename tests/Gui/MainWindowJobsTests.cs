@@ -147,24 +147,30 @@ namespace Tests.Gui
         }
 
         // The clearing-house import as the screens start it: the chosen zip is unpacked and each XML
-        // file in it becomes one clearing-house record, filled through the mapping lines. The tree
-        // ships no mapping lines, so the test gives its own for the duration.
+        // file in it becomes one clearing-house record, filled through the shipped mapping lines.
         [Fact]
         public void MislakaImport_FillsOneRecordPerXmlFileThroughTheMapping()
         {
-            var mapping = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ListValuesAndCfg", "MislakaXml.bhcfg");
-            var shipped = File.ReadAllText(mapping);
             var zip = Path.Combine(Path.GetTempPath(), "bh_mislaka_" + Guid.NewGuid().ToString("N") + ".zip");
             try
             {
-                File.WriteAllText(mapping, "[Mapping]\n" +
-                    "KoteretKovetz.S_SHEM_SHOLEACH = Mimshak.KoteretKovetz.SHEM-SHOLEACH\n" +
-                    "YeshutYatzran.[x].NumInt_KOD_MEZAHE_YATZRAN = Mimshak.YeshutYatzran.[x].KOD-MEZAHE-YATZRAN\n");
                 using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-                using (var writer = new StreamWriter(archive.CreateEntry("fund.xml").Open()))
-                    writer.Write("<Mimshak><KoteretKovetz><SHEM-SHOLEACH>Fund</SHEM-SHOLEACH></KoteretKovetz>" +
-                        "<YeshutYatzran><KOD-MEZAHE-YATZRAN>7</KOD-MEZAHE-YATZRAN></YeshutYatzran>" +
-                        "<YeshutYatzran><KOD-MEZAHE-YATZRAN>8</KOD-MEZAHE-YATZRAN></YeshutYatzran></Mimshak>");
+                {
+                    using (var writer = new StreamWriter(archive.CreateEntry("fund.xml").Open()))
+                        writer.Write("<Mimshak><KoteretKovetz><SUG-MIMSHAK>4</SUG-MIMSHAK><TAARICH-BITZUA>20240131</TAARICH-BITZUA>" +
+                            "<KOD-SHOLEACH>512</KOD-SHOLEACH><SHEM-SHOLEACH>Fund</SHEM-SHOLEACH></KoteretKovetz>" +
+                            "<YeshutYatzran><KOD-MEZAHE-YATZRAN>7</KOD-MEZAHE-YATZRAN><SHEM-YATZRAN>First</SHEM-YATZRAN></YeshutYatzran>" +
+                            "<YeshutYatzran><KOD-MEZAHE-YATZRAN>8</KOD-MEZAHE-YATZRAN><SHEM-YATZRAN>Second</SHEM-YATZRAN><Mutzarim><Mutzar>" +
+                            "<NetuneiMutzar><SUG-MUTZAR>2</SUG-MUTZAR><YeshutLakoach><MISPAR-ZIHUY-LAKOACH>123456782</MISPAR-ZIHUY-LAKOACH>" +
+                            "<SHEM-PRATI>Dana</SHEM-PRATI><TAARICH-LEYDA>19700115</TAARICH-LEYDA></YeshutLakoach></NetuneiMutzar>" +
+                            "<HeshbonotOPolisot><HeshbonOPolisa><MISPAR-POLISA-O-HESHBON>P-1</MISPAR-POLISA-O-HESHBON>" +
+                            "<PirteiTaktziv><BlockItrot><Yitrot><TAARICH-ERECH-TZVIROT>20231231</TAARICH-ERECH-TZVIROT>" +
+                            "<PerutYitrot><KOD-SUG-ITRA>1</KOD-SUG-ITRA><TOTAL-CHISACHON-MTZBR>100000.5</TOTAL-CHISACHON-MTZBR></PerutYitrot>" +
+                            "<PerutYitrot><KOD-SUG-ITRA>2</KOD-SUG-ITRA><TOTAL-CHISACHON-MTZBR>25000</TOTAL-CHISACHON-MTZBR></PerutYitrot>" +
+                            "</Yitrot></BlockItrot></PirteiTaktziv></HeshbonOPolisa></HeshbonotOPolisot></Mutzar></Mutzarim></YeshutYatzran></Mimshak>");
+                    using (var writer = new StreamWriter(archive.CreateEntry("insurer.xml").Open()))
+                        writer.Write("<Mimshak><KoteretKovetz><SHEM-SHOLEACH>Insurer</SHEM-SHOLEACH></KoteretKovetz></Mimshak>");
+                }
 
                 OnWindowThread(form =>
                 {
@@ -175,15 +181,25 @@ namespace Tests.Gui
 
                     var imported = (T_BH_Mislaka_Mimshak_Kelet)Field(form, "_mislakaKelet");
                     Assert.Equal(1, imported.Lt_IsValidMimshak);
-                    var record = imported.Mimshak.Single();
-                    Assert.Equal("fund.xml", record.S_Aux_FileName);
-                    Assert.Equal("Fund", record.KoteretKovetz.S_SHEM_SHOLEACH);
-                    Assert.Equal(new[] { 7, 8 }, record.YeshutYatzran.Select(y => y.NumInt_KOD_MEZAHE_YATZRAN));
+                    Assert.Equal("Insurer", imported.Mimshak.Single(m => m.S_Aux_FileName == "insurer.xml").KoteretKovetz.S_SHEM_SHOLEACH);
+                    var record = imported.Mimshak.Single(m => m.S_Aux_FileName == "fund.xml");
+                    Assert.Equal(new object[] { 4, "20240131", 512, "Fund" }, new object[] { record.KoteretKovetz.NumInt_SUG_MIMSHAK,
+                        record.KoteretKovetz.S_TAARICH_BITZUA, record.KoteretKovetz.NumInt_KOD_SHOLEACH, record.KoteretKovetz.S_SHEM_SHOLEACH });
+                    Assert.Equal(new[] { "7 First", "8 Second" }, record.YeshutYatzran.Select(y => y.NumInt_KOD_MEZAHE_YATZRAN + " " + y.S_SHEM_YATZRAN));
+                    var product = record.YeshutYatzran[1].Mutzarim.Mutzar.Single();
+                    Assert.Equal(new object[] { 2, "123456782", "Dana", "19700115" }, new object[] { product.NetuneiMutzar.Lt_SUG_MUTZAR,
+                        product.NetuneiMutzar.YeshutLakoach.S_MISPAR_ZIHUY_LAKOACH, product.NetuneiMutzar.YeshutLakoach.S_SHEM_PRATI,
+                        product.NetuneiMutzar.YeshutLakoach.S_TAARICH_LEYDA });
+                    var account = product.HeshbonotOPolisot.HeshbonOPolisa.Single();
+                    Assert.Equal("P-1", account.S_MISPAR_POLISA_O_HESHBON);
+                    var balances = account.PirteiTaktziv.Single().BlockItrot.Yitrot.Single();
+                    Assert.Equal("20231231", balances.S_TAARICH_ERECH_TZVIROT);
+                    Assert.Equal(new[] { "1 100000.5", "2 25000" },
+                        balances.PerutYitrot.Select(p => p.Lt_KOD_SUG_ITRA + " " + p.NumDb_TOTAL_CHISACHON_MTZBR.ToString(System.Globalization.CultureInfo.InvariantCulture)));
                 });
             }
             finally
             {
-                File.WriteAllText(mapping, shipped);
                 File.Delete(zip);
             }
         }
