@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndTypes_1;
 using BH_Calculators.BH_CalculatorsUnits.BH_CalculatorsUnits_MainUnit_ForNameSpace;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonConst.BH_CommonConst_Tikrot_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011;
 using BH_WizeRet_Gui.Management;
@@ -15,25 +14,12 @@ namespace Tests.BHCalculators
 {
     /// <summary>
     /// The 2011 combination formula calculator, through its two entry points as the calculator
-    /// window calls them, and the window itself. The ceiling tables hold no figures in the tree, so
-    /// each test supplies its own: a qualifying pension ceiling of 8,000 and an exempt grant
-    /// ceiling of 12,000 a year.
+    /// window calls them, and the window itself, with the ceilings the program ships: in 2020 a
+    /// qualifying pension ceiling of 8,510 and an exempt grant ceiling of 12,420 a year, in 2023
+    /// 9,120 and 13,310.
     /// </summary>
-    [Collection("Ceilings")]
-    public class NushatShiluv2011Tests : IDisposable
+    public class NushatShiluv2011Tests
     {
-        public NushatShiluv2011Tests()
-        {
-            BH_CommonConst_Tikrot.L_KizvaMezaka_Tikra[0] = 8000;
-            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 12000;
-        }
-
-        public void Dispose()
-        {
-            BH_CommonConst_Tikrot.L_KizvaMezaka_Tikra[0] = 0;
-            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 0;
-        }
-
         // 20 years of work ending in 2009, a pension of 10,000 (4,000 of it recognised) starting on
         // the calculation date in 2020, and a current exempt grant paid on that date.
         static T_BH_CalculatorNushatShiluv2011_Kelet Input(double currentGrant)
@@ -59,16 +45,16 @@ namespace Tests.BHCalculators
 
             Assert.True(errors.IsCalculationAvailable);
             Assert.Equal(0, errors.ErrorData.Count);
-            // The largest exempt pension of 2020: 52% of the 8,000 ceiling for the 6,000 not
-            // recognised, plus the 4,000 recognised.
-            Assert.Equal(8160, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
-            Assert.Equal(1840, pelet.NumDb_PtorOnKizva_ActualKizvaHayevet, 6);
+            // The largest exempt pension of 2020: 52% of the 8,510 ceiling (4,425.20) for the
+            // 6,000 not recognised, plus the 4,000 recognised.
+            Assert.Equal(8425.2, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
+            Assert.Equal(1574.8, pelet.NumDb_PtorOnKizva_ActualKizvaHayevet, 6);
             // 100,000 over 20 years is 5,000 a month; the loss is held at 35% of the ceiling
-            // (2,800), which leaves an offset of 2,800 x 13,000 / 8,000 = 4,550 a month.
-            Assert.Equal(2800, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
-            Assert.Equal(4550, pelet.NumDb_PtorOnKizva_Hefersh, 6);
-            Assert.Equal(91000, pelet.NumDb_PtorOnKizva_ActualManakHayav, 6);
-            Assert.Equal(9000, pelet.NumDb_PtorOnKizva_ActualManakPatur, 6);
+            // (2,978.50), which leaves an offset of 2,978.50 x 13,510 / 8,510 = 4,728.50 a month.
+            Assert.Equal(2978.5, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
+            Assert.Equal(4728.5, pelet.NumDb_PtorOnKizva_Hefersh, 6);
+            Assert.Equal(94570, pelet.NumDb_PtorOnKizva_ActualManakHayav, 6);
+            Assert.Equal(5430, pelet.NumDb_PtorOnKizva_ActualManakPatur, 6);
         }
 
         [Fact]
@@ -84,17 +70,41 @@ namespace Tests.BHCalculators
             // Only the closing warning that no exemption on the pension can be claimed.
             Assert.True(errors.IsCalculationAvailable);
             Assert.Equal(2, Assert.Single(errors.ErrorData).NumInt_ErrorCategory);
-            // Both grants count in full: 80,000 over 20 years is 4,000 a month, a loss of
-            // 4,000 x 8,000 / 12,000.
-            Assert.Equal(8000.0 / 3, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
-            Assert.Equal(8160 - 8000.0 / 3, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
+            // The past grant passes against 20 x 11,950, the grant ceiling of 2012. Both grants
+            // count in full: 80,000 over 20 years is 4,000 a month, a loss of 4,000 x 8,510 / 12,510.
+            Assert.Equal(4000 * 8510.0 / 12510, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
+            Assert.Equal(8425.2 - 4000 * 8510.0 / 12510, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
             Assert.Equal(0, pelet.NumDb_PtorOnKizva_Hefersh, 6);
+        }
+
+        [Fact]
+        public void Calculate_APensionAndGrantUnderTheCeiling_LoseNoExemption()
+        {
+            // A woman (sex 0) calculated on 2023-08-01: a pension of 6,500 (2,000 recognised) and
+            // a past grant of 25,000 after 30 years of work, within 30 x 13,310. The pension and
+            // 25,000 / 30 a month (7,333.33) stay under the ceiling of 2023, 9,120: no loss.
+            var kelet = new T_BH_CalculatorNushatShiluv2011_Kelet();
+            kelet.NumDt_CalculationDate = kelet.NumDt_KizvaStartDate = new DateTime(2023, 8, 1);
+            kelet.NumDt_BitrhDate = new DateTime(1960, 7, 15);
+            kelet.NumDb_TotalKizvaMezaka = 6500;
+            kelet.NumDb_PartMukeretFromTotalMezaka = 2000;
+            kelet.Lt_IsMaanakimPturimInPast = 1;
+            kelet.MaanakimPturimInPast.AddOne().SetValues(new DateTime(2023, 2, 1), 25000);
+            kelet.TkufatAvodaBeginaMeshulemetKizva.NumDt_StartDate = new DateTime(1993, 2, 1);
+            kelet.TkufatAvodaBeginaMeshulemetKizva.NumDt_StopDate = new DateTime(2023, 1, 31);
+            var errors = new T_BH_ErrorData();
+            var pelet = new T_BH_CalculatorNushatShiluv2011_Pelet();
+            BH_CalculatorsUnits_MainUnit.P_BH_CalculatorsUnits_CalculatorNushatShiluv2011_Calculate_Call(new T_BH_WiseRet_UserDef_Kelet(), kelet, errors, pelet);
+
+            Assert.True(errors.IsCalculationAvailable);
+            Assert.Equal(0, pelet.NumDb_PtorOnMaanak_OvdanPtor, 6);
+            Assert.Equal(pelet.NumDb_PtorOnMaanak_MaxKizvaPtura, pelet.NumDb_PtorOnKizva_ActualKizvaPtura, 6);
         }
 
         [Fact]
         public void Validate_RejectsAGrantAboveTheCeilingForTheYearsWorked_AndAcceptsOneBelowIt()
         {
-            // 12,000 a year over 20 years allows 240,000.
+            // 12,420 a year over 20 years allows 248,400.
             var errors = new T_BH_ErrorData();
             BH_CalculatorsUnits_MainUnit.P_BH_CalculatorsUnits_CalculatorNushatShiluv2011_Validate_Call(new T_BH_WiseRet_UserDef_Kelet(), Input(300000), errors);
             Assert.False(errors.IsCalculationAvailable);
@@ -115,20 +125,8 @@ namespace Tests.BHCalculators
     public class WindowsCollection { }
 
     [Collection("Windows")]
-    public class NushatShiluv2011WindowTests : IDisposable
+    public class NushatShiluv2011WindowTests
     {
-        public NushatShiluv2011WindowTests()
-        {
-            BH_CommonConst_Tikrot.L_KizvaMezaka_Tikra[0] = 8000;
-            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 12000;
-        }
-
-        public void Dispose()
-        {
-            BH_CommonConst_Tikrot.L_KizvaMezaka_Tikra[0] = 0;
-            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 0;
-        }
-
         static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -162,7 +160,7 @@ namespace Tests.BHCalculators
                         Field<Button>(form, "buttonCalculate").PerformClick();
 
                         // The results show, with the closing warning above them.
-                        Assert.Contains((8160 - 8000.0 / 3).ToString("N2"), Field<TextBox>(form, "textBox_Results").Text);
+                        Assert.Contains((8425.2 - 4000 * 8510.0 / 12510).ToString("N2"), Field<TextBox>(form, "textBox_Results").Text);
 
                         // Grants listed but not marked: the error list is filled in.
                         Field<CheckBox>(form, "Lt_IsMaanakimPturimInPast").Checked = false;

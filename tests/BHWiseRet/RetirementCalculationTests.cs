@@ -8,7 +8,6 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
-using BH_Common.BH_CommonConst.BH_CommonConst_Tikrot_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
@@ -28,22 +27,11 @@ namespace Tests.BHWiseRet
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
     /// "possible employers" step, its choice of employer, the cash grant screen, its
-    /// instruction step, the severance-continuity screen's data and its step after entry, the tagmulim and annuity screen, the financial-assets step and the exemption request step run once validation has passed. The exempt grant ceiling holds no figure
-    /// in the tree, so the test supplies its own: 12,000 a year.
+    /// instruction step, the severance-continuity screen's data and its step after entry, the tagmulim and annuity screen, the financial-assets step and the exemption request step run once validation has passed. The calculation date is today's, so
+    /// the exempt grant ceiling is the one the program ships for 2026 and on: 13,750 a year.
     /// </summary>
-    [Collection("Ceilings")]
-    public class RetirementCalculationTests : IDisposable
+    public class RetirementCalculationTests
     {
-        public RetirementCalculationTests()
-        {
-            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 12000;
-        }
-
-        public void Dispose()
-        {
-            BH_CommonConst_Tikrot.L_ManakPrishaPatur_Tikra[0] = 0;
-        }
-
         static object CallEngine(string type, string method, params object[] args)
         {
             var m = typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Where(t => t.Name == type)
@@ -144,8 +132,8 @@ namespace Tests.BHWiseRet
             var rezefKizva = new T_BH_WiseRet_RezefKizvaEvent_Kelet();
             azivat.CopyRezefKizva(Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012, Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa, rezefKizva);
             Assert.Equal(300000, rezefKizva.PreEventCalculatedData.NumDb_TotalPizuiimLemas_ReadOnly, 6);
-            Assert.Equal(12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 6);
-            Assert.Equal(300000 - 12000 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 6);
+            Assert.Equal(13750 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 6);
+            Assert.Equal(300000 - 13750 * years, rezefKizva.PreEventCalculatedData.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 6);
 
             var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
             var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
@@ -240,7 +228,7 @@ namespace Tests.BHWiseRet
             // The request's line for the grant: its exempt part, the ceiling for each year
             // worked, split among the parts that do and do not go into the offset formula.
             var line = Assert.Single(subOption.PtorRequestEvent_2012.DetailedPtorRequest.Data);
-            Assert.Equal(12000 * years, line.PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount
+            Assert.Equal(13750 * years, line.PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount
                 + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseOver32Years
                 + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseKohotBitahon
                 + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseNehut, 6);
