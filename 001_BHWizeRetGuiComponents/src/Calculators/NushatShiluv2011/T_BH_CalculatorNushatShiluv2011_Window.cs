@@ -205,6 +205,8 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             label.Text = text;
             label.AutoSize = true;
             label.Anchor = AnchorStyles.Right | AnchorStyles.Left;
+            // The input fills its column: under Mono a width of its own is cut to the column, still empty while rows are added.
+            control.Anchor = AnchorStyles.Right | AnchorStyles.Left;
             table.RowCount = table.RowCount + 1;
             table.Controls.Add(label, 0, table.RowCount - 1);
             table.Controls.Add(control, 1, table.RowCount - 1);
