@@ -95,6 +95,41 @@ namespace BH_WizeRet_Gui
         }
 
         /// <summary>
+        /// Writes rashutHamisim as the form's XML file xmlFileName, zipped at zipPath, in the structure
+        /// ImportMuamadFileFromFolder reads: an element for each member, starting at
+        /// EmploymentTerminationInterface, and a child element for each item of a list.
+        /// </summary>
+        public static void ExportMuamadFileToFolder(T_BH_T161_2023_RashutHamisim rashutHamisim, string xmlFileName, string zipPath)
+        {
+            XmlDocument document = new XmlDocument();
+            document.AppendChild(document.CreateXmlDeclaration("1.0", "utf-8", null));
+            WriteObject(rashutHamisim.EmploymentTerminationInterface, document.AppendChild(document.CreateElement(RootElementName)));
+            Muamadim.ZipFile(zipPath, xmlFileName, document.OuterXml);
+        }
+
+        /// <summary>
+        /// Writes the members of source as child elements of element, leaving out the Aux members,
+        /// which are the program's own working data.
+        /// </summary>
+        private static void WriteObject(object source, XmlNode element)
+        {
+            foreach (MemberInfo member in source.GetType().GetMembers(BindingFlags.Public | BindingFlags.Instance))
+            {
+                object value = (member is FieldInfo || member is PropertyInfo) && !member.Name.StartsWith("Aux") ? GetValue(source, member) : null;
+                if (value == null)
+                    continue;
+                XmlNode child = element.AppendChild(element.OwnerDocument.CreateElement(member.Name));
+                if (IsValueType(value.GetType()))
+                    child.InnerText = value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+                else if (value is I_BH_List)
+                    foreach (object item in (System.Collections.IEnumerable)value)
+                        WriteObject(item, child.AppendChild(element.OwnerDocument.CreateElement(item.GetType().Name)));
+                else
+                    WriteObject(value, child);
+            }
+        }
+
+        /// <summary>
         /// Fills the members of target from the child elements of element. Elements that name no
         /// member of target are skipped.
         /// </summary>

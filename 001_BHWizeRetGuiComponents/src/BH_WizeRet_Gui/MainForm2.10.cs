@@ -474,11 +474,22 @@ namespace BH_WizeRet_Gui
             BeforeCall();
 
             var rashutHamisim = new T_BH_T161_2023_RashutHamisim();
+            // The engine fills this employee; its reset of the form leaves an empty entry in its place.
+            var employeeList = rashutHamisim.EmploymentTerminationInterface.InterfaceBody.AddressingEntity.EmployerDetails.EmployeeList;
+            var employee = employeeList.AddOne();
             string zipDestinationPath = null;
 
             BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_PriorExport_T161_2023_RashutHamisim_Call(_userDef, _kelet, _errorData, _returnFormId, rashutHamisim, ref zipDestinationPath);
 
             AfterCall();
+            if (_errorData.IsCalculationAvailable)
+            {
+                employeeList[0] = employee;
+                string xmlFileName = zipDestinationPath;
+                zipDestinationPath = Path.Combine(new Muamadim(_userDef).GetBaseMuamadimPath(), Path.ChangeExtension(xmlFileName, ".zip"));
+                BH_ImportTelnofenUtils.ExportMuamadFileToFolder(rashutHamisim, xmlFileName, zipDestinationPath);
+                MessageUtils.ShowMessage("טופס 161 לרשות המסים נשמר בקובץ:" + Environment.NewLine + zipDestinationPath, "ייצוא", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         //mark:P_BH_WiseRet_WebWiseRet_ExecuteAfterUserDef_Call

@@ -42,9 +42,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
              T_BH_ErrorData ref_bH_WiseRetUnits_FennoVex_WiseRet_2_ErrorData
             )
         {
-            switch (ref_bH_WiseRetUnits_FennoVex_WiseRet_2_FennoVex_WiseRet_Kelet.EventType.T161_2023_UserInstructiona.Lt_UserClassification)
+            switch (F_BH_WiseRet_Get_Tlt_BH_WiseRet_T161_UserClassification(ref_bH_WiseRetUnits_FennoVex_WiseRet_2_FennoVex_WiseRet_Kelet.EventType.T161_2023_UserInstructiona.Lt_UserClassification))
             {
-                case (byte)Tlt_BH_WiseRet_T161_UserClassification.Lt_Maasik:
+                case Tlt_BH_WiseRet_T161_UserClassification.Lt_Maasik:
                     {
                         P_BH_WiseRet_FennoVex_Lt_UserClassificationChange_Into_Lt_Maasik(ref_bH_WiseRetUnits_FennoVex_WiseRet_2_FennoVex_WiseRet_Kelet);
                         // Switching to employer clears all prior errors and allows calculation
@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
                         ref_bH_WiseRetUnits_FennoVex_WiseRet_2_ErrorData.IsCalculationAvailable = true;
                         break;
                     }
-                case (byte)Tlt_BH_WiseRet_T161_UserClassification.Lt_Oved:
+                case Tlt_BH_WiseRet_T161_UserClassification.Lt_Oved:
                     {
                         // The employee transition receives the error data and may record errors in
                         // it, unlike the employer branch, which starts from a clean state.
@@ -68,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
                         P_BH_WiseRet_FennoVex_Get_Max_AmountToRezefKizva_And_PizuiimKizvaPidion_PensiaVatikaBahesder_From_RezefKizvaEvent_PreEventCalculatedData(bH_WiseRetUnits_FennoVex_WiseRet_2_RezefKizvaEvent_PreEventCalculatedData_Kelet, ref_bH_WiseRetUnits_FennoVex_WiseRet_2_FennoVex_WiseRet_Kelet.EventType);
                         break;
                     }
-                case (byte)Tlt_BH_WiseRet_T161_UserClassification.Lt_Yoetz:
+                case Tlt_BH_WiseRet_T161_UserClassification.Lt_Yoetz:
                     {
                         T_BH_ListOfOneString bH_WiseRetUnits_FennoVex_WiseRet_2_DescriptionTitle = new T_BH_ListOfOneString();
                         T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_FennoVex_WiseRet_2_PropertiesFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
