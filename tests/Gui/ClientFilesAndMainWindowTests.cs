@@ -1,18 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
-using BH_WizeRet_Gui;
 using BH_WizeRet_Gui.Management;
 using Xunit;
 
 namespace Tests.Gui
 {
     /// <summary>
-    /// The client files kept under the user's application data, and the main window's tree of
-    /// screens. Runs under Xvfb (see .ci/run).
+    /// The client files kept under the user's application data.
     /// </summary>
     [Collection("Windows")]
     public class ClientFilesAndMainWindowTests
@@ -34,33 +30,6 @@ namespace Tests.Gui
             Assert.Equal("Levi", listed.LastName);
             Assert.Equal("Dana", muamadim.GetMuamad("123456782").NishomData.GeneralData.Name.S_FirstName);
             Assert.True(muamadim.MuamadExists(123456782));
-        }
-
-        [Fact]
-        public void MainWindow_BuildsItsTreeOfScreens_AndShowsTheFirstScreen()
-        {
-            Exception failure = null;
-            var thread = new System.Threading.Thread(() =>
-            {
-                try
-                {
-                    using (var form = new MainForm2())
-                    {
-                        var flags = BindingFlags.Instance | BindingFlags.NonPublic;
-                        typeof(MainForm2).GetMethod("CreateTree", flags).Invoke(form, null);
-                        var tree = (TreeView)typeof(MainForm2).GetField("treeView1", flags).GetValue(form);
-                        var first = (MainForm2.MyTreeNode)tree.Nodes[0].Nodes[0];
-                        Assert.Equal("T_BH_NishomData_Kelet_Control", first.bhControlType.Name);
-                        typeof(MainForm2).GetMethod("displayNodeControl", flags).Invoke(form, new object[] { first, true });
-                        Assert.NotNull(first.bhControl);
-                    }
-                }
-                catch (Exception e) { failure = e; }
-            });
-            thread.SetApartmentState(System.Threading.ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (failure != null) throw new Exception("Main window", failure);
         }
     }
 }

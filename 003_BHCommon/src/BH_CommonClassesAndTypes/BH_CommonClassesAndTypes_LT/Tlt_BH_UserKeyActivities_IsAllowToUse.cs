@@ -11,8 +11,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         Lt_OverideCheckAndUseProgram = 1,
-        Lt_OverideUseProgram_NotAllow = 2,
-        Lt_StartProgramByCustomerDef__Owner_AreTheSameUser = 3,
+        Lt_OverideUseProgram_NotAllow = IsNotAllowed_Error,
+        Lt_StartProgramByCustomerDef__Owner_AreTheSameUser = Allowed_WiseRet,
         Lt_StartProgramByCustomerDef__Owner_AreDifferentUsers = 4,
         Clt_BH_UserKeyActivities_IsAllowToUse_False = 5,
         Non = 6,
