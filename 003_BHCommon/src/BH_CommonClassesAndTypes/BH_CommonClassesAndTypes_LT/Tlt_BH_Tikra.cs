@@ -46,7 +46,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Towards = 39,
         Lt_Tikat_Ptor_9_7_A = Lt_Ptor_9_7_A_Prisha,
         Lt_Tikat_Ptor_9_7_A_Hatav = Lt_Ptor_9_7_A_Mavet,
-        Lt_PeriodOfMaasikOfThisEntrance = 42,
+        Lt_PeriodOfMaasikOfThisEntrance = Lt_Ptor_9_7_A_Prisha,
         Lt_SachHakol_Neto = 43,
         Hodshim000001 = 44,
         Lt_31_Petira = 45,

@@ -5,7 +5,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt
     public enum Tlt_BH_WiseRet_TaasukaAndNishomItemStatusMas
     {
         Null = 0,
-        Lt_NotCovered_SoNoSahirPorate = 1
+        Lt_NotCovered_SoNoSahirPorate = 3
     }
 
     #endregion
