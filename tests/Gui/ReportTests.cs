@@ -47,6 +47,29 @@ namespace Tests.Gui
             finally { File.Delete(pdf); }
         }
 
+        // Every form report as the report links make it, outside production, where the report adds
+        // a row to each appendix list and a field whose path does not resolve in its object
+        // throws: each writes its PDF from the shipped templates, appendices and explanation pages.
+        [Fact]
+        public void FormReports_FillEveryShippedTemplate()
+        {
+            var reports = new[] { "T161", "T161-Nispah-3", "T161-2023", "T161_2023-Nispa-B_1_InMaxDetails", "T161A", "T161A_D_5_2",
+                                  "T116C", "T116C-Nispah", "T161C", "T161C_C", "T161D", "T161D-Nispah" };
+            BH_WizeRet_Gui.Components.Base.BH_GlobalSettings.IsProduction = false;
+            try
+            {
+                for (int i = 0; i < reports.Length; i += 2)
+                {
+                    var kelet = new T_BH_WiseRet_Kelet();
+                    kelet.Reports.TfasimForNezivut.T116C_Full.AddOne().Nispah.AddOne();
+                    var pdf = GenerateReportPdf.GenerateReport(reports[i], kelet.Reports, 123456782, true, true);
+                    try { Assert.Contains(reports[i + 1], PdfText(pdf)); }
+                    finally { File.Delete(pdf); }
+                }
+            }
+            finally { BH_WizeRet_Gui.Components.Base.BH_GlobalSettings.IsProduction = true; }
+        }
+
         // The PDF of report lines that goes with the clearing-house e-mails: the lines under the
         // client's name and ID.
         [Fact]
