@@ -317,11 +317,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_2_ForN
                 // maps to No.
                 if (bH_WiseRetUnits_MeholelWiseRetCommon_2_WiseRet_MainDetails.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.Lt_IsPtor == Tlt_BH_IsPtor.Lt_Ptor)
                 {
-                    ref_bH_WiseRetUnits_MeholelWiseRetCommon_2_Template_NishomData.Lt_NishomIsPtor9_5 = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_True);
+                    ref_bH_WiseRetUnits_MeholelWiseRetCommon_2_Template_NishomData.Lt_NishomIsPtor9_5 = (int)Tlt_NishomIsPtor_2022.Lt_Yes;
                 }
                 else
                 {
-                    ref_bH_WiseRetUnits_MeholelWiseRetCommon_2_Template_NishomData.Lt_NishomIsPtor9_5 = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_False);
+                    ref_bH_WiseRetUnits_MeholelWiseRetCommon_2_Template_NishomData.Lt_NishomIsPtor9_5 = (int)Tlt_NishomIsPtor_2022.Lt_No;
                 }
 
                 // Any kind of spouse status counts as a spouse; only a status that is none of them
