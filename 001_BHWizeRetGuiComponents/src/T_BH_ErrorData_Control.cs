@@ -419,7 +419,7 @@ namespace BH_WizeRet_Gui.Components
                 string tempFileName0 = Path.GetTempFileName();
                 string NewFile = Path.ChangeExtension(tempFileName0, ".rtf");
 
-                x.SaveFile(NewFile);
+                File.WriteAllText(NewFile, newRtf);
 
                 System.Diagnostics.Process.Start(NewFile);
             }

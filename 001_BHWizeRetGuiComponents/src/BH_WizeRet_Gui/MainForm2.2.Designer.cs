@@ -280,11 +280,15 @@ namespace BH_WizeRet_Gui
 
         void backgroundWorker_exportToWord_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            using (var richTextBoxEx = new RichTextBoxLinks.RichTextBoxEx())
+            // The box is made and filled on the window's thread: Mono's controls run only there.
+            Invoke((Action)(() =>
             {
-                var rtf = t_BH_ErrorData_Control1.FillDisplay(richTextBoxEx, -1);
-                e.Result = rtf;
-            }
+                using (var richTextBoxEx = new RichTextBoxLinks.RichTextBoxEx())
+                {
+                    var rtf = t_BH_ErrorData_Control1.FillDisplay(richTextBoxEx, -1);
+                    e.Result = rtf;
+                }
+            }));
         }
 
         void backgroundWorker_exportToWord_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)

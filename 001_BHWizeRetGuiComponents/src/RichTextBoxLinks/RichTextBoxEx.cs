@@ -1,53 +1,39 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 
 namespace RichTextBoxLinks
 {
     /// <summary>
-    /// A RichTextBox that holds links with a hidden target: InsertLink writes "text#target", marks
-    /// it as a link and hides "#target", and LinkClicked then reports the whole "text#target".
-    /// BeginUpdate and EndUpdate stop and resume redrawing while the box is filled.
+    /// A RichTextBox that holds links with a hidden target: InsertLink shows the text, marked as a
+    /// link (blue, underlined), and keeps the target aside; a click on the text raises LinkClicked
+    /// with "text#target". The box keeps its links itself, since Mono's RichTextBox ignores the
+    /// link and hidden effects of EM_SETCHARFORMAT. BeginUpdate and EndUpdate stop and resume
+    /// redrawing while the box is filled.
     /// </summary>
     public class RichTextBoxEx : RichTextBox
     {
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
-        private struct CHARFORMAT2_STRUCT
-        {
-            public UInt32 cbSize;
-            public UInt32 dwMask;
-            public UInt32 dwEffects;
-            public Int32 yHeight;
-            public Int32 yOffset;
-            public Int32 crTextColor;
-            public byte bCharSet;
-            public byte bPitchAndFamily;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
-            public char[] szFaceName;
-            public UInt16 wWeight;
-            public UInt16 sSpacing;
-            public int crBackColor;
-            public int lcid;
-            public int dwReserved;
-            public Int16 sStyle;
-            public Int16 wKerning;
-            public byte bUnderlineType;
-            public byte bAnimation;
-            public byte bRevAuthor;
-            public byte bReserved1;
-        }
-
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
-        private const int WM_USER = 0x0400;
         private const int WM_SETREDRAW = 0x000B;
-        private const int EM_SETCHARFORMAT = WM_USER + 68;
-        private const int SCF_SELECTION = 0x0001;
-        private const UInt32 CFE_LINK = 0x0020;
-        private const UInt32 CFM_LINK = 0x00000020;
-        private const UInt32 CFE_HIDDEN = 0x0100;
-        private const UInt32 CFM_HIDDEN = 0x0100;
+
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// A link: the shown text's range in Text and the hidden target.
+        /// </summary>
+        private class Link
+        {
+            public int Start;
+            public int Length;
+            public string Target;
+        }
+
+        private readonly List<Link> _links = new List<Link>();
 
         /// <summary>
         /// Nesting depth of BeginUpdate; redraw is off while it is above zero.
@@ -72,7 +58,10 @@ namespace RichTextBoxLinks
             if (_updateCounter == 0)
                 return;
             _updateCounter--;
-            if (_updateCounter == 0 && IsHandleCreated)
+            if (_updateCounter > 0)
+                return;
+            MarkLinks();
+            if (IsHandleCreated)
             {
                 SendMessage(Handle, WM_SETREDRAW, new IntPtr(1), IntPtr.Zero);
                 Invalidate();
@@ -80,44 +69,100 @@ namespace RichTextBoxLinks
         }
 
         /// <summary>
-        /// Inserts the link at the caret, which ends up after it.
+        /// Inserts the link at the caret, which ends up after it. Between BeginUpdate and EndUpdate
+        /// the link is marked at EndUpdate: Mono gives text typed after a marked run the run's look.
         /// </summary>
         public void InsertLink(string text, string hyperlink)
         {
             int position = SelectionStart;
             SelectedText = text;
-            SelectionStart = position;
-            SelectionLength = text.Length;
-            SetSelectionEffect(CFM_LINK, CFE_LINK, true);
-
-            SelectionStart = position + text.Length;
-            SelectionLength = 0;
-            SelectedText = "#" + hyperlink;
-            SelectionStart = position + text.Length;
-            SelectionLength = hyperlink.Length + 1;
-            SetSelectionEffect(CFM_LINK | CFM_HIDDEN, CFE_LINK | CFE_HIDDEN, true);
-
-            SelectionStart = position + text.Length + hyperlink.Length + 1;
-            SelectionLength = 0;
+            _links.Add(new Link { Start = position, Length = text.Length, Target = hyperlink });
+            if (_updateCounter == 0)
+                MarkLinks();
         }
 
-        private void SetSelectionEffect(UInt32 mask, UInt32 effect, bool valid)
+        private void MarkLinks()
         {
-            CHARFORMAT2_STRUCT cf = new CHARFORMAT2_STRUCT();
-            cf.cbSize = (UInt32)Marshal.SizeOf(cf);
-            cf.dwMask = mask;
-            cf.dwEffects = valid ? effect : 0;
-            cf.szFaceName = new char[32];
-
-            IntPtr lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(cf));
-            try
+            int start = SelectionStart, length = SelectionLength;
+            foreach (var link in _links)
             {
-                Marshal.StructureToPtr(cf, lParam, false);
-                SendMessage(Handle, EM_SETCHARFORMAT, new IntPtr(SCF_SELECTION), lParam);
+                Select(link.Start, link.Length);
+                SelectionColor = Color.Blue;
+                SelectionFont = new Font(Font, Font.Style | FontStyle.Underline);
             }
-            finally
+            Select(start, length);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            // Mono gives all the text the box's font and colour once the handle is made.
+            base.OnHandleCreated(e);
+            MarkLinks();
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (TextLength == 0)
+                _links.Clear();
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if (e.Button != MouseButtons.Left)
+                return;
+            int index = GetCharIndexFromPosition(e.Location);
+            foreach (var link in _links)
+                if (index >= link.Start && index < link.Start + link.Length)
+                {
+                    OnLinkClicked(new LinkClickedEventArgs(Text.Substring(link.Start, link.Length) + "#" + link.Target));
+                    return;
+                }
+        }
+
+        /// <summary>
+        /// Under Mono the RTF that RichTextBox writes loses every character past ASCII (the Hebrew
+        /// text): there the box writes its own RTF, its text with \uN? escapes and its links marked.
+        /// </summary>
+        public new string Rtf
+        {
+            get { return OnMono ? OwnRtf() : base.Rtf; }
+            set { base.Rtf = value; }
+        }
+
+        private string OwnRtf()
+        {
+            var rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0\fnil " + Font.Name + @";}}");
+            rtf.Append(@"{\colortbl ;\red" + ForeColor.R + @"\green" + ForeColor.G + @"\blue" + ForeColor.B + @";\red0\green0\blue255;}");
+            rtf.Append(RightToLeft == RightToLeft.Yes ? @"\rtlpar" : @"\ltrpar").Append(@"\f0\fs" + (int)Math.Round(Font.SizeInPoints * 2) + @"\cf1 ");
+            string text = Text;
+            int next = 0;
+            foreach (var link in _links)
             {
-                Marshal.FreeCoTaskMem(lParam);
+                AppendRtfText(rtf, text, next, link.Start);
+                rtf.Append(@"{\cf2\ul ");
+                AppendRtfText(rtf, text, link.Start, link.Start + link.Length);
+                rtf.Append("}");
+                next = link.Start + link.Length;
+            }
+            AppendRtfText(rtf, text, next, text.Length);
+            return rtf.Append("}").ToString();
+        }
+
+        private static void AppendRtfText(StringBuilder rtf, string text, int from, int to)
+        {
+            for (int i = from; i < to; i++)
+            {
+                char c = text[i];
+                if (c == '\\' || c == '{' || c == '}')
+                    rtf.Append('\\').Append(c);
+                else if (c == '\n')
+                    rtf.Append("\\par\r\n");
+                else if (c > 127)
+                    rtf.Append(@"\u").Append((short)c).Append('?');
+                else
+                    rtf.Append(c);
             }
         }
     }
