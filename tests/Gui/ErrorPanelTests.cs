@@ -85,6 +85,18 @@ namespace Tests.Gui
             Call(box, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, at.X + 1, at.Y + 1, 0));
         }
 
+        /// <summary>
+        /// Posts to the window. Mono's WindowsFormsSynchronizationContext posts to the thread that
+        /// made the process's first control, an earlier test's, gone by now; in the program both are
+        /// its one window thread.
+        /// </summary>
+        sealed class WindowContext : SynchronizationContext
+        {
+            readonly Control _window;
+            public WindowContext(Control window) { _window = window; }
+            public override void Post(SendOrPostCallback d, object state) { _window.BeginInvoke(d, state); }
+        }
+
         static string[] Written(string[] before)
         {
             return Directory.GetFiles(Path.GetTempPath(), "tmp*.rtf").Except(before).ToArray();
@@ -132,6 +144,7 @@ namespace Tests.Gui
                 Exception opening = null;
                 ThreadExceptionEventHandler onException = (s, e) => opening = e.Exception;
                 Application.ThreadException += onException;
+                SynchronizationContext.SetSynchronizationContext(new WindowContext(form));
                 try
                 {
                     Call(form, "button11_Click", null, EventArgs.Empty);

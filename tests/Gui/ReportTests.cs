@@ -111,6 +111,7 @@ namespace Tests.Gui
                             one.ErrorText.AddOne().S_Value = "Error number " + i;
                         }
                         typeof(MainForm2).GetMethod("LinkDataToUI", flags).Invoke(form, null);
+                        var handle = form.Handle; // the export fills its box on the window's thread
                         var work = new DoWorkEventArgs(null);
                         typeof(MainForm2).GetMethod("backgroundWorker_exportToWord_DoWork", flags).Invoke(form, new object[] { null, work });
                         rtf = (string)work.Result;
