@@ -16,9 +16,9 @@ namespace BH_WizeRet_Gui.Components
         public const string L_S_Local_UnKnownValueForValidation = "ערך לא מוכר לולידציה";
 
         /// <summary>
-        /// No ListItem[] field here has an initializer, so each holds null until some code assigns
-        /// it. A control bound to one before then gets null, not an empty list, so code that may
-        /// run first should check for null before using Length or indexing.
+        /// No ListItem[] field here has an initializer: each is set by ReadListsFile, which
+        /// MainForm2 calls before it builds any screen. A control bound to one before then gets
+        /// null, not an empty list.
         /// </summary>
         public static ListItem[] Common_Unify_DoNotUnify_Lt_DoNotUnify;
 

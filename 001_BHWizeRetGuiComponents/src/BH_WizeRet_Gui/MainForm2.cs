@@ -62,12 +62,14 @@ namespace BH_WizeRet_Gui
         #endregion
         #region --- Initializers ---
         /// <summary>
-        /// Builds the controls first, so the combo boxes exist before InitCombos fills them. The
+        /// Reads the screens' lists first, so every screen built later finds its combo values.
+        /// Builds the controls next, so the combo boxes exist before InitCombos fills them. The
         /// form then registers itself as the main caller, and only after that is the focused-field
         /// autosave timer started.
         /// </summary>
         public MainForm2()
         {
+            ListsValues.ReadListsFile();
             InitializeComponent();
             InitCombos();
             MainCallerModule.Instance.SetMainCaller(this);

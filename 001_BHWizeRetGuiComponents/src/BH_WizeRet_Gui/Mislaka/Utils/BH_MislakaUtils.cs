@@ -20,7 +20,7 @@ namespace BH_WizeRet_Gui.Mislaka.Utils
         /// Lines beginning with "//" are comments. The section ends at the next bracketed header,
         /// and lines are kept untrimmed because IniSectionToDictionary trims them later.
         /// </summary>
-        private static string[] GetIniSectionLines(string[] iniFile, string sectionName)
+        internal static string[] GetIniSectionLines(string[] iniFile, string sectionName)
         {
             List<string> list = new List<string>();
             bool foundSection = false;
@@ -42,7 +42,7 @@ namespace BH_WizeRet_Gui.Mislaka.Utils
             }
             return list.ToArray();
         }
-        private static Dictionary<string, string> IniSectionToDictionary(string[] iniSectionLines)
+        internal static Dictionary<string, string> IniSectionToDictionary(string[] iniSectionLines)
         {
             Dictionary<string, string> dic = new Dictionary<string, string>();
             foreach (string line in iniSectionLines)
