@@ -40,6 +40,14 @@ namespace Tests.BHWiseRet
             errors = new T_BH_ErrorData();
             Validate(userDef, kelet, errors);
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == NameLengthError);
+            // The system settings of the template validate: their route source and requested option,
+            // and the destination's and the annuity's insurer.
+            Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 60001 || e.NumInt_ErrorValue == 20101 || e.NumInt_ErrorValue == 20102);
+
+            kelet.Def.Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva = -1;
+            errors = new T_BH_ErrorData();
+            Validate(userDef, kelet, errors);
+            Assert.Contains(errors.ErrorData, e => e.NumInt_ErrorValue == 60001);
         }
     }
 }

@@ -6,6 +6,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 
 namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
 {
@@ -15,7 +16,7 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
     public static class BH_CommonConst_Climit
     {
         // Not known: the rows of the tables below are not in the program's sources, so each
-        // factory gives its table empty until the rows are supplied.
+        // factory but the insurance one gives its table empty until the rows are supplied.
         public static T_BH_ListOfOne_TkufotHivunForKizvatKohotHabitahon C_BH_TkufotHivunForKizvatKohotHabitahon()
         {
             return new T_BH_ListOfOne_TkufotHivunForKizvatKohotHabitahon();
@@ -41,9 +42,13 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
             return new T_BH_ListOfOne_GoremRelevanti_Sivug_1stLevel();
         }
 
+        // The insurance table holds one row: choice 0, the insurance block's general entry, which
+        // the system settings' destination and annuity take by default.
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_Insurance()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            var table = new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            table.AddOne().Lt_Company = TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_GeneralName;
+            return table;
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_PensiaMesubsedetPost1995()

@@ -222,10 +222,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                     // name, not under a sub-path.
                     S_PropertyNameInErrorMessages_Temp = bH_WiseRetUnits_Validtae_3_KeletControlBasicDetails_Def.S_PropertyNameInErrorMessages;
 
-                    // Any explicitly set source is reported as forced-undefined, with code 60001.
-                    // Only the Null value gets past this first test.
-                    if (!(bH_WiseRetUnits_Validtae_3_Def.Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva ==
-                        Tlt_BH_WiseRest_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva.Null))
+                    // A source that the stored code does not name (Null) is reported as
+                    // undefined, with code 60001.
+                    if (bH_WiseRetUnits_Validtae_3_Def.Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva ==
+                        Tlt_BH_WiseRest_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva.Null)
                     {
                         // The same code, 60001, and the same group header are used by all three
                         // branches. The wizard tells them apart by the details object passed
@@ -252,8 +252,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                             ref_bH_WiseRetUnits_Validtae_3_ErrorData
                             );
                     }
-                    else if (!(bH_WiseRetUnits_Validtae_3_Def.Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva ==
-                        Tlt_BH_WiseRest_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva.Lt_AccordingTo_Lt_Local_RequestedKizvaOptionForMimushNehesFinancyAsKizva))
+                    else if (bH_WiseRetUnits_Validtae_3_Def.Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva ==
+                        Tlt_BH_WiseRest_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva.Lt_AccordingTo_Lt_Local_RequestedKizvaOptionForMimushNehesFinancyAsKizva)
                     {
                         // Clear first, because the list is a local that could otherwise carry
                         // lines from an earlier use. These two text lines make up the warning
@@ -262,8 +262,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                         Lt_S_ErrMsg.AddOne().S_Value = "החלופה שנבחרה שימשה בעבר למטרות מסויימות. כרגע לא בשימוש.";
                         Lt_S_ErrMsg.AddOne().S_Value = "בחר בחלופה אחרת.";
                         // Reported as undesired or disabled with a warning, not as
-                        // forced-undefined. This branch is reached only when the source is neither
-                        // Null nor the value accepted below.
+                        // forced-undefined. This branch is reached when the source is the local
+                        // selector, an option no longer in use.
                         BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                             Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Undesired_Or_Disable_With_WarningMsg,
                             false,
@@ -287,13 +287,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                             );
                     }
                     else if(
-                        !(bH_WiseRetUnits_Validtae_3_Def.Lt_RequestedKizvaOptionForMimushNehesFinancyAsKizva_AsComeFromTheKelet ==
-                        Tlt_BH_AllProgramsKizvaOption.Null)
+                        bH_WiseRetUnits_Validtae_3_Def.Lt_RequestedKizvaOptionForMimushNehesFinancyAsKizva_AsComeFromTheKelet ==
+                        Tlt_BH_AllProgramsKizvaOption.Null
                         )
                     {
-                        // Reached only when the source equals the local-option value. Any non-Null
-                        // requested option taken as it came in is then reported against the result
-                        // display details.
+                        // Reached only when the source is the instructions' selector. A requested
+                        // option that the stored code does not name (Null) is then reported against
+                        // the result display details.
                         BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                             Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined_Forced,
                             false,
