@@ -28,7 +28,7 @@ namespace Tests.Gui
     {
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        static void OnWindowThread(Action<MainForm2> job)
+        internal static void OnWindowThread(Action<MainForm2> job)
         {
             Exception failure = null;
             var appData = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");

@@ -46,69 +46,52 @@ namespace Tests.Gui
         [Fact]
         public void Export_WritesTheFormsZipThatThePayrollImportReadsBack()
         {
-            Exception failure = null;
-            var appData = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-            var dir = Path.Combine(Path.GetTempPath(), "bh_tests_" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            var thread = new System.Threading.Thread(() =>
+            MainWindowJobsTests.OnWindowThread(form =>
             {
-                try
+                using (var window = new T_BH_WiseRet_T161D_WiseRet_Load_Kelet_Control())
                 {
-                    using (var form = new MainForm2())
-                    using (var window = new T_BH_WiseRet_T161D_WiseRet_Load_Kelet_Control())
-                    {
-                        foreach (var step in new[] { "CreateTree", "BindGuiToData", "LinkDataToUI" })
-                            form.GetType().GetMethod(step, Flags).Invoke(form, null);
-                        var userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
-                        var kelet = (T_BH_WiseRet_Kelet)Field(form, "_kelet");
-                        var errors = (T_BH_ErrorData)Field(form, "_errorData");
-                        kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
-                        BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, errors, new T_BH_FormIdentification());
-                        var client = kelet.FennoVex_WiseRet;
-                        int id = client.MainDetails.TeudatZehut.NumInt_Number;
-                        var zip = Path.Combine(new Muamadim(userDef).GetBaseMuamadimPath(), "outputXML161_" + id + ".zip");
+                    var userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
+                    var kelet = (T_BH_WiseRet_Kelet)Field(form, "_kelet");
+                    var errors = (T_BH_ErrorData)Field(form, "_errorData");
+                    kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+                    BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, errors, new T_BH_FormIdentification());
+                    var client = kelet.FennoVex_WiseRet;
+                    int id = client.MainDetails.TeudatZehut.NumInt_Number;
+                    var zip = Path.Combine(new Muamadim(userDef).GetBaseMuamadimPath(), "outputXML161_" + id + ".zip");
 
-                        Click(window, "bH_ButtonWeb6_Click");
-                        Assert.Equal(20121, errors.ErrorData.Single().NumInt_ErrorValue);
-                        Assert.False(File.Exists(zip));
+                    Click(window, "bH_ButtonWeb6_Click");
+                    Assert.Equal(20121, errors.ErrorData.Single().NumInt_ErrorValue);
+                    Assert.False(File.Exists(zip));
 
-                        // Behind the check the FennoVex calculation runs the engine's own sample
-                        // client instead, which stops before its end (its pension-continuity step
-                        // ticks an option that its earlier steps have not offered); the flag stands
-                        // for the calculation that the export asks for.
-                        client.Common.Calculate.Aux_CalculationHasBeenDone = 1;
-                        var timer = new Timer { Interval = 100 };
-                        timer.Tick += (s, e) => { var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal); if (box != null) { timer.Stop(); box.Close(); } };
-                        timer.Start();
-                        Click(window, "bH_ButtonWeb6_Click");
+                    // Behind the check the FennoVex calculation runs the engine's own sample
+                    // client instead, which stops before its end (its pension-continuity step
+                    // ticks an option that its earlier steps have not offered); the flag stands
+                    // for the calculation that the export asks for.
+                    client.Common.Calculate.Aux_CalculationHasBeenDone = 1;
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) => { var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal); if (box != null) { timer.Stop(); box.Close(); } };
+                    timer.Start();
+                    Click(window, "bH_ButtonWeb6_Click");
 
-                        XDocument xml;
-                        using (var archive = ZipFile.OpenRead(zip))
-                        using (var reader = new StreamReader(archive.Entries.Single(x => x.Name == "outputXML161_" + id + ".xml").Open()))
-                            xml = XDocument.Parse(reader.ReadToEnd());
-                        Assert.Equal(id.ToString(), xml.Descendants("EmployeeIdNumber").Single().Value);
-                        Assert.Equal(client.CurrentMaasik.Details.PirteiMaavid.MezahehMaavid.TikNikuiim.NumInt_Number.ToString(),
-                            xml.Descendants("EmployerDeducationFileNumber").Single().Value);
+                    XDocument xml;
+                    using (var archive = ZipFile.OpenRead(zip))
+                    using (var reader = new StreamReader(archive.Entries.Single(x => x.Name == "outputXML161_" + id + ".xml").Open()))
+                        xml = XDocument.Parse(reader.ReadToEnd());
+                    Assert.Equal(id.ToString(), xml.Descendants("EmployeeIdNumber").Single().Value);
+                    Assert.Equal(client.CurrentMaasik.Details.PirteiMaavid.MezahehMaavid.TikNikuiim.NumInt_Number.ToString(),
+                        xml.Descendants("EmployerDeducationFileNumber").Single().Value);
 
-                        T_BH_T161_2023_RashutHamisim imported;
-                        string errorMessage, processingErrors;
-                        BH_ImportTelnofenUtils.ImportMuamadFileFromFolder(out imported, zip, null, out errorMessage, out processingErrors);
-                        Assert.Equal(string.Empty, errorMessage + processingErrors);
-                        var newClient = new T_BH_WiseRet_Kelet();
-                        BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_PostImportMuamadFromTohnatTelnofen_Call(userDef, imported, newClient, new T_BH_ErrorData(), new T_BH_FormIdentification());
-                        Assert.Equal(id, newClient.FennoVex_WiseRet.MainDetails.TeudatZehut.NumInt_Number);
-                        Assert.Equal(client.MainDetails.Name.S_FirstName, newClient.FennoVex_WiseRet.MainDetails.Name.S_FirstName);
-                        Assert.Equal(client.MainDetails.Name.S_SirName, newClient.FennoVex_WiseRet.MainDetails.Name.S_SirName);
-                    }
+                    T_BH_T161_2023_RashutHamisim imported;
+                    string errorMessage, processingErrors;
+                    BH_ImportTelnofenUtils.ImportMuamadFileFromFolder(out imported, zip, null, out errorMessage, out processingErrors);
+                    Assert.Equal(string.Empty, errorMessage + processingErrors);
+                    var newClient = new T_BH_WiseRet_Kelet();
+                    BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_PostImportMuamadFromTohnatTelnofen_Call(userDef, imported, newClient, new T_BH_ErrorData(), new T_BH_FormIdentification());
+                    Assert.Equal(id, newClient.FennoVex_WiseRet.MainDetails.TeudatZehut.NumInt_Number);
+                    Assert.Equal(client.MainDetails.Name.S_FirstName, newClient.FennoVex_WiseRet.MainDetails.Name.S_FirstName);
+                    Assert.Equal(client.MainDetails.Name.S_SirName, newClient.FennoVex_WiseRet.MainDetails.Name.S_SirName);
                 }
-                catch (Exception e) { failure = e; }
             });
-            thread.SetApartmentState(System.Threading.ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
-            if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            if (failure != null) throw new Exception("Form 161 export", failure);
         }
     }
 }
