@@ -4,10 +4,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
 
     public enum Tlt_BH_KizvaMeshulemetGroupType
     {
-        Null = 0,
-        Lt_PensiaMezakaType = 1,
-        Lt_PensiaLoshellMutzarType = 2,
-        Lt_PensiaOtherType = 3
+        Lt_PensiaMezakaType = 0,
+        Lt_PensiaLoshellMutzarType = 1,
+        Lt_PensiaOtherType = 2
     }
 
     #endregion

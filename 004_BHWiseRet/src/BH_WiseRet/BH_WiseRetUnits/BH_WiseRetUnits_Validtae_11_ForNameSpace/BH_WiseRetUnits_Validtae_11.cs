@@ -416,6 +416,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_11_ForNameSpace
                     ref_bH_WiseRetUnits_Validtae_11_ErrorData);
 
                 //  Security forces pension vs. security forces employer;
+                if (L_OneKizva.Lt_KizvaSource == Tlt_BH_KizvaSource.Lt_KohotHabitahon)
                 BH_CommonUnits_Validate_4.P_BH_Validate_OneKizvaMeshulemet_WhenKizvatKohotHabitahonThereMaasikKohotHabitahon(
                     true,
                     L_In,
