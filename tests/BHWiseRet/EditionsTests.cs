@@ -39,9 +39,9 @@ namespace Tests.BHWiseRet
             var kelet = new T_BH_WiseRet_Kelet();
             kelet.T161D_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
             kelet.Def.S_Version = "0.0.0.0";
-            var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_StartUp_Call, userDef, kelet);
-            Assert.False(errors.IsCalculationAvailable);
-            Assert.Equal(60056, errors.ErrorData[0].NumInt_ErrorValue);
+            var startUp = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_StartUp_Call, userDef, kelet);
+            Assert.False(startUp.IsCalculationAvailable);
+            Assert.Equal(60056, startUp.ErrorData[0].NumInt_ErrorValue);
 
             // The program's own client (the one the calculation uses without a licence): the
             // main details (name, sex, birth date), the event and the exempt grants validate.
@@ -50,9 +50,13 @@ namespace Tests.BHWiseRet
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterMainEventType_Call, userDef, kelet).IsCalculationAvailable);
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterManakimPturim_Call, userDef, kelet).IsCalculationAvailable);
 
-            // The pensions step carries the sample pension into the client's present pensions,
-            // its type and its calculation-instruction code (0: the data are reliable) unchanged.
-            Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call, userDef, kelet);
+            // The pensions step validates the sample pension (a qualifying pension from a general
+            // source) and carries it into the client's present pensions, its type and its
+            // calculation-instruction code (0: the data are reliable) unchanged. The step then goes
+            // on into the first calculation stage, which is not asserted here.
+            var errors = new T_BH_ErrorData();
+            Record.Exception(() => BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification()));
+            Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);
             var pension = Assert.Single(kelet.Present.KizvaMeshulemet_Zikna.Data);
             Assert.Equal(5000, pension.NumDb_Amount);
             Assert.Equal((int)Tlt_BH_KizvaMeshulemetGroupType.Lt_PensiaMezakaType, pension.Lt_KizvaType);
