@@ -57,6 +57,9 @@ namespace Tests.BHWiseRet
             var errors = new T_BH_ErrorData();
             Record.Exception(() => BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification()));
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);
+            // The eligibility date is the later of the retirement age (67, three years back) and
+            // the start of the qualifying pension (a year back).
+            Assert.Equal(kelet.T161D_WiseRet.KizvaotAndHivunim.Data[0].NumDt_StartKizvaDate, kelet.T161D_WiseRet.KizvaotAndHivunim.Aux_NumDt_CalculatedGilZakautDate);
             var pension = Assert.Single(kelet.Present.KizvaMeshulemet_Zikna.Data);
             Assert.Equal(5000, pension.NumDb_Amount);
             Assert.Equal((int)Tlt_BH_KizvaMeshulemetGroupType.Lt_PensiaMezakaType, pension.Lt_KizvaType);

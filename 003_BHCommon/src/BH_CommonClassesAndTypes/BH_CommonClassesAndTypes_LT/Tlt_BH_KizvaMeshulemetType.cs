@@ -51,7 +51,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_KizvaMezakia = Lt_9aZikna_Mezaka,
         Lt_KizvaLoshellaShelMutzar = 45,
         Lt_Other_KizvaType = 46,
-        Lt_Kizvamezaka = 47,
+        Lt_Kizvamezaka = Lt_9aZikna_Mezaka,
         B9aMezaka = Lt_9aZikna_Mezaka,
         B9bMezaka = Lt_9bZikna,
         Retirement = 50,
