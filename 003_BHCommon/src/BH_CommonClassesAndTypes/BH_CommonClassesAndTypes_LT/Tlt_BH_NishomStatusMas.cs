@@ -25,7 +25,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         tv_T = 18,
         tv_B = 19,
         Sahir = Lt_Sahir,
-        FualIsController = 21,
+        FualIsController = Lt_Sahir,
         NotYesh = 22,
         haNishom = 23,
         azavAvoda = 24,
