@@ -71,7 +71,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Choice_1_No = No,
         Choice_0_NotDefined = Null,
         Existant = Yes,
-        NoneExistant = No,
+        NoneExistant = Lt_False,
         _02_False = No,
         _00_Undefined = Null,
         NotDefined = Null,
