@@ -263,7 +263,7 @@ namespace BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011
             ListItem sex = Lt_Sex.SelectedItem as ListItem;
             _kelet.Lt_Sex = sex == null ? 0 : sex.Value;
             _kelet.Lt_IsMaanakimPturimInPast = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(
-                Lt_IsMaanakimPturimInPast.Checked ? Tlt_BH_Bool.Yes : Tlt_BH_Bool.No);
+                Lt_IsMaanakimPturimInPast.Checked ? Tlt_BH_Bool.Yes : Tlt_BH_Bool.Lt_False);
             _kelet.NumDb_CurrentAvailableManakPatur = ReadAmount(NumDb_CurrentAvailableManakPatur);
             _kelet.NumDt_KizvaStartDate = NumDt_KizvaStartDate.Value.Date;
             _kelet.NumDb_TotalKizvaMezaka = ReadAmount(NumDb_TotalKizvaMezaka);
