@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using Xunit;
+
+namespace Tests.BHCommon
+{
+    /// <summary>
+    /// Validation rules of the engine's internal units, called as the engine calls them.
+    /// </summary>
+    public class ValidationRulesTests
+    {
+        static object Call(string type, string method, params object[] args)
+        {
+            MethodInfo m = typeof(BH_WiseRet_MainUnit).Assembly.GetType(type)
+                .GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+                .Single(x => x.Name == method && x.GetParameters().Length == args.Length);
+            return m.Invoke(null, args);
+        }
+
+        static T_BH_ErrorData ValidateUnpaidLeave(int isActive)
+        {
+            var kelet = new T_BH_WiseRet_T161_Section7_Halat_Kelet();
+            kelet.Lt_IsActive = isActive;
+            var halat = new T_BH_WiseRet_T161_Section7_Halat();
+            Call("BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace.BH_WiseRetKeletUnit_1",
+                "P_BH_WiseRet_Put_T161_Section7_Halat_Kelet_Into_Halat", kelet, halat);
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                "P_BH_WiseRet_Validate_SortedHalat", false, false, "", new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_MinimumPeriodDef(), false, 0,
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                halat, new T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_ValidationControlPropertis(), errors,
+                new T_BH_One_KeletControlBasicDetails(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_KeletControlBasicDetails(),
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure());
+            return errors;
+        }
+
+        [Fact]
+        public void UnpaidLeave_AnsweredNoInTheClientFile_Passes_AndAnsweredYesWithoutPeriods_IsRefused()
+        {
+            Assert.DoesNotContain(ValidateUnpaidLeave(0).ErrorData, e => e.NumInt_ErrorValue == 60011);
+            Assert.Contains(ValidateUnpaidLeave(1).ErrorData, e => e.NumInt_ErrorValue == 60011);
+        }
+
+        [Fact]
+        public void SampleSettings_MinimumFullPositionPeriodInDays_TakesAPeriodOfThreeDaysOrMore()
+        {
+            var userDefKelet = new T_BH_WiseRet_UserDef_Kelet();
+            userDefKelet.SetManufacturerDefault();
+            var userDef = new T_BH_WiseRet_UserDef();
+            Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0_ForNameSpace.BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0",
+                "P_BH_WiseRet_MeholelWiseRetCommon_Create_UserDef", 1, 1, userDefKelet, new T_BH_WiseRet_Kelet(), userDef);
+            T_BH_MinimumPeriodDef minimum = userDef.TimePeriodsDef.MinTkufatMisra_Helkit_Or_Full100Percent;
+
+            string a = "", b = "", c = "";
+            var start = new DateTime(2020, 3, 1);
+            Assert.True(BH_CommonUnits_Time_3.F_BH_IsTkufa_IsLongEnough_AccordingTo_MinimumPeriodDef(true, start, start.AddDays(10), minimum, ref a, ref b, ref c, new T_BH_ListOfOneString()));
+            Assert.False(BH_CommonUnits_Time_3.F_BH_IsTkufa_IsLongEnough_AccordingTo_MinimumPeriodDef(true, start, start.AddDays(1), minimum, ref a, ref b, ref c, new T_BH_ListOfOneString()));
+        }
+    }
+}
