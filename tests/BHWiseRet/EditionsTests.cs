@@ -53,7 +53,8 @@ namespace Tests.BHWiseRet
             // The pensions step validates the sample pension (a qualifying pension from a general
             // source) and carries it into the client's present pensions, its type and its
             // calculation-instruction code (0: the data are reliable) unchanged. The step then goes
-            // on into the first calculation stage, which is not asserted here.
+            // on into the first calculation stage, which stops on the tax tables that are not shipped
+            // (README) and is not asserted here.
             var errors = new T_BH_ErrorData();
             Record.Exception(() => BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification()));
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);

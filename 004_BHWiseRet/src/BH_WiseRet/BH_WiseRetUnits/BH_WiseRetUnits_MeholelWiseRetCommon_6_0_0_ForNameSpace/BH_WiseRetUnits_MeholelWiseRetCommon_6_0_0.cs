@@ -17,16 +17,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0_
             // here.
             BH_WiseRetUnits_8.P_BH_WiseRet_Create_UserDef(false, bH_WiseRetUnits_MeholelWiseRetCommon_5_Lt_GuiOperationMode, bH_WiseRetUnits_MeholelWiseRetCommon_5_Def_Lt_GuiLevel_Kelet, ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet, bH_WiseRetUnits_MeholelWiseRetCommon_5_Kelet, ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef);
 
-            // The settings copy computes the minimum work period as a number of days (1), while
-            // the Kelet copy uses the other option with the same value; the two copies are kept
-            // deliberately different in option but equal in value.
+            // The minimum work period is 1 day in both copies: the settings copy holds the days
+            // option, the Kelet copy the client file's code for it.
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatAvoda.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_CalculateNumberOfDays;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatAvoda.NumInt_Value = 1;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatAvoda.Lt_Option = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatAvoda.NumInt_Value = 1;
 
-            // Minimum leave period: 3, computed as days in the settings copy and using the other
-            // option in the Kelet copy.
+            // Minimum leave period: 3 days, in both copies.
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatHalat.Lt_Option = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_CalculateNumberOfDays;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef.TimePeriodsDef.MinTkufatHalat.NumInt_Value = 3;
             ref_bH_WiseRetUnits_MeholelWiseRetCommon_5_UserDef_Kelet.TimePeriodsDef.MinTkufatHalat.Lt_Option = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MinimumPeriodDefOption.BH_MinimumPeriodDefOption_UseOther;
