@@ -99,10 +99,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_14_ForNameSpace
             }
             else
             {
-                // If the licence check is not requested, the outcome is treated as "not allowed".
-                // The whole preparation and validation block is then skipped, and only the finale
-                // procedures can run.
-                lt_BH_UserKeyActivities_IsAllowToUse = Tlt_BH_UserKeyActivities_IsAllowToUse.Lt_Do_NotUseInNetwork;
+                // If the licence check is not requested, the preparation and validation block
+                // still runs, as in the main validation (BH_WiseRet_MainValidate).
+                lt_BH_UserKeyActivities_IsAllowToUse = Tlt_BH_UserKeyActivities_IsAllowToUse.Set_IsOK_ButShouldNotBeUsed;
             }
             if (lt_BH_WiseRet_GuiOperationMode == Tlt_BH_WiseRet_GuiOperationMode.Lt_AutomaticGui)
             {
