@@ -309,6 +309,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
             KeletUnit2.P_BH_WiseRet_Put_ManakPrishaMezumanAndKupaMerkazitEvent_Into_ManakPrishaMezumanAndKupaMerkazitEvent_Kelet(
                 bH_WiseRetUnits_FennoVex_WiseRet_7_ManakPrishaMezumanAndKupaMerkazit.Details,
                 bH_WiseRetUnits_FennoVex_WiseRet_7_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details);
+            FennoVexUnit1.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteChoosenMaasik_PreparePart(
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_7_Kelet.FennoVex_WiseRet.CurrentMaasik,
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_7_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda);
             FennoVexUnit1.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteManakPrishaMezumanAndKupaMerkazit_PreparePart(
                 bH_WiseRetUnits_FennoVex_WiseRet_7_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details,
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_7_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ManakPrishaMezumanAndKupaMerkazit);
