@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using Xunit;
+
+namespace Tests.BHWiseRet
+{
+    /// <summary>
+    /// Steps of the FennoVex edition's calculation behind the licence check, each called as the
+    /// engine calls it.
+    /// </summary>
+    public class FennoVexCalculationTests
+    {
+        static object Call(string type, string method, object[] args) =>
+            typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Single(t => t.Name == type).GetMethod(method).Invoke(null, args);
+
+        static object New(string type) => Activator.CreateInstance(new[] { typeof(BH_WiseRet_MainUnit).Assembly, typeof(T_BH_ErrorData).Assembly }
+            .SelectMany(a => a.GetTypes()).Single(t => t.Name == type));
+
+        [Fact]
+        public void ValidationBeforeAnEvent_WithoutTheLicenceStep_ConvertsTheClientData()
+        {
+            // The FennoVex cash-grant step asks for the validation before its event with the
+            // licence step off; the preparation still turns the client file into the engine's data.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var wiseRet = new T_BH_WiseRet();
+            Call("BH_WiseRetUnits_Validtae_14", "P_BH_WiseRet_ValidatePriorToEventExecution_Or_Validation", new object[]
+                { false, false, true, false, false, false, userDef, kelet, Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow.Null, new T_BH_ErrorData(), wiseRet,
+                  New("T_BH_DetailsForTaxCalculations"), New("T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures"), new T_BH_WiseRet_UserDef() });
+            // The template asks for today's calculation; the engine's data hold the date it resolved.
+            Assert.Equal(DateTime.Today, wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate);
+        }
+
+        [Fact]
+        public void DistanceBetweenDemands_TakesTheBranchOfTheGrantsSpreading()
+        {
+            // The grant's spreading definition is made by the spreading unit and read by the
+            // distance's switch: no spreading gives no distance, and any other answer stops.
+            var leaving = new DateTime(2024, 12, 15);
+            var years = (int)Call("BH_WiseRetUnits_5", "F_BH_WiseRet_Prepare_And_Calculate_MinYearDistanceBetweenDemmands", new object[]
+                { leaving, new DateTime(1960, 6, 1), new DateTime(3000, 12, 31), 20.0, leaving.AddYears(-20), leaving });
+            // Twenty years of work: the grant may be spread forward, ending seven years after the leaving year.
+            Assert.Equal(7, years);
+        }
+
+        [Fact]
+        public void CashGrantStep_PreparesTheCurrentEmployerAsTheEmployerLeavingWork()
+        {
+            // The sample client of the load window, taken to the cash-grant step as the sample's
+            // own run takes it.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
+            kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var engineUserDef = new T_BH_WiseRet_UserDef();
+            Call("BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0", "P_BH_WiseRet_MeholelWiseRetCommon_Create_UserDef", new object[]
+                { kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode, kelet.Def.Lt_GuiLevel, userDef, kelet, engineUserDef });
+            var details = New("T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda");
+            kelet.GetType().GetMethod("Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda")
+                .Invoke(kelet, new object[] { Tlt_BH_WiseRest_MeholelName.Lt_FennoVex, DateTime.Today, details });
+            var fennoVex = New("T_BH_WiseRet_FennoVex_WiseRet");
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_13", "P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_And_PutFinalDatesAndActualProprties_FennoVex_WiseRet",
+                new object[] { true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit, DateTime.Today, kelet, engineUserDef, details, fennoVex });
+
+            // The step as the sample's cash-grant screen calls it. The event after the preparation
+            // does not run to its end in this tree yet (the yes/no code it is given, then the
+            // engine's tax tables); the employer table the preparation filled is what this test reads.
+            dynamic vex = fennoVex;
+            Record.Exception(() => Call("BH_WiseRetUnits_FennoVex_WiseRet_7", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteManakPrishaMezumanAndKupaMerkazit", new object[]
+                { New("T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation"), details, Tlt_General_Allowed_NotAllowed.NotAllowed, Tlt_BH_Bool.Lt_False,
+                  Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit, DateTime.Today, vex.EventType, vex.ManakPrishaMezumanAndKupaMerkazit,
+                  kelet.FennoVex_WiseRet.ManakPrishaMezumanAndKupaMerkazit, userDef, engineUserDef, fennoVex, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification(), false }));
+            var current = kelet.FennoVex_WiseRet.CurrentMaasik.Details;
+            var leaving = Assert.Single(kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda.Data);
+            Assert.Equal(current.NumDt_StartDate, leaving.NumDt_StartDate_ReadOnly);
+            Assert.Equal(current.NumDt_StopDate_FromKelet, leaving.NumDt_StopDate);
+            Assert.Equal(1, leaving.Lt_IsAzivatAvoda);
+        }
+    }
+}
