@@ -74,8 +74,8 @@ namespace Tests.BHWiseRet
                 new object[] { true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit, DateTime.Today, kelet, engineUserDef, details, fennoVex });
 
             // The step as the sample's cash-grant screen calls it. The event after the preparation
-            // does not run to its end in this tree yet (the yes/no code it is given, then the
-            // engine's tax tables); the employer table the preparation filled is what this test reads.
+            // stops on the engine's tax tables, which are not shipped (README); the employer table
+            // the preparation filled is what this test reads.
             dynamic vex = fennoVex;
             Record.Exception(() => Call("BH_WiseRetUnits_FennoVex_WiseRet_7", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteManakPrishaMezumanAndKupaMerkazit", new object[]
                 { New("T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation"), details, Tlt_General_Allowed_NotAllowed.NotAllowed, Tlt_BH_Bool.Lt_False,
@@ -86,6 +86,45 @@ namespace Tests.BHWiseRet
             Assert.Equal(current.NumDt_StartDate, leaving.NumDt_StartDate_ReadOnly);
             Assert.Equal(current.NumDt_StopDate_FromKelet, leaving.NumDt_StopDate);
             Assert.Equal(1, leaving.Lt_IsAzivatAvoda);
+            Assert.Equal(0, kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda.Lt_IsPredictionOfFuturePrisha);
+        }
+
+        [Fact]
+        public void FullCalculation_StartedAsAStartOperation_RunsTheCurrentEmployerStageThatASkipPassesOver()
+        {
+            // The FennoVex calculation's stages on the sample client: instructions made by the
+            // start operation do not allow skipping, so the current-employer stage runs (it logs
+            // its progress), which a skip passes over.
+            int Stages(bool startOperation)
+            {
+                var userDef = new T_BH_WiseRet_UserDef_Kelet();
+                userDef.SetManufacturerDefault();
+                userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+                var kelet = new T_BH_WiseRet_Kelet();
+                kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
+                kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+                BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+                var engineUserDef = new T_BH_WiseRet_UserDef();
+                Call("BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0", "P_BH_WiseRet_MeholelWiseRetCommon_Create_UserDef", new object[]
+                    { kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode, kelet.Def.Lt_GuiLevel, userDef, kelet, engineUserDef });
+                var details = New("T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda");
+                kelet.GetType().GetMethod("Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda")
+                    .Invoke(kelet, new object[] { Tlt_BH_WiseRest_MeholelName.Lt_FennoVex, DateTime.Today, details });
+                var fennoVex = New("T_BH_WiseRet_FennoVex_WiseRet");
+                Call("BH_WiseRetUnits_FennoVex_WiseRet_13", "P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_And_PutFinalDatesAndActualProprties_FennoVex_WiseRet",
+                    new object[] { true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_MainDetails, DateTime.Today, kelet, engineUserDef, details, fennoVex });
+                dynamic instructions = New("T_BH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails");
+                if (startOperation)
+                    instructions.General.SetStartOperation();
+                var errors = new T_BH_ErrorData();
+                errors.SetUp_And_SetTrue_To_IsCalculationAvailable();
+                // Called from the current-employer screen.
+                Call("BH_WiseRetUnits_FennoVex_WiseRet_20", "P_BH_WiseRet_FennoVex_Execute_Actual", new object[]
+                    { New("T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation"), details, Tlt_General_Allowed_NotAllowed.NotAllowed, "", instructions, false, false,
+                      Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_CurrentMaasik, DateTime.Today, userDef, engineUserDef, fennoVex, kelet, errors, new T_BH_FormIdentification(), false, false });
+                return kelet.Def.Progress.Log.Count;
+            }
+            Assert.True(Stages(true) > Stages(false));
         }
     }
 }

@@ -6,7 +6,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
     {
         Null = 0,
         L_DoNotSkip = 1,
-        Lt_DoNotDoTheAction = 2
+        Lt_DoNotDoTheAction = L_DoNotSkip
     }
 
     #endregion

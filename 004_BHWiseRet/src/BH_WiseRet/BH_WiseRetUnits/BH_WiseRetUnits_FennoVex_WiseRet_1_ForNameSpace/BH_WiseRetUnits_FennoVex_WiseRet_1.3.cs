@@ -137,7 +137,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			// and the run is marked as not a prediction of a future severance.
 			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Data[0].Lt_IsAzivatAvoda												=(int)Tlt_BH_Bool.Lt_True;
 			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Data[0].NumDt_StopDate													=bH_WiseRetUnits_FennoVex_1_CurrentMaasik_Kelet.Details.NumDt_StopDate_FromKelet;
-			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Lt_IsPredictionOfFuturePrisha											=(int)Tlt_BH_Bool.Lt_False;
+			ref_bH_WiseRetUnits_FennoVex_1_MaasikForAzivatAvoda_Kelet.Lt_IsPredictionOfFuturePrisha											=BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_False);
 			return;
 		}
 		
