@@ -370,7 +370,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
 
                 for (TempTavenI32_C=0;TempTavenI32_C<bH_WiseRetUnits_Events_7_ManakimPturim.Maavidim.Count;TempTavenI32_C++)
                     {
-                    if (bH_WiseRetUnits_Events_7_ManakimPturim.Maavidim[TempTavenI32_C].Lt_IsRezefPizuiim==(int)Tlt_BH_Bool.Lt_False)
+                    if (bH_WiseRetUnits_Events_7_ManakimPturim.Maavidim[TempTavenI32_C].Lt_IsRezefPizuiim==BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_False))
                         {
                         B_Aux=BH_CommonUnits_Pizuiim_2.F_BH_IsHithashbenutDateOnPizuiimRequiresTaxOnRibitWhenMeshiha( bH_WiseRetUnits_Events_7_ManakimPturim.Maavidim[TempTavenI32_C].TkufatAvoda.NumDt_StopDate
                                                                                                                      );

@@ -258,7 +258,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 // empty this is skipped and Lt_IsActive is left as it was.
                 if (ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Data.Count == 0)
                 {
-                    ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.False;
+                    ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Lt_IsActive = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
                 }
             }
         }
@@ -281,9 +281,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra.Details.Reset();
             ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra.Details.Lt_IsActive = Tlt_BH_Bool.True;
 
-            ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Lt_Show = (int)Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Lt_Show = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
             ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Reset();
-            ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_FennoVex_1_PizuiimPturimOverTikra_Kelet.Details.Lt_IsActive = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
         }
         /// <summary>
         /// Compares two annuity entries used for the balance-point check. Two entries that both

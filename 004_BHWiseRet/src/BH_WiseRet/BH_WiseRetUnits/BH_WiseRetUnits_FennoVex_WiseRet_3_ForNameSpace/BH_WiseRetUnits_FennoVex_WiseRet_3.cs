@@ -47,7 +47,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
             // The guard flag is set at the end of this block. A second call on the same container
             // therefore skips the event-specific button setup and the Set_Lt_Show call.
-            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.Aux_HasBeenInLeshonit == (int)Tlt_BH_Bool.False)
+            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.Aux_HasBeenInLeshonit == BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False))
             {
                 switch (bH_WiseRetUnits_FennoVex_WiseRet_3_Lt_EventType)
                 {
@@ -91,10 +91,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // personal-contribution field. These lines sit outside the guard, so they override any
             // earlier value on every call.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_Details = (int)Tlt_BH_Bool.True;
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = (int)Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BackwardIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
 
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_Details = (int)Tlt_BH_Bool.True;
-            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = (int)Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.CurrentYearIncome.Lt_Show_NumDb_MeyegiahIshsit_ForSimpleCase = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
 
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.BituahLeumi.VetekBituahLeumi.Lt_ShowFullData = (int)Tlt_BH_Bool.True;
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_PriorToCalculation_Kelet.MekorotBenZug.VetekBituahLeumi.Lt_ShowFullData = (int)Tlt_BH_Bool.True;

@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             tmpT_BH_WiseRet_FennoVex_PrisaRequest_Kelet.CopyFrom(ref_bH_WiseRetUnits_FennoVex_WiseRet_4_PrisaRequest_Final_Kelet);
             // Show is switched on only the first time the request passes through this screen. On
             // later passes, whatever Show value the user chose is kept.
-            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_PrisaRequest_Final_Kelet.Aux_HasBeenInLeshonit == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_PrisaRequest_Final_Kelet.Aux_HasBeenInLeshonit == BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_False))
             {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_4_PrisaRequest_Final_Kelet.Set_Lt_Show();
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_4_PrisaRequest_Final_Kelet.Set_Aux_HasBeenInLeshonit();
@@ -198,7 +198,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             int infTmpIndex;
             T_BH_ListOfOneUserReportLine_Pelet tmpT_BH_ListOfOneUserReportLine_Pelet = new T_BH_ListOfOneUserReportLine_Pelet();
             int i;
-            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_Results_Kelet.Aux_HasBeenInLeshonit == (int)Tlt_BH_Bool.Lt_False)
+            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_Results_Kelet.Aux_HasBeenInLeshonit == BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_False))
             {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_4_Results_Kelet.Set_Lt_Show();
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_4_Results_Kelet.Set_Aux_HasBeenInLeshonit();

@@ -468,7 +468,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_2_ForN
             }
             else
             {
-                ref_bH_WiseRetUnits_MeholelWiseRetCommon_2_OneTkufaOfHistoriatMaasikim_Kelet.Halat.Lt_IsActive = (int)Tlt_BH_Bool.Lt_False;
+                ref_bH_WiseRetUnits_MeholelWiseRetCommon_2_OneTkufaOfHistoriatMaasikim_Kelet.Halat.Lt_IsActive = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.Lt_False);
             }
         }
         #endregion

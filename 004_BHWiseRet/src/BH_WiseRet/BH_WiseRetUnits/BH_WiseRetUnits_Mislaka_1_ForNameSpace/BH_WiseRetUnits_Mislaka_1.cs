@@ -103,8 +103,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_1_ForNameSpace
 			
 			// The template gets fixed defaults here that are not taken from the file.
 			ref_bH_WiseRetUnits_Mislaka_1_HakamatMuamadTemplate_NishomData.NumInt_Asiron = 8;
-			ref_bH_WiseRetUnits_Mislaka_1_HakamatMuamadTemplate_NishomData.Lt_IsMeionElion = (int)Tlt_BH_Bool.False;
-			ref_bH_WiseRetUnits_Mislaka_1_HakamatMuamadTemplate_NishomData.Lt_IsAlpionElion = (int)Tlt_BH_Bool.False;
+			ref_bH_WiseRetUnits_Mislaka_1_HakamatMuamadTemplate_NishomData.Lt_IsMeionElion = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
+			ref_bH_WiseRetUnits_Mislaka_1_HakamatMuamadTemplate_NishomData.Lt_IsAlpionElion = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
 			// Male maps to 1 and female to 0, matching the check on sex 0 in the Future method.
 			// For any other value Lt_NishomSex keeps its value from Reset.
 			switch (L_T_BH_Mislaka_YeshutLakoach.Lt_MIN)

@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // With an empty input list this is -1, so the loop below never runs and only the
                 // totals are filled in.
                 _NumLt_To = bH_WiseRetUnits_Reports_9_T161_2023_Helek_B_FromUser_Kelet_Manakim.Count - 1;
-                ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim = (int)Tlt_BH_Bool.False;
+                ref_bH_WiseRetUnits_Reports_9_Lt_IsNispah_B_1_BakashotHaovedRegardingMaanakim = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
             }
 
             // Reset before adding, so rows from an earlier run are not kept. Index i of the input

@@ -98,7 +98,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_2_ForNameSpace
         {
             // The history is marked as not known before it is rebuilt, because the rebuilt history
             // is a default and not real data.
-            ref_bH_WiseRetUnits_SetUp_8_Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit = (int)Tlt_BH_Bool.False;
+            ref_bH_WiseRetUnits_SetUp_8_Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
             // The history list is cleared first so that the rebuild starts from empty. Otherwise
             // old entries would stay mixed in with the rebuilt ones.
             ref_bH_WiseRetUnits_SetUp_8_Template.Past.DetailedHistoriaTaasukatit.Clear();   // SO WE WILL BE NOT AFFECTED BY STATUS CHANGES  in some extrem cases.

@@ -324,7 +324,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
        {
            // The folder length is checked only when the employer's setting says the folder is not
            // the network folder. When the network folder is used, this validator raises nothing.
-           if (bH_WiseRetUnits_Validtae_2_MaasikimDetails[ref_bH_WiseRetUnits_Validtae_2_MaasikIndex].ImportExportNetworkFolderLocation.Lt_UseNetworkFolder == (int)Tlt_BH_Bool.False)
+           if (bH_WiseRetUnits_Validtae_2_MaasikimDetails[ref_bH_WiseRetUnits_Validtae_2_MaasikIndex].ImportExportNetworkFolderLocation.Lt_UseNetworkFolder == BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False))
            {
                // This is the only check made on a typed folder. A path such as "C:\a" (4
                // characters) is rejected and "C:\ab" (5 characters) is accepted. Whether the
