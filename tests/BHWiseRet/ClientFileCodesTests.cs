@@ -1,0 +1,50 @@
+using System.Linq;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
+using Xunit;
+
+namespace Tests.BHWiseRet
+{
+    /// <summary>
+    /// The client file keeps a yes/no answer as 1 or 0; the engine's units write it there as the
+    /// program runs them.
+    /// </summary>
+    public class ClientFileCodesTests
+    {
+        static void Call(string type, string method, params object[] args) =>
+            typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Single(t => t.Name == type).GetMethod(method).Invoke(null, args);
+
+        [Fact]
+        public void WebEditionAlternativesSection_StartsNotShownAndNotVisited_InTheClientFile()
+        {
+            // The web edition sets up its alternatives section and saves it into the client file.
+            var halufot = new T_BH_WiseRet_WebWiseRet_Halufot();
+            halufot.Inititialize();
+            var kelet = new T_BH_WiseRet_WebWiseRet_Halufot_Kelet();
+            Call("BH_WiseRetKeletUnit_12", "P_BH_WiseRet_Put_T_BH_WiseRet_WebWiseRet_Halufot_Into_T_BH_WiseRet_WebWiseRet_Halufot_Kelet", halufot, kelet);
+            Assert.Equal(0, kelet.Lt_Show);
+            Assert.Equal(0, kelet.Aux_HasBeenInLeshonit);
+        }
+
+        [Fact]
+        public void ClearingHouseImport_WritesTheClientAsNotInTheTopBrackets()
+        {
+            // One clearing-house record whose product names the client.
+            var mimshak = new T_BH_ListOfOne_Mislaka_Mimshak();
+            var client = mimshak.AddOne().YeshutYatzran.AddOne().Mutzarim.Mutzar.AddOne().NetuneiMutzar.YeshutLakoach;
+            client.Lt_SUG_MEZAHE_LAKOACH = Tlt_Mislaka_YeshutLakoach_SUG_MEZAHE_LAKOACH.Lt_TeudatZehut;
+            client.S_MISPAR_ZIHUY_LAKOACH = "123456782";
+            client.S_SHEM_PRATI = "Dana";
+            client.S_SHEM_MISHPACHA = "Levi";
+            client.S_TAARICH_LEYDA = "01.06.1960";
+            var nishom = new T_BH_WiseRet_SetManufacturerDefault_Template_NishomData_Kelet();
+            Call("BH_WiseRetUnits_Mislaka_1", "P_BH_WiseRet_CreateHakamatMuamadTemplateFromMislakaData_NishomData", mimshak, nishom);
+            Assert.Equal("Dana", nishom.S_Name);
+            Assert.Equal(0, nishom.Lt_IsMeionElion);
+            Assert.Equal(0, nishom.Lt_IsAlpionElion);
+        }
+    }
+}
