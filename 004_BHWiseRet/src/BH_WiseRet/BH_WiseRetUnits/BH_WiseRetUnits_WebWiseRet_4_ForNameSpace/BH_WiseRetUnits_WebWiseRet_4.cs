@@ -115,7 +115,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_4_ForNameSpace
                                     // The calculate button flashes and shows its description only
                                     // when it is currently hidden, so an already visible button is
                                     // left as it is.
-                                    if (ref_bH_WiseRetUnits_WebWiseRet_4_WebWiseRet_Kelet.Common.Calculate.Lt_ShowCalculateButton == (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False)
+                                    if (ref_bH_WiseRetUnits_WebWiseRet_4_WebWiseRet_Kelet.Common.Calculate.Lt_ShowCalculateButton == BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False))
                                     {
                                         ref_bH_WiseRetUnits_WebWiseRet_4_WebWiseRet_Kelet.Common.Calculate.Set_Lt_ButtonFlash_And_Lt_Show_S_Descrition();
                                     }

@@ -32,7 +32,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16
         
 
         /// <summary>
-        /// Sets the section label and marks the section as shown and visited. The list of
+        /// Sets the section label and marks the section as not shown and not visited. The list of
         /// alternatives is left unchanged.
         /// </summary>
         public void Inititialize()
