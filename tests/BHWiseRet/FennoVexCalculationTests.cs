@@ -51,11 +51,10 @@ namespace Tests.BHWiseRet
             Assert.Equal(7, years);
         }
 
-        [Fact]
-        public void CashGrantStep_PreparesTheCurrentEmployerAsTheEmployerLeavingWork()
+        // The sample client of the load window, turned into the engine's data as the sample's own
+        // run turns it for the given screen.
+        static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_WiseRet_UserDef engineUserDef, object details, object fennoVex) Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName screen)
         {
-            // The sample client of the load window, taken to the cash-grant step as the sample's
-            // own run takes it.
             var userDef = new T_BH_WiseRet_UserDef_Kelet();
             userDef.SetManufacturerDefault();
             userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
@@ -71,7 +70,15 @@ namespace Tests.BHWiseRet
                 .Invoke(kelet, new object[] { Tlt_BH_WiseRest_MeholelName.Lt_FennoVex, DateTime.Today, details });
             var fennoVex = New("T_BH_WiseRet_FennoVex_WiseRet");
             Call("BH_WiseRetUnits_FennoVex_WiseRet_13", "P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_And_PutFinalDatesAndActualProprties_FennoVex_WiseRet",
-                new object[] { true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit, DateTime.Today, kelet, engineUserDef, details, fennoVex });
+                new object[] { true, screen, DateTime.Today, kelet, engineUserDef, details, fennoVex });
+            return (userDef, kelet, engineUserDef, details, fennoVex);
+        }
+
+        [Fact]
+        public void CashGrantStep_PreparesTheCurrentEmployerAsTheEmployerLeavingWork()
+        {
+            // The sample client, taken to the cash-grant step as the sample's own run takes it.
+            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit);
 
             // The step as the sample's cash-grant screen calls it. The event after the preparation
             // stops on the engine's tax tables, which are not shipped (README); the employer table
@@ -97,22 +104,7 @@ namespace Tests.BHWiseRet
             // its progress), which a skip passes over.
             int Stages(bool startOperation)
             {
-                var userDef = new T_BH_WiseRet_UserDef_Kelet();
-                userDef.SetManufacturerDefault();
-                userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
-                var kelet = new T_BH_WiseRet_Kelet();
-                kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
-                kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
-                BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
-                var engineUserDef = new T_BH_WiseRet_UserDef();
-                Call("BH_WiseRetUnits_MeholelWiseRetCommon_6_0_0", "P_BH_WiseRet_MeholelWiseRetCommon_Create_UserDef", new object[]
-                    { kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode, kelet.Def.Lt_GuiLevel, userDef, kelet, engineUserDef });
-                var details = New("T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda");
-                kelet.GetType().GetMethod("Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda")
-                    .Invoke(kelet, new object[] { Tlt_BH_WiseRest_MeholelName.Lt_FennoVex, DateTime.Today, details });
-                var fennoVex = New("T_BH_WiseRet_FennoVex_WiseRet");
-                Call("BH_WiseRetUnits_FennoVex_WiseRet_13", "P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_And_PutFinalDatesAndActualProprties_FennoVex_WiseRet",
-                    new object[] { true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_MainDetails, DateTime.Today, kelet, engineUserDef, details, fennoVex });
+                var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_MainDetails);
                 dynamic instructions = New("T_BH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails");
                 if (startOperation)
                     instructions.General.SetStartOperation();
