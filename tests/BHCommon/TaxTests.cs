@@ -1,40 +1,45 @@
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
 {
     /// <summary>
-    /// Income tax brackets: a yearly income falls in the first bracket whose cumulative ceiling reaches it.
+    /// Income tax and retirement age from the tables that ship with the program.
     /// </summary>
     public class TaxTests
     {
-        static T_BH_OneYearMadregatMas_AmountAndMasShuli Brackets()
-        {
-            var brackets = new T_BH_OneYearMadregatMas_AmountAndMasShuli();
-            foreach (var (amount, rate) in new[] { (75000.0, 10.0), (108000.0, 14.0), (999999999.0, 47.0) })
-            {
-                var one = brackets.Data.AddOne();
-                one.Amount = amount;
-                one.MasShuli = rate;
-            }
-            return brackets;
-        }
-
+        // The yearly tax of the quick calculation that the FennoVex calculation runs for the
+        // current employer's salary: 200,000 of personal-exertion income in 2024, a man's 2.25
+        // credit points, no exemption, deposits or zone credit.
+        // By hand, from the 2024 brackets (84,120 at 10%, 120,720 at 14%, 193,800 at 20%, 269,280
+        // at 31%) and the credit point of 2,904 a year:
+        //   tax on 200,000 = 8,412 + 36,600 x 14% (5,124) + 73,080 x 20% (14,616) + 6,200 x 31% (1,922) = 30,074
+        //   credit = 2.25 x 2,904 = 6,534, the tax of the first 65,340 of income
+        //   tax = 30,074 - 6,534 = 23,540
+        // A woman born in 1962 retires at 63 (the 2022 update of the retirement age law), not 67.
         [Fact]
-        public void IncomeInsideTheSecondBracket_GivesIndex1AndThatBracketsCeiling()
+        public void YearlyTaxOf200000In2024ForAMan_AndRetirementAgeOfAWomanBornIn1962_FromTheShippedTables()
         {
-            double ceiling = 0;
-            Assert.Equal(1, BH_CommonUnits_Tax_3.F_BH_GetMadregatMasIndexOfAnualHahanasah(100000, Brackets(), ref ceiling));
-            Assert.Equal(108000.0, ceiling);
+            double tax = BH_CommonUnits_Tax_4.F_BH_QuickCalculation_AnualTaxOn_AnualHahanasahMeyegiahIshsit(
+                false, new DateTime(2024, 12, 31), 0, 0, 2.25, 0, 200000);
+
+            Assert.Equal(23540, tax, 6);
+            Assert.Equal(63, BH_CommonUnits_Time_2.F_BH_CalculateGilPrishaAccordingToHokGilPrisha_From20040401_AndOn(new DateTime(1962, 6, 15), Tlt_BH_Sex.Lt_FeMale), 6);
         }
 
         [Fact]
         public void IncomeAtACeiling_StaysInThatBracket()
         {
             double ceiling = 0;
-            Assert.Equal(0, BH_CommonUnits_Tax_3.F_BH_GetMadregatMasIndexOfAnualHahanasah(75000.005, Brackets(), ref ceiling));
-            Assert.Equal(75000.0, ceiling);
+            var brackets = BH_CommonUnits_Tax_1.F_BH_GetSpecificYearMadregotMas(2024, BH_CommonConst_Tax_1.L_BH_MadregotMasMeyegiahIshsit);
+            Assert.Equal(0, BH_CommonUnits_Tax_3.F_BH_GetMadregatMasIndexOfAnualHahanasah(84120.005, brackets, ref ceiling));
+            Assert.Equal(84120.0, ceiling);
         }
     }
 }

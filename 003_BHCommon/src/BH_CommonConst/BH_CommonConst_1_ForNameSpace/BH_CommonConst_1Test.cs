@@ -129,31 +129,80 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
         #endregion ToheletMutna
 
         #region DatesToDetermibeGilPrisha
-        // Not known: the birth-date steps of the retirement age law are not in the program's
-        // sources; each table holds one row that covers every birth date with the age passed in.
+        // The steps of the Retirement Age Law (2004) by birth date: each row covers the birth
+        // dates from the day after the row before it to its stop date, with the age in years (a
+        // step of four months is a third of a year). The last row covers every later birth date.
+        private static readonly DateTime[] m_Male_StepStops =
+            { new DateTime(1939, 3, 31), new DateTime(1939, 8, 31), new DateTime(1940, 4, 30), new DateTime(1940, 12, 31), new DateTime(1941, 8, 31), new DateTime(1942, 4, 30) };
+        private static readonly double[] m_Male_StepAges = { 65, 65 + 4 / 12.0, 65 + 8 / 12.0, 66, 66 + 4 / 12.0, 66 + 8 / 12.0 };
+        private static readonly DateTime[] m_FeMale_StepStops =
+            { new DateTime(1944, 3, 31), new DateTime(1944, 8, 31), new DateTime(1945, 4, 30), new DateTime(1945, 12, 31), new DateTime(1946, 8, 31), new DateTime(1947, 4, 30) };
+        private static readonly double[] m_FeMale_StepAges = { 60, 60 + 4 / 12.0, 60 + 8 / 12.0, 61, 61 + 4 / 12.0, 61 + 8 / 12.0 };
+        // The 2022 update for women: 62 for a woman born before 1960, then by year of birth four
+        // months more for each of 1960 to 1962 and three months more for each of 1963 to 1969;
+        // 65 for a woman born from 1970.
+        private static readonly double[] m_FeMale_2022Update_AgesByBirthYear_1959_To_1969 =
+            { 62, 62 + 4 / 12.0, 62 + 8 / 12.0, 63, 63 + 3 / 12.0, 63 + 6 / 12.0, 63 + 9 / 12.0, 64, 64 + 3 / 12.0, 64 + 6 / 12.0, 64 + 9 / 12.0 };
+
+        /// <summary>
+        /// Men: 65, rising in steps of four months to 67 (the age passed in) for a man born from
+        /// May 1942.
+        /// </summary>
         public static T_BH_ListOfOneDateForGilPrisha C_T_BH_ListOfOneDateForGilPrisha_Male_DatesToDetermibeGilPrishaAccordingToHokGilPrisha(int gilPrisha)
         {
-            return F_BH_OneRowForAllBirthDates(gilPrisha);
+            T_BH_ListOfOneDateForGilPrisha result = new T_BH_ListOfOneDateForGilPrisha();
+            F_BH_AddSteps(result, m_Male_StepStops, m_Male_StepAges);
+            F_BH_AddRow(result, DateTime.MaxValue, gilPrisha);
+            return result;
         }
 
+        /// <summary>
+        /// Women, as the law stands: 60, rising in steps of four months to 62 for a woman born from
+        /// May 1947, then the steps of the 2022 update to 65. The age passed in is not used.
+        /// </summary>
         public static T_BH_ListOfOneDateForGilPrisha C_T_BH_ListOfOneDateForGilPrisha_FeMale_DatesToDetermibeGilPrishaAccordingToHokGilPrisha(int gilPrisha)
         {
-            return F_BH_OneRowForAllBirthDates(gilPrisha);
+            T_BH_ListOfOneDateForGilPrisha result = new T_BH_ListOfOneDateForGilPrisha();
+            F_BH_AddSteps(result, m_FeMale_StepStops, m_FeMale_StepAges);
+            F_BH_Add2022UpdateSteps(result);
+            return result;
         }
 
+        /// <summary>
+        /// The steps of the 2022 update alone: 62 for every birth date before 1960, then by year of
+        /// birth to 65. The age passed in is not used.
+        /// </summary>
         public static T_BH_ListOfOneDateForGilPrisha C_T_BH_ListOfOneDateForGilPrisha_FeMale_DatesToDetermibeGilPrishaAccording_2022Update(int gilPrisha)
         {
-            return F_BH_OneRowForAllBirthDates(gilPrisha);
+            T_BH_ListOfOneDateForGilPrisha result = new T_BH_ListOfOneDateForGilPrisha();
+            F_BH_Add2022UpdateSteps(result);
+            return result;
         }
 
-        private static T_BH_ListOfOneDateForGilPrisha F_BH_OneRowForAllBirthDates(int gilPrisha)
+        private static void F_BH_Add2022UpdateSteps(T_BH_ListOfOneDateForGilPrisha result)
         {
-            T_BH_ListOfOneDateForGilPrisha result = new T_BH_ListOfOneDateForGilPrisha();
+            for (int i = 0; i < m_FeMale_2022Update_AgesByBirthYear_1959_To_1969.Length; i++)
+                F_BH_AddRow(result, new DateTime(1959 + i, 12, 31), m_FeMale_2022Update_AgesByBirthYear_1959_To_1969[i]);
+            F_BH_AddRow(result, DateTime.MaxValue, 65);
+        }
+
+        private static void F_BH_AddSteps(T_BH_ListOfOneDateForGilPrisha result, DateTime[] stops, double[] ages)
+        {
+            for (int i = 0; i < stops.Length; i++)
+                F_BH_AddRow(result, stops[i], ages[i]);
+        }
+
+        /// <summary>
+        /// A row from the day after the last row's stop (the earliest date for the first row) to
+        /// the stop given.
+        /// </summary>
+        private static void F_BH_AddRow(T_BH_ListOfOneDateForGilPrisha result, DateTime stop, double gilPrisha)
+        {
+            DateTime start = result.Count == 0 ? DateTime.MinValue : result[result.Count - 1].Stop.AddDays(1);
             T_BH_OneDateForGilPrisha row = result.AddOne();
-            row.Start = DateTime.MinValue;
-            row.Stop = DateTime.MaxValue;
+            row.Start = start;
+            row.Stop = stop;
             row.GilPrisha = gilPrisha;
-            return result;
         }
         #endregion DatesToDetermibeGilPrisha
 

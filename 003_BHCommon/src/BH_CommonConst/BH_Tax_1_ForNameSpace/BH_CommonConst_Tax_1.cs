@@ -28,8 +28,8 @@ namespace BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace
         #endregion// Const variables
 
         /// <summary>
-        /// These tables are static fields with no initializer, so each stays null until assigned
-        /// elsewhere.
+        /// These tables are filled once, before the first read, by the static constructor in
+        /// BH_CommonConst_Tax_1.2.cs.
         /// </summary>
         public static T_BH_ListOfOneIncomeIdentifiersAndProperties L_BH_AllKindOfIncome_IdentifiersAndProperties;
         public static T_BH_ListOfOneYearTaxLevelOnSpecificIncome L_BH_TaxLevelOnSpecificIncome;
