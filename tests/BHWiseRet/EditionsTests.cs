@@ -53,10 +53,10 @@ namespace Tests.BHWiseRet
             // The pensions step validates the sample pension (a qualifying pension from a general
             // source) and carries it into the client's present pensions, its type and its
             // calculation-instruction code (0: the data are reliable) unchanged. The step then goes
-            // on into the first calculation stage, which stops on the tax tables that are not shipped
-            // (README) and is not asserted here.
+            // on into the first calculation stage, which ends on the errors of the central-fund cash
+            // grant event (60017) and of the edition's data (60057), not asserted here.
             var errors = new T_BH_ErrorData();
-            Record.Exception(() => BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification()));
+            BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);
             // The eligibility date is the later of the retirement age (67, three years back) and
             // the start of the qualifying pension (a year back).

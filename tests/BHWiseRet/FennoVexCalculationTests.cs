@@ -81,13 +81,13 @@ namespace Tests.BHWiseRet
             var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit);
 
             // The step as the sample's cash-grant screen calls it. The event after the preparation
-            // stops on the engine's tax tables, which are not shipped (README); the employer table
-            // the preparation filled is what this test reads.
+            // ends on a birth date error (20019); the employer table the preparation filled is what
+            // this test reads.
             dynamic vex = fennoVex;
-            Record.Exception(() => Call("BH_WiseRetUnits_FennoVex_WiseRet_7", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteManakPrishaMezumanAndKupaMerkazit", new object[]
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_7", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteManakPrishaMezumanAndKupaMerkazit", new object[]
                 { New("T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation"), details, Tlt_General_Allowed_NotAllowed.NotAllowed, Tlt_BH_Bool.Lt_False,
                   Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ManakPrishaMezumanAndKupaMerkazit, DateTime.Today, vex.EventType, vex.ManakPrishaMezumanAndKupaMerkazit,
-                  kelet.FennoVex_WiseRet.ManakPrishaMezumanAndKupaMerkazit, userDef, engineUserDef, fennoVex, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification(), false }));
+                  kelet.FennoVex_WiseRet.ManakPrishaMezumanAndKupaMerkazit, userDef, engineUserDef, fennoVex, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification(), false });
             var current = kelet.FennoVex_WiseRet.CurrentMaasik.Details;
             var leaving = Assert.Single(kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda.Data);
             Assert.Equal(current.NumDt_StartDate, leaving.NumDt_StartDate_ReadOnly);

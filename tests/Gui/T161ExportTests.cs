@@ -65,8 +65,8 @@ namespace Tests.Gui
 
                     // Behind the check the FennoVex calculation runs the engine's own sample
                     // client instead, which stops before its end (its past employer's salary is
-                    // the grant ceiling of a year before 2012, and the engine's tax tables are not
-                    // shipped, README); the flag stands for the calculation that the export asks for.
+                    // the grant ceiling of a year before 2012, README); the flag stands for the
+                    // calculation that the export asks for.
                     client.Common.Calculate.Aux_CalculationHasBeenDone = 1;
                     var timer = new Timer { Interval = 100 };
                     timer.Tick += (s, e) => { var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal); if (box != null) { timer.Stop(); box.Close(); } };

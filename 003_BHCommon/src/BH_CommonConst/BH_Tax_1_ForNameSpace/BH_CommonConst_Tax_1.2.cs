@@ -200,6 +200,9 @@ namespace BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace
             P_BH_AddIncomeKind(Tlt_BH_FamilyIncomeType.Lt_HotzaotShelAnona, Tlt_BH_IncomeExactType.Lt_MichalKalkaliot_LefiBeitMesar1986_86, 4400, prusaPizuiim, 0, NoCap, 0);
             P_BH_AddIncomeKind(Tlt_BH_FamilyIncomeType.Lt_HotzaotShelAnona, Tlt_BH_IncomeExactType.Lt_HatzmadaReguilaLefiShura123Mi10, 4500, prusa, 0, BH_CommonConst_Tax_0.L_MaxTaxPercentOnManakHaratahFromRezefKizva, 0);
             P_BH_AddIncomeKind(Tlt_BH_FamilyIncomeType.Lt_FromRezefKizva, Tlt_BH_IncomeExactType.FromRezefKizva, 4500, prusa, 0, BH_CommonConst_Tax_0.L_MaxTaxPercentOnManakHaratahFromRezefKizva, 0);
+            // Types that the harata from a continuity of pension rights is given as its grant's source
+            P_BH_AddIncomeKind(Tlt_BH_FamilyIncomeType.Lt_FromRezefKizva, Tlt_BH_IncomeExactType.Lt_IAA, 4500, prusa, 0, BH_CommonConst_Tax_0.L_MaxTaxPercentOnManakHaratahFromRezefKizva, 0);
+            P_BH_AddIncomeKind(Tlt_BH_FamilyIncomeType.Lt_FromRezefKizva, Tlt_BH_IncomeExactType.ManakMimushSheRashuiRaxolMemaguiH_MihuvKatzuv_FromRezefKizva, 2800, hadPeami, 0, BH_CommonConst_Tax_0.L_MaxTaxPercentOnManakHaratahFromRezefKizva, 0);
             }
         #endregion// Income kinds
 
