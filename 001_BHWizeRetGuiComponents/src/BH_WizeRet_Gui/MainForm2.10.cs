@@ -135,7 +135,7 @@ namespace BH_WizeRet_Gui
 
             // A worker is always created fresh, so handlers from an earlier run are never attached
             // to it.
-            backgroundWorker = new BackgroundWorker();
+            backgroundWorker = new BH_BackgroundWorker();
             _backgroundWorkers[id] = backgroundWorker;
             return backgroundWorker;
         }
