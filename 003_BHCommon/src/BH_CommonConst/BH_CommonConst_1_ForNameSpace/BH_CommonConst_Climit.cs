@@ -1,4 +1,14 @@
 using System;
+using System.Collections.Generic;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceAyalon_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceCaldatix_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceDallalio_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceEliahu_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceHachshara_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceMenora_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsurancePelvovex_1_ForNameSpace;
+using BH_Common.BH_CommonConst.BH_CommonConst_MislakaKodMutzar_InsuranceYashir_1_ForNameSpace;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
@@ -15,8 +25,8 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
     /// </summary>
     public static class BH_CommonConst_Climit
     {
-        // Not known: the rows of the tables below are not in the program's sources, so each
-        // factory but the insurance one gives its table empty until the rows are supplied.
+        // Not known: the rows of the three tables below are not in the program's sources, so they
+        // are empty until the rows are supplied. The company tables list their family's companies.
         public static T_BH_ListOfOne_TkufotHivunForKizvatKohotHabitahon C_BH_TkufotHivunForKizvatKohotHabitahon()
         {
             return new T_BH_ListOfOne_TkufotHivunForKizvatKohotHabitahon();
@@ -24,12 +34,12 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_KupaMerkazitLepizuiim()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_KupaMerkazitLepizuiim_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_Insurance_AdifKizva2001()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_Insurance_");
         }
 
         public static T_BH_DetailedBasicMonthly_Kelet C_T_BH_DetailedBasicMonthly_Kelet()
@@ -42,53 +52,81 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
             return new T_BH_ListOfOne_GoremRelevanti_Sivug_1stLevel();
         }
 
-        // The insurance table holds one row: choice 0, the insurance block's general entry, which
-        // the system settings' destination and annuity take by default.
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_Insurance()
         {
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_Insurance_");
+        }
+
+        // A family's table: the companies of the enum (up to the last of its first list, 185) whose
+        // name starts with the family's prefix, in the enum's order, so its general entry comes
+        // first as choice 0 (the choice the system settings' destination and annuity take by
+        // default) and each next company is the next choice. An insurer whose clearing-house file
+        // holds product codes gets the first of them; the producer codes are not in the sources (0).
+        static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_OfFamily(string familyPrefix)
+        {
+            var productCodes = new Dictionary<TLt_BH_KupatGemelInsurancePensia_Company, T_BH_ListOfOne_Mislaka_InsuranceProgramIdentifiers_And_Family>
+            {
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Dallalio, BH_CommonConst_MislakaKodMutzar_InsuranceDallalio_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Dallalio },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Menora, BH_CommonConst_MislakaKodMutzar_InsuranceMenora_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Menora },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Eliyahu, BH_CommonConst_MislakaKodMutzar_InsuranceEliahu_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Eliahu },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Yashir, BH_CommonConst_MislakaKodMutzar_InsuranceYashir_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Yashir },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Pelvovex, BH_CommonConst_MislakaKodMutzar_InsurancePelvovex_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Pelvovex },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Ayalon, BH_CommonConst_MislakaKodMutzar_InsuranceAyalon_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Ayalon },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Caldatix, BH_CommonConst_MislakaKodMutzar_InsuranceCaldatix_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Caldatix },
+                { TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Hachshara, BH_CommonConst_MislakaKodMutzar_InsuranceHachshara_1.L_BH_Mislaka_InsuranceProgramIdentifiers_And_Family_Hachshara },
+            };
             var table = new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
-            table.AddOne().Lt_Company = TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_GeneralName;
+            foreach (TLt_BH_KupatGemelInsurancePensia_Company company in Enum.GetValues(typeof(TLt_BH_KupatGemelInsurancePensia_Company)))
+            {
+                if ((int)company > (int)TLt_BH_KupatGemelInsurancePensia_Company.Lt_KupaMerkazitLepizuiim_Meitav || !company.ToString().StartsWith(familyPrefix))
+                    continue;
+                var row = table.AddOne();
+                row.Lt_Company = company;
+                row.Lt_Company_ValueOfCombo = table.Count - 1;
+                if (productCodes.TryGetValue(company, out var codes) && codes != null && codes.Count > 0)
+                    row.NumLong_Mislaka_KodMutzar = codes[0].NumLong_Mislaka_KodMutzzar;
+            }
             return table;
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_PensiaMesubsedetPost1995()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_PensiaMesubsedetPost1995_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_PensiaKlalitPost1995()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_PensiaKlalitPost1995_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_PensiaVatikaBahesder()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_PensiaVatikaBahesder_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_PensiaVatikaMeuzenet()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_PensiaVatikaMeuzenet_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_PensiaTakzivit()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_PensiaTakzivit_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_KupatGemelRegila()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_KupatGemelRegilaLepizuiimVetagmulim_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_KupatGemelTsuaMuvtahat()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_KupatGemelTsuaMuvtahat_");
         }
 
         public static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_KupatGemelLehishtalmut()
         {
-            return new T_BH_ListOfOne_KupaCompany_And_MezahehCompany();
+            return C_BH_KupaCompany_And_MezahehCompany_OfFamily("Lt_KupatGemelLehishtalmut_");
         }
 
         public static T_BH_ListOfOne_TLt_BH_KupatGemelInsurancePensia_Family_TLt_BH_Possible_NotPossible_ToChangePremaiInProgramKayam C_T_BH_ListOfOne_TLt_BH_KupatGemelInsurancePensia_Family_TLt_BH_Possible_NotPossible_ToChangePremaiInProgramKayam()
