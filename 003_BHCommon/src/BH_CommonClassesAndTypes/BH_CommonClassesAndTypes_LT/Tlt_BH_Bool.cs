@@ -331,7 +331,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         notPossibleToCalculateForwardPrisa = No,
         isPossibleToCalculateForwardPrisa = Yes,
         is2 = Lt_False,
-        Lt_IsInActive_AllFunction = No,
+        Lt_IsInActive_AllFunction = Lt_False,
         Lt_IsActive = Yes,
         B_BH_True = Yes,
         True_B = Yes,
