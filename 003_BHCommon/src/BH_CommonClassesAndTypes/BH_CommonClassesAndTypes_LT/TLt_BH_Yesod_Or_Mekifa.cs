@@ -19,8 +19,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         UnDefined = 4,
         Yesod = 5,
         _KerenYesod = 6,
-        TLt_BH_Yesod_Or_Mekifa_Yesod = 7,
-        TLt_BH_Yesod_Or_Mekifa_Makif = 8
+        TLt_BH_Yesod_Or_Mekifa_Yesod = Lt_Yesod,
+        TLt_BH_Yesod_Or_Mekifa_Makif = Lt_Mekifa
     }
 
     #endregion

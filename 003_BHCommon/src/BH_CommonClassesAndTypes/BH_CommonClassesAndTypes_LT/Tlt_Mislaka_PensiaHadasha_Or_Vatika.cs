@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Vatika = 1,
         Lt_Hadasha = 2,
         _V = 3,
-        Tlt_Mislaka_PensiaHadasha_Or_Vatika_Hadasha = 4
+        Tlt_Mislaka_PensiaHadasha_Or_Vatika_Hadasha = Lt_Hadasha
     }
 
     #endregion
