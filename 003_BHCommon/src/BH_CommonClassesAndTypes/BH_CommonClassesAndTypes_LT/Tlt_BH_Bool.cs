@@ -21,7 +21,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         reshla = Yes,
         unknown = Null,
         Lt_Null = Null,
-        N = Lt_False,
+        N = Yes,
         OrigValueWasSetFromToDefaultLT = Null,
         UnInitialized = Null,
         E_1_False = No,

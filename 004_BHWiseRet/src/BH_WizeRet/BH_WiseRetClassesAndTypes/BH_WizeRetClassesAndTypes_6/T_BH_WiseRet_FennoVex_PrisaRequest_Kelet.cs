@@ -96,7 +96,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
 
 		/// <summary>
 		/// Rebuilds the caller's list from scratch, so earlier entries never pile up. The checks
-		/// run in order and the first match wins. When a shift is impossible, the result is two
+		/// run in order and the first match wins. When a shift is possible, the result is two
 		/// entries whatever the other flag holds. When the second flag is Y_Yes, the result is two
 		/// entries. Otherwise the list has a single entry.
 		/// </summary>
