@@ -6,10 +6,16 @@ using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet_Gui;
 using BH_WizeRet_Gui.Components.Pelet.WiseRet_Pelet_Genetal_Tavla;
 using BH_WizeRet_Gui.Utils;
@@ -196,6 +202,121 @@ namespace Tests.Gui
                     Assert.Equal("20231231", balances.S_TAARICH_ERECH_TZVIROT);
                     Assert.Equal(new[] { "1 100000.5", "2 25000" },
                         balances.PerutYitrot.Select(p => p.Lt_KOD_SUG_ITRA + " " + p.NumDb_TOTAL_CHISACHON_MTZBR.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                });
+            }
+            finally
+            {
+                File.Delete(zip);
+            }
+        }
+
+        // One Mislaka XML file of a client's product: the client entity, one account with its unified
+        // code (producer and product codes 0, the shipped company tables' codes), one coverage,
+        // and its balance in both of the file's balance lists.
+        static string MislakaProductFile(int productKind, string account, int balanceKind, string balance) =>
+            "<Mimshak><KoteretKovetz><SUG-MIMSHAK>4</SUG-MIMSHAK><TAARICH-BITZUA>20240131</TAARICH-BITZUA><SHEM-SHOLEACH>Fund</SHEM-SHOLEACH></KoteretKovetz>" +
+            "<YeshutYatzran><KOD-MEZAHE-YATZRAN>0</KOD-MEZAHE-YATZRAN><SHEM-YATZRAN>Fund</SHEM-YATZRAN><Mutzarim><Mutzar><NetuneiMutzar>" +
+            "<SUG-MUTZAR>" + productKind + "</SUG-MUTZAR><YeshutLakoach><SUG-MEZAHE-LAKOACH>1</SUG-MEZAHE-LAKOACH><MISPAR-ZIHUY-LAKOACH>123456782</MISPAR-ZIHUY-LAKOACH>" +
+            "<SHEM-PRATI>דנה</SHEM-PRATI><SHEM-MISHPACHA>לוי</SHEM-MISHPACHA><MIN>1</MIN><MATZAV-MISHPACHTI>2</MATZAV-MISHPACHTI><TAARICH-LEYDA>19700115</TAARICH-LEYDA>" +
+            "</YeshutLakoach></NetuneiMutzar><HeshbonotOPolisot><HeshbonOPolisa><MISPAR-POLISA-O-HESHBON>" + account + "</MISPAR-POLISA-O-HESHBON>" +
+            "<KIDOD-ACHID>000000000000000000000000000000</KIDOD-ACHID><TAARICH-HITZTARFUT-MUTZAR>20100101</TAARICH-HITZTARFUT-MUTZAR>" +
+            "<SUG-KEREN-PENSIA>2</SUG-KEREN-PENSIA><PENSIA-VATIKA-O-HADASHA>2</PENSIA-VATIKA-O-HADASHA>" +
+            "<Kisuim><ZihuiKisui><MISPAR-KISUI-BE-YATZRAN>000000000000000000000000000000</MISPAR-KISUI-BE-YATZRAN><SUG-KISUI-ETZEL-YATZRAN>1</SUG-KISUI-ETZEL-YATZRAN>" +
+            "<PirteiKisuiBeMutzar><TAARICH-TCHILAT-KISUY>20100101</TAARICH-TCHILAT-KISUY><TAARICH-TOM-KISUY>20350115</TAARICH-TOM-KISUY></PirteiKisuiBeMutzar></ZihuiKisui></Kisuim>" +
+            "<PirteiTaktziv><BlockItrot><Yitrot><TAARICH-ERECH-TZVIROT>20231231</TAARICH-ERECH-TZVIROT>" +
+            "<PerutYitrot><KOD-SUG-ITRA>" + balanceKind + "</KOD-SUG-ITRA><KOD-SUG-HAFRASHA>2</KOD-SUG-HAFRASHA><TOTAL-CHISACHON-MTZBR>" + balance + "</TOTAL-CHISACHON-MTZBR></PerutYitrot>" +
+            "<PerutYitraLeTkufa><KOD-TECHULAT-SHICHVA>7</KOD-TECHULAT-SHICHVA><REKIV-ITRA-LETKUFA>2</REKIV-ITRA-LETKUFA><SUG-ITRA-LETKUFA>" + balanceKind + "</SUG-ITRA-LETKUFA>" +
+            "<SACH-ITRA-LESHICHVA-BESHACH>" + balance + "</SACH-ITRA-LESHICHVA-BESHACH></PerutYitraLeTkufa></Yitrot></BlockItrot></PirteiTaktziv>" +
+            "</HeshbonOPolisa></HeshbonotOPolisot></Mutzar></Mutzarim></YeshutYatzran></Mimshak>";
+
+        static object Engine(string type, string method, params object[] args) =>
+            new[] { typeof(BH_WiseRet_MainUnit).Assembly, typeof(T_BH_Mislaka_Mimshak_Kelet).Assembly }.SelectMany(a => a.GetTypes())
+                .Single(t => t.Name == type).GetMethod(method).Invoke(null, args);
+
+        static object NewEngine(string type) =>
+            Activator.CreateInstance(new[] { typeof(BH_WiseRet_MainUnit).Assembly, typeof(T_BH_Mislaka_Mimshak_Kelet).Assembly }.SelectMany(a => a.GetTypes()).Single(t => t.Name == type));
+
+        // The engine's clearing-house preparation behind the licence check: the engine's own
+        // record of the imported files, made as the entry points make it once the check passes.
+        static object PreparedMislaka(T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_Mislaka_Mimshak_Kelet imported, T_BH_ErrorData errors,
+            T_BH_WiseRet_UserDef engineUserDef, dynamic additionalProperties)
+        {
+            var mimshak = NewEngine("T_BH_Mislaka_Mimshak");
+            var args = new object[] { kelet.WebWiseRet.SystemDef.Lt_GuiOperationMode, Tlt_BH_UserKeyActivities_IsAllowToUse.Set_IsOK_ButShouldNotBeUsed, userDef,
+                kelet.Def.Lt_GuiLevel, Engine("BH_CommonUnits_General_0_Lt", "F_BH_Tlt_BH_GuiLevels", kelet.Def.Lt_GuiLevel), imported, false,
+                Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow.Null, mimshak, additionalProperties, errors, engineUserDef };
+            Engine("BH_WiseRetUnits_Preliminary", "P_BH_WiseRet_Preliminary_Mislaka", args);
+            Assert.True((bool)args[6]);
+            return mimshak;
+        }
+
+        // The clearing-house client step on the imported zip of a client's pension fund and
+        // provident fund: the new-client template made from the files, loaded as the client, and
+        // completed from the files gives the client one program for each file, with its account
+        // number, its company from the shipped company table and its balance. The engine's steps
+        // run as its entry points run them once the licence check passes.
+        [Fact]
+        public void MislakaImport_ClientStep_GivesTheClientAProgramForEachFile()
+        {
+            var zip = Path.Combine(Path.GetTempPath(), "bh_mislaka_" + Guid.NewGuid().ToString("N") + ".zip");
+            try
+            {
+                using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+                {
+                    using (var writer = new StreamWriter(archive.CreateEntry("pension.xml").Open()))
+                        writer.Write(MislakaProductFile(2, "100200300", 2, "150000"));
+                    using (var writer = new StreamWriter(archive.CreateEntry("provident.xml").Open()))
+                        writer.Write(MislakaProductFile(3, "400500600", 3, "40000"));
+                }
+
+                OnWindowThread(form =>
+                {
+                    // A new client: the manufacturer's defaults (F10), then the clearing-house import.
+                    Click(form, "אפסF10ToolStripMenuItem_Click");
+                    var work = new DoWorkEventArgs(new Dictionary<string, object> { { "zipFileName", zip } });
+                    Call(form, "backgroundWorker_mislaksImport_DoWork", null, work);
+                    WhenShown<Form>(message => { });
+                    Call(form, "backgroundWorker_mislaksImport_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(work.Result, null, false));
+                    var imported = (T_BH_Mislaka_Mimshak_Kelet)Field(form, "_mislakaKelet");
+                    var userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
+                    var kelet = (T_BH_WiseRet_Kelet)Field(form, "_kelet");
+                    var template = kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template;
+
+                    // The new-client template from the clearing-house data.
+                    var errors = new T_BH_ErrorData();
+                    var engineUserDef = new T_BH_WiseRet_UserDef();
+                    dynamic additionalProperties = NewEngine("T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures");
+                    var mimshak = PreparedMislaka(userDef, kelet, imported, errors, engineUserDef, additionalProperties);
+                    var validation = new object[] { true, engineUserDef.UserInstructuonForMislaka.Lt_ErrorLevelDisplay, engineUserDef.MiscellaneousDef.TeudatZehutDef, mimshak,
+                        additionalProperties.ValidationControlPropertis, errors, NewEngine("T_BH_ListOfOne_T_BH_ErrorData"), false };
+                    Engine("BH_WiseRetUnits_Validtae_8", "P_BH_WiseRet_ValidaeMislaka_PriorTo_CreateHakamatMuamadTemplateFromMislakaData", validation);
+                    Assert.True((bool)validation[7]);
+                    Engine("BH_CommonUnits_Mislaka_1", "P_BH_Mislaka_Set_And_SelectMimshakIndex_PolisotIndexes", mimshak);
+                    Engine("BH_WiseRetUnits_Mislaka_8", "P_BH_WiseRet_CreateHakamatMuamadTemplateFromMislakaData", false, kelet.FennoVex_WiseRet,
+                        engineUserDef.UserIdentification.Lt_GuiLevel, mimshak, engineUserDef.TimePeriodsDef.MinTkufatAvoda, template);
+                    Assert.Equal(123456782, template.NishomData.TeudatZehut.NumInt_Number);
+
+                    // The template loaded as the client, then completed from the clearing-house data.
+                    var loadErrors = new T_BH_ErrorData();
+                    BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_OperatorTemplate_Call(userDef, kelet, loadErrors, new T_BH_FormIdentification());
+                    Assert.Empty(loadErrors.ErrorData.Where(e => e.NumInt_ErrorCategory == 3));
+                    errors = new T_BH_ErrorData();
+                    engineUserDef = new T_BH_WiseRet_UserDef();
+                    additionalProperties = NewEngine("T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures");
+                    mimshak = PreparedMislaka(userDef, kelet, imported, errors, engineUserDef, additionalProperties);
+                    Engine("BH_CommonUnits_Mislaka_1", "P_BH_Mislaka_Set_And_SelectMimshakIndex_PolisotIndexes", mimshak);
+                    Engine("BH_WiseRetUnits_Mislaka_8", "P_BH_WiseRet_SetManufacturerDefault_ApplyDataFromMislaka_Actual", false, true, mimshak,
+                        new T_BH_WiseRet().Past.Sorted_HistoriatMaasikim, engineUserDef, additionalProperties.ValidationControlPropertis, kelet, errors, NewEngine("T_BH_ListOfOne_T_BH_ErrorData"));
+
+                    var programs = kelet.Present.ProgramKayam;
+                    var pension = Assert.Single(programs.Pensia.MesubsedetPost1995.Data);
+                    var provident = Assert.Single(programs.KupatGemal.Regila.Data);
+                    Assert.Equal(new object[] { "100200300", TLt_BH_KupatGemelInsurancePensia_Company.Lt_PensiaMesubsedetPost1995_GeneralName, 150000.0 },
+                        new object[] { pension.General.S_MisparPolisaOrHeshbon, BH_CommonUnits_General_0_Lt.F_BH_Get_TLt_KupatGemelInsurancePensia_Company_ForProgramFrom_T_BH_ListOfOne_KupaCompany_And_MezahehCompany(
+                            BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_PensiaMesubsedetPost1995, pension.General.Lt_Company), pension.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_TagKizvaFrom2000 });
+                    Assert.Equal(new object[] { "400500600", TLt_BH_KupatGemelInsurancePensia_Company.Lt_KupatGemelRegilaLepizuiimVetagmulim_GeneralName, 40000.0 },
+                        new object[] { provident.General.S_MisparPolisaOrHeshbon, BH_CommonUnits_General_0_Lt.F_BH_Get_TLt_KupatGemelInsurancePensia_Company_ForProgramFrom_T_BH_ListOfOne_KupaCompany_And_MezahehCompany(
+                            BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_KupatGemelRegila, provident.General.Lt_Company), provident.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_TagKupaLoMeshalemetLekizva_Sahir });
                 });
             }
             finally
