@@ -14,7 +14,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         CentralDesicion = Lt_CentralDesicion,
         Lt_No = 8,
         Lt_DecisionMadeCentrally = Lt_CentralDesicion,
-        Lt_BH_AutomaticCalcylation = 10,
+        Lt_BH_AutomaticCalcylation = Lt_Automatic,
         Lt_AccordingToSpecificDesicion = Lt_SpecificDesicion,
         Lt_AccordingToCentralDesicion = Lt_CentralDesicion,
         Lt_Auto = Lt_Automatic,
@@ -53,7 +53,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_TazrimCentralDesicion = 46,
         Undefined = Null,
         k_Unknown = Null,
-        doNotTake = 49,
+        doNotTake = Lt_DoNot,
         unknown = Null,
         Lt_Null = Null,
         T_Automatic = Lt_Automatic,
@@ -67,7 +67,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Specific = Lt_SpecificDesicion,
         Tlt_Automatic = Lt_Automatic,
         Tlt_BH_SpecificDesicion = Lt_SpecificDesicion,
-        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_0 = 63,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_0 = Null,
         Tlt_BH_CentralDesicion = Lt_CentralDesicion,
         Tlt_BH_DoNot = Lt_DoNot,
         Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_DoNot = Lt_DoNot,
@@ -79,10 +79,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Tlt_BH_Irrelevant = 72,
         Tlt_BH_VanRelevantOreRequiredForTagmulimHonim = 73,
         Tlt_BH_Required = 74,
-        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_1 = 75,
-        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_2 = 76,
-        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_3 = 77,
-        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_4 = 78
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_1 = Lt_DoNot,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_2 = Lt_CentralDesicion,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_3 = Lt_SpecificDesicion,
+        Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic_4 = Lt_Automatic
     }
 
     #endregion

@@ -76,8 +76,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Tlt_Disable = Lt_Disable,
         Tlt_BH_Undefined = Lt_UnDefined,
         Tlt_BH_UDdesired = Lt_UnDesired,
-        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_1 = 72,
-        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_2 = 73
+        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_1 = Lt_UnDefined,
+        Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force_2 = Lt_UnDesired
     }
 
     #endregion
