@@ -53,8 +53,10 @@ namespace Tests.BHWiseRet
             // The pensions step validates the sample pension (a qualifying pension from a general
             // source) and carries it into the client's present pensions, its type and its
             // calculation-instruction code (0: the data are reliable) unchanged. The step then goes
-            // on into the first calculation stage, which ends on the errors of the central-fund cash
-            // grant event (60017) and of the edition's data (60057), not asserted here.
+            // on into the first calculation stage, whose leaving-work event stops before its tax
+            // step with the edition's own error (60057), not asserted here: the cash grant's answer
+            // no compares equal to the name its check refuses (60015), and past that the factors of
+            // the program for funds paying no pension are not in the tree (20059, see the README).
             var errors = new T_BH_ErrorData();
             BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);
