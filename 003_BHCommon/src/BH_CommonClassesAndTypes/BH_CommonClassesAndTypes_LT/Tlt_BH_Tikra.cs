@@ -39,7 +39,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         IsHefreshTikra_Of_Month = 32,
         Lt_IndexTikraKupa = 33,
         Lt_IndexTikra_180 = 34,
-        Lt_IndexTikraKupaAfterProgressedAfterKizvaStart = 35,
+        Lt_IndexTikraKupaAfterProgressedAfterKizvaStart = Lt_KizvaMezaka_9a,
         Lt_SalMemuza = 36,
         pkudot_netalot_tikrat_kizva_mezaka_shel_hodesh = 37,
         Lt_Kidmani = 38,
@@ -64,8 +64,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Tikra_For_Finance_Anuiti = 57,
         Lt_January2003 = 58,
         Tlt_GetTikraOnly = 59,
-        Tlt_BH_Tikra_HonPatur = 60,
-        Tlt_BH_Tikra_DaysInYear = 61,
+        Tlt_BH_Tikra_HonPatur = Lt_KizvaMezaka_9a,
+        Tlt_BH_Tikra_DaysInYear = Lt_Ptor_9_7_A_Prisha,
         Tlt_BH_Tikra_Im_Notan_0_Bilti_Machyev = 62
     }
 
