@@ -12,7 +12,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_AutomaticForward_ForManakTaxCalculationAndPrisaEventMajorOption = 5,
         Lt_AutomaticBackward_ForManakTaxCalculationAndPrisaEventMajorOption = 6,
         CentralDesicion = Lt_CentralDesicion,
-        Lt_No = 8,
+        Lt_No = Lt_DoNot,
         Lt_DecisionMadeCentrally = Lt_CentralDesicion,
         Lt_BH_AutomaticCalcylation = Lt_Automatic,
         Lt_AccordingToSpecificDesicion = Lt_SpecificDesicion,
