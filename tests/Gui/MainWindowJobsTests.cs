@@ -9,12 +9,14 @@ using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_17;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_3;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet_Gui;
 using BH_WizeRet_Gui.Components.Pelet.WiseRet_Pelet_Genetal_Tavla;
@@ -250,6 +252,31 @@ namespace Tests.Gui
             return mimshak;
         }
 
+        // A zip of a client's two clearing-house files: a pension fund (account 100200300, balance
+        // 150000) and a provident fund (account 400500600, balance 40000).
+        static string MislakaZip()
+        {
+            var zip = Path.Combine(Path.GetTempPath(), "bh_mislaka_" + Guid.NewGuid().ToString("N") + ".zip");
+            using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+            {
+                using (var writer = new StreamWriter(archive.CreateEntry("pension.xml").Open()))
+                    writer.Write(MislakaProductFile(2, "100200300", 2, "150000"));
+                using (var writer = new StreamWriter(archive.CreateEntry("provident.xml").Open()))
+                    writer.Write(MislakaProductFile(3, "400500600", 3, "40000"));
+            }
+            return zip;
+        }
+
+        // The clearing-house import of the zip as the screens start it.
+        static T_BH_Mislaka_Mimshak_Kelet ImportMislaka(MainForm2 form, string zip)
+        {
+            var work = new DoWorkEventArgs(new Dictionary<string, object> { { "zipFileName", zip } });
+            Call(form, "backgroundWorker_mislaksImport_DoWork", null, work);
+            WhenShown<Form>(message => { });
+            Call(form, "backgroundWorker_mislaksImport_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(work.Result, null, false));
+            return (T_BH_Mislaka_Mimshak_Kelet)Field(form, "_mislakaKelet");
+        }
+
         // The clearing-house client step on the imported zip of a client's pension fund and
         // provident fund: the new-client template made from the files, loaded as the client, and
         // completed from the files gives the client one program for each file, with its account
@@ -258,26 +285,14 @@ namespace Tests.Gui
         [Fact]
         public void MislakaImport_ClientStep_GivesTheClientAProgramForEachFile()
         {
-            var zip = Path.Combine(Path.GetTempPath(), "bh_mislaka_" + Guid.NewGuid().ToString("N") + ".zip");
+            var zip = MislakaZip();
             try
             {
-                using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-                {
-                    using (var writer = new StreamWriter(archive.CreateEntry("pension.xml").Open()))
-                        writer.Write(MislakaProductFile(2, "100200300", 2, "150000"));
-                    using (var writer = new StreamWriter(archive.CreateEntry("provident.xml").Open()))
-                        writer.Write(MislakaProductFile(3, "400500600", 3, "40000"));
-                }
-
                 OnWindowThread(form =>
                 {
                     // A new client: the manufacturer's defaults (F10), then the clearing-house import.
                     Click(form, "אפסF10ToolStripMenuItem_Click");
-                    var work = new DoWorkEventArgs(new Dictionary<string, object> { { "zipFileName", zip } });
-                    Call(form, "backgroundWorker_mislaksImport_DoWork", null, work);
-                    WhenShown<Form>(message => { });
-                    Call(form, "backgroundWorker_mislaksImport_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(work.Result, null, false));
-                    var imported = (T_BH_Mislaka_Mimshak_Kelet)Field(form, "_mislakaKelet");
+                    var imported = ImportMislaka(form, zip);
                     var userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
                     var kelet = (T_BH_WiseRet_Kelet)Field(form, "_kelet");
                     var template = kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template;
@@ -309,6 +324,105 @@ namespace Tests.Gui
                         new T_BH_WiseRet().Past.Sorted_HistoriatMaasikim, engineUserDef, additionalProperties.ValidationControlPropertis, kelet, errors, NewEngine("T_BH_ListOfOne_T_BH_ErrorData"));
 
                     var programs = kelet.Present.ProgramKayam;
+                    var pension = Assert.Single(programs.Pensia.MesubsedetPost1995.Data);
+                    var provident = Assert.Single(programs.KupatGemal.Regila.Data);
+                    Assert.Equal(new object[] { "100200300", TLt_BH_KupatGemelInsurancePensia_Company.Lt_PensiaMesubsedetPost1995_GeneralName, 150000.0 },
+                        new object[] { pension.General.S_MisparPolisaOrHeshbon, BH_CommonUnits_General_0_Lt.F_BH_Get_TLt_KupatGemelInsurancePensia_Company_ForProgramFrom_T_BH_ListOfOne_KupaCompany_And_MezahehCompany(
+                            BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_PensiaMesubsedetPost1995, pension.General.Lt_Company), pension.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_TagKizvaFrom2000 });
+                    Assert.Equal(new object[] { "400500600", TLt_BH_KupatGemelInsurancePensia_Company.Lt_KupatGemelRegilaLepizuiimVetagmulim_GeneralName, 40000.0 },
+                        new object[] { provident.General.S_MisparPolisaOrHeshbon, BH_CommonUnits_General_0_Lt.F_BH_Get_TLt_KupatGemelInsurancePensia_Company_ForProgramFrom_T_BH_ListOfOne_KupaCompany_And_MezahehCompany(
+                            BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_KupatGemelRegila, provident.General.Lt_Company), provident.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_TagKupaLoMeshalemetLekizva_Sahir });
+                });
+            }
+            finally
+            {
+                File.Delete(zip);
+            }
+        }
+
+        // The FennoVex edition's clearing-house step ("import" on its pension savings screen) on the
+        // imported zip of the sample client's pension fund and provident fund: the template made
+        // from the files, checked against the client's ID and completed from the files gives the
+        // FennoVex client one program for each file, with its account number, its company from
+        // the shipped company table and its balance. The engine's steps run as
+        // ExecuteMislakaProgramKayam runs them once the licence check passes.
+        [Fact]
+        public void MislakaImport_FennoVexClientStep_GivesTheClientAProgramForEachFile()
+        {
+            var zip = MislakaZip();
+            try
+            {
+                OnWindowThread(form =>
+                {
+                    // The FennoVex sample client, under the ID of the files, then the import.
+                    var userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
+                    var kelet = (T_BH_WiseRet_Kelet)Field(form, "_kelet");
+                    kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+                    BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+                    kelet.FennoVex_WiseRet.MainDetails.TeudatZehut.NumInt_Number = 123456782;
+                    var imported = ImportMislaka(form, zip);
+
+                    // The step's start: the client's programs cleared, a copy of the client to fill.
+                    kelet.FennoVex_WiseRet.ZvirotPensioniot.ProgramKayam.Reset();
+                    kelet.FennoVex_WiseRet.ZvirotPensioniot_For_T161_2023.ProgramKayam.Reset();
+                    var meholel = Engine("BH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_1", "F_BH_WiseRet_MeholelWiseRetCommon_ExecuteMislakaMainDetails_GetMeholelName",
+                        kelet.T161D_WiseRet.Load, kelet.T161_161A_116C_WiseRet.Load, kelet.FennoVex_WiseRet.Load);
+                    var client = new T_BH_WiseRet_FennoVex_WiseRet_Kelet();
+                    client.CopyFrom(kelet.FennoVex_WiseRet);
+                    userDef.UserInstructuonForMislaka.Lt_ErrorLevelDisplay = 4;
+
+                    // The template from the clearing-house data, its errors included.
+                    var errors = new T_BH_ErrorData();
+                    var engineUserDef = new T_BH_WiseRet_UserDef();
+                    dynamic additionalProperties = NewEngine("T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures");
+                    var mimshak = PreparedMislaka(userDef, kelet, imported, errors, engineUserDef, additionalProperties);
+                    var validation = new object[] { false, engineUserDef.UserInstructuonForMislaka.Lt_ErrorLevelDisplay, engineUserDef.MiscellaneousDef.TeudatZehutDef, mimshak,
+                        additionalProperties.ValidationControlPropertis, errors, NewEngine("T_BH_ListOfOne_T_BH_ErrorData"), false };
+                    Engine("BH_WiseRetUnits_Validtae_8", "P_BH_WiseRet_ValidaeMislaka_PriorTo_CreateHakamatMuamadTemplateFromMislakaData", validation);
+                    Engine("BH_CommonUnits_Validate_2", "P_BH_FinaleValidationProcedures", 0, Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow.Null, errors);
+                    Assert.True((bool)validation[7]);
+                    Assert.True(errors.IsCalculationAvailable);
+                    var template = kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template;
+                    Engine("BH_CommonUnits_Mislaka_1", "P_BH_Mislaka_Set_And_SelectMimshakIndex_PolisotIndexes", mimshak);
+                    Engine("BH_WiseRetUnits_Mislaka_8", "P_BH_WiseRet_CreateHakamatMuamadTemplateFromMislakaData", true, kelet.FennoVex_WiseRet,
+                        engineUserDef.UserIdentification.Lt_GuiLevel, mimshak, engineUserDef.TimePeriodsDef.MinTkufatAvoda, template);
+
+                    // The files' ID against the client's, then the template's fixes, the current
+                    // employer as its present and no work from age 18 until then.
+                    var idErrors = new T_BH_ErrorData();
+                    Engine("BH_WiseRetUnits_Validtae_6", "P_BH_WiseRet_MeholelWiseRetCommon_Mislaka_ChkingIdenticalTeudatZehut", kelet.Def.Lt_GuiLevel, meholel, kelet.FennoVex_WiseRet.SystemDef,
+                        kelet.FennoVex_WiseRet.MainDetails.TeudatZehut, template.NishomData.TeudatZehut, userDef, kelet, idErrors, new T_BH_FormIdentification());
+                    Assert.True(idErrors.IsCalculationAvailable);
+                    Engine("BH_WiseRetUnits_Mislaka_4", "P_BH_WiseRet_MeholelWiseRetCommon_ExecuteMislakaProgramKayam_ChkAndFixTemplateProblems", DateTime.Today, template, new T_BH_ListOfOneString());
+                    template.Present.PresentTaasukaAndMaasik.Clear();
+                    template.Present.Lt_IsKnownDetailsPresentTaasukaAndMaasik = 1;
+                    var current = kelet.FennoVex_WiseRet.CurrentMaasik.Details;
+                    template.Present.PresentTaasukaAndMaasik.AddOne().SetManufacturerDefault(current.LastSal.NumDb_LastSal, current.NumDt_StartDate, current.PirteiMaavid.MezahehMaavid.S_Name, 0);
+                    var pastErrors = new T_BH_ErrorData();
+                    Engine("BH_WiseRetUnits_SetUp_12", "P_BH_WiseRet_Set_HakamtNishomRelated_Template_Past_OneDetailedHistoriaTaasukatit_InStatus_LoOved_FromAge18_TillPresentStartDate",
+                        userDef, kelet, pastErrors, new T_BH_FormIdentification());
+                    Assert.Empty(pastErrors.ErrorData);
+
+                    // The template loaded as the client, then completed from the clearing-house
+                    // data (the part that passes the licence check, run behind it).
+                    var loadErrors = new T_BH_ErrorData();
+                    Engine("BH_WiseRetUnits_SetUp_12", "P_BH_WiseRet_SetManufacturerDefault_OperatorTemplate", true, false, false, true, userDef, imported, kelet, loadErrors,
+                        NewEngine("T_BH_ListOfOne_T_BH_ErrorData"), new T_BH_FormIdentification(), Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow.Null,
+                        NewEngine("T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures"), new T_BH_WiseRet(), new T_BH_WiseRet_UserDef());
+                    Assert.Empty(loadErrors.ErrorData.Where(e => e.NumInt_ErrorCategory == 3));
+                    errors = new T_BH_ErrorData();
+                    engineUserDef = new T_BH_WiseRet_UserDef();
+                    additionalProperties = NewEngine("T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures");
+                    mimshak = PreparedMislaka(userDef, kelet, imported, errors, engineUserDef, additionalProperties);
+                    Engine("BH_CommonUnits_Mislaka_1", "P_BH_Mislaka_Set_And_SelectMimshakIndex_PolisotIndexes", mimshak);
+                    Engine("BH_WiseRetUnits_Mislaka_8", "P_BH_WiseRet_SetManufacturerDefault_ApplyDataFromMislaka_Actual", true, false, mimshak,
+                        new T_BH_WiseRet().Past.Sorted_HistoriatMaasikim, engineUserDef, additionalProperties.ValidationControlPropertis, kelet, errors, NewEngine("T_BH_ListOfOne_T_BH_ErrorData"));
+
+                    // The client's programs: the client's copy takes the programs, and the client the copy.
+                    client.ZvirotPensioniot.ProgramKayam.CopyFrom(kelet.Present.ProgramKayam);
+                    kelet.FennoVex_WiseRet.CopyFrom(client);
+
+                    var programs = kelet.FennoVex_WiseRet.ZvirotPensioniot.ProgramKayam;
                     var pension = Assert.Single(programs.Pensia.MesubsedetPost1995.Data);
                     var provident = Assert.Single(programs.KupatGemal.Regila.Data);
                     Assert.Equal(new object[] { "100200300", TLt_BH_KupatGemelInsurancePensia_Company.Lt_PensiaMesubsedetPost1995_GeneralName, 150000.0 },

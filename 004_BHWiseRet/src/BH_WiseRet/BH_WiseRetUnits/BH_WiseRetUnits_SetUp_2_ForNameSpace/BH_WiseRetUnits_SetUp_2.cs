@@ -96,9 +96,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_2_ForNameSpace
         public static void P_BH_WiseRet_Set_Past_OneDetailedHistoriaTaasukatit_InStatus_LoOved_FromAge18_TillPresentStartDate(
                 T_BH_WiseRet_SetManufacturerDefault_Template_Kelet ref_bH_WiseRetUnits_SetUp_8_Template)
         {
-            // The history is marked as not known before it is rebuilt, because the rebuilt history
-            // is a default and not real data.
-            ref_bH_WiseRetUnits_SetUp_8_Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace.BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(Tlt_BH_Bool.False);
+            // The history is marked as detailed (1, as the template's readers and checks take a
+            // filled detailed list), since the rebuilt history is its one detailed period.
+            ref_bH_WiseRetUnits_SetUp_8_Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit = 1;
             // The history list is cleared first so that the rebuild starts from empty. Otherwise
             // old entries would stay mixed in with the rebuilt ones.
             ref_bH_WiseRetUnits_SetUp_8_Template.Past.DetailedHistoriaTaasukatit.Clear();   // SO WE WILL BE NOT AFFECTED BY STATUS CHANGES  in some extrem cases.
