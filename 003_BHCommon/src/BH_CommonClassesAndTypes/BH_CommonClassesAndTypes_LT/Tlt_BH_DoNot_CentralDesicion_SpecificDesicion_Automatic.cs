@@ -36,7 +36,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         D = 29,
         C = 30,
         BH_Automatic = Lt_Automatic,
-        BH_Donot = Lt_DoNot,
+        BH_Donot = 32,
         BH_CentralDesicion = Lt_CentralDesicion,
         Lt_CentralDesicion_ForAllUnderlineErrors = 34,
         Lt_SpecificDesicion_ForAllUnderlineErrors = 35,

@@ -36,7 +36,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Request = 29,
         True = 30,
         On = 31,
-        BH_Donot = 32,
+        BH_Donot = Lt_NoRequest,
         ShouldCalculate = 33,
         Lt_Undefined = 34,
         Shilum_Lepayment_BeYoter = 35,
