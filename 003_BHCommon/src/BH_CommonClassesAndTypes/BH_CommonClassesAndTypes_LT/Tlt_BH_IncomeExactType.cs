@@ -99,7 +99,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         BH_AmountForIrregularSalary_Hefreshei_Telnofen = 92,
         BH_ClearanceHolidayRedeem = 93,
         ExactType_19_HivunKizva = 94,
-        Lt_BH_IncomeExactType_ManakPizuiimShel32 = 95,
+        Lt_BH_IncomeExactType_ManakPizuiimShel32 = Lt_PrusaFromPresentPrisa_Pizuiim,
         Lt_MichalKalkaliot_LefiBeitMesar1986_86 = 96,
         Lt_DemeyUledPremiaEtc = 97,
         Lt_HatzmadaReguilaLefiShura123Mi10 = 98,

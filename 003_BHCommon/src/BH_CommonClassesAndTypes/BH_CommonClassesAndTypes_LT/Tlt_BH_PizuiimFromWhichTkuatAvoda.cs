@@ -15,7 +15,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_MaasikWiseRet = 8,
         PizuimRezef = 9,
         R = 10,
-        Lt_Nochechi_BeForce = 11,
+        Lt_Nochechi_BeForce = Lt_CurrentMaasik,
         no = 12,
         Lt_PizuiimHeloEhadLoMitkablimItratHonPtura = 13,
         Lt_PizuiimKayamimVeloNitnaNisuyimLadaat = 14,
