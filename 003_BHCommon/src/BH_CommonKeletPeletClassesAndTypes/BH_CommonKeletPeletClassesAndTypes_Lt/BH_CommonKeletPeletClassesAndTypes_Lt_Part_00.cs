@@ -75,8 +75,8 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
 
         Lt_Neto,
         Fundraising,
-        Lt_WithNeto_GrossOnlyRegularSource,
-        Lt_ModtzaItraMetahetHakamatNominali_Net,
+        Lt_WithNeto_GrossOnlyRegularSource = Lt_Neto,
+        Lt_ModtzaItraMetahetHakamatNominali_Net = 10,
         KizvaBruto,
         KizvaTazrimOfPeilut,
         Pelet_TzrBruto_Prisot,
