@@ -74,7 +74,7 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
         Lt_TaxToPay,
 
         Lt_Neto,
-        Fundraising,
+        Fundraising = Lt_Neto,
         Lt_WithNeto_GrossOnlyRegularSource = Lt_Neto,
         Lt_ModtzaItraMetahetHakamatNominali_Net = 10,
         KizvaBruto,
