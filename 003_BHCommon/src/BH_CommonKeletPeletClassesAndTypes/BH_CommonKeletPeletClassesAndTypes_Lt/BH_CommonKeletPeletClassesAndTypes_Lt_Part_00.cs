@@ -74,9 +74,9 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
         Lt_TaxToPay,
 
         Lt_Neto,
-        Fundraising,
-        Lt_WithNeto_GrossOnlyRegularSource,
-        Lt_ModtzaItraMetahetHakamatNominali_Net,
+        Fundraising = Lt_Neto,
+        Lt_WithNeto_GrossOnlyRegularSource = Lt_Neto,
+        Lt_ModtzaItraMetahetHakamatNominali_Net = 10,
         KizvaBruto,
         KizvaTazrimOfPeilut,
         Pelet_TzrBruto_Prisot,
