@@ -28,7 +28,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_DoNot = 21,
         Lt_3 = 22,
         Lt_FennoVexErrorIndicator = 23,
-        Lt_Yes = 24,
+        Lt_Yes = Lt_NoRequest,
         Lt_NoPrisa = 25,
         Lt_Requested = 26,
         Tpr_Backward_Prisa = 27,

@@ -144,17 +144,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
 
         )
         {
-            // Nothing is added when the forward and backward requests are both Yes: no list item
-            // and no years in the forward total. Every other combination, including neither being
-            // Yes, still produces one instruction item.
+            // Nothing is added when neither a forward nor a backward spreading is requested: no
+            // list item and no years in the forward total.
             if  (!( bH_WiseRetUnits_MifratLebitzua_1_PrisaRequest_SingleDate_SingleManak.Lt_ForwardPrisaRequest  ==  Tlt_BH_PrisaRequest.Lt_Yes
                      &&
                     bH_WiseRetUnits_MifratLebitzua_1_PrisaRequest_SingleDate_SingleManak.Lt_BackwardPrisaRequest ==  Tlt_BH_PrisaRequest.Lt_Yes
                 ))
             {
-                // Only when no forward request was made are the forward years added to the shared
-                // total. The outer guard already rules out both being Yes, so this branch covers a
-                // backward-only request and a request with neither flag set.
+                // The forward years are added to the shared total only when a forward spreading is
+                // requested.
                 if (bH_WiseRetUnits_MifratLebitzua_1_PrisaRequest_SingleDate_SingleManak.Lt_ForwardPrisaRequest != Tlt_BH_PrisaRequest.Lt_Yes)
                 {
                     // The call reads the forward annual list and adds into the caller's forward
