@@ -103,6 +103,10 @@ namespace Tests.BHWiseRet
             CallEngine("BH_WiseRetUnits_Events_8", "P_BH_WiseRet_ActualExecute_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent",
                 Tlt_BH_Bool.No, Tlt_BH_Bool.Yes, BH_CommonConst_0.L_BH_DefaultDate, Tlt_BH_Bool.Yes, true, (T_BH_WiseRet_UserDef)args[11], (T_BH_WiseRet)args[7],
                 kelet.Def.CalculationDateSetUp, azivat.ManakPrishaMezumanAndKupaMerkazit, azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda, new T_BH_FormIdentification());
+            // The new cash grant screen starts with neither grant active, written as the client
+            // file's no, which the screen's validation reads back as no.
+            Assert.Equal(0, azivat.ManakPrishaMezumanAndKupaMerkazit.Lt_IsActiveManakMezuman);
+            Assert.Equal(0, azivat.ManakPrishaMezumanAndKupaMerkazit.Lt_IsActiveManakKupaMerkazit);
 
             // A cash grant of 300,000 on the cash grant screen, then its step after validation
             // (P_BH_WiseRet_Execute_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_AfterEnterData_Call).
@@ -232,6 +236,10 @@ namespace Tests.BHWiseRet
                 + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseOver32Years
                 + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseKohotBitahon
                 + line.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseNehut, 6);
+            // The exempt capital left at the grant's date: 67% (the program's exempt percent from
+            // 2025) of 180 times the qualifying pension ceiling (9,430 a month, 2025's, which 2026
+            // and later months repeat) = 0.67 x 9,430 x 180 = 1,137,258, none of it used before.
+            Assert.Equal(1137258, line.PreEventCalculatedData_ReadOnly.NumDb_ItratHonPtura, 6);
         }
     }
 }

@@ -43,6 +43,9 @@ namespace Tests.BHWiseRet
             // The system settings of the template validate: their route source and requested option,
             // and the destination's and the annuity's insurer.
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 60001 || e.NumInt_ErrorValue == 20101 || e.NumInt_ErrorValue == 20102);
+            // The template's salaried employer earns its current-year income from work, so that
+            // income (its salary for the months of the year so far) is not one that "must be 0".
+            Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20100);
 
             kelet.Def.Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva = -1;
             errors = new T_BH_ErrorData();
