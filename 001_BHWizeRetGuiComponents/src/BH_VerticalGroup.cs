@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
@@ -28,6 +30,39 @@ namespace BH_WizeRet_Gui.Components
             WrapContents = false;
 
             Anchor = AnchorStyles.Top | AnchorStyles.Left;
+        }
+
+        /// <summary>
+        /// Mono measures an AutoSize GroupBox whose content is docked Fill by the content's bounds and adds
+        /// the caption's height once more, so each layout made such a box a caption taller. While this panel
+        /// measures or lays out its children, the content of each such box is put at the box's padding corner
+        /// at its preferred size, which Mono then measures as .NET does: the content's preferred size and the
+        /// box's frame. Resuming the box's layout docks the content again.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            var boxes = PlaceGroupBoxContentsForMeasuring();
+            try { return base.GetPreferredSize(proposedSize); }
+            finally { boxes.ForEach(box => box.ResumeLayout()); }
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            var boxes = PlaceGroupBoxContentsForMeasuring();
+            try { base.OnLayout(levent); }
+            finally { boxes.ForEach(box => box.ResumeLayout()); }
+        }
+
+        private List<GroupBox> PlaceGroupBoxContentsForMeasuring()
+        {
+            var boxes = Controls.OfType<GroupBox>().Where(box => box.AutoSize && box.Controls.Count == 1 && box.Controls[0].Dock == DockStyle.Fill).ToList();
+            foreach (var box in boxes)
+            {
+                var content = box.Controls[0];
+                box.SuspendLayout();
+                content.Bounds = new Rectangle(new Point(box.Padding.Left, box.Padding.Top), content.AutoSize ? content.GetPreferredSize(new Size(int.MaxValue, int.MaxValue)) : content.Size);
+            }
+            return boxes;
         }
 
         /// <summary>
