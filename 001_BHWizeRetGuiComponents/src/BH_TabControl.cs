@@ -104,12 +104,22 @@ namespace BH_WizeRet_Gui.Components
 
 
 
+		/// <summary>
+		/// Windows mirrors a tab control laid out right to left, so its owner-drawn tabs are drawn at
+		/// X = Width - Right. Mono lays the tabs out, and takes their clicks, left to right whatever
+		/// RightToLeftLayout says, so there a tab is drawn where its bounds are.
+		/// </summary>
+		public static bool IsLayoutMirrored(TabControl tabControl)
+		{
+			return tabControl.RightToLeftLayout && Type.GetType("Mono.Runtime") == null;
+		}
+
 		public static void tabControlDrawItem(TabControl tabControl, DrawItemEventArgs e, Color foreColor, Color backColor, FontStyle fontStyle = FontStyle.Regular)
 		{
 			Rectangle r = e.Bounds;
 			// With mirrored layout, the rectangles are flipped horizontally so fill and text land
 			// on the tab the user sees.
-			if (tabControl.RightToLeftLayout)
+			if (IsLayoutMirrored(tabControl))
 				r.X = tabControl.Width - e.Bounds.Right;
 
 			Graphics g = e.Graphics;
@@ -120,7 +130,7 @@ namespace BH_WizeRet_Gui.Components
 
 			Rectangle _tabBounds = tabControl.GetTabRect(e.Index);
 
-			if (tabControl.RightToLeftLayout)
+			if (IsLayoutMirrored(tabControl))
 				_tabBounds.X = tabControl.Width - _tabBounds.Right;
 
 			_textBrush = new SolidBrush(foreColor);
@@ -221,7 +231,7 @@ namespace BH_WizeRet_Gui.Components
 		public static void tabControlDrawItemEnabledOrDisabled(TabControl tabControl1, DrawItemEventArgs e, Color foreColor, Color backColor, FontStyle fontStyle = FontStyle.Regular)
 		{
 			Rectangle r = e.Bounds;
-			if (tabControl1.RightToLeftLayout)
+			if (IsLayoutMirrored(tabControl1))
 				r.X = tabControl1.Width - e.Bounds.Right;
 
 			Graphics g = e.Graphics;
@@ -232,7 +242,7 @@ namespace BH_WizeRet_Gui.Components
 
 			Rectangle _tabBounds = tabControl1.GetTabRect(e.Index);
 
-			if (tabControl1.RightToLeftLayout)
+			if (IsLayoutMirrored(tabControl1))
 				_tabBounds.X = tabControl1.Width - _tabBounds.Right;
 
 

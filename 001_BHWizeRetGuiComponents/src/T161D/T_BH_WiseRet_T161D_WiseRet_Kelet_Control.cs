@@ -299,7 +299,8 @@ namespace BH_WizeRet_Gui.Components.T161D
         }
 
         /// <summary>
-        /// Under RightToLeftLayout the bounds are mirrored as X = Width - Right. For example, with
+        /// Where the layout is mirrored (RightToLeftLayout on Windows; Mono keeps the tabs left to
+        /// right) the bounds are mirrored as X = Width - Right. For example, with
         /// a width of 1235, a tab at X 4 and width 200 (Right 204) is drawn at X 1031. The
         /// background fills the mirrored item bounds and the text is centred in the mirrored tab
         /// rectangle.
@@ -308,13 +309,13 @@ namespace BH_WizeRet_Gui.Components.T161D
             System.Drawing.Color foreColor, System.Drawing.Color backColor, FontStyle fontStyle = FontStyle.Regular)
         {
             System.Drawing.Rectangle r = e.Bounds;
-            if (tabControl1.RightToLeftLayout)
+            if (BH_TabControl.IsLayoutMirrored(tabControl1))
                 r.X = tabControl1.Width - e.Bounds.Right;
             System.Drawing.Graphics g = e.Graphics;
             System.Drawing.Brush _textBrush = null;
             TabPage _tabPage = tabControl1.TabPages[e.Index];
             System.Drawing.Rectangle tab = tabControl1.GetTabRect(e.Index);
-            if (tabControl1.RightToLeftLayout)
+            if (BH_TabControl.IsLayoutMirrored(tabControl1))
                 tab.X = tabControl1.Width - tab.Right;
 
             _textBrush = new System.Drawing.SolidBrush(foreColor);
