@@ -26,6 +26,19 @@ namespace BH_WizeRet_Gui.Components
             }
         }
 
+        /// <summary>
+        /// Mono leaves a child docked Fill that does not size itself out of the preferred size, so an
+        /// AutoSize part holding one shrank to nothing; .NET counts that child's size, as here.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            var size = base.GetPreferredSize(proposedSize);
+            foreach (Control child in Controls)
+                if (child.Dock == DockStyle.Fill && !child.AutoSize)
+                    size = new Size(Math.Max(size.Width, child.Width + Padding.Horizontal), Math.Max(size.Height, child.Height + Padding.Vertical));
+            return size;
+        }
+
         private void BH_ControlsBase_Load(object sender, EventArgs e)
         {
             // Bindings are rebuilt from empty on every load, so reloading does not pile up

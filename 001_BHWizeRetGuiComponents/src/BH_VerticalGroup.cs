@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -35,34 +35,41 @@ namespace BH_WizeRet_Gui.Components
         /// <summary>
         /// Mono measures an AutoSize GroupBox whose content is docked Fill by the content's bounds and adds
         /// the caption's height once more, so each layout made such a box a caption taller. While this panel
-        /// measures or lays out its children, the content of each such box is put at the box's padding corner
-        /// at its preferred size, which Mono then measures as .NET does: the content's preferred size and the
-        /// box's frame. Resuming the box's layout docks the content again.
+        /// measures or lays out its children, the content of each such box stands, with layouts held, at the
+        /// box's padding corner at its preferred size, which Mono then measures as .NET does: the content's
+        /// preferred size and the box's frame. After a layout the boxes dock their content again.
         /// </summary>
         public override Size GetPreferredSize(Size proposedSize)
         {
-            var boxes = PlaceGroupBoxContentsForMeasuring();
-            try { return base.GetPreferredSize(proposedSize); }
-            finally { boxes.ForEach(box => box.ResumeLayout()); }
+            return WithGroupBoxesMeasuredByTheirContent(() => base.GetPreferredSize(proposedSize), false);
         }
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            var boxes = PlaceGroupBoxContentsForMeasuring();
-            try { base.OnLayout(levent); }
-            finally { boxes.ForEach(box => box.ResumeLayout()); }
+            WithGroupBoxesMeasuredByTheirContent(() => { base.OnLayout(levent); return Size.Empty; }, true);
         }
 
-        private List<GroupBox> PlaceGroupBoxContentsForMeasuring()
+        private Size WithGroupBoxesMeasuredByTheirContent(Func<Size> measureOrLayOut, bool dockAgain)
         {
-            var boxes = Controls.OfType<GroupBox>().Where(box => box.AutoSize && box.Controls.Count == 1 && box.Controls[0].Dock == DockStyle.Fill).ToList();
-            foreach (var box in boxes)
+            var contents = Controls.OfType<GroupBox>().Where(box => box.AutoSize && box.Controls.Count == 1 && box.Controls[0].Dock == DockStyle.Fill)
+                .ToDictionary(box => box.Controls[0], box => box.Controls[0].Bounds);
+            foreach (var content in contents.Keys)
             {
-                var content = box.Controls[0];
-                box.SuspendLayout();
-                content.Bounds = new Rectangle(new Point(box.Padding.Left, box.Padding.Top), content.AutoSize ? content.GetPreferredSize(new Size(int.MaxValue, int.MaxValue)) : content.Size);
+                content.Parent.SuspendLayout();
+                content.SuspendLayout();
+                content.Bounds = new Rectangle(new Point(content.Parent.Padding.Left, content.Parent.Padding.Top),
+                    content.AutoSize ? content.GetPreferredSize(new Size(int.MaxValue, int.MaxValue)) : content.Size);
             }
-            return boxes;
+            try { return measureOrLayOut(); }
+            finally
+            {
+                foreach (var content in contents)
+                {
+                    content.Key.Bounds = content.Value;
+                    content.Key.ResumeLayout(false);
+                    content.Key.Parent.ResumeLayout(dockAgain);
+                }
+            }
         }
 
         /// <summary>
