@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
@@ -28,6 +30,46 @@ namespace BH_WizeRet_Gui.Components
             WrapContents = false;
 
             Anchor = AnchorStyles.Top | AnchorStyles.Left;
+        }
+
+        /// <summary>
+        /// Mono measures an AutoSize GroupBox whose content is docked Fill by the content's bounds and adds
+        /// the caption's height once more, so each layout made such a box a caption taller. While this panel
+        /// measures or lays out its children, the content of each such box stands, with layouts held, at the
+        /// box's padding corner at its preferred size, which Mono then measures as .NET does: the content's
+        /// preferred size and the box's frame. After a layout the boxes dock their content again.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return WithGroupBoxesMeasuredByTheirContent(() => base.GetPreferredSize(proposedSize), false);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            WithGroupBoxesMeasuredByTheirContent(() => { base.OnLayout(levent); return Size.Empty; }, true);
+        }
+
+        private Size WithGroupBoxesMeasuredByTheirContent(Func<Size> measureOrLayOut, bool dockAgain)
+        {
+            var contents = Controls.OfType<GroupBox>().Where(box => box.AutoSize && box.Controls.Count == 1 && box.Controls[0].Dock == DockStyle.Fill)
+                .ToDictionary(box => box.Controls[0], box => box.Controls[0].Bounds);
+            foreach (var content in contents.Keys)
+            {
+                content.Parent.SuspendLayout();
+                content.SuspendLayout();
+                content.Bounds = new Rectangle(new Point(content.Parent.Padding.Left, content.Parent.Padding.Top),
+                    content.AutoSize ? content.GetPreferredSize(new Size(int.MaxValue, int.MaxValue)) : content.Size);
+            }
+            try { return measureOrLayOut(); }
+            finally
+            {
+                foreach (var content in contents)
+                {
+                    content.Key.Bounds = content.Value;
+                    content.Key.ResumeLayout(false);
+                    content.Key.Parent.ResumeLayout(dockAgain);
+                }
+            }
         }
 
         /// <summary>
