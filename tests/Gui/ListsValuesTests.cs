@@ -1,10 +1,20 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet_Gui;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_Controls;
+using BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011;
 using BH_WizeRet_Gui.Components;
 using Xunit;
 
@@ -48,10 +58,10 @@ namespace Tests.Gui
             return null;
         }
 
-        // Leaving work, "choose employer": its combo offers the members of the prediction enum, and
-        // the one chosen is the number the client data holds once the screen is left.
+        // Leaving work, "choose employer": "at a future date" chosen on the screen is, once the screen is
+        // left and the engine has turned the client data into its own, the future-date calculation.
         [Fact]
-        public void LeavingWork_EmployerScreen_OffersThePredictionOptions_AndStoresTheChosenNumber()
+        public void LeavingWork_EmployerScreen_FutureDateChosen_IsReadByTheEngineAsTheFutureDate()
         {
             OnWindowThread(form =>
             {
@@ -61,17 +71,95 @@ namespace Tests.Gui
                 typeof(MainForm2).GetMethod("displayNodeControl", Flags).Invoke(form, new object[] { node, true });
                 var combo = (BH_ComboBox)node.bhControl.Controls.Find("Lt_IsPredictionOfFuturePrisha", true).Single();
 
-                var offered = ((ListItem[])combo.DataSource).Select(i => i.Value).ToArray();
-                var members = Enum.GetValues(typeof(Tlt_BH_WiseRet_IsPredictionOfFuturePrisha)).Cast<int>().Distinct().OrderBy(v => v).ToArray();
-                Assert.Equal(members, offered);
-
-                combo.SelectedIndex = Array.IndexOf(offered, (int)Tlt_BH_WiseRet_IsPredictionOfFuturePrisha.Lt_SimpleAzivatAvoda_AtFutureDate);
+                combo.SelectedIndex = Array.FindIndex((ListItem[])combo.DataSource, i => i.Text == "חישוב לתאריך עתידי");
                 typeof(MainForm2).GetMethod("updateControlDataFromUI", Flags).Invoke(form, new object[] { node });
 
                 var kelet = (T_BH_WiseRet_Kelet)typeof(MainForm2).GetField("_kelet", Flags).GetValue(form);
-                Assert.Equal((int)Tlt_BH_WiseRet_IsPredictionOfFuturePrisha.Lt_SimpleAzivatAvoda_AtFutureDate,
-                    kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda.Lt_IsPredictionOfFuturePrisha);
+                var engine = new T_BH_WiseRet_MaasikForAzivatAvoda();
+                BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_MaasikForAzivatAvoda_Kelet_Into_MaasikForAzivatAvoda(
+                    kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.MaasikForAzivatAvoda, engine);
+                Assert.Equal(Tlt_BH_WiseRet_IsPredictionOfFuturePrisha.Lt_SimpleAzivatAvoda_AtFutureDate, engine.Lt_IsPredictionOfFuturePrisha);
             });
+        }
+
+        // The 2011 calculator opened from the main window: "זכר" in its sex combo is calculated, and
+        // the calculator's engine reads it as a man.
+        [Fact]
+        public void Calculator2011_MaleChosen_IsCalculatedAsAMan()
+        {
+            var appData = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            var dir = Path.Combine(Path.GetTempPath(), "bh_tests_" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            try
+            {
+                OnWindowThread(main =>
+                {
+                    using (var form = new T_BH_CalculatorNushatShiluv2011_Window())
+                    {
+                        form.Show();
+                        // A pension of 10,000 from 2020 after 20 years of work ending in 2009, born in 1953.
+                        Func<string, object> field = name => form.GetType().GetField(name, Flags).GetValue(form);
+                        ((DateTimePicker)field("NumDt_CalculationDate")).Value = new DateTime(2020, 1, 1);
+                        ((DateTimePicker)field("NumDt_BitrhDate")).Value = new DateTime(1953, 1, 1);
+                        ((DateTimePicker)field("NumDt_KizvaStartDate")).Value = new DateTime(2020, 1, 1);
+                        ((TextBox)field("NumDb_TotalKizvaMezaka")).Text = "10000";
+                        ((DateTimePicker)field("TkufatAvoda_NumDt_StartDate")).Value = new DateTime(1990, 1, 1);
+                        ((DateTimePicker)field("TkufatAvoda_NumDt_StopDate")).Value = new DateTime(2009, 12, 31);
+                        var sex = (ComboBox)field("Lt_Sex");
+                        sex.SelectedItem = sex.Items.Cast<ListItem>().Single(i => i.Text == "זכר");
+                        ((Button)form.GetType().GetField("buttonCalculate", Flags).GetValue(form)).PerformClick();
+
+                        var errors = (T_BH_ErrorData)form.GetType().GetField("_errorData", Flags).GetValue(form);
+                        Assert.True(errors.IsCalculationAvailable);
+                        var kelet = (T_BH_CalculatorNushatShiluv2011_Kelet)form.GetType().GetField("_kelet", Flags).GetValue(form);
+                        var engine = new T_BH_CalculatorNushatShiluv2011();
+                        typeof(T_BH_CalculatorNushatShiluv2011).Assembly.GetTypes().Single(t => t.Name == "BH_CalculatorsKeletPeletUnit_1")
+                            .GetMethod("P_BH_Calculators_Put_CalculatorNushatShiluv2011_Kelet_Into_CalculatorNushatShiluv2011").Invoke(null, new object[] { kelet, engine });
+                        Assert.Equal(Tlt_BH_Sex.Lt_Male, engine.Lt_Sex);
+                    }
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
+
+        // The manufacturer's client template, taken through its menu item, stores 1 (yes) for "past
+        // work history known"; the template screen's yes/no combo shows it as "כן", and offers only
+        // the codes the engine reads as yes and no.
+        [Fact]
+        public void ClientTemplate_StoredYes_ShowsAsYesInItsCombo()
+        {
+            OnWindowThread(form =>
+            {
+                ((T_BH_WiseRet_UserDef_Kelet)typeof(MainForm2).GetField("_userDef", Flags).GetValue(form)).SetManufacturerDefault();
+                typeof(MainForm2).GetMethod("CreateTree", Flags).Invoke(form, null);
+                typeof(MainForm2).GetMethod("BindGuiToData", Flags).Invoke(form, null);
+                typeof(MainForm2).GetMethod("LinkDataToUI", Flags).Invoke(form, null);
+                typeof(MainForm2).GetMethod("toolStripMenuItem2_Click", Flags).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                var kelet = (T_BH_WiseRet_Kelet)typeof(MainForm2).GetField("_kelet", Flags).GetValue(form);
+                Assert.Equal(1, kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template.Past.Lt_IsKnownDetailsHistoriaTaasukatit);
+                var tree = (TreeView)typeof(MainForm2).GetField("treeView1", Flags).GetValue(form);
+                var node = Nodes(tree.Nodes).Single(n => n.bhControlType == typeof(T_BH_WiseRet_SetManufacturerDefault_Template_Kelet_Control));
+                typeof(MainForm2).GetMethod("displayNodeControl", Flags).Invoke(form, new object[] { node, true });
+                var combo = (BH_ComboBox)node.bhControl.Controls.Find("Lt_IsKnownDetailsHistoriaTaasukatit", true).Single();
+                Assert.Equal("כן", combo.Text);
+                // Every item offered is a code the engine reads as the yes or no its text says.
+                foreach (var item in (ListItem[])combo.DataSource)
+                    Assert.Equal(item.Text == "כן" ? Tlt_BH_Bool.Lt_True : Tlt_BH_Bool.Lt_False, BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(item.Value));
+            });
+        }
+
+        static System.Collections.Generic.IEnumerable<MainForm2.MyTreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                if (n is MainForm2.MyTreeNode) yield return (MainForm2.MyTreeNode)n;
+                foreach (var m in Nodes(n.Nodes)) yield return m;
+            }
         }
 
         [Fact]
