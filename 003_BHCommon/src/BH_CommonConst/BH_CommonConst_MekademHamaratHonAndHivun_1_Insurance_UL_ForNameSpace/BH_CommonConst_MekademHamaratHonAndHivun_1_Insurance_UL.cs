@@ -24,8 +24,7 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_In
         #region L_BH_DetailsForMekademHamaratHonLekizvaAndHivun
 
         /// <summary>
-        /// These fields start out null and are only declared here; whatever reads them must run
-        /// after they are assigned.
+        /// Declared here, filled by the static constructor (placeholder figures, see the .2 file).
         /// </summary>
         public static T_BH_DetailsForMekademHamaratHonLekizvaAndHivun L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Insurance_UL_Pelvovex;
         public static T_BH_DetailsForMekademHamaratHonLekizvaAndHivun L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Insurance_UL_2004_Phoenix;

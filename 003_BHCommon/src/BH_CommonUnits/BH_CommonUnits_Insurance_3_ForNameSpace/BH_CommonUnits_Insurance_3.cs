@@ -334,6 +334,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_3_ForNameSpace
       // factors added.
       switch (bH_CommonUnits_Insurance_3_Lt_Company)
       {
+        case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_GeneralName:
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Haphoenix:
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Menora:
         case TLt_BH_KupatGemelInsurancePensia_Company.Lt_Insurance_Ayalon:
