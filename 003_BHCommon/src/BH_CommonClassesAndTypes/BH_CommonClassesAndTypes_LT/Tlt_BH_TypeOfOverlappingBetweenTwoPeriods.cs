@@ -16,15 +16,18 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartBefore1stPeriodStart_And_2ndPeriodStopAfter1stPeriodStop = 9,
         Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartAt1stPeriodStart_And_2ndPeriodStopAfter1stPeriodStop = 10,
         Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartBefore1stPeriodStart_And_2ndPeriodStopAt1stPeriodStop = 11,
-        Tlt_BH_PeriodA_kidmatPeriodB = 12,
-        Tlt_BH_PeriodB_kidamatPeriodA = 13,
-        Tlt_BH_PeriodA_contains_PeriodB = 14,
-        Tlt_BH_twoPeriodsAreIdentical = 15,
-        Tlt_BH_PeriodA_kidmatPeriodA_contains_PeriodB = 16,
-        Tlt_BH_PeriodB_kidmatPeriodA_contains_PeriodB = 17,
-        Tlt_BH_PeriodA_kidmatPeriodA_contains_B_kidmatPeriodB = 18,
-        Tlt_BH_PeriodA_contains_PeriodB_kidmatPeriodB = 19,
-        Tlt_BH_PeriodB_kidamatPeriodA_contains_PeriodA = 20
+        // The names the exemption-use axis widens by (period A the work period, B the axis) stand
+        // for the kinds the overlap test returns: A ending later widens the axis forward, A
+        // starting earlier backward, both when A holds B, none when B holds A.
+        Tlt_BH_PeriodA_kidmatPeriodB = Lt_PartialOverlapping_1stPeriodStartAfter2ndPeriodStart_And_1stPeriodStopAfter2ndPeriodStop,
+        Tlt_BH_PeriodB_kidamatPeriodA = Lt_PartialOverlapping_1stPeriodStartBefore2ndPeriodStart_And_1stPeriodStopBefore2ndPeriodStop,
+        Tlt_BH_PeriodA_contains_PeriodB = Lt_FullyOverlapping_1stIsOverlapping2nd_1stPeriodStartBefore2ndPeriodStart_And_1stPeriodStopAt2ndPeriodStop,
+        Tlt_BH_twoPeriodsAreIdentical = Lt_BothPeriodsAreIdentical,
+        Tlt_BH_PeriodA_kidmatPeriodA_contains_PeriodB = Lt_NoOverlapping_1stIsAfter2nd,
+        Tlt_BH_PeriodB_kidmatPeriodA_contains_PeriodB = Lt_NoOverlapping_1stIsPriorTo2nd,
+        Tlt_BH_PeriodA_kidmatPeriodA_contains_B_kidmatPeriodB = Lt_FullyOverlapping_1stIsOverlapping2nd_1stPeriodStartBefore2ndPeriodStart_And_1stPeriodStopAfter2ndPeriodStop,
+        Tlt_BH_PeriodA_contains_PeriodB_kidmatPeriodB = Lt_FullyOverlapping_1stIsOverlapping2nd_1stPeriodStartAt2ndPeriodStart_And_1stPeriodStopAfter2ndPeriodStop,
+        Tlt_BH_PeriodB_kidamatPeriodA_contains_PeriodA = Lt_FullyOverlapping_2ndIsOverlapping1st_2ndPeriodStartBefore1stPeriodStart_And_2ndPeriodStopAfter1stPeriodStop
     }
 
     #endregion
