@@ -17,6 +17,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
@@ -261,6 +262,28 @@ namespace Tests.BHWiseRet
             Assert.Equal(300000, grant.NumDb_TotalPizuiim, 6);
             Assert.Equal(13750 * years, grant.NumDb_Patur, 6);
             Assert.Equal(300000 - 13750 * years, grant.NumDb_Hayav, 6);
+        }
+
+        [Fact]
+        public void ExemptionUseAxis_WidensToTheYearsOfALaterEmployer()
+        {
+            // The exemption-use axis is made for the first employer's years, then widened by the
+            // years a later employer adds after it, so that employer's exempt grant finds its years.
+            T_BH_WiseRet_T161_Section7_MisraHelkit Employer(DateTime start, DateTime stop)
+            {
+                var helkit = new T_BH_WiseRet_T161_Section7_MisraHelkit();
+                helkit.TkufatAvoda.NumDt_StartDate = start;
+                helkit.TkufatAvoda.NumDt_StopDate = stop;
+                return helkit;
+            }
+            var axis = (T_BH_WiseRet_GlobalItratMizuiPtorAxis)CallEngine("BH_WiseRetUnits_2", "F_BH_WiseRet_UpdateNumberOfYearsOrCreateGlobalItratMizuiPtorAxis",
+                Employer(new DateTime(1981, 12, 13), new DateTime(2006, 12, 13)), new T_BH_WiseRet_GlobalItratMizuiPtorAxis());
+            Assert.Equal(26, axis.Data.Count);
+            axis = (T_BH_WiseRet_GlobalItratMizuiPtorAxis)CallEngine("BH_WiseRetUnits_2", "F_BH_WiseRet_UpdateNumberOfYearsOrCreateGlobalItratMizuiPtorAxis",
+                Employer(new DateTime(2006, 12, 13), new DateTime(2026, 12, 13)), axis);
+            Assert.Equal(1981, axis.NumInt_StartYear);
+            Assert.Equal(2026, axis.Data[axis.Data.Count - 1].NumInt_Year);
+            Assert.Equal(46, axis.Data.Count);
         }
     }
 }
