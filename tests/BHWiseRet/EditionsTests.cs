@@ -55,8 +55,7 @@ namespace Tests.BHWiseRet
             // calculation-instruction code (0: the data are reliable) unchanged. The step then goes
             // on into the first calculation stage, whose leaving-work event stops before its tax
             // step with the edition's own error (60057), not asserted here: the cash grant's answer
-            // no compares equal to the name its check refuses (60015), and past that the factors of
-            // the program for funds paying no pension are not in the tree (20059, see the README).
+            // no compares equal to the name its check refuses (60015).
             var errors = new T_BH_ErrorData();
             BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);
