@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         BH_EC_Form_Ident = 4,
         TltErrorInWizard_PrevoiuosPizuimUnderRezefKizva = 5,
         T3ADMIN = 6,
-        Lt_Error_Exception = 7
+        Lt_Error_Exception = BusinessLevel1
     }
 
     #endregion
