@@ -118,5 +118,29 @@ namespace Tests.BHWiseRet
             }
             Assert.True(Stages(true) > Stages(false));
         }
+
+        [Fact]
+        public void CalculationFromThePensionSavingsScreen_StoppedByTheScreensCheck_ReturnsToThatScreen()
+        {
+            // The sample client's stages from the pension-savings screen on, as a started
+            // calculation runs them. The sample's pension program is of its family's general
+            // company, whose name and deduction file are entered by the user and which the sample
+            // leaves empty: the screen's check refuses them and the calculation stops there.
+            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot);
+            dynamic instructions = New("T_BH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails");
+            instructions.General.SetStartOperation();
+            var errors = new T_BH_ErrorData();
+            errors.SetUp_And_SetTrue_To_IsCalculationAvailable();
+            var returnForm = new T_BH_FormIdentification();
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_20", "P_BH_WiseRet_FennoVex_Execute_Actual", new object[]
+                { New("T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation"), details, Tlt_General_Allowed_NotAllowed.NotAllowed, "", instructions, false, false,
+                  Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot, DateTime.Today, userDef, engineUserDef, fennoVex, kelet, errors, returnForm, false, false });
+
+            Assert.False(errors.IsCalculationAvailable);
+            Assert.Equal(new[] { "3 20005", "3 20003" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
+            // The user is sent back to the pension-savings screen of the FennoVex client.
+            Assert.True(returnForm.B_IsProperty);
+            Assert.Equal(new[] { "FennoVex_WiseRet", "ZvirotPensioniot" }, returnForm.ReturnFormDetailsOfHierarchy.Select(l => l.S_PropertyNameForErrorWizard));
+        }
     }
 }
