@@ -6,15 +6,18 @@ using System.Windows.Forms;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_Calculators.BH_CalculatorsClassesAndTypes.BH_CalculatorsClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
+using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet_Gui;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_Controls;
 using BH_WizeRet_Gui.Components.Calculators.NushatShiluv2011;
+using BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls;
 using BH_WizeRet_Gui.Components;
 using Xunit;
 
@@ -150,6 +153,27 @@ namespace Tests.Gui
                 // Every item offered is a code the engine reads as the yes or no its text says.
                 foreach (var item in (ListItem[])combo.DataSource)
                     Assert.Equal(item.Text == "כן" ? Tlt_BH_Bool.Lt_True : Tlt_BH_Bool.Lt_False, BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool(item.Value));
+            });
+        }
+
+        // A real estate's sale date, chosen in the date-option control the real estate screen hands
+        // its list to: "on a specific date" is read by the engine's real estate step as the specific date.
+        [Fact]
+        public void RealEstate_SpecificSaleDateChosen_IsReadByTheEngineAsTheSpecificDate()
+        {
+            OnWindowThread(form =>
+            {
+                var kelet = new T_BH_OneNehesNadlan_Kelet();
+                using (var screen = new T_BH_OneNehesNadlan_Kelet_Control())
+                {
+                    screen.LinkData(kelet);
+                    var combo = (BH_ComboBox)screen.Controls.Find("Lt_Option", true).Single();
+                    combo.SelectedIndex = Array.FindIndex((ListItem[])combo.DataSource, i => i.Text == "בתאריך מסוים או ב- 1 לחודש הבא במידה ולא תחילת חודש");
+                    screen.UpdateDataFromUI();
+                }
+                var engine = new T_BH_OneNehesNadlan();
+                BH_CommonKeletUnit_3.P_BH_Put_OneNehesNadlan_Kelet_Into_OneNehesNadlan(kelet, engine);
+                Assert.Equal(Tlt_BH_MimushDateOption.Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth, engine.Nezilut.Lt_Option);
             });
         }
 
