@@ -12,6 +12,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace;
 using BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace;
 using BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
+using BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet_Gui;
@@ -174,6 +176,36 @@ namespace Tests.Gui
                 var engine = new T_BH_OneNehesNadlan();
                 BH_CommonKeletUnit_3.P_BH_Put_OneNehesNadlan_Kelet_Into_OneNehesNadlan(kelet, engine);
                 Assert.Equal(Tlt_BH_MimushDateOption.Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth, engine.Nezilut.Lt_Option);
+            });
+        }
+
+        // The current severance screen, its concentrated withdrawal's pension usage: the designation
+        // chosen there is read by the engine's current severance step as that designation.
+        [Fact]
+        public void CurrentSeverance_PensionUsageDesignationChosen_IsReadByTheEngineAsThatDesignation()
+        {
+            OnWindowThread(form =>
+            {
+                var kelet = new T_BH_WiseRet_MimushCurrentPizuiimEvent_Kelet();
+                kelet.Lt_Show_MimushCurrentPizuiimEventMajorOption = 1;
+                kelet.aGlobalMimushCurrentPizuiim.Aux_Lt_ShowUsageKizva = 1;
+                kelet.aGlobalMimushCurrentPizuiim.UsageKizva.AddOne();
+                using (var screen = new T_BH_WiseRet_MimushCurrentPizuiimEvent_Kelet_Control())
+                {
+                    screen.LinkData(kelet);
+                    screen.CreateControl();
+                    screen.Create();   // the screen builds itself on its first paint
+                    var combo = screen.Controls.Find("Lt_IsDedicatedToSomthingInTheFuture", true).Cast<BH_ComboBox>()
+                        .Single(c => c.DataSource == ListsValues.Lt_IsDedicatedToSomthingInTheFuture_AdditionalDetailsForAllManakim_MimushCurrentPizuiim_Kizva);
+                    combo.SelectedIndex = Array.FindIndex((ListItem[])combo.DataSource, i => i.Text == "Lt_Kizva9b_ForPersonaUse_AtSpecificDate_ForCurrentPizuiimKizva");
+                    screen.UpdateDataFromUI();
+                }
+                // as the current severance event's step reads its concentrated withdrawal
+                var engine = new T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event();
+                BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Into_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event(
+                    true, Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.Tlt_BH_SpecificDesicion, kelet.aGlobalMimushCurrentPizuiim, engine);
+                Assert.Equal(Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_Kizva9b_ForPersonaUse_AtSpecificDate_ForCurrentPizuiimKizva,
+                    engine.Sorted_UsageKizva[0].Lt_IsDedicatedToSomthingInTheFuture);
             });
         }
 
