@@ -20,7 +20,15 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_MekademHamaratHonAndHivun_1_Pe
     {
         static BH_CommonConst_MekademHamaratHonAndHivun_1_Pensia_MesubsedetPost1995_Haphoenix()
         {
-            var details = L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Pensia_MesubsedetPost1995_Haphoenix;
+            P_BH_FillPlaceholderTable(L_BH_DetailsForMekademHamaratHonLekizvaAndHivun_Pensia_MesubsedetPost1995_Haphoenix);
+        }
+
+        /// <summary>
+        /// Fills a pension fund's factor table with the placeholder row described above; the old
+        /// funds' tables are filled alike.
+        /// </summary>
+        internal static void P_BH_FillPlaceholderTable(T_BH_DetailsForMekademHamaratHonLekizvaAndHivun details)
+        {
             details.ProgramGeneralDetails.B_IsZamudMadad = Tlt_BH_Bool.Lt_True;
             details.ProgramGeneralDetails.NumDb_RibitTaarifitForMishtatef = 0;
             details.ProgramGeneralDetails.B_IsMekademMugdalAccordingToActualPrishaYear = Tlt_BH_Bool.Lt_False;
