@@ -171,19 +171,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 		{
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MoneySpecificSource Aux_Lt_MoneySpecificSourceForHon;
 
-			// A central decision always gives Hon and ignores the source.
+			// A central decision always gives the severance capital source and ignores the source.
 			if (bH_WiseRetUnits_1_DoNot_CentralDesicion_SpecificDesicion_Automatic == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.CentralDesicion)
 			{
-				Aux_Lt_MoneySpecificSourceForHon = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MoneySpecificSource.Hon; // no required year to check this, is last component
+				Aux_Lt_MoneySpecificSourceForHon = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MoneySpecificSource.Lt_Pizuiim_Hon; // no required year to check this, is last component
 			}
 			else
 			{
 				Aux_Lt_MoneySpecificSourceForHon = BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace.BH_WiseRetUnits_0.F_BH_WiseRet_Get_MoneySpecificSource_From_Tlt_BH_WiseRest_PizuiimSource(bH_WiseRetUnits_1_Aux_Lt_PizuiimSource);
-				// If the source maps to KolSchumim, the source is not specific, so Hon is used
-				// instead.
+				// If the source maps to KolSchumim, the source is not specific, so the severance
+				// capital source is used instead.
 				if (Aux_Lt_MoneySpecificSourceForHon == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MoneySpecificSource.KolSchumim)
 				{
-					Aux_Lt_MoneySpecificSourceForHon = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MoneySpecificSource.Hon; // no required year to check this, is last component
+					Aux_Lt_MoneySpecificSourceForHon = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MoneySpecificSource.Lt_Pizuiim_Hon; // no required year to check this, is last component
 				}
 			}
 			return Aux_Lt_MoneySpecificSourceForHon;

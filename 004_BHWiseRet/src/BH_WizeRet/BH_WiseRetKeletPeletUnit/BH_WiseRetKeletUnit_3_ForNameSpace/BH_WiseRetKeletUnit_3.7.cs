@@ -113,7 +113,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
                 BH_CommonKeletUnit_7.P_BH_Put_OneMimushNehesFinancy_Usage_Kelet_Into_OneMimushNehesFinancy_Usage(
                     true,
                     bh_WiseRetKeletUnit_3_IsCurrentPizuiim,
-                    bh_WiseRetKeletUnit_3_IsCurrentPizuiim ? BH_WiseRetUnits_1.F_BH_WiseRet_Get_MoneySpecificSource_From_Tlt_BH_WiseRest_PizuiimSource_For_CurrentPizuiimHon(bh_WiseRetKeletUnit_3_DoNot_CentralDesicion_SpecificDesicion_Automatic, ref_BH_WiseRetKeletUnit_3_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.Aux_Lt_PizuiimSource) : Tlt_BH_MoneySpecificSource.Hon,
+                    bh_WiseRetKeletUnit_3_IsCurrentPizuiim ? BH_WiseRetUnits_1.F_BH_WiseRet_Get_MoneySpecificSource_From_Tlt_BH_WiseRest_PizuiimSource_For_CurrentPizuiimHon(bh_WiseRetKeletUnit_3_DoNot_CentralDesicion_SpecificDesicion_Automatic, ref_BH_WiseRetKeletUnit_3_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.Aux_Lt_PizuiimSource) : Tlt_BH_MoneySpecificSource.Lt_Pizuiim_Hon,
                     bh_WiseRetKeletUnit_3_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.UsageHon[d],
                     ref_BH_WiseRetKeletUnit_3_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event.Sorted_UsageHon[d]);
             }
