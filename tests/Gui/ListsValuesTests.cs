@@ -209,6 +209,20 @@ namespace Tests.Gui
             });
         }
 
+        // A previous severance's capital usage: its designation is read by the engine's previous
+        // severance step as that designation.
+        [Fact]
+        public void PreviousSeverance_CapitalUsageDesignation_IsReadByTheEngineAsThatDesignation()
+        {
+            var kelet = new T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet();
+            kelet.UsageHon.AddOne().Lt_IsDedicatedToSomthingInTheFuture = 2;
+            var engine = new T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event();
+            BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet_Into_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event(
+                false, Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.Tlt_BH_SpecificDesicion, kelet, engine);
+            Assert.Equal(Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_HadPeamiForPersonaUse_AtSpecificDate,
+                engine.Sorted_UsageHon[0].Lt_IsDedicatedToSomthingInTheFuture);
+        }
+
         static System.Collections.Generic.IEnumerable<MainForm2.MyTreeNode> Nodes(TreeNodeCollection nodes)
         {
             foreach (TreeNode n in nodes)
