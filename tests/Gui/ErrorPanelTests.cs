@@ -18,9 +18,9 @@ namespace Tests.Gui
     /// <summary>
     /// The main window's error panel after validation stops: its links and its Word export. The
     /// window is prepared as its Load does with no saved user settings (the manufacturer's
-    /// defaults), gets the manufacturer's client template through its menu handler, and is validated
-    /// behind the licence check (the engine's validation with its key step off), then shown in the
-    /// panel as F8 does.
+    /// defaults, the two maintenance options ticked), gets the manufacturer's client template
+    /// through its menu handler, and is validated behind the licence check (the engine's validation
+    /// with its key step off), then shown in the panel as F8 does.
     /// </summary>
     [Collection("Windows")]
     public class ErrorPanelTests
@@ -39,7 +39,8 @@ namespace Tests.Gui
                 {
                     using (var form = new MainForm2())
                     {
-                        ((T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef")).SetManufacturerDefault();
+                        var userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
+                        userDef.SetManufacturerDefault();
                         Call(form, "CreateTree");
                         Call(form, "BindGuiToData");
                         Call(form, "LinkDataToUI");
@@ -47,6 +48,10 @@ namespace Tests.Gui
                         var box = (RichTextBoxEx)Field(Field(form, "t_BH_ErrorData_Control1"), "richTextBoxEx1");
                         var handles = new[] { form.Handle, box.Handle };
                         Call(form, "toolStripMenuItem2_Click", null, EventArgs.Empty);
+                        // Both maintenance options ticked, which validation refuses (20007 twice).
+                        userDef = (T_BH_WiseRet_UserDef_Kelet)Field(form, "_userDef");
+                        userDef.Maintanance.Lt_IsTesting = 1;
+                        userDef.Maintanance.Lt_StopAtThe1stProblem = 1;
 
                         var errors = (T_BH_ErrorData)Field(form, "_errorData");
                         var validate = typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Single(t => t.Name == "BH_WiseRet_MainValidate").GetMethod("P_BH_WiseRet_Validate");

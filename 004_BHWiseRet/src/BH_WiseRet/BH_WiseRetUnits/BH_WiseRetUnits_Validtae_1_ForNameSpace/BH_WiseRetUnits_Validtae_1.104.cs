@@ -150,10 +150,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             //We must be sure that the royel error is free from errors.
             if (Local_NumberOfErrorsFound_DueTo_MissingExplanation_Or_MissingGrahpOrTable == Local_InitialNumberOfErrors)
             {
-                // Any value other than No reaches the else branch, including Undefined, but
-                // Undefined was reported above and the count gate keeps this stage from running
-                // then, so in practice the else branch handles Yes.
-                if (bH_WiseRetUnits_Validtae_1_UserInstructionForReport.Lt_AddUserPage == Tlt_BH_Bool.No)
+                // The selector is written as Lt_No when off (Events_2). Any other value reaches the
+                // else branch, including Undefined, but Undefined was reported above and the count
+                // gate keeps this stage from running then, so in practice the else branch handles Yes.
+                if (bH_WiseRetUnits_Validtae_1_UserInstructionForReport.Lt_AddUserPage == Tlt_BH_Bool.Lt_No)
                 {
                     // With the selector off, even one row of user text is a conflict, whether or
                     // not the rows hold any content.

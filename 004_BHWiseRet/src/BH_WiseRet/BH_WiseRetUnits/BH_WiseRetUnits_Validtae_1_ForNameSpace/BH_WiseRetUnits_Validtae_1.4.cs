@@ -346,9 +346,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // time for this group.
             if (SecondStatusOfError == FirstStatusOfError)
             {
-                // The active-flag check runs only when the definition is not in testing mode.
+                // Testing mode is a maintenance option: ticked, it is refused (Disable).
                 if (
-                     bH_WiseRetUnits_Validtae_1_Def_Maintanance.Lt_IsTesting == Tlt_BH_Bool.False
+                     bH_WiseRetUnits_Validtae_1_Def_Maintanance.Lt_IsTesting == Tlt_BH_Bool.Yes
                    )
                 {
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
@@ -386,11 +386,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 }
 
 
-                // The tied-lower check runs only when stop-at-first-problem is false. It does not
-                // depend on whether the active-flag check just above added an error, since no
+                // Stop-at-first-problem is a maintenance option too: ticked, it is refused. It does
+                // not depend on whether the testing-mode check just above added an error, since no
                 // recount happens between them.
                 if (
-                     bH_WiseRetUnits_Validtae_1_Def_Maintanance.Lt_StopAtThe1stProblem == Tlt_BH_Bool.False
+                     bH_WiseRetUnits_Validtae_1_Def_Maintanance.Lt_StopAtThe1stProblem == Tlt_BH_Bool.Yes
                    )
                 {
                     BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData

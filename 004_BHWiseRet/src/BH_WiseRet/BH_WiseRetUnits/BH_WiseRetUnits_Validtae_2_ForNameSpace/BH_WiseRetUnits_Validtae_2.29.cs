@@ -134,10 +134,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             aI_I1 = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors
                     (3, ref_bH_WiseRetUnits_Validate_2_ErrorData.ErrorData); 
 
-            // A missing future-employer flag is reported against the future-employer control, not
-            // the selector, so the UI points at the field that lacks a value. This check does not
-            // stop the selector check below from running.
-            if (bH_WiseRetUnits_Validate_2_RezefPizuiim.Lt_IsFound_FutureMaasik == Tlt_BH_Bool.Lt_No)
+            // A future-employer flag left undefined (Null) is reported against the future-employer
+            // control, not the selector, so the UI points at the field that lacks a value. This check
+            // does not stop the selector check below from running.
+            if (bH_WiseRetUnits_Validate_2_RezefPizuiim.Lt_IsFound_FutureMaasik == Tlt_BH_Bool.Null)
             {
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
                    (
