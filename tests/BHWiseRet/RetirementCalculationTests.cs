@@ -34,7 +34,7 @@ namespace Tests.BHWiseRet
     /// </summary>
     public class RetirementCalculationTests
     {
-        static object CallEngine(string type, string method, params object[] args)
+        internal static object CallEngine(string type, string method, params object[] args)
         {
             var m = typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Where(t => t.Name == type)
                 .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))

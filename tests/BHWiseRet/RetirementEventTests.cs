@@ -1,8 +1,15 @@
 using System.Linq;
+using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using Xunit;
@@ -10,8 +17,9 @@ using Xunit;
 namespace Tests.BHWiseRet
 {
     /// <summary>
-    /// The F8 validation of a client, run behind the licence check: the main validation with its
-    /// licence step off, as the program's own callers run it once the check has passed.
+    /// The F8 validation of a client and the leaving-work event, run behind the licence check: the
+    /// main validation and the event's screen entries with their licence step off, as the
+    /// program's own callers run them once the check has passed.
     /// </summary>
     public class RetirementEventTests
     {
@@ -51,6 +59,143 @@ namespace Tests.BHWiseRet
             errors = new T_BH_ErrorData();
             Validate(userDef, kelet, errors);
             Assert.Contains(errors.ErrorData, e => e.NumInt_ErrorValue == 60001);
+        }
+
+        // An entry's inner step as the entry calls it, with its licence step off: the program's
+        // entries differ from these calls only in passing true for it.
+        static void Behind(string type, string method, params object[] args)
+        {
+            var m = typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Where(t => t.Name == type)
+                .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                .Single(x => x.Name == method && x.GetParameters().Length == args.Length);
+            foreach (var p in m.GetParameters().Where(p => p.Name.EndsWith("IsAllowToUse")))
+                args[p.Position] = false;
+            RetirementCalculationTests.CallEngine(type, method, args);
+        }
+
+        // The fresh event details each entry sets on the client before its step.
+        static T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda Details(T_BH_WiseRet_Kelet kelet)
+        {
+            var details = new T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda();
+            kelet.Set_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda(Tlt_BH_WiseRest_MeholelName.Null, BH_CommonConst_0.L_BH_DefaultDate, details);
+            return details;
+        }
+
+        // The template client (F10) leaving its salaried employer today with a cash grant of
+        // 300,000, taken through the event's screens as a new user takes it, each screen's entry
+        // run behind the licence check.
+        public static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_ErrorData errors) CalculatedTemplateClient()
+        {
+            // A new user's settings (the program's defaults when none are saved) and name.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            userDef.MiscellaneousDef.UserSigniture.S_Name = "Dana Levi";
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            var errors = new T_BH_ErrorData();
+            var form = new T_BH_FormIdentification();
+            var simple = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
+            var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
+            var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
+            var byUser = Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser;
+            var noEvent = Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null;
+            var noTarget = Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null;
+
+            // The employer screen (P_BH_WiseRet_Execute_GetPossibleMaasikimForAzivatAvodaEvent_Call,
+            // then P_BH_WiseRet_Execute_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent_Call):
+            // the user ticks the employer offered.
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_Execute_GetPossibleMaasikimForAzivatAvodaEvent",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser, 1, userDef, kelet, errors, form);
+            azivat.MaasikForAzivatAvoda.Data[0].Lt_IsAzivatAvoda = 1;
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_ChooseMaasikFromPossibleMaasikimForAzivatAvodaEvent_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, true, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), userDef, kelet, errors, form, true);
+
+            // The cash grant screen (P_BH_WiseRet_Execute_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_AfterEnterData_Call): a grant of 300,000.
+            azivat.ManakPrishaMezumanAndKupaMerkazit.Lt_IsActiveManakMezuman = 1;
+            azivat.ManakPrishaMezumanAndKupaMerkazit.NumDb_ManakRagil = 300000;
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_AfterEnterData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Not_Allowed, false, Details(kelet), Tlt_BH_Bool.True_B, true, byUser, true, Tlt_BH_Bool.True_B, true, true,
+                userDef, new T_BH_WiseRet(), kelet, errors, form);
+
+            // The instruction screen (P_BH_WiseRet_InstructionEvent_FillReadOnlyPreliminaryData_GUI_Call,
+            // then P_BH_WiseRet_Execute_InstructionEvent_AfterEnterData_Call, which for the
+            // template's instruction, not option 10, marks the calculation available and runs the
+            // instruction step): it sends the user to the severance-continuity screen.
+            Behind("BH_WiseRet_MainEvents_Instruction", "P_BH_WiseRet_InstructionEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Not_Allowed, false, Details(kelet), Tlt_BH_Bool.True_B, true, byUser, false, userDef, kelet, errors, form);
+            errors.SetUp();
+            errors.IsCalculationAvailable = true;
+            Behind("BH_WiseRet_MainEvents_Instruction", "P_BH_WiseRet_InstructionEvent_AfterEnterData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_Not, false, Details(kelet), Tlt_BH_WiseRest_SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut, true, byUser, true, false, true,
+                from2012, ptorOnManak, userDef, kelet, new T_BH_WiseRet(), errors, form);
+
+            // The severance-continuity screen (its read-only data, then its step after entry): no
+            // continuity asked.
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_RezefPizuiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, false, Details(kelet), Tlt_BH_Bool.Lt_False, true, byUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.RezefPizuiim.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_RezefPizuiimEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, false, Details(kelet), true, byUser,
+                Tlt_General_Allowed_NotAllowed.Lt_Allowed, userDef, kelet, errors, form, true);
+
+            // The tagmulim and annuity screen (the full one; its step after entry sets the
+            // tagmulim-capital choice to the automatic one the event's validation asks for when
+            // there is no such capital).
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_UsingTagmulimKizvaEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_Allowed, false, Details(kelet), Tlt_BH_Bool.Lt_True, true, byUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.UsingTagmulimKizva2012.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_UsingTagmulimKizvaEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_Allowed, false, Details(kelet), true, byUser,
+                Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, userDef, kelet, errors, form, true);
+
+            // The financial assets screen, whose step fills the exemption request's lines.
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_MimushNehasimFinansiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.MimushNehasimFinansiim.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), true, byUser,
+                Tlt_General_Allowed_NotAllowed.Allowed, userDef, kelet, errors, form, true);
+
+            // The exemption request screen: the user asks for no exemption.
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.PtorRequestEvent_2012.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            azivat.Shiluv2012.A_No.PtorRequestEvent_2012.Lt_PtorRequest_MajorOption = 0;
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_PtorRequestEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), true, byUser, Tlt_General_Allowed_NotAllowed.Allowed, userDef, kelet, errors, form, true);
+
+            // The event screen's entry (P_BH_WiseRet_Execute_TaxCalculationEventForAzivatAvodaEvent_AfterEnterData_NushatShiluvFrom2012_PtorOnManak_NoPrisa_Call).
+            var details = Details(kelet);
+            int source = azivat.Instruction.SourcesUsageInstructions.A_No.Results.Lt_GuiSourceCall;
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_Execute_TaxCalculationEvent_AfterEnterData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotRelevant, false, details, false, Tlt_BH_Bool.Lt_False, Tlt_BH_Bool.Lt_False,
+                new T_BH_WiseRet_T161_External_NumDb_DeductionTaxAmount(), true, false, byUser, source, true, false, false, from2012, ptorOnManak, userDef, kelet, errors = new T_BH_ErrorData(), form);
+            return (userDef, kelet, errors);
+        }
+
+        [Fact]
+        public void LeavingWorkEvent_OfTheTemplateClient_EndsAndTaxesTheTaxablePartOfTheGrant()
+        {
+            var (userDef, kelet, errors) = CalculatedTemplateClient();
+            Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorCategory == 3);
+
+            // The grant's split: the exempt part is the ceiling the program ships for 2026 (13,750
+            // a year, section 9(7a)) for each year worked, as the engine counts them (from the
+            // template's start of work to today's leaving, about 17 years), the rest is taxable.
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            double years = azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda.Aux_T161_Section7_MisraHelkit.Data[0].Period.Neto;
+            var results = azivat.Shiluv2012.A_No.Results;
+            var grant = Assert.Single(results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data);
+            Assert.Equal(300000, grant.NumDb_TotalPizuiim, 6);
+            Assert.Equal(13750 * years, grant.NumDb_Patur, 6);
+            Assert.Equal(300000 - 13750 * years, grant.NumDb_Hayav, 6);
+            // The tax on the taxable part, worked by hand: the template earns 27,000 a month
+            // (324,000 a year), so the taxable part (about 66,212 when leaving on 2026-12-13:
+            // 300,000 - 13,750 x 17.0027 years) all falls in the 35% bracket: 0.35 x 66,212.33 =
+            // 23,174.32, the tax the engine puts on the grant (paid in the leaving year, so its
+            // present value is the tax itself).
+            Assert.Equal(0.35 * grant.NumDb_Hayav, results.Tazrim.NumDb_TaxPv_HadPeamiPart, 2);
         }
     }
 }
