@@ -29,7 +29,7 @@ namespace Tests.BHWiseRet
     /// The retirement event (leaving work) on a manufacturer-default client, run behind the licence
     /// check: the preliminary step with the check's allowed answer, then the units the event's
     /// "possible employers" step, its choice of employer, the cash grant screen, its
-    /// instruction step, the severance-continuity screen's data and its step after entry, the tagmulim and annuity screen, the financial-assets step and the exemption request step and its step after entry (the grant's tax data) run once validation has passed. The calculation date is today's, so
+    /// instruction step, the severance-continuity screen's data and its step after entry, the tagmulim and annuity screen, the financial-assets step and the exemption request step run once validation has passed (the event screen's entry on the same client is RetirementEventTests'). The calculation date is today's, so
     /// the exempt grant ceiling is the one the program ships for 2026 and on: 13,750 a year.
     /// </summary>
     public class RetirementCalculationTests
@@ -242,26 +242,6 @@ namespace Tests.BHWiseRet
             // 2025) of 180 times the qualifying pension ceiling (9,430 a month, 2025's, which 2026
             // and later months repeat) = 0.67 x 9,430 x 180 = 1,137,258, none of it used before.
             Assert.Equal(1137258, line.PreEventCalculatedData_ReadOnly.NumDb_ItratHonPtura, 6);
-
-            // The user asks for no exemption on the request screen; its step after entry
-            // (P_BH_WiseRet_Execute_PtorRequestEventForAzivatAvodaEvent_AfterEnterData) after its
-            // validation works out the tax data of the grant and the cash flow.
-            azivat.Shiluv2012.A_No.PtorRequestEvent_2012.Lt_PtorRequest_MajorOption = 0;
-            args = Validated(userDef, kelet, v =>
-            {
-                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
-                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
-                    true, true, true, false, true, true, true, true, true, true, true, false, false, false, false, false);
-            }, out personal);
-            CallEngine("BH_WiseRetUnits_Events_16", "P_BH_WiseRet_Actual_Execute_PtorRequestEventForAzivatAvodaEvent_2012_AfterEnterData",
-                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain_PrisaRequest(), false,
-                from2012, ptorOnManak, (T_BH_WiseRet_UserDef)args[11], (T_BH_WiseRet)args[7], kelet, new T_BH_FormIdentification());
-            // The grant of the employer left: 300,000, of which the ceiling for each year worked
-            // (13,750 x the years) is exempt and the rest taxable.
-            var grant = Assert.Single(azivat.Shiluv2012.A_No.Results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data);
-            Assert.Equal(300000, grant.NumDb_TotalPizuiim, 6);
-            Assert.Equal(13750 * years, grant.NumDb_Patur, 6);
-            Assert.Equal(300000 - 13750 * years, grant.NumDb_Hayav, 6);
         }
 
         [Fact]
