@@ -157,7 +157,8 @@ namespace Tests.BHWiseRet
                 simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), true, byUser,
                 Tlt_General_Allowed_NotAllowed.Allowed, userDef, kelet, errors, form, true);
 
-            // The exemption request screen: the user asks for no exemption.
+            // The exemption request screen: its read-only step finds nothing that asks for an
+            // exemption and tells the user to set its selector to "do not" (60038), which the user does.
             Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
                 simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
                 azivat.Instruction.SourcesUsageInstructions.A_No.PtorRequestEvent_2012.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
