@@ -142,5 +142,24 @@ namespace Tests.BHWiseRet
             Assert.True(returnForm.B_IsProperty);
             Assert.Equal(new[] { "FennoVex_WiseRet", "ZvirotPensioniot" }, returnForm.ReturnFormDetailsOfHierarchy.Select(l => l.S_PropertyNameForErrorWizard));
         }
+
+        [Fact]
+        public void EventTypeStep_OnAnEmployersClient_ReadsTheFilesNoForTheEmployeesAnswers()
+        {
+            // The load window's sample client (run by the employer, code 0) for a user marked as
+            // an expert. The event-type step clears the employee's answers (spreading, fixed
+            // rights, previous employers) to the client file's no; the event's check takes them as
+            // answered and stops only on the expert setting, which is an advisor's alone.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+            userDef.MiscellaneousDef.Lt_UserExpert = 1;
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var errors = new T_BH_ErrorData();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_ExecuteAfterMainEventType_Call(userDef, kelet, errors, new T_BH_FormIdentification());
+            Assert.Equal(60064, Assert.Single(errors.ErrorData).NumInt_ErrorValue);
+        }
     }
 }

@@ -82,7 +82,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
         /// <summary>
         /// Clears only the employee part. Lt_UserClassification, Lt_Is_KizvaPayedFromMaasikPizuiim,
         /// the Aux flag and S_PkidShuma are left unchanged. The four request flags end up as
-        /// Lt_Null, which is not the Null value that Reset uses.
+        /// Lt_False, the client file's no that the stored record's reset writes as 0, not the
+        /// Null value that Reset uses.
         /// </summary>
         public void Reset_OvedPart()
         {
@@ -108,10 +109,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
                     break;
             }
             // These flags are set after the switch, so they are cleared on every path through it.
-            Lt_Is_MaasikimKodmim = Tlt_BH_Bool.Lt_Null;
-            Lt_OvedRequestPtor = Tlt_BH_Bool.Lt_Null;
-            Lt_OvedRequestPrisa = Tlt_BH_Bool.Lt_Null;
-            Lt_IsDoneKibuaZehuiot = Tlt_BH_Bool.Lt_Null;
+            Lt_Is_MaasikimKodmim = Tlt_BH_Bool.Lt_False;
+            Lt_OvedRequestPtor = Tlt_BH_Bool.Lt_False;
+            Lt_OvedRequestPrisa = Tlt_BH_Bool.Lt_False;
+            Lt_IsDoneKibuaZehuiot = Tlt_BH_Bool.Lt_False;
         }
         /// <summary>
         /// Returns every field to its Null value and sets the string to empty. CopyFrom calls this
