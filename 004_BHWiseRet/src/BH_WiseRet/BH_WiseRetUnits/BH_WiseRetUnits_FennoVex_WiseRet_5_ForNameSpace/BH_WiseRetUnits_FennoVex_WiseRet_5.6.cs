@@ -26,8 +26,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
 {
     /// <summary>
     /// Builds the pension-continuity options offered at the end of employment and fills the two
-    /// output lists, one for absolute options and one for amount options. The death case may follow
-    /// the legal limits; every other event type gets a single no-allocation option.
+    /// output lists, one for absolute options and one for amount options. A leaving employee's
+    /// case may follow the legal limits; the death events get a single no-allocation option.
     /// </summary>
     internal static partial class BH_WiseRetUnits_FennoVex_WiseRet_5
     {
@@ -46,11 +46,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
             BH_WiseRetUnits_FennoVex_WiseRet_5_Final_AmountRezefKizvaOptions_Kelet.Clear();
 
             //======
-            if (BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_WiseRet_SibatHaprisha_Is_Lt_Mavet(BH_WiseRetUnits_FennoVex_WiseRet_5_EventType.Lt_EventType) == Tlt_BH_Bool.Lt_True)
+            if (BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_WiseRet_SibatHaprisha_Is_Lt_Mavet(BH_WiseRetUnits_FennoVex_WiseRet_5_EventType.Lt_EventType) == Tlt_BH_Bool.Lt_False)
             {
-                // When the legal limits apply in the death case, the option list is not built from
-                // the available options but forced to one entry chosen by the limit's request
-                // type; compare with the original options is skipped on this path.
+                // When the legal limits apply to the leaving employee, the option list is not
+                // built from the available options but forced to one entry chosen by the limit's
+                // request type; compare with the original options is skipped on this path.
                 if (BH_WiseRetUnits_FennoVex_WiseRet_5_LimitsForRezefKizva.B_IsLImit)
                 {
                     String Internal_Message = "חלופה לא מוכתר למערכת";
@@ -123,7 +123,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
             {
                 //S3.
                 Internal_Final_AbsoluteRezefKizvaOptions.AddOne().SetNewItemValue(Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_DoNotMakeYeudLekizva, "אל תייעד.");
-                // Outside the death case the user gets one fixed option, no allocation, shown
+                // In the death case the user gets one fixed option, no allocation, shown
                 // unchecked.
                 Internal_Final_AbsoluteRezefKizvaOptions[0].Lt_ChkBox = Tlt_BH_Bool.Lt_False;
             }
