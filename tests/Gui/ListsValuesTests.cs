@@ -233,6 +233,18 @@ namespace Tests.Gui
         }
 
         [Fact]
+        public void FennoVexEventTypeList_OffersTheEventCodesWithTheirTexts()
+        {
+            // Step 4's radio list: the codes 0-7 that the engine reads the event type with, each
+            // with a text (code 3 the death event's).
+            OnWindowThread(form =>
+            {
+                Assert.Equal(Enumerable.Range(0, 8), ListsValues.EventType_FennoVex.Select(i => i.Value));
+                Assert.DoesNotContain(ListsValues.EventType_FennoVex, i => i.Text.StartsWith("Lt_"));
+            });
+        }
+
+        [Fact]
         public void MainWindow_LeavesNoListOfTheScreensEmpty()
         {
             OnWindowThread(form =>
