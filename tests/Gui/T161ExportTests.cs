@@ -64,9 +64,8 @@ namespace Tests.Gui
                     Assert.False(File.Exists(zip));
 
                     // Behind the check the FennoVex calculation runs the engine's own sample
-                    // client instead, which stops before its end (its past employer's salary is
-                    // the grant ceiling of a year before 2012, README); the flag stands for the
-                    // calculation that the export asks for.
+                    // client instead, which stops before its end (its continuity options, README);
+                    // the flag stands for the calculation that the export asks for.
                     client.Common.Calculate.Aux_CalculationHasBeenDone = 1;
                     var timer = new Timer { Interval = 100 };
                     timer.Tick += (s, e) => { var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal); if (box != null) { timer.Stop(); box.Close(); } };
