@@ -166,46 +166,25 @@ namespace Tests.BHWiseRet
             Assert.True(returnForm.B_IsRelevant && returnForm.B_IsProperty);
             Assert.Equal("Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.SimpleGuiLevel_TagmulimAndKizvaEvent_2012",
                 string.Join(".", returnForm.ReturnFormDetailsOfHierarchy.Select(l => l.S_PropertyNameForErrorWizard)));
-            // The tagmulim and annuity screen (full screen; the beginner level has its simpler
-            // one) after its validation: its read-only data, then its step after the data is
-            // entered. The client file's "do not convert" for the continuity-pension use reads
-            // as such, so no use of a converted program is looked for.
-            args = Validated(userDef, kelet, v =>
-            {
-                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
-                v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
-                    true, true, true, false, true, false, false, false, false, false, false, false, false, false, false, false);
-            }, out personal);
-            wiseRet = (T_BH_WiseRet)args[7];
-            CallEngine("BH_WiseRetUnits_Events_11", "P_BH_WiseRet_Actual_UsingTagmulimKizva2012Event_FillReadOnlyPreliminaryData",
-                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Present.Aux_KizvaAllreadyPayed, false, personal,
-                wiseRet.Present.Sorted_PresentTaasukaAndMaasik, wiseRet.Past.Sorted_HistoriatMaasikim, from2012, ptorOnManak, Tlt_BH_Bool.True,
-                wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, azivat);
-            CallEngine("BH_WiseRetUnits_Events_16", "P_BH_WiseRet_Actual_Execute_UsingTagmulimKizvaEventForAzivatAvodaEvent_AfterEnterData", false, from2012, ptorOnManak,
-                (T_BH_WiseRet_UserDef)args[11], wiseRet, ((T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9]).DeathDate.PropertyValueToBeUsed.NumDt_Value,
-                kelet, new T_BH_FormIdentification());
-            var tagmulim = new T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption();
-            wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.GetSubOption(from2012, ptorOnManak, wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, tagmulim);
-            Assert.Equal(Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_DoNotMakeHivun,
-                tagmulim.UsingTagmulimKizva2012.GlobalRezefKizvaUsageOfmimushAsKizva.HivunDef.Lt_MainHivunOptionRequest);
-
-            // The financial-assets step (P_BH_WiseRet_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_AfterEnterData)
+            // The simpler tagmulim screen (P_BH_WiseRet_Execute_SimpleGuiLevel_TagmulimAndKizvaEventForAzivatAvodaEvent_AfterEnterData)
             // after its validation: its read-only data, then its step after the data is entered,
-            // which fills the exemption request's preliminary lines.
+            // which finds no financial assets and fills the exemption request's preliminary lines.
             args = Validated(userDef, kelet, v =>
             {
                 v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate_PriorTo_NushatShiluvStage();
                 v.PrishaRelated.AzivatAvoda.Set_PutFinalDatesAndActualProprties_And_Validate(from2012, ptorOnManak,
-                    true, true, true, false, true, true, true, true, true, true, false, false, false, false, false, false);
+                    true, true, true, false, false, true, false, false, false, false, false, false, false, false, false, false);
             }, out personal);
             wiseRet = (T_BH_WiseRet)args[7];
-            var validation = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
-            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_Actual_MimushNehasimFinansiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
-                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), from2012, ptorOnManak, validation.DeathDate.PropertyValueToBeUsed.NumDt_Value,
-                (T_BH_WiseRet_UserDef)args[11], wiseRet, kelet, validation.ValidationControlPropertis, new T_BH_ErrorData());
-            CallEngine("BH_WiseRetUnits_Events_16", "P_BH_WiseRet_Actual_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_AfterEnterData",
-                ((T_BH_WiseRet_UserDef)args[11]).NohalNezivut.Lt_Allow150PercentPtorToSahirRagil, ((T_BH_WiseRet_UserDef)args[11]).NohalNezivut.Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov,
-                false, from2012, ptorOnManak, (T_BH_WiseRet_UserDef)args[11], wiseRet, kelet, new T_BH_FormIdentification());
+            var engineUserDef = (T_BH_WiseRet_UserDef)args[11];
+            CallEngine("BH_WiseRetUnits_Events_11", "P_BH_WiseRet_Actual_SimpleGuiLevel_TagmulimAndKizvaEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), BH_CommonConst_0.L_BH_DefaultDate, false, wiseRet.Def.Lt_GuiLevel,
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Present.Aux_KizvaAllreadyPayed, false, personal, wiseRet.Def.NetunimHishuviim,
+                wiseRet.Present.Sorted_PresentTaasukaAndMaasik, wiseRet.Past.Sorted_HistoriatMaasikim, from2012, ptorOnManak, Tlt_BH_Bool.True, engineUserDef,
+                wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda, azivat);
+            CallEngine("BH_WiseRetUnits_Events_15", "P_BH_WiseRet_Actual_Execute_SimpleGuiLevel_TagmulimAndKizvaEventForAzivatAvodaEvent_AfterEnterData",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), Tlt_BH_Bool.No, false, engineUserDef.NohalNezivut.Lt_Allow150PercentPtorToSahirRagil,
+                engineUserDef.NohalNezivut.Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov, false, from2012, ptorOnManak, engineUserDef, wiseRet, kelet, new T_BH_FormIdentification());
 
             // The exemption request step (P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData)
             // after its validation, whose final-dates step reaches the pension-continuity screens

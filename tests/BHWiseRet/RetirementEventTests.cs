@@ -139,23 +139,17 @@ namespace Tests.BHWiseRet
                 simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, false, Details(kelet), true, byUser,
                 Tlt_General_Allowed_NotAllowed.Lt_Allowed, userDef, kelet, errors, form, true);
 
-            // The tagmulim and annuity screen (the full one; its step after entry sets the
-            // tagmulim-capital choice to the automatic one the event's validation asks for when
-            // there is no such capital).
-            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_UsingTagmulimKizvaEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
-                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_Allowed, false, Details(kelet), Tlt_BH_Bool.Lt_True, true, byUser,
-                azivat.Instruction.SourcesUsageInstructions.A_No.UsingTagmulimKizva2012.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
-            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_UsingTagmulimKizvaEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
-                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_Allowed, false, Details(kelet), true, byUser,
-                Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, userDef, kelet, errors, form, true);
-
-            // The financial assets screen, whose step fills the exemption request's lines.
-            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_MimushNehasimFinansiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
-                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
-                azivat.Instruction.SourcesUsageInstructions.A_No.MimushNehasimFinansiim.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
-            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_MimushNehasimFinansiimEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
-                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), true, byUser,
-                Tlt_General_Allowed_NotAllowed.Allowed, userDef, kelet, errors, form, true);
+            // The simpler tagmulim screen, to which the severance-continuity screen sends a user of
+            // the template's own (beginner) level
+            // (P_BH_WiseRet_SimpleGuiLevel_TagmulimAndKizvaEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData_NushatShiluvFrom2012_PtorOnManak_NoPrisa_GUI_Call,
+            // then its step after entry): no tagmulim capital and no financial assets, so its step
+            // fills the exemption request's lines and sends the user on to that screen.
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_SimpleGuiLevel_TagmulimAndKizvaEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, false, Details(kelet), Tlt_BH_Bool.Lt_False, true, byUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.SimpleGuiLevel_TagmulimAndKizvaEvent_2012.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_SimpleGuiLevel_TagmulimAndKizvaEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, Tlt_BH_Bool.Lt_False, Details(kelet), false, true, byUser,
+                Tlt_General_Allowed_NotAllowed.Lt_Allowed, userDef, kelet, errors, form, true);
 
             // The exemption request screen: its read-only step finds nothing that asks for an
             // exemption and tells the user to set its selector to "do not" (60038), which the user does.

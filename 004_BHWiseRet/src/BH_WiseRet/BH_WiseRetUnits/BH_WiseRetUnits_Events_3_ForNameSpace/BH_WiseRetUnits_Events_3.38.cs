@@ -27,8 +27,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012 ref_bH_WiseRetUnits_Events_3_DetailedPtorRequest_PreliminaryData
         )
         {
-            T_BH_WiseRet_UsingTagmulimKizvaEvent2012_PreEventCalculatedData x_Pre = bH_WiseRetUnits_Events_3_SubOption.UsingTagmulimKizva2012.PreEventCalculatedData;
-            T_BH_WiseRet_GilZakautDateAndRelated x_GilZakaut = bH_WiseRetUnits_Events_3_SubOption.UsingTagmulimKizva2012.GilZakautDateAndRelated;
+            // The GUI level decides which event holds the exempt manakim and the eligibility age:
+            // the 2012 benefits-and-pension event, or at a simple level the simple-level event.
+            T_BH_WiseRet_UsingTagmulimKizvaEvent2012_PreEventCalculatedData x_Pre = bH_WiseRetUnits_Events_3_IsComplexGuiLevel
+                ? bH_WiseRetUnits_Events_3_SubOption.UsingTagmulimKizva2012.PreEventCalculatedData
+                : bH_WiseRetUnits_Events_3_SubOption.SimpleGuiLevel_TagmulimAndKizvaEvent_2012.PreEventCalculatedData;
+            T_BH_WiseRet_GilZakautDateAndRelated x_GilZakaut = bH_WiseRetUnits_Events_3_IsComplexGuiLevel
+                ? bH_WiseRetUnits_Events_3_SubOption.UsingTagmulimKizva2012.GilZakautDateAndRelated
+                : bH_WiseRetUnits_Events_3_SubOption.SimpleGuiLevel_TagmulimAndKizvaEvent_2012.GilZakautDateAndRelated;
 
             double x_TotalManakPatur =
                 x_Pre.Aux_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz +
