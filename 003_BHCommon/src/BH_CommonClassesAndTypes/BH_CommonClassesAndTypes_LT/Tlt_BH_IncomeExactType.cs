@@ -163,7 +163,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Harata_MeRezefKizva_Zkhut = 156,
         Harata_MePrevuosPizuiim_UnderRezefKizva_Zkhut = 157,
         ShekelVesef_IncomeYegiaAfika = 158,
-        MasBanuiZman_TaxtheRestOfOnePayment = 159,
+        MasBanuiZman_TaxtheRestOfOnePayment = Lt_Pizuiim,
         Bituah_NefashotLeomdim_2_Bituah_LeumiForSocialYegiaFromArchEvoda = 160,
         Bituah_NefashotLeomdim_2_Bituah_LeumiForNonYegiaImPensionotMimkomotEatherot = 161,
         Tlt_IncomeOfUnrecognizedType = 162,
