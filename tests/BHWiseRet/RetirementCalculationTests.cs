@@ -262,6 +262,13 @@ namespace Tests.BHWiseRet
             Assert.Equal(300000, grant.NumDb_TotalPizuiim, 6);
             Assert.Equal(13750 * years, grant.NumDb_Patur, 6);
             Assert.Equal(300000 - 13750 * years, grant.NumDb_Hayav, 6);
+            // The event's results at the calculation date, read from the tax rows of the
+            // calculation year: the grant's exempt and taxable parts and the tax on the taxable
+            // part (35%, its rate in the tax on the grant).
+            var results = azivat.Shiluv2012.A_No.Results;
+            Assert.Equal(grant.NumDb_Patur, results.Aux_NumDb_PizuiimPaturAtCalculationDate, 6);
+            Assert.Equal(grant.NumDb_Hayav, results.Aux_NumDb_PizuiimHayavAtCalculationDate, 6);
+            Assert.Equal(0.35 * grant.NumDb_Hayav, results.Aux_NumDb_TaxOnPizuiimAtCalculationDate, 6);
         }
 
         [Fact]
