@@ -115,7 +115,7 @@ namespace Tests.BHWiseRet
             azivat.ManakPrishaMezumanAndKupaMerkazit.Lt_IsActiveManakMezuman = 1;
             azivat.ManakPrishaMezumanAndKupaMerkazit.NumDb_ManakRagil = 300000;
             Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_AfterEnterData",
-                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Not_Allowed, false, Details(kelet), Tlt_BH_Bool.True_B, true, byUser, true, Tlt_BH_Bool.True_B, true, true,
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Not_Allowed, false, Details(kelet), Tlt_BH_Bool.True_B, true, byUser, true, Tlt_BH_Bool.Lt_False, true, true,
                 userDef, new T_BH_WiseRet(), kelet, errors, form);
 
             // The instruction screen (P_BH_WiseRet_InstructionEvent_FillReadOnlyPreliminaryData_GUI_Call,

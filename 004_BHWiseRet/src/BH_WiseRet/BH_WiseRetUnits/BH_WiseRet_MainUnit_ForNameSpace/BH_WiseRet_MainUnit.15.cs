@@ -50,7 +50,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
 
             BH_WiseRet_MainEvents_Execute_ForNameSpace.BH_WiseRet_MainEvents_Execute.P_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEventForAzivatAvodaEvent_AfterEnterData(thisParametersForPrepareKayam_ForExecute, false, BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
                 BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, BH_CommonClassesAndTypes_LT.Tlt_General_Allowed_NotAllowed.Not_Allowed, false, thisU_InActualPropertyForDetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda, BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True_B, true, BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
-                true, BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True_B, true, bH_WiseRet_MainEvents_Execute_WithReset,
+                true, BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False, true, bH_WiseRet_MainEvents_Execute_WithReset,
                 bH_WiseRet_MainUnit_UserDef_Kelet, thisUnit_WiseRet, ref_bH_WiseRet_MainUnit_Kelet,
                 ref_bH_WiseRet_MainUnit_ErrorData, ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
 
