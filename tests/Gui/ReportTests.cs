@@ -70,6 +70,44 @@ namespace Tests.Gui
             finally { BH_WizeRet_Gui.Components.Base.BH_GlobalSettings.IsProduction = true; }
         }
 
+        // The form reports of the template client whose leaving-work event was calculated
+        // through the event screen's entry (cash grant 300,000, no continuity, no spreading), as
+        // the report links make them from the client's report objects.
+        [Fact]
+        public void FormReports_OfTheCalculatedLeavingWorkEvent_HoldWhatTheEngineComputed()
+        {
+            var (userDef, kelet, errors) = Tests.BHWiseRet.RetirementEventTests.CalculatedTemplateClient();
+            int id = kelet.NishomData.GeneralData.TeudatZehut.NumInt_Number;
+            var results = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.Results;
+            var grant = results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data[0];
+            // The event's results at the leaving date, which the current-severance step hands on
+            // to T161's section 11: the grant's exempt and taxable parts and the tax on it.
+            Assert.Equal(grant.NumDb_Patur, results.Aux_NumDb_PizuiimPaturAtCalculationDate, 6);
+            Assert.Equal(grant.NumDb_Hayav, results.Aux_NumDb_PizuiimHayavAtCalculationDate, 6);
+            Assert.Equal(results.Tazrim.NumDb_TaxPv_HadPeamiPart, results.Aux_NumDb_TaxOnPizuiimAtCalculationDate, 2);
+            var forms = kelet.Reports.TfasimForNezivut;
+            string Report(string name)
+            {
+                var pdf = GenerateReportPdf.GenerateReport(name, kelet.Reports, id, false, false);
+                try { return PdfText(pdf); }
+                finally { File.Delete(pdf); }
+            }
+
+            // T161 and T161A: the client's ID.
+            Assert.Equal(id, forms.T161_Full.Main.PirteiOved.TeudatZehut.NumInt_Number);
+            Assert.Contains(id.ToString(), Report("T161"));
+            Assert.Contains(id.ToString(), Report("T161A"));
+            // T161-2023: the event's split of the grant, its exempt maximum and taxable minimum.
+            var max = forms.T161_2023_Full.Main.MaxAmount;
+            Assert.Equal(grant.NumDb_Patur, max.NumDb_MaxAmountPatur, 6);
+            Assert.Equal(grant.NumDb_Hayav, max.Aux_NumDb_MinAmountHayav_WhenUsing_MaxAmountPatur, 6);
+            var t161_2023 = Report("T161-2023");
+            Assert.Contains(max.NumDb_MaxAmountPatur.ToString(), t161_2023);
+            Assert.Contains(max.Aux_NumDb_MinAmountHayav_WhenUsing_MaxAmountPatur.ToString(), t161_2023);
+            // T116C is made for each date of a spreading request, and the client asks for none.
+            Assert.Empty(forms.T116C_Full);
+        }
+
         // The PDF of report lines that goes with the clearing-house e-mails: the lines under the
         // client's name and ID.
         [Fact]
