@@ -52,12 +52,13 @@ namespace Tests.BHWiseRet
         }
 
         // The sample client of the load window, turned into the engine's data as the sample's own
-        // run turns it for the given screen.
-        static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_WiseRet_UserDef engineUserDef, object details, object fennoVex) Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName screen)
+        // run turns it for the given screen (for a user marked as an expert when asked).
+        static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_WiseRet_UserDef engineUserDef, object details, object fennoVex) Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName screen, bool expert = false)
         {
             var userDef = new T_BH_WiseRet_UserDef_Kelet();
             userDef.SetManufacturerDefault();
             userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+            userDef.MiscellaneousDef.Lt_UserExpert = expert ? 1 : 0;
             var kelet = new T_BH_WiseRet_Kelet();
             kelet.FennoVex_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
             kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
@@ -123,10 +124,11 @@ namespace Tests.BHWiseRet
         public void CalculationFromThePensionSavingsScreen_StoppedByTheScreensCheck_ReturnsToThatScreen()
         {
             // The sample client's stages from the pension-savings screen on, as a started
-            // calculation runs them. The sample's pension program is of its family's general
+            // calculation runs them for an expert user, whose form-161-only event takes the
+            // regular pension savings. The sample's pension program is of its family's general
             // company, whose name and deduction file are entered by the user and which the sample
             // leaves empty: the screen's check refuses them and the calculation stops there.
-            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot);
+            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot, true);
             dynamic instructions = New("T_BH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails");
             instructions.General.SetStartOperation();
             var errors = new T_BH_ErrorData();
@@ -141,6 +143,29 @@ namespace Tests.BHWiseRet
             // The user is sent back to the pension-savings screen of the FennoVex client.
             Assert.True(returnForm.B_IsProperty);
             Assert.Equal(new[] { "FennoVex_WiseRet", "ZvirotPensioniot" }, returnForm.ReturnFormDetailsOfHierarchy.Select(l => l.S_PropertyNameForErrorWizard));
+        }
+
+        [Fact]
+        public void CalculateEntry_OnAnAdvisorsClientForAnExpert_EndsOnTheSamplesPensionCompany()
+        {
+            // The calculate button of the load window's sample client, run by an advisor (code 2)
+            // for an expert user, behind the check: without a licence the entry calculates the
+            // edition's sample made for today. Its form-161-only event takes the regular pension
+            // savings, whose program is of its family's general company with no name or deduction
+            // file: the calculation ends on the screen's check and is not marked as done.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+            userDef.MiscellaneousDef.Lt_UserExpert = 1;
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            kelet.FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.Lt_UserClassification = 2;
+            var errors = new T_BH_ErrorData();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, errors, new T_BH_FormIdentification());
+            Assert.False(errors.IsCalculationAvailable);
+            Assert.Equal(new[] { "3 20005", "3 20003" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
+            Assert.Equal(0, kelet.FennoVex_WiseRet.Common.Calculate.Aux_CalculationHasBeenDone);
         }
 
         [Fact]

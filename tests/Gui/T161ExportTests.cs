@@ -64,8 +64,9 @@ namespace Tests.Gui
                     Assert.False(File.Exists(zip));
 
                     // Behind the check the FennoVex calculation runs the engine's own sample
-                    // client instead, which stops before its end (its continuity options, README);
-                    // the flag stands for the calculation that the export asks for.
+                    // client instead, which stops before its end (the 60064 of an employer's
+                    // client, the pension program's company for an advisor's, README); the flag
+                    // stands for the calculation that the export asks for.
                     client.Common.Calculate.Aux_CalculationHasBeenDone = 1;
                     var timer = new Timer { Interval = 100 };
                     timer.Tick += (s, e) => { var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal); if (box != null) { timer.Stop(); box.Close(); } };

@@ -199,8 +199,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             return;
         }
         /// <summary>
-        /// Pension savings are used unless the event is a 161-only type and the user is not an
-        /// expert; an expert user always uses them, and every non-161-only event always uses them.
+        /// The form 161 (2023) pension savings are used unless the event is a 161-only type and
+        /// the user is an expert (who, as in the pensions block of the calculation, uses the
+        /// regular savings); a user who is not an expert always uses them, and every non-161-only
+        /// event always uses them.
         /// </summary>
         public static Boolean F_BH_WiseRet_FennoVex_IsUsing_ZvirotPensioniot_For_T161_2023
             (
@@ -210,7 +212,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
         {
             Boolean b;
             if ((BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_WiseRet_Is_Tlt_BH_WiseRet_MeholelWiseRet_EventType_Only161(bH_WiseRetUnits_FennoVex_WiseRet_2_Lt_EventType) == false) ||
-                (bH_WiseRetUnits_FennoVex_WiseRet_2_Lt_UserExpert == Tlt_BH_Bool.Lt_True))
+                (bH_WiseRetUnits_FennoVex_WiseRet_2_Lt_UserExpert == Tlt_BH_Bool.Lt_False))
             {
                 b = true;
             }
