@@ -1,7 +1,7 @@
 using System;
+using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
-using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
@@ -51,22 +51,31 @@ namespace Tests.BHWiseRet
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterManakimPturim_Call, userDef, kelet).IsCalculationAvailable);
 
             // The pensions step validates the sample pension (a qualifying pension from a general
-            // source) and carries it into the client's present pensions, its type and its
-            // calculation-instruction code (0: the data are reliable) unchanged. The step then goes
-            // on into the first calculation stage, whose leaving-work event stops before its tax
-            // step with the edition's own error (60057), not asserted here: the cash grant's answer
-            // no compares equal to the name its check refuses (60015).
+            // source) and goes on into the first calculation stage (its stop is asserted in the
+            // calculate's test below).
             var errors = new T_BH_ErrorData();
             BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_ExecuteAfterKizvaotAndHivunim_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20099);
-            // The eligibility date is the later of the retirement age (67, three years back) and
-            // the start of the qualifying pension (a year back).
-            Assert.Equal(kelet.T161D_WiseRet.KizvaotAndHivunim.Data[0].NumDt_StartKizvaDate, kelet.T161D_WiseRet.KizvaotAndHivunim.Aux_NumDt_CalculatedGilZakautDate);
-            var pension = Assert.Single(kelet.Present.KizvaMeshulemet_Zikna.Data);
-            Assert.Equal(5000, pension.NumDb_Amount);
-            Assert.Equal((int)Tlt_BH_KizvaMeshulemetGroupType.Lt_PensiaMezakaType, pension.Lt_KizvaType);
-            Assert.Equal(kelet.T161D_WiseRet.KizvaotAndHivunim.Data[0].Lt_HivunLezmitutForPoreshKohotHabitahonCalculationInstruction,
-                pension.Lt_HivunLezmitutForPoreshKohotHabitahonCalculationInstruction);
+            // The eligibility date is the earlier of the retirement age (67, three years back) and
+            // the start of the qualifying pension (a year back): the sample's 67th birthday. The
+            // pension starts after it, so it is not one of the client's present pensions.
+            Assert.Equal(kelet.T161D_WiseRet.MainDetails.NumDt_Birth.AddYears(67), kelet.T161D_WiseRet.KizvaotAndHivunim.Aux_NumDt_CalculatedGilZakautDate);
+            Assert.Equal(0, kelet.T161D_WiseRet.KizvaotAndHivunim.Aux_IsAnyKizvaStartPriorToNumDt_CalculatedGilZakautDate);
+            Assert.Empty(kelet.Present.KizvaMeshulemet_Zikna.Data);
+        }
+
+        [Fact]
+        public void T161D_Calculate_RunsTheSamplePastItsFutureGrantsCheck_ToItsPensionProgram()
+        {
+            // Without a licence the calculate runs on the edition's sample made for today. Its
+            // work period ends the day before the eligibility date, so the future grants' check
+            // (60061) passes; the edition's header (60057) then announces the pension program of
+            // the family's general company, whose name (20003) and deduction file (20005) are empty.
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.T161D_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
+            var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_Calculate_Call, UserDef(), kelet);
+            Assert.False(errors.IsCalculationAvailable);
+            Assert.Equal(new[] { 60057, 20005, 20003 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
         }
 
         [Fact]

@@ -989,7 +989,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_2_ForNameSpac
 
 
 
-            CAT_WiseRet_Temp_Date1 = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(CAT_WiseRet_Temp_Date3, CAT_WiseRet_Temp_Date2);
+            CAT_WiseRet_Temp_Date1 = BH_CommonUnits_Time_1.F_BH_GetOldestDate(CAT_WiseRet_Temp_Date3, CAT_WiseRet_Temp_Date2);
 
 
 
