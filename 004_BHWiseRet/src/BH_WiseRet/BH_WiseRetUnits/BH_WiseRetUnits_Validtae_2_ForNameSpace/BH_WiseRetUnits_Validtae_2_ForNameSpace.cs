@@ -81,10 +81,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
        BH_WiseRetUnits_Validate_2_LI_KeletControlBasicDetails.LoadIntoList_1_Item (true, BH_WiseRetUnits_Validate_2_keletControlBasicDetails_Lt_IsActiveManakMezuman);
       }
 
-     // Three-way split on the flag. False raises a forced error, True runs the full checks, and
-     // any other value, such as an undefined one, runs the "should not be" check in the final
-     // else.
-     if ( BH_WiseRetUnits_Validate_2_ManakPrishaMezumanAndKupaMerkazitEvent.Lt_IsActiveManakMezuman == PELNOTRO_Bool.False )
+     // Three-way split on the flag. No (the part switched off) raises a forced error, True runs
+     // the full checks, and any other value, such as the answer no (False), runs the "should not
+     // be" check in the final else.
+     if ( BH_WiseRetUnits_Validate_2_ManakPrishaMezumanAndKupaMerkazitEvent.Lt_IsActiveManakMezuman == PELNOTRO_Bool.No )
       {
         // The error is filed as BH_Force in category 3 with code 60015. The comments list passed
         // here is the one created above, and nothing is ever added to it.
