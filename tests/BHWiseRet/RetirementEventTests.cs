@@ -192,5 +192,29 @@ namespace Tests.BHWiseRet
             // present value is the tax itself).
             Assert.Equal(0.35 * grant.NumDb_Hayav, results.Tazrim.NumDb_TaxPv_HadPeamiPart, 2);
         }
+
+        // The spreading screen's read-only step on the calculated client whose user asks for
+        // automatic forward spreading (the client file's 4): it lists the spreading options the
+        // calculation will compare, no spreading and forward spreads of one to three years of the
+        // grant's taxable part, each asking for the screen's minimum tax saving (2,500) a year.
+        [Fact]
+        public void SpreadingScreen_AutomaticForward_ListsTheForwardSpreadsItWillCompare()
+        {
+            var (userDef, kelet, errors) = CalculatedTemplateClient();
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            var prisa = azivat.Shiluv2012.A_No.PrisaRequest;
+            prisa.Lt_ManakTaxCalculationAndPrisaEventMajorOption = 4;
+            errors = new T_BH_ErrorData();
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_PrisaRequestEvent_FillReadOnlyPreliminaryData",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), false, Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null, Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.Allowed, false, Details(kelet), Tlt_BH_Bool.True, true, Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.PrisaRequest.Lt_GuiSourceCall, false, Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
+                Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa, userDef, kelet, new T_BH_WiseRet_UserDef(), new T_BH_WiseRet(), errors, new T_BH_FormIdentification());
+            Assert.Empty(errors.ErrorData);
+            int perYear = prisa.GlobalPrisaRequestDef.NumInt_MinForwardAutomaticPrisaTaxReductionPerYear;
+            Assert.Equal(2500, perYear);
+            Assert.Equal(new double[] { 0, perYear, 2 * perYear, 3 * perYear },
+                prisa.Prisa_AutoRequest_Result.AllIotions.Select(o => o.NumDb_Mikdama_WithRespectToActualForwardShnotPrisa).Distinct().OrderBy(m => m));
+        }
     }
 }
