@@ -121,13 +121,14 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
-        public void CalculationFromThePensionSavingsScreen_StoppedByTheScreensCheck_ReturnsToThatScreen()
+        public void CalculationFromThePensionSavingsScreen_PassesTheScreensCheck_AndStopsOnTheCashGrantsBirthDate()
         {
             // The sample client's stages from the pension-savings screen on, as a started
             // calculation runs them for an expert user, whose form-161-only event takes the
-            // regular pension savings. The sample's pension program is of its family's general
-            // company, whose name and deduction file are entered by the user and which the sample
-            // leaves empty: the screen's check refuses them and the calculation stops there.
+            // regular pension savings. The sample's pension program is of its family's first
+            // company (choice 0), not of the general one whose name and deduction file the user
+            // enters: the screen's check passes it, and the stages stop on the cash-grant step's
+            // birth date error (20019), as that step does when called alone.
             var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot, true);
             dynamic instructions = New("T_BH_WiseRet_ExecuteAutoCalculationsInstructionsAndDetails");
             instructions.General.SetStartOperation();
@@ -139,20 +140,20 @@ namespace Tests.BHWiseRet
                   Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_ZvirotPensioniot, DateTime.Today, userDef, engineUserDef, fennoVex, kelet, errors, returnForm, false, false });
 
             Assert.False(errors.IsCalculationAvailable);
-            Assert.Equal(new[] { "3 20005", "3 20003" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
-            // The user is sent back to the pension-savings screen of the FennoVex client.
-            Assert.True(returnForm.B_IsProperty);
-            Assert.Equal(new[] { "FennoVex_WiseRet", "ZvirotPensioniot" }, returnForm.ReturnFormDetailsOfHierarchy.Select(l => l.S_PropertyNameForErrorWizard));
+            Assert.Equal(new[] { "3 20019" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
         }
 
         [Fact]
-        public void CalculateEntry_OnAnAdvisorsClientForAnExpert_EndsOnTheSamplesPensionCompany()
+        public void CalculateEntry_OnAnAdvisorsClientForAnExpert_EndsOnTheSamplesContinuityOption()
         {
             // The calculate button of the load window's sample client, run by an advisor (code 2)
             // for an expert user, behind the check: without a licence the entry calculates the
             // edition's sample made for today. Its form-161-only event takes the regular pension
-            // savings, whose program is of its family's general company with no name or deduction
-            // file: the calculation ends on the screen's check and is not marked as done.
+            // savings, whose program passes the screen's check; the cash-grant step counts the
+            // program's severance for the leaving employer, so the continuity is available. The
+            // client's form 161 part B answer (not handed to the employer) limits the continuity
+            // to its one forced option, and the sample's creation, which ticks the second option,
+            // stops there.
             var userDef = new T_BH_WiseRet_UserDef_Kelet();
             userDef.SetManufacturerDefault();
             userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
@@ -161,10 +162,11 @@ namespace Tests.BHWiseRet
             kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
             BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
             kelet.FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.Lt_UserClassification = 2;
-            var errors = new T_BH_ErrorData();
-            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, errors, new T_BH_FormIdentification());
-            Assert.False(errors.IsCalculationAvailable);
-            Assert.Equal(new[] { "3 20005", "3 20003" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
+            Assert.Throws<ArgumentOutOfRangeException>(() =>
+                BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification()));
+            // The program's severance that may go on to a pension, and the one option left.
+            Assert.Equal(180000, kelet.FennoVex_WiseRet.RezefKizva.Aux_NumDb_NaxAmountToRezef, 2);
+            Assert.Single(kelet.FennoVex_WiseRet.RezefKizva.AbsoluteRezefKizvaOptions);
             Assert.Equal(0, kelet.FennoVex_WiseRet.Common.Calculate.Aux_CalculationHasBeenDone);
         }
 

@@ -58,10 +58,12 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
         }
 
         // A family's table: the companies of the enum (up to the last of its first list, 185) whose
-        // name starts with the family's prefix, in the enum's order, so its general entry comes
-        // first as choice 0 (the choice the system settings' destination and annuity take by
-        // default) and each next company is the next choice. An insurer whose clearing-house file
-        // holds product codes gets the first of them; the producer codes are not in the sources (0).
+        // name starts with the family's prefix, in the enum's order. Its first company is choice 0
+        // (the choice the templates, the samples and the system settings' destination and annuity
+        // take by default) and each next company the next choice; the general entry, whose name
+        // and deduction file the user enters, stays first in the table (the clearing-house import
+        // finds it first) and is the last choice. An insurer whose clearing-house file holds
+        // product codes gets the first of them; the producer codes are not in the sources (0).
         static T_BH_ListOfOne_KupaCompany_And_MezahehCompany C_BH_KupaCompany_And_MezahehCompany_OfFamily(string familyPrefix)
         {
             var productCodes = new Dictionary<TLt_BH_KupatGemelInsurancePensia_Company, T_BH_ListOfOne_Mislaka_InsuranceProgramIdentifiers_And_Family>
@@ -82,10 +84,11 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_1_ForNameSpace
                     continue;
                 var row = table.AddOne();
                 row.Lt_Company = company;
-                row.Lt_Company_ValueOfCombo = table.Count - 1;
+                row.Lt_Company_ValueOfCombo = table.Count - 2;
                 if (productCodes.TryGetValue(company, out var codes) && codes != null && codes.Count > 0)
                     row.NumLong_Mislaka_KodMutzar = codes[0].NumLong_Mislaka_KodMutzzar;
             }
+            table[0].Lt_Company_ValueOfCombo = table.Count - 1;
             return table;
         }
 

@@ -232,12 +232,13 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main
                         else
                         {
                             //In all other cases we can flush the gyuinot inorder to calculate the maanekim and pitzuim of agiot at azivat avoda
+                            // (the programs' severance is counted unless the flag is Lt_False, BH_CommonUnits_ProgramKayam_5.5).
 
                             this.Events.EventsAuxDetails.Lt_EventFamily = 0;
 
                             this.Events.EventsAuxDetails.Lt_Event = 0;
 
-                            ref_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda.B_CalculateAllManakeiPizuiimAtAzivatAvoda_InCaseOfSimleGui = Tlt_BH_Bool.Lt_False;
+                            ref_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda.B_CalculateAllManakeiPizuiimAtAzivatAvoda_InCaseOfSimleGui = Tlt_BH_Bool.Lt_True;
                         }
 
                         break;
