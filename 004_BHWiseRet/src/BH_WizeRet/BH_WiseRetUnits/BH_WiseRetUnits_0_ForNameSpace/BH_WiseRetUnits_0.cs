@@ -58,8 +58,8 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
 
         /// <summary>
         /// Maps a fund source to its money category. Both grant kinds, cash and by instalments,
-        /// fall under Lt_Pizuim, while the central fund counts as Lt_Chasachon. Any unlisted source
-        /// yields Null.
+        /// fall under Lt_Mezuman (the cash source the current severance's usage reads), while the
+        /// central fund counts as Lt_Chasachon. Any unlisted source yields Null.
         /// </summary>
         public static Tlt_BH_MoneySpecificSource F_BH_WiseRet_Get_MoneySpecificSource_From_Tlt_BH_WiseRest_PizuiimSource
         (
@@ -74,7 +74,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
             {
                 case Tlt_BH_WiseRest_PizuiimSource.Lt_MaanakMezuman:
                 case Tlt_BH_WiseRest_PizuiimSource.Lt_ManakLeshiurin:
-                    Lt_MoneySpecificSource_ToReturn = Tlt_BH_MoneySpecificSource.Lt_Pizuim;
+                    Lt_MoneySpecificSource_ToReturn = Tlt_BH_MoneySpecificSource.Lt_Mezuman;
                     break;
 
                 case Tlt_BH_WiseRest_PizuiimSource.Lt_KupaMerkazit:
