@@ -196,9 +196,10 @@ namespace Tests.BHWiseRet
         // The spreading screen's read-only step on the calculated client whose user asks for
         // automatic forward spreading (the client file's 4): it lists the spreading options the
         // calculation will compare, no spreading and forward spreads of one to three years of the
-        // grant's taxable part, each asking for the screen's minimum tax saving (2,500) a year.
+        // grant's taxable part, each asking for the screen's minimum tax saving (2,500) a year;
+        // then its step after entry.
         [Fact]
-        public void SpreadingScreen_AutomaticForward_ListsTheForwardSpreadsItWillCompare()
+        public void SpreadingScreen_AutomaticForward_ListsTheForwardSpreadsItWillCompare_AndFillsTheCurrentSeveranceUsage()
         {
             var (userDef, kelet, errors) = CalculatedTemplateClient();
             var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
@@ -215,6 +216,23 @@ namespace Tests.BHWiseRet
             Assert.Equal(2500, perYear);
             Assert.Equal(new double[] { 0, perYear, 2 * perYear, 3 * perYear },
                 prisa.Prisa_AutoRequest_Result.AllIotions.Select(o => o.NumDb_Mikdama_WithRespectToActualForwardShnotPrisa).Distinct().OrderBy(m => m));
+
+            // The screen's step after entry (P_BH_WiseRet_Execute_PrisaRequestEventForAzivatAvodaEvent_AfterEnterData_Call),
+            // once the user clears the central forward request that the screen's check refuses
+            // beside an automatic choice (60041): it ends, and the current severance's usage, which
+            // T161's section 11 reads, holds the grant's exempt and taxable parts and the tax on it.
+            prisa.GlobalPrisaRequestDef.Lt_ForwardPrisaRequest = 0;
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_PrisaRequestEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null,
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, Tlt_General_Allowed_NotAllowed.Allowed, false, Details(kelet), true, Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                Tlt_General_Allowed_NotAllowed.Not_Allowed, userDef, kelet, errors, new T_BH_FormIdentification(), true);
+            Assert.Empty(errors.ErrorData);
+            var results = azivat.Shiluv2012.A_No.Results;
+            var grant = results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data[0];
+            var current = azivat.Shiluv2012.A_No.MimushCurrentPizuiim;
+            Assert.Equal(grant.NumDb_Patur, current.Aux_NumDb_PizuiimPaturAtCalculationDate, 6);
+            Assert.Equal(grant.NumDb_Hayav, current.Aux_NumDb_PizuiimHayavAtCalculationDate, 6);
+            Assert.Equal(results.Tazrim.NumDb_TaxPv_HadPeamiPart, current.Aux_NumDb_TaxOnPizuiimAtCalculationDate, 2);
         }
     }
 }
