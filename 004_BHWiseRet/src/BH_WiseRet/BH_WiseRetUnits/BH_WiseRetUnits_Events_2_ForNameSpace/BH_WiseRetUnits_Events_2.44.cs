@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                 NetInterestMaam = 0.0D;
                 // The interest values are reset to zero just before this lookup, so they stay zero
                 // if the lookup does not set them.
-                BH_CommonUnits_ProgramKayam_1.P_BH_Get_OneProgram_SimpleGuiLevel_NetInterest(BH_WiseRetUnits_Events_2_Takzivit_SingleProgram.General.SimpleGuiLevel_GeneralProgramKayam.NumDt_StartDate.Year, TLt_BH_KupatGemelInsurancePensia_Family.Lt_NotKupaClali, BH_WiseRetUnits_Events_2_Takzivit_SingleProgram.General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company, ref NetInterest, ref NetInterestMaam);
+                BH_CommonUnits_ProgramKayam_1.P_BH_Get_OneProgram_SimpleGuiLevel_NetInterest(BH_WiseRetUnits_Events_2_Takzivit_SingleProgram.General.SimpleGuiLevel_GeneralProgramKayam.NumDt_StartDate.Year, TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit, BH_WiseRetUnits_Events_2_Takzivit_SingleProgram.General.SimpleGuiLevel_GeneralProgramKayam.Lt_Company, ref NetInterest, ref NetInterestMaam);
                 SingelProgramGeneralProgramKayaam.Put_SimpleGuiLevel_GeneralProgramKayam_Into_GeneralProgramKayam(BH_WiseRetUnits_Events_2_Takzivit_SingleProgram.General.SimpleGuiLevel_GeneralProgramKayam);
             }
 
