@@ -67,7 +67,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                   // Programs of this family are mapped by a separate routine that takes only the
                   // requested start date. They do not take part in the shared dates, totals or
                   // numbering above.
-                  if (bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Data[i].ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Pensia_InsuranceCompanyInGemel_OldFund_ZikyonEndowment)
+                  if (bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Data[i].ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit)
 			      {
                   BH_WiseRetUnits_Events_1.P_BH_WiseRet_CalculateSimpleGuiLevel_TagmulimAndKizva_2012Event_PreEventCalculatedData_KizvaotMapping_OneKizva_PensiaTakzivit(
 				                                                             bH_WiseRetUnits_Events_5_External_RequestedKizvaStartDate, bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Data[i], 
