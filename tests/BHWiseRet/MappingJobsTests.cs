@@ -83,5 +83,27 @@ namespace Tests.BHWiseRet
             Assert.Equal(before.Select(i => labels[i]).Concat(new[] { labels.Last() }),
                 mapping.SourcesTavla.StringData.Select(r => string.Join("|", r.InnerList.Select(c => c.S_Value))));
         }
+
+        [Fact]
+        public void BudgetaryPension_EntersTheListOfProgramsPayingAPension_ThroughItsOwnRoutine()
+        {
+            // A budgetary pension that may pay a pension, as the simple level's possibilities list
+            // holds it: the step hands it to the budgetary pension's own routine, which adds it.
+            var possibility = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ProgramPossibilityForTagmulimAndKizva();
+            possibility.Lt_IsActive = true;
+            var program = possibility.Data.AddOne();
+            program.Lt_KizvaMightBePayed = Tlt_BH_Bool.Lt_Yes;
+            program.ProgramGeneralDetails.FullFamilyDefinition.Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit;
+            var paying = new T_BH_WiseRet_SimpleGuiLevelKizvaAndHivun();
+            CallEngine("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_CalculateSimpleGuiLevel_TagmulimAndKizva_2012Event_PreEventCalculatedData_ProgramKayamUsingTagmulimKizva",
+                0, new DateTime(2024, 1, 1), false, new DateTime(2024, 1, 1), new DateTime(2024, 1, 1),
+                Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithOutBenZug, Tlt_BH_DoNotTake_Or_Take_KizvaMezakaFromTagmulimTill2000.Lt_UseApropriateAccordingToDate,
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_PersonalDetails(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7.T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_DestinationForKupaLoMeshalemetLekizva(),
+                possibility, new T_BH_WiseRet_SimpleGuiLevelKizvaAndHivun(), paying);
+            Assert.Equal(1, paying.Data.Count);
+            Assert.Equal(Tlt_BH_Bool.Lt_Yes, paying.Data[0].KizvaMezaka.Lt_Show);
+        }
     }
 }
