@@ -105,5 +105,18 @@ namespace Tests.BHWiseRet
             Assert.Equal(1, paying.Data.Count);
             Assert.Equal(Tlt_BH_Bool.Lt_Yes, paying.Data[0].KizvaMezaka.Lt_Show);
         }
-    }
+
+        [Fact]
+        public void BudgetaryPension_SeveranceForYearsBeyond_IsListedAtTheSimpleLevel()
+        {
+            // The simple level looks up the program's net interest by its family; the budgetary
+            // pension's family sets none, and the program's severance for years beyond is listed.
+            var program = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10.T_BH_OnePensiaTakzivit();
+            program.CurrentSave.SimpleGuiLevel_SaveAmounts.NumDb_ManakShanimOdfot = 1000;
+            var listed = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ProgramKayamWithPizuiim_MaanakShanimOdfot();
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_Create_ProgramKayamWithPizuiim_MaanakShanimOdfot_Takzivit_SingleProgram",
+                false, new DateTime(2024, 1, 1), program, listed);
+            Assert.Equal(1000, listed.Data.Single().NumDb_ManakShanimOdfot);
+        }
+}
 }
