@@ -69,13 +69,14 @@ namespace Tests.BHWiseRet
         {
             // Without a licence the calculate runs on the edition's sample made for today. Its
             // work period ends the day before the eligibility date, so the future grants' check
-            // (60061) passes; the edition's header (60057) then announces the pension program of
-            // the family's general company, whose name (20003) and deduction file (20005) are empty.
+            // (60061) passes; the edition's header (60057) then announces the budgetary pension
+            // program's pension option (60037): the budgetary pension's factor table offers only a
+            // pension with a spouse's survivor pension, and the sample has no spouse.
             var kelet = new T_BH_WiseRet_Kelet();
             kelet.T161D_WiseRet.SystemDef.Lt_GuiOperationMode = 1;
             var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_Calculate_Call, UserDef(), kelet);
             Assert.False(errors.IsCalculationAvailable);
-            Assert.Equal(new[] { 60057, 20005, 20003 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
+            Assert.Equal(new[] { 60057, 60037 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
         }
 
         [Fact]
