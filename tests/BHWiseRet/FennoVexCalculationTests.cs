@@ -143,6 +143,19 @@ namespace Tests.BHWiseRet
             Assert.Equal(new[] { "3 20019" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
         }
 
+        // The load window's sample client for a user marked as an expert.
+        static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet) LoadedSampleForAnExpert()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
+            userDef.MiscellaneousDef.Lt_UserExpert = 1;
+            var kelet = new T_BH_WiseRet_Kelet();
+            kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            return (userDef, kelet);
+        }
+
         [Fact]
         public void CalculateEntry_OnAnAdvisorsClientForAnExpert_EndsOnTheSamplesContinuityOption()
         {
@@ -154,13 +167,7 @@ namespace Tests.BHWiseRet
             // client's form 161 part B answer (not handed to the employer) limits the continuity
             // to its one forced option, and the sample's creation, which ticks the second option,
             // stops there.
-            var userDef = new T_BH_WiseRet_UserDef_Kelet();
-            userDef.SetManufacturerDefault();
-            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
-            userDef.MiscellaneousDef.Lt_UserExpert = 1;
-            var kelet = new T_BH_WiseRet_Kelet();
-            kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
-            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var (userDef, kelet) = LoadedSampleForAnExpert();
             kelet.FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.Lt_UserClassification = 2;
             Assert.Throws<ArgumentOutOfRangeException>(() =>
                 BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification()));
@@ -177,13 +184,7 @@ namespace Tests.BHWiseRet
             // an expert. The event-type step clears the employee's answers (spreading, fixed
             // rights, previous employers) to the client file's no; the event's check takes them as
             // answered and stops only on the expert setting, which is an advisor's alone.
-            var userDef = new T_BH_WiseRet_UserDef_Kelet();
-            userDef.SetManufacturerDefault();
-            userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
-            userDef.MiscellaneousDef.Lt_UserExpert = 1;
-            var kelet = new T_BH_WiseRet_Kelet();
-            kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
-            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var (userDef, kelet) = LoadedSampleForAnExpert();
             var errors = new T_BH_ErrorData();
             BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_ExecuteAfterMainEventType_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.Equal(60064, Assert.Single(errors.ErrorData).NumInt_ErrorValue);
