@@ -527,7 +527,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_5_ForNameSpace
             Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag,
 
             true,
-            Tlt_BH_Bool.Ken_True,
+            Tlt_BH_Bool.Lo_False,
             false, false,
 
             bH_WiseRetUnits_WebWiseRet_5_UserDef_Kelet,
