@@ -79,7 +79,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_SetInTheImmediatFuture = Lt_Today_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth,
         None = Null,
         Lt_MimushForCurremtDate = Lt_Today_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth,
-        Lt_GimlaotAskariAsOfBirthDateForKizvaTehiliAtAge67 = 75,
+        Lt_GimlaotAskariAsOfBirthDateForKizvaTehiliAtAge67 = Lt_GilForAgeDate,
         Mimush_ByCurrentDate = Lt_CalculationDate,
         Mimush_ByInputDate = Lt_GilForAgeDate,
         Mimush_ByNextMonthAfterRequsetDate = Lt_MechabOtoCushDate,
