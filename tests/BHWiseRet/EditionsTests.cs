@@ -102,5 +102,47 @@ namespace Tests.BHWiseRet
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_ExecuteAfterUserDef_Call, userDef, kelet).IsCalculationAvailable);
             Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_ExecuteAfterMoneyWithdrawal_Call, userDef, kelet).IsCalculationAvailable);
         }
+
+        // The planning engine's edition (WebWiseRet=1-1) on the template client as the window
+        // loads it (GUI level 8, the edition's modes), with a cash grant of 300,000, retirement at
+        // 67 and the first shortfall policy chosen on its screens; its calculate button's entry,
+        // behind the check (its own licence check is the opening screen's step; the entry passes
+        // the event steps theirs off).
+        [Fact]
+        public void WiseRetWeb_Calculate_OnTheTemplateClient_StopsBeforeItsEventSteps()
+        {
+            var userDef = UserDef();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            kelet.Def.Lt_GuiLevel = 8;
+            kelet.WebWiseRet.SystemDef.Lt_GuiOperationMode = 1;
+            kelet.WebWiseRet.SystemDef.Lt_OperatingEngin = 1;
+            var grant = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ManakPrishaMezumanAndKupaMerkazit;
+            grant.Lt_IsActiveManakMezuman = 1;
+            grant.NumDb_ManakRagil = 300000;
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_StartUp_Call, userDef, kelet).IsCalculationAvailable);
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_PostLoadMuamadByGui_Call, userDef, kelet).IsCalculationAvailable);
+            var gimlaot = kelet.WebWiseRet.GimlaotOrCash;
+            gimlaot.Lt_GimlaotOrCashAction = 0;
+            gimlaot.Lt_GimlaotDateOption = 1;
+            gimlaot.NumInt_GimlaotAge = 67;
+            gimlaot.Lt_GimlaotCalculationOption = 1;
+            kelet.WebWiseRet.SpecialDef.Lt_PolicyForNotAbleToProduceAllRequests = 0;
+
+            // The engine takes the client's stored calculation date, which the template's "today"
+            // leaves unset, and the check wants it in the year of the client's calculation date.
+            var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_Calculate_Call, userDef, kelet);
+            Assert.Equal(new[] { 60055 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
+
+            // With a requested calculation date of this year, the retirement date is the first of
+            // the month after the 67th birthday; the savings' refill then runs the event's employer
+            // step, whose check in the edition's automatic mode skips the preparation that converts
+            // the client data, so the instruction's target is unset and the program stops.
+            kelet.Def.CalculationDateSetUp.Lt_CalculateDateOption = 2;
+            kelet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate = new DateTime(DateTime.Today.Year, 1, 1);
+            Assert.Throws<ArgumentOutOfRangeException>(() => Run(BH_WiseRet_MainUnit.P_BH_WiseRet_WebWiseRet_Calculate_Call, userDef, kelet));
+            var age67 = kelet.NishomData.GeneralData.NumDt_Birth.AddYears(67);
+            Assert.Equal(age67.Day == 1 ? age67 : new DateTime(age67.Year, age67.Month, 1).AddMonths(1), kelet.Future.PrishaDate.NumDt_Date);
+        }
     }
 }
