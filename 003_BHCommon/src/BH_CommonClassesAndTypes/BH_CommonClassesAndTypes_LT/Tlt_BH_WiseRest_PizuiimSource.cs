@@ -97,7 +97,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_ShotzeBaliyimKenItzuim_LoPivi_Hon_Veto_Kizva = 90,
         KapaiFromKosher = 91,
         KapaiMeshihatKsafim = 92,
-        En_MezumanNeimBituahLeumi = 93,
+        En_MezumanNeimBituahLeumi = Lt_Pizuiim_Bmezuman_NetuniMe_3380_T105_112,
         En_KupaMerkazit = Lt_PizuiimMeKupaMercazit,
         eBH_WistRet_PizuiimSource_L = 95,
         _Null_Undefined_ = Null,
