@@ -55,12 +55,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
                 int_Count_OfListItem = ref_bH_WiseRetUnits_Reports_3_RequestPtorOnManakMeshulamBy_9_7_A.Data.Count - 1;
                 switch (bH_WiseRetUnits_Reports_3_SourcesTaxPayment.Sources[int_Counter].Aux_Lt_PizuiimSource)                // Control is OK  9/6/21
                     {
-                    case Tlt_BH_WiseRest_PizuiimSource.Lt_FromProgram:
+                    case Tlt_BH_WiseRest_PizuiimSource.Lt_MaanakMezuman:
                         // Both codes are reset before each getter call. If a getter leaves a code
                         // unset, it is 0 and does not carry over from the previous source.
                         int_Aux_KodSugMeshalem = 0;
                         int_Aux_KodSugTashlum = 0;
-                        // For Lt_FromProgram the payer identifier passed on is the employer one
+                        // For the cash grant the payer identifier passed on is the employer one
                         // given to this method, not one taken from the source.
                         BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_2_ForNameSpace.BH_WiseRetUnits_General_2.P_BH_WiseRet_Get_KodSugMeshalem_And_KodSugTashlum_For_Mezuman (bH_WiseRetUnits_Reports_3_SibatHaprisha_Is_Lt_Mavet_ForMaanak, ref int_Aux_KodSugMeshalem, ref int_Aux_KodSugTashlum);      // Control is OK 7/6/21
                         BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace.BH_WiseRetUnits_Reports_1.P_BH_WiseRet_Fill_OneT161A_Section4_1_PtorOnManakMeshulamBy_9_7_A_Pelet
