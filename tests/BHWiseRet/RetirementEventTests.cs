@@ -234,5 +234,97 @@ namespace Tests.BHWiseRet
             Assert.Equal(grant.NumDb_Hayav, current.Aux_NumDb_PizuiimHayavAtCalculationDate, 6);
             Assert.Equal(results.Tazrim.NumDb_TaxPv_HadPeamiPart, current.Aux_NumDb_TaxOnPizuiimAtCalculationDate, 2);
         }
+
+        // The calculated client taken on through the screens that follow the event screen, each
+        // screen's entry run behind the licence check: the spreading screen, its major option at
+        // "do not" (the client file's 0); the current-severance screen, whose tax-source choice
+        // (60042) stands at the central action that the spreading step writes, where the user
+        // enters the tax the screen shows due as withheld at source, transferred on the
+        // calculation date; then the event screen's entry again. Each ends with no error.
+        public static void ThroughTheScreensAfterTheEvent(T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet)
+        {
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            var sources = azivat.Instruction.SourcesUsageInstructions.A_No;
+            var simple = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
+            var noEvent = Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null;
+            var noTarget = Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null;
+            var byUser = Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser;
+            var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
+            var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
+            var errors = new T_BH_ErrorData();
+            var form = new T_BH_FormIdentification();
+
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_PrisaRequestEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Allowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
+                sources.PrisaRequest.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, new T_BH_WiseRet_UserDef(), new T_BH_WiseRet(), errors, form);
+            azivat.Shiluv2012.A_No.PrisaRequest.Lt_ManakTaxCalculationAndPrisaEventMajorOption = 0;
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_PrisaRequestEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Allowed, false, Details(kelet), true, byUser,
+                Tlt_General_Allowed_NotAllowed.Not_Allowed, userDef, kelet, errors, form, true);
+            Assert.Empty(errors.ErrorData);
+
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_MimushCurrentPizuiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Allowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
+                sources.MimushCurrentPizuiim.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            var current = azivat.Shiluv2012.A_No.MimushCurrentPizuiim;
+            current.NumDb_DeductionTaxAmount = current.Aux_NumDb_TaxOnPizuiimAtCalculationDate;
+            current.NumDt_DeductionTaxTransfareDate = kelet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate;
+            Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_MimushCurrentPizuiimEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                simple, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), true, byUser, userDef, kelet, errors, form, true);
+            Assert.Empty(errors.ErrorData);
+
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_Execute_TaxCalculationEvent_AfterEnterData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotRelevant, false, Details(kelet), false, Tlt_BH_Bool.Lt_False, Tlt_BH_Bool.Lt_False,
+                new T_BH_WiseRet_T161_External_NumDb_DeductionTaxAmount(), true, false, byUser, sources.Results.Lt_GuiSourceCall, true, false, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            Assert.Empty(errors.ErrorData);
+        }
+
+        // A requested continuity for the calculated client, made as the program directs a user
+        // (60030, 60018): on the instruction screen the option "calculation for choosing
+        // severance continuity" (the client file's 1) with part B of form 161 handed as the
+        // system calculates it (2), run with its reset; then the continuity screen, whose
+        // read-only step ticks the request. Its step after entry computes the continuity (the
+        // whole grant goes on in it) and makes the event's forms, T161D before T116C; it stops
+        // in T161D's tax-authority appendix, on the first row of the exemption request's future
+        // exempt capital (BH_WiseRetUnits_Reports_4.cs:810), which only the screens after the
+        // continuity screen fill when no continuity is asked. So T116C is not made.
+        [Fact]
+        public void ContinuityScreen_RequestedContinuity_StopsInT161DsAppendixBeforeT116C()
+        {
+            var (userDef, kelet, errors) = CalculatedTemplateClient();
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            var simple = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
+            var noEvent = Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null;
+            var noTarget = Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null;
+            var byUser = Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser;
+            var from2012 = Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012;
+            var ptorOnManak = Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa;
+            var form = new T_BH_FormIdentification();
+
+            azivat.Instruction.Lt_InstructionEventMajorOption = 1;
+            azivat.Instruction.T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B = 2;
+            errors = new T_BH_ErrorData();
+            Behind("BH_WiseRet_MainEvents_Instruction", "P_BH_WiseRet_InstructionEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Not_Allowed, false, Details(kelet), Tlt_BH_Bool.True_B, true, byUser, false, userDef, kelet, errors, form);
+            errors.SetUp();
+            errors.IsCalculationAvailable = true;
+            Behind("BH_WiseRet_MainEvents_Instruction", "P_BH_WiseRet_InstructionEvent_AfterEnterData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_Not, false, Details(kelet), Tlt_BH_WiseRest_SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut, true, byUser, true, false, true,
+                from2012, ptorOnManak, userDef, kelet, new T_BH_WiseRet(), errors, form);
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_RezefPizuiimEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
+                simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, false, Details(kelet), Tlt_BH_Bool.Lt_False, true, byUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.RezefPizuiim.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
+            Assert.Empty(errors.ErrorData);
+            var rezef = azivat.Shiluv2012.A_No.RezefPizuiim;
+            Assert.Equal(1, rezef.Lt_IsRezefPizuiimChoosen);
+
+            Assert.Throws<System.ArgumentOutOfRangeException>(() =>
+                Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_RezefPizuiimEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
+                    simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), noEvent, noTarget, Tlt_General_Allowed_NotAllowed.Lt_NotAllowed, false, Details(kelet), true, byUser,
+                    Tlt_General_Allowed_NotAllowed.Lt_Allowed, userDef, kelet, errors, form, true));
+            Assert.Equal(300000, rezef.PostEventCalculatedData.NumDb_ActualAmountInRezefPizuiim_ReadOnly, 6);
+            Assert.Empty(azivat.Shiluv2012.A_No.PtorRequestEvent_2012.FutureItratHonPturaAndRelated);
+            Assert.Empty(kelet.Reports.TfasimForNezivut.T116C_Full);
+        }
     }
 }

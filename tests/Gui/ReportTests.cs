@@ -108,6 +108,38 @@ namespace Tests.Gui
             Assert.Empty(forms.T116C_Full);
         }
 
+        // The calculated leaving-work client taken on through the screens that follow the event
+        // screen (no spreading, the current severance's withheld tax) and the event screen's
+        // entry again: T161's section 11 holds the grant's exempt and taxable parts, the tax
+        // withheld and its percent of the taxable part. The total grant reads the plan's
+        // cash-grant and central-fund items, and the plan carries this grant as a program's
+        // severance, so it stays "-".
+        [Fact]
+        public void T161_AfterTheScreensThatFollowTheEvent_HoldsTheGrantsSplitAndTaxInSection11()
+        {
+            var (userDef, kelet, errors) = Tests.BHWiseRet.RetirementEventTests.CalculatedTemplateClient();
+            Tests.BHWiseRet.RetirementEventTests.ThroughTheScreensAfterTheEvent(userDef, kelet);
+            var results = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.Results;
+            var grant = results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data[0];
+            var section11 = kelet.Reports.TfasimForNezivut.T161_Full.Main.Section11_CalculatingPaturHayavAndNikuiBamakor;
+            Assert.Equal(Math.Round(grant.NumDb_Patur), double.Parse(section11.S_MaanakPatur_9_7_A));
+            Assert.Equal(Math.Round(grant.NumDb_Hayav), double.Parse(section11.S_MaanakHayav));
+            Assert.Equal(Math.Round(results.Tazrim.NumDb_TaxPv_HadPeamiPart), double.Parse(section11.S_DeductionTaxAmount));
+            Assert.Equal(35, double.Parse(section11.S_DeductionTaxPercent));
+            Assert.Equal("-", section11.S_TotalMaanak);
+
+            var pdf = GenerateReportPdf.GenerateReport("T161", kelet.Reports, kelet.NishomData.GeneralData.TeudatZehut.NumInt_Number, false, false);
+            try
+            {
+                var text = PdfText(pdf);
+                Assert.Contains(section11.S_MaanakPatur_9_7_A, text);
+                Assert.Contains(section11.S_MaanakHayav.Trim(), text);
+                Assert.Contains(section11.S_DeductionTaxAmount, text);
+                Assert.Contains(section11.S_DeductionTaxPercent, text);
+            }
+            finally { File.Delete(pdf); }
+        }
+
         // The PDF of report lines that goes with the clearing-house e-mails: the lines under the
         // client's name and ID.
         [Fact]
