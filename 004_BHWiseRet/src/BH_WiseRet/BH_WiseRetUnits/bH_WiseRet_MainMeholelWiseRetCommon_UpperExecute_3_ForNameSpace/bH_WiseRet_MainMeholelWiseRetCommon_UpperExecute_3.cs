@@ -276,9 +276,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
             {
                 ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_Kelet.FennoVex_WiseRet.RezefKizva.Set_Lt_ContinueRefereshOption_ToContinue();
                 ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_Kelet.FennoVex_WiseRet.RezefKizva.ReSet_AllOptions();
-                // All options are reset, then only the option at index 1 is checked, so exactly
-                // one option is active for the sample.
-                ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_Kelet.FennoVex_WiseRet.RezefKizva.AbsoluteRezefKizvaOptions[1].Lt_ChkBox = 1;
+                // All options are reset, then only the first option is checked: the sample's data
+                // leave exactly one option, so exactly one option is active for the sample.
+                ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_Kelet.FennoVex_WiseRet.RezefKizva.AbsoluteRezefKizvaOptions[0].Lt_ChkBox = 1;
 
                 L_Kelet_To_WiseRet.Reset();
                 BH_WiseRetUnits_FennoVex_WiseRet_13.P_BH_WiseRet_Put_T_BH_WiseRet_FennoVex_WiseRet_Kelet_Into_T_BH_WiseRet_FennoVex_WiseRet_And_PutFinalDatesAndActualProprties_FennoVex_WiseRet(true, Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_RezefKizva, bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_NumDt_RequestedDateOfCalculationDate, ref_bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_Kelet, L_UserDef, bH_WiseRet_MainMeholelWiseRetCommon_UpperExecute_3_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda, L_Kelet_To_WiseRet);
