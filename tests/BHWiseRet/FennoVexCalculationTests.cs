@@ -143,38 +143,72 @@ namespace Tests.BHWiseRet
             Assert.Equal(new[] { "3 20019" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
         }
 
-        // The load window's sample client for a user marked as an expert.
+        // The load window's sample client for a user marked as an expert, with the name the
+        // user's settings hold.
         static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet) LoadedSampleForAnExpert()
         {
             var userDef = new T_BH_WiseRet_UserDef_Kelet();
             userDef.SetManufacturerDefault();
             userDef.MiscellaneousDef.NumDt_InternetTime = DateTime.Now;
             userDef.MiscellaneousDef.Lt_UserExpert = 1;
+            userDef.MiscellaneousDef.UserSigniture.S_Name = "Dana Levi";
             var kelet = new T_BH_WiseRet_Kelet();
             kelet.FennoVex_WiseRet.Load.Lt_LoadOperationType = 1;
             BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRe_ExecuteLoadOperationType_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
             return (userDef, kelet);
         }
 
+        static string[] Category3(T_BH_ErrorData errors) =>
+            errors.ErrorData.Where(e => e.NumInt_ErrorCategory == 3).Select(e => e.NumInt_ErrorValue.ToString()).ToArray();
+
         [Fact]
-        public void CalculateEntry_OnAnAdvisorsClientForAnExpert_EndsOnTheSamplesContinuityOption()
+        public void CalculateEntry_OnAnAdvisorsClientForAnExpert_SplitsTheSamplesGrant_AndEndsOnItsExemptionRequest()
         {
             // The calculate button of the load window's sample client, run by an advisor (code 2)
             // for an expert user, behind the check: without a licence the entry calculates the
-            // edition's sample made for today. Its form-161-only event takes the regular pension
-            // savings, whose program passes the screen's check; the cash-grant step counts the
-            // program's severance for the leaving employer, so the continuity is available. The
-            // client's form 161 part B answer (not handed to the employer) limits the continuity
-            // to its one forced option, and the sample's creation, which ticks the second option,
-            // stops there.
+            // edition's sample made for today. The client's part B answer (not handed) leaves one
+            // continuity option, not to continue to a pension, which the sample ticks; the
+            // continuity step then splits the grant: the cash grant of 250,000 and the program's
+            // 180,000, exempt up to the ceiling (13,750 a year, 2026) for the years with the
+            // leaving employer, the rest taxable. The sample's general exemption request finds no
+            // part of the grant that enters the exempt-capital offset and the entry ends there
+            // (60038, README).
             var (userDef, kelet) = LoadedSampleForAnExpert();
             kelet.FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.Lt_UserClassification = 2;
-            Assert.Throws<ArgumentOutOfRangeException>(() =>
-                BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification()));
-            // The program's severance that may go on to a pension, and the one option left.
-            Assert.Equal(180000, kelet.FennoVex_WiseRet.RezefKizva.Aux_NumDb_NaxAmountToRezef, 2);
-            Assert.Single(kelet.FennoVex_WiseRet.RezefKizva.AbsoluteRezefKizvaOptions);
-            Assert.Equal(0, kelet.FennoVex_WiseRet.Common.Calculate.Aux_CalculationHasBeenDone);
+            var errors = new T_BH_ErrorData();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, errors, new T_BH_FormIdentification());
+
+            Assert.Equal(new[] { "60038" }, Category3(errors));
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            var split = azivat.Shiluv2012.A_No.RezefKizva.PreEventCalculatedData;
+            double years = azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda.Aux_LastTkufatAvoda.Neto;
+            Assert.Equal(250000, split.NumDb_PizuiimMezumanAndKupaMerkazit_ReadOnly, 2);
+            Assert.Equal(430000, split.NumDb_TotalPizuiim_ReadOnly, 2);
+            Assert.Equal(13750 * years, split.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 2);
+            Assert.Equal(430000 - 13750 * years, split.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 2);
+        }
+
+        [Fact]
+        public void CalculateEntry_OnAnAdvisorsFileHandingPartB_TakesTheEventTypeScreensChoiceToItsContinuityCase()
+        {
+            // An advisor's client file opened in the FennoVex window for an expert user: the
+            // event-type screen offers the advisor's continuity choices; the client hands part B
+            // (calculated by the system) and keeps the screen's first choice, maximum continuity.
+            // Without a licence the calculate runs the sample with the client's event-type
+            // answers, so the continuity step of a form-161-only event reads that choice: it
+            // reaches its case, ticks the maximum continuity the step offers, and the sample goes
+            // on to its exemption request (60038) rather than stopping in that step.
+            var (userDef, kelet) = LoadedSampleForAnExpert();
+            var eventType = kelet.FennoVex_WiseRet.EventType;
+            eventType.T161_2023_UserInstructiona.Lt_UserClassification = 2;
+            eventType.T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B = 1;
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_PostLoadMuamadByGui_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Lt_OvedHeevir_Section_B_Change_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            Assert.Equal(1, eventType.AbsoluteRequestOptions_For_OtherThen_RezefPizuiim[0].Lt_ChkBox);
+
+            var errors = new T_BH_ErrorData();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_Calculate_Call(userDef, kelet, errors, new T_BH_FormIdentification());
+            Assert.Equal(new[] { "60038" }, Category3(errors));
         }
 
         [Fact]
