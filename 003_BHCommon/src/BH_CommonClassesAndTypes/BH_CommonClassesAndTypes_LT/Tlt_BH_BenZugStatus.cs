@@ -16,7 +16,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_NotRelevant_UsedOnlyForMislakaKelet = 9,
         Lt_UnKnown_UsedOnlyForMislakaKelet = 10,
         BH_BenZugStatus_Marri = 11,
-        BH_BenZugStatus_Fargod = 12,
+        BH_BenZugStatus_Fargod = Lt_Married,
         Married = 13,
         TUnknown = 14,
         Maanik = 15,
