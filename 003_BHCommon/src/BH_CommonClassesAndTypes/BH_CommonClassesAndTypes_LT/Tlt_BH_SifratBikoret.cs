@@ -8,7 +8,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_IncludedInTheNumber = 1,
         Lt_Not_IncludedInTheNumber = 2,
         Lt_DoesSifratBikoretInIncludedInTheKelet_Yes = 3,
-        Lt_SifratBikoretInIncludedInTheKelet_1 = 4
+        Lt_SifratBikoretInIncludedInTheKelet_1 = Lt_IncludedInTheNumber
     }
 
     #endregion
