@@ -68,12 +68,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12
 
         /// <summary>
         /// Adds the programs of this family from the template: first the programs that are not
-        /// had peami (status 1), then the had peami ones (status 2).
+        /// had peami (status 0, paid), then the had peami ones (status 2).
         /// </summary>
         public void SetManufacturerDefault(T_BH_OneProgramFamilyForSetManufacturerDefault programFamily)
         {
             for (int i = 0; i <= programFamily.ProgramDetailFromTemplate.NumInt_NumberOf_NonHadPeami_Programs - 1; i++)
-                Data.AddOne().SetManufacturerDefault(Data.Count - 1, 1, programFamily.Lt_ProgramTypeWhenStarted, programFamily.ProgramDetailFromTemplate, programFamily.TkufotHafrasha);
+                Data.AddOne().SetManufacturerDefault(Data.Count - 1, 0, programFamily.Lt_ProgramTypeWhenStarted, programFamily.ProgramDetailFromTemplate, programFamily.TkufotHafrasha);
             for (int i = 0; i <= programFamily.ProgramDetailFromTemplate.NumInt_NumberOf_HadPeami_Programs - 1; i++)
                 Data.AddOne().SetManufacturerDefault(Data.Count - 1, 2, programFamily.Lt_ProgramTypeWhenStarted, programFamily.ProgramDetailFromTemplate, programFamily.TkufotHafrasha);
             Set_Reset_Lt_IsActive_AccordingToData();
