@@ -2,8 +2,10 @@ using System;
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using Xunit;
 
@@ -77,6 +79,97 @@ namespace Tests.BHWiseRet
             var errors = Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRet_Calculate_Call, UserDef(), kelet);
             Assert.False(errors.IsCalculationAvailable);
             Assert.Equal(new[] { 60057, 60037 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
+        }
+
+        static void Call(string type, string method, params object[] args) =>
+            typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Single(t => t.Name == type).GetMethod(method).Invoke(null, args);
+
+        static object New(string type) => Activator.CreateInstance(typeof(BH_WiseRet_MainUnit).Assembly.GetTypes().Single(t => t.Name == type));
+
+        // The calculate's branch for a valid licence (BH_WiseRet_MainT161D_WiseRet_UpperExecute.cs:258),
+        // which keeps the user's data: its steps, called as it calls them.
+        static T_BH_ErrorData CalculateWithValidLicence(T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet)
+        {
+            var errors = new T_BH_ErrorData();
+            var formId = new T_BH_FormIdentification();
+            var d = kelet.T161D_WiseRet;
+            object copy = New("T_BH_WiseRet_T161D_WiseRet_KizvaotAndHivunim_Kelet"), maasik = New("T_BH_WiseRet_FennoVex_WiseRet_CurrentMaasik_Kelet");
+            const string common = "BH_WiseRet_MainMeholelWiseRetCommon_Execute", t161d = "BH_WiseRet_MainT161D_WiseRet_Execute";
+            var t161 = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.T161_2023_UserInstructiona;
+            var args = new object[] { Tlt_BH_WiseRest_MeholelName.Lt_T161D, userDef, kelet, kelet.Def, d.SystemDef, d.Load, d.MainDetails, d.EventType, errors, formId, t161.S_PkidShuma };
+            Call(common, "P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterMainDetails", args);
+            t161.S_PkidShuma = (string)args[10];
+            if (errors.IsCalculationAvailable)
+                Call(common, "P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterMainEventType", Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_HonAndFinance, Tlt_BH_Bool.Lt_False,
+                    Tlt_BH_WiseRest_MeholelName.Lt_T161D, userDef, kelet, kelet.Def, d.SystemDef, d.MainDetails.NumDt_Birth, d.MainDetails.Lt_Sex, d.MainDetails.Lt_ThisTofes161_IsMekori, 99999999,
+                    d.EventType, d.ManakimPturim, d.KizvaotAndHivunim, copy, maasik, d.FutureManakimPturim, errors, formId, 0);
+            if (errors.IsCalculationAvailable)
+                Call(common, "P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterManakimPturim", Tlt_BH_WiseRest_MeholelName.Lt_T161D, userDef, kelet, kelet.Def, d.SystemDef, d.EventType,
+                    d.MainDetails, d.ManakimPturim, d.KizvaotAndHivunim, copy, maasik, errors, formId);
+            if (errors.IsCalculationAvailable)
+                Call(common, "P_BH_WiseRet_MeholelWiseRetCommon_ExecuteAfterKizvaotAndHivunim", Tlt_BH_WiseRest_MeholelName.Lt_T161D, userDef, kelet, kelet.Def, d.SystemDef,
+                    d.MainDetails, d.EventType, d.ManakimPturim, d.Load, d.KizvaotAndHivunim, copy, d.FutureManakimPturim, errors, formId);
+            if (!errors.IsCalculationAvailable)
+                return errors;
+            int request = d.FutureInstructionAndHivunimPturim.Lt_RequestToCalculateAccordingToNushatShiluv;
+            Call(t161d, "P_BH_WiseRet_T161D_WiseRet_ExecuteAfterFutureManakimPturim_1stStage", userDef, kelet, errors, formId);
+            Call(t161d, "P_BH_WiseRet_T161D_WiseRet_Execute", true, userDef, kelet, errors, formId);
+            if (!errors.IsCalculationAvailable)
+                return errors;
+            if (d.FutureInstructionAndHivunimPturim.Lt_Disable == 0)
+                d.FutureInstructionAndHivunimPturim.Lt_RequestToCalculateAccordingToNushatShiluv = request;
+            dynamic counters = New("T_BH_WiseRet_CalculationCounterInstructions");
+            counters.MakeCalculation_With_Updating_AllCounters();
+            Call("BH_WiseRetUnits_MeholelWiseRetCommon_6", "P_BH_WiseRet_Update_CalculationCounter", Tlt_BH_WiseRest_MeholelName.Lt_T161D, counters, d.EventType, d.MainDetails,
+                New("T_BH_OneMezahehMaavid_Kelet"), userDef);
+            Call(t161d, "P_BH_WiseRet_T161D_WiseRet_Execute", false, userDef, kelet, errors, formId);
+            return errors;
+        }
+
+        [Fact]
+        public void T161D_CalculateWithAValidLicence_OnAMarriedClientEnteredOnTheScreens_StopsWhereTheExemptionRequestHasNothingToApplyTo()
+        {
+            // A new client on the load screen, then what the user enters on the edition's screens:
+            // a married man of 68 (ID with its check digit), leaving work (event type 0), his
+            // spouse's birth date, and a qualifying pension from the first of this month.
+            var userDef = UserDef();
+            var kelet = new T_BH_WiseRet_Kelet();
+            var d = kelet.T161D_WiseRet;
+            d.SystemDef.Lt_GuiOperationMode = 1;
+            d.Load.Lt_LoadOperationType = 0;
+            Assert.True(Run(BH_WiseRet_MainUnit.P_BH_WiseRet_T161D_WiseRe_ExecuteLoadOperationType_Call, userDef, kelet).IsCalculationAvailable);
+            var m = d.MainDetails;
+            m.Name.S_FirstName = "דן";
+            m.Name.S_SirName = "לוי";
+            m.TeudatZehut.NumInt_Number = 123456782;
+            m.NumDt_Birth = DateTime.Today.AddYears(-68);
+            m.Lt_Sex = 1;
+            m.S_PkidShuma = "תל אביב 1";
+            m.Lt_ThisTofes161_IsMekori = 1;
+            m.NumDb_NekudotZikuiFromKelet = 2.25;
+            m.Benzug.Lt_BenZugStatus = 1;
+            m.Benzug.NumDt_Birth = m.NumDt_Birth.AddYears(3);
+            d.EventType.Lt_EventType = 0;
+            var pension = d.KizvaotAndHivunim.Data.AddOne();
+            pension.NumDt_StartKizvaDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            pension.Lt_MasterFamily = 10;
+            pension.NumDb_KizvaMegulemetAtStartDate = pension.NumDb_KizvaShotefetAtCalculationDate = 8000;
+            pension.Mezaheh_GoremMeshalem.S_Name = "גורם משלם";
+            pension.Mezaheh_GoremMeshalem.TikNikuiim.NumInt_Number = 912345678;
+
+            var errors = CalculateWithValidLicence(userDef, kelet);
+
+            // The pension starts after the eligibility date (the 67th birthday), so the edition
+            // makes it a budgetary pension program, paid (status 0) and started at 18 within the salaried period from
+            // the age of 15 that the edition passes; its option with a spouse's pension passes now
+            // that the client is married (no 60037). The first execute of the calculation sets the
+            // future commutations aside and the event's exemption request is detailed, and a client
+            // with no grant at leaving gives it nothing to apply to (60038, under the header 60057).
+            Assert.Equal(m.NumDt_Birth.AddYears(67), d.KizvaotAndHivunim.Aux_NumDt_CalculatedGilZakautDate);
+            var program = Assert.Single(kelet.Present.ProgramKayam.Pensia.Takzivit.Data);
+            Assert.Equal(m.NumDt_Birth.AddYears(18), program.General.NumDt_StartDate);
+            Assert.Equal(0, program.General.Lt_Status);
+            Assert.Equal(new[] { 60057, 60038 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
         }
 
         [Fact]
