@@ -126,12 +126,11 @@ namespace Tests.BHWiseRet
             return errors;
         }
 
-        [Fact]
-        public void T161D_CalculateWithAValidLicence_OnAMarriedClientEnteredOnTheScreens_StopsWhereTheExemptionRequestHasNothingToApplyTo()
+        // A new client on the load screen, then what the user enters on the edition's screens:
+        // a married man of 68 (ID with its check digit), leaving work (event type 0), his
+        // spouse's birth date, and a qualifying pension from the first of this month.
+        static (T_BH_WiseRet_UserDef_Kelet, T_BH_WiseRet_Kelet) MarriedClient()
         {
-            // A new client on the load screen, then what the user enters on the edition's screens:
-            // a married man of 68 (ID with its check digit), leaving work (event type 0), his
-            // spouse's birth date, and a qualifying pension from the first of this month.
             var userDef = UserDef();
             var kelet = new T_BH_WiseRet_Kelet();
             var d = kelet.T161D_WiseRet;
@@ -156,7 +155,15 @@ namespace Tests.BHWiseRet
             pension.NumDb_KizvaMegulemetAtStartDate = pension.NumDb_KizvaShotefetAtCalculationDate = 8000;
             pension.Mezaheh_GoremMeshalem.S_Name = "גורם משלם";
             pension.Mezaheh_GoremMeshalem.TikNikuiim.NumInt_Number = 912345678;
+            return (userDef, kelet);
+        }
 
+        [Fact]
+        public void T161D_CalculateWithAValidLicence_OnAMarriedClientEnteredOnTheScreens_StopsWhereTheExemptionRequestHasNothingToApplyTo()
+        {
+            var (userDef, kelet) = MarriedClient();
+            var d = kelet.T161D_WiseRet;
+            var m = d.MainDetails;
             var errors = CalculateWithValidLicence(userDef, kelet);
 
             // The pension starts after the eligibility date (the 67th birthday), so the edition
@@ -170,6 +177,23 @@ namespace Tests.BHWiseRet
             Assert.Equal(m.NumDt_Birth.AddYears(18), program.General.NumDt_StartDate);
             Assert.Equal(0, program.General.Lt_Status);
             Assert.Equal(new[] { 60057, 60038 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
+        }
+
+        // The same client at a level the user can choose on the "GUI version" screen: the editions'
+        // post-load check takes levels 3 and 4 only (BH_WiseRet_MainMeholelWiseRetCommon_Validate.cs:117).
+        // The first execute's severance-continuity step with no request picks its return screen
+        // by the level (BH_WiseRetUnits_Events_15.cs:740), where neither level has a case, so the
+        // return screen stays unset and the step ends in an index error
+        // (BH_WiseRetUnits_FormNavigation_1.cs:968) before the exemption request is made.
+        [Fact]
+        public void T161D_CalculateWithAValidLicence_AtTheLevelTheUserChooses_StopsWhereTheContinuityStepFindsNoReturnScreen()
+        {
+            var (userDef, kelet) = MarriedClient();
+            kelet.Def.Lt_GuiLevel = 3;
+            var stop = Assert.Throws<System.Reflection.TargetInvocationException>(() => CalculateWithValidLicence(userDef, kelet));
+            Assert.IsType<ArgumentOutOfRangeException>(stop.InnerException);
+            Assert.Contains("P_BH_WiseRet_ReturnDestination_WhenReturnToGui", stop.InnerException.StackTrace);
+            Assert.Empty(kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PtorRequestEvent_2012.DetailedPtorRequest.Data);
         }
 
         [Fact]
