@@ -170,9 +170,9 @@ namespace Tests.BHWiseRet
             // continuity option, not to continue to a pension, which the sample ticks; the
             // continuity step then splits the grant: the cash grant of 250,000 and the program's
             // 180,000, exempt up to the ceiling (13,750 a year, 2026) for the years with the
-            // leaving employer, the rest taxable. The sample's general exemption request finds no
-            // part of the grant that enters the exempt-capital offset and the entry ends there
-            // (60038, README).
+            // leaving employer, the rest taxable. The exempt part enters the exemption request,
+            // whose check ends the entry (60038, README): the sample's employee asks for no
+            // exemption, so the request stays the leaving event's detailed one, asking nothing.
             var (userDef, kelet) = LoadedSampleForAnExpert();
             kelet.FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.Lt_UserClassification = 2;
             var errors = new T_BH_ErrorData();
@@ -186,6 +186,9 @@ namespace Tests.BHWiseRet
             Assert.Equal(430000, split.NumDb_TotalPizuiim_ReadOnly, 2);
             Assert.Equal(13750 * years, split.NumDb_ManakPaturInPtorOnManakOption_ReadOnly, 2);
             Assert.Equal(430000 - 13750 * years, split.NumDb_ManakHayavInPtorOnManakOption_ReadOnly, 2);
+            var request = azivat.Shiluv2012.A_No.PtorRequestEvent_2012;
+            Assert.Equal(2, request.Lt_PtorRequest_MajorOption); // the detailed request
+            Assert.InRange(request.GlobalPtorRequest.PreEventCalculatedData_ReadOnly.NumDb_MaxManakPizuiimPaturAmount, 1, split.NumDb_ManakPaturInPtorOnManakOption_ReadOnly);
         }
 
         [Fact]

@@ -175,22 +175,25 @@ namespace Tests.BHWiseRet
             var (userDef, kelet, errors) = CalculatedTemplateClient();
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorCategory == 3);
 
-            // The grant's split: the exempt part is the ceiling the program ships for 2026 (13,750
-            // a year, section 9(7a)) for each year worked, as the engine counts them (from the
-            // template's start of work to today's leaving, about 17 years), the rest is taxable.
+            // The grant's exempt maximum is the ceiling the program ships for 2026 (13,750 a year,
+            // section 9(7a)) for each year worked, as the engine counts them (from the template's
+            // start of work to today's leaving, about 17 years). The template asks for no
+            // exemption (the request's option 0), so the part of it that would use the exempt
+            // capital is taxed with the rest; only the part the offset leaves out stays exempt.
             var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
             double years = azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda.Aux_T161_Section7_MisraHelkit.Data[0].Period.Neto;
             var results = azivat.Shiluv2012.A_No.Results;
+            var post = azivat.Shiluv2012.A_No.PtorRequestEvent_2012.GlobalPtorRequest.PostEventCalculatedData_ReadOnly;
             var grant = Assert.Single(results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data);
             Assert.Equal(300000, grant.NumDb_TotalPizuiim, 6);
-            Assert.Equal(13750 * years, grant.NumDb_Patur, 6);
-            Assert.Equal(300000 - 13750 * years, grant.NumDb_Hayav, 6);
+            Assert.Equal(13750 * years, grant.NumDb_Patur + post.NumDb_ManakPizuiimPatur_Hayav, 6);
+            Assert.Equal(post.NumDb_ManakPizuiimPaturAmount_PartWhichIsNotUsingItratHonPtura_BecauseOver32Years, grant.NumDb_Patur, 6);
+            Assert.Equal(300000 - grant.NumDb_Patur, grant.NumDb_Hayav, 6);
             // The tax on the taxable part, worked by hand: the template earns 27,000 a month
-            // (324,000 a year), so the taxable part (about 66,212 when leaving on 2026-12-13:
-            // 300,000 - 13,750 x 17.0027 years) all falls in the 35% bracket: 0.35 x 66,212.33 =
-            // 23,174.32, the tax the engine puts on the grant (paid in the leaving year, so its
-            // present value is the tax itself).
-            Assert.Equal(0.35 * grant.NumDb_Hayav, results.Tazrim.NumDb_TaxPv_HadPeamiPart, 2);
+            // (324,000 a year), so the taxable part (about 299,962) fills the 35% bracket and the
+            // rest falls in the 47% bracket, from 560,281 a year; the grant is paid in the leaving
+            // year, so the tax's present value is the tax itself.
+            Assert.Equal(0.35 * (560281 - 324000) + 0.47 * (324000 + grant.NumDb_Hayav - 560281), results.Tazrim.NumDb_TaxPv_HadPeamiPart, 2);
         }
 
         // The spreading screen's read-only step on the calculated client whose user asks for

@@ -97,10 +97,12 @@ namespace Tests.Gui
             Assert.Equal(id, forms.T161_Full.Main.PirteiOved.TeudatZehut.NumInt_Number);
             Assert.Contains(id.ToString(), Report("T161"));
             Assert.Contains(id.ToString(), Report("T161A"));
-            // T161-2023: the event's split of the grant, its exempt maximum and taxable minimum.
+            // T161-2023: the grant's exempt maximum (what the event keeps exempt and what the
+            // template, asking for no exemption, has taxed of it) and its taxable minimum.
             var max = forms.T161_2023_Full.Main.MaxAmount;
-            Assert.Equal(grant.NumDb_Patur, max.NumDb_MaxAmountPatur, 6);
-            Assert.Equal(grant.NumDb_Hayav, max.Aux_NumDb_MinAmountHayav_WhenUsing_MaxAmountPatur, 6);
+            var post = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PtorRequestEvent_2012.GlobalPtorRequest.PostEventCalculatedData_ReadOnly;
+            Assert.Equal(grant.NumDb_Patur + post.NumDb_ManakPizuiimPatur_Hayav, max.NumDb_MaxAmountPatur, 6);
+            Assert.Equal(300000 - max.NumDb_MaxAmountPatur, max.Aux_NumDb_MinAmountHayav_WhenUsing_MaxAmountPatur, 6);
             var t161_2023 = Report("T161-2023");
             Assert.Contains(max.NumDb_MaxAmountPatur.ToString(), t161_2023);
             Assert.Contains(max.Aux_NumDb_MinAmountHayav_WhenUsing_MaxAmountPatur.ToString(), t161_2023);
@@ -125,7 +127,7 @@ namespace Tests.Gui
             Assert.Equal(Math.Round(grant.NumDb_Patur), double.Parse(section11.S_MaanakPatur_9_7_A));
             Assert.Equal(Math.Round(grant.NumDb_Hayav), double.Parse(section11.S_MaanakHayav));
             Assert.Equal(Math.Round(results.Tazrim.NumDb_TaxPv_HadPeamiPart), double.Parse(section11.S_DeductionTaxAmount));
-            Assert.Equal(35, double.Parse(section11.S_DeductionTaxPercent));
+            Assert.Equal(Math.Round(100 * results.Tazrim.NumDb_TaxPv_HadPeamiPart / grant.NumDb_Hayav, 2), double.Parse(section11.S_DeductionTaxPercent));
             Assert.Equal("-", section11.S_TotalMaanak);
 
             var pdf = GenerateReportPdf.GenerateReport("T161", kelet.Reports, kelet.NishomData.GeneralData.TeudatZehut.NumInt_Number, false, false);

@@ -501,8 +501,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_3_ForNameSpace
                 //----- Calculate ref_bH_WiseRetUnits_Shiluv2012_3_Aux_NumDb_PresentManakPaturWhichIsGoingIntoNushatKizuz/ref_bH_WiseRetUnits_Shiluv2012_3_Aux_NumDb_PresentManakPaturWhichIsNotGoingIntoNushatKizuz_DueTo_Nehut -----
                 //----------------------------------------
 
-                BH_Cond = bH_WiseRetUnits_Shiluv2012_3_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 == Tlt_BH_Bool.Lt_No;
-                // With no retirement due to a stable disability above 75, the in-window remainder
+                BH_Cond = bH_WiseRetUnits_Shiluv2012_3_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 == Tlt_BH_Bool.Lt_Yes;
+                // Yes is a leaving not due to a stable disability above 75, as the leaving-work
+                // callers pass it and BH_WiseRetUnits_Reports_2.4 writes it: then the in-window remainder
                 // goes into the offset formula. Otherwise that same remainder is reported as
                 // excluded because of the disability, and the two going-into-offset outputs are
                 // left untouched.
