@@ -53,7 +53,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_35_Vetek = 46,
         Lt_Tikra_TikraForMaxBriutHovVetekPizuiimWithoutTax = 47,
         Lt_BH_PensiaTakzitTikraRule = 48,
-        E_BH_Tikra_01_DivideWithZeroNotAllowed = 49,
+        E_BH_Tikra_01_DivideWithZeroNotAllowed = Lt_Madad,
         Yamim = 50,
         I_BH_Year = 51,
         I_BH_Months = 52,
