@@ -84,7 +84,7 @@ namespace Tests.BHWiseRet
         // The template client (F10) leaving its salaried employer today with a cash grant of
         // 300,000, taken through the event's screens as a new user takes it, each screen's entry
         // run behind the licence check.
-        public static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_ErrorData errors) CalculatedTemplateClient()
+        public static (T_BH_WiseRet_UserDef_Kelet userDef, T_BH_WiseRet_Kelet kelet, T_BH_ErrorData errors) CalculatedTemplateClient(bool askMaximumExemption = false)
         {
             // A new user's settings (the program's defaults when none are saved) and name.
             var userDef = new T_BH_WiseRet_UserDef_Kelet();
@@ -152,11 +152,20 @@ namespace Tests.BHWiseRet
                 Tlt_General_Allowed_NotAllowed.Lt_Allowed, userDef, kelet, errors, form, true);
 
             // The exemption request screen: its read-only step finds nothing that asks for an
-            // exemption and tells the user to set its selector to "do not" (60038), which the user does.
+            // exemption and tells the user to set its selector to "do not" (60038), which the user
+            // does; or, the selector staying on the detailed option, the user asks for the grant's
+            // maximum exemption (the request's 1) on the screen's general line and the grant's row.
             Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_PtorRequestEventForAzivatAvodaEvent_FillReadOnlyPreliminaryData",
                 simple, false, noEvent, noTarget, Tlt_General_Allowed_NotAllowed.NotAllowed, false, Details(kelet), Tlt_BH_Bool.True, true, byUser,
                 azivat.Instruction.SourcesUsageInstructions.A_No.PtorRequestEvent_2012.Lt_GuiSourceCall, false, from2012, ptorOnManak, userDef, kelet, errors, form);
-            azivat.Shiluv2012.A_No.PtorRequestEvent_2012.Lt_PtorRequest_MajorOption = 0;
+            var request = azivat.Shiluv2012.A_No.PtorRequestEvent_2012;
+            if (askMaximumExemption)
+            {
+                request.GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_ManakPizuiim = 1;
+                request.DetailedPtorRequest.Data[0].Request.Lt_MainPtorOptionRequest_ManakPizuiim = 1;
+            }
+            else
+                request.Lt_PtorRequest_MajorOption = 0;
             Behind("BH_WiseRet_MainEvents_Execute_And_UntilStopFlag", "P_BH_WiseRet_Execute_PtorRequestEventForAzivatAvodaEvent_AfterEnterData_Include_P_BH_WiseRet_UntilStopFlag",
                 simple, false, new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain(), true, byUser, Tlt_General_Allowed_NotAllowed.Allowed, userDef, kelet, errors, form, true);
 
@@ -194,6 +203,23 @@ namespace Tests.BHWiseRet
             // rest falls in the 47% bracket, from 560,281 a year; the grant is paid in the leaving
             // year, so the tax's present value is the tax itself.
             Assert.Equal(0.35 * (560281 - 324000) + 0.47 * (324000 + grant.NumDb_Hayav - 560281), results.Tazrim.NumDb_TaxPv_HadPeamiPart, 2);
+        }
+
+        // The same client whose user asks for the grant's maximum exemption: the ceiling for each
+        // year worked is exempt, and the rest, which with the template's salary stays in the 35%
+        // bracket, is taxed.
+        [Fact]
+        public void LeavingWorkEvent_WithTheGrantsMaximumExemptionAsked_ExemptsTheCeilingForEachYearWorked()
+        {
+            var (userDef, kelet, errors) = CalculatedTemplateClient(true);
+            Assert.Empty(errors.ErrorData);
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            double exempt = 13750 * azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda.Aux_T161_Section7_MisraHelkit.Data[0].Period.Neto;
+            var results = azivat.Shiluv2012.A_No.Results;
+            var grant = Assert.Single(results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data);
+            Assert.Equal(exempt, grant.NumDb_Patur, 6);
+            Assert.Equal(300000 - exempt, grant.NumDb_Hayav, 6);
+            Assert.Equal(0.35 * (300000 - exempt), results.Tazrim.NumDb_TaxPv_HadPeamiPart, 2);
         }
 
         // The spreading screen's read-only step on the calculated client whose user asks for

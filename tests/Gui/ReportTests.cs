@@ -115,11 +115,13 @@ namespace Tests.Gui
         // entry again: T161's section 11 holds the grant's exempt and taxable parts, the tax
         // withheld and its percent of the taxable part. The total grant reads the plan's
         // cash-grant and central-fund items, and the plan carries this grant as a program's
-        // severance, so it stays "-".
-        [Fact]
-        public void T161_AfterTheScreensThatFollowTheEvent_HoldsTheGrantsSplitAndTaxInSection11()
+        // severance, so it stays "-". So with no exemption asked, and with the grant's maximum.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void T161_AfterTheScreensThatFollowTheEvent_HoldsTheGrantsSplitAndTaxInSection11(bool askMaximumExemption)
         {
-            var (userDef, kelet, errors) = Tests.BHWiseRet.RetirementEventTests.CalculatedTemplateClient();
+            var (userDef, kelet, errors) = Tests.BHWiseRet.RetirementEventTests.CalculatedTemplateClient(askMaximumExemption);
             Tests.BHWiseRet.RetirementEventTests.ThroughTheScreensAfterTheEvent(userDef, kelet);
             var results = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.Results;
             var grant = results.TaxCalculationData.Pensioni_ReadOnly.Pizuiim_ReadOnly.Data[0];
