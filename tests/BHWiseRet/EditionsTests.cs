@@ -179,21 +179,27 @@ namespace Tests.BHWiseRet
             Assert.Equal(new[] { 60057, 60038 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
         }
 
-        // The same client at a level the user can choose on the "GUI version" screen: the editions'
-        // post-load check takes levels 3 and 4 only (BH_WiseRet_MainMeholelWiseRetCommon_Validate.cs:117).
-        // The first execute's severance-continuity step with no request picks its return screen
-        // by the level (BH_WiseRetUnits_Events_15.cs:740), where neither level has a case, so the
-        // return screen stays unset and the step ends in an index error
-        // (BH_WiseRetUnits_FormNavigation_1.cs:968) before the exemption request is made.
+        // The same client at file code 3, a level the editions' post-load check takes
+        // (BH_WiseRet_MainMeholelWiseRetCommon_Validate.cs:117). The continuity step's case for it
+        // (BH_WiseRetUnits_Events_15.cs:758) leads to the pensions' step, which fills the exemption
+        // request (BH_WiseRetUnits_Events_15.cs:596) with the detailed option and its rows asking
+        // nothing (BH_WiseRetUnits_Events_8.cs:399-412). The edition has no screen for that
+        // request, and its own default (the pension at the eligibility age,
+        // BH_WiseRetUnits_T161D_WiseRet_3.ForNameSpace.cs:67) applies only while the option is
+        // unset, so the detailed option asking nothing is refused: 60038 lists the current
+        // qualifying pension as what a request can apply to (BH_WiseRetUnits_Validtae_1.70.cs:430).
         [Fact]
-        public void T161D_CalculateWithAValidLicence_AtTheLevelTheUserChooses_StopsWhereTheContinuityStepFindsNoReturnScreen()
+        public void T161D_CalculateWithAValidLicence_AtFileCode3_StopsWhereTheDetailedExemptionRequestAsksNothing()
         {
             var (userDef, kelet) = MarriedClient();
             kelet.Def.Lt_GuiLevel = 3;
-            var stop = Assert.Throws<System.Reflection.TargetInvocationException>(() => CalculateWithValidLicence(userDef, kelet));
-            Assert.IsType<ArgumentOutOfRangeException>(stop.InnerException);
-            Assert.Contains("P_BH_WiseRet_ReturnDestination_WhenReturnToGui", stop.InnerException.StackTrace);
-            Assert.Empty(kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PtorRequestEvent_2012.DetailedPtorRequest.Data);
+            var errors = CalculateWithValidLicence(userDef, kelet);
+            Assert.Equal(new[] { 60057, 60038 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
+            Assert.Contains(" - קצבה מזכה שוטפת.", errors.ErrorData[1].ErrorText.Select(t => t.S_Value));
+            var request = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PtorRequestEvent_2012;
+            Assert.Equal(2, request.Lt_PtorRequest_MajorOption);
+            Assert.Equal(0, request.GlobalPtorRequest.Request.Lt_MainPtorOptionRequest_Kizva);
+            Assert.Equal(0, Assert.Single(request.DetailedPtorRequest.Data).Request.Lt_MainPtorOptionRequest_Kizva);
         }
 
         [Fact]
