@@ -196,6 +196,22 @@ namespace Tests.BHWiseRet
             Assert.Empty(kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.PtorRequestEvent_2012.DetailedPtorRequest.Data);
         }
 
+        // At file code 4 the leaving-work step also sets the financial assets' usage method. A
+        // first calculate drops what the screen held and puts the step's own first option
+        // (BH_WiseRetUnits_Events_4.22.cs:61), "do not use, all stay in reserve", file code 0.
+        // Its check passes (no 20113) and the run stops where the default level's does (60038).
+        [Fact]
+        public void T161D_CalculateWithAValidLicence_AtFileCode4_SetsTheFinancialAssetsMethod_AndStopsWhereTheExemptionRequestHasNothingToApplyTo()
+        {
+            var (userDef, kelet) = MarriedClient();
+            kelet.Def.Lt_GuiLevel = 4;
+            var method = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.MimushNehasimFinansiim;
+            method.Lt_MimushNehasimFinansiimMajorOption = 1;
+            var errors = CalculateWithValidLicence(userDef, kelet);
+            Assert.Equal(0, method.Lt_MimushNehasimFinansiimMajorOption);
+            Assert.Equal(new[] { 60057, 60038 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue));
+        }
+
         [Fact]
         public void FennoVex_StartUpStopsAtTheVersionDate()
         {

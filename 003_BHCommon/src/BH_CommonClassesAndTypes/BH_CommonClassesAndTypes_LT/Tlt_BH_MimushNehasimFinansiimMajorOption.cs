@@ -11,7 +11,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         Lt_Automatic = 4,
         Lt_DoNotUse = 5,
         Lt_ForeAllInRezerva = 6,
-        Tlt_BH_MimushNehasimFinansiimMajorOption_1 = 7
+        Tlt_BH_MimushNehasimFinansiimMajorOption_1 = Lt_DoNotUse_AllStayInReserve
     }
 
     #endregion
