@@ -140,6 +140,7 @@ namespace BH_WizeRet_Gui.Components
                 else
                 {
                     this.BackColor = SystemColors.Window;
+                    _readOnlyValue = -1;
                 }
             }
         }
