@@ -455,6 +455,7 @@ namespace BH_WizeRet_Gui.Components
             public System.Windows.Forms.Control Parent;
             public DockStyle Dock;
             public bool AutoScroll;
+            public Color BackColor;
         }
 
         private void BH_ControlsBase_KeyUp(object sender, KeyEventArgs e)
@@ -546,6 +547,7 @@ namespace BH_WizeRet_Gui.Components
             res.Parent = control.Parent;
             res.Dock = control.Dock;
             res.AutoScroll = control.AutoScroll;
+            res.BackColor = control.BackColor;
     
             control.Parent = null;
             control.BackColor = Color.Red;      // for debugging
@@ -562,6 +564,7 @@ namespace BH_WizeRet_Gui.Components
             control.Parent = state.Parent;
             control.Dock = state.Dock;
             control.AutoScroll = state.AutoScroll;
+            control.BackColor = state.BackColor;
             control.BringToFront();
             control.ResumeLayout();
         }
