@@ -36,25 +36,16 @@ namespace BH_WizeRet_Gui.Components
             #region insert or add if visible otherwise remove
             if (visible)
             {
-                if (!tabControl.TabPages.Contains(tabPage)) // => store seq. num in page.Tag and reinsert at that point whenever visible is (re-)set !
+                if (!tabControl.TabPages.Contains(tabPage)) // => store following page in page.Tag and reinsert before it whenever visible is (re-)set !
                 {
-                    // A hidden page's Tag holds its old index; a null Tag converts to 0, so a page
-                    // never hidden goes first.
-                    ix = System.Convert.ToInt32(tabPage.Tag);
-                    if (ix < 0) ix = 0;
-                    bool added = false;
-                    // Inserts before the first shown page whose Tag is set and not below the saved
-                    // index; pages with null Tag are skipped.
-                    for (int i = 0; i < tabControl.TabPages.Count; i++)
-                        if (tabControl.TabPages[i].Tag != null)
-                            if (ix <= Convert.ToInt32(tabControl.TabPages[i].Tag))
-                            {
-                                tabControl.TabPages.Insert(i, tabPage);
-                                added = true;
-                                break;
-                            }
-                    // No such page found, so the hidden page goes at the end.
-                    if (!added) tabControl.TabPages.Add(tabPage);
+                    // A hidden page's Tag holds the page that followed it; when that page is hidden
+                    // too, its own follower is tried, so pages hidden and shown in turn keep their order.
+                    TabPage next = tabPage.Tag as TabPage;
+                    while (next != null && !tabControl.TabPages.Contains(next))
+                        next = next.Tag as TabPage;
+                    // No follower is shown, so the hidden page goes at the end.
+                    if (next != null) tabControl.TabPages.Insert(tabControl.TabPages.IndexOf(next), tabPage);
+                    else tabControl.TabPages.Add(tabPage);
                     // Clear the Tag once the page is shown so it no longer counts as a saved
                     // position for later inserts.
                     tabPage.Tag = null;
@@ -67,9 +58,9 @@ namespace BH_WizeRet_Gui.Components
                 if (tabControl.TabPages.Contains(tabPage))
                 {
                     ix = tabControl.TabPages.IndexOf(tabPage);
-                    // Saved before removal so the page can be reinserted near this spot when shown
-                    // again.
-                    tabPage.Tag = ix;
+                    // The following page is saved before removal so the page can be reinserted
+                    // before it when shown again.
+                    tabPage.Tag = ix + 1 < tabControl.TabPages.Count ? tabControl.TabPages[ix + 1] : null;
                     tabControl.TabPages.RemoveAt(ix);
                 }
             }
