@@ -23,9 +23,9 @@ namespace BH_WizeRet_Gui.Components
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			// Colouring is applied on the first paint, not in the constructor, because nesting
-			// depth is only known once the control is parented. The flag keeps the DrawItem
-			// handler from being attached again on later paints.
+			// Colouring is applied when the control is created or first painted, not in the
+			// constructor, because nesting depth is only known once the control is parented. The
+			// flag keeps the DrawItem handler from being attached again on later paints.
 			if (!_makeColoredOnlyOnce)
 			{
 				_makeColoredOnlyOnce = true;
@@ -33,6 +33,18 @@ namespace BH_WizeRet_Gui.Components
 			}
 
 			base.OnPaint(e);
+		}
+
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+
+			// The native tab control does not raise OnPaint, so colouring is also applied here.
+			if (!_makeColoredOnlyOnce)
+			{
+				_makeColoredOnlyOnce = true;
+				MakeColoredTabControl(this, true);
+			}
 		}
 
 		/// <summary>

@@ -40,8 +40,8 @@ namespace BH_WizeRet_Gui.Components.Base {
 
 		bool _makeColoredOnlyOnce = false;
 		/// <summary>
-		/// Coloring runs on the first paint only, once the control is laid out. The flag stops it
-		/// repeating on later paints.
+		/// Coloring runs once, when the control is created or first painted, once the control is
+		/// laid out. The flag stops it repeating on later paints.
 		/// </summary>
 		protected override void OnPaint(PaintEventArgs e) {
 			if (!this._makeColoredOnlyOnce) {
@@ -49,6 +49,15 @@ namespace BH_WizeRet_Gui.Components.Base {
 				BH_TabControl.MakeColoredTabControl(this, true);
 			}
 			base.OnPaint(e);
+		}
+
+		// The native tab control does not raise OnPaint, so coloring is also applied here.
+		protected override void OnCreateControl() {
+			base.OnCreateControl();
+			if (!this._makeColoredOnlyOnce) {
+				this._makeColoredOnlyOnce = true;
+				BH_TabControl.MakeColoredTabControl(this, true);
+			}
 		}
 
         Type _controlType = null;
