@@ -224,6 +224,13 @@ namespace BH_WizeRet_Gui
                 BH_ImportTelnofenUtils.ImportMuamadFileFromFolder(out rashutHamisim, zipSourcePath,
                    _kelet.Def.Progress, out errorMessage, out processingErrors);
 
+                if (!string.IsNullOrEmpty(errorMessage))
+                {
+                    MessageUtils.ShowMessage(errorMessage, "יבוא", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    AfterCall();
+                    return;
+                }
+
                 
                 BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_PostImportMuamadFromTohnatTelnofen_Call(
                     _userDef, rashutHamisim, _kelet, _errorData, _returnFormId);
@@ -259,7 +266,7 @@ namespace BH_WizeRet_Gui
                 if (MessageUtils.ShowMessage("לחץ אישור כדי להתחיל את השליחה." + Environment.NewLine + "השליחה תארך מספר שניות עד דקה." ,string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     // A value of 1 selects upload to the web service. Any other value only shows a
-                    // notice, and the e-mails below are still sent in that case.
+                    // notice, and nothing is sent in that case.
                     if (detailsForExportMuamadToClient_Pelet.NumInt_ImportExportFrom_Nehasim_FolderLocation == 1)
                     {
                         string downloadLink = null;
@@ -292,6 +299,7 @@ namespace BH_WizeRet_Gui
                     else
                     {
                         MessageUtils.ShowMessage(" ייצוא לתיקיית רשת עדיין לא קיים", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
 
                     }
                     // Both e-mails go out after the branch above, and the success message follows
