@@ -461,11 +461,10 @@ namespace BH_WizeRet_Gui
             {
             }
             string currentmuamaddata = GetMuamadMarkCheckpointData();
-            // Both strings are sorted before comparing, so only the multiset of characters
-            // matters. For example "ab12" and "21ba" compare equal. A change that only moves
-            // characters around is not seen as a modification.
-            string t1 = SortString(currentmuamaddata);
-            string t2 = SortString(_lastModifiedChecksum);
+            // The strings are compared exactly, so a change that only moves characters around
+            // is also seen as a modification.
+            string t1 = currentmuamaddata;
+            string t2 = _lastModifiedChecksum;
             bool modified = t1 != t2;
             bool proceed = true;
             if (modified)
