@@ -493,8 +493,8 @@ namespace BH_WizeRet_Gui
                 }
                 else
                 {
-                    // F12 with no TabControl in the focus hierarchy throws out of the key handler.
-                    throw new Exception("Counld not find a control to zoom");
+                    // F12 with no TabControl in the focus hierarchy is ignored.
+                    Debug.WriteLine("Counld not find a control to zoom");
                 }
             }
 

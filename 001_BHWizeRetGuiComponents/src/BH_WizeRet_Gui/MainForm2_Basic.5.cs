@@ -104,8 +104,8 @@ namespace BH_WizeRet_Gui {
                                 _zoomInWindow.Show();
                             }
                             else {
-
-                                throw new Exception("Counld not find a control to zoom");
+                                // F12 with no TabControl in the focus hierarchy is ignored.
+                                Debug.WriteLine("Counld not find a control to zoom");
                             }
                         
                 
