@@ -163,7 +163,7 @@ namespace BH_WizeRet_Gui.Management
                 var summaries = ParseMuamadimSummaries(ReadMuamadimSummariesFile());
                 // This also catches deleted or added files that the timestamp check misses, for
                 // example a removed file, which leaves no newer timestamp. If the summaries file
-                // cannot be parsed, ParseMuamadimSummaries returns null and this line throws.
+                // cannot be parsed, ParseMuamadimSummaries returns an empty list of entries.
                 if (filesNoPath.Length != summaries.MuamadimInfo.Length)
                 {
                     needToRebuild = true;
@@ -227,9 +227,9 @@ namespace BH_WizeRet_Gui.Management
             {
                 Logging.Log("Error reading: " + MuamadimSummariesFileName, Logging.LogLevel.Info);
                 Logging.LogException("Error details: ", ex);
-                // A parse failure returns null rather than an empty object. Callers that read
-                // MuamadimInfo directly will then throw a NullReferenceException.
-                return null;
+                // A parse failure returns an object with no entries, so callers can read
+                // MuamadimInfo and the count check triggers a rebuild.
+                return new MuamadimFilesSummaries { MuamadimInfo = new MuamadFileSummary[0] };
             }
         }
 
@@ -422,7 +422,7 @@ namespace BH_WizeRet_Gui.Management
         {
             try
             {
-                using (FileStream fs = new FileStream(pathToZipArchive, FileMode.Open))
+                using (FileStream fs = new FileStream(pathToZipArchive, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     var archive = ZipArchive.Open(fs);
                     // Only archives with exactly one entry are accepted, which matches what
@@ -567,9 +567,11 @@ namespace BH_WizeRet_Gui.Management
                 {
                     try
                     {
-                        // ZipFile catches its own exceptions, so this call normally succeeds on
-                        // the first try. The retry loop only handles exceptions that escape it.
+                        // ZipFile catches its own exceptions, so the written archive is read back
+                        // to confirm the save before it is marked as done.
                         ZipFile(fullFileName, fileName, content);
+                        if (UnzipSingleFile(fullFileName) == null)
+                            throw new IOException("Failed writing muamad file: " + fullFileName);
                         saved = true;
                     }
                     catch (Exception ex)
@@ -692,9 +694,11 @@ namespace BH_WizeRet_Gui.Management
         public string GetMuamadContentAsXml(string teudatZehut)
         {
             string file = FindMuamadFileByTeudatZehut(teudatZehut);
-            // For ".bhmmdz" files this returns the raw zip bytes read as text, not XML.
+            // For ".bhmmdz" files the archive is extracted so that the XML is returned.
             string muamadFullPath = System.IO.Path.Combine(GetBaseMuamadimPath(), file);
-            return File.ReadAllText(muamadFullPath);
+            return muamadFullPath.ToLower().EndsWith("." + MuamadimFileSuffixZipped)
+                   ? UnzipSingleFile(muamadFullPath)
+                   : File.ReadAllText(muamadFullPath);
         }
 
         #region Serializer event handlers
