@@ -221,7 +221,7 @@ namespace BH_WizeRet_Gui.Mislaka.Utils
                     // One result record is added per leaf attempt, before the value is read, so a
                     // failed conversion still leaves a record with its outcome.
                     var resultBh = resultListOfBH.AddOne();
-                    resultBh.B_IsCoversionOk = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_General_KeletConversionResult.e_Conversion_IsSucceed;
+                    resultBh.B_IsCoversionOk = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_General_KeletConversionResult.e_Conversion_Failed;
                     resultBh.B_IsFound = true;
                     resultBh.Lt_Source = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_General_KeletPropertySource.e_ST_ExactNameEnd;
                     resultBh.S_PropertyName = pelnotroPath[j];
@@ -366,6 +366,12 @@ namespace BH_WizeRet_Gui.Mislaka.Utils
                             Debug.WriteLine("Unzip skipped entry outside extraction folder: " + zipFile.FileName);
                             continue;
                         }
+                        if (zipFile.FileName.EndsWith("/") || zipFile.FileName.EndsWith("\\"))
+                        {
+                            Directory.CreateDirectory(fileName);
+                            continue;
+                        }
+                        Directory.CreateDirectory(Path.GetDirectoryName(fileName));
                         // CreateNew throws if the file already exists. The catch then returns
                         // false, with earlier entries already written.
                         using (var target = new FileStream(fileName, FileMode.CreateNew))
