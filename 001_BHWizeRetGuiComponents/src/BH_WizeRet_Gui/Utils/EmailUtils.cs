@@ -49,14 +49,17 @@ namespace BH_WizeRet_Gui.Utils
             string fromAccountName = accountName;
             string fromAccountPassword = accountPassword;
 
-            SmtpClient smtp = new SmtpClient();
+            try
+            {
+            using (SmtpClient smtp = new SmtpClient())
+            using (MailMessage message = new MailMessage())
+            {
             smtp.Host = server;
             smtp.Port = Properties.Settings.Default.SmtpPort;
             smtp.UseDefaultCredentials = false;
             smtp.Credentials = new System.Net.NetworkCredential(fromAccountName, fromAccountPassword);
             smtp.EnableSsl = Properties.Settings.Default.SmtpEnableSsl;
 
-            MailMessage message = new MailMessage();
             message.From = new MailAddress(fromEmail, fromName);
             message.ReplyTo = new MailAddress(replyToEmail, replyToName);
 
@@ -118,6 +121,15 @@ namespace BH_WizeRet_Gui.Utils
             catch (Exception)
             {
                 throw;
+            }
+            }
+            }
+            finally
+            {
+                if (pdfArrachmentStreamOrNull != null)
+                {
+                    pdfArrachmentStreamOrNull.Dispose();
+                }
             }
         }
     }
