@@ -84,12 +84,12 @@ namespace BH_WizeRet_Gui
         }
 
         /// <summary>
-        /// Closing is cancelled so the window is only hidden and can be reused.
+        /// Closing by the user is cancelled so the window is only hidden and can be reused.
         /// </summary>
         private void ZoomInWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
             //Don't close, just hide
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             Hide();
             UnZoomControl();
         }
