@@ -235,6 +235,7 @@ namespace BH_WizeRet_Gui.Components.Base
             if (_history.Count < 2) return null;
             
             List<BreadCrumbItem> it = _history[_history.Count - 2];
+            if (it.Count < 2) return null;
             // Takes the second-to-last crumb of that path, so the path needs at least two crumbs.
             string[] res = it[it.Count - 2].Ref;
 
