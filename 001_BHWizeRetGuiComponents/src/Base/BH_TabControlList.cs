@@ -169,6 +169,9 @@ namespace BH_WizeRet_Gui.Components.Base {
                     control.Dispose();
                 }
                 // Clearing BhControl makes the next selection build a fresh editor.
+                for (int i = tabPage.Controls.Count - 1; i >= 0; i--) {
+                    tabPage.Controls[i].Dispose();
+                }
                 tabPage.Controls.Clear();
                 tabPage.BhControl = null;
             }
