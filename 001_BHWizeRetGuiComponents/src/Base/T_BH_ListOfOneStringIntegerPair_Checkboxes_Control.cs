@@ -163,8 +163,9 @@ namespace BH_WizeRet_Gui.Components.Base
                     BH_CheckBox control2 = control as BH_CheckBox;
                     control2.AutoSize = true;
                     control2.Dock = DockStyle.Fill;
-                    // The handler is added on every rebuild, so a checkbox reused across rebuilds
-                    // may raise the event more than once per click.
+                    // The handler is removed before it is added, so a checkbox reused across rebuilds
+                    // raises the event once per click.
+                    control2.CheckedChanged -= new EventHandler(Control_CheckedChanged);
                     control2.CheckedChanged += new EventHandler(Control_CheckedChanged);
                 }
             }
