@@ -66,9 +66,9 @@ namespace BH_WizeRet_Gui.Components.Base
 
                     bouleanCheckBox.AutoSize = true;
                     bouleanCheckBox.Dock = DockStyle.Fill;
-                    // The handler is added on every rebuild; a checkbox kept by ClearFlowPanel
-                    // across two rebuilds would then run the handler, and raise the event, more
-                    // than once per change.
+                    // The handler is removed before being added, so a checkbox kept by
+                    // ClearFlowPanel across rebuilds runs it only once per change.
+                    bouleanCheckBox.CheckedChanged -= Control_CheckedChanged;
                     bouleanCheckBox.CheckedChanged += Control_CheckedChanged;
                 }
             }
