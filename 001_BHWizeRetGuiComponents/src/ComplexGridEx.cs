@@ -178,6 +178,8 @@ namespace BH_WizeRet_Gui.Components
                 {
                     parentBand.Children.Add(band);
                 }
+                if (level == childBands.Length - 1)
+                    _lowLevelBandsList.Add(band);
                 // At the second-to-last level the leaf bands are built directly instead of
                 // recursing. They are appended to _lowLevelBandsList in left-to-right order, and
                 // InitComplex binds data column c to _lowLevelBandsList[c], so this order must
@@ -253,6 +255,8 @@ namespace BH_WizeRet_Gui.Components
                 this.bandedGridView1.Bands.Clear();
                 this.bandedGridView1.Columns.Clear();
 
+                this.bandedGridView1.MouseDown -= gridView1_MouseDown;
+                this.bandedGridView1.PopupMenuShowing -= gridView1_PopupMenuShowing;
                 this.bandedGridView1.MouseDown += gridView1_MouseDown;
                 this.bandedGridView1.PopupMenuShowing += gridView1_PopupMenuShowing;
 
@@ -366,6 +370,7 @@ namespace BH_WizeRet_Gui.Components
                 this.bandedGridView1.Appearance.BandPanel.Options.UseTextOptions = true;
                 this.bandedGridView1.BandPanelRowHeight = 44;
 
+                this.bandedGridView1.RowStyle -= new RowStyleEventHandler(bandedGridView1_RowStyle);
                 this.bandedGridView1.RowStyle += new RowStyleEventHandler(bandedGridView1_RowStyle);
 
                 this.gridControl1.Show();
@@ -487,9 +492,9 @@ namespace BH_WizeRet_Gui.Components
         }
         internal void SetHeaderValuesComplex_Internal(GridBandCollection bands, string[][] headerValues, int levelIndex)
         {
-            // The leaf counter starts at zero in each recursive call. Leaf captions on the last
-            // level are therefore indexed by position within the current call, not across the
-            // whole grid.
+            // The leaf counter starts at zero in each recursive call, because the caption row of
+            // the last level holds one set of leaves that repeats under each top band. ActualIndex
+            // of a leaf is its position in _lowLevelBandsList, across the whole grid.
             var actualColumnIndex = 0;
             for (var i = (levelIndex == 0) ? 1 : 0; i < bands.Count; i++)
             {
@@ -514,7 +519,7 @@ namespace BH_WizeRet_Gui.Components
                     {
                         childBand.Caption = headerValues[levelIndex + 1][actualColumnIndex];
                         childBand.ToolTip = headerValues[levelIndex + 1][actualColumnIndex];
-                        childBand.ActualIndex = actualColumnIndex;
+                        childBand.ActualIndex = this._lowLevelBandsList.IndexOf(childBand);
                         actualColumnIndex++;
                         
                     }
