@@ -60,7 +60,8 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
             Lt_Priority.SelectedBhValue = _data.Lt_Priority;
             // Runs before the source list is filled, so the table's shown or hidden state is set
             // first.
-            UpdateTavlaVisibility();
+            groupBox_Tavla.Visible = _data.Lt_Show_OrderForSourcesUsage == 1;
+            linkLabel_ShowHide.Text = _data.Lt_Show_OrderForSourcesUsage == 1 ? "הסתר טבלת מקורות" : "הצג טבלת מקורות";
             OrderForSourcesUsage.UpdateUIFromData();
         }
 
