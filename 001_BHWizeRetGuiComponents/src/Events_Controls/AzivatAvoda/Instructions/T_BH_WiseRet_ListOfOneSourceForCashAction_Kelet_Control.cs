@@ -92,6 +92,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
             this.linkLabelAdd.TabIndex = 0;
             this.linkLabelAdd.TabStop = true;
             this.linkLabelAdd.Text = "הוסף";
+            this.linkLabelAdd.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelAdd_LinkClicked);
             // 
             // flowLayoutPanel2
             // 
@@ -115,6 +116,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
             this.linkLabel6.TabIndex = 52;
             this.linkLabel6.TabStop = true;
             this.linkLabel6.Text = "מחק";
+            this.linkLabel6.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel6_LinkClicked);
             // 
             // linkLabelDeleteAll
             // 
@@ -125,6 +127,7 @@ namespace BH_WizeRet_Gui.Components.Events_Controls.AzivatAvoda.Instructions
             this.linkLabelDeleteAll.TabIndex = 2;
             this.linkLabelDeleteAll.TabStop = true;
             this.linkLabelDeleteAll.Text = "מחק הכל";
+            this.linkLabelDeleteAll.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelDeleteAll_LinkClicked);
             // 
             // bH_VerticalGroup4
             // 
