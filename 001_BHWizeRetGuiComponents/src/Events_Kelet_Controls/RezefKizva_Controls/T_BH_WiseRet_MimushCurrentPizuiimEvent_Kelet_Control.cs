@@ -249,6 +249,13 @@ namespace BH_WizeRet_Gui.Components.Events_Kelet_Controls.RezefKizva_Controls
             {
                 components.Dispose();
             }
+            if (disposing && _flashingTimer != null)
+            {
+                _flashingTimer.Stop();
+                _flashingTimer.Tick -= _flashingTimer_Tick;
+                _flashingTimer.Dispose();
+                _flashingTimer = null;
+            }
             base.Dispose(disposing);
         }
 
