@@ -76,6 +76,16 @@ namespace BH_WizeRet_Gui.Components.Pelet
             // left empty.
             int totalRowCount = HeaderRowCount + _data.Data.Count + _data.Footer.Count + 1;
             tableLayoutPanel1.RowCount = totalRowCount;
+            // Data and footer labels from a previous call are removed so row counts and spans start fresh.
+            for (int i = tableLayoutPanel1.Controls.Count - 1; i >= 0; i--)
+            {
+                Control oldCtrl = tableLayoutPanel1.Controls[i];
+                if (tableLayoutPanel1.GetPositionFromControl(oldCtrl).Row >= HeaderRowCount)
+                {
+                    tableLayoutPanel1.Controls.RemoveAt(i);
+                    oldCtrl.Dispose();
+                }
+            }
             // Cell (0,0) already holds the designer's TavlaHeader label, which spans all 4
             // columns, so it is normally reused here.
             Label currLabel = (Label)tableLayoutPanel1.GetControlFromPosition(0, 0);
