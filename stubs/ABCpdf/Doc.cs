@@ -117,10 +117,42 @@ namespace WebSupergoo.ABCpdf8
             double top = m_Pos.Y <= m_Rect.Top && m_Pos.Y >= m_Rect.Bottom ? m_Pos.Y : m_Rect.Top;
             var item = NewItem(DocItemKind.Html, m_Rect.Left, m_Rect.Bottom, m_Rect.Right, top);
             item.Html = HtmlText.ToHtml(html);
+            item.Height = HtmlText.EstimateHeight(html, FontSize, m_Rect.Width);
             page.Items.Add(item);
             m_Pos.X = m_Rect.Left;
-            m_Pos.Y = top - HtmlText.EstimateHeight(html, FontSize, m_Rect.Width);
+            m_Pos.Y = top - item.Height;
             return item.Id;
+        }
+
+        /// <summary>Continues the text of the chained item that did not fit in its Rect, from the top of Rect.</summary>
+        public int AddHtml(string html, int chainId)
+        {
+            var chained = FindItem(chainId);
+            var page = CurrentPage();
+            var item = NewItem(DocItemKind.Html, m_Rect.Left, m_Rect.Bottom, m_Rect.Right, m_Rect.Top);
+            item.Html = chained.Html + HtmlText.ToHtml(html);
+            item.Height = chained.Height;
+            item.Shown = chained.Shown + (chained.Top - chained.Bottom);
+            item.VPos = 0;
+            page.Items.Add(item);
+            m_Pos.X = m_Rect.Left;
+            m_Pos.Y = m_Rect.Top - (item.Height - item.Shown);
+            return item.Id;
+        }
+
+        /// <summary>True when the text of the item ran past the bottom of its Rect.</summary>
+        public bool Chainable(int id)
+        {
+            var item = FindItem(id);
+            return item.Kind == DocItemKind.Html && item.Shown + (item.Top - item.Bottom) < item.Height;
+        }
+
+        private DocItem FindItem(int id)
+        {
+            foreach (var page in m_Pages)
+                foreach (var item in page.Items)
+                    if (item.Id == id) return item;
+            throw new ArgumentException("No object " + id + " in the document.", "id");
         }
 
         /// <summary>Fills Rect with Color.</summary>

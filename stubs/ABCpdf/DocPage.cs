@@ -41,5 +41,7 @@ namespace WebSupergoo.ABCpdf8
         public string Color;
         public double HPos;
         public double VPos;
+        /// <summary>Estimated height of the text, and how much of it earlier items of its chain show.</summary>
+        public double Height, Shown;
     }
 }

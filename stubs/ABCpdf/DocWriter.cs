@@ -142,7 +142,9 @@ namespace WebSupergoo.ABCpdf8
                         body.Append("<div class=\"item\" style=\"").Append(box).Append("\"><table class=\"box\"><tr><td class=\"box\" style=\"");
                         body.AppendFormat(CultureInfo.InvariantCulture, "vertical-align:{0};text-align:{1};font-size:{2};color:{3};font-family:{4};",
                             HtmlText.VerticalAlign(item.VPos), HtmlText.Align(item.HPos), HtmlText.Pt(item.FontSize), item.Color, item.FontFamily);
-                        body.Append("\">").Append(item.Html).Append("</td></tr></table></div>");
+                        body.Append("\">");
+                        if (item.Shown > 0) body.Append("<div style=\"margin-top:-").Append(HtmlText.Pt(item.Shown)).Append("\">");
+                        body.Append(item.Html).Append(item.Shown > 0 ? "</div>" : "").Append("</td></tr></table></div>");
                         break;
                 }
             }

@@ -1513,10 +1513,15 @@ namespace BH_WizeRet_Gui.Components.Reports
             {
                 double bottomMarginTop = 35;
                 // A new page is started when the current position is within 35 units of the bottom
-                // of the rectangle. A single line is never split by this check, and AddHtml
-                // handles any overflow within one line.
+                // of the rectangle. A single line is never split by this check, and text that
+                // does not fit is continued on new pages.
                 if (theDoc.Pos.Y - bottomMarginTop < theDoc.Rect.Bottom) theDoc.Page = theDoc.AddPage();
-                theDoc.AddHtml(line);
+                int htmlId = theDoc.AddHtml(line);
+                while (theDoc.Chainable(htmlId))
+                {
+                    theDoc.Page = theDoc.AddPage();
+                    htmlId = theDoc.AddHtml("", htmlId);
+                }
             }
         }
 
