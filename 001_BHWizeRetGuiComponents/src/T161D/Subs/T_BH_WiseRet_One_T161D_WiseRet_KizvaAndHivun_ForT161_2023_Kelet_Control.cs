@@ -116,6 +116,7 @@ namespace BH_WizeRet_Gui.Components.T161D.Subs
  // The channel is set before the company so that its SelectedIndexChanged handler loads the
  // matching company list; reversing these two lines would set the company against the wrong list.
  Lt_MasterFamily.SelectedBhValue = _data.Lt_MasterFamily;
+ Lt_MasterFamilyInDetailsWhenPensia_SelectedIndexChanged(Lt_MasterFamily, EventArgs.Empty);
                  Lt_Company.SelectedBhValue = _data.Lt_Company;
  NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart.SelectedBhValueDouble = _data.AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart;
             NumDt_StartKizvaDate.SelectedBhValue = _data.NumDt_StartKizvaDate;
