@@ -288,12 +288,13 @@ namespace BH_WizeRet_Gui.Components.T161D
         private void zeroFieldsButton_Click(object sender, EventArgs e)
 		{
 			// Resets the start date and stop date groups in the data object through its own
-			// default setters, then copies the results back to the three end-of-period controls
-			// below. The start date control is not refreshed here.
+			// default setters, then copies the results back to the start date control and the
+			// three end-of-period controls below.
 			_data.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef.SetDefaultInto_NumDt_StartDate_And_NumInt_DurationInMonthOrYearsOrAge_ForStartDate();
             _data.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef.SetDefaultInto_NumDt_StopDate_And_NumInt_DurationInMonthOrYearsOrAge_ForStopDate();
 
 
+            Num_StartDate.SelectedBhValue = _data.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef.NumDt_StartDate;
             Lt_EndTkufaOption.SelectedBhValue = _data.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef.Lt_EndTkufaOption;
             Num_DurationInMonthOrYears.SelectedBhValueInt = _data.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef.NumInt_DurationInMonthOrYearsOrAge_ForStartDate;
             Num_StopDate.SelectedBhValue = _data.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.TkufatPtorDef.NumDt_StopDate;
