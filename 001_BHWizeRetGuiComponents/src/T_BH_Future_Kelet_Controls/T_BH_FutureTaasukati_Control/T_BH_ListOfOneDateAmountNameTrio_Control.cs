@@ -153,6 +153,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_Future_Kelet_Controls.T_BH_FutureTaasuk
             {
                 // The index comes from the panel, so it matches _data only while the rows stay
                 // aligned with the list.
+                UpdateDataFromUI();
+
                 _data.RemoveAt(kidFocused);
 
                 UpdateUIFromData();
