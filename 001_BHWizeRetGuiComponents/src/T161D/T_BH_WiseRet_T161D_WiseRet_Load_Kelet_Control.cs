@@ -168,9 +168,8 @@ namespace BH_WizeRet_Gui.Components.T161D
 
         private void bH_ButtonWeb_LoadExisting_Click(object sender, EventArgs e)
         {
-            // Assumes the last open form is a MainForm2; the cast throws if another form is on
-            // top.
-            var form = Application.OpenForms[Application.OpenForms.Count - 1];
+            // Takes the open MainForm2, wherever it sits in OpenForms.
+            var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
             using (var c = new BH_WizeRet_Gui.Management.MuamadSelectForm())
             {
                 // Subscribed before the modal dialog opens, so a selection made in the dialog
@@ -185,7 +184,7 @@ namespace BH_WizeRet_Gui.Components.T161D
             List<Form> forms = new List<Form>();
             foreach (Form f in Application.OpenForms)
                 forms.Add(f);
-            // Takes the first open MainForm2, not the top form as the button handlers do.
+            // Takes the first open MainForm2, as the button handlers do.
             var form = Array.Find(forms.ToArray(), x => x is MainForm2);
 
             // load muamad by tz
@@ -209,17 +208,17 @@ namespace BH_WizeRet_Gui.Components.T161D
         }
 
         /// <summary>
-        /// Save is delegated to MainForm2, under the same top-form assumption as the load handler.
+        /// Save is delegated to the open MainForm2, found as in the load handler.
         /// </summary>
         private void bH_ButtonWeb1_Click_1(object sender, EventArgs e)
         {
-            var form = Application.OpenForms[Application.OpenForms.Count - 1];
+            var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
             ((MainForm2)form).Muamad_Save();
         }
 
         private void bH_ButtonWeb2_Click(object sender, EventArgs e)
         {
-            var form = Application.OpenForms[Application.OpenForms.Count - 1];
+            var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
             ((MainForm2)form).Muamad_Delete();
         }
 
@@ -231,7 +230,7 @@ namespace BH_WizeRet_Gui.Components.T161D
             else if (_guiMode == GuiMode.WebPrisha) MainCallerModule.Instance.P_BH_WiseRet_FennoVex_WiseRet_PriorSendMuamadToValleLio_Call();
             else throw new Exception("gui mode not assigned");
 
-            var form = Application.OpenForms[Application.OpenForms.Count - 1];
+            var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
             ((MainForm2)form).SendMuamadToTorvora();
 
 

@@ -20,6 +20,7 @@ using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.I
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.Tax.Pensioni.Results;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using ListsValues = BH_WizeRet_Gui.Components.ListsValues;
 
@@ -273,10 +274,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_InternetVersion_Controls
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Takes the most recently opened form as the host window; this only works while the
-            // main form is the last entry in OpenForms. If a dialog or another form opens later,
-            // the cast yields null and the next line throws NullReferenceException.
-            var mainform = System.Windows.Forms.Application.OpenForms[System.Windows.Forms.Application.OpenForms.Count - 1];
+            // Takes the open main form as the host window, wherever it sits in OpenForms.
+            var mainform = System.Windows.Forms.Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
 
             (mainform as MainForm2).LoadMuamad(NumInt_TeudatZehut.Text, true);
         }
