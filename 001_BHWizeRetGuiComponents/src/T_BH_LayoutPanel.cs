@@ -11,6 +11,8 @@ namespace BH_WizeRet_Gui.Components
         /// -1 means no child is selected.
         /// </summary>
         private int _selectedIndex = -1;
+        private bool _registered = false;
+        private static int _panelCount = 0;
 
         public T_BH_LayoutPanel() : base()
         {
@@ -22,15 +24,22 @@ namespace BH_WizeRet_Gui.Components
             if (_selectionManager == null)
                 _selectionManager = new AppSelectedControlManager();
             _selectionManager.OnFocusedControlChanged += new HeirarchyEventHandler(_selectionManager_OnFocusedControlChanged);
+            _registered = true;
+            _panelCount++;
         }
         protected override void Dispose(bool disposing)
         {
-            if (_selectionManager != null)
+            if (_selectionManager != null && _registered)
             {
-                // Only unsubscribes and clears the shared static reference; the manager's own
-                // Dispose, which stops the timer, is not called here.
+                // Unsubscribes; the shared manager is disposed, stopping its timer, only when the
+                // last panel goes away.
                 _selectionManager.OnFocusedControlChanged -= new HeirarchyEventHandler(_selectionManager_OnFocusedControlChanged);
-                _selectionManager = null;
+                _registered = false;
+                if (--_panelCount == 0)
+                {
+                    _selectionManager.Dispose();
+                    _selectionManager = null;
+                }
             }
             base.Dispose(disposing);
         }
@@ -175,14 +184,16 @@ namespace BH_WizeRet_Gui.Components
          {
              // Ok, so it is possible that the visual control hierarchy has changed since we declared this event and this.Visible == false now. We will no longer have a pointer to our form, and so we need to take
              // ownership of a form at some point to use its FocusUtils.GetCurrentlyFocusedControl Method.
-             if (_baseForm == null)
+             if (_baseForm == null || _baseForm.IsDisposed ||
+                 !Application.OpenForms.Cast<Form>().Any(f => f == _baseForm))
              {
+                 _baseForm = null;
                  // No open forms means there is no tree to walk; the tick tries again later.
                  if (Application.OpenForms.Count == 0)
                  {
                      return;
                  }
-                 // Takes the most recently opened form and keeps it for all later ticks.
+                 // Takes the most recently opened form and keeps it while it stays open.
                  _baseForm = Application.OpenForms[Application.OpenForms.Count - 1];
              }
 
