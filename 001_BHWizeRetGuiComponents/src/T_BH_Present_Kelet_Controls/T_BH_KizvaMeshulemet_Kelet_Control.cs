@@ -363,6 +363,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls
                 string s = "האם למחוק את " + bH_TabControlList1.TabPages[focusedChild].Text + "?";
                 if (MessageUtils.ShowMessage(s, string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
+                    UpdateDataFromUI();
+
                     _data.Data.RemoveAt(focusedChild);
                     if (_data.Data.Count == 0)
                         _data.Lt_IsActive = (int)BH_Common.BH_CommonClassesAndTypes.BH_CommonEnums.T_TrueFalse.False;
