@@ -168,7 +168,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
             try
             {
                 tabControl22.TabPages.Clear();
-                TabPage[] arrTabPages = { (TabPage)t_BH_KupatGemelRegila_Kelet_Control1.Parent, (TabPage)t_BH_KupatGemelRegila_Kelet_Control1.Parent};
+                TabPage[] arrTabPages = { (TabPage)t_BH_KupatGemelRegila_Kelet_Control1.Parent };
                 tabControl22.TabPages.AddRange(arrTabPages);
             }
             finally
