@@ -118,7 +118,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
             if (!_initialized) return;
             // Runs the Selecting handler for the current tab so its lazily built content is
             // created before the data is pushed into it.
-            tabControl22_Selecting(tabControl22, new TabControlCancelEventArgs(tabControl22.TabPages[tabControl22.SelectedIndex], tabControl22.SelectedIndex, false, TabControlAction.Selecting));
+            if (tabControl22.SelectedIndex >= 0)
+                tabControl22_Selecting(tabControl22, new TabControlCancelEventArgs(tabControl22.TabPages[tabControl22.SelectedIndex], tabControl22.SelectedIndex, false, TabControlAction.Selecting));
             for (int i = 0; i < tabControl22.TabCount; i++)
             {
                 SetTabText(tabControl22.TabPages[i], i);

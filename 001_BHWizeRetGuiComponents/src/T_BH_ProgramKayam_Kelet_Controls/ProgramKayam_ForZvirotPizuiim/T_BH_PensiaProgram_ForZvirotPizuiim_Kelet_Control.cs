@@ -156,7 +156,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
 
             // This runs the selection logic by hand for the current page, so its content is
             // created before data is pushed into it. It needs a valid SelectedIndex.
-            tabControl21_Selecting(tabControl21, new TabControlCancelEventArgs( tabControl21.TabPages[tabControl21.SelectedIndex], tabControl21.SelectedIndex, false, TabControlAction.Selecting));
+            if (tabControl21.SelectedIndex >= 0)
+                tabControl21_Selecting(tabControl21, new TabControlCancelEventArgs( tabControl21.TabPages[tabControl21.SelectedIndex], tabControl21.SelectedIndex, false, TabControlAction.Selecting));
 
             // Titles are refreshed on every load so the counts follow the current data.
             for (int i = 0; i < tabControl21.TabCount; i++)

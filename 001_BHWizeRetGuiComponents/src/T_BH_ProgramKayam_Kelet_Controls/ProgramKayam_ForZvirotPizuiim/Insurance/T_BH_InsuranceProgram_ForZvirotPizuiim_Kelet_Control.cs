@@ -209,10 +209,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
 
 
             // Building the page of the selected tab first makes sure its inner control exists
-            // before its text and data are set. No tab is selected in the designer when the
-            // control is empty, so SelectedIndex must be valid here; with pages present it is at
-            // least 0.
-            tabControl20_Selecting(tabControl20, new TabControlCancelEventArgs(tabControl20.TabPages[tabControl20.SelectedIndex], tabControl20.SelectedIndex, false, TabControlAction.Selecting));
+            // before its text and data are set. With every tab hidden no tab is selected and
+            // SelectedIndex is -1, so there is no page to build.
+            if (tabControl20.SelectedIndex >= 0)
+                tabControl20_Selecting(tabControl20, new TabControlCancelEventArgs(tabControl20.TabPages[tabControl20.SelectedIndex], tabControl20.SelectedIndex, false, TabControlAction.Selecting));
 
             // Titles are refreshed on every data load so each count follows the current data.
             for (int i = 0; i < tabControl20.TabCount; i++)
