@@ -413,8 +413,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
                         showLemasPizuiimKizvaCol = false;
                         showLemasPizuiimKupaCol = false;
                         showTagmulimKizvaCol = false;
-                        // This hides the entire total-amounts group, not just single columns, and
-                        // no path here makes it visible again.
+                        // This hides the entire total-amounts group, not just single columns.
+                        // ShowAllFields makes it visible again.
                         groupBox_TotalAmounts.Visible = false;
                         break;
                 }
@@ -426,6 +426,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
             else
             {
                 groupBox_Tagmulim.Visible = true;
+                groupBox_TotalAmounts.Visible = true;
             }
 
 
