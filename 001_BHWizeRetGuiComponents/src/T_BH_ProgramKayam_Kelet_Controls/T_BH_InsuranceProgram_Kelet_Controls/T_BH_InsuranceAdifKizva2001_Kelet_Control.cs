@@ -94,8 +94,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 
         private void linkLabelAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Flushes this control's edits into the data before the add.
-            UpdateDataFromUI();
+            // Flushes all screens' edits into the data before the add.
+            MainCallerModule.Instance.UpdateDataFromUI();
             MainCallerModule.Instance.P_BH_WiseRet_Add_One_ProgramKayam_Call(7);
             t_BH_ListControl1.SelectLastTab();
         }
