@@ -62,9 +62,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            // The run button always forces the build option to 1 before the call, overriding
-            // whatever the combo holds at that moment.
-            _data.Lt_BuildOPtion =1;
+            // The run button takes the build option currently selected in the combo before the call.
+            _data.Lt_BuildOPtion = Lt_BuildOPtion.SelectedBhValue;
             MainCallerModule.Instance.P_BH_WiseRet_ProgramKayamInstruction_BuildTavlatHafrashot_Call();
 
             
