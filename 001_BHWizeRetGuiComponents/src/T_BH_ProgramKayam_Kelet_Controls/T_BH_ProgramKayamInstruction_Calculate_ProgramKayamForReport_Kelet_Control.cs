@@ -225,9 +225,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            // Option 1 is written to the data before the call, so the call sees 1 whatever the
-            // combo shows.
-            _data.Lt_CalculateOption = 1;
+            // The combo's choice is written to the data before the call, so the call sees the
+            // option the combo shows.
+            _data.Lt_CalculateOption = Lt_CalculateOption.SelectedBhValue;
             MainCallerModule.Instance.P_BH_WiseRet_ProgramKayamInstruction_Calculate_ProgramKayamForReport_Call();
         }
         #endregion

@@ -70,9 +70,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
         private void button1_Click(object sender, EventArgs e)
         {
 
-            // The combo's selection is overwritten here, so this button always runs the
-            // recalculation with option 1, whatever the user picked.
-            _data.Lt_CalculateOption = 1;
+            // The combo's selection is written here, so this button runs the recalculation
+            // with the option the user picked.
+            _data.Lt_CalculateOption = Lt_CalculateOption.SelectedBhValue;
 
             // The call takes no arguments, so the option reaches it only through the linked data
             // object set on the line above.
