@@ -327,6 +327,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls
             this.t_BH_ListControl1.RightToLeft = RightToLeft.Yes;
             this.t_BH_ListControl1.Size = new System.Drawing.Size(750, 241);
             this.t_BH_ListControl1.TabIndex = 7;
+            this.t_BH_ListControl1.InitTabText += this.t_BH_ListControl1_InitTabText;
    
             // 
             // linkLabel_DeleteNoPizuiim
