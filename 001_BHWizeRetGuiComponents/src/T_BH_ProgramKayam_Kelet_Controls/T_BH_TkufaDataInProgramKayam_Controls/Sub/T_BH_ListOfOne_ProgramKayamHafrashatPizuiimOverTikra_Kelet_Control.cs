@@ -168,10 +168,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaD
         /// </summary>
         private void linkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The index comes from the shown controls, not from _data. It matches the last data
-            // row only while the row count is within MAX_ROWS.
-            int theRow = flowLayoutPanel1.Controls.Count - 1;
-            // No rows are shown, so there is nothing to delete.
+            // The index comes from _data, so it is the last data row even beyond MAX_ROWS.
+            int theRow = _data.Count - 1;
+            // The list is empty, so there is nothing to delete.
             if (theRow == -1)
             {
                 MessageUtils.ShowMessage("לא ניתן למחוק", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
