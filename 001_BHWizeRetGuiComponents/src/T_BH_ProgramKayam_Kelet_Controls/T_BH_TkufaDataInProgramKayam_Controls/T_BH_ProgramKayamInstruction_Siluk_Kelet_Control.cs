@@ -296,9 +296,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_TkufaD
         }
 
         private void button1_Click(object sender, System.EventArgs e) {
-            // The option is forced to 1 before the call, overwriting whatever the user picked in
-            // Lt_SilukOPtion for this run.
-            _data.Lt_SilukOPtion = 1;
+            // The option is taken from what the user picked in Lt_SilukOPtion before the call
+            // for this run.
+            _data.Lt_SilukOPtion = this.Lt_SilukOPtion.SelectedBhValue;
 
             // The settlement runs through the shared caller module, not through this panel.
             MainCallerModule.Instance.P_BH_WiseRet_ProgramKayamInstruction_Siluk_Call();
