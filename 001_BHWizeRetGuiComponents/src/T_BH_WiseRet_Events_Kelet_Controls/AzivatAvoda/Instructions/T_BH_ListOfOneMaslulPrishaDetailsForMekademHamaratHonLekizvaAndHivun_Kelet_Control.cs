@@ -20,6 +20,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         #region Data members and Init
         T_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet _data;
         bool _readOnly;
+        // Data index of each shown tab while the list is filtered; null when every track has a tab.
+        List<int> _shownDataIndexes;
 
 		public T_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control()
 			:base()
@@ -52,6 +54,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             try
             {
                 int oldSelectedIndex = bH_TabControlList1.SelectedIndex;
+                _shownDataIndexes = null;
                 // One tab per track; _data must be linked before this runs.
                 bH_TabControlList1.PrepareEmptyTabs(typeof(T_BH_OneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control), _data.Count);
 
@@ -148,8 +151,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
                     // Current edits are saved before removal so the other tracks keep them, and
                     // the index still points at the same track because the tabs are rebuilt from
                     // _data.
+                    int dataIndex = _shownDataIndexes == null ? index : _shownDataIndexes[index];
                     UpdateDataFromUI(); 
-                    _data.RemoveAt(index);
+                    _data.RemoveAt(dataIndex);
                     UpdateUIFromData();
                 }
             }
@@ -183,12 +187,16 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             UpdateUIFromData();
 
             //Browse and remove empty items
+            List<int> shown = new List<int>();
             for (int i = _data.Count - 1; i >= 0; i--)
             {
                 T_BH_OneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet item = _data[i];
                 if (IsDataItemEmpty(item))
                     bH_TabControlList1.TabPages.RemoveAt(i);
+                else
+                    shown.Insert(0, i);
             }
+            _shownDataIndexes = shown;
         }
         #endregion Show/hide items without data
     }
