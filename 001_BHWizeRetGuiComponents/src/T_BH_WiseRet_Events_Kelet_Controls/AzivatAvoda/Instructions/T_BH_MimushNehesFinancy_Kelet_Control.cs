@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
@@ -28,6 +29,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
 		T_BH_MimushNehesFinancy_Kelet _data;
 		NehesFinancy_GuiContext _guiContext;
+		// Data index of each shown tab while the filtered view is active; null when all tabs are shown.
+		List<int> _visibleDataIndices;
 
 
 		public void LinkData(T_BH_MimushNehesFinancy_Kelet data, NehesFinancy_GuiContext guiContext) {
@@ -42,6 +45,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
 
 		private void CreateKidsControlList() {
+			_visibleDataIndices = null;
 			bH_TabControlList1.SuspendLayout();
 
 			try {
@@ -234,9 +238,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			// the rebuild that follows.
 			UpdateDataFromUI();
 
-			// The tab index is used directly as the data index, which assumes no tabs were hidden
-			// by the filter.
-			_data.Data.RemoveAt(focusedChildOfList);
+			// The tab index is mapped to its data index, since the filter may have hidden tabs.
+			int dataIndex = _visibleDataIndices != null ? _visibleDataIndices[focusedChildOfList] : focusedChildOfList;
+			_data.Data.RemoveAt(dataIndex);
 
 
 			// update UI
@@ -269,10 +273,13 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			// unchanged; forward removal would skip the tab after each removed one. Tabs are
 			// removed only from the view, so data and tab indices stay aligned only right after
 			// the rebuild above.
+			_visibleDataIndices = Enumerable.Range(0, _data.Data.Count).ToList();
 			for (int i = _data.Data.Count - 1; i >= 0; --i) {
 				var item = _data.Data[i];
-				if (IsDataItemEmpty(item))
+				if (IsDataItemEmpty(item)) {
 					bH_TabControlList1.TabPages.RemoveAt(i);
+					_visibleDataIndices.RemoveAt(i);
+				}
 			}
 		}
 	}
