@@ -50,6 +50,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
         private BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_One_SimpleGuiLevelKizvaAndHivun_Kelet _data;
 
+        private bool _tkufatHivunAllowedByLevel;
+
         public T_BH_WiseRet_One_SimpleGuiLevelKizvaAndHivun_Kelet_Control()
         {
             InitializeComponent();
@@ -62,9 +64,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
                 ListsValues.SimpleGuiLevel_TagmulimAndKizvaEvent_SingleKizva_TakeZvirotTill1997_2000_AsKizvaWithKizvaMezaka;
             Lt_TkufatHivun.DataSource = ListsValues.SingleManak_TkufatHivun;
 
-            // Visibility set here, before any data is linked, is the gate LinkData reads; LinkData
-            // can only hide the group further, never show it.
+            // Visibility set here, before any data is linked, is recorded as the gate LinkData reads;
+            // LinkData can never show the group when this level check hid it.
             BH_GuiLevelsUtils.ShowControl(groupBox_TkufatHivun, BH_GuiLevels.Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_NushatShiluvFrom2012_SimpleGuiLevel_HivunKizva);
+            _tkufatHivunAllowedByLevel = groupBox_TkufatHivun.Visible;
 
             // The same child control type serves both annuity groups; this flag is what makes the
             // second one behave as the recognised annuity. The designer sets both to false, so
@@ -79,12 +82,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             // The child controls receive the sub-objects of this instance, so KizvaMezaka and
             // KizvaMukeret must be non-null before this call.
             _data = data;
-            if (groupBox_TkufatHivun.Visible)
+            if (_tkufatHivunAllowedByLevel)
             {
-                // Narrows only: if the level check in InitCombos hid the group it stays hidden;
-                // otherwise it shows only when at least one of the two annuity items has Lt_Show
-                // == 1. Because this never sets Visible back to true, a later LinkData call with
-                // data that should show the group cannot reopen it once an earlier call hid it.
+                // If the level check in InitCombos hid the group it stays hidden; otherwise it
+                // shows only when at least one of the two annuity items has Lt_Show == 1, decided
+                // afresh on every LinkData call.
                 groupBox_TkufatHivun.Visible = _data.KizvaMezaka.Lt_Show == 1 || _data.KizvaMukeret.Lt_Show == 1;
             }
             t_BH_WiseRet_One_SimpleGuiLevelKizvaAndHivun_SingleItem_Kelet_Control1.LinkData(_data.KizvaMezaka);
