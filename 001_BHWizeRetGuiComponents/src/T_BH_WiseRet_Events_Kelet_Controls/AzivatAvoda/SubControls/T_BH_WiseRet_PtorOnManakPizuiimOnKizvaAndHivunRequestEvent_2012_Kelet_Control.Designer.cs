@@ -227,6 +227,13 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
  
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_flashingTimer != null))
+            {
+                _flashingTimer.Stop();
+                _flashingTimer.Tick -= _flashingTimer_Tick;
+                _flashingTimer.Dispose();
+                _flashingTimer = null;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
