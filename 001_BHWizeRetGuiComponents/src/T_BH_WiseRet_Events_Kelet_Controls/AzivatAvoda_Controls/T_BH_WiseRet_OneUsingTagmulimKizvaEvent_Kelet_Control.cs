@@ -17,6 +17,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			// _guiContext is still None here, so InitCombos takes its non-summary branches.
 			InitCombos();
 			MainCallerModule.Instance.OnShowHideDetailsEvent += ShowDetailsEvent;
+			this.Disposed += (s, e) => MainCallerModule.Instance.OnShowHideDetailsEvent -= ShowDetailsEvent;
 		}
         /// <summary>
         /// The designer does not serialize None as a default, so a form that leaves the mode at

@@ -24,6 +24,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
             // for as long as the handler stays attached; the handler can fire before LinkData has
             // set _data.
             MainCallerModule.Instance.OnShowHideDetailsEvent += ShowDetailsEvent;
+            this.Disposed += (s, e) => MainCallerModule.Instance.OnShowHideDetailsEvent -= ShowDetailsEvent;
         }
 
         private void InitCombos()

@@ -97,6 +97,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing) MainCallerModule.Instance.OnShowHideDetailsEvent -= ShowDetailsEvent;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -42,6 +42,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             // supplied any data, which is why ShowDetailsEvent checks for null first.
             MainCallerModule.Instance.OnShowHideDetailsEvent += 
                 ShowDetailsEvent;
+            this.Disposed += (s, e) => MainCallerModule.Instance.OnShowHideDetailsEvent -= ShowDetailsEvent;
         }
 
         /// <summary>
