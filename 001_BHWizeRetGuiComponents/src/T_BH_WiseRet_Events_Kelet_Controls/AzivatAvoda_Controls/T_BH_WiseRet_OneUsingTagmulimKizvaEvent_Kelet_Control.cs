@@ -111,6 +111,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		/// </summary>
 		private void ShowDetailsEvent(object sender, MainCallerModule.ShowHideDetailsEventArgs e)
 		{
+			if (_data == null) return;
 			_data.Aux_Lt_ShowDetails = (e.ShowDetails) ? 1 : 0;
 			UpdateDetailsMode();
 		}

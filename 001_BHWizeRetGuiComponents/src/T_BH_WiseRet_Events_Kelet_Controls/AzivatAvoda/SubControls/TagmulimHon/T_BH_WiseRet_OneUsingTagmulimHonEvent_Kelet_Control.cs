@@ -703,6 +703,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
         {
             // Maps the broadcast bool onto the same 0/1 flag the link toggles, which lets a global
             // setting override any per-panel choice.
+            if (_data == null) return;
             _data.Aux_Lt_ShowDetails = e.ShowDetails ? 1 : 0;
             UpdateDetailsMode();
         }
