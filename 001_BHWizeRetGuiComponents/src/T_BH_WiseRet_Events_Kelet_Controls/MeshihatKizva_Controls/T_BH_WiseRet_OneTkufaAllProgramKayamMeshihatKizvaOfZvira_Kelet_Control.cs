@@ -119,6 +119,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatK
                 var dr = MessageUtils.ShowMessage("האם למחוק את " + (index + 1) + "?", string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (dr == DialogResult.OK)
                 {
+                    UpdateDataFromUI();
+
                     _data.ProgramKayamMeshihatKizvaOfZvira.RemoveAt(index);
 
                     UpdateUIFromData();
