@@ -186,6 +186,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
         {
             // Writes the requested state into the data before refreshing, so a later SetDataToUI
             // keeps the same show or hide choice.
+            if (_data == null)
+                return;
+
             _data.Aux_Lt_ShowDetails = e.ShowDetails ? 1 : 0;
 
             UpdateDetailsMode();
