@@ -13,10 +13,11 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
             
             InitCombos();
 
-            // The handler stays subscribed to the singleton event for the lifetime of the
-            // application, so the module keeps a reference to this control even after it is
-            // removed from its form. Every instance reacts to the global show/hide switch.
+            // The handler stays subscribed to the singleton event until this control is disposed,
+            // so the module does not keep a reference to it afterwards. Every live instance reacts
+            // to the global show/hide switch.
             MainCallerModule.Instance.OnShowHideDetailsEvent += this.ShowDetailsEvent; 
+            this.Disposed += (s, e) => MainCallerModule.Instance.OnShowHideDetailsEvent -= this.ShowDetailsEvent;
         }
 
         /// <summary>
