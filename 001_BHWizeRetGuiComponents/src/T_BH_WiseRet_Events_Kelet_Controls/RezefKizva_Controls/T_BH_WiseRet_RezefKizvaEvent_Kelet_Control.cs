@@ -257,9 +257,15 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
 
         /// <summary>
         /// Child controls are released through the normal control tree. Only the components
-        /// container is disposed here.
+        /// container and the flashing timer are disposed here.
         /// </summary>
         protected override void Dispose(bool disposing) {
+            if (disposing && _flashingTimer != null) {
+                _flashingTimer.Stop();
+                _flashingTimer.Tick -= _flashingTimer_Tick;
+                _flashingTimer.Dispose();
+                _flashingTimer = null;
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
