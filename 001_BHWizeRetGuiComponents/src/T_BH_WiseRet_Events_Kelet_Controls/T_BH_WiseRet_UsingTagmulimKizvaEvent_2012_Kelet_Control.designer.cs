@@ -13,6 +13,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_flashingTimer != null))
+            {
+                _flashingTimer.Stop();
+                _flashingTimer.Dispose();
+                _flashingTimer = null;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

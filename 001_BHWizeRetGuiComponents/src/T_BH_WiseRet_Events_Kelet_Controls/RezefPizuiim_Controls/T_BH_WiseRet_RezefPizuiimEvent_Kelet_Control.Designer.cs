@@ -252,6 +252,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefPizu
             {
                 components.Dispose();
             }
+            if (disposing && (_flashingTimer != null))
+            {
+                _flashingTimer.Stop();
+                _flashingTimer.Dispose();
+                _flashingTimer = null;
+            }
             base.Dispose(disposing);
         }
        
