@@ -196,6 +196,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_
             // shared one-item list, which is then selected and made read-only. Types with a real
             // option get their own list and stay editable. A type not named here leaves both
             // combos with no data source.
+            Lt_NispahKizvaFor_ByProgram.ReadOnly = false;
             switch (_guiContext)
             {
                 case T_BH_ProgramKayam_Kelet_Controls_Context.Insurance_KlasiMeoravTrom1991:
