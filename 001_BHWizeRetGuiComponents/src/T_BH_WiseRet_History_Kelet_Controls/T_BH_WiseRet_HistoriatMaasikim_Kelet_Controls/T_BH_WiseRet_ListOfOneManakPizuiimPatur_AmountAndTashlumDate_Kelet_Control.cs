@@ -119,6 +119,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_History_Kelet_Controls.T_BH_Wis
             {
                 // The focused row's position is used as the item index, which holds only while
                 // rows and items stay in the same order.
+                UpdateDataFromUI();
                 _data.RemoveAt(index);
                 UpdateUIFromData();
             }
