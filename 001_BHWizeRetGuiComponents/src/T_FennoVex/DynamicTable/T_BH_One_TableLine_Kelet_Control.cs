@@ -42,14 +42,16 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.DynamicTable
 
 
         /// <summary>
-        /// Reads back all three options, including the hidden ones, so hidden options keep whatever
-        /// their controls already hold.
+        /// Reads back only the displayed option, so hidden options keep their stored data.
         /// </summary>
         protected override void GetDataFromUI()
         {
-            t_BH_One_TableLine_Option_1_Kelet_Control1.UpdateDataFromUI();
-            t_BH_One_TableLine_Option_2_Kelet_Control1.UpdateDataFromUI();
-            t_BH_One_TableLine_Option_3_Kelet_Control1.UpdateDataFromUI();
+            if (_data.Lt_Option_ToDisplay == 1)
+                t_BH_One_TableLine_Option_1_Kelet_Control1.UpdateDataFromUI();
+            if (_data.Lt_Option_ToDisplay == 2)
+                t_BH_One_TableLine_Option_2_Kelet_Control1.UpdateDataFromUI();
+            if (_data.Lt_Option_ToDisplay == 3)
+                t_BH_One_TableLine_Option_3_Kelet_Control1.UpdateDataFromUI();
         }
 
         protected override void SetDataToUI()
