@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
@@ -12,6 +13,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
     public partial class T_BH_ListOfOneStringIntegerPair_Sortable_Control : BH_ControlsBase
     {
         private T_BH_ListOfOneStringIntegerPair _data;
+        private readonly Dictionary<Control, int> _kidDataIndex = new Dictionary<Control, int>();
 
         public T_BH_ListOfOneStringIntegerPair_Sortable_Control()
         {
@@ -37,6 +39,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
         private void CreateKidsControlList2()
         {
             ClearFlowPanel(flowLayoutPanel1, _data.Count, typeof(T_BH_OneStringIntegerPair_Sortable_Control));
+            _kidDataIndex.Clear();
             for (int i = 0; i < _data.Count; i++)
             {
                 var kid = flowLayoutPanel1.Controls[i];
@@ -44,6 +47,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
                 kid2.UpClicked += this.Control_UpClicked;
                 kid2.DownClicked += this.Control_DownClicked;
                 kid2.LinkData(_data[i]);
+                _kidDataIndex[kid2] = i;
             }
         }
 
@@ -82,7 +86,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
                 var k = flowLayoutPanel1.Controls[i] as T_BH_OneStringIntegerPair_Sortable_Control;
                 k.UpdateDataFromUI();
                 // The value is the zero-based panel position: the third row gets 2.
-                _data[i].NumInt_Value = i;
+                _data[_kidDataIndex[k]].NumInt_Value = i;
             }
 
         }
