@@ -380,9 +380,10 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
               // _data rather than into a field.
               _data.Details.PirteiMaavid.Communicate.CopyFrom(p.Communicate);
 
-            // The order here is: fields filled from the chosen employer, module notified of the
-            // name change, then the whole screen redrawn from _data. The redraw also rebuilds the
-            // combo list.
+            // The order here is: fields filled from the chosen employer, fields copied into _data,
+            // module notified of the name change, then the whole screen redrawn from _data. The
+            // redraw also rebuilds the combo list.
+            GetDataFromUI();
             MainCallerModule.Instance.P_BH_WiseRet_FennoVex_WiseRet_CurrentMaasikNameChange_Call();
 
               SetDataToUI();
