@@ -131,12 +131,16 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
             }
             else
             {
-                // The show lists may be shorter than the option list; an index past the end leaves
-                // that panel's visibility as set by the toggle above.
+                // The show lists may be shorter than the option list; an index past the end undoes
+                // the toggle above, so that panel keeps its previous visibility.
                 if(selectedIndex < _data.FennoVex_Show_GlobalTaxPayment.Count)
                     t_BH_WiseRet_MimushCurrentPizuiimEvent_GlobalTaxPayment_Kelet_Control1.Visible = _data.FennoVex_Show_GlobalTaxPayment[selectedIndex].NumInt_Value == 1;
+                else
+                    t_BH_WiseRet_MimushCurrentPizuiimEvent_GlobalTaxPayment_Kelet_Control1.Visible = !t_BH_WiseRet_MimushCurrentPizuiimEvent_GlobalTaxPayment_Kelet_Control1.Visible;
                 if (selectedIndex < _data.FennoVex_Show_SourcesTaxPayment.Count)
                     t_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment_Kelet_Control1.Visible = _data.FennoVex_Show_SourcesTaxPayment[selectedIndex].NumInt_Value == 1;
+                else
+                    t_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment_Kelet_Control1.Visible = !t_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment_Kelet_Control1.Visible;
             }
         }
         #endregion
