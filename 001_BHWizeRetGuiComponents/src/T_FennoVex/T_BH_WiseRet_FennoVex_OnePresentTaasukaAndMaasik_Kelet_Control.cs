@@ -232,7 +232,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
         /// </summary>
         protected override void BindGuiToData()
         {
-            BindGui(t_BH_ListOfOneReportLine_Kelet_Control1,BindUtils.NameOf(() => _data.Details.PreliminaryInformation));
+            BindGui(t_BH_ListOfOneReportLine_Kelet_Control1,BindUtils.NameOf(() => _data.PreliminaryInformation));
 
             BindGui(Lt_IsKarov, BindUtils.NameOf(() => _data.Details.KirvaShlitaBaalut.Lt_IsKarov));
             BindGui(Lt_SugKirva, BindUtils.NameOf(() => _data.Details.KirvaShlitaBaalut.Lt_SugKirva));

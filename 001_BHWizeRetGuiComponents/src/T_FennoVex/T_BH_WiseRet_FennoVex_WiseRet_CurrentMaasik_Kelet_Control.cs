@@ -109,9 +109,9 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
         /// </summary>
         protected override void BindGuiToData()
         {
-            // The sub-list is bound to Details.PreliminaryInformation, while LinkData hands it
-            // _data.PreliminaryInformation.
-            BindGui(t_BH_ListOfOneReportLine_Kelet_Control1, BindUtils.NameOf(() => _data.Details.PreliminaryInformation));
+            // The sub-list is bound to _data.PreliminaryInformation, the same part LinkData hands
+            // it.
+            BindGui(t_BH_ListOfOneReportLine_Kelet_Control1, BindUtils.NameOf(() => _data.PreliminaryInformation));
 
             BindGui(Lt_IsKarov, BindUtils.NameOf(() => _data.Details.KirvaShlitaBaalut.Lt_IsKarov));
             BindGui(Lt_SugKirva, BindUtils.NameOf(() => _data.Details.KirvaShlitaBaalut.Lt_SugKirva));
