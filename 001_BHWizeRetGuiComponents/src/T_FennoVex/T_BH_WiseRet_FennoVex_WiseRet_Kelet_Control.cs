@@ -630,6 +630,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
                             {
                                 if (node.bhControl != null)
                                 {
+                                    linkNodeData(node);
                                     node.bhControl.GetType().GetMethod("UpdateUIFromData").Invoke(node.bhControl, null);
                                 }
                             }
