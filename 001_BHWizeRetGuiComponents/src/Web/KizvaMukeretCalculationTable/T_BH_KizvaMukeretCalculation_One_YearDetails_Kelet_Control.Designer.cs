@@ -283,6 +283,7 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
         public T_BH_KizvaMukeretCalculation_One_YearDetails_Kelet_Control()
         {
             InitializeComponent();
+            foreach (Control c in bH_VerticalGroup_client.Controls) _homeIndex[c] = bH_VerticalGroup_client.Controls.GetChildIndex(c);
             InitCombos();
         }
 
@@ -354,6 +355,15 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
         }
 
         private Dictionary<Control, bool> _visibility = null;
+        private readonly Dictionary<Control, int> _homeIndex = new Dictionary<Control, int>();
+        private void MoveBack(Control c, Control group)
+        {
+            c.Parent = group;
+            int index = 0;
+            foreach (Control other in group.Controls)
+                if (other != c && _homeIndex[other] < _homeIndex[c]) index++;
+            group.Controls.SetChildIndex(c, index);
+        }
         private void UpdateVisibility()
         {
             if (_visibility != null) return;
@@ -381,6 +391,10 @@ _visibility[DeltaPidion_Mukeret_BeginTashlumimInThisYear]= data != null && data.
                     if (c.Parent == bH_VerticalGroup_client)
                     {
                         if (!_visibility[c]) c.Parent = bH_VerticalGroup_Hidden;
+                    }
+                    else if (c.Parent == bH_VerticalGroup_Hidden)
+                    {
+                        if (_visibility[c]) MoveBack(c, bH_VerticalGroup_client);
                     }
                 }
 DeltaPidion_Mukeret_BeginTashlumimInThisYear.Visible = _visibility[DeltaPidion_Mukeret_BeginTashlumimInThisYear];

@@ -517,6 +517,10 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
         /// computed for the current data.
         /// </summary>
         private Dictionary<Control, bool> _visibility = null;
+        /// <summary>
+        /// The designer child index of each control in the top and headers groups.
+        /// </summary>
+        private readonly Dictionary<Control, int> _homeIndex = new Dictionary<Control, int>();
         private T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control_Header CurrentPidionBeginTashlumimInThisYear_Header;
         private T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control_Header CurrentPidion_Mukeret_BeginTashlumimInThisYear_Header;
         private T_BH_KizvaMukeretCalculation_SeifeiMasDetails_Control_Header UpdatedPidion_Mukeret_BeginTashlumimInThisYear_Header;
@@ -568,6 +572,8 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
         public T_BH_KizvaMukeretCalculation_One_YearDetails_Kelet_Control_Headers()
         {
             InitializeComponent();
+            foreach (Control c in bH_VerticalGroup_top.Controls) _homeIndex[c] = bH_VerticalGroup_top.Controls.GetChildIndex(c);
+            foreach (Control c in bH_VerticalGroup_headers.Controls) _homeIndex[c] = bH_VerticalGroup_headers.Controls.GetChildIndex(c);
             InitCombos();
         }
 
@@ -579,6 +585,15 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
         protected override void InitControls()
         {
             base.InitControls();
+        }
+
+        private void MoveBack(Control c, Control group)
+        {
+            c.Parent = group;
+            int index = 0;
+            foreach (Control other in group.Controls)
+                if (other != c && _homeIndex[other] < _homeIndex[c]) index++;
+            group.Controls.SetChildIndex(c, index);
         }
 
         private void CreateKidsControlList()
@@ -651,12 +666,20 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
                     {
                         // Parking a hidden title in the 1x1 invisible group takes it out of the
                         // left-to-right flow, so the visible titles close up instead of leaving a
-                        // gap. Nothing here moves a control back into its original group.
+                        // gap. A parked control that is shown again returns to its original slot.
                         if (!_visibility[c]) c.Parent = bH_VerticalGroup_Hidden_Top;
                     }
                     else if (c.Parent == bH_VerticalGroup_headers)
                     {
                         if (!_visibility[c]) c.Parent = bH_VerticalGroup_Hidden_Header;
+                    }
+                    else if (c.Parent == bH_VerticalGroup_Hidden_Top)
+                    {
+                        if (_visibility[c]) MoveBack(c, bH_VerticalGroup_top);
+                    }
+                    else if (c.Parent == bH_VerticalGroup_Hidden_Header)
+                    {
+                        if (_visibility[c]) MoveBack(c, bH_VerticalGroup_headers);
                     }
                 }
 
