@@ -403,6 +403,8 @@ namespace BH_Common.BH_CommonClassesAndTypes
         Aux_Lt_Family = source.Aux_Lt_Family;
 
         NumDb_Total = source.NumDb_Total;
+
+        AssetDetails.CopyFrom(source.AssetDetails);
       }
 
       
@@ -418,6 +420,8 @@ namespace BH_Common.BH_CommonClassesAndTypes
         Aux_Lt_Family = TLt_BH_KupatGemelInsurancePensia_Family.Null;
 
         NumDb_Total = 0.0;
+
+        AssetDetails.Reset();
       }
 
     };
