@@ -159,8 +159,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
             // Two decimal places, with anything below 0.0099 treated as zero, the same rule as
             // T_BH_OneConstrain.
-            ref_KeletControlBasicDetails_Lt_Priority.NumInt_RequiredPrecision = 2;
-            ref_KeletControlBasicDetails_Lt_Priority.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
+            ref_KeletControlBasicDetails_NumDb_Amount.NumInt_RequiredPrecision = 2;
+            ref_KeletControlBasicDetails_NumDb_Amount.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
 
 
             ref_KeletControlBasicDetails_NumDb_Amount.NumDb_AbsoluteMaxValue = 20000000;

@@ -99,12 +99,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             ref_KeletControlBasicDetails_NumDb_Amount.S_PropertyNameInErrorMessages = "ערך הדרישה";
             ref_KeletControlBasicDetails_NumDb_Amount.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_Amount";
 
-            // Priority is checked to two decimal places.
-            ref_KeletControlBasicDetails_Lt_Priority.NumInt_RequiredPrecision = 2;
-            // Any priority whose absolute value is below 0.0099 counts as zero. That is just under
+            // The amount is checked to two decimal places.
+            ref_KeletControlBasicDetails_NumDb_Amount.NumInt_RequiredPrecision = 2;
+            // Any amount whose absolute value is below 0.0099 counts as zero. That is just under
             // one unit at the two-place precision set above, so 0.01 is the smallest nonzero
-            // priority.
-            ref_KeletControlBasicDetails_Lt_Priority.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
+            // amount.
+            ref_KeletControlBasicDetails_NumDb_Amount.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
 
             // The upper bound on the amount depends on the goal type. It has to be set after
             // Lt_Characteristic is known, so call this only once the characteristic is filled in.
