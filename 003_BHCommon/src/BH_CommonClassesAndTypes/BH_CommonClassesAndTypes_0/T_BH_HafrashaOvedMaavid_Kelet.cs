@@ -274,8 +274,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         public double MakeTotalKerenHishralmut()
         {
 
-            // The study fund total includes S45 together with both Kahal fields.
-            double num = NumDb_S45 + NumDb_OvedKahal + NumDb_MaavidKahal;
+            // The study fund total includes both Kahal fields.
+            double num = NumDb_OvedKahal + NumDb_MaavidKahal;
 
             return num;
 
