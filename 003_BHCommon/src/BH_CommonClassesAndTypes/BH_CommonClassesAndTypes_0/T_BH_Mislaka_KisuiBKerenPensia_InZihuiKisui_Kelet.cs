@@ -119,7 +119,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             PropertyPriority.SetPropertyPriority("NumInt_MISPAR_HODSHEI_HAVERUT_MITZ_BEKEREN_HAPENSIYA", 0, 0, 4, 0, PropertyPriority); // 20
             PropertyPriority.SetPropertyPriority("NumDb_MENAT_PENSIA_TZVURA", 0, 0, 4, 0, PropertyPriority); // 21
             PropertyPriority.SetPropertyPriority("NumDb_AHUZ_PENSIYA_TZVURA", 0, 0, 4, 0, PropertyPriority); // 22
-            PropertyPriority.SetPropertyPriority("S_TAARICH_TCHILAT_AVERUT", 0, 0, 1, 1, PropertyPriority); // 23
+            PropertyPriority.SetPropertyPriority("S_TAARICH_TCHILAT_HAVERUT", 0, 0, 1, 1, PropertyPriority); // 23
             PropertyPriority.SetPropertyPriority("S_TAARICH_ERECH_LANENTUNIM", 0, 0, 1, 1, PropertyPriority); // 24
             PropertyPriority.SetPropertyPriority("NumInt_HATAVA_BITUCHIT", 0, 0, 1, 1, PropertyPriority); // 25
         }
