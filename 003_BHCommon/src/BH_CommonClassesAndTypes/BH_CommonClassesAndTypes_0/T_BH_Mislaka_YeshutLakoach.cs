@@ -420,7 +420,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 			PropertyPriority.SetPropertyPriority("NumInt_TADIRUT_HECHZER_HALVAA", 4, 4, 4, 4, PropertyPriority);
 			// The string must match the field name exactly for the registry to tie it to
 			// NumInt_SUG_HECHZER.
-			PropertyPriority.SetPropertyPriority("NumInt_SUG_ECHZER", 4, 4, 4, 4, PropertyPriority);
+			PropertyPriority.SetPropertyPriority("NumInt_SUG_HECHZER", 4, 4, 4, 4, PropertyPriority);
 			PropertyPriority.SetPropertyPriority("NumDb_SCHUM_HECHZER_TKUFATI", 4, 4, 4, 4, PropertyPriority);
 		}
 
