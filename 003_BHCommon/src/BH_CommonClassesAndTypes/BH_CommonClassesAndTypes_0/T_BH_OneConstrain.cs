@@ -186,7 +186,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             // reuse them.
             this.GetControlBasicDetails(userIdentification, ref_keletControlBasicDetails_S_Name, ref_keletControlBasicDetails_Lt_Priority, ref_keletControlBasicDetails_NumDb_Amount, ref_keletControlBasicDetails_Lt_ConstrainRegardingFinPlanCharacteristic);
 
-            this.GetHierarchyOfProprtiesNamesUntillNow(hierarchyOfProprtiesNamesUntillNow, userIdentification, ref_HierarchyOfProprtiesNamesUntillNow_S_Name, ref_HierarchyOfProprtiesNamesUntillNow_NumDb_Importance, ref_HierarchyOfProprtiesNamesUntillNow_Lt_Priority, ref_HierarchyOfProprtiesNamesUntillNow_Lt_ConstrainRegardingFinPlanCharacteristic);
+            this.GetHierarchyOfProprtiesNamesUntillNow(hierarchyOfProprtiesNamesUntillNow, userIdentification, ref_HierarchyOfProprtiesNamesUntillNow_S_Name, ref_HierarchyOfProprtiesNamesUntillNow_Lt_Priority, ref_HierarchyOfProprtiesNamesUntillNow_NumDb_Importance, ref_HierarchyOfProprtiesNamesUntillNow_Lt_ConstrainRegardingFinPlanCharacteristic);
         }
 
         #endregion Basic functions
