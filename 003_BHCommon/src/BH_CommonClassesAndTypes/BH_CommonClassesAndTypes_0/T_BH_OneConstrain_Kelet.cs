@@ -39,8 +39,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         /// </summary>
         public int Lt_ConstrainRegardingFinPlanCharacteristic;
         /// <summary>
-        /// S_NonFinPlanCharacteristicComboString is neither reset nor copied, so Reset and CopyFrom
-        /// leave its current value in place.
+        /// S_NonFinPlanCharacteristicComboString is reset and copied along with the other fields.
         /// </summary>
         public string S_NonFinPlanCharacteristicComboString;
 
@@ -58,6 +57,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             Lt_Priority = 0;
             Lt_IsRelatedToFinPlan = 0;
             Lt_ConstrainRegardingFinPlanCharacteristic = 0;
+            S_NonFinPlanCharacteristicComboString = String.Empty;
         }
 
         /// <summary>
@@ -75,6 +75,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             Lt_IsRelatedToFinPlan = source.Lt_IsRelatedToFinPlan;
             Lt_ConstrainRegardingFinPlanCharacteristic =
                 source.Lt_ConstrainRegardingFinPlanCharacteristic;
+            S_NonFinPlanCharacteristicComboString = source.S_NonFinPlanCharacteristicComboString;
         }
 
         /// <summary>
