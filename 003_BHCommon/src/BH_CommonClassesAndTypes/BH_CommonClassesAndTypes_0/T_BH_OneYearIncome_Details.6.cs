@@ -512,7 +512,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
                 // This feeds NumDb_HahnasahPrusaFrom_HarataFromRezefKizva.
                 // Make_Total_MeyegiahIshsit adds this field when includeHahnasahPrusa is true.
-                // MakeTotal leaves it out of its Part 7 list.
+                // MakeTotal adds it in its Part 7 list.
                 case Tlt_BH_IncomeExactType.Lt_PrusaFromPresentPrisa_HarataFromRezefKizva:
                     this.NumDb_HahnasahPrusaFrom_HarataFromRezefKizva += Amount;
                     break;
@@ -911,12 +911,13 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             //Makkubrim BE"KODEM
             if (includeHahnasahPrusa)
             {
-                // These are the five discount fields added here.
-                // NumDb_HahnasahPrusaFrom_HarataFromRezefKizva is not among them, so its amount
-                // never reaches MakeTotal. The Pizuiim discount is added here even when the base
+                // These are the six discount fields added here.
+                // NumDb_HahnasahPrusaFrom_HarataFromRezefKizva is among them, so its amount
+                // reaches MakeTotal. The Pizuiim discount is added here even when the base
                 // Pizuiim comes in only through includeHadPeami.
                 toReturn += first.NumDb_HahnasahPrusaFromPresentPrisa_Pizuiim + first.NumDb_HahnasahPrusaFromPresentPrisa_HivunKizva9a_Mezaka_Kadin
-                    + first.NumDb_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen + first.NumDb_HahnasahPrusaFromPresentPrisa_PidionHufsha + first.NumDb_HahnasahPrusaFrom_HefresheiKizva;
+                    + first.NumDb_HahnasahPrusaFromPresentPrisa_HefresheiTelnofen + first.NumDb_HahnasahPrusaFromPresentPrisa_PidionHufsha + first.NumDb_HahnasahPrusaFrom_HefresheiKizva
+                    + first.NumDb_HahnasahPrusaFrom_HarataFromRezefKizva;
             }
 
             // Return the addition.
