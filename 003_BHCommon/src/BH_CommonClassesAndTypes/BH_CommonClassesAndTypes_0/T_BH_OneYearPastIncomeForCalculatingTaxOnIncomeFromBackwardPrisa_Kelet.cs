@@ -370,8 +370,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
 
 		/// <summary>
-		/// The year comes from first through CopyFrom, with no rounding. The numeric fields are
-		/// then overwritten with the sums.
+		/// The year comes from first through CopyFrom, with no rounding. The amount and advance tax
+		/// are then overwritten with the sums, and the percentage is recomputed from those totals.
 		/// </summary>
 		public void AdditionByVar(T_BH_OneYearAnualHahanasaPrusa_Simple first, T_BH_OneYearAnualHahanasaPrusa_Simple second, T_BH_OneYearAnualHahanasaPrusa_Simple result)
 		{
@@ -380,7 +380,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
 
 			result.NumDb_AmountParus = first.NumDb_AmountParus + second.NumDb_AmountParus;
 
-			result.NumDb_TaxPercent = first.NumDb_TaxPercent + second.NumDb_TaxPercent;
+			double totalMikdamatMas = first.NumDb_MikdamatMas + second.NumDb_MikdamatMas;
+			result.NumDb_TaxPercent = result.NumDb_AmountParus != 0 ? 100 * (totalMikdamatMas / result.NumDb_AmountParus) : first.NumDb_TaxPercent + second.NumDb_TaxPercent;
 
 			result.NumDb_MikdamatMas = first.NumDb_MikdamatMas + second.NumDb_MikdamatMas;
 		}

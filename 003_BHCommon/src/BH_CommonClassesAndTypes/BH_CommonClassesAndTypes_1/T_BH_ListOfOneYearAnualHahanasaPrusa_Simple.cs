@@ -208,8 +208,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
 
         /// <summary>
         /// Adds items into ref_YearIncome_Master by index, first padding it with new items so it is
-        /// at least as long as yearIncome_ToBeAdded. Years are matched by position only, and tax
-        /// percents are not recomputed here.
+        /// at least as long as yearIncome_ToBeAdded. Years are matched by position only, and each
+        /// tax percent is recomputed from the summed totals by AdditionByVar.
         /// </summary>
         public void Add_2_List(T_BH_ListOfOneYearAnualHahanasaPrusa_Simple yearIncome_ToBeAdded,
                                      T_BH_ListOfOneYearAnualHahanasaPrusa_Simple ref_YearIncome_Master)
