@@ -1138,6 +1138,17 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             Aux_Is_PizuiimUnderRezefKizva = false;
             Aux_Is_PizuiimUnderRezefPizuiim = false;
 
+            Aux_Is_PizuiimAmountAfterHithashbenut_Hon_Till2008 = false;
+            Aux_Is_PizuiimAmountAfterHithashbenut_Hon_After2008 = false;
+            Aux_Is_NominalPizuiimAmountAfterHithashbenut_Hon_After2008 = false;
+
+            Aux_Is_PizuiimAmountAfterHithashbenut_Kizva_Till2008 = false;
+            Aux_Is_PizuiimAmountAfterHithashbenut_Kizva_After2008 = false;
+            Aux_Is_NominalPizuiimAmountAfterHithashbenut_Kizva_After2008 = false;
+
+            Aux_Is_PizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008 = false;
+            Aux_Is_NominalPizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008 = false;
+
             Aux_Is_TagHonSahirTill2005 = false;
             Aux_Is_TagHonSahirFrom2005 = false;
 
@@ -1252,6 +1263,17 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             Aux_Is_PizuiimPturimOverTikra = source.Aux_Is_PizuiimPturimOverTikra;
             Aux_Is_PizuiimUnderRezefKizva = source.Aux_Is_PizuiimUnderRezefKizva;
             Aux_Is_PizuiimUnderRezefPizuiim = source.Aux_Is_PizuiimUnderRezefPizuiim;
+
+            Aux_Is_PizuiimAmountAfterHithashbenut_Hon_Till2008 = source.Aux_Is_PizuiimAmountAfterHithashbenut_Hon_Till2008;
+            Aux_Is_PizuiimAmountAfterHithashbenut_Hon_After2008 = source.Aux_Is_PizuiimAmountAfterHithashbenut_Hon_After2008;
+            Aux_Is_NominalPizuiimAmountAfterHithashbenut_Hon_After2008 = source.Aux_Is_NominalPizuiimAmountAfterHithashbenut_Hon_After2008;
+
+            Aux_Is_PizuiimAmountAfterHithashbenut_Kizva_Till2008 = source.Aux_Is_PizuiimAmountAfterHithashbenut_Kizva_Till2008;
+            Aux_Is_PizuiimAmountAfterHithashbenut_Kizva_After2008 = source.Aux_Is_PizuiimAmountAfterHithashbenut_Kizva_After2008;
+            Aux_Is_NominalPizuiimAmountAfterHithashbenut_Kizva_After2008 = source.Aux_Is_NominalPizuiimAmountAfterHithashbenut_Kizva_After2008;
+
+            Aux_Is_PizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008 = source.Aux_Is_PizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008;
+            Aux_Is_NominalPizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008 = source.Aux_Is_NominalPizuiimAmountAfterHithashbenut_KupaLoMeshalemetLekizva_After2008;
 
             Aux_Is_TagHonSahirTill2005 = source.Aux_Is_TagHonSahirTill2005;
             Aux_Is_TagHonSahirFrom2005 = source.Aux_Is_TagHonSahirFrom2005;
