@@ -740,6 +740,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             NumDb_TotalPizKizva_Lemas = source.NumDb_TotalPizKizva_Lemas;
             NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas = source.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas;
             NumDb_TotalPizHon_Lemas = source.NumDb_TotalPizHon_Lemas;
+            NumDb_PizuiimUnderRezefPizuiim = source.NumDb_PizuiimUnderRezefPizuiim;
             NumDb_PizuiimPturimOverTikra = source.NumDb_PizuiimPturimOverTikra;
             NumDb_NominalPremiaOf_PizuiimPturimOverTikra = source.NumDb_NominalPremiaOf_PizuiimPturimOverTikra;
             
