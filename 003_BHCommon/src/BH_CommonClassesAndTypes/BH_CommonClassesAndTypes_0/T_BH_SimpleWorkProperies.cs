@@ -200,8 +200,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
                                                                                             T_BH_ListOfOne_Year_Index ref_YearsIndexesOfThisIncomeInListOfYears)
         {
 
-            // The spread branch always counts forward from NumInt_PrisaStartYear, even when the
-            // direction is Lt_Backward. The methods further down count backward for Lt_Backward.
+            // The spread branch counts from NumInt_PrisaStartYear, forward or backward according
+            // to the direction, as the methods further down do.
             if (IsPrisa() == true)
             {
                 // Offset of the first spread year from the first entry of listOfAllYears, so that
@@ -209,6 +209,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
                 // listOfAllYears[0] gives a negative index, and a spread that runs past the last
                 // year indexes beyond the list; neither is checked here.
                 int Lo_PrisaFirstIndex = NumInt_PrisaStartYear - listOfAllYears[0].NumInt_Value;
+                int Lo_PrisaStep = (Lt_IsPrisaAndPrisaDirection == Tlt_BH_IsPrisaAndPrisaDirection.Lt_Backward) ? -1 : 1;
                 // The whole amount is divided evenly, so the parts always add back to
                 // totalBrutoHayav. For example 90000 over 3 years gives 30000 in each year. A zero
                 // year count would divide by zero, giving infinity or NaN rather than an
@@ -218,7 +219,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
                                                                 NumInt_TkufatPrisaYears;
                 for (int i = 0; i <= NumInt_TkufatPrisaYears - 1; i++)
                 {
-                    int Lo_AllYearsIndex = Lo_PrisaFirstIndex + i;
+                    int Lo_AllYearsIndex = Lo_PrisaFirstIndex + i * Lo_PrisaStep;
                     // The year's slot is overwritten rather than added to, so any income already
                     // in that slot is lost.
                     ref_AllYearsIncome[Lo_AllYearsIndex].NumDb_Value = Lo_BrutoHayavDividedByPrisaYearsAmount;
@@ -230,7 +231,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
                     // Position i is valid only when the index list was empty on entry. Otherwise
                     // AddOne appends after the existing entries, and this line sets the year on an
                     // earlier entry instead of the new one.
-                    ref_YearsIndexesOfThisIncomeInListOfYears[i].NumInt_Year = NumInt_PrisaStartYear +  i;
+                    ref_YearsIndexesOfThisIncomeInListOfYears[i].NumInt_Year = NumInt_PrisaStartYear +  i * Lo_PrisaStep;
 
                 }
             }
