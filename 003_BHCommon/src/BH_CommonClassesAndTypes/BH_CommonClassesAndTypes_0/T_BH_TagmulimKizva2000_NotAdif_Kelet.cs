@@ -513,8 +513,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         }
 
         /// <summary>
-        /// Reset runs first so that the reason string ends up empty; the reason itself is not
-        /// copied from source.
+        /// Reset runs first, then every field, including the reason string, is copied from source.
         /// </summary>
         public void CopyFrom(T_BH_TagmulimKizva2000_NotAdif_Kelet source)
         {
@@ -524,6 +523,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             this.NumDb_Maavid = source.NumDb_Maavid;
             this.NumDb_Oved45_Prat = source.NumDb_Oved45_Prat;
             this.NumDt_DateOfZakautLeptorOnMeshihaHadpeamit = source.NumDt_DateOfZakautLeptorOnMeshihaHadpeamit;
+            this.S_ReasonFor_DateOfZakautLeptorOnMeshihaHadpeamit = source.S_ReasonFor_DateOfZakautLeptorOnMeshihaHadpeamit;
             this.Aux_Is_Total = source.Aux_Is_Total;
             this.Aux_Is_Maavid = source.Aux_Is_Maavid;
             this.Aux_Is_Oved45_Prat = source.Aux_Is_Oved45_Prat;
