@@ -115,6 +115,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             // The total must be taken before scaling, because MultiplyByFactor changes the same
             // fields it is computed from.
             initialVal = this.MakeTotal(threshold);
+            if (initialVal == 0.0)
+            {
+                return;
+            }
             factor = 1 - reductionAmount / initialVal;
             // NumDb_Total and the real-profit part are scaled too, but only if each one on its own
             // exceeds threshold. So they can end up out of step with the shares.
