@@ -107,7 +107,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
                 // Any other value, such as Null, leaves the result at 0.
                 default:
                     {
-                        AfterErrorHandling_ActualCalc_ErrorReport[0].S_Value = "";
+                        if (AfterErrorHandling_ActualCalc_ErrorReport.Count > 0)
+                        {
+                            AfterErrorHandling_ActualCalc_ErrorReport[0].S_Value = "";
+                        }
                         break;
                     }
             }
