@@ -381,8 +381,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
 
         /// <summary>
         /// LoadItem does not call Reset. The per-year list is filled with CreateList only when the
-        /// amount is above zero, so with a zero amount the list keeps whatever it held before and
-        /// is then only padded.
+        /// amount is above zero, so with a zero amount the list is emptied and then only padded
+        /// with zeros.
         /// </summary>
         public void LoadItem(
                                        int yearsToBeCalculated_Count,
@@ -427,6 +427,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
             Lt_IncomeExactType = data_Lt_IncomeExactType;
             Lt_IncomeExactType_ActualAsAppearInT106 = data_Lt_IncomeExactType_ActualAsAppearInT106;
             NumDb_AdditionalDetailsFor_AllPizuiimItems_ItratPizuiimHayav = data_NumDb_AdditionalDetailsFor_AllPizuiimItems_ItratPizuiimHayav;
+            AdditionalDetailsFor_AllPizuiimItems_ItratPizuiimHayav_PerYearInCaseOfPrisa.Clear();
             // A zero or negative amount skips building the per-year list, so no division by the
             // spreading period takes place for it.
             c = !(NumDb_AdditionalDetailsFor_AllPizuiimItems_ItratPizuiimHayav > 0);
