@@ -18,7 +18,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
                 for (int I = 0; I <= source.Count - 1; I++)
                 {
                     AddOne();
-                    this[I].CopyFrom(source[I]);
+                    this[Count - 1].CopyFrom(source[I]);
                 }
             }
         }
