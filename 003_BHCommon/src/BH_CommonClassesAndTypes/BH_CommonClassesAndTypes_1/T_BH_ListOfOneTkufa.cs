@@ -31,6 +31,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
         public void CalculateRelativePeriodOfTime(T_BH_ListOfOneDouble ref_RelativeTime)
         {
             double allDays = 0;
+            int firstIndex = ref_RelativeTime.Count;
             for (int I = 0; I <= Count - 1; I++)
             {
                 // Only whole days count, so parts of a day are dropped.
@@ -41,7 +42,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
 
             for (int I = 0; I <= Count - 1; I++)
             {
-                ref_RelativeTime[I].NumDb_Value = allDays != 0 ? ref_RelativeTime[I].NumDb_Value / allDays : 0;
+                ref_RelativeTime[firstIndex + I].NumDb_Value = allDays != 0 ? ref_RelativeTime[firstIndex + I].NumDb_Value / allDays : 0;
             }
         }
     }
