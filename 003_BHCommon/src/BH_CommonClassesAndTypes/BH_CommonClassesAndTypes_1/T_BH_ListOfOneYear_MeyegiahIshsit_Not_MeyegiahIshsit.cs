@@ -16,10 +16,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
             if (source.Count > 0)
             {
                 //set values for the rest items 
+                int Offset = Count;
                 for (int I = 0; I <= source.Count - 1; I++)
                 {
                     AddOne();
-                    this[I].CopyFrom(source[I]);
+                    this[Offset + I].CopyFrom(source[I]);
                 }
             }
         }
