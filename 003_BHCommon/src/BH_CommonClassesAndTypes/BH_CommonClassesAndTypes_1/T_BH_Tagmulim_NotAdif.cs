@@ -415,10 +415,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
             double d_TotalTagHon_S472006;
             double d_TotalTagHon_S472006_1;
 
-            d_TotalTagHon_Sahir2005 = this.TagHonSahirTill2005.MakeTotal(0.0);
-            d_TotalTagHon_Sahir2005_1 = this.TagHonSahirFrom2005.MakeTotal(0.0);
-            d_TotalTagHon_S472006 = this.TagHonS47Till2006.MakeTotal(0.0);
-            d_TotalTagHon_S472006_1 = this.TagHonS47From2006.MakeTotal(0.0);
+            d_TotalTagHon_Sahir2005 = this.TagHonSahirTill2005.MakeTotal(threshold);
+            d_TotalTagHon_Sahir2005_1 = this.TagHonSahirFrom2005.MakeTotal(threshold);
+            d_TotalTagHon_S472006 = this.TagHonS47Till2006.MakeTotal(threshold);
+            d_TotalTagHon_S472006_1 = this.TagHonS47From2006.MakeTotal(threshold);
 
             d_TotalTagmulimHon = d_TotalTagHon_Sahir2005 + d_TotalTagHon_Sahir2005_1 + 
                                   d_TotalTagHon_S472006 + d_TotalTagHon_S472006_1;
@@ -905,13 +905,13 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
         public void Set_Lt_AssistanceOptionInCalculations_FullInfo()
         {
             this.Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_KizvaS47TillFrom1997 
-                = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_OnlyTotal;
+                = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo;
             this.Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_KizvaTillFrom2000
                 = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo;
             this.Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_HonSahirTillFrom2005
                 = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo;
             this.Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_HonS47TillFrom2006
-                = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_OnlyTotal;
+                = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo;
             this.Lt_AssistanceOptionInCalculations_Tagmulim_NotAdif_KupahLoMeshalemetLeKizvaTillFrom2008
                 = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_FullInfo;
         }
