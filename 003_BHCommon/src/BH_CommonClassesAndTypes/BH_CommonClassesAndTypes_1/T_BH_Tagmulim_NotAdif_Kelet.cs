@@ -472,11 +472,18 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
                         is_S45_Has_Value = true;
                         N = N + 1;
                     }
-                    // When NumDb_MaavidTag and NumDb_S45 are both zero, both ratios divide zero by
-                    // zero and give NaN, so every amount multiplied by them later in this branch
-                    // becomes NaN.
-                    S47Calc = hafrashaOvedMaavid.NumDb_MaavidTag / (hafrashaOvedMaavid.NumDb_MaavidTag + hafrashaOvedMaavid.NumDb_S45);
-                    MUnached_ManaSAGAR = hafrashaOvedMaavid.NumDb_S45 / (hafrashaOvedMaavid.NumDb_MaavidTag + hafrashaOvedMaavid.NumDb_S45);
+                    // When NumDb_MaavidTag and NumDb_S45 add up to zero, both ratios are set to
+                    // zero, so every amount multiplied by them later in this branch becomes zero.
+                    if ((hafrashaOvedMaavid.NumDb_MaavidTag + hafrashaOvedMaavid.NumDb_S45) == 0)
+                    {
+                        S47Calc = 0;
+                        MUnached_ManaSAGAR = 0;
+                    }
+                    else
+                    {
+                        S47Calc = hafrashaOvedMaavid.NumDb_MaavidTag / (hafrashaOvedMaavid.NumDb_MaavidTag + hafrashaOvedMaavid.NumDb_S45);
+                        MUnached_ManaSAGAR = hafrashaOvedMaavid.NumDb_S45 / (hafrashaOvedMaavid.NumDb_MaavidTag + hafrashaOvedMaavid.NumDb_S45);
+                    }
                 }
                 #endregion
 
