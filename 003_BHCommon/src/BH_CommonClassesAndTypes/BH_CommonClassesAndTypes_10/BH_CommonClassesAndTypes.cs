@@ -177,6 +177,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             // count of zero.
             TkufotData_ForNonHadPeamiProgram.Clear();
             HadPeamiProgram.Reset();
+            Details_ForCalculatingKizvaMukeretFromTagmulim.Reset();
         }
 
         //for BH_Meshihat_Kupat_Gemel_Lehishtalmut
@@ -202,6 +203,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             SpecificProgramGeneral.CopyFrom(source.SpecificProgramGeneral);
             TkufotData_ForNonHadPeamiProgram.CopyFrom(source.TkufotData_ForNonHadPeamiProgram);
             HadPeamiProgram.CopyFrom(source.HadPeamiProgram);
+            Details_ForCalculatingKizvaMukeretFromTagmulim.CopyFrom(source.Details_ForCalculatingKizvaMukeretFromTagmulim);
         }
 
         public void SetManufacturerDefault(
