@@ -408,7 +408,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			}
 			else if ( General.Lt_Status == 2 )
 			{
-				return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+				return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon ( 0 );
 			}
 			else
 			{
@@ -424,7 +424,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			}
 			else if ( General.Lt_Status == 2 )
 			{
-				return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+				return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000 ( 0 );
 			}
 			else
 			{

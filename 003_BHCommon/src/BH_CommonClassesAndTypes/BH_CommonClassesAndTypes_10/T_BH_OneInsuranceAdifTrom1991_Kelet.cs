@@ -193,9 +193,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             {
                 if (General.Lt_Status == 2)
                 {
-                    // In status 2 this returns the same NumDb_PizuiimPturimOverTikra total as
-                    // GetPizuiimPturimOverTikra, not a Tagmulim capital value.
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    // In status 2 this returns the Tagmulim capital total of the one-time program.
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 }
                 else
                 {
@@ -214,9 +213,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             {
                 if (General.Lt_Status == 2)
                 {
-                    // As in GetTagmulimHon_Till2008, status 2 returns the
-                    // NumDb_PizuiimPturimOverTikra total.
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    // As in GetTagmulimHon_Till2008, status 2 reads the one-time program's
+                    // Tagmulim.
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 }
                 else
                 {

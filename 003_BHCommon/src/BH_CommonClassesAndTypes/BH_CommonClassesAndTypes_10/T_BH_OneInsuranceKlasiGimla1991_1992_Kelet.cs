@@ -151,9 +151,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// Status 2 returns the one-time deposit's exempt severance over the ceiling, not a
-        /// contributions total. The same applies in the pension method below, so a change to one of
-        /// them should be made to both.
+        /// Status 2 returns the one-time deposit's contributions total. The same applies in the
+        /// pension method below, so a change to one of them should be made to both.
         /// </summary>
         public double GetTagmulimHon_Till2008(bool isComplexGui)
         {
@@ -162,7 +161,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             {
                 if (General.Lt_Status == 2)
                 {
-                    GetTagmulimHon_Till2008Ret = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    GetTagmulimHon_Till2008Ret = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 }
                 else
                 {
@@ -185,7 +184,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             {
                 if (General.Lt_Status == 2)
                 {
-                    GetTagmulimKizva_Till1997_2000Ret = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    GetTagmulimKizva_Till1997_2000Ret = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 }
                 else
                 {

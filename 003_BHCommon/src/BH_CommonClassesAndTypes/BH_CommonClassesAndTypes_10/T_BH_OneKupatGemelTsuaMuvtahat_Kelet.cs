@@ -115,7 +115,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         // Status 2 marks a one-time deposit program, whose amounts sit under HadPeamiProgram
         // rather than CurrentSave, matching the branch in SetManufacturerDefault.
         if ( General.Lt_Status==2 )
-          NumDb_Tagmulim_Hon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+          NumDb_Tagmulim_Hon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
         else
           NumDb_Tagmulim_Hon_Till2008 =  CurrentSave.Tagmulim.MakeTotalHon(0) ;
         }
@@ -127,8 +127,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
     /// <summary>
     /// Same branching as GetTagmulimHon_Till2008, but for the annuity (kizva) tagmulim total. Under
-    /// status 2 in the complex GUI it returns the same one-time deposit field that the hon method
-    /// returns, so both totals come out equal in that case.
+    /// status 2 in the complex GUI it reads the one-time deposit program's tagmulim.
     /// </summary>
     public double GetTagmulimKizva_Till1997_2000 (bool isComplexGui)
     {
@@ -137,7 +136,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
       if ( isComplexGui)
         {
         if ( General.Lt_Status==2 )
-          NumDb_Tagmulim_Hon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+          NumDb_Tagmulim_Hon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
         else
           NumDb_Tagmulim_Hon_Till2008 =  CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000(0) ;
         }

@@ -115,7 +115,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             if (isComplexGui)
             {
                 if (General.Lt_Status == 2)
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 else
                     return CurrentSave.Tagmulim.MakeTotalHon(0);
             }
@@ -131,7 +131,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             if (isComplexGui)
             {
                 if (General.Lt_Status == 2)
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 else
                     return CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000(0);
             }

@@ -145,13 +145,13 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// For a HadPeami plan in the complex GUI, this returns the same
-        /// exempt-severance-over-ceiling field that GetPizuiimPturimOverTikra returns.
+        /// For a HadPeami plan in the complex GUI, this returns the capital Tagmulim total of the
+        /// one-time-deposit program.
         /// </summary>
         public double GetTagmulimHon_Till2008(bool isComplexGui) {
             if (isComplexGui != false) {
                 if (General.Lt_Status==(Int32)TLt_BH_FundraisingProgramsDifferentiationStatus.HadPeami) {
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 } else {
                     return CurrentSave.Tagmulim.MakeTotalHon(0);
                 }
@@ -161,13 +161,13 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// For a HadPeami plan in the complex GUI, this returns the exempt-severance-over-ceiling
-        /// field, the same field the two getters above use.
+        /// For a HadPeami plan in the complex GUI, this returns the annuity Tagmulim total of the
+        /// one-time-deposit program.
         /// </summary>
         public double GetTagmulimKizva_Till1997_2000(bool isComplexGui) {
             if (isComplexGui != false) {
                 if (General.Lt_Status==(Int32)TLt_BH_FundraisingProgramsDifferentiationStatus.HadPeami) {
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 } else {
                     return CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 }
