@@ -140,7 +140,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			{
 				if (General.Lt_Status == (int)Lt_BH_StatusMutzag.Hon)
 				{
-					return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+					return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
 				}
 				else
 				{
@@ -163,7 +163,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			{
 				if (General.Lt_Status == (int)Lt_BH_StatusMutzag.Hon)
 				{
-					return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+					return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
 				}
 				else
 				{
