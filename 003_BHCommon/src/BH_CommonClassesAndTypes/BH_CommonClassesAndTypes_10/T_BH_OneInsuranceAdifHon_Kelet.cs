@@ -88,9 +88,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10 {
             double Result;
             if ((isComplexGui)) {
                 if ((General.Lt_Status==(int)TLt_BH_KupatGemelInsuranceProgramKayam_Status.Lt_Hadpeama_Peami)) {
-                    // On this branch the value comes from the NumDb_PizuiimPturimOverTikra field
-                    // of the one-time program's totals.
-                    Result=HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    // On this branch the value comes from the one-time program's own tagmulim.
+                    Result=HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 } else {
                     Result=CurrentSave.Tagmulim.MakeTotalHon(0);
                 }
@@ -103,9 +102,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10 {
             double Result;
             if ((isComplexGui)) {
                 if ((General.Lt_Status==(int)TLt_BH_KupatGemelInsuranceProgramKayam_Status.Lt_Hadpeama_Peami)) {
-                    // On this branch the value comes from the NumDb_PizuiimPturimOverTikra field
-                    // of the one-time program's totals.
-                    Result=HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    // On this branch the value comes from the one-time program's own tagmulim.
+                    Result=HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 } else {
                     Result=CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 }
