@@ -159,7 +159,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
                if (this.General.Lt_Status == (int)TLt_BH_SimpleGuiLevel_MaslulStatus.MenulLifneyCalculation) // Menul Lifney Calculation
                {
-                   TagmulimHon_Till2008 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                   TagmulimHon_Till2008 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                }
                else // HadPeami or Pturim
                {
@@ -186,7 +186,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
                if (this.General.Lt_Status == (int)TLt_BH_SimpleGuiLevel_MaslulStatus.MenulLifneyCalculation) // Menul Lifney Calculation
                {
-                   TagmulimKizva_Till1997_2000 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                   TagmulimKizva_Till1997_2000 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                }
                else // HadPeami or Pturim
                {
