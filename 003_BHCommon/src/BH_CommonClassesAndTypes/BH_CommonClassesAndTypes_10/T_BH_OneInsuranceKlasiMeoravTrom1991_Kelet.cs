@@ -109,11 +109,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			double ReturnedValue;
 			if (isComplexGui)
 			{
-				// When the status is 2, this returns the same severance field as
-				// GetPizuiimPturimOverTikra rather than a contributions total.
+				// When the status is 2, this returns the lump-sum contributions total of the
+				// one-time program.
 				if (General.Lt_Status == 2)
 				{
-					ReturnedValue = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+					ReturnedValue = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
 				}
 				else
 				{
@@ -131,11 +131,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			double ReturnedValue;
 			if (isComplexGui)
 			{
-				// When the status is 2, this returns the same severance field as
-				// GetPizuiimPturimOverTikra.
+				// When the status is 2, this returns the annuity contributions total of the
+				// one-time program.
 				if (General.Lt_Status == 2)
 				{
-					ReturnedValue = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+					ReturnedValue = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
 				}
 				else
 				{
@@ -181,7 +181,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			CurrentSave.ResetAmount();
 			for (int i = 0; i <= TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
 			{
-				TkufotData_ForNonHadPeamiProgram[i].Reset();
+				TkufotData_ForNonHadPeamiProgram[i].SaveFromTkufa_ForNonAdifProgram.ResetAmount();
 			}
 			HadPeamiProgram.ResetAmount();
 		}
