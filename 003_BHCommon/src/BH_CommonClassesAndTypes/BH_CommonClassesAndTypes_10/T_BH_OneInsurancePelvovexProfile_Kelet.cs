@@ -256,7 +256,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
                 // complex
                 if (this.General.Lt_Status == 2)
                 {
-                    GetTagmulimHon_Till2008 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    GetTagmulimHon_Till2008 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                     return GetTagmulimHon_Till2008;
                 }
                 else
@@ -286,7 +286,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
                 // complex
                 if (this.General.Lt_Status == 2)
                 {
-                    GetTagmulimKizva_Till1997_2000 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    GetTagmulimKizva_Till1997_2000 = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                     return GetTagmulimKizva_Till1997_2000;
                 }
                 else
@@ -372,7 +372,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             this.CurrentSave.ResetAmount();
             for (int programIndex = 0; programIndex <= this.TkufotData_ForNonHadPeamiProgram.Count - 1; programIndex++)
             {
-                this.TkufotData_ForNonHadPeamiProgram[programIndex].Reset();
+                this.TkufotData_ForNonHadPeamiProgram[programIndex].SaveFromTkufa_ForNonAdifProgram.ResetAmount();
             }
             this.HadPeamiProgram.ResetAmount();
         }
