@@ -173,7 +173,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         {
         if (General.Lt_Status == 2)
           {
-          numDb_TagmulimHon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+          numDb_TagmulimHon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
           }
         else
           {
@@ -198,7 +198,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         {
         if (General.Lt_Status == 2)
           {
-          numDb_TagmulimKizva_Till1997_2000 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+          numDb_TagmulimKizva_Till1997_2000 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
           }
         else
           {
