@@ -178,8 +178,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
         /// <summary>
         /// Has the same branch layout as GetPizuiimPturimOverTikra. For an active plan on the
-        /// complex screen this returns the one-time program's exempt severance total, not a
-        /// contributions figure.
+        /// complex screen this returns the one-time program's contributions total.
         /// </summary>
         public double GetTagmulimHon_Till2008(bool isComplexGui)
         {
@@ -189,7 +188,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             if (isComplexGui)
             {
                 if (this.General.Lt_Status == (int)TLt_BH_KupatGemelInsurancePensia_ProgramStatus.Active)
-                    rt_GetTagmulimHon_Till2008_ = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    rt_GetTagmulimHon_Till2008_ = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 else
                     rt_GetTagmulimHon_Till2008_ = this.CurrentSave.Tagmulim.MakeTotalHon(0);
             }
@@ -201,7 +200,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
         /// <summary>
         /// Has the same branch layout as the two getters above, and an active plan on the complex
-        /// screen again returns the exempt severance total.
+        /// screen reads the one-time program's contributions.
         /// </summary>
         public double GetTagmulimKizva_Till1997_2000(bool isComplexGui)
         {
@@ -209,7 +208,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             if (isComplexGui)
             {
                 if (this.General.Lt_Status == (int)TLt_BH_KupatGemelInsurancePensia_ProgramStatus.Active)
-                    rt_GetTagmulimKizva_Till1997_2000_ = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    rt_GetTagmulimKizva_Till1997_2000_ = this.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 else
                     rt_GetTagmulimKizva_Till1997_2000_ = this.CurrentSave.Tagmulim.MakeTotalKizvaTill1997_2000(0);
             }
