@@ -149,11 +149,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         public void ResetAmount()
         {
             CurrentSave.ResetAmount();
-            // Unlike Reset, this keeps the periods in the list and only zeroes each one, so the
-            // count and order are kept.
+            // Unlike Reset, this keeps the periods in the list and only zeroes the amounts of each
+            // one, so the count, order and period details are kept.
             for (int i = 0; i <= TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
             {
-                TkufotData_ForNonHadPeamiProgram[i].Reset();
+                TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
             HadPeamiProgram.ResetAmount();
         }

@@ -484,14 +484,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 		}
 
 		/// <summary>
-		/// Each period is reset, not removed, so the period count stays the same after this call.
+		/// Only the amounts of each period are cleared; periods are not removed, so the period count
+		/// and the period details stay the same after this call.
 		/// </summary>
 		public void ResetAmount ()
 		{
 			CurrentSave.ResetAmount ();
 			for ( int i = 0 ; i <= TkufotData_ForNonHadPeamiProgram.Count-1 ; i++ )
 			{
-				TkufotData_ForNonHadPeamiProgram[i].Reset ();
+				TkufotData_ForNonHadPeamiProgram[i].ResetAmount ();
 			}
 			HadPeamiProgram.ResetAmount ();
 		}

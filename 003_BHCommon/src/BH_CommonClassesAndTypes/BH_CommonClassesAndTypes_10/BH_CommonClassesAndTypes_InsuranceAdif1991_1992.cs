@@ -239,7 +239,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
 		/// <summary>
 		/// Clears amounts only. General details, interest and the period entries themselves are
-		/// kept, and each period is reset in place rather than removed.
+		/// kept, and only each period's amounts are cleared in place rather than the period removed.
 		/// </summary>
 		public void ResetAmount()
 		{
@@ -248,7 +248,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			this.CurrentSave.ResetAmount();
 			for (int i = 0; i <= this.TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
 			{
-				this.TkufotData_ForNonHadPeamiProgram[i].Reset();
+				this.TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
 			}
 			this.HadPeamiProgram.ResetAmount();
 		}

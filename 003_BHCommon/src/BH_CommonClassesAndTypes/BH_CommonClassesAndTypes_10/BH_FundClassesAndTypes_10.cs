@@ -258,7 +258,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
             for (Int32 i = 0; i <= this.TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
             {
-                this.TkufotData_ForNonHadPeamiProgram[i].Reset();
+                this.TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
 
             this.HadPeamiProgram.ResetAmount();

@@ -168,15 +168,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// Clears amounts but keeps structure: the periods stay in the list, each one reset, unlike
-        /// Reset which empties the list.
+        /// Clears amounts but keeps structure: the periods stay in the list with only their amounts
+        /// cleared, unlike Reset which empties the list.
         /// </summary>
         public void ResetAmount()
         {
             CurrentSave.ResetAmount();
             for (int i = 0; i < TkufotData_ForNonHadPeamiProgram.Count; i++)
             {
-                TkufotData_ForNonHadPeamiProgram[i].Reset();
+                TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
             HadPeamiProgram.ResetAmount();
         }

@@ -152,7 +152,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10 {
         public void ResetAmount(){
             CurrentSave.ResetAmount();
             for (int idx= 0; idx<=TkufotData_ForNonHadPeamiProgram.Count-1; idx++) {
-                TkufotData_ForNonHadPeamiProgram[idx].Reset();
+                TkufotData_ForNonHadPeamiProgram[idx].ResetAmount();
             }
             HadPeamiProgram.ResetAmount();
         }

@@ -261,7 +261,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             this.CurrentSave.ResetAmount();
             for (int i = 0; i <= this.TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
             {
-                this.TkufotData_ForNonHadPeamiProgram[i].Reset();
+                this.TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
             this.HadPeamiProgram.ResetAmount();
         }

@@ -272,15 +272,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// Clears amounts while keeping structure. Periods are reset but stay in the list, unlike
-        /// Reset, which empties it.
+        /// Clears amounts while keeping structure. Periods have their amounts cleared but stay in
+        /// the list, unlike Reset, which empties it.
         /// </summary>
         public void ResetAmount()
         {
             CurrentSave.ResetAmount();
             for (int i = 0; i <= TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
             {
-                TkufotData_ForNonHadPeamiProgram[i].Reset();
+                TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
             HadPeamiProgram.ResetAmount();
         }

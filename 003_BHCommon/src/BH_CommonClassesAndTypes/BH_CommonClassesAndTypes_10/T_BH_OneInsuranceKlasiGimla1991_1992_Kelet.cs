@@ -242,15 +242,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// Clears amounts but keeps structure. Periods are reset in place and not removed, unlike
-        /// Reset(), which clears the period list.
+        /// Clears amounts but keeps structure. Periods have their amounts cleared in place and are
+        /// not removed, unlike Reset(), which clears the period list.
         /// </summary>
         public void ResetAmount()
         {
             CurrentSave.ResetAmount();
             for (int i = 0; i <= TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
             {
-                TkufotData_ForNonHadPeamiProgram[i].Reset();
+                TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
             HadPeamiProgram.ResetAmount();
         }

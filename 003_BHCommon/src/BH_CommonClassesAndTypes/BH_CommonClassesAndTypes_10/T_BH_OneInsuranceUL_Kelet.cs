@@ -263,15 +263,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
       }
 
     /// <summary>
-    /// Clears the amounts but keeps the structure. Each period entry is reset while the list keeps
-    /// its count. Reset, by contrast, empties the list.
+    /// Clears the amounts but keeps the structure. Each period entry has its amounts cleared while
+    /// the list keeps its count. Reset, by contrast, empties the list.
     /// </summary>
     public void ResetAmount() 
       {
       CurrentSave.ResetAmount();
       for (int tkufaNum_1Based = 0; tkufaNum_1Based <= TkufotData_ForNonHadPeamiProgram.Count - 1; ++tkufaNum_1Based)
         {
-        TkufotData_ForNonHadPeamiProgram[tkufaNum_1Based].Reset();
+        TkufotData_ForNonHadPeamiProgram[tkufaNum_1Based].ResetAmount();
         }
       HadPeamiProgram.ResetAmount();
       }

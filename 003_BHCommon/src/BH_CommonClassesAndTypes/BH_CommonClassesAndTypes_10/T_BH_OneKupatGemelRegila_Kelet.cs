@@ -268,14 +268,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
         /// <summary>
         /// Clears amounts but keeps the plan's structure. The period list keeps its entries, and
-        /// each entry is reset instead of removed. Reset, by contrast, empties the list.
+        /// each entry has its amounts cleared instead of being removed. Reset, by contrast, empties
+        /// the list.
         /// </summary>
         public void ResetAmount()
         {
             this.CurrentSave.ResetAmount();
 
             for (int i = 0; i <= this.TkufotData_ForNonHadPeamiProgram.Count - 1; i++)
-                this.TkufotData_ForNonHadPeamiProgram[i].Reset();
+                this.TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
 
             this.HadPeamiProgram.ResetAmount();
 

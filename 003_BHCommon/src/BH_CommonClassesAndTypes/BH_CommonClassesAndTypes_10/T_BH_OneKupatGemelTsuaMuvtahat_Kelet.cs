@@ -196,14 +196,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 
     /// <summary>
     /// Clears the amounts but keeps the structure. The periods list keeps its entries and each one
-    /// is reset in place, unlike Reset, which empties the list.
+    /// has its amounts cleared in place, unlike Reset, which empties the list.
     /// </summary>
     public void ResetAmount()
     {
       CurrentSave.ResetAmount();
       for ( int i=0;  i<=TkufotData_ForNonHadPeamiProgram.Count-1;  i++)
         {
-        TkufotData_ForNonHadPeamiProgram[i].Reset();
+        TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
         }
       HadPeamiProgram.ResetAmount();
       }

@@ -294,15 +294,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 			Ref_Destination.Interest.CopyFrom(this.Interest);
 		}
 		/// <summary>
-		/// Zeroes amounts but keeps the period entries, because each one is reset in place rather
-		/// than removed. Reset, by contrast, clears the list.
+		/// Zeroes amounts but keeps the period entries, because only each one's amounts are cleared
+		/// in place rather than the entry removed. Reset, by contrast, clears the list.
 		/// </summary>
 		public void ResetAmount()
 		{
 			CurrentSave.ResetAmount();
 			for(int index = 0; index <= this.TkufotData_ForNonHadPeamiProgram.Count - 1;index++)
 			{
-				this.TkufotData_ForNonHadPeamiProgram[index].Reset();
+				this.TkufotData_ForNonHadPeamiProgram[index].ResetAmount();
 			}
 			this.HadPeamiProgram.ResetAmount();
 		}

@@ -188,14 +188,14 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         }
 
         /// <summary>
-        /// Clears amounts but keeps the periods themselves: each entry is reset, not removed.
-        /// Reset() below empties the list instead.
+        /// Clears amounts but keeps the periods themselves: each entry has its amounts cleared, and
+        /// is not removed. Reset() below empties the list instead.
         /// </summary>
         public void ResetAmount()
         {
             CurrentSave.ResetAmount();
             for (int i1 = 0; i1 <= TkufotData_ForNonHadPeamiProgram.Count - 1; i1++)
-                TkufotData_ForNonHadPeamiProgram[i1].Reset();
+                TkufotData_ForNonHadPeamiProgram[i1].ResetAmount();
             HadPeamiProgram.ResetAmount();
         }
 

@@ -58,7 +58,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
 		public void ResetAmount()
 		{
 			CurrentSave.ResetAmount();
-			for (int i = 0; i <= TkufotData_ForNonHadPeamiProgram.Count - 1; i++) TkufotData_ForNonHadPeamiProgram[i].Reset();
+			for (int i = 0; i <= TkufotData_ForNonHadPeamiProgram.Count - 1; i++) TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
 		}
 
 		public override void Reset()

@@ -240,7 +240,7 @@ data_Lt_Company, data_S_MisparPolisaOrHeshbon);
         public void ResetAmount() {
             CurrentSave.ResetAmount();
             for (int i = 0; i<=this.TkufotData_ForNonHadPeamiProgram.Count-1; i++) {
-                TkufotData_ForNonHadPeamiProgram[i].Reset();
+                TkufotData_ForNonHadPeamiProgram[i].ResetAmount();
             }
 
             HadPeamiProgram.ResetAmount();

@@ -266,7 +266,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             for (int I = 0; (I <= (TkufotData_ForNonHadPeamiProgram.Count - 1)); I++)
             {
                 //-------------------------------
-                TkufotData_ForNonHadPeamiProgram[I].Reset();
+                TkufotData_ForNonHadPeamiProgram[I].ResetAmount();
             }
             //-------------------------------
             HadPeamiProgram.ResetAmount();
