@@ -170,12 +170,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             //-----------------------------
             if (isComplexGui)
             {
-                // For status 2 this returns the exempt-severance total, the same value as
-                // GetPizuiimPturimOverTikra, and not a contributions total.
+                // For status 2 this returns the contributions total of the one-time deposit.
                 if (General.Lt_Status == 2)
                 {
                     //-----------------------------
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
                 }
                 else
                 {
@@ -198,12 +197,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
             //-----------------------------
             if (isComplexGui)
             {
-                // As in GetTagmulimHon_Till2008, status 2 returns the exempt-severance total of
+                // As in GetTagmulimHon_Till2008, status 2 returns the annuity contributions total of
                 // the one-time deposit.
                 if (General.Lt_Status == 2)
                 {
                     //-----------------------------
-                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+                    return HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
                 }
                 else
                 {
