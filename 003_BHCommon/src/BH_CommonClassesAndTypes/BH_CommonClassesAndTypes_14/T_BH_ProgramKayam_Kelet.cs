@@ -252,10 +252,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14
                     }
 
 
-                    // Index of the last history period; it is -1 when the history is empty, so the
-                    // present-period branch with Lt_NishomStatusMas == 0 would then read Data[-1]
-                    // and throw. Every present period takes its year from the stop date of that
-                    // last history period, not from its own dates.
+                    // Index of the last history period; it is -1 when the history is empty, and then
+                    // the present-period branch with Lt_NishomStatusMas == 0 takes the year from the
+                    // period's own start date. Otherwise every present period takes its year from
+                    // the stop date of that last history period, not from its own dates.
                     int f = pastAndPresentTaasukaAndMaasikim_For_ProgramKayamSetManufacturerDefault.HistoriatTaasukaAndMaasikim.Data.Count - 1;
                     for (int k = 0; k <= pastAndPresentTaasukaAndMaasikim_For_ProgramKayamSetManufacturerDefault.PresentTaasukaAndMaasikim.Data.Count - 1; k++)
                     {
@@ -283,7 +283,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14
                         {
                             listOfOneProgramFamilyForSetManufacturerDefault.Fill_NumDb_LastSal_And_RezafimDetailsIfWereMade_InCaseOfSahir(NumInt_YitraNetunaLehitchashvutMasBefoePizuiim,
                                                                                                                 NumInt_LastHithashbenutMasOnPizuiim_TillThisTime,
-                                                                                                                pastAndPresentTaasukaAndMaasikim_For_ProgramKayamSetManufacturerDefault.HistoriatTaasukaAndMaasikim.Data[f].Tkufa.NumDt_StopDate.Year,
+                                                                                                                (f >= 0 ? pastAndPresentTaasukaAndMaasikim_For_ProgramKayamSetManufacturerDefault.HistoriatTaasukaAndMaasikim.Data[f].Tkufa.NumDt_StopDate.Year : pastAndPresentTaasukaAndMaasikim_For_ProgramKayamSetManufacturerDefault.PresentTaasukaAndMaasikim.Data[k].NumDt_StartDate.Year),
                                                                                                                 pastAndPresentTaasukaAndMaasikim_For_ProgramKayamSetManufacturerDefault.PresentTaasukaAndMaasikim.Data[k].NumDb_LastSalInCaseSahir,
                                                                                                                 false,
                                                                                                                 0);
