@@ -375,7 +375,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
         public void SetPropertyPriority()
         {
             PropertyPriority.SetPropertyPriority("S_MPR_MAASIK_BE_YATZRAN", 1, 1, 1, 1, PropertyPriority);
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_MEZAHE_MAASIK", 1, 1, 1, 1, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("Lt_SUG_MEZAHE_MAASIK", 1, 1, 1, 1, PropertyPriority);
             PropertyPriority.SetPropertyPriority("S_MISPAR_MEZAHE_MAASIK", 1, 1, 1, 1, PropertyPriority);
 
             PropertyPriority.SetPropertyPriority("NumInt_MISPAR_TIK_NIKUIIM", 4, 4, 4, 4, PropertyPriority);
