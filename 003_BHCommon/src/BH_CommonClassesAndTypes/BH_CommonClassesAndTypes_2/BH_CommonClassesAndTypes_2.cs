@@ -68,10 +68,8 @@ public class T_BH_OneTkufaOfHistoriaTaasukatit : T_OneBaseGenericClass
                                                                T_BH_OneCompactHistoriaTaasukatit oneCompactHistoriaTaasukatit,
                                                                T_BH_OneTkufaOfHistoriaTaasukatit  ref_OneTkufaOfHistoriaTaasukatit) {
 
-        // This sets the index on this instance, while every other field is written to
-        // ref_OneTkufaOfHistoriaTaasukatit; the two only coincide when the caller passes this
-        // object as the target.
-        OriginalIndexInListPriorToSorting=itemIndex;
+        // The index and every other field are written to ref_OneTkufaOfHistoriaTaasukatit.
+        ref_OneTkufaOfHistoriaTaasukatit.OriginalIndexInListPriorToSorting=itemIndex;
         ref_OneTkufaOfHistoriaTaasukatit.Lt_NishomStatusMas = oneCompactHistoriaTaasukatit.Lt_NishomStatusMas;
         // Tkufa is copied with CopyFrom's first argument false, the same as in CopyFrom below;
         // keep the two paths consistent so a period built from the compact form matches one copied
