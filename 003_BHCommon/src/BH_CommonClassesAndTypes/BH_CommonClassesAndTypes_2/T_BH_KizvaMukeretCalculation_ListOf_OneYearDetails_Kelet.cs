@@ -133,7 +133,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             if (  ref_StopYearToBeUsed == ref_StratYearToBeUsed )
             {
                 index = ref_StratYearToBeUsed - 2000;
-                this [ index ] .  NumInt_MonthNumber = ( ( 1 + numDt_SilukDateToBeUsed . Month ) - ( numDt_ProgramStartDate . Month ) );
+                this [ index ] .  NumInt_MonthNumber = ( ( 1 + numDt_SilukDateToBeUsed . Month ) - ( numDt_ProgramStartDate . Year >= 2000 ? numDt_ProgramStartDate . Month : 1 ) );
             }
             else
             {
