@@ -28,8 +28,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
 {
     /// <summary>
     /// Holds severance amounts for one period before and after recalculation, with the employer,
-    /// the work period and the program details they belong to. Reset and CopyFrom do not touch the
-    /// three NumDb_TotalPiz fields, so those keep whatever value they held before either call.
+    /// the work period and the program details they belong to. Reset does not touch the
+    /// three NumDb_TotalPiz fields, so those keep whatever value they held before the call.
     /// </summary>
     public class T_BH_OneTkufaPizuuiimAmountAfterHithashbenut : T_OneBaseGenericClass
     {
@@ -135,6 +135,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             NumDb_NominalAmountAfterHithashbenut_TotalPizKizva = source.NumDb_NominalAmountAfterHithashbenut_TotalPizKizva;
             NumDb_NominalAmountAfterHithashbenut_TotalPizHon = source.NumDb_NominalAmountAfterHithashbenut_TotalPizHon;
             NumDb_NominalAmountAfterHithashbenut_TotalPizKupaLoMeshalemetLekizva = source.NumDb_NominalAmountAfterHithashbenut_TotalPizKupaLoMeshalemetLekizva;
+            NumDb_TotalPizKizva = source.NumDb_TotalPizKizva;
+            NumDb_TotalPizHon = source.NumDb_TotalPizHon;
+            NumDb_TotalPizKupaLoMeshalemetLekizva = source.NumDb_TotalPizKupaLoMeshalemetLekizva;
             NumDb_PizuiimUnderRezefKizva = source.NumDb_PizuiimUnderRezefKizva;
             NumDt_DateKovea = source.NumDt_DateKovea;
             NumDt_ProgramZvira_SaveInformationDate = source.NumDt_ProgramZvira_SaveInformationDate;
