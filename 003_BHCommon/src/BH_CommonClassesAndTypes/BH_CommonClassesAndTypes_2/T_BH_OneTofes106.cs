@@ -423,6 +423,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             // the target.
             result.Income.AdditionByVar(first.Income, second.Income, result.Income);
             result.HahanasaPrusaDetail_PreviousPrisot.AdditionByVar(first.HahanasaPrusaDetail_CurrentPrisa, second.HahanasaPrusaDetail_CurrentPrisa, result.HahanasaPrusaDetail_CurrentPrisa);
+            result.HahanasaPrusaDetail_PreviousPrisot.AdditionByVar(first.HahanasaPrusaDetail_PreviousPrisot, second.HahanasaPrusaDetail_PreviousPrisot, result.HahanasaPrusaDetail_PreviousPrisot);
         }
 
         /// <summary>
