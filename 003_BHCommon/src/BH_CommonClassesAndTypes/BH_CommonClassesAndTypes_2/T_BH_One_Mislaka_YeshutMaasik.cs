@@ -91,7 +91,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             PropertyPriority.SetPropertyPriority("S_MPR_MAASIK_BE_YATZRAN", 1, 1, 1, 1, PropertyPriority);
             // Fields are registered by name as a string, so renaming a field does not update its
             // entry here.
-            PropertyPriority.SetPropertyPriority("NumInt_SUG_MEZAHE_MAASIK", 1, 1, 1, 1, PropertyPriority);
+            PropertyPriority.SetPropertyPriority("Lt_SUG_MEZAHE_MAASIK", 1, 1, 1, 1, PropertyPriority);
             PropertyPriority.SetPropertyPriority("S_MISPAR_MEZAHE_MAASIK", 1, 1, 1, 1, PropertyPriority);
             // The deductions file number, name, country, town, landline, cellular and e-mail get
             // priority 4. The identifying fields get 1, and the detailed address, extension, fax
