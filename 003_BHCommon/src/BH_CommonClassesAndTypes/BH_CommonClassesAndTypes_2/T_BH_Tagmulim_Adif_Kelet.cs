@@ -25,12 +25,13 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             }
         }
         /// <summary>
-        /// Reset clears the two component records only. NumDb_TotalTagKizvaTill2000 and
-        /// NumDb_TotalTagKizvaFrom2000 keep their values, so SetManufacturerDefault also leaves
-        /// them as they were.
+        /// Reset clears NumDb_TotalTagKizvaTill2000, NumDb_TotalTagKizvaFrom2000 and the two
+        /// component records, so SetManufacturerDefault also leaves them all cleared.
         /// </summary>
         public override void Reset()
         {
+            NumDb_TotalTagKizvaTill2000 = 0;
+            NumDb_TotalTagKizvaFrom2000 = 0;
             Tagmulim_A.Reset();
             Tagmulim_B.Reset();
         }
