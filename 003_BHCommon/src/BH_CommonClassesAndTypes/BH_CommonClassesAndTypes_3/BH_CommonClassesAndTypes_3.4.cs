@@ -69,10 +69,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
             NumDb_TotalUsedAmount_AtUsageDate = NumDb_TotalUsedAmount_AtCalculationDate * hazmadaFactorAccordingToDatesAndHazmadaDetailsFromCalculationDateToUsageDateOfCurrentZviraAnonaStartDate;
 
             // When the flag is Lt_False, the whole total counts as exempt and the profit field is
-            // left unchanged. Null is handled like Lt_True and goes to the else branch.
+            // set to zero. Null is handled like Lt_True and goes to the else branch.
             if (B_IsHithashbenutDateOnPizuiimRequiresTaxOnProfitWhenMeshiha == Tlt_BH_Bool.Lt_False)
             {
                 NumDb_PaturPartUsedAmount_AtUsageDate = NumDb_TotalUsedAmount_AtUsageDate;
+                NumDb_ProfitPartUsedAmount_AtUsageDate = 0.0;
             }
             else
             {
@@ -95,6 +96,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
             if (B_IsHithashbenutDateOnPizuiimRequiresTaxOnProfitWhenMeshiha == Tlt_BH_Bool.Lt_False)
             {
                 NumDb_PaturPartUsedAmount_AtCalculationDate = NumDb_TotalUsedAmount_AtCalculationDate;
+                NumDb_ProfitPartUsedAmount_AtCalculationDate = 0.0;
             }
             else
             {
