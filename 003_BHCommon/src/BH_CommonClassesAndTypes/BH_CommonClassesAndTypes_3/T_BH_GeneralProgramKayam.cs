@@ -156,6 +156,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 		{
 			// Fields.
 			Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault = Tlt_BH_Bool.Null;
+			Lt_ProgramTypeWhenStarted = Tlt_BH_ProgramType.Null;
 			Lt_Status = TLt_BH_ProgramKayamStatusTashlumim.Null;
 			Lt_Company = TLt_BH_KupatGemelInsurancePensia_Company.Null;
 			S_MisparPolisaOrHeshbon = string.Empty;
@@ -191,6 +192,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 
 			// Fields.
 			Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault = source.Aux_Lt_DoesThisProgramCreatedBySetManufacturerDefault;
+			Lt_ProgramTypeWhenStarted = source.Lt_ProgramTypeWhenStarted;
 			// Reset has already run at this point. If source is this same object, every value read
 			// below is already the reset default and the data is lost, so source must be a
 			// different instance.
