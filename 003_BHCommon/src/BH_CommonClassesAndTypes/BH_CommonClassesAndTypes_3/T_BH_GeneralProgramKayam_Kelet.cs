@@ -288,6 +288,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
 			NumDt_SilukDate = source.NumDt_SilukDate;
 			
             Aux_FullPathOfProgramInMislaka.CopyFrom(source.Aux_FullPathOfProgramInMislaka);
+			NiudDetails.CopyFrom(source.NiudDetails);
 			MezahehProgram.CopyFrom(source.MezahehProgram);
 			AssetDetails.CopyFrom(source.AssetDetails);
 			
