@@ -10,11 +10,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
     public class T_BH_ListOfOneFutureZkifa_Kelet : T_BH_List<T_BH_OneFutureZkifa_Kelet>
     {
         /// <summary>
-        /// The list is not cleared, yet this[ii] assumes it was empty. A non-empty list would
-        /// overwrite existing items instead of the newly added ones.
+        /// The list is cleared first, since this[ii] assumes it is empty. A non-empty list would
+        /// otherwise overwrite existing items instead of the newly added ones.
         /// </summary>
         public void CopyFrom(T_BH_ListOfOneFutureZkifa_Kelet source)
         {
+            Clear();
 
             if (source.Count > 0)
             {
@@ -71,10 +72,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
     public class T_BH_ListOfOneFutureZkifa : T_BH_List<T_BH_OneFutureZkifa>
     {
         /// <summary>
-        /// Does not clear first. The item indexing assumes the list starts empty.
+        /// Clears first, since the item indexing assumes the list starts empty.
         /// </summary>
         public void CopyFrom(bool shouldMakeRoundOfDouble, T_BH_ListOfOneFutureZkifa source)
         {
+            Clear();
             if (source.Count > 0)
             {
                 for (int ii = 0; ii <= source.Count - 1; ii++)
