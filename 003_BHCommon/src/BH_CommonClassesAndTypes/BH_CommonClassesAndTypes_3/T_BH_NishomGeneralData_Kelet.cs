@@ -119,6 +119,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
             NekudotZikuiDef.CopyFrom(source.NekudotZikuiDef);
             ToheletDef.CopyFrom(source.ToheletDef);
             VetekBituahLeumi.CopyFrom(source.VetekBituahLeumi);
+            Nehut.CopyFrom(source.Nehut);
             Miscellaneous.CopyFrom(source.Miscellaneous);
             Address.CopyFrom(source.Address);
             Communicate.CopyFrom(source.Communicate);
