@@ -39,7 +39,6 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
             this.Aux_NumDb_ProfitPartFromCurrentValueThatRequiresTaxOnProfit_ItraAfterUsingLastUsage *= factor;
             
             this.Aux_NumDb_ProfitPart_FromUsingLastUsage *= factor;
-            this.Aux_NumDb_AvarageTaxPercentOnRibit *= factor;
             this.Aux_NumDb_TaxPart_FromUsingLastUsage *= factor;
         }
         /// <summary>
