@@ -74,7 +74,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3
                     tmp_Lt_Sachar_Type = Option_2.Aux_Lt_RovedTelnofenType;
                     break;
                 case 3:
-                    tmp_Lt_Sachar_Type = Option_2.Aux_Lt_RovedTelnofenType;
+                    tmp_Lt_Sachar_Type = Option_3.Aux_Lt_RovedTelnofenType;
                     break;
                 default:
                     // An index is read on a list that has just been created and is still empty.
