@@ -468,7 +468,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
             // empty the index is -1 and the indexer fails.
             ObjectIndex = this.Count - 1;
 
-            if (this[ObjectIndex].DetailsFor_ErrorText.NumInt_NumberOfErrors_PostThisChk > this[ObjectIndex].DetailsFor_ErrorText.NumInt_NumberOfErrors_PostThisChk)
+            if (data_NumInt_NumberOfErrors_PostThisChk > this[ObjectIndex].DetailsFor_ErrorText.NumInt_NumberOfErrors_PriorThisChk)
             {
                 this[ObjectIndex].DetailsFor_ErrorText.Prepare_PostTHisChk(data_NumInt_NumberOfErrors_PostThisChk, data_NumInt_ErrorSortIndex,
                                                                        data_NumDb_ChkedPropertyValue, data_B_AddStringFor_ChkedPropertyValue,
