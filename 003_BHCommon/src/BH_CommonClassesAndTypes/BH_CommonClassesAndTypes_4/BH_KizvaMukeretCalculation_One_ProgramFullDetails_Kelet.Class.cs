@@ -140,8 +140,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
 
     public void CopyFrom(T_BH_KizvaMukeretCalculation_One_ProgramFullDetails_Kelet source)
     {
-      // Because Reset skips the LimitationOf2012 object and the two Till2012 detail objects, and
-      // this copy does not touch them either, they keep the target's old values after CopyFrom.
+      // Reset skips the LimitationOf2012 object and the two Till2012 detail objects, so they are
+      // copied explicitly below.
       Reset();
 
       Lt_DataOnAnualaTshlumim = source.Lt_DataOnAnualaTshlumim;
@@ -164,6 +164,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
       PidionThatCreateKizvaMiukeret.CopyFrom(source.PidionThatCreateKizvaMiukeret);
       FinalTotal.CopyFrom(source.FinalTotal);
       AllYearsDetails.CopyFrom(source.AllYearsDetails);
+      LimitationOf2012.CopyFrom(source.LimitationOf2012);
+      Known_KizvaMukeretCalculation_Details_Till2012.CopyFrom(source.Known_KizvaMukeretCalculation_Details_Till2012);
+      KizvaMukeretCalculation_Details_Till2012_ToBeUsed_ReadOnly.CopyFrom(source.KizvaMukeretCalculation_Details_Till2012_ToBeUsed_ReadOnly);
     }
   }
 }
