@@ -88,8 +88,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
             if (ErrorData[LastErrorPos].NumInt_ErrorSortIndex == 0)
                {
                // AddFirst shifts every element up by one, so the copy is read from the old last
-               // position before the list is re-measured.
-               ErrorData.AddFirst().CopyFrom(ErrorData[LastErrorPos]);
+               // position plus one before the list is re-measured.
+               ErrorData.AddFirst().CopyFrom(ErrorData[LastErrorPos + 1]);
                // The count grew by one, so the last index is taken again; the original last error
                // now sits there and is removed.
                LastErrorPos = ErrorData.Count - 1;
