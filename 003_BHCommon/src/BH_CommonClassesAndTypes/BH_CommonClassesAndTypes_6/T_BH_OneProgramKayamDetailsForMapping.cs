@@ -107,8 +107,9 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
             General.Reset();
             AllProgramKayam_Interest.Reset();
             AllProgramKayam_DmeiNihulPremia.Reset();
-            // AllProgramKayam_Sikun is not reset here, and CopyFrom also does not copy it, so its
-            // contents carry over from whatever was there before.
+            // AllProgramKayam_Sikun is reset here, and CopyFrom also copies it, so its
+            // contents do not carry over from whatever was there before.
+            AllProgramKayam_Sikun.Reset();
             AllProgramKayam_SpecificProgramGeneral.Reset();
             AllProgramKayam_ZvirotAndKizvaot.Reset();
             Additional_ListOfPropertyFullErrorWizardDetails.Clear();
@@ -128,6 +129,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6
             General.CopyFrom(source.m_General);
             AllProgramKayam_Interest.CopyFrom(source.m_AllProgramKayam_Interest);
             AllProgramKayam_DmeiNihulPremia.CopyFrom(source.m_AllProgramKayam_DmeiNihulPremia);
+            AllProgramKayam_Sikun.CopyFrom(source.m_AllProgramKayam_Sikun);
             AllProgramKayam_SpecificProgramGeneral.CopyFrom(source.m_AllProgramKayam_SpecificProgramGeneral);
             AllProgramKayam_ZvirotAndKizvaot.CopyFrom(source.m_AllProgramKayam_ZvirotAndKizvaot);
             Additional_ListOfPropertyFullErrorWizardDetails.CopyFrom(
