@@ -193,6 +193,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7
 
 
             //---------------------
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_BasicMonhly.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(
+                         hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_NumDb_BasicMonhly);
+
+            //---------------------
             ref_HierarchyOfProprtiesNamesUntillNow_BasicMonhly_HazmadaDetails.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(
                          hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_BasicMonhly_HazmadaDetails);
 
