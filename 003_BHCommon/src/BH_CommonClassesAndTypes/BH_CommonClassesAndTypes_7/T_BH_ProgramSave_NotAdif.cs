@@ -52,10 +52,10 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7
             this.Tagmulim.TagHonSahirFrom2005.NumDb_Maavid = this.SimpleGuiLevel_SaveAmounts.NumDb_TagHonSahirFrom2005 / 2.0;
             this.Tagmulim.TagHonSahirFrom2005.NumDb_Oved45_Prat = this.SimpleGuiLevel_SaveAmounts.NumDb_TagHonSahirFrom2005 / 2.0;
    
-            // Section-47 hon amounts go into NumDb_Total at half their entered value. For example,
-            // 1000 entered gives a total of 500.
-            this.Tagmulim.TagHonS47Till2006.NumDb_Total = this.SimpleGuiLevel_SaveAmounts.NumDb_TagHonS47Till2006 / 2.0;
-            this.Tagmulim.TagHonS47From2006.NumDb_Total = this.SimpleGuiLevel_SaveAmounts.NumDb_TagHonS47From2006 / 2.0;
+            // Section-47 hon amounts go into NumDb_Total at their full entered value. For example,
+            // 1000 entered gives a total of 1000.
+            this.Tagmulim.TagHonS47Till2006.NumDb_Total = this.SimpleGuiLevel_SaveAmounts.NumDb_TagHonS47Till2006;
+            this.Tagmulim.TagHonS47From2006.NumDb_Total = this.SimpleGuiLevel_SaveAmounts.NumDb_TagHonS47From2006;
 
             this.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.NumDb_Maavid = this.SimpleGuiLevel_SaveAmounts.NumDb_TagKupaLoMeshalemetLekizva_Sahir / 2.0;
             this.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.NumDb_Oved45_Prat = this.SimpleGuiLevel_SaveAmounts.NumDb_TagKupaLoMeshalemetLekizva_Sahir / 2.0;
