@@ -10,11 +10,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError
 
     public class T_BH_ListOfOne_PropertyFullErrorWizardDetails : T_BH_List<T_BH_One_PropertyFullErrorWizardDetails> {
       public void AddOne_HierarchyOfProprtiesNamesUntillNow(String s_PropertyNameInErrorMessages, T_BH_ListOfOne_PropertyLevelInErrorWizard detailsOfHierarchyOfProprtiesNamesUntillNow, T_BH_ListOfOne_PropertyFullErrorWizardDetails ref_ListOfOne_PropertyFullErrorWizardDetails) {
-        // A new entry is appended, but the name and hierarchy are written to index 0 of the result
+        // A new entry is appended, and the name and hierarchy are written to that last entry of the result
         // list.
         ref_ListOfOne_PropertyFullErrorWizardDetails.AddOne();
-        ref_ListOfOne_PropertyFullErrorWizardDetails[0].S_PropertyNameInErrorMessages = s_PropertyNameInErrorMessages;
-        ref_ListOfOne_PropertyFullErrorWizardDetails[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow.CopyFrom(detailsOfHierarchyOfProprtiesNamesUntillNow);
+        ref_ListOfOne_PropertyFullErrorWizardDetails[ref_ListOfOne_PropertyFullErrorWizardDetails.Count - 1].S_PropertyNameInErrorMessages = s_PropertyNameInErrorMessages;
+        ref_ListOfOne_PropertyFullErrorWizardDetails[ref_ListOfOne_PropertyFullErrorWizardDetails.Count - 1].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow.CopyFrom(detailsOfHierarchyOfProprtiesNamesUntillNow);
       }
 
       public void AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf_If_NumDb_Value_NotZero(T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure one_AdditionalPropertyForValidationOf_ValidationProcedure) {
