@@ -19,7 +19,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1
         {
             for (int index = 0; index <= numberOfItems - 1; index++)
             {
-                this.AddOne().NumInt_Index = startYear + startIndex;
+                this.AddOne().NumInt_Index = startIndex + index;
                 // Each item is addressed by the loop index, so the list is expected to be empty on
                 // entry.
                 this[index].NumInt_Year = startYear+index;
