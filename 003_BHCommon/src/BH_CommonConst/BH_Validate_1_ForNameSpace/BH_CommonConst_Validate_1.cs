@@ -51,7 +51,7 @@ namespace BH_Common.BH_CommonConst.BH_Validate_1_ForNameSpace
         /// </summary>
         public static T_BH_ListOfOneInteger_Constant L_BH_TikNikuiimNumbersThatDoesNotRequiresValidation_AzmaiForManakAvtala = new T_BH_ListOfOneInteger_Constant { 500, 501, 502, 503, 504, 505, 506, 507, 508, 509  };
         public static T_BH_ListOfOneInteger_Constant L_BH_TikNikuiimNumbersThatDoesNotRequiresValidation_KizvaMeshulemet = new T_BH_ListOfOneInteger_Constant { 2811, 2822, 2833, 2844, 2855, 2866, 2877, 2888, 2899, 2911, 2922, 2933, 2944, 2955, 2966, 2977, 2988, 2999   };
-        public static T_BH_ListOfOneInteger_Constant L_BH_TikNikuiimNumbersThatDoesNotRequiresValidation_ProgramFromTheKelet = new T_BH_ListOfOneInteger_Constant { 3811, 3822, 3833, 3844, 3855, 3866, 3877, 3888, 3999, 3911, 3922, 3933, 3944, 3955, 3966, 3977, 3988, 3999    };
+        public static T_BH_ListOfOneInteger_Constant L_BH_TikNikuiimNumbersThatDoesNotRequiresValidation_ProgramFromTheKelet = new T_BH_ListOfOneInteger_Constant { 3811, 3822, 3833, 3844, 3855, 3866, 3877, 3888, 3899, 3911, 3922, 3933, 3944, 3955, 3966, 3977, 3988, 3999    };
 
         #endregion Finals
 
