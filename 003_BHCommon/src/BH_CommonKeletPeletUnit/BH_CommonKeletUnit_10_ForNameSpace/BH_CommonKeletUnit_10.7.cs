@@ -119,9 +119,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
             T_BH_OneKupatGemelLehishtalmut_Kelet ref_bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut_Kelet) // Yaad
         {
             // This method does not go through the shared unit 6 helper. It copies the general
-            // program data through unit 2 and the future prisha details through CopyFrom. The
-            // SaveAmounts of CurrentSave are not copied here, so the destination keeps whatever
-            // SaveAmounts it already held.
+            // program data through unit 2, and the SaveAmounts and future prisha details of
+            // CurrentSave through CopyFrom.
             BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace.BH_CommonKeletUnit_2.P_BH_Put_SimpleGuiLevel_GeneralProgramKayam_Into_SimpleGuiLevel_GeneralProgramKayam_Kelet(
                 bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut.General.SimpleGuiLevel_GeneralProgramKayam, // Makor
                 ref_bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut_Kelet.General.SimpleGuiLevel_GeneralProgramKayam);// Yaad 
@@ -129,6 +128,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_10_ForNameSpace
             // CopyFrom is called on the destination object that already exists, so CurrentSave and
             // its SimpleGuiLevel_FuturePrishaDetails must not be null in the Kelet record before
             // this call.
+            ref_bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut_Kelet.CurrentSave.SimpleGuiLevel_SaveAmounts.CopyFrom(
+                bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut.CurrentSave.SimpleGuiLevel_SaveAmounts);
             ref_bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut_Kelet.CurrentSave.SimpleGuiLevel_FuturePrishaDetails.CopyFrom(
                 bH_CommonKeletPeletUnit_10_OneKupatGemelLehishtalmut.CurrentSave.SimpleGuiLevel_FuturePrishaDetails);// Yaad 
 
