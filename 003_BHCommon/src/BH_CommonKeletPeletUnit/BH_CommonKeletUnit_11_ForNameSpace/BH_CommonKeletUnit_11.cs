@@ -614,13 +614,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_11_ForNameSpace
             }
         }
         /// <summary>
-        /// This method has no Reset call. Entries are appended after whatever the target already
-        /// holds, and Data[i] addresses index i counted from the start of the list, so the target
-        /// must hold no entries on entry.
+        /// Reset clears the target first, so entries are appended from index 0 and Data[i] is the
+        /// entry just added.
         /// </summary>
         public static void P_BH_Put_KupatGemelLehishtalmut_SimpleGui_Into_KupatGemelLehishtalmut_Kelet(T_BH_KupatGemelLehishtalmut BH_CommonKeletPeletUnit_11_KupatGemelLehishtalmut
         , T_BH_KupatGemelLehishtalmut_Kelet ref_BH_CommonKeletPeletUnit_11_KupatGemelLehishtalmut_Kelet)
         {
+            ref_BH_CommonKeletPeletUnit_11_KupatGemelLehishtalmut_Kelet.Reset();
             for (int i = 0; i <= BH_CommonKeletPeletUnit_11_KupatGemelLehishtalmut.Data.Count - 1; ++i)
             {
                 ref_BH_CommonKeletPeletUnit_11_KupatGemelLehishtalmut_Kelet.Lt_IsActive = 1;
