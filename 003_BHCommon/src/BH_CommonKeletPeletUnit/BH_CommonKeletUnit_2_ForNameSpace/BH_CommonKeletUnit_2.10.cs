@@ -39,7 +39,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
         {
             KeletUnit_1.P_BH_Put_T_BH_ProgramKayamInstruction_Siluk_Kelet_Into_T_BH_ProgramKayamInstruction_Siluk(bH_CommonKeletPeletUnit_1_ProgramKayamInstruction_Kelet.Siluk, ref_bH_CommonKeletPeletUnit_1_ProgramKayamInstruction.Siluk);
             KeletUnit_1.P_BH_Put_T_BH_ProgramKayamInstruction_BuildTavlatHafrashot_Kelet_Into_T_BH_ProgramKayamInstruction_BuildTavlatHafrashot(bH_CommonKeletPeletUnit_1_ProgramKayamInstruction_Kelet.BuildTavlatHafrashot, ref_bH_CommonKeletPeletUnit_1_ProgramKayamInstruction.BuildTavlatHafrashot);
-            ref_bH_CommonKeletPeletUnit_1_ProgramKayamInstruction.Calculate_ProgramKayamForReport.CopyFrom(ref_bH_CommonKeletPeletUnit_1_ProgramKayamInstruction.Calculate_ProgramKayamForReport);
+            ref_bH_CommonKeletPeletUnit_1_ProgramKayamInstruction.Calculate_ProgramKayamForReport.CopyFrom(bH_CommonKeletPeletUnit_1_ProgramKayamInstruction_Kelet.Calculate_ProgramKayamForReport);
             KeletUnit_1.P_BH_Put_T_BH_ProgramKayamInstruction_KizvaMukeretCalculationOption_Kelet_Into_T_BH_ProgramKayamInstruction_KizvaMukeretCalculationOption(bH_CommonKeletPeletUnit_1_ProgramKayamInstruction_Kelet.KizvaMukeretCalculationOption, ref_bH_CommonKeletPeletUnit_1_ProgramKayamInstruction.KizvaMukeretCalculationOption);
         }
 
