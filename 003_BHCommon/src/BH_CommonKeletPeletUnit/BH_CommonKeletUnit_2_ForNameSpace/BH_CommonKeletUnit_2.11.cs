@@ -192,7 +192,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace {
         /// </summary>
         public static void P_BH_Put_T_BH_One_ExplainationTab_Pelet_Into_T_BH_One_ExplainationTab ( T_BH_One_ExplainationTab_Pelet bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet , T_BH_One_ExplainationTab bH_WiseRetKeletUnit_1_ExplainationTab ) {
             bH_WiseRetKeletUnit_1_ExplainationTab.S_TabHeader = bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.S_TabHeader;
-            BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool ( bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Lt_Show ) ; 
+            bH_WiseRetKeletUnit_1_ExplainationTab.Lt_Show = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_Bool ( bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Lt_Show ) ; 
             if (bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details.Count > 0) {
                 for (int i=0; i <= bH_WiseRetKeletUnit_1_One_ExplainationTab_Pelet.Details.Count - 1 ; i++) {
                     bH_WiseRetKeletUnit_1_ExplainationTab.Details.AddOne();
