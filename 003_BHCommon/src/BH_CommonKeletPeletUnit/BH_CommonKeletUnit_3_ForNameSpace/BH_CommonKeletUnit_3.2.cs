@@ -21,8 +21,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
     /// BH_CommonKeletUnit_2, and some blocks are copied with CopyFrom instead. The
     /// Put_X_Into_X_Kelet and Put_X_Kelet_Into_X pairs should stay symmetric, so that a round trip
     /// copies the same set of fields in both directions. The HistoriaTaasukatit method and the
-    /// MekadmeiHamaratHonLekizvaAndHivun method convert only from the _Kelet form. Their loops do
-    /// not clear the target list, unlike the FuturePayment loops.
+    /// MekadmeiHamaratHonLekizvaAndHivun method convert only from the _Kelet form. Their loops also
+    /// clear the target list before filling it, like the FuturePayment loops.
     /// </summary>
     public static partial class BH_CommonKeletUnit_3
     {
@@ -391,6 +391,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
                 // Records are copied only when the converted flag is true. When it is false, the
                 // target Data list is left exactly as it was, not cleared and not refilled.
+                ref_bH_CommonKeletPeletUnit_3_HistoriaTaasukatit.Data.Clear();
                 for (int i = 0; i <= bH_CommonKeletPeletUnit_3_HistoriaTaasukatit_Kelet.Data.Count - 1; i++)
                 {
                     // AddOne must come before the copy so that index i exists in the target list
@@ -558,12 +559,11 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 
                         , ref_bH_CommonKeletPeletUnit_3_OneProgramMekadmeiHamaratHonLekizvaAndHivun.ProgramGeneralDetailsForMekademHamaratHonLekizvaAndHivun);
             //--------------------------------------------------------------------
+            ref_bH_CommonKeletPeletUnit_3_OneProgramMekadmeiHamaratHonLekizvaAndHivun.MekadmeiHamaratHonLekizvaAndHivunOfMaslulim.Clear();
             for (int i = 0; i <= bH_CommonKeletPeletUnit_3_OneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet.MekadmeiHamaratHonLekizvaAndHivunOfMaslulim.Count - 1; i++)
             {
-                // This list is also not cleared first. Index i lines up with the appended entry
-                // only when MekadmeiHamaratHonLekizvaAndHivunOfMaslulim is empty on entry.
-                // Otherwise existing entries are overwritten from index 0 and the appended ones
-                // are left as AddOne created them.
+                // This list is cleared first, so index i lines up with the entry appended in
+                // this pass.
                 ref_bH_CommonKeletPeletUnit_3_OneProgramMekadmeiHamaratHonLekizvaAndHivun
                     .MekadmeiHamaratHonLekizvaAndHivunOfMaslulim.AddOne();
 
