@@ -135,9 +135,10 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace {
         // already held.
         if (bH_CommonKeletPeletUnit_3_BlockItrot_Kelet.Yitrot.Count>0) {
             // Each pass appends one element and then fills the element at the same index, so the
-            // copy lines up only when the target list starts empty. Unlike the other list copies
-            // in this class, this method does not clear the target first, so items already in it
-            // would shift every new item to a later index than the one being written.
+            // copy lines up only when the target list starts empty. Like the other list copies
+            // in this class, this method clears the target first, so items already in it
+            // cannot shift any new item to a later index than the one being written.
+            ref_BH_CommonKeletPeletUnit_3_BlockItrot.Yitrot.Clear();
             for (int Lv_iIndex=0;Lv_iIndex<= bH_CommonKeletPeletUnit_3_BlockItrot_Kelet.Yitrot.Count-1;Lv_iIndex++ ){
                ref_BH_CommonKeletPeletUnit_3_BlockItrot.Yitrot.AddOne();
                BH_CommonKeletUnit_2.P_BH_Put_T_BH_One_Mislaka_Itrot_InPirteiTaktziv_Kelet_Into_T_BH_One_Mislaka_Itrot_InPirteiTaktziv(bH_CommonKeletPeletUnit_3_BlockItrot_Kelet.Yitrot[Lv_iIndex],
