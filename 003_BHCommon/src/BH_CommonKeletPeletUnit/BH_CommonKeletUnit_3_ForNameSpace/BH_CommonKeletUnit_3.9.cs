@@ -155,7 +155,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 ref_bH_CommonKeletPeletUnit_3_ProgramFullDetails.SimpleGuiLevel_GeneralProgramKayam
             );
             ref_bH_CommonKeletPeletUnit_3_ProgramFullDetails.PidionThatCreateKizvaMiukeret.CopyFrom(
-                ref_bH_CommonKeletPeletUnit_3_ProgramFullDetails.PidionThatCreateKizvaMiukeret
+                bH_CommonKeletPeletUnit_3_ProgramFullDetails_Kelet.PidionThatCreateKizvaMiukeret
             );
             // FinalTotal is converted with the same per-year converter as each entry in
             // AllYearsDetails. It is filled in place, so the target's FinalTotal must already
@@ -236,7 +236,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
                 ref_bH_CommonKeletPeletUnit_3_ProgramFullDetails_Kelet.SimpleGuiLevel_GeneralProgramKayam
             );
             ref_bH_CommonKeletPeletUnit_3_ProgramFullDetails_Kelet.PidionThatCreateKizvaMiukeret.CopyFrom(
-                ref_bH_CommonKeletPeletUnit_3_ProgramFullDetails_Kelet.PidionThatCreateKizvaMiukeret
+                bH_CommonKeletPeletUnit_3_ProgramFullDetails.PidionThatCreateKizvaMiukeret
             );
             // FinalTotal uses the per-year converter and is written into the existing target
             // object.
