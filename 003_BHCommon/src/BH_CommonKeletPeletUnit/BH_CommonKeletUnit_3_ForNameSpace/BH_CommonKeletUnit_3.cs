@@ -346,8 +346,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 		}
 
 		/// <summary>
-		/// Active future salaries copy every stored row in order, so the target's row i comes from
-		/// stored row i.
+		/// Active future salaries replace the target's rows with every stored row in order, so the
+		/// target's row i comes from stored row i.
 		/// </summary>
 		public static void P_BH_Put_FutureSal_Kelet_Into_FutureSal(
 			T_BH_FutureSal_Kelet bH_CommonKeletPeletUnit_3_FutureSal_Kelet,
@@ -363,14 +363,13 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_3_ForNameSpace
 			// target keeps its old rows.
 			if (ref_bH_CommonKeletPeletUnit_3_FutureSal.Lt_IsActive == Tlt_BH_Bool.Lt_True)
 			{
-				// The bound is Count - 1 with <=, so an empty stored list runs no iterations and
-				// leaves Data unchanged.
+				// Data is cleared first. The bound is Count - 1 with <=, so an empty stored list
+				// runs no iterations and leaves Data empty.
+				ref_bH_CommonKeletPeletUnit_3_FutureSal.Data.Clear();
 				for (int i = 0; i <= bH_CommonKeletPeletUnit_3_FutureSal_Kelet.Data.Count - 1; i++)
 				{
-					// AddOne appends before the row is filled, and the fill writes to index i.
-					// This lines up only when the target Data list starts empty. If it already
-					// holds n rows, stored row i overwrites target row i and the n new rows at the
-					// end stay unfilled.
+					// AddOne appends before the row is filled, and the fill writes to index i,
+					// which is the row just appended because Data started empty.
 					ref_bH_CommonKeletPeletUnit_3_FutureSal.Data.AddOne();
 
 					BH_CommonKeletUnit_2.P_BH_Put_OneFutureSal_Kelet_Into_OneFutureSal(
