@@ -100,9 +100,10 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_7_ForNameSpace {
                         UsageDate);
             BH_CommonKeletUnit_6.P_BH_Put_AnonaDetails_Kelet_Into_AnonaDetails(bH_CommonKeletPeletUnit_2_OneMimushNehesFinancy_Usage_Kelet.AnonaDetails,
                 ref_BH_CommonKeletPeletUnit_2_OneMimushNehesFinancy_Usage.AnonaDetails);
-            // The target list is not cleared before new entries are appended here, so its count
-            // only matches the source when it starts empty. A second call on the same target adds
-            // a second copy of every entry.
+            // The target list is cleared before new entries are appended here, so its count
+            // matches the source even when the target is reused.
+            ref_BH_CommonKeletPeletUnit_2_OneMimushNehesFinancy_Usage.
+              Aux_MaasikDetails.Clear();
             if (bH_CommonKeletPeletUnit_2_OneMimushNehesFinancy_Usage_Kelet.Aux_MaasikDetails.Count > 0) {
                 // The bound Count - 1 with <= visits every element once. The Count > 0 guard above
                 // only skips the loop, since an empty list would run no iterations anyway.
