@@ -37,9 +37,9 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_8_ForNameSpace
                 ref_BH_CommonKeletPeletUnit_3_OneMimushNehesFinancy.NehesFinansiIdentifiers
                 );
             // Usage entries keep their order: the i-th Kelet entry is copied into the i-th slot of
-            // Sorted_Usage. Sorted_Usage is not cleared first, so this index pairing holds only
-            // while Sorted_Usage starts empty. Otherwise AddOne appends after the old items and
-            // the copy goes into an earlier, existing slot.
+            // Sorted_Usage. Sorted_Usage is cleared first so the i-th AddOne lines up with index i
+            // and no stale entries are left from an earlier fill.
+            ref_BH_CommonKeletPeletUnit_3_OneMimushNehesFinancy.Sorted_Usage.Clear();
             for (int i = 0; i <= bH_CommonKeletPeletUnit_3_OneMimushNehesFinancy_Kelet.Usage.Count - 1; i++)
             {
                 ref_BH_CommonKeletPeletUnit_3_OneMimushNehesFinancy.Sorted_Usage.AddOne();
