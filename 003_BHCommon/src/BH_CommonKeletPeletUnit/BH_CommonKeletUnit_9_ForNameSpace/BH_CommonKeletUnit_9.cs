@@ -14,8 +14,8 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_9_ForNameSpace
     public static class BH_CommonKeletUnit_9
     {          
         /// <summary>
-        /// Adds one working item per stored item but does not clear the target first, so running it
-        /// twice on the same target appends the items again.
+        /// Clears the target first and adds one working item per stored item, so running it twice on
+        /// the same target gives the same items.
         /// </summary>
         public static  void P_BH_Put_MimushNehesFinancy_Kelet_Into_MimushNehesFinancy
         (
@@ -30,6 +30,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_9_ForNameSpace
                                                                                    );            
               // Goes from 0 to Count-1; an empty stored list adds nothing and leaves only the
               // active flag set.
+              ref_bH_CommonKeletPeletUnit_4_BH_MimushNehesFinancy.Data.Clear();
               for 
               (
                    int i=0;
@@ -37,8 +38,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_9_ForNameSpace
                    i++
               ) 
               {         
-                  // Index i is used on the target right after AddOne, so this only lines up when
-                  // the target list starts empty.
+                  // The target was cleared above, so index i is the item that AddOne just added.
                   ref_bH_CommonKeletPeletUnit_4_BH_MimushNehesFinancy.Data.AddOne();
                   
                   BH_CommonKeletUnit_8.P_BH_Put_OneMimushNehesFinancy_Kelet_Into_OneMimushNehesFinancy(
