@@ -87,6 +87,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonPeletUnit_2_ForNameSpace
 			// SourcesDetailsToPelet is copied as a whole with CopyFrom. Aux_SourcesDetails below
 			// is copied one item at a time.
 			ref_bH_CommonPeletUnit_2_Inheritance.SourcesDetailsToPelet.CopyFrom(bH_CommonPeletUnit_2_Inheritance_Pelet.SourcesDetailsToPelet);
+			ref_bH_CommonPeletUnit_2_Inheritance.Aux_SourcesDetails.Clear();
 			for (int 	bH_CommonPeletUnit_2_Ind_bH_CommonPeletUnit_2_Inheritance_Pelet_Aux_SourcesDetails = 0;
 				bH_CommonPeletUnit_2_Ind_bH_CommonPeletUnit_2_Inheritance_Pelet_Aux_SourcesDetails <= 
 				bH_CommonPeletUnit_2_Inheritance_Pelet.Aux_SourcesDetails.Count - 1;
@@ -142,6 +143,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonPeletUnit_2_ForNameSpace
 			// separately.
 			ref_bH_CommonPeletUnit_2_Rezerva.S_Total = bH_CommonPeletUnit_2_Rezerva_Pelet.S_Total;
 			ref_bH_CommonPeletUnit_2_Rezerva.SourcesDetailsToPelet.CopyFrom(bH_CommonPeletUnit_2_Rezerva_Pelet.SourcesDetailsToPelet);
+			ref_bH_CommonPeletUnit_2_Rezerva.Aux_SourcesDetails.Clear();
 			for (int 	bH_CommonPeletUnit_2_Ind_bH_CommonPeletUnit_2_Rezerva_Pelet_Aux_SourcesDetails = 0;
 				bH_CommonPeletUnit_2_Ind_bH_CommonPeletUnit_2_Rezerva_Pelet_Aux_SourcesDetails <= 
 				bH_CommonPeletUnit_2_Rezerva_Pelet.Aux_SourcesDetails.Count - 1;
@@ -193,6 +195,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonPeletUnit_2_ForNameSpace
 			// This type has no string total. The text field copied here is S_SpecialUseOfSorces.
 			ref_bH_CommonPeletUnit_2_Miscellaneous.S_SpecialUseOfSorces = bH_CommonPeletUnit_2_Miscellaneous_Pelet.S_SpecialUseOfSorces;
 			ref_bH_CommonPeletUnit_2_Miscellaneous.SpecialUseOfSorces_DetailsToPelet.CopyFrom(bH_CommonPeletUnit_2_Miscellaneous_Pelet.SpecialUseOfSorces_DetailsToPelet);
+			ref_bH_CommonPeletUnit_2_Miscellaneous.Aux_SpecialUseOfSorces_Details.Clear();
 			for (int 	bH_CommonPeletUnit_2_Ind_bH_CommonPeletUnit_2_Miscellaneous_Pelet_Aux_SpecialUseOfSorces_Details = 0;
 				bH_CommonPeletUnit_2_Ind_bH_CommonPeletUnit_2_Miscellaneous_Pelet_Aux_SpecialUseOfSorces_Details <= 
 				bH_CommonPeletUnit_2_Miscellaneous_Pelet.Aux_SpecialUseOfSorces_Details.Count - 1;
