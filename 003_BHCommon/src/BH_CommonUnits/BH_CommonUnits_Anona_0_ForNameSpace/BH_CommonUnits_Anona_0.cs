@@ -134,9 +134,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_0_ForNameSpace
                 xTmpPerc = 0;
             }
 
-            // Taxable share of the combined balance. When both balances are zero this divides 0 by
-            // 0 and gives NaN.
-            xI = ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Hayav_InTermsOfEndOfPeriod / (ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Hayav_InTermsOfEndOfPeriod + ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Patur_InTermsOfEndOfPeriod);
+            // Taxable share of the combined balance. When the combined balance is zero the share
+            // is 0.
+            if (ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Hayav_InTermsOfEndOfPeriod + ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Patur_InTermsOfEndOfPeriod != 0)
+            {
+                xI = ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Hayav_InTermsOfEndOfPeriod / (ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Hayav_InTermsOfEndOfPeriod + ref_bH_CommonUnits_Anona_0_Itart_SourceAmount_Patur_InTermsOfEndOfPeriod);
+            }
+            else
+            {
+                xI = 0;
+            }
 
             // Grosses the net up so that net equals total less tax on the taxable share. Example:
             // net 900, share 0.5, tax 20% gives 900 / (1 - 0.1) = 1000.
