@@ -479,7 +479,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_1_ForNameSpace
                 dt = BH_CommonUnits_Time_0_0_0.F_BH_GetFirstDayInYear(dt.Year);
 
 				// full monthly parts- payed in any case
-				BH_CommonUnits_Anona_0.P_BH_AddItemTo_T_BH_ListOfOneSimpleAnona(dmay_amount, bH_CommonUnits_Anona_1_Anona_OnAnualBase.NumDt_StartDate,
+				BH_CommonUnits_Anona_0.P_BH_AddItemTo_T_BH_ListOfOneSimpleAnona(dmay_amount,
+					(bH_CommonUnits_Anona_1_Anona_OnAnualBase.NumDt_StartDate.Year == bH_CommonUnits_Anona_1_CalculationDate.Year) ? dt : bH_CommonUnits_Anona_1_Anona_OnAnualBase.NumDt_StartDate,
 					in_numOfMonthlyPeriod, Tlt_BH_TadirutTashlumim.Lt_Hodshi, bH_CommonUnits_Anona_1_Anona_OnAnualBase.HazmadaDetails,
 					well_FirstYearNotPayFullYear
 					);
@@ -574,14 +575,14 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_1_ForNameSpace
 					}
 
 				// Case 3 combines a first-year block (value 1) with a later-years block (value 2).
-				// Only the later-years block is copied, and its payment count stays as the helper
-				// built it.
+				// Only the later-years block is copied; its start moves back one year and its
+				// payment count grows by 12 to take in the first year.
 				case 3: // first +last anona , but only the last is A new. go back 12 monthes, to the last new anona start
 
 					ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase.AddOne().		CopyFrom(well_FirstYearNotPayFullYear[0]);
-						// DateTime is immutable, so this AddYears result is discarded and the
-						// stored start date is left unchanged.
-						ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumDt_StartDate.AddYears(-1);
+						// The stored start date is moved back one year to cover the first year.
+						ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumDt_StartDate =
+							ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumDt_StartDate.AddYears(-1);
 						ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumInt_NumberPayments = 
 							ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumInt_NumberPayments + 12;
 					break;
@@ -617,9 +618,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_1_ForNameSpace
 				case 7:
 					{
 					ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase.AddOne().		CopyFrom(well_FirstYearNotPayFullYear[0]);
-						// This AddYears result is also discarded, so the start date does not move.
-						// Only the payment count below changes, growing by 24 months.
-						ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumDt_StartDate.AddYears(-1);
+						// The start date is moved back one year, and the payment count below
+						// grows by 24 months.
+						ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumDt_StartDate =
+							ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumDt_StartDate.AddYears(-1);
 						ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumInt_NumberPayments = 
 							ref_bH_CommonUnits_Anona_1_Anona_OnMonthlyBase[0].NumInt_NumberPayments + 24;
 					break;
