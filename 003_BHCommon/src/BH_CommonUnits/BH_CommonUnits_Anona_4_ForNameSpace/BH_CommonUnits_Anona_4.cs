@@ -136,7 +136,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_4_ForNameSpace
             for (int i = 0; i <= TT_BH_ListOfOneDouble_RikuzKsafimMekadmim_MuarakimLepeulotMezako.Count - 1; i++)
             {
                 TT_BH_ListOfOne_Date_Total_Hayav_Patur_Tax_Net.AddOne();
-                TT_BH_ListOfOne_Date_Total_Hayav_Patur_Tax_Net[i].NumDt_Date = BH_CommonUnits_Anona_4_AnonaStartDate.AddMonths(i);
+                TT_BH_ListOfOne_Date_Total_Hayav_Patur_Tax_Net[i].NumDt_Date = BH_CommonUnits_Anona_4_AnonaStartDate.AddMonths(i * BH_CommonUnits_Time_0.F_BH_GetNumberOfMonthInEachPeriod_AccordingTo_TadirutTashlumim(BH_CommonUnits_Anona_4_TadirutTashlumim));
                 TT_BH_ListOfOne_Date_Total_Hayav_Patur_Tax_Net[i].NumDb_Net = TT_BH_ListOfOneDouble_RikuzKsafimMekadmim_MuarakimLepeulotMezako[i].NumDb_Value * BH_CommonUnits_Anona_4_AnonaStartAmmount;
             }
 
