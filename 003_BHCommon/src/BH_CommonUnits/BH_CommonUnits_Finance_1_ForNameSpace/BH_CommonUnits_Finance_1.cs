@@ -133,8 +133,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace
         #region BH_CalculatePvGivenAin
         /// <summary>
         /// Returns the present value of a monthly payment stream lasting the given years at the
-        /// annual rate in percent. Unlike the functions above, this one has no zero-rate or
-        /// zero-period branch.
+        /// annual rate in percent. A zero rate gives months times payment. Unlike the functions
+        /// above, this one has no zero-period branch.
         /// </summary>
         public static double F_BH_CalculatePvGivenAin(double bH_CommonUnits_Finance_1_MonthlyPayment, Tlt_TimeStampTiming bH_CommonUnits_Finance_1_PaymentType, double bH_CommonUnits_Finance_1_AnualInterest, double bH_CommonUnits_Finance_1_TashlumPeriofInYears)
         {
@@ -146,7 +146,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace
             TashlumPeriodToOpFunctions = bH_CommonUnits_Finance_1_TashlumPeriofInYears * 12;
             // This is the annuity present-value factor ((1+r)^n - 1) / ((1+r)^n * r), and it is
             // applied to each unit of payment.
-            NumeratorDenominator = (Math.Pow(1 + MonthlyInterest * Milui, TashlumPeriodToOpFunctions) - 1) / (Math.Pow(1 + MonthlyInterest * Milui, TashlumPeriodToOpFunctions) * MonthlyInterest * Milui);
+            NumeratorDenominator = MonthlyInterest == 0 ? TashlumPeriodToOpFunctions : (Math.Pow(1 + MonthlyInterest * Milui, TashlumPeriodToOpFunctions) - 1) / (Math.Pow(1 + MonthlyInterest * Milui, TashlumPeriodToOpFunctions) * MonthlyInterest * Milui);
 
 
             if (bH_CommonUnits_Finance_1_PaymentType == Tlt_TimeStampTiming.Lt_BeginPeriod)
