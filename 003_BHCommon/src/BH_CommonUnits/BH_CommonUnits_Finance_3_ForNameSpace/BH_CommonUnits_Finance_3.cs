@@ -85,9 +85,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_3_ForNameSpace
                     }
                 case Tlt_BH_HazmadaType.Lt_NotZamud:
                     {
-                        // Produces NumberOfMonth - 1 entries of 1, so a count of 0 or 1 yields an
-                        // empty list, while the indexed cases receive the full NumberOfMonth.
-                        for (int i = 1; i < bH_CommonUnits_Finance_3_NumberOfMonth; i++)
+                        // Produces NumberOfMonth entries of 1, the same count the indexed cases
+                        // receive.
+                        for (int i = 0; i < bH_CommonUnits_Finance_3_NumberOfMonth; i++)
                         {
                             bH_CommonUnits_Finance_3_ListOfMonthlyNominalPayments.AddOne().NumDb_Value = 1;
                         }
