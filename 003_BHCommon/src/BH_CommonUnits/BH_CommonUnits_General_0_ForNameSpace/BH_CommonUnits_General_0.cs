@@ -43,8 +43,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace
             double gap;
             Boolean lookForHigher = true;
             Tlt_BH_General_Increase_Decrease_DoNothing Lt_UpDown = Tlt_BH_General_Increase_Decrease_DoNothing.Null;
-            // Lt_UpDown starts as Null and is never changed inside the loop. The switch matches no
-            // case, so the loop runs until Lt_UpDown is changed.
+            // Lt_UpDown starts as Null. The switch matches no case, so the default branch sets
+            // Lt_DoNothing and the loop ends.
             while (Lt_UpDown != Tlt_BH_General_Increase_Decrease_DoNothing.Lt_DoNothing && lookForHigher)
             {
                 double T1;
@@ -78,6 +78,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace
 
                     case Tlt_BH_General_Increase_Decrease_DoNothing.Lt_DoNothing:
 
+                        break;
+
+                    default:
+                        Lt_UpDown = Tlt_BH_General_Increase_Decrease_DoNothing.Lt_DoNothing;
                         break;
                 }//end switch
             }//end while
