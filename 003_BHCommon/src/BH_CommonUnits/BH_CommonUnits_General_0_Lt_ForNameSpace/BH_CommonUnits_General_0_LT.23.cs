@@ -331,9 +331,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// </summary>
         public static int F_BH_Get_IntAccordingTo_Tlt_BH_KizvaSource(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_KizvaSource kizvaSource)
         {
-            // An unmapped value returns 1, which is also the code for Lt_KohotHabitahon, so the
-            // result alone cannot show whether the input was recognised.
-            int R_int = 1;
+            // An unmapped value returns 3, one past the real codes 0 to 2. Reading it back gives
+            // Null.
+            int R_int = 3;
 
             switch (kizvaSource)
             {
