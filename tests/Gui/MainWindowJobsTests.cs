@@ -154,6 +154,32 @@ namespace Tests.Gui
             });
         }
 
+        // "Load a client" after an edit that only swaps two fields (first and last name) still
+        // offers to save the client first.
+        [Fact]
+        public void LoadClient_AfterSwappingTwoNames_OffersToSaveFirst()
+        {
+            OnWindowThread(form =>
+            {
+                var kelet = (T_BH_WiseRet_Kelet)Field(form, "_kelet");
+                kelet.NishomData.GeneralData.Name.S_FirstName = "Dana";
+                kelet.NishomData.GeneralData.Name.S_SirName = "Levi";
+                form.UpdateUIFromData();
+                form.UpdateDataFromUI();
+                Call(form, "MarkMuamadModificationPoint");
+                kelet.NishomData.GeneralData.Name.S_FirstName = "Levi";
+                kelet.NishomData.GeneralData.Name.S_SirName = "Dana";
+                form.UpdateUIFromData();
+                bool offered = false;
+                WhenShown<BH_WizeRet_Gui.Components.UtilityForms.BH_MuamadLoadingConfirmationForm>(confirm => offered = true);
+                WhenShown<BH_WizeRet_Gui.Management.MuamadSelectForm>(select => { });
+
+                Call(form, "Muamad_Load");
+
+                Assert.True(offered);
+            });
+        }
+
         // The clearing-house import as the screens start it: the chosen zip is unpacked and each XML
         // file in it becomes one clearing-house record, filled through the shipped mapping lines.
         [Fact]
