@@ -66,6 +66,17 @@ namespace Tests.Gui
             Assert.Empty(Directory.GetFiles(muamadim.GetBaseMuamadimPath(), "*.bhmmdz"));
         }
 
+        // A client whose file cannot be written (its name is taken by a folder) is reported as
+        // not saved, not as saved.
+        [Fact]
+        public void SaveClient_WhenItsFileCannotBeWritten_ReportsTheFailure()
+        {
+            var muamadim = new Muamadim(userDef, MainForm2.WiseRetMode.Unassigned);
+            Directory.CreateDirectory(Path.Combine(muamadim.GetBaseMuamadimPath(), "123456782." + Muamadim.MuamadimFileSuffixZipped));
+
+            Assert.ThrowsAny<Exception>(() => muamadim.SaveMuamad(Client()));
+        }
+
         [Fact]
         public void ExportByCode_ThenImportByThatCode_GivesBackTheSameClient()
         {
