@@ -4,6 +4,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_WizeRet_Gui.Components.Base;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.Instructions;
 using Xunit;
@@ -105,6 +107,48 @@ namespace Tests.Gui
                 Assert.Equal(2, data.Data.Count);
                 Assert.Same(first, data.Data[0]);
                 Assert.Same(empty, data.Data[1]);
+            });
+        }
+        // Annuity tracks of the capital-to-annuity factors: with "show only tracks with data" on,
+        // deleting the second shown tab deletes the track that tab names, not the hidden track at
+        // that position.
+        [Fact]
+        public void AnnuityTracks_FilteredView_DeleteRemovesTheNamedTrack()
+        {
+            OnWindowThread(form =>
+            {
+                var data = new T_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet();
+                T_BH_OneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet first = data.AddOne();
+                first.S_KizvaOption_String = "first";
+                first.BasicMekademHamaratHonLekizvaByPrishaAge.AddOne();
+                T_BH_OneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet empty = data.AddOne();
+                empty.S_KizvaOption_String = "empty";
+                T_BH_OneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet third = data.AddOne();
+                third.S_KizvaOption_String = "third";
+                third.BasicMekademHivunByTkufatHivun.AddOne();
+
+                var screen = new T_BH_ListOfOneMaslulPrishaDetailsForMekademHamaratHonLekizvaAndHivun_Kelet_Control { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LinkData(data, false);
+                screen.UpdateUIFromData();
+                Pump();
+
+                Click(screen, "linkLabel_ShowFiltered_LinkClicked");
+                Pump();
+                var tabs = (BH_TabControlList)screen.GetType().GetField("bH_TabControlList1", Flags).GetValue(screen);
+                Assert.Equal(2, tabs.TabCount);
+                tabs.SelectedIndex = 1;
+                Pump();
+                Assert.StartsWith("third", tabs.TabPages[1].Text);
+
+                AnswerOk();
+                Click(screen, "linkLabelDelete_LinkClicked");
+                Pump();
+
+                Assert.Equal(2, data.Count);
+                Assert.Same(first, data[0]);
+                Assert.Same(empty, data[1]);
             });
         }
     }
