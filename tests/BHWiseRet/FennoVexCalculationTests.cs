@@ -226,5 +226,28 @@ namespace Tests.BHWiseRet
             BH_WiseRet_MainUnit.P_BH_WiseRet_FennoVex_WiseRet_ExecuteAfterMainEventType_Call(userDef, kelet, errors, new T_BH_FormIdentification());
             Assert.Equal(60064, Assert.Single(errors.ErrorData).NumInt_ErrorValue);
         }
+        [Fact]
+        public void PruningTheLumpSumsTill2008_KeepsTheLumpSumOfAOneTimeProgramThatHoldsContributions()
+        {
+            // A one-time deposit (status 2) in a classic mixed policy, entered in the complex screens:
+            // 1000 of employer capital contributions till 2005 and no exempt severance over the ceiling.
+            var insurance = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13.T_BH_InsuranceProgram_Kelet();
+            var program = insurance.KlasiMeoravTrom1991.Data.AddOne();
+            program.General.Lt_Company = 5;
+            program.General.S_MisparPolisaOrHeshbon = "123";
+            program.General.Lt_Status = 2;
+            program.HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.TagHonSahirTill2005.NumDb_Maavid = 1000;
+            // The planned lump-sum withdrawal of that policy's contributions till 2008.
+            var lumpSums = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_HonAndFinance_Tagmulim_Kelet();
+            var lumpSum = lumpSums.Details.Data.AddOne();
+            lumpSum.ProgramGeneralDetails.Lt_Company = 5;
+            lumpSum.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly = "123";
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_Execute_Actual_ZvirotPensioniot_DeleteFromHonAndFinanceProgramThatDoesNotExist_TagmulimHon_Till2008",
+                new object[] { true, insurance, new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_13.T_BH_KupatGemalProgram_Kelet(), lumpSums });
+
+            // The policy still holds its contributions, so the withdrawal stays.
+            Assert.Equal(1, lumpSums.Details.Data.Count);
+        }
     }
 }
