@@ -1,5 +1,6 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using Xunit;
 
@@ -30,6 +31,22 @@ namespace Tests.BHCommon
             keren.MakeTipycalHafrashot(false, true, 0, 0, 0, TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_Pensia);
             Assert.Equal(10.0, keren.MakeTotalKerenHishralmut(), 9);
             Assert.Equal(0.0, keren.MakeTotalPizuiimTagmulim_And_S47());
+        }
+
+        [Fact]
+        public void SimpleLevelSavings_SplitIntoTheProgramsContributions_KeepTheirWholeAmount()
+        {
+            // A provident fund entered on the simple screen: capital savings of a salaried worker
+            // and section-47 capital savings from 2006, as the leaving-work calculation splits them.
+            var programs = new T_BH_ProgramKayam();
+            var save = programs.KupatGemal.Regila.Data.AddOne().CurrentSave;
+            save.SimpleGuiLevel_SaveAmounts.NumDb_TagHonSahirFrom2005 = 40000;
+            save.SimpleGuiLevel_SaveAmounts.NumDb_TagHonS47From2006 = 10000;
+
+            programs.Split_SimpleGuiLevel_SaveAmounts_Tagmulim_Into_Tagmulim();
+
+            Assert.Equal(10000.0, save.Tagmulim.TagHonS47From2006.NumDb_Total, 9);
+            Assert.Equal(50000.0, save.Tagmulim.MakeTotalAboveThreshold(0), 9);
         }
 
         [Fact]
