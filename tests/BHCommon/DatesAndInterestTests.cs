@@ -3,6 +3,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Conversion_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -36,6 +37,14 @@ namespace Tests.BHCommon
         {
             // 1.05 * 0.99 = 1.0395
             Assert.Equal(3.95, BH_CommonUnits_Finance_0.F_BH_CalculateNetInterestFromBrutoInterest(5, 1), 9);
+        }
+
+        [Fact]
+        public void PresentValueOfMonthlyPayments_AtZeroInterest_IsThePaymentTimesTheMonths()
+        {
+            // 1,000 a month for 10 years with nothing to discount is 120 payments of 1,000.
+            Assert.Equal(120000, BH_CommonUnits_Finance_1.F_BH_CalculatePvGivenAin(1000, Tlt_TimeStampTiming.Lt_EndPeriod, 0, 10), 6);
+            Assert.Equal(120000, BH_CommonUnits_Finance_1.F_BH_CalculatePvGivenAin(1000, Tlt_TimeStampTiming.Lt_BeginPeriod, 0, 10), 6);
         }
     }
 }
