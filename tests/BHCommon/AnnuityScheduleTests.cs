@@ -1,0 +1,50 @@
+using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_2_ForNameSpace;
+using Xunit;
+
+namespace Tests.BHCommon
+{
+    /// <summary>
+    /// Yearly annuities turned into monthly payment runs up to the death date.
+    /// </summary>
+    public class AnnuityScheduleTests
+    {
+        static T_BH_ListOfOneSimpleAnona ToMonthly(DateTime calculationDate, DateTime start, int yearlyPayments, double yearlyAmount)
+        {
+            var yearly = new T_BH_ListOfOneSimpleAnona();
+            T_BH_OneSimpleAnona anona = yearly.AddOne();
+            anona.NumDt_StartDate = start;
+            anona.NumInt_NumberPayments = yearlyPayments;
+            anona.NumDb_RequestedAmountNeto = yearlyAmount;
+            anona.Lt_Tadirut = Tlt_BH_TadirutTashlumim.Lt_Shnati;
+            var monthly = new T_BH_ListOfOneSimpleAnona();
+            var residual = new T_BH_ListOfOneFutureHadPeami();
+            BH_CommonUnits_Anona_2.P_BH_Convert_T_BH_ListOfOneSimpleAnona_OnAnualBase_To_MonyhlyBase(calculationDate, new DateTime(2060, 6, 30), yearly, monthly, residual);
+            Assert.Empty(residual);
+            return monthly;
+        }
+
+        [Fact]
+        public void AnnuityStartingInTheCalculationYear_FullYearsRunFromTheNextJanuary_AfterThePartFirstYear()
+        {
+            // 12,000 a year for 3 years from 15 May 2026: May 15 to December is 7 payments, then
+            // 2027 and 2028 are 24 payments of 1,000 from 1 January 2027.
+            var monthly = ToMonthly(new DateTime(2026, 5, 15), new DateTime(2026, 5, 15), 3, 12000);
+            Assert.Equal(2, monthly.Count);
+            Assert.Equal(new DateTime(2027, 1, 1), monthly[0].NumDt_StartDate);
+            Assert.Equal(24, monthly[0].NumInt_NumberPayments);
+            Assert.Equal(1000, monthly[0].NumDb_RequestedAmountNeto, 6);
+            Assert.Equal(new DateTime(2026, 5, 15), monthly[1].NumDt_StartDate);
+            Assert.Equal(7, monthly[1].NumInt_NumberPayments);
+
+            // From 1 January the first year is whole and joins the later years in one run.
+            monthly = ToMonthly(new DateTime(2026, 1, 1), new DateTime(2026, 1, 1), 3, 12000);
+            Assert.Single(monthly);
+            Assert.Equal(new DateTime(2026, 1, 1), monthly[0].NumDt_StartDate);
+            Assert.Equal(36, monthly[0].NumInt_NumberPayments);
+        }
+    }
+}
