@@ -232,7 +232,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
         /// </summary>
         protected override void BindGuiToData()
         {
-            BindGui(t_BH_ListOfOneReportLine_Kelet_Control1,BindUtils.NameOf(() => _data.Details.PreliminaryInformation));
+            BindGui(t_BH_ListOfOneReportLine_Kelet_Control1,BindUtils.NameOf(() => _data.PreliminaryInformation));
 
             BindGui(Lt_IsKarov, BindUtils.NameOf(() => _data.Details.KirvaShlitaBaalut.Lt_IsKarov));
             BindGui(Lt_SugKirva, BindUtils.NameOf(() => _data.Details.KirvaShlitaBaalut.Lt_SugKirva));
@@ -380,9 +380,10 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex
               // _data rather than into a field.
               _data.Details.PirteiMaavid.Communicate.CopyFrom(p.Communicate);
 
-            // The order here is: fields filled from the chosen employer, module notified of the
-            // name change, then the whole screen redrawn from _data. The redraw also rebuilds the
-            // combo list.
+            // The order here is: fields filled from the chosen employer, fields copied into _data,
+            // module notified of the name change, then the whole screen redrawn from _data. The
+            // redraw also rebuilds the combo list.
+            GetDataFromUI();
             MainCallerModule.Instance.P_BH_WiseRet_FennoVex_WiseRet_CurrentMaasikNameChange_Call();
 
               SetDataToUI();

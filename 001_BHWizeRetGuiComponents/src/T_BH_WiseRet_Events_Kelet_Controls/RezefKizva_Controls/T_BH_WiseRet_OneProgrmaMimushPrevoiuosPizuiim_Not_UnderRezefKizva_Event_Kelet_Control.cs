@@ -24,6 +24,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
             // for as long as the handler stays attached; the handler can fire before LinkData has
             // set _data.
             MainCallerModule.Instance.OnShowHideDetailsEvent += ShowDetailsEvent;
+            this.Disposed += (s, e) => MainCallerModule.Instance.OnShowHideDetailsEvent -= ShowDetailsEvent;
         }
 
         private void InitCombos()
@@ -185,6 +186,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.RezefKizv
         {
             // Writes the requested state into the data before refreshing, so a later SetDataToUI
             // keeps the same show or hide choice.
+            if (_data == null)
+                return;
+
             _data.Aux_Lt_ShowDetails = e.ShowDetails ? 1 : 0;
 
             UpdateDetailsMode();

@@ -173,7 +173,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         {
         if (General.Lt_Status == 2)
           {
-          numDb_TagmulimHon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+          numDb_TagmulimHon_Till2008 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalHon(0);
           }
         else
           {
@@ -198,7 +198,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
         {
         if (General.Lt_Status == 2)
           {
-          numDb_TagmulimKizva_Till1997_2000 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.TotalAmounts.NumDb_PizuiimPturimOverTikra;
+          numDb_TagmulimKizva_Till1997_2000 = HadPeamiProgram.CurrentSave_ForNonAdifProgram.Tagmulim.MakeTotalKizvaTill1997_2000(0);
           }
         else
           {
@@ -263,15 +263,15 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10
       }
 
     /// <summary>
-    /// Clears the amounts but keeps the structure. Each period entry is reset while the list keeps
-    /// its count. Reset, by contrast, empties the list.
+    /// Clears the amounts but keeps the structure. Each period entry has its amounts cleared while
+    /// the list keeps its count. Reset, by contrast, empties the list.
     /// </summary>
     public void ResetAmount() 
       {
       CurrentSave.ResetAmount();
       for (int tkufaNum_1Based = 0; tkufaNum_1Based <= TkufotData_ForNonHadPeamiProgram.Count - 1; ++tkufaNum_1Based)
         {
-        TkufotData_ForNonHadPeamiProgram[tkufaNum_1Based].Reset();
+        TkufotData_ForNonHadPeamiProgram[tkufaNum_1Based].ResetAmount();
         }
       HadPeamiProgram.ResetAmount();
       }
