@@ -356,14 +356,6 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
 
         private Dictionary<Control, bool> _visibility = null;
         private readonly Dictionary<Control, int> _homeIndex = new Dictionary<Control, int>();
-        private void MoveBack(Control c, Control group)
-        {
-            c.Parent = group;
-            int index = 0;
-            foreach (Control other in group.Controls)
-                if (other != c && _homeIndex[other] < _homeIndex[c]) index++;
-            group.Controls.SetChildIndex(c, index);
-        }
         private void UpdateVisibility()
         {
             if (_visibility != null) return;
@@ -394,7 +386,7 @@ _visibility[DeltaPidion_Mukeret_BeginTashlumimInThisYear]= data != null && data.
                     }
                     else if (c.Parent == bH_VerticalGroup_Hidden)
                     {
-                        if (_visibility[c]) MoveBack(c, bH_VerticalGroup_client);
+                        if (_visibility[c]) T_BH_KizvaMukeretCalculation_One_YearDetails_Kelet_Control_Headers.MoveBack(c, bH_VerticalGroup_client, _homeIndex);
                     }
                 }
 DeltaPidion_Mukeret_BeginTashlumimInThisYear.Visible = _visibility[DeltaPidion_Mukeret_BeginTashlumimInThisYear];

@@ -589,10 +589,16 @@ namespace BH_WizeRet_Gui.Components.Web.KizvaMukeretCalculationTable
 
         private void MoveBack(Control c, Control group)
         {
+            MoveBack(c, group, _homeIndex);
+        }
+
+        /// <summary>Puts a parked cell back into its group at its place among the cells there; the row control parks its cells the same way.</summary>
+        internal static void MoveBack(Control c, Control group, Dictionary<Control, int> homeIndex)
+        {
             c.Parent = group;
             int index = 0;
             foreach (Control other in group.Controls)
-                if (other != c && _homeIndex[other] < _homeIndex[c]) index++;
+                if (other != c && homeIndex[other] < homeIndex[c]) index++;
             group.Controls.SetChildIndex(c, index);
         }
 
