@@ -157,9 +157,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 
         public static int F_BH_Get_Int_AccordongTo_Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic doNot_CentralDesicion_SpecificDesicion_Automatic)
         {
-            // An unlisted value, including Null, yields 4. The reverse method reads 4 as
-            // Lt_AutomaticForward_ForManakTaxCalculationAndPrisaEventMajorOption.
-            int returnInt = 4;
+            // An unlisted value, including Null, yields 6. The reverse method reads 6 back as
+            // Null.
+            int returnInt = 6;
             switch (doNot_CentralDesicion_SpecificDesicion_Automatic)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.Lt_DoNot:
