@@ -339,9 +339,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
         /// </summary>
         public static int F_BH_Get_Int_AccordongTo_Tlt_BH_MoneySpecificSource(Tlt_BH_MoneySpecificSource moneySource)
         {
-            // Null and unmatched values return 2, which is also the code for Lt_Pizuiim_Hon.
-            // Reading that result back gives Lt_Pizuiim_Hon, not Null.
-            int localResultStringInt = 2;
+            // Null and unmatched values return this number. It is outside 0..17, so passing it
+            // back through the reverse function yields Null.
+            int localResultStringInt = 11223344;
 
             switch (moneySource)
             {
