@@ -342,9 +342,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
                     break;
                 case BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_EndTkufa.Lt_NumberOfYearsAfterStartDate:
                     {
-                        // This uses the uncapped duration parameter rather than
-                        // DurationForEndtDate.
-                        StopDate = bH_CommonUnits_General_1_NumDt_StartDate.AddYears(bH_CommonUnits_General_1_NumInt_DurationInMonthOrYearsFromStartDate_ForStopDate);
+                        // This uses the capped DurationForEndtDate, like the other options.
+                        StopDate = bH_CommonUnits_General_1_NumDt_StartDate.AddYears(DurationForEndtDate);
                         // When the period starts on the 1st, the stop date is the day before the
                         // anniversary, so the span covers whole years. For example, 2 years from
                         // the 1st of a month ends on the last day of the month before, two years
