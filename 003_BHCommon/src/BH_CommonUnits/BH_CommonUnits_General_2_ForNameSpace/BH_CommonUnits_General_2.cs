@@ -118,7 +118,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace
             b_AreBoth = BH_CommonUnits_General_1.F_BH_AreBothNumberAreToBeConsiderAs_PositiveValueGreaterThenEpsilon(bH_CommonUnits_General_2_1st, bH_CommonUnits_General_2_2nd, bH_CommonUnits_General_2_Epsilon);
             if (!(b_AreBoth))
             {
-                b_AreBoth = true;
+                b_AreBoth = F_BH_AreBothNumberAreToBeConsiderAs_Zero(bH_CommonUnits_General_2_1st, bH_CommonUnits_General_2_2nd, bH_CommonUnits_General_2_Epsilon);
             }
 
             return b_AreBoth;
