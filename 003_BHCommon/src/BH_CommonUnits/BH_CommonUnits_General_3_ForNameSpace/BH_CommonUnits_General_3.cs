@@ -76,11 +76,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_3_ForNameSpace
             // band built around the other, so the result does not depend on argument order. For
             // example, 100 and 105 at 5% pass: 105 ≤ 105, 105 ≥ 95, 100 ≤ 110.25 and 100 ≥ 99.75.
             // 100 and 106 fail, because 106 is above the 105 bound of 100.
-            double upBound_1 = (bH_CommonUnits_General_3_Number_1) * (1 + bH_CommonUnits_General_3_RangeInPercent * .01);
-            double downBound_1 = (bH_CommonUnits_General_3_Number_1) * (1 - bH_CommonUnits_General_3_RangeInPercent * .01);
+            double upBound_1 = (bH_CommonUnits_General_3_Number_1) + Math.Abs(bH_CommonUnits_General_3_Number_1) * (bH_CommonUnits_General_3_RangeInPercent * .01);
+            double downBound_1 = (bH_CommonUnits_General_3_Number_1) - Math.Abs(bH_CommonUnits_General_3_Number_1) * (bH_CommonUnits_General_3_RangeInPercent * .01);
 
-            double upBound_2 = (bH_CommonUnits_General_3_Number_2) * (1 + bH_CommonUnits_General_3_RangeInPercent * .01);
-            double downBound_2 = (bH_CommonUnits_General_3_Number_2) * (1 - bH_CommonUnits_General_3_RangeInPercent * .01);
+            double upBound_2 = (bH_CommonUnits_General_3_Number_2) + Math.Abs(bH_CommonUnits_General_3_Number_2) * (bH_CommonUnits_General_3_RangeInPercent * .01);
+            double downBound_2 = (bH_CommonUnits_General_3_Number_2) - Math.Abs(bH_CommonUnits_General_3_Number_2) * (bH_CommonUnits_General_3_RangeInPercent * .01);
 
             // Number 1 is tested against the band of number 2 first. Each later test runs only
             // while all earlier ones have passed, so the first failing bound decides the result.
