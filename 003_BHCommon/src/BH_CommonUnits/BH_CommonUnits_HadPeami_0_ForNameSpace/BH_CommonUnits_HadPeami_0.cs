@@ -36,7 +36,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_0_ForNameSpace
             if (ref_bH_CommonUnits_HadPeami_0_HadPeami.Count > 1)
             {
                 _areIdenticals = true;
-                for (int i = 0; _areIdenticals && (i <= ref_bH_CommonUnits_HadPeami_0_HadPeami.Count - 2); i++)
+                for (int i = 0; i <= ref_bH_CommonUnits_HadPeami_0_HadPeami.Count - 2; i++)
                 {
                     _areIdenticals = false;
                     for (int j = i + 1; j <= ref_bH_CommonUnits_HadPeami_0_HadPeami.Count - 1; j++)
