@@ -30,9 +30,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_HadPeami_2_ForNameSpace
     {
 
       // The first value has only a right neighbour, so it is compared with element 1.
+      // A lone value has no neighbour at all, so it stands apart on its own.
       if (i == 0)
       {
-        NumBool_Result = BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAs_Not_Equals(
+        NumBool_Result = bH_CommonUnits_HadPeami_2_ListOfOneDouble.Count == 1 || BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAs_Not_Equals(
         bH_CommonUnits_General_1_1st: bH_CommonUnits_HadPeami_2_ListOfOneDouble[0].NumDb_Value,
         bH_CommonUnits_General_1_2nd: bH_CommonUnits_HadPeami_2_ListOfOneDouble[1].NumDb_Value,
         bH_CommonUnits_General_1_Epsilon: bH_CommonUnits_HadPeami_2_Threshold
