@@ -82,6 +82,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Income_3_ForNameSpace
                 // afterwards.
                 BH_CommonUnits_Time_2.P_BH_Calculate_NumberOfEmptyYears_NumberOfMonth_InStartYear_InMidlleYears_InLastYear_Between_2_Dates(bH_CommonUnits_Income_3_CalculationDate, bH_CommonUnits_Income_3_DeathDate, bH_CommonUnits_Income_3_StartDate, DayBeforePrishaDate, ref NumberOfEmptyYears, ref NumberOfMonth_InStartYear, ref NumberOfMonth_InMidlleYears, ref NumberOfMonth_InLastYear, ref DayInStartMonth, ref DayInLastMonth);
                 BH_CommonUnits_Income_0.P_BH_AddMonthlyFixAmountTo_ListOfAnualAmount(NumberOfMonth_InStartYear, NumberOfMonth_InMidlleYears, NumberOfMonth_InLastYear, bH_CommonUnits_Income_3_MonthlyMeyegiahIshsit, ListOfAnualAmountContainingIncomeDue2WorkMeyegiahIshsit);
+                BH_CommonUnits_Income_0.P_BH_AddMonthlyFixAmountTo_ListOfAnualAmount(NumberOfMonth_InStartYear, NumberOfMonth_InMidlleYears, NumberOfMonth_InLastYear, bH_CommonUnits_Income_3_Monthly_Not_MeyegiahIshsit, ListOfAnualAmountContainingIncomeDue2WorkNot_MeyegiahIshsit);
             }
             #endregion
             #region Fill Pensia (9a and 9b) for every empty and start year.
