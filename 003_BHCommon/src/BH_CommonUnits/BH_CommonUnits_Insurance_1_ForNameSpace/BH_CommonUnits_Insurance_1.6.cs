@@ -330,8 +330,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
             if (bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Lt_IsActive == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True)
              for (int i_ProgramKayamIndex= 0; i_ProgramKayamIndex <= bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data.Count - 1; i_ProgramKayamIndex++)
               { 
-                // From here on, Data is indexed with i3, and the same i3 is passed to the shared
-                // routine. Every access in this pass depends on that one value.
+                // Data is indexed with the loop position, and i3 is what is passed to the shared
+                // routine as this plan's index.
                 i3 = bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i_ProgramKayamIndex].OriginalIndexInListPriorToSorting;
                 // i1 is passed by ref and may be changed by the check. Resetting it on every pass
                 // keeps a period position chosen for one plan from carrying into the next plan's
@@ -341,8 +341,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                 // whose stored instructions are used below.
                 b_IsConditionToLookFood
                   = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok
-                       (bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i3].General, 
-                        bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram,
+                       (bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i_ProgramKayamIndex].General, 
+                        bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram,
                         ref i1 
                         );
                 // The period list is indexed with i1 only when the check passed. This keeps a
@@ -358,7 +358,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                            TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeoravTrom1991,
                            i3,
                            i1, 
-                           bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
+                           bH_CommonUnits_Insurance_1_InsuranceKlasiMeoravTrom1991.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
                            ref_bH_CommonUnits_ProgramKayam_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                           );
                   }
@@ -384,16 +384,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
             if (bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Lt_IsActive == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True)
              for (int i_ProgramKayamIndex= 0; i_ProgramKayamIndex <= bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data.Count - 1; i_ProgramKayamIndex++)
               { 
-                // Data is indexed with i3 in this pass, and i3 is also passed to the shared
-                // routine.
+                // Data is indexed with the loop position, and i3 is what is passed to the shared
+                // routine as this plan's index.
                 i3 = bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i_ProgramKayamIndex].OriginalIndexInListPriorToSorting;
                 // Reset before each check, because the ref call may have moved it during the
                 // previous plan.
                 i1 = 0;
                 b_IsConditionToLookFood
                   = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok
-                       (bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i3].General, 
-                        bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram,
+                       (bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i_ProgramKayamIndex].General, 
+                        bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram,
                         ref i1 
                         );
                 // The period at i1 is read only after the check has passed.
@@ -405,7 +405,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                            TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiMeorav1991_1992,
                            i3,
                            i1, 
-                           bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
+                           bH_CommonUnits_Insurance_1_InsuranceKlasiMeorav1991_1992.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
                            ref_bH_CommonUnits_ProgramKayam_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                           );
                   }
@@ -430,16 +430,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
             if (bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Lt_IsActive == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True)
              for (int i_ProgramKayamIndex= 0; i_ProgramKayamIndex <= bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data.Count - 1; i_ProgramKayamIndex++)
               { 
-                // Data is indexed with i3 in this pass, and i3 is also passed to the shared
-                // routine.
+                // Data is indexed with the loop position, and i3 is what is passed to the shared
+                // routine as this plan's index.
                 i3 = bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i_ProgramKayamIndex].OriginalIndexInListPriorToSorting;
                 // Reset before each check, because the ref call may have moved it during the
                 // previous plan.
                 i1 = 0;
                 b_IsConditionToLookFood
                   = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok
-                       (bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i3].General, 
-                        bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram,
+                       (bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i_ProgramKayamIndex].General, 
+                        bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram,
                         ref i1 
                         );
                 // The period at i1 is read only after the check has passed.
@@ -451,7 +451,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                            TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimlaTrom1991,
                            i3,
                            i1, 
-                           bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
+                           bH_CommonUnits_Insurance_1_InsuranceKlasiGimlaTrom1991.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
                            ref_bH_CommonUnits_ProgramKayam_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                           );
                   }
@@ -474,16 +474,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
             if (bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Lt_IsActive == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True)
              for (int i_ProgramKayamIndex= 0; i_ProgramKayamIndex <= bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data.Count - 1; i_ProgramKayamIndex++)
               { 
-                // Data is indexed with i3 in this pass, and i3 is also passed to the shared
-                // routine.
+                // Data is indexed with the loop position, and i3 is what is passed to the shared
+                // routine as this plan's index.
                 i3 = bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i_ProgramKayamIndex].OriginalIndexInListPriorToSorting;
                 // Reset before each check, because the ref call may have moved it during the
                 // previous plan.
                 i1 = 0;
                 b_IsConditionToLookFood
                   = BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok
-                       (bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i3].General, 
-                        bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram,
+                       (bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i_ProgramKayamIndex].General, 
+                        bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram,
                         ref i1 
                         );
                 // The period at i1 is read only after the check has passed.
@@ -495,7 +495,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                            TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimla1991_1992,
                            i3,
                            i1, 
-                           bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i3].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
+                           bH_CommonUnits_Insurance_1_InsuranceKlasiGimla1991_1992.Data[i_ProgramKayamIndex].Sorted_TkufotData_ForNonHadPeamiProgram[i1].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,                       
                            ref_bH_CommonUnits_ProgramKayam_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                           );
                   }

@@ -525,13 +525,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_1_ForNameSpace
                 {
                     I_OriginalRegilaIndex = bH_CommonUnits_KupatGemel_1_Regila.Data[I_i].OriginalIndexInListPriorToSorting;
                     I_IndexInListOfTkufotData = 0;
-                    // Data is indexed here by OriginalIndexInListPriorToSorting, not by the loop
-                    // position I_i. The period index starts at 0 and is passed by ref, so the
+                    // Data is read at the loop position I_i; the original index is what is passed
+                    // on as this program's index. The period index starts at 0 and is passed by ref, so the
                     // condition check can move it to the period whose instructions are read next.
-                    L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(bH_CommonUnits_KupatGemel_1_Regila.Data[I_OriginalRegilaIndex].General, bH_CommonUnits_KupatGemel_1_Regila.Data[I_OriginalRegilaIndex].Sorted_TkufotData_ForNonHadPeamiProgram, ref I_IndexInListOfTkufotData);
+                    L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(bH_CommonUnits_KupatGemel_1_Regila.Data[I_i].General, bH_CommonUnits_KupatGemel_1_Regila.Data[I_i].Sorted_TkufotData_ForNonHadPeamiProgram, ref I_IndexInListOfTkufotData);
                     if (L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok)
                     {
-                        Return = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_GeneralProgram(TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_KupatGemel, TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim, I_OriginalRegilaIndex, I_IndexInListOfTkufotData, bH_CommonUnits_KupatGemel_1_Regila.Data[I_OriginalRegilaIndex].Sorted_TkufotData_ForNonHadPeamiProgram[I_IndexInListOfTkufotData].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions, ref_bH_CommonUnits_KupatGemel_1_BuildTavlatHafrashot_Instructions_ToBeUsed);
+                        Return = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_GeneralProgram(TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_KupatGemel, TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim, I_OriginalRegilaIndex, I_IndexInListOfTkufotData, bH_CommonUnits_KupatGemel_1_Regila.Data[I_i].Sorted_TkufotData_ForNonHadPeamiProgram[I_IndexInListOfTkufotData].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions, ref_bH_CommonUnits_KupatGemel_1_BuildTavlatHafrashot_Instructions_ToBeUsed);
                         if (Return)
                         {
                             break;
@@ -556,12 +556,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_1_ForNameSpace
                 {
                     I_OriginalTsuaMuvtahatIndex = bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_i].OriginalIndexInListPriorToSorting;
                     I_IndexInListOfTkufotData = 0;
-                    // Here too Data is read at the original pre-sorting index rather than at I_i,
+                    // Here too Data is read at I_i and the original pre-sorting index is passed on,
                     // and the period index comes back from the condition check.
-                    L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_OriginalTsuaMuvtahatIndex].General, bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_OriginalTsuaMuvtahatIndex].Sorted_TkufotData_ForNonHadPeamiProgram, ref I_IndexInListOfTkufotData);
+                    L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_i].General, bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_i].Sorted_TkufotData_ForNonHadPeamiProgram, ref I_IndexInListOfTkufotData);
                     if (L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok)
                     {
-                        Return = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_GeneralProgram(TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_KupatGemel, TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelTsuaMuvtahat, I_OriginalTsuaMuvtahatIndex, I_IndexInListOfTkufotData, bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_OriginalTsuaMuvtahatIndex].Sorted_TkufotData_ForNonHadPeamiProgram[I_IndexInListOfTkufotData].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions, ref_bH_CommonUnits_KupatGemel_1_BuildTavlatHafrashot_Instructions_ToBeUsed);
+                        Return = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_GeneralProgram(TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_KupatGemel, TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelTsuaMuvtahat, I_OriginalTsuaMuvtahatIndex, I_IndexInListOfTkufotData, bH_CommonUnits_KupatGemel_1_TsuaMuvtahat.Data[I_i].Sorted_TkufotData_ForNonHadPeamiProgram[I_IndexInListOfTkufotData].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions, ref_bH_CommonUnits_KupatGemel_1_BuildTavlatHafrashot_Instructions_ToBeUsed);
                         if (Return)
                         {
                             break;
@@ -586,12 +586,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_1_ForNameSpace
                 {
                     I_OriginalLehishtalmutIndex = bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_i].OriginalIndexInListPriorToSorting;
                     I_IndexInListOfTkufotData = 0;
-                    // As in the other families, Data is read at the original pre-sorting index,
-                    // and the period index chosen by the check is the one used below.
-                    L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_OriginalLehishtalmutIndex].General, bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_OriginalLehishtalmutIndex].Sorted_TkufotData_ForNonHadPeamiProgram, ref I_IndexInListOfTkufotData);
+                    // As in the other families, Data is read at I_i and the original pre-sorting
+                    // index is passed on; the period index chosen by the check is the one used below.
+                    L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_i].General, bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_i].Sorted_TkufotData_ForNonHadPeamiProgram, ref I_IndexInListOfTkufotData);
                     if (L_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok)
                     {
-                        Return = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_GeneralProgram(TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_KupatGemel, TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelLehishtalmut, I_OriginalLehishtalmutIndex, I_IndexInListOfTkufotData, bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_OriginalLehishtalmutIndex].Sorted_TkufotData_ForNonHadPeamiProgram[I_IndexInListOfTkufotData].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions, ref_bH_CommonUnits_KupatGemel_1_BuildTavlatHafrashot_Instructions_ToBeUsed);
+                        Return = BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace.BH_CommonUnits_ProgramKayam_0.F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_GeneralProgram(TLt_BH_MasterFamilyOfKupatGemelInsurancePensia.Lt_KupatGemel, TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelLehishtalmut, I_OriginalLehishtalmutIndex, I_IndexInListOfTkufotData, bH_CommonUnits_KupatGemel_1_Lehishtalmut.Data[I_i].Sorted_TkufotData_ForNonHadPeamiProgram[I_IndexInListOfTkufotData].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions, ref_bH_CommonUnits_KupatGemel_1_BuildTavlatHafrashot_Instructions_ToBeUsed);
                         if (Return)
                         {
                             break;

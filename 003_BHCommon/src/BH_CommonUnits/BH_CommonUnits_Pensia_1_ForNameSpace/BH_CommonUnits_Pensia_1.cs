@@ -907,15 +907,15 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                         bH_CurrentIndexInSorted_MesubsedetPost1995_Data++
                     )
                 {
-                    // From here on, Data is indexed by this pre-sort index, not by the loop
-                    // position. The pre-sort index must therefore be a valid position in Data.
+                    // Data is read at the loop position; the pre-sort index is what is passed on
+                    // as this program's index.
                     bH_OriginalIndexInListPriorToSorting = bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_CurrentIndexInSorted_MesubsedetPost1995_Data].OriginalIndexInListPriorToSorting;
                     // Reset for each program, because the condition check sets it by ref to the
                     // period to use.
                     bH_CurrentIndexInSorted_MesubsedetPost1995_Tkufot = 0;
                     bH_IsInsertSuccessfulllyCalculated = BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(
-                            bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_OriginalIndexInListPriorToSorting].General,
-                            bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram,
+                            bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_CurrentIndexInSorted_MesubsedetPost1995_Data].General,
+                            bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_CurrentIndexInSorted_MesubsedetPost1995_Data].Sorted_TkufotData_ForNonHadPeamiProgram,
                             ref bH_CurrentIndexInSorted_MesubsedetPost1995_Tkufot
                         );
                     // When the condition fails, the program is skipped and the search goes on.
@@ -927,7 +927,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaMesubsedetPost1995,
                                 bH_OriginalIndexInListPriorToSorting,
                                 bH_CurrentIndexInSorted_MesubsedetPost1995_Tkufot,
-                                bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_MesubsedetPost1995_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
+                                bH_CommonUnits_Pensia_1_PensiaMesubsedetPost1995.Data[bH_CurrentIndexInSorted_MesubsedetPost1995_Data].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_MesubsedetPost1995_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
                                 ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                             );
                     }
@@ -937,7 +937,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
         }
         /// <summary>
         /// KlalitPost1995 version of the contribution-table search. The period index is set by the
-        /// condition check, and Data is read at the pre-sort index.
+        /// condition check, and Data is read at the loop position.
         /// </summary>
         public static bool F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_Pensia_KlalitPost1995(T_BH_PensiaKlalitPost1995 bH_CommonUnits_Pensia_1_PensiaKlalitPost1995, T_BH_BuildTavlatHafrashot_OneProgramKayam_Instructions ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed)
         {
@@ -956,8 +956,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                     bH_OriginalIndexInListPriorToSorting = bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_CurrentIndexInSorted_KlalitPost1995_Data].OriginalIndexInListPriorToSorting;
                     bH_CurrentIndexInSorted_KlalitPost1995_Tkufot = 0;
                     bH_IsInsertSuccessfulllyCalculated = BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(
-                            bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_OriginalIndexInListPriorToSorting].General,
-                            bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram,
+                            bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_CurrentIndexInSorted_KlalitPost1995_Data].General,
+                            bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_CurrentIndexInSorted_KlalitPost1995_Data].Sorted_TkufotData_ForNonHadPeamiProgram,
                             ref bH_CurrentIndexInSorted_KlalitPost1995_Tkufot
                         );
                     if (bH_IsInsertSuccessfulllyCalculated == true)
@@ -968,7 +968,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995,
                                 bH_OriginalIndexInListPriorToSorting,
                                 bH_CurrentIndexInSorted_KlalitPost1995_Tkufot,
-                                bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_KlalitPost1995_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
+                                bH_CommonUnits_Pensia_1_PensiaKlalitPost1995.Data[bH_CurrentIndexInSorted_KlalitPost1995_Data].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_KlalitPost1995_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
                                 ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                             );
                     }
@@ -978,7 +978,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
         }
         /// <summary>
         /// VatikaBahesder version of the contribution-table search. The period index is set by the
-        /// condition check, and Data is read at the pre-sort index.
+        /// condition check, and Data is read at the loop position.
         /// </summary>
         public static bool F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_Pensia_VatikaBahesder(T_BH_PensiaVatikaBahesder bH_CommonUnits_Pensia_1_PensiaVatikaBahesder, T_BH_BuildTavlatHafrashot_OneProgramKayam_Instructions ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed)
         {
@@ -997,8 +997,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                     bH_OriginalIndexInListPriorToSorting = bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_CurrentIndexInSorted_VatikaBahesder_Data].OriginalIndexInListPriorToSorting;
                     bH_CurrentIndexInSorted_VatikaBahesder_Tkufot = 0;
                     bH_IsInsertSuccessfulllyCalculated = BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(
-                            bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_OriginalIndexInListPriorToSorting].General,
-                            bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram,
+                            bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_CurrentIndexInSorted_VatikaBahesder_Data].General,
+                            bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_CurrentIndexInSorted_VatikaBahesder_Data].Sorted_TkufotData_ForNonHadPeamiProgram,
                             ref bH_CurrentIndexInSorted_VatikaBahesder_Tkufot
                         );
                     if (bH_IsInsertSuccessfulllyCalculated == true)
@@ -1009,7 +1009,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaBahesder,
                                 bH_OriginalIndexInListPriorToSorting,
                                 bH_CurrentIndexInSorted_VatikaBahesder_Tkufot,
-                                bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_VatikaBahesder_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
+                                bH_CommonUnits_Pensia_1_PensiaVatikaBahesder.Data[bH_CurrentIndexInSorted_VatikaBahesder_Data].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_VatikaBahesder_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
                                 ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                             );
                     }
@@ -1019,7 +1019,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
         }
         /// <summary>
         /// VatikaMeuzenet version of the contribution-table search. The period index is set by the
-        /// condition check, and Data is read at the pre-sort index.
+        /// condition check, and Data is read at the loop position.
         /// </summary>
         public static bool F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_Pensia_VatikaMeuzenet(T_BH_PensiaVatikaMeuzenet bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet, T_BH_BuildTavlatHafrashot_OneProgramKayam_Instructions ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed)
         {
@@ -1038,8 +1038,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                     bH_OriginalIndexInListPriorToSorting = bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_CurrentIndexInSorted_VatikaMeuzenet_Data].OriginalIndexInListPriorToSorting;
                     bH_CurrentIndexInSorted_VatikaMeuzenet_Tkufot = 0;
                     bH_IsInsertSuccessfulllyCalculated = BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(
-                            bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_OriginalIndexInListPriorToSorting].General,
-                            bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram,
+                            bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_CurrentIndexInSorted_VatikaMeuzenet_Data].General,
+                            bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_CurrentIndexInSorted_VatikaMeuzenet_Data].Sorted_TkufotData_ForNonHadPeamiProgram,
                             ref bH_CurrentIndexInSorted_VatikaMeuzenet_Tkufot
                         );
                     if (bH_IsInsertSuccessfulllyCalculated == true)
@@ -1050,7 +1050,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaVatikaMeuzenet,
                                 bH_OriginalIndexInListPriorToSorting,
                                 bH_CurrentIndexInSorted_VatikaMeuzenet_Tkufot,
-                                bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_VatikaMeuzenet_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
+                                bH_CommonUnits_Pensia_1_PensiaVatikaMeuzenet.Data[bH_CurrentIndexInSorted_VatikaMeuzenet_Data].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_VatikaMeuzenet_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
                                 ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                             );
                     }
@@ -1060,7 +1060,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
         }
         /// <summary>
         /// Takzivit version of the contribution-table search. The period index is set by the
-        /// condition check, and Data is read at the pre-sort index.
+        /// condition check, and Data is read at the loop position.
         /// </summary>
         public static bool F_BH_IsFoundProgramKayamToBeBuildTavlatHafrashot_Pensia_Takzivit(T_BH_PensiaTakzivit bH_CommonUnits_Pensia_1_PensiaTakzivit, T_BH_BuildTavlatHafrashot_OneProgramKayam_Instructions ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed)
         {
@@ -1079,8 +1079,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                     bH_OriginalIndexInListPriorToSorting = bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_CurrentIndexInSorted_Takzivit_Data].OriginalIndexInListPriorToSorting;
                     bH_CurrentIndexInSorted_Takzivit_Tkufot = 0;
                     bH_IsInsertSuccessfulllyCalculated = BH_CommonUnits_ProgramKayam_0.F_BH_IsConditionToLookFor_ProgramKayamToBeBuildTavlatHafrashot_Ok(
-                            bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_OriginalIndexInListPriorToSorting].General,
-                            bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram,
+                            bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_CurrentIndexInSorted_Takzivit_Data].General,
+                            bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_CurrentIndexInSorted_Takzivit_Data].Sorted_TkufotData_ForNonHadPeamiProgram,
                             ref bH_CurrentIndexInSorted_Takzivit_Tkufot
                         );
                     if (bH_IsInsertSuccessfulllyCalculated == true)
@@ -1091,7 +1091,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_1_ForNameSpace
                                 TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaTakzivit,
                                 bH_OriginalIndexInListPriorToSorting,
                                 bH_CurrentIndexInSorted_Takzivit_Tkufot,
-                                bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_OriginalIndexInListPriorToSorting].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_Takzivit_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
+                                bH_CommonUnits_Pensia_1_PensiaTakzivit.Data[bH_CurrentIndexInSorted_Takzivit_Data].Sorted_TkufotData_ForNonHadPeamiProgram[bH_CurrentIndexInSorted_Takzivit_Tkufot].SalAndHafrashotDuringTkufa.BuildTavlatHafrashot_Instructions,
                                 ref_bH_CommonUnits_Pensia_1_BuildTavlatHafrashot_Instructions_ToBeUsed
                             );
                     }
