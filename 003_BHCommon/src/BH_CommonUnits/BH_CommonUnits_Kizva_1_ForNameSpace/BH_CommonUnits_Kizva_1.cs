@@ -87,10 +87,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_1_ForNameSpace
                 bH_Kizva9a_1_Temp_Index--;
                 if (bH_Kizva9a_1_FinishedMovingDueToBreakInKizva)
                 {
-                    // This reads the element at Count - 3 (Temp_Index - 1), not Count - 2. So
-                    // qualifying depends on the last and third-from-last values, while the start
+                    // This reads the element at Count - 2 (Temp_Index). So
+                    // qualifying depends on the last two values, and the start
                     // index begins at Count - 2.
-                    bH_Kizva9a_1_FinishedMovingDueToBreakInKizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_Kizva9a_1_ListOfOneDouble[bH_Kizva9a_1_Temp_Index - 1].NumDb_Value,
+                    bH_Kizva9a_1_FinishedMovingDueToBreakInKizva = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_Kizva9a_1_ListOfOneDouble[bH_Kizva9a_1_Temp_Index].NumDb_Value,
                                                                                                                                                              bH_Kizva9a_1_Threshold);
                     if (bH_Kizva9a_1_FinishedMovingDueToBreakInKizva)
                     {
