@@ -97,9 +97,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Klasi_1_ForNameSpace
             // this block respreads that total by the prior balances.
             double tempFromNev = ref_BH_CommonUnits_Klasi_1_FutureZviraFromPremiot.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.MakeTotal(1);
             bool isGreaterThen;
-            // Amounts of 0.0099 or less are treated as zero and left as they are, which also
-            // avoids dividing by an empty prior balance below.
-            isGreaterThen = BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(tempFromNev, 0.0099);
+            // Amounts of 0.0099 or less are treated as zero and left as they are, and so is the
+            // new amount when the prior balance is empty, which avoids dividing by it below.
+            isGreaterThen = BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(tempFromNev, 0.0099) && (BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratTagmulim.TagKizvaFrom2000.MakeTotal(1) + BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratTagmulim.TagKizvaS47From1997.MakeTotal(1) + BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratTagmulim.TagKupahLoMeshalemetLeKizvafrom2008.MakeTotal(1)) != 0;
             if (isGreaterThen == true)
             {
                 double TotalNewFactors;
@@ -132,13 +132,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Klasi_1_ForNameSpace
             // The same proportional split is repeated for Pizuiim amounts, using only the two
             // Pizuiim totals as weights.
             tempFromNev = ref_BH_CommonUnits_Klasi_1_FutureZviraFromPremiot.TotalAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva;
-            isGreaterThen = BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(tempFromNev, 0.0099);
+            isGreaterThen = BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(tempFromNev, 0.0099) && (BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratAmounts.NumDb_TotalPizKizva + BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva) != 0;
 
             if (isGreaterThen == true)
             {
                 double TotalNewFactors;
-                // If both prior Pizuiim totals are zero this divides by zero and the factors
-                // become NaN, since only the new amount is checked.
+                // The prior Pizuiim totals do not sum to zero here, since that case is left
+                // unsplit above.
                 TotalNewFactors = BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratAmounts.NumDb_TotalPizKizva + BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva;
                 double Factor;
                 Factor = (BH_CommonUnits_Klasi_1_PriorToNewPremia_ZviratAmounts.NumDb_TotalPizKizva / TotalNewFactors);
