@@ -300,12 +300,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_7_ForNameSpace
             {
                 for (int BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila = 0; BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila <= BH_CommonUnits_KupatGemel_7_KupatGemelRegila.Data.Count - 1; BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila++)
                 {
-                    // The same index is used into both the Regila list and the Kelet list. This
-                    // assumes the two lists are parallel, meaning equal length and the same order.
-                    // If Regila was sorted, the pairing follows the sorted order, unlike the
-                    // original-index lookup in the first method.
+                    // The Regila entry is read at its current position, while the Kelet entry is
+                    // taken at the program's original index prior to sorting, as in the first
+                    // method. The pairing therefore holds even if Regila was sorted.
                     BH_CommonUnits_KupatGemel_6.P_BH_RemovePizuiimFromRezefPizuiimIntoPizuiim_AndPutZeroInPizuiimLemas_KupatGemelProgram_Regila_OneProgram(BH_CommonUnits_KupatGemel_7_HistoriatMaasikim_MaasikMezahehMaavid, BH_CommonUnits_KupatGemel_7_HistoriatMaasikim_TkufatAvoda,
-                        BH_CommonUnits_KupatGemel_7_KupatGemelRegila.Data[BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila], BH_CommonUnits_KupatGemel_7_KupatGemelRegila_Kelet.Data[BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila]);
+                        BH_CommonUnits_KupatGemel_7_KupatGemelRegila.Data[BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila], BH_CommonUnits_KupatGemel_7_KupatGemelRegila_Kelet.Data[BH_CommonUnits_KupatGemel_7_KupatGemelRegila.Data[BH_CommonUnits_KupatGemel_7_IndexOfProgramInRegila].OriginalIndexInListPriorToSorting]);
                 }
             }
         }//P_BH_RemovePizuiimFromRezefPizuiimIntoPizuiim_AndPutZeroInPizuiimLemas_KupatGemelProgram_Regila
