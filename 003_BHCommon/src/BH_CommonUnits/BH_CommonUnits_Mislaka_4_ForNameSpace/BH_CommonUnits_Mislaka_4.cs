@@ -696,7 +696,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_4_ForNameSpace
 
             // Ratio of the index at the base date to the index at the policy start. For example,
             // with indices of 120 and 100 the ratio is 1.2, and a sum of 50,000 becomes 60,000.
-            d_MadadYesodi = BH_CommonUnits_General_2.F_BH_Get_2ndTikra_DividedBy_1stTikra(dt_BaseDateForMadadYesodiInThisProgram, bH_CommonUnits_Mislaka_4_PolisaStartDate, Tlt_BH_Tikra.Lt_Madad);
+            d_MadadYesodi = BH_CommonUnits_General_2.F_BH_Get_2ndTikra_DividedBy_1stTikra(bH_CommonUnits_Mislaka_4_PolisaStartDate, dt_BaseDateForMadadYesodiInThisProgram, Tlt_BH_Tikra.Lt_Madad);
 
             ref_bH_CommonUnits_Mislaka_4_SehumBituah_Hon = ref_bH_CommonUnits_Mislaka_4_SehumBituah_Hon * d_MadadYesodi;
             ref_bH_CommonUnits_Mislaka_4_SehumBituahMesulak_Hon = ref_bH_CommonUnits_Mislaka_4_SehumBituahMesulak_Hon * d_MadadYesodi;
