@@ -173,7 +173,7 @@ public static
 
             // Entered only when PerutYitraLeTkufa was unusable. A usable list is never
             // overwritten.
-            if (!B_IsAnyProblem)
+            if (B_IsAnyProblem)
             {
 
                 //   Incase of single PerutYitraLeTkufaTotalPidion given (This is the most frequent scenario)
