@@ -348,7 +348,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpac
 
 					{
 					T_BH_ListOfOneString TEMP_LIST = new T_BH_ListOfOneString();
-					string PELNOTRO_Local_S_Automatic_Variable_NameProgramKizvaInternalMekadem = TEMP_LIST[0].S_Value;
+					string PELNOTRO_Local_S_Automatic_Variable_NameProgramKizvaInternalMekadem = TEMP_LIST.Count > 0 ? TEMP_LIST[0].S_Value : string.Empty;
 					}
 				break;
 				}
