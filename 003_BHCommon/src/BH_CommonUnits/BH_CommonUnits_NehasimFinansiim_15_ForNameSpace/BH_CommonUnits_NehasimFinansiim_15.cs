@@ -1171,7 +1171,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_15_ForNameSpa
                         // The running total is what the remainder is measured against. It adds on
                         // to whatever value the caller passed in, because nothing in this method
                         // resets it.
-                        ref_bH_CommonUnits_NehasimFinansiim_15_TotalUsedPercentFromTotalValue = ref_bH_CommonUnits_NehasimFinansiim_15_TotalUsedPercentFromTotalValue + ref_bH_CommonUnits_NehasimFinansiim_15_ResultOneNehesType[bH_CommonUnits_NehasimFinansiim_15_ForReminder_I2].DetailsForTaxCalculationsResults.Aux_NumDb_CurrentUsedPercentFromTotalValue;
+                        ref_bH_CommonUnits_NehasimFinansiim_15_TotalUsedPercentFromTotalValue = ref_bH_CommonUnits_NehasimFinansiim_15_TotalUsedPercentFromTotalValue + ref_bH_CommonUnits_NehasimFinansiim_15_ResultOneNehesType[wLastIndex].DetailsForTaxCalculationsResults.Aux_NumDb_CurrentUsedPercentFromTotalValue;
 
                         }
 
