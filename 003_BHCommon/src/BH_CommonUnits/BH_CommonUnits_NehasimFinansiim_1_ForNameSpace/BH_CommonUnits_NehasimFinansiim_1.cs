@@ -376,8 +376,14 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                     // The pension amount is taken from the usage's read-only field, so it must
                     // already have been computed, for example by
                     // P_BH_CalculateMimushNehasimFinansiimAndDetailsForTaxCalculationsResults_OneUsage_FinalStage_UpdateTozarim.
+                    double D_KizvaAmount = bH_CommonUnits_NehasimFinansiim_1_One_Usage.NumDb_KizvaAmountInCaseOfUsageAsKizva_ReadOnly;
+                    if (BH_CommonUnits_NehasimFinansiim_0.F_BH_Is_MimushNehesFinancy_IsDedicatedToBeAsKizvaMukeretOr9b(
+                            bH_CommonUnits_NehasimFinansiim_1_One_Usage.Lt_IsDedicatedToSomthingInTheFuture) == Tlt_BH_Kizva9a_Nature.Lt_Kizva_Not_Mukeret)
+                    {
+                        D_KizvaAmount = bH_CommonUnits_NehasimFinansiim_1_One_Usage.NumDb_MeshihatKizvaMezaka_ReadOnly;
+                    }
                     ref_bH_CommonUnits_NehasimFinansiim_1_NumDb_KizvaAmountInCaseOfUsageAsKizva_Or_AnonaNetoAmountInCaseOfUsageAsAnona
-                        = bH_CommonUnits_NehasimFinansiim_1_One_Usage.NumDb_KizvaAmountInCaseOfUsageAsKizva_ReadOnly;
+                        = D_KizvaAmount;
                     ref_bH_CommonUnits_NehasimFinansiim_1_S_GeneralDescription_1stPart = bH_CommonUnits_NehasimFinansiim_1_MeshihaSource + " אשר תמומש כקצבה מוכרת בסך";
 
                     // The conversion factor and the amount are printed to 2 decimals. The date
@@ -398,7 +404,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
                         = ref_bH_CommonUnits_NehasimFinansiim_1_S_GeneralDescription_1stPart + " "
                         + BH_CommonUnits_BasicGeneral.
                             F_BH_ConvertDoubleToStringWithPrecision
-                            (bH_CommonUnits_NehasimFinansiim_1_One_Usage.NumDb_KizvaAmountInCaseOfUsageAsKizva_ReadOnly,
+                            (D_KizvaAmount,
                               2, BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word
                               ) + " "
                         + ref_bH_CommonUnits_NehasimFinansiim_1_S_GeneralDescription_LastPart;
