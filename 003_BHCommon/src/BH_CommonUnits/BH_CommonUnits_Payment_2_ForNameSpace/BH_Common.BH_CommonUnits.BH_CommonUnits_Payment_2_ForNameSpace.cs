@@ -90,18 +90,17 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_2_ForNameSpace
             {
                 // read the Tat Kufa and become array commands
                 int numberOfMonthInEachPeriod = BH_CommonUnits_Time_0.F_BH_GetNumberOfMonthInEachPeriod_AccordingTo_TadirutTashlumim(bH_CommonUnits_Payment_2_Lt_TadirutTashlumim);
-                // After the first entry, the index moves to the last month of each period. With a
-                // step of 3 the months read are 0, 2, 5, 8, and so on, so the first period is read
-                // at its first month and every later period at its last month.
+                // The index moves to the first month of each period. With a step of 3 the months
+                // read are 0, 3, 6, 9, and so on, so every period is read at its first month.
                 int i = 0;
                 int j = 0;
                 while (i <= bH_CommonUnits_Payment_2_SourceInMonthlyTerms.Count - 1)
                 {
                     result.AddOne().NumDb_Value = bH_CommonUnits_Payment_2_SourceInMonthlyTerms[i].NumDb_Value;
                     j = j + 1;
-                    // A step of 1 or less stops the index from moving forward, and the loop never
-                    // ends; this branch depends on the frequency giving more than one month.
-                    i = j * numberOfMonthInEachPeriod - 1;
+                    // A step of 0 or less stops the index from moving forward, and the loop never
+                    // ends; this branch depends on the frequency giving at least one month.
+                    i = j * numberOfMonthInEachPeriod;
                 }
             }
             return result;
@@ -137,7 +136,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_2_ForNameSpace
                 }
                 // set the laste Value
                 increm = bH_CommonUnits_Payment_2_SourceOfTashlumimAccordingToTadirut.Count - 1;
-                result.AddOne().NumDb_Value = bH_CommonUnits_Payment_2_SourceOfTashlumimAccordingToTadirut[increm].NumDb_Value;
+                if (increm >= 0)
+                    result.AddOne().NumDb_Value = bH_CommonUnits_Payment_2_SourceOfTashlumimAccordingToTadirut[increm].NumDb_Value;
             }
             return result;
         }
@@ -173,7 +173,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_2_ForNameSpace
                 }
                 // set the laste Value
                 increm = bH_CommonUnits_Payment_2_SourceOfTashlumimAccordingToTadirut.Count - 1;
-                ref_bH_CommonUnits_Payment_2_ResultMonthlyTashlumim.AddOne().CopyFrom(bH_CommonUnits_Payment_2_SourceOfTashlumimAccordingToTadirut[increm]);
+                if (increm >= 0)
+                    ref_bH_CommonUnits_Payment_2_ResultMonthlyTashlumim.AddOne().CopyFrom(bH_CommonUnits_Payment_2_SourceOfTashlumimAccordingToTadirut[increm]);
             }
         }
 
