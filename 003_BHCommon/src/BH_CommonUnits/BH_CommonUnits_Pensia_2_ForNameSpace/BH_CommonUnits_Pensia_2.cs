@@ -219,8 +219,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_2_ForNameSpace
             while ((Lt_BH_CompareResult != Tlt_BH_DateCompareType.Lt_SecondIsPrior) && (I_BH_Counter <= BH_Temp_Totel_Index))
             {
                 // Each pass adds the employee-plus-employer total taken from the entry at
-                // BH_Temp_Totel_Index, so C equals that total times the number of passes.
-                C += bH_CommonUnits_Pensia_2_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate[BH_Temp_Totel_Index].HafrashaOvedMaavid.MakeTotalTagmulim_And_S47();
+                // I_BH_Counter, so C is the sum of the totals of the scanned entries.
+                C += bH_CommonUnits_Pensia_2_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate[I_BH_Counter].HafrashaOvedMaavid.MakeTotalTagmulim_And_S47();
 
                 Lt_BH_CompareResult = BH_CommonUnits_Time_0.F_BH_DateCompare
                     (
@@ -289,8 +289,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_2_ForNameSpace
             // counted, or once every index has been visited.
             while ((Lt_BH_CompareResult != Tlt_BH_DateCompareType.Lt_SecondIsPrior) && (I_BH_Counter <= BH_Temp_Totel_Index))
             {
-                // Each pass adds the salary of the entry at BH_Temp_Totel_Index.
-                C += bH_CommonUnits_Pensia_2_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate[BH_Temp_Totel_Index].NumDb_Sal;
+                // Each pass adds the salary of the entry at I_BH_Counter.
+                C += bH_CommonUnits_Pensia_2_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate[I_BH_Counter].NumDb_Sal;
 
                 Lt_BH_CompareResult = BH_CommonUnits_Time_0.F_BH_DateCompare
                     (
