@@ -150,7 +150,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_6_ForNameSpace
 			
 				//-----
 				//-----
-				if (Lt_DateCompareType == Tlt_BH_DateCompareType.Lt_SecondIsPrior)
+				if (BH_CommonUnits_Time_0.F_BH_DateCompare(bH_CommonUnits_PikadonAndSave_6_OneSaveProgram.EndDate.NumDt_Date, ref_bH_CommonUnits_PikadonAndSave_6_NumDt_UsageDate) == Tlt_BH_DateCompareType.Lt_SecondIsPrior)
 					{
 					//Usage Date is before program ends:
 					NumDb_SumToCalculateBase *= (1 - (bH_CommonUnits_PikadonAndSave_6_OneSaveProgram.NumDb_KnasShviraInPercentInCaseNotNazil * 0.01));
