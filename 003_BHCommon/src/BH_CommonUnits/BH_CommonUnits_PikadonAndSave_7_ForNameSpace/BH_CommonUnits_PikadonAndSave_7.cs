@@ -106,8 +106,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_7_ForNameSpace
             D_TempMin_End_or_UsageDate = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace.BH_CommonUnits_Time_1.F_BH_GetOldestDate(bH_CommonUnits_PikadonAndSave_7_OneSaveProgram.EndDate.NumDt_Date, bH_CommonUnits_PikadonAndSave_7_NumDt_UsageDate);
 
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DateCompareType B_TempDateCompareType;
-            // This one comparison decides two things later on. It sets how the deposit value is
-            // discounted, and it chooses between the penalty and the bonus.
+            // This comparison sets how the deposit value is discounted.
             B_TempDateCompareType = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_DateCompare(D_TempMin_End_or_UsageDate, bH_CommonUnits_PikadonAndSave_7_NumDt_UsageDate);
 
 
@@ -157,7 +156,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_7_ForNameSpace
             // Penalty and bonus are applied to the whole accumulated amount, including the monthly
             // deposits added above. Example: 20000 with a 2 percent bonus gives 20400. Only one of
             // the two is ever applied.
-            if (B_TempDateCompareType == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DateCompareType.Lt_SecondIsPrior)
+            if (BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_DateCompare(bH_CommonUnits_PikadonAndSave_7_OneSaveProgram.EndDate.NumDt_Date, bH_CommonUnits_PikadonAndSave_7_NumDt_UsageDate) == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_DateCompareType.Lt_SecondIsPrior)
             {
                 ref_bH_CommonUnits_PikadonAndSave_7_TozarOfMimushNehesFinancy.NumDb_HadPeamiAtUsageDate = ref_bH_CommonUnits_PikadonAndSave_7_TozarOfMimushNehesFinancy.NumDb_HadPeamiAtUsageDate * (1 - bH_CommonUnits_PikadonAndSave_7_OneSaveProgram.NumDb_KnasShviraInPercentInCaseNotNazil * 0.01);
             }
