@@ -305,7 +305,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_1_ForNameSpace
 				//14.
 				// "מועד המימוש לצורך חישוב המנה הוא מיום 01/08/2019 "
 				// אזי אין מס, לכן מניחים שכל היתרה מייצרת את האנונה
-				BH_CommonUnits_Pizuiim_1_ReduceRatio = bH_CommonUnits_Pizuiim_1_AmountsThatCreateTheAnona.NumDb_ActualSourceAmountAtStartAnonaDate_PartThatMeshihaFromItAndRibitFrom_DoesNotPay_Tax / ref_bH_CommonUnits_Pizuiim_1_ZviratPizuiim.Aux_NumDb_CurrentValue_ItraAfterUsingLastUsage;
+				BH_CommonUnits_Pizuiim_1_ReduceRatio = bH_CommonUnits_Pizuiim_1_AmountsThatCreateTheAnona.NumDb_ActualSourceAmountAtStartAnonaDate_PartThatMeshihaFromItAndRibitFrom_DoesNotPay_Tax / bH_CommonUnits_Pizuiim_1_HazmadaFactorAccordingToDatesAndHazmadaDetailsFromCalculationDateToUsageDate / ref_bH_CommonUnits_Pizuiim_1_ZviratPizuiim.Aux_NumDb_CurrentValue_ItraAfterUsingLastUsage;
 				ref_bH_CommonUnits_Pizuiim_1_ZviratPizuiim.Aux_NumDb_CurrentValue_ItraAfterUsingLastUsage = ref_bH_CommonUnits_Pizuiim_1_ZviratPizuiim.Aux_NumDb_CurrentValue_ItraAfterUsingLastUsage * (1 - BH_CommonUnits_Pizuiim_1_ReduceRatio);
 				ref_bH_CommonUnits_Pizuiim_1_ZviratPizuiim.Aux_NumDb_NominalValueAtHithashbenut_ItraAfterUsingLastUsage = ref_bH_CommonUnits_Pizuiim_1_ZviratPizuiim.Aux_NumDb_NominalValueAtHithashbenut_ItraAfterUsingLastUsage * (1 - BH_CommonUnits_Pizuiim_1_ReduceRatio);
 			}// end of 14.
