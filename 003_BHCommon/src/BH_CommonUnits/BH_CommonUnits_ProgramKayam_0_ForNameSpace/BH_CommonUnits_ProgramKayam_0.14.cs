@@ -208,11 +208,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
             // both arguments must be filled.
             if ( bH_CommonUnits_Mislaka_0_CurrentSave_ForKupatGemelLehishtalmut.Tagmulim.NumDb_Maavid > 0 )
             {
-                ref_bH_CommonUnits_Mislaka_0_HafrashaOvedMaavid.NumDb_MaavidKahal = 2.5;
+                ref_bH_CommonUnits_Mislaka_0_HafrashaOvedMaavid.NumDb_MaavidKahal = 7.5;
             }
             if ( bH_CommonUnits_Mislaka_0_CurrentSave_ForKupatGemelLehishtalmut.Tagmulim.NumDb_Oved > 0 )
             {
-                ref_bH_CommonUnits_Mislaka_0_HafrashaOvedMaavid.NumDb_OvedKahal = 7.5;
+                ref_bH_CommonUnits_Mislaka_0_HafrashaOvedMaavid.NumDb_OvedKahal = 2.5;
             }
         }
         
