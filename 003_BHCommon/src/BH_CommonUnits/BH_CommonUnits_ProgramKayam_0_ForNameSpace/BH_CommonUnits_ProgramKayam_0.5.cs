@@ -263,7 +263,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 
                     break;
                 case TLt_BH_KupatGemelInsurancePensia_Family.Lt_Insurance_KlasiGimla1991_1992:
-                    bH_CommonUnits_ProgramKayam_0_PizuiimNetInterest = bH_CommonUnits_ProgramKayam_0_ProgramKayam.Insurance.KlasiGimlaTrom1991.Data[local_Current_IndexInListAfterToSorting].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed;
+                    bH_CommonUnits_ProgramKayam_0_PizuiimNetInterest = bH_CommonUnits_ProgramKayam_0_ProgramKayam.Insurance.KlasiGimla1991_1992.Data[local_Current_IndexInListAfterToSorting].Interest.Aux_NumDb_ActualCalculatedInterestNetoToBeUsed;
                     bH_CommonUnits_ProgramKayam_0_TagmilimInterest = bH_CommonUnits_ProgramKayam_0_PizuiimNetInterest;
 
                     break;
