@@ -215,10 +215,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
        	{
        		System.Int32  L_BH_WhatIsItemIndexIn_ListOfOne_KupaCompany_And_MezahehCompany = 99999999 ;
        		
-       		// The loop has no upper bound on the index: it stops only when a match is found, so a
-       		// company absent from the list runs past the end and the indexer fails rather than
-       		// returning 99999999. Callers must pass a company known to be in the list.
-       		for ( System.Int32 L_i = 0 ; L_BH_WhatIsItemIndexIn_ListOfOne_KupaCompany_And_MezahehCompany == 99999999 ; L_i++ )
+       		// The loop stops at the first match or at the end of the list, so a company absent
+       		// from the list returns 99999999.
+       		for ( System.Int32 L_i = 0 ; L_i <= bH_CommonUnits_ProgramKayam_0_ListOfOne_KupaCompany_And_MezahehCompany.Count - 1 && L_BH_WhatIsItemIndexIn_ListOfOne_KupaCompany_And_MezahehCompany == 99999999 ; L_i++ )
        		{
        			if ( bH_CommonUnits_ProgramKayam_0_ListOfOne_KupaCompany_And_MezahehCompany [ L_i ].Lt_Company == bH_CommonUnits_ProgramKayam_0_Lt_Company )
        				L_BH_WhatIsItemIndexIn_ListOfOne_KupaCompany_And_MezahehCompany = L_i ; 
