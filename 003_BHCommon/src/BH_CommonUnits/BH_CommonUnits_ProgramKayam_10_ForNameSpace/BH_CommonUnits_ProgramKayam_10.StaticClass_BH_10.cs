@@ -283,7 +283,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_10_ForNameSpace
             }
 
             //Convert all salim to out premia
-            if (ref_bH_CommonUnits_ProgramKayam_10_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate[0].Lt_SalAndHafrashotMode == Tlt_BH_SalAndHafrashotMode.Lt_Percent)
+            if (ref_bH_CommonUnits_ProgramKayam_10_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate.Count > 0 && ref_bH_CommonUnits_ProgramKayam_10_ActualPremiaThatBuySaveAfterRiskAndDmeiNihulPremia_FromCalculationDate[0].Lt_SalAndHafrashotMode == Tlt_BH_SalAndHafrashotMode.Lt_Percent)
             {
 
                 // The whole list is treated as percent or as amounts according to its first entry
