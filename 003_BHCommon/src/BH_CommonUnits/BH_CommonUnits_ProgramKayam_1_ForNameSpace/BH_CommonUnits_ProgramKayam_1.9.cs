@@ -304,10 +304,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
             {
                 for(int V_Int_Counter=0;V_Int_Counter <= (ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data.Count-1);V_Int_Counter++)
                 {
-                    // The stored master family is first converted to the enum. Unlike the
-                    // single-program resolver above, there is no case here for the
-                    // supplementary-study fund or the guaranteed-yield fund, so those families
-                    // reach the default branch and stop the program.
+                    // The stored master family is first converted to the enum. As in the
+                    // single-program resolver above, the supplementary-study fund and the
+                    // guaranteed-yield fund have cases of their own here.
                     switch (BH_CommonUnits_General_0_Lt.F_BH_Get_TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia(false, ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.Lt_MasterFamilyInDetailsWhenPensia))
                     {
                         case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_Insurance:
@@ -334,6 +333,14 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_1_ForNameSpace
                             // The regular fund family always uses the table here, with no
                             // general-name shortcut as in the single-program resolver.
                             BH_CommonUnits_ProgramKayam_0.P_BH_PostOpenMuamadKayam_RequiredActivitiesOnMumamadData_FindMezahehKupa_ProgramKayam_Update_Lt_Company(BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_KupatGemelRegila, ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.MezahehProgram, ref ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.Lt_Company);
+                            break;
+
+                        case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_KupatGemelTsuaMuvtahatLeazmaiim:
+                            BH_CommonUnits_ProgramKayam_0.P_BH_PostOpenMuamadKayam_RequiredActivitiesOnMumamadData_FindMezahehKupa_ProgramKayam_Update_Lt_Company(BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_KupatGemelTsuaMuvtahat, ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.MezahehProgram, ref ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.Lt_Company);
+                            break;
+
+                        case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_KupatGemelLehishtalmut:
+                            BH_CommonUnits_ProgramKayam_0.P_BH_PostOpenMuamadKayam_RequiredActivitiesOnMumamadData_FindMezahehKupa_ProgramKayam_Update_Lt_Company(BH_CommonConst_1.L_BH_KupaCompany_And_MezahehCompany_KupatGemelLehishtalmut, ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.MezahehProgram, ref ref_BH_CommonUnits_Insurance_1_SimpleGuiGeneralProgram.Data[V_Int_Counter].General.Lt_Company);
                             break;
 
                         case TLt_BH_MasterFamilyOfKupatGemelInsurancePensiaInDetailsWhenPensia.Lt_PensiaTakzivit:
