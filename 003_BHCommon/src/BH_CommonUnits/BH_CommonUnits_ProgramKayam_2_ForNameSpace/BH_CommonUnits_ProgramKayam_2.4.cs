@@ -114,8 +114,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
                        (
                        bH_CommonUnits_ProgramKayam_2_SpecificPeriod_StartDate,
                        bH_CommonUnits_ProgramKayam_2_SpecificPeriod_StopDate,
-                       bH_CommonUnits_ProgramKayam_2_TkufatHafrasha.NumDt_StartDate,
-                       bH_CommonUnits_ProgramKayam_2_TkufatHafrasha.NumDt_StopDate
+                       Dt_TekufaStartDate,
+                       Dt_TekufaStopDate
                        );
                 }
                     
