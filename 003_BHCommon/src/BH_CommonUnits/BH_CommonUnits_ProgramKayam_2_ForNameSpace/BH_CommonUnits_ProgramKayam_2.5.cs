@@ -143,10 +143,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace {
                     ref_bH_CommonUnits_ProgramKayam_4_Sorted_TavlatSalAndHafrashot[i].NumDb_Sal = ref_bH_CommonUnits_ProgramKayam_4_Sorted_TavlatSalAndHafrashot[i].NumDb_Sal * mekadem_1;
                     if(ref_bH_CommonUnits_ProgramKayam_4_Sorted_TavlatSalAndHafrashot[i].Lt_SalAndHafrashotMode == Tlt_BH_SalAndHafrashotMode.Lt_Premia)
                         ref_bH_CommonUnits_ProgramKayam_4_Sorted_TavlatSalAndHafrashot[i].HafrashaOvedMaavid.MultiplyByFactor(mekadem_1);
-                    // Steps back by one period for each line. With the clamp above, the offset can
-                    // drop below zero for the last lines; the list read above has no guard against
-                    // that.
-                    NumEffectiveMonthInSorted = NumEffectiveMonthInSorted - TempNumberOfPeriodInTavla;
+                    // Steps back by one period for each line. With the clamp above, the offset
+                    // would drop below zero for the last lines, so it stops at zero.
+                    NumEffectiveMonthInSorted = Math.Max(0, NumEffectiveMonthInSorted - TempNumberOfPeriodInTavla);
                 }
             }
         }
