@@ -79,7 +79,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 
       //After have list of all zvirot then calculate this list
       if (BH_ListOfOne_ProgramKayanSourceFor_ZvirotDisributionByFamilies.Count == 0)//No program kayam
+      {
+        ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByFamilies.Lt_IsFooter = true;
+        if (ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByFamilies.Footer.Count == 0)
+          ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByFamilies.Footer.AddOne();
         ref_bH_CommonUnits_ProgramKayam_2_ZvirotDisributionByFamilies.Footer[0].S_Value += "אין נכסים פנסיוניים מעבר לפנסיה תקציבית."; 
+      }
       else
       { 
         //Display total amount
