@@ -235,7 +235,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
         if(bH_CommonUnits_ProgramKayam_3_StatusTashlumim == TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
         {
       // #region H.2.1
-          L_IsNummericallyValid = BH_CommonUnits_General_0.
+          L_IsNummericallyValid = bH_CommonUnits_ProgramKayam_3_TavlatSalAndHafrashot.Count > 0 && BH_CommonUnits_General_0.
             F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
             (
               bH_CommonUnits_ProgramKayam_3_TavlatSalAndHafrashot[0].HafrashaOvedMaavid.NumDb_Piz
