@@ -45,9 +45,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas                    = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon_Lemas;
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas   = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas;
 
-           // The program's amount under pension continuity is stored unchanged; the flags play no
+           // The program's amount under pension continuity is added unchanged; the flags play no
            // part in this value.
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_AdifTrom1991_KlasiGimlaTrom1991(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
@@ -74,7 +74,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                                                              bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz, bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva);
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas  = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas + PizLemas;
 
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_KlasiGimla1991_1992(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
@@ -93,7 +93,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
            // total, matching the use of NumDb_TotalPiz above.
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz_Lemas;
 
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_Adif1991_1992(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
@@ -119,7 +119,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas  = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon_Lemas;
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva_Lemas;
 
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_AdifHon(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
@@ -140,7 +140,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas                    = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon_Lemas;
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas   = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKupaLoMeshalemetLekizva_Lemas;
 
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_AdifKizva2001(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
@@ -170,7 +170,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
 
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz_Lemas;
 
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_AdifDallalioHashkaot(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,
@@ -191,7 +191,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas  = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizHon_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizHon_Lemas;
            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPizKizva_Lemas;
 
-           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+           ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva + bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
         //-
         public static void P_BH_AddMaavidPidionPizuiimDetailsInProgramKayam_AccordingToFamily_Lt_Insurance_PelvovexProfile(Boolean bH_CommonUnits_ProgramKayam_3_IsRezefKizva, Boolean bH_CommonUnits_ProgramKayam_3_IsRezefPizuiim,

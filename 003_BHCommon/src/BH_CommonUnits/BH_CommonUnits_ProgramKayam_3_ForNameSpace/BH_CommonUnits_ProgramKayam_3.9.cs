@@ -117,10 +117,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz, 
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva);
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas += d_Lemas;
-            // This line uses plain assignment and not +=, unlike every other total here. Each call
-            // replaces whatever an earlier plan put into NumDb_UnderRezefKizva_PartInKizva, so the
-            // field holds only the last plan's amount.
-            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva =
+            // This line uses +=, like every other total here. Each call adds to whatever an
+            // earlier plan put into NumDb_UnderRezefKizva_PartInKizva, so the field sums over
+            // plans.
+            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva +=
                 bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
 
@@ -150,9 +150,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz, 
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva);
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas += d_Lemas;
-            // Plain assignment, as in the other pension families. The field keeps only this plan's
-            // continuity amount and does not sum over plans.
-            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva =
+            // Added with +=, as in the other pension families. The field sums the continuity
+            // amounts over plans.
+            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva +=
                 bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
 
@@ -183,9 +183,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz, 
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva);
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas += d_Lemas;
-            // Plain assignment. An earlier plan's value in NumDb_UnderRezefKizva_PartInKizva is
-            // overwritten, not added to.
-            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva =
+            // Added with +=. An earlier plan's value in NumDb_UnderRezefKizva_PartInKizva is
+            // added to, not overwritten.
+            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva +=
                 bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
         }
 
@@ -216,9 +216,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_TotalPiz, 
                     bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva);
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKizva_Lemas += d_Lemas;
-            // Plain assignment. This overwrites NumDb_UnderRezefKizva_PartInKizva set by any plan
+            // Added with +=. This adds to NumDb_UnderRezefKizva_PartInKizva set by any plan
             // handled earlier.
-            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva = bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
+            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKizva += bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
 
         }
 
@@ -253,9 +253,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
             ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_TotalPizKupaLoMeshalemetLekizva +=
                 dPizKupaLoMeshalemetLeKizva;
            
-            // Plain assignment, unlike the += used in the insurance method for this same field.
-            // The field holds only this plan's amount.
-            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva =
+            // Added with +=, as in the insurance method for this same field.
+            // The field sums over plans.
+            ref_bH_CommonUnits_ProgramKayam_3_MaavidPidionPizuiim.NumDb_UnderRezefKizva_PartInKupaLoMeshalemetLekizva +=
                 bH_CommonUnits_ProgramKayam_3_TotalAmountInProgramSave.NumDb_PizuiimUnderRezefKizva;
          
             double dPizuiimLemasWithRespectToRezefPizuiim = 0.0d;
