@@ -281,7 +281,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace {
 
             ref_BH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails.Lt_IsThisProgramDefinedAs_KerenVatika =
                 BH_CommonUnits_ProgramKayam_2.F_BH_IsThisProgramDefinedAs_KerenVatika(
-                    ref_BH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails.Lt_Company ,
+                    BH_CommonUnits_ProgramKayam_4_DestinationForKupaLoMeshalemetLekizva.Lt_Company ,
                     ref_BH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails.FullFamilyDefinition.Family);
 
             ref_BH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails.Lt_IsThisProgramDefinedAs_PensiaVatika =
