@@ -37,7 +37,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace
 
             // Begin-period timing treats each deposit as made at the start of its month, so it
             // earns one more period of interest than an end-period flow would.
-            Double F_PvOf = BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace.BH_CommonUnits_Finance_1.F_BH_CalculatePvGivenAin(NumDb_PVOfTagmulimNetoRisk
+            Double F_PvOf = BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace.BH_CommonUnits_Finance_1.F_BH_CalculateFvGivenAin(NumDb_PVOfTagmulimNetoRisk
             , BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_TimeStampTiming.Lt_BeginPeriod
             , bH_CommonUnits_ProgramKayam_5_NumDb_NetInterest
             , bH_CommonUnits_ProgramKayam_5_NumDb_FutureYearsUntilPrisha);
