@@ -440,6 +440,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_KupatGemel_7_ForNameSpace
             }
             else
             {//UsageDate is not before MimushDate.
+                ref_BH_CommonUnits_KupatGemel_7_TozarOfMimushNehesFinancy.NumDb_MeshihaSheloKadinAmountAtUsageDate = 0;
 
                 // The taxable part is the total minus the exempt part, scaled by the same factor
                 // as the full amount. For example, a total of 100000, an exempt part of 40000 and

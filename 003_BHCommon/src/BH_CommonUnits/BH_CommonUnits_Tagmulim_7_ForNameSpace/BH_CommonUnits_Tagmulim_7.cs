@@ -58,8 +58,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tagmulim_7_ForNameSpace
             }
             else
             {
-                // On or after the exempt date no tax is charged. The taxable amount is not reset
-                // here, so it keeps whatever value the result object already held.
+                // On or after the exempt date no tax is charged and the taxable amount is zero.
+                ref_bH_CommonUnits_Tagmulim_6_TozarOfMimushNehesFinancy.NumDb_MeshihaSheloKadinAmountAtUsageDate = 0;
                 ref_bH_CommonUnits_Tagmulim_6_TozarOfMimushNehesFinancy.NumDb_CalculatedTaxAtUsageDate = 0;
                 ref_bH_CommonUnits_Tagmulim_6_TozarOfMimushNehesFinancy.S_TaxCalculationMethod = "אין סכום חייב במס";
             }
