@@ -341,7 +341,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_3_ForNameSpace
                     _Aux_IsThereAnyZikuiToBeUsedInTheFuture = BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(aux_NumDb_Actual_PlusAuxiliary_ZikuiEzorMasRetirmentZakat_ToBeUsedTotal, 0.0099);
 
 
-                    Aux_IsThereAnyMoreIncome = BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace.BH_CommonUnits_Tax_0.F_BH_IsThereAnyMoreIncomeFromSpecificFamily(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_FamilyIncomeType.Lt_YegiaIshit, ref_bH_CommonUnits_Tax_3_SortedListOfOneIncomeIdentifiersAndProperties);
+                    Aux_IsThereAnyMoreIncome = BH_CommonUnits.BH_CommonUnits_Tax_0_ForNameSpace.BH_CommonUnits_Tax_0.F_BH_IsThereAnyMoreIncomeFromSpecificFamily(BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_FamilyIncomeType.Lt_Not_YegiaIshit, ref_bH_CommonUnits_Tax_3_SortedListOfOneIncomeIdentifiersAndProperties);
                 }
             }
         }
