@@ -498,11 +498,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace
           // snapshot.
           lop_Tmp_SortedListOfOneIncomeIdentifiersAndProperties.CopyFrom(ref_bH_CommonUnits_Tax_5_SortedListOfOneIncomeIdentifiersAndProperties);
 
-          // The tax phase is always given the personal-effort brackets, whichever brackets
-          // lop_MadregotMas was loaded with.
+          // The tax phase is given the brackets that lop_MadregotMas was loaded with above.
           BH_CommonUnits_Tax_3.P_BH_CalculateAnualTaxOn_AnualOtherIncome_MeshihaSheloKadin_SingleYear_TaxPhase(
                                                                                                                 dop_LeheshevPirmuterMesouveg,
-                                                                                                                bH_CommonUnits_Tax_5_OneYearMadregotMas_And_OtherTaxLevel.ThisYearMadregotMasMeyegiahIshsit,
+                                                                                                                lop_MadregotMas,
                                                                                                                 ref_bH_CommonUnits_Tax_5_Tofes106,
                                                                                                                 ref_bH_CommonUnits_Tax_5_SortedListOfOneIncomeIdentifiersAndProperties,
                                                                                                                 ref_bH_CommonUnits_Tax_5_Tax_Details);
@@ -699,7 +698,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace
 
 	          // Substractions
               dop_BeforeVsTaxFreeIncome = bH_CommonUnits_Tax_5_BeforeReductionAnualIncome - dop_AfterVsTaxFreeIncomeTimesNegativeValue;
-              dop_MutzarHofsha = BH_CommonUnits_Tax_4.F_BH_CalculateTax_OnExtra_AnualHahanasahAccordingToMadregotMas(bH_CommonUnits_Tax_5_AfterReductionAnualIncome, dop_BeforeVsTaxFreeIncome,bH_CommonUnits_Tax_5_OneYearMadregatMas);
+              dop_MutzarHofsha = BH_CommonUnits_Tax_4.F_BH_CalculateTax_OnExtra_AnualHahanasahAccordingToMadregotMas(dop_AfterVsTaxFreeIncomeTimesNegativeValue, dop_BeforeVsTaxFreeIncome,bH_CommonUnits_Tax_5_OneYearMadregatMas);
 	      }
 
           return dop_MutzarHofsha;
