@@ -730,7 +730,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_7_ForNameSpace
                 {
                     // Before each one-time income, the gross already needed by the earlier incomes
                     // is added, so each income sees the income stacked below it.
-                    totalIncomeAfterBrutoAmounts[yearPosition].NumDb_Value = totalIncomeAfterBrutoAmounts[yearPosition].NumDb_Value + accumulatedBrutoAmounts[yearPosition].NumDb_Value;
+                    totalIncomeAfterBrutoAmounts[yearPosition].NumDb_Value = totalIncomeAfterBasicIncrease[yearPosition].NumDb_Value + accumulatedBrutoAmounts[yearPosition].NumDb_Value;
                 }
 
 
@@ -1180,7 +1180,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_7_ForNameSpace
 			{
 				// The nearest distance is reduced by the rates of the one-time income it came
 				// from, then spread over that year's payments.
-				anualIncreasePossible = smallestDistanceTillNextMadregatMas / (1 + masShuli_NotIncluding_ThisIncome / (1 - masShuli_Including_ThisIncome * 0.01));
+				anualIncreasePossible = smallestDistanceTillNextMadregatMas / (1 + (masShuli_Including_ThisIncome - masShuli_NotIncluding_ThisIncome) * 0.01 / (1 - masShuli_Including_ThisIncome * 0.01));
 
 				monthlyIncreasePossible = anualIncreasePossible / bH_CommonUnits_Tax_1_AllBut_HadPeami_IncomeMeyegiaIshit_AnualIncomeDetails[auxYearIndex].NumInt_NumberOfKizvaotInThatYear;
 				// The step is capped by the earlier maximum monthly raise.
