@@ -199,6 +199,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace
             // The result is true only when the first date equals both others. The pairwise outputs
             // are filled regardless, so callers can read them even when the result is false.
             Bir_Result = (BH_CommonUnits_Time_1_1st_IsSameDateAs_2nd) && (BH_CommonUnits_Time_1_1st_IsSameDateAs_3rd);
+            BH_CommonUnits_Time_1_AllDatesAreNotTheSame = !BH_CommonUnits_Time_1_1st_IsSameDateAs_2nd && !BH_CommonUnits_Time_1_1st_IsSameDateAs_3rd && !BH_CommonUnits_Time_1_2nd_IsSameDateAs_3rd;
 
             return Bir_Result;
 
@@ -570,7 +571,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_1_ForNameSpace
             Lit_TimeIndex_VS_StopDateIndex = BH_CommonUnits_Time_0.F_BH_DateCompare(bH_CommonUnits_Time_1_TimeIndex, bH_CommonUnits_Time_1_StopDateIndex);
 
             // First
-            if ((Lit_TimeIndex_VS_StartDateIndex == Tlt_BH_DateCompareType.Lt_SecondIsPrior) && (Lit_TimeIndex_VS_StopDateIndex == Tlt_BH_DateCompareType.Lt_FirstIsPrior))
+            if ((Lit_TimeIndex_VS_StartDateIndex != Tlt_BH_DateCompareType.Lt_FirstIsPrior) && (Lit_TimeIndex_VS_StopDateIndex == Tlt_BH_DateCompareType.Lt_FirstIsPrior))
             {
                 Boo_Result = true;
             }
