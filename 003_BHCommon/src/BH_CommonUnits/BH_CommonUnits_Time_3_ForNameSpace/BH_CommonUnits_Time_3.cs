@@ -560,9 +560,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace
 		T_BH_OneTkufa_Kelet tkufa = BH_CommonUnits_Time_2 . P_BH_Unite_2_T_BH_OneTkufa ( bH_CommonUnits_Time_3_OverhallPeriodAndSubPeriods_ToBeAdded . OverhallPeriod , ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod ) ;
 		ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod . CopyFrom ( false , tkufa ) ;
 		
-		// The return value is thrown away. Gross is not updated here, so the cap below compares
-		// against the gross the base already held.
-		BH_CommonUnits_Time_2 . F_BH_CalculateTkufatAvoda ( ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod ) ; 
+		// Gross is recomputed for the united period, so the cap below compares against the
+		// united length.
+		ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod . Bruto = BH_CommonUnits_Time_2 . F_BH_CalculateTkufatAvoda ( ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod ) ; 
 		int num_SubPeriodNum ;
 		
 		for  ( int i = 0 ; i <= bH_CommonUnits_Time_3_OverhallPeriodAndSubPeriods_ToBeAdded . SubPeriods . Count - 1 ; i++ )
@@ -572,8 +572,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace
 		ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . SubPeriods [ num_SubPeriodNum ] . CopyFrom ( false , bH_CommonUnits_Time_3_OverhallPeriodAndSubPeriods_ToBeAdded . SubPeriods [ i ] ) ;
 		}
 		
-		// Net is added to the existing base net and not reset first. The base's older sub-periods
-		// had their net already counted, so this loop adds them again.
+		// Net is reset and then summed over all sub-periods, the base's older ones and the added
+		// ones.
+		ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod . Neto = 0 ;
 		for ( int i = 0 ; i <= ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . SubPeriods . Count - 1 ; i++ )
 		{
 		ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod . Neto = ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . OverhallPeriod . Neto + ref_bH_CommonUnits_Time_3_BaseOverhallPeriodAndSubPeriods . SubPeriods [ i ] . Neto ;
