@@ -474,6 +474,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_4_ForNameSpace
                     break;
             }
 
+            if (lIn_Index > bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem.Count - 1)
+            {
+                lIn_Index = bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem.Count - 1;
+            }
+
             // The date is built from birth by adding years and then months, using the row's
             // integer parts. AddMonths keeps the day of month where it exists and otherwise uses
             // the last day of that month.
@@ -520,7 +525,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_4_ForNameSpace
             {
                 // At or beyond the last row there is no upper neighbour, so that row's value is
                 // taken as it stands.
-                bH_CommonUnits_Time_4_NumDb_GilMekadem = bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem[(Int32)(lDb_RelatedIndex)].NumInt_GilaMekadem_YearsValue + bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem[(Int32)(lDb_RelatedIndex)].NumInt_GilaMekadem_MonthsValue * 0.08333333;
+                bH_CommonUnits_Time_4_NumDb_GilMekadem = bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem[bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem.Count - 1].NumInt_GilaMekadem_YearsValue + bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem[bH_CommonUnits_Time_4_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem.Count - 1].NumInt_GilaMekadem_MonthsValue * 0.08333333;
             }
 
             // The date is derived from the fractional age rather than from whole years and months,
