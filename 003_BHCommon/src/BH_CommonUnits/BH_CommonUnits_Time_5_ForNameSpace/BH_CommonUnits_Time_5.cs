@@ -181,7 +181,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_5_ForNameSpace
 									(
 									BH_CommonUnits_Time_5_NumDt_BirthDate,
 									AgeAtHivunDate,
-									BH_CommonConst_1.L_BH_Male_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem,
+									BH_CommonUnits_Time_5_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem,
 									ref ref_BH_CommonUnits_Time_5_NumDb_GilMekadem,
 									ref ref_BH_CommonUnits_Time_5_NumDt_GilMekademDate
 									);
@@ -192,7 +192,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Time_5_ForNameSpace
 									(
 									BH_CommonUnits_Time_5_NumDt_BirthDate,
 									AgeAtHivunDate,
-									BH_CommonConst_1.L_BH_Male_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem,
+									BH_CommonUnits_Time_5_ListOfOne_ItemOfKohotBitahonHivunLezmitutFor_GilMekadem,
 									ref ref_BH_CommonUnits_Time_5_NumDb_GilMekadem,
 									ref ref_BH_CommonUnits_Time_5_NumDt_GilMekademDate
 									);
