@@ -698,8 +698,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace
 
                         case Tlt_BH_ProgramType.Lt_Menahalim: // Meaning Maaniim ve Kafula
 
-                            // Two Menahalim periods conflict only when their deduction files
-                            // differ. Identical files are treated as non-overlapping.
+                            // Two Menahalim periods may overlap only when their deduction files
+                            // differ (different employers); true means the overlap is allowed.
                             if (BH_CommonUnits_Validate_0_MezahehMaavid_1stTkufatHafrasha.TikNikuiim.Are_2_TikNikuiim_Identical(BH_CommonUnits_Validate_0_MezahehMaavid_1stTkufatHafrasha.TikNikuiim, BH_CommonUnits_Validate_0_MezahehMaavid_2ndTkufatHafrasha.TikNikuiim) == false)
                                 {
 
@@ -1207,10 +1207,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_0_ForNameSpace
                 }
 
 
-            // The "all must be zero" check is set when the past full hithashbenut flag is false,
-            // which is the reverse of the first condition. As a result, the only way to leave the
-            // check off is for both of the first flags to be false and the third to be true.
-            if (ref_BH_CommonUnits_Validate_0_ChkThatAllPropertiesAreZero == false && BH_CommonUnits_Validate_0_AllProperties_MustBeZeroBecauseFullHithashbenutIsDoneInThePast_Pizuiim_Lemas_AndAmountsUnderRezefPizuiim == false)
+            // The "all must be zero" check is also set when the past full hithashbenut flag is
+            // true, in the same way as the first condition. As a result, the only way to leave the
+            // check off is for all three flags to be false.
+            if (ref_BH_CommonUnits_Validate_0_ChkThatAllPropertiesAreZero == false && BH_CommonUnits_Validate_0_AllProperties_MustBeZeroBecauseFullHithashbenutIsDoneInThePast_Pizuiim_Lemas_AndAmountsUnderRezefPizuiim == true)
                 {
 
                 ref_BH_CommonUnits_Validate_0_ChkThatAllPropertiesAreZero = true;
