@@ -179,10 +179,10 @@ namespace BH_Common.BH_CommonUnits
         }
         else
         {
-          // With no ongoing contributions, the start must fall strictly before the stop, so the
-          // last allowed start is one day before the stored stop date. For example, a stop of
-          // 01/03/2020 allows a start no later than 29/02/2020.
-          lv_keletControlBasicDetails.NumDt_AbsoluteLastDate = bH_CommonUnits_Validate_4_TkufatHafrasha.NumDt_StopDate.AddDays(-1);
+          // With no ongoing contributions, the start may be as late as the stored stop date,
+          // counting that day itself, so a one-time deposit may start and stop on the same day.
+          // For example, a stop of 01/03/2020 allows a start no later than 01/03/2020.
+          lv_keletControlBasicDetails.NumDt_AbsoluteLastDate = bH_CommonUnits_Validate_4_TkufatHafrasha.NumDt_StopDate;
           // The stop date is named as a related property because it sets the upper limit of this
           // range.
           lv_RelevantPropertiesFullErrorWizardDetails.AddOne_KeletControlBasicDetails_IntoItSelf(lv_keletControlBasicDetails2, bH_CommonUnits_Validate_4_HierarchyOfProprtiesNamesUntillNow_TkufatHafrasha);
@@ -193,7 +193,7 @@ namespace BH_Common.BH_CommonUnits
                                                      " חייב להיות בטווח שבין " +
                                                      bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_StartProgramDate.RelevantPropertiesFullErrorWizardDetails[0]
                                                              .S_PropertyNameInErrorMessages + " (" +
-                                                     bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_StartProgramDate.PropertyValueToBeUsed.NumDt_Value.ToShortDateString() + " ) ולפני " +
+                                                     bH_CommonUnits_Validate_4_One_AdditionalPropertyForValidationOf_StartProgramDate.PropertyValueToBeUsed.NumDt_Value.ToShortDateString() + " ) ולא אחרי " +
                                                      lv_keletControlBasicDetails2.S_PropertyNameInErrorMessages + " (" + bH_CommonUnits_Validate_4_TkufatHafrasha.NumDt_StopDate.ToShortDateString() + " ).";
         }
 
