@@ -376,7 +376,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 
             // 3rd ASKER IS DEFINED HERE
 
-            BH_CommonUnits_ProgramKayam_0.F_BH_IsThereDataOn_ProgramSave_DetailedTagmulim(bH_CommonUnits_Validate_4_CurrentSave_GeneralDef_Lt_AssistanceOptionInCalculations);
+            B_Is_Tagmulim_NotAdif_Defined_Only_As_Tagmulim = BH_CommonUnits_ProgramKayam_0.F_BH_IsThereDataOn_ProgramSave_DetailedTagmulim(bH_CommonUnits_Validate_4_CurrentSave_GeneralDef_Lt_AssistanceOptionInCalculations);
 
             // The no-info text is taken from the enum, so the message stays in step with the
             // option names shown elsewhere.
@@ -393,7 +393,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] במסגרת " + bH_CommonUnits_Validate_4_KeletControlBasicDetails_GeneralDef_S_PropertyNameInErrorMessage
                 + " נקבעה חלופה < " + S_Temp + " > .";
 
-            // This stays false unless the branch below sets it, and in that case no error is
+            // This stays false unless a branch below sets it, and in that case no error is
             // recorded.
             B_ThereIsAdifa = false;
 
@@ -404,8 +404,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 // In this mode, all groups being no info is the case to report.
                 if (B_ThereIsSomethingNot_NoInfo == false)
                 {
-                    // Only this branch sets the flag, so only this case leads to the error created
-                    // below.
+                    // Setting the flag leads to the error created below.
                     B_ThereIsAdifa = true;
 
                     // This line asks that at least one group selector be set to something other
@@ -421,6 +420,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                 // In this mode, any group selector that is not no info breaks the rule.
                 if (B_ThereIsSomethingNot_NoInfo == true)
                 {
+                    B_ThereIsAdifa = true;
+
                     // This line states that every group selector must be no info.
                     LT_BH_ListOfOneString_Temp.AddOne().S_Value = "במצב זה, חובה שכל הבוררים המפרטים את המידע הידוע בקבוצות התגמולים השונות יהיו במצב  <" + S_S_OnlyTotal_FullInfo_Lt_NoInfo + " >.";
 
