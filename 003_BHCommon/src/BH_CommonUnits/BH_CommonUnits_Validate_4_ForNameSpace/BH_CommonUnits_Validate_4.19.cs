@@ -239,10 +239,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
                     var TotalPeriod_Years = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(true, false, bH_CommonUnits_Validate_4_TkufaForCurrentSave.NumDt_StartDate, bH_CommonUnits_Validate_4_TkufaForCurrentSave.NumDt_StopDate);
                     var Str_Total_Years = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(TotalPeriod_Years, 3, BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number);
 
-                    // The span is measured from 1/1/2008, although the variable name says
-                    // 31_12_2007, and it must use the same age/period call as the total span so
-                    // the ratio is consistent.
-                    var PeriodFrom31_12_2007_Years = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(true, false, BH_CommonConst_0.L_BH_2008_1_1, bH_CommonUnits_Validate_4_TkufaForCurrentSave.NumDt_StopDate);
+                    // The span is measured from 1/1/2008 or from the period start if later,
+                    // although the variable name says 31_12_2007, and it must use the same
+                    // age/period call as the total span so the ratio is consistent.
+                    var PeriodFrom31_12_2007_Years = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(true, false, BH_CommonUnits_Time_1.F_BH_Is1stDateAfter2ndDate(bH_CommonUnits_Validate_4_TkufaForCurrentSave.NumDt_StartDate, BH_CommonConst_0.L_BH_2008_1_1) ? bH_CommonUnits_Validate_4_TkufaForCurrentSave.NumDt_StartDate : BH_CommonConst_0.L_BH_2008_1_1, bH_CommonUnits_Validate_4_TkufaForCurrentSave.NumDt_StopDate);
                     var Str_PeriodFrom31_12_2007_Years = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(PeriodFrom31_12_2007_Years, 3, BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Number);
 
                     // Pro-rates the all-time total by the share of the period falling on or after
