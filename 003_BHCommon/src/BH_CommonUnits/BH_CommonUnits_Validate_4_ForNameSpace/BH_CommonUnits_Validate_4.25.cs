@@ -499,9 +499,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 
 
 
-         EachPropertyIsLessThenMax5 = true;
-
-
          if (EachPropertyIsLessThenMax5 == false)
          {
             PropertiesFullErrorWizardDetails.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(
