@@ -36,16 +36,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             if (bH_CommonUnits_Validate_4_SimpleGuiLevel_GeneralProgramKayam.Lt_StartDate_IsUnKnown_And_WillBeAssignedByTheSystem != BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False)
                 StartDate = bH_CommonUnits_Validate_4_SimpleGuiLevel_GeneralProgramKayam.Aux_NumDt_StartDate_ThatWasCalculatedByTheSystem;
             else StartDate = bH_CommonUnits_Validate_4_SimpleGuiLevel_GeneralProgramKayam.NumDt_StartDate;
-            // Only the year is compared, so any start date in the 2008 calendar year passes and
-            // the first failing date is 1 January 2009; the day and month of the constant play no
+            // Only the year is compared, so any start date in the 2008 calendar year fails and
+            // the first failing date is 1 January 2008; the day and month of the constant play no
             // part.
-            if (StartDate.Year > BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_2008_1_1.Year)
+            if (StartDate.Year >= BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_2008_1_1.Year)
             {
                 // Amounts up to 0.00999999 are treated as zero, so rounding residue such as 0.004
                 // raises no error, while 0.01 does.
                 bool CheckResult = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.
                     F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_CommonUnits_Validate_4_NumDb_TotalPizHon_Lemas, 0.00999999);
-                // Nothing is reported unless both conditions hold: a start year after 2008 and a
+                // Nothing is reported unless both conditions hold: a start year of 2008 or later and a
                 // capital severance amount above the epsilon.
                 if (CheckResult)
                 {
