@@ -189,7 +189,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                              , ""
                              , FinalExplanationText_ListOfOneString
                              , RelevantSingleDetailsForReportingErrorsToUser_2
-                             , RelevantHierarchyForReportingErrorsToUser_7
+                             , bH_CommonUnits_Validate_5_HhierarchyOfProprtiesNamesUntillNow
                              , IsMissingTderobInfo
                              , FinalPropertiesFullErrorWizardDetails
                              , ValidationControlPropertis
@@ -219,7 +219,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                                   , bH_CommonUnits_Validate_5_GoremMetapelDetails.S_ImportExportNetworkFolderLocation
 
                                   , FinalExplanationText_ListOfOneString_2
-                                  , RelevantHierarchyForReportingErrorsToUser_7
+                                  , bH_CommonUnits_Validate_5_HhierarchyOfProprtiesNamesUntillNow
                                   , RelevantSingleDetailsForReportingErrorsToUser_3
                                   , ref_bH_CommonUnits_Validate_5_ErrorData
                               );
