@@ -51,11 +51,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
             BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString                           localT_BH_ListOfOneString                                     = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails localT_BH_ListOfOne_KeletControlBasicDetails_OneValue = new BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();
 
-            // Takes a count of the errors in category 3 before the non-zero check. Comparing it
+            // Takes a count of the errors in the given category before the non-zero check. Comparing it
             // with the count taken afterwards is the only way this method learns whether that
-            // check failed, because the callee returns nothing. The category is fixed at 3 here
-            // and does not follow the ErrorCategory parameter.
-            bH_NumberOfErrorsInCategory_WithSpecificProperty_BeforeProcedure                 = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
+            // check failed, because the callee returns nothing. The category follows the
+            // ErrorCategory parameter.
+            bH_NumberOfErrorsInCategory_WithSpecificProperty_BeforeProcedure                 = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(bH_CommonUnits_Validate_5_ErrorCategory, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
             // The same local details list is passed here and to both range checks below, so
             // whatever these calls add to it builds up across all three calls in this method.
             P_BH_Validate_Double_Or_Integer_ThatAtLeastOneMustBe_NotZero
@@ -77,9 +77,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                 bH_CommonUnits_Validate_5_ValidationControlPropertis,
                 ref_bH_CommonUnits_Validate_5_ErrorData
             );
-            // Takes the category 3 count again. An equal count means the non-zero check added
+            // Takes the same category's count again. An equal count means the non-zero check added
             // nothing and the per-value checks may run.
-            bH_NumberOfErrorsInCategory_WithSpecificProperty_AfterProcedure                  = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
+            bH_NumberOfErrorsInCategory_WithSpecificProperty_AfterProcedure                  = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(bH_CommonUnits_Validate_5_ErrorCategory, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
 
             // If the non-zero check reported an error, this method stops here and adds nothing
             // more.
@@ -353,9 +353,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
             // dimension list, so the non-zero check receives them too.
             localT_BH_ListOfOne_Dimension_KeletControlBasicDetails.CopyFrom(bH_CommonUnits_Validate_5_AdditionalKeletControlBasicDetails_InTheSameHierarchyOfProperty);
 
-            // Takes a count of the category 3 errors before the non-zero check, as in the first
-            // method. The category is fixed at 3 whatever ErrorCategory is.
-            bH_Int32_NumberOfErrorsInCategory_WithSpecificProperty_BeforeProcedure                 = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
+            // Takes a count of the errors in the given category before the non-zero check, as in the first
+            // method. The category follows the ErrorCategory parameter.
+            bH_Int32_NumberOfErrorsInCategory_WithSpecificProperty_BeforeProcedure                 = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(bH_CommonUnits_Validate_5_ErrorCategory, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
             // Unlike the first method, this call gets the filled local lists, so the caller's
             // extra details and wizard entries show up in its error.
             P_BH_Validate_Double_Or_Integer_ThatAtLeastOneMustBe_NotZero
@@ -378,7 +378,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                 ref_bH_CommonUnits_Validate_5_ErrorData
             );
             // An equal count after the call means the non-zero check added no error.
-            bH_Int32_NumberOfErrorsInCategory_WithSpecificProperty_AfterProcedure                  = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
+            bH_Int32_NumberOfErrorsInCategory_WithSpecificProperty_AfterProcedure                  = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(bH_CommonUnits_Validate_5_ErrorCategory, ref_bH_CommonUnits_Validate_5_ErrorData.ErrorData);
 
             // The sum check runs only when neither value error was reported, so a pair of zeros
             // gets only the non-zero message.
