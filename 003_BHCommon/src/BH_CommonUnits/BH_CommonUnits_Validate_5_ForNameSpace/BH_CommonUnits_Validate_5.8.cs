@@ -76,7 +76,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
                     if (bH_CommonUnits_Validate_5_SoredTkufot_FirstElementIsTheOldestTkufaOrYoungestTkufa != BH_CommonClassesAndTypes_LT.Tlt_BH_FirstElementOnSortedByDatesList.FirstElementIsTheOldest)
                         BH_CommonUnits_ProgramKayam_2.P_BH_Sort_ListOfOneTkufaDataInProgramKayam(BH_CommonClassesAndTypes_LT.Tlt_BH_FirstElementOnSortedByDatesList.FirstElementIsTheOldest, lTkufotDataAfterSorting);
 
-                    BH_CommonUnits_Validate_4.P_BH_Validate_Program_TkufotData_RelationInTheList_MaximumGapBetweenTkufot(bH_CommonUnits_Validate_5_IsProgramInList, bH_CommonUnits_Validate_5_ProgramIndexInList, bH_CommonUnits_Validate_5_Suffix, abH_CommonUnits_Validate_5_Lt_Status, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_Lt_Status, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_SikukDate, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_ProgramStartDate, bH_CommonUnits_Validate_5_TkufotData, bH_CommonUnits_Validate_5_KeletControlBasicDetails_TkufotData, bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_5_ValidationControlPropertis, ref_bH_CommonUnits_Validate_5_ErrorData);
+                    BH_CommonUnits_Validate_4.P_BH_Validate_Program_TkufotData_RelationInTheList_MaximumGapBetweenTkufot(bH_CommonUnits_Validate_5_IsProgramInList, bH_CommonUnits_Validate_5_ProgramIndexInList, bH_CommonUnits_Validate_5_Suffix, abH_CommonUnits_Validate_5_Lt_Status, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_Lt_Status, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_SikukDate, bH_CommonUnits_Validate_5_One_AdditionalPropertyForValidationOf_ProgramStartDate, lTkufotDataAfterSorting, bH_CommonUnits_Validate_5_KeletControlBasicDetails_TkufotData, bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_5_ValidationControlPropertis, ref_bH_CommonUnits_Validate_5_ErrorData);
                     BH_CommonUnits_Validate_4.P_BH_Validate_Program_TkufotData_RelationInTheList_2_TkufotMeshikotCanNotBeRiscZmani(bH_CommonUnits_Validate_5_IsProgramInList, bH_CommonUnits_Validate_5_ProgramIndexInList, bH_CommonUnits_Validate_5_Suffix, bH_CommonUnits_Validate_5_TkufotData, bH_CommonUnits_Validate_5_KeletControlBasicDetails_TkufotData, bH_CommonUnits_Validate_5_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_5_ValidationControlPropertis, ref_bH_CommonUnits_Validate_5_ErrorData);
                 }
             }
@@ -184,6 +184,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 
                 // VALIDATION FOR PIZUIM:
 
+                // By position in the call above, the fourth flag (named _Employee47) holds the
+                // severance state and the second (named _Pizuim) the employer part.
                 if (Lt_KizvaByNispahKizva_Hitchaivut_Employee47 != BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero)
                 {
                     if (uRepresentativePremiaInTkufatHafrasha.Total.NumDb_Piz == 0)
