@@ -194,7 +194,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     T_One_KeletControlBasicDetails.S_PropertyNameInErrorMessages = bH_CommonUnits_Validate_6_AdditionalPropertyForValidationOf_NumDb_HivunPeriod.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages;
 
                     //Erev Range Check
-                    BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero(false, true, bH_CommonUnits_Validate_6_ItemIndex, "", bH_WiseRetUnits_Validate_1_Suffix, //Ok
+                    BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero(false, bH_CommonUnits_Validate_6_IsItemInList, bH_CommonUnits_Validate_6_ItemIndex, "", bH_WiseRetUnits_Validate_1_Suffix, //Ok
                         3, 20060,
                        BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_TkufatHivun_GroupHeaderString, bH_CommonUnits_Validate_6_AdditionalPropertyForValidationOf_NumDb_HivunPeriod.PropertyValueToBeUsed.NumInt_Value,
                        T_One_KeletControlBasicDetails, bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow, T_Ls_KeletControlBasicDetails, T_Ls_FullErrorWizardDetails, T_Ls_AddMsg_Text,
