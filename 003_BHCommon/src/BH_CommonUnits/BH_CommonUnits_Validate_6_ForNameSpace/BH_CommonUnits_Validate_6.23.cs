@@ -372,35 +372,27 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                         bH_CommonUnits_Validate_6_KeletControlBasicDetails_Lt_TkufatHivunOption
                         );
 
-                    // The range check gets the past period in years together with its control, so
+                    // The error is recorded with the year-count control as its main control, so
                     // the recorded error is tied to the year-count field. The option selector is
                     // marked alongside it through the error list.
-                    P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(
-                        true
-                        ,
+                    P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
+                    (
+                        true,
+                        true,
                         bH_CommonUnits_Validate_6_IsInList,
                         bH_CommonUnits_Validate_6_IndexInList,
-                        "",
                         FinalErrorSuffix_As_Lt_IsGotError_InputApphandlerPropertyValue_InCaseError___As_Numeric_Check_Range_InErrorStage,
-                        true,
-                        false,
-                        "",
-                        false,
-                        false,
-                        "",
-                        "",
-                        false,
                         3,
                         20099,
                         L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
                         0,
 
-                        bH_CommonUnits_Validate_6_HivunKizvaInPast_NumInt_TkufatHivunInYears,
                         bH_CommonUnits_Validate_6_KeletControlBasicDetails_NumInt_TkufatHivunInYears,
-                        bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow,
                         ListOfOneKeletControlBasicDetails_IsError_Lt_Hivun_Tkufa_Option,
                         ListOfOnePropertyDetailsErrorWizard_IsError_Lt_Hivun_Tkufa_Option,
+                        bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow,
                         BH_ListOfOneString_Tkufa_Non_Hivun_Possible_Due_To_Birth_DateInfoDetails,
+                        bH_CommonUnits_Validate_6_ValidationControlPropertis,
                         ref_bH_CommonUnits_Validate_6_ErrorData
                     );
                 }
