@@ -105,8 +105,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace {
                         ref s_TikNikuiimNumbers_ManakPatur);  // :OUT
                 } else {
                 // Without the past-grant check the reserved list is never consulted. The flag then
-                // counts as false, so the employer-name test below still runs.
-                b_Is_IsChkingManakPaturFromPast_AndTikNikuiim = false;
+                // counts as true, so the employer-name test below is skipped.
+                b_Is_IsChkingManakPaturFromPast_AndTikNikuiim = true;
             }
 
             //-------------
