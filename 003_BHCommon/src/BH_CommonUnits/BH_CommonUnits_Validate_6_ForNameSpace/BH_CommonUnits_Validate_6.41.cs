@@ -165,6 +165,13 @@ switch(bH_CommonUnits_Validate_6_YitrotShonot.Lt_KAYAM_RETZEF_PITZUIM_KITZBA)
    // An "unknown" flag is always reported. The message explains that the amount field decides
    // whether annuity-continuity money exists, and it prints the amount so the user can judge.
    case Tlt_Mislaka_Yes_No_UnKnowm.Lt_UnKnowm:
+        ErrorStringListVeHachichot.CopyFrom(bH_CommonUnits_Validate_6_ErrorStringListKavua);
+        ErrorStringListVeHachichot.AddOne().S_Value =
+            BH_CommonUnits_Mislaka_1.F_BH_Mislaka_Create_PirteiTakzivIndex_YitrotIndex_LineInErrorMessage_For_FieldSubject(
+            bH_CommonUnits_Validate_6_PirteiTaktzivIndex,
+            bH_CommonUnits_Validate_6_YitrotIndex,
+            "צבירת כספי פיצויים ממעבידים קודמים ברצף קצבה TZVIRAT-PITZUIM-MAAVIDIM-KODMIM-BERETZEF-KITZBA"
+            );
         ErrorStringListVeHachichot.AddOne().S_Value = 
             "בשדה [האם קיים רצף  פיצויים לקצבה KAYAM-RETZEF-PITZUIM-KITZBA] " + strHeaderToUse + " נקלטה חלופה <" +
             BH_CommonUnits_Mislaka_0_Lt.F_BH_Mislaka_GetStringOf_Tlt_Mislaka_Yes_No_UnKnowm(bH_CommonUnits_Validate_6_YitrotShonot.Lt_KAYAM_RETZEF_PITZUIM_KITZBA)
