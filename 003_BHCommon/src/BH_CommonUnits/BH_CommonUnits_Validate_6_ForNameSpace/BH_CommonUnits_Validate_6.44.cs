@@ -229,16 +229,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             L_UniqueInstruction1__StringForErrorWizard.AddOne().S_Value = "התוכנית נפתחה בתאריך " + bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_StartProgramDate.PropertyValueToBeUsed.NumDt_Value.ToShortDateString() + ".";
             L_UniqueInstruction1__StringForErrorWizard.AddOne().S_Value = "לפיכך, לא תיתכנה צבירות מסוג זה.";
 
-            // A start on the cutoff day itself counts as prior. For example, with cutoffs
-            // 2004-12-31 and 2005-12-31: a start of 2003-06-01 runs both checks, a start of
-            // 2005-06-01 runs only the second, and a start of 2006-03-01 runs neither.
+            // A check runs for a start on or after its cutoff day. For example, with cutoffs
+            // 2004-12-31 and 2005-12-31: a start of 2006-03-01 runs both checks, a start of
+            // 2005-06-01 runs only the first, and a start of 2003-06-01 runs neither.
             L_LT_BH_StartsBefore_1999_12_31_Or_L_BH_2004_12_31 =  BH_CommonUnits_Time_0_0_0.F_BH_Is_1st_Date_PriorOrEqualTo_2nd_Date(bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_StartProgramDate.PropertyValueToBeUsed.NumDt_Value, bH_CommonUnits_Validate_6_L_BH_2004_12_31_Or_L_BH_1999_12_31);
             if (L_LT_BH_StartsBefore_1999_12_31_Or_L_BH_2004_12_31 == true)
             {
                 // Cleared before each call because the helper fills this list with its own lines.
                 // Without the clear, lines from one check would leak into the other.
                 L_UniqueInstruction2__StringForErrorWizard.Clear();
-                // Even for an early start, the amount is only required to be zero when this helper
+                // Even for a late start, the amount is only required to be zero when this helper
                 // says so for the given cutoff and Niud details.
                 L_ShouldActivate = BH_CommonUnits_Validate_2.F_BH_ShouldDisableZviraInProgramRegardingNiud
                 (
