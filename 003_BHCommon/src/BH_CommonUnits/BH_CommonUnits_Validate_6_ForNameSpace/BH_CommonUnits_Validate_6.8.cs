@@ -198,6 +198,15 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                                                                             bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_6_ListOfExtraStringsForErrorMessage, ref_bH_CommonUnits_Validate_6_ErrorData);
 
                                 bH_CommonUnits_Validate_6_NumberOfErrorsMessage_S45_Set_3 = BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_CommonUnits_Validate_6_ErrorData.ErrorData);
+
+                                if (bH_CommonUnits_Validate_6_NumberOfErrorsMessage_S45_Set_3 == bH_CommonUnits_Validate_6_NumberOfErrorsMessageRikuz)
+                                {
+                                    bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails.Clear();
+                                    bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails.AddOne_AdditionalPropertyForValidationOf_ValidationProcedure_IntoItSelf(bH_CommonUnits_Validate_6_One_AdditionalPropertyForValidationOf_NumDb_TaxPayed);
+                                    BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero(false, false, 0, "", bH_CommonUnits_Validate_6_ErrorMessage, 3, bH_CommonUnits_Validate_6_ErrorCodes_Fatal_ErrorValue, bH_CommonUnits_Validate_6_GroupHeaderString,
+                                                                                bH_CommonUnits_Validate_6_OneTofes106.NumDb_TaxPayed, bH_CommonUnits_Validate_6_KeletControlBasicDetails_OfProperty, bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow_Local, bH_CommonUnits_Validate_6_KeletControlBasicSubDetails_OfProperty,
+                                                                                bH_CommonUnits_Validate_6_Local_Additional_RelevantListOfPropertyFullErrorWizardDetails, bH_CommonUnits_Validate_6_ListOfExtraStringsForErrorMessage, ref_bH_CommonUnits_Validate_6_ErrorData);
+                                }
                             }
                         }
                     }
