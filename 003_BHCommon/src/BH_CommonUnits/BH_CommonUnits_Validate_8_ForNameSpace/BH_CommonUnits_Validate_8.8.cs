@@ -142,11 +142,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace {
         (int)BH_ErrorCategory.Lt_GeneralInputsErrors,
         ref_bH_CommonUnits_Validate_8_ErrorData.ErrorData
       );
-      // Compares against _2_int, not _1_int, so this step runs only when the benefits-total check
-      // added no errors of its own; as a result it also runs only when the overall-totals check
-      // added none. For example, if _1_int is 4 and step one makes it 6, then _2_int and _3_int
-      // are both 6 and step three still runs unless this is changed to _1_int.
-      if (_3_int == _2_int) {
+      // Compares against _1_int, not _2_int, so this step runs only when neither the overall-totals
+      // check nor the benefits-total check added errors. For example, if _1_int is 4 and step one
+      // makes it 6, then _2_int and _3_int are both 6 and step three is skipped.
+      if (_3_int == _1_int) {
         // Gets only the Kizva, Hon and KupaLoMeshalemetLekizva control details for the benefits,
         // not the overall or compensation ones. This step checks the benefits split alone, after
         // the benefits total itself has passed.
