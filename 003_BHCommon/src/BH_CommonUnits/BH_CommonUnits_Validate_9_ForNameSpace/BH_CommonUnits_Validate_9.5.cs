@@ -250,7 +250,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
             BH_CommonUnits_Validate_7.P_BH_Validate_OneSimpleAmountAndPriotity(NewSuffix, false, 0, PropertyFullErrorWizardDetails_OneLevel_RezervaDemmand, bH_CommonUnits_Validate_9_TargetAndConstrain.RezervaDemmand, bH_CommonUnits_Validate_9_ValidationControlPropertis, ref_bH_CommonUnits_Validate_9_ErrorData);
 
             NewSuffix = ("כחלק מכלל ה" + ControlBasicDetails_ToCheck_SpecificPurpose.S_PropertyNameInErrorMessages + " " + bH_CommonUnits_Validate_9_Suffix);
-            BH_CommonUnits_Validate_8.P_BH_Validate_SpecificPurpose(NewSuffix, PropertyFullErrorWizardDetails_OneLevel_SpecificPurpose, bH_CommonUnits_Validate_9_TargetAndConstrain.Constrain, bH_CommonUnits_Validate_9_ValidationControlPropertis, ref_bH_CommonUnits_Validate_9_ErrorData);
+            // The specific purpose is a future payment; the future-payment check below validates it.
 
             // This Hebrew line is the explanation attached to date errors raised by the
             // future-payment check. It states that the date must lie between the calculation date
