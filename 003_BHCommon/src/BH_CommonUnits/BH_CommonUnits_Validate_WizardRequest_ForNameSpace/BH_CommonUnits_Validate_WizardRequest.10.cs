@@ -318,7 +318,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
             // This fills the caller's Lt_BuildOPtion and NumDt_LastHafrashaDate details. The two
             // scratch lists are not read afterwards.
             ProgramKayam.ProgramKayamInstruction.BuildTavlatHafrashot.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
-                                 ref_bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow_ProgramKayamInstruction,
+                                 ref_bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow_BuildTavlatHafrashot,
                                  bH_CommonUnits_Validate_WR_ValidationControlPropertis.UserIdentification,
                                  ListOfOne_PropertyLevelInErrorWizard_BuildTavlatHafrashot_1,
                                  ListOfOne_PropertyLevelInErrorWizard_BuildTavlatHafrashot_2,
@@ -455,7 +455,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_WizardRequest_ForName
                     // The Siluk and BuildTavlatHafrashot methods use the first and second, so
                     // changing this position means changing them in step.
                     ProgramKayam.ProgramKayamInstruction.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
-                                        ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow_ToSend_1_ProgramKayamInstruction,
+                                        ref_bH_CommonUnits_Validate_WR_HierarchyOfProprtiesNamesUntillNow_ProgramKayamInstruction,
                                         bH_CommonUnits_Validate_WR_ValidationControlPropertis.UserIdentification,
                                         ListOfOne_PropertyLevelInErrorWizard_Instruction_1,
                                         ListOfOne_PropertyLevelInErrorWizard_Instruction_2,
