@@ -117,7 +117,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                      bH_CommonUnits_Validate_10_KupatGemelLehishtalmut_CurrentSave.SimpleGuiLevel_SaveAmounts,
 
                         oKeletControlBasicDetailsForForError_KupatGemelLehishtalmut_StartProgramDate,
-                        bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow_CurrentSave,
+                        l_HierarchyOfProprtiesNamesUntillNow_KupatGemelLehishtalmut_StartProgramDate,
                      bH_CommonUnits_Validate_10_ValidationControlPropertis,
 
                      ref_bH_CommonUnits_Validate_10_ErrorData);
