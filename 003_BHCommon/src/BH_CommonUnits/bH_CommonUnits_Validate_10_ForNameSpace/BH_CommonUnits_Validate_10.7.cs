@@ -487,9 +487,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
         #region P_BH_Validate_NehesNadlan_InterestOnly
 
         /// <summary>
-        /// This method does not call GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails.
-        /// The base copied for each item is therefore the newly created empty list, and the
-        /// incoming hierarchy parameter is never read.
+        /// Validates each real-estate item, only when Lt_IsActive is Lt_True. The base copied for
+        /// each item is built from the incoming hierarchy by the Control Basic Details step.
         /// </summary>
         public static void P_BH_Validate_NehesNadlan_InterestOnly(
 
@@ -513,13 +512,19 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
             int LdForWhile;
 
 
-            // This list never receives any entries in this method, so it acts as an empty base for
-            // every index.
+            // Filled by the Control Basic Details step; the loop below only uses the IndexInList
+            // hierarchy.
+            T_BH_ListOfOne_PropertyLevelInErrorWizard Lrst_HierarchyOfProprtiesNamesUntillNow_And_MainAndSub = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard Lrst_HierarchyOfProprtiesNamesUntillNow_And_MainAndSubAndIndexInList = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+
+            T_BH_One_KeletControlBasicDetails LOKCBD_IfToContinueToLowLevel = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails LOKCBD_ToPrintResults = new T_BH_One_KeletControlBasicDetails();
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard LRst_HierarchyOfProprtiesNamesUntillNow_And_MainAndSubAndIndexInList = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             #endregion Local
+
+            bH_CommonUnits_Validate_10_NehesNadlan.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_CommonUnits_Validate_10_HierarchyOfProprtiesNamesUntillNow, bH_CommonUnits_Validate_10_ValidationControlPropertis.UserIdentification, Lrst_HierarchyOfProprtiesNamesUntillNow_And_MainAndSub, Lrst_HierarchyOfProprtiesNamesUntillNow_And_MainAndSubAndIndexInList, LOKCBD_IfToContinueToLowLevel, LOKCBD_ToPrintResults);
 
             //=====================================================================
             //
@@ -532,7 +537,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
                 for (LdForWhile = 0; LdForWhile <= bH_CommonUnits_Validate_10_NehesNadlan.Data.Count - 1; LdForWhile++)
                 {
 
-                    // The base is the empty local list, so the path passed down holds only what
+                    // The base is the hierarchy from the Control Basic Details step, plus what
                     // the copy call adds for this index.
                     LRst_HierarchyOfProprtiesNamesUntillNow_And_MainAndSubAndIndexInList.CopyHierarchyOfProprtiesNamesUntillNow_And_AddIndexInList
                             (
