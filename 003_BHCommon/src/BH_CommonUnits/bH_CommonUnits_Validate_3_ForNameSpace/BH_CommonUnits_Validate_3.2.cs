@@ -579,9 +579,9 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
                             (
                                 true,
 
-                                3,
-                                20006,
-                                BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_TkufaDef_GroupHeaderString,
+                                bH_CommonUnits_Validate_3_FatalErrorErrorCategory_OutputValue,
+                                bH_CommonUnits_Validate_3_Fatal_TkufaDef,
+                                bH_CommonUnits_Validate_3_TkufaDef_GroupHeaderString,
                                 0,
                                 "",
                                 bH_CommonUnits_Validate_3_ErrorHederText,
