@@ -116,12 +116,13 @@ ref Boolean dalnoDorUnits_Income_2_IsHavingIncomeAvoda_2_2DuringThisYear_Accordi
 
             
 
-            j = 0;
+            j = BH_CommonUnits_Time_0.F_BH_CalculateMonthIndexThatEventStartToOccureInMonthlyArray(dalnoDorUnits_Income_2_StartAnonaDate, the_GreaterDate);
+            the_EndDateIndexOfShortMOnthlyArray = the_EndDateIndexOfShortMOnthlyArray - j;
             for (the_IndexInBiggerMonhtlyListDates = the_MonthIndexInBiggerMonthlyListOfStartAnonaDate; the_IndexInBiggerMonhtlyListDates <= the_EndDateIndexOfShortMOnthlyArray; the_IndexInBiggerMonhtlyListDates++)
             {
 
-                // Reading always begins at element 0 of the short list, whichever date was picked
-                // as the start.
+                // Reading begins at the element of the short list that matches the month of the
+                // date picked as the start.
                 dalnoDorUnits_Income_2_BiggerMonthlyList[the_IndexInBiggerMonhtlyListDates].NumDb_Value = dalnoDorUnits_Income_2_AnonaMonthlyDetails[j].NumDb_Value;
                 j = j + 1;
             }
