@@ -185,6 +185,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             this.Benzug.CopyFrom(source.Benzug);
             this.TeudatZehut.CopyFrom(source.TeudatZehut);
             this.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5.CopyFrom(source.DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5);
+            this.Nehut.CopyFrom(source.Nehut);
             this.Address.CopyFrom(source.Address);
             this.Communicate.CopyFrom(source.Communicate);
             this.SpecificGoremMetapelDetails.CopyFrom(source.SpecificGoremMetapelDetails);
