@@ -52,18 +52,18 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 
         override public void Reset()
         {
-            // Reset here clears Lt_Show and Details only. PreliminaryInformation is not cleared,
-            // so its entries remain after a Reset or CopyFrom.
+            // Reset clears Lt_Show, PreliminaryInformation and Details.
             this.Lt_Show = 0;
+            this.PreliminaryInformation.Clear();
             this.Details.Reset();
         }
 
         public void CopyFrom(T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PrishaDef_Kelet source)
         {
-            // CopyFrom copies Lt_Show and Details only. PreliminaryInformation is neither cleared
-            // nor copied from the source.
+            // CopyFrom copies Lt_Show, PreliminaryInformation and Details from the source.
             this.Reset();
             this.Lt_Show = source.Lt_Show;
+            this.PreliminaryInformation.CopyFrom(source.PreliminaryInformation);
             this.Details.CopyFrom(source.Details);
         }
 

@@ -35,8 +35,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
 			}
 		}  // end of function
 		/// <summary>
-		/// PreliminaryInformation is touched by neither Reset nor CopyFrom, so its contents stay as
-		/// they were through both.
+		/// Reset clears PreliminaryInformation and CopyFrom copies it from the source.
 		/// </summary>
 		public T_BH_ListOfOneReportLine_Pelet PreliminaryInformation {get {return m_PreliminaryInformation;}}
 // >>>>>>>>>>>>>>>>>>>>>>>>>
@@ -60,6 +59,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
 			S_FixLine_ReadOnly = string.Empty; 
 			S_NadlanUsageOptionLine_ReadOnly = string.Empty; 
 			Lt_BH_OdefNadlanAndReverseMashkanta = 0;
+			PreliminaryInformation.Clear();
 			DetailsNadlanUsagePolicy.Clear();
 		}
 		public void CopyFrom(T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation_PolicyOfUseingNadlan_Kelet source)
@@ -70,6 +70,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
 			S_FixLine_ReadOnly = source.S_FixLine_ReadOnly;
 			S_NadlanUsageOptionLine_ReadOnly = source.S_NadlanUsageOptionLine_ReadOnly;
 			Lt_BH_OdefNadlanAndReverseMashkanta = source.Lt_BH_OdefNadlanAndReverseMashkanta;
+			PreliminaryInformation.CopyFrom(source.PreliminaryInformation);
 			DetailsNadlanUsagePolicy.CopyFrom(source.DetailsNadlanUsagePolicy);
 		}
 
