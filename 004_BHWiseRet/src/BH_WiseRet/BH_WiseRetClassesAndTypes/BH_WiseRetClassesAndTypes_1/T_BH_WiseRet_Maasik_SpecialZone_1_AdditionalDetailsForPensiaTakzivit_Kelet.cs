@@ -204,12 +204,13 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         public void Reset_Lt_Show() { Lt_Show = Tlt_BH_Bool.False; }
 
         /// <summary>
-        /// Unlike the Kelet class, this clears only the salary-increase percent, so the
-        /// service-months input survives here.
+        /// Like the Kelet class, this clears the salary-increase percent and the
+        /// service-months input.
         /// </summary>
         public void ResetNumbersOnTheScreen()
         {
             NumDb_FutureAnualSalIncreasePercent_FromKelet = 0;
+            NumDb_TosefetTkufatSherutInMonth_FromKelet = 0;
         }
 
         /// <summary>
