@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
     NumDb_Kalmak = zviraPizuiim.NumDb_Kalmak;
     NumDb_Kizva_Till2008 = zviraPizuiim.NumDb_Kizva_Till2008;
     NumDb_Kizva_From2008 = zviraPizuiim.NumDb_Kizva_From2008;
-    NumDb_Over_32000 = zviraPizuiim.NumDb_Kizva_From2008;
+    NumDb_Over_32000 = 0;
    }
 
 
