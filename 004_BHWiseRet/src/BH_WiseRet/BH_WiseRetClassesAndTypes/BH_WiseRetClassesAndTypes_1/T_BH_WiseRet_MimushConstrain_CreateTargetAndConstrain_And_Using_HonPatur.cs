@@ -150,11 +150,11 @@ public int Lt_FutureCombo_2 = 0;
 
  
             ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva";
-            ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיק נוכחי בקצבה וקלמ'ק - שיטה";
+            ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיקים קודמים ברצף קצבה - קביעה ראשית";
 
  
             ref_KeletControlBasicDetails_Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami";
-            ref_KeletControlBasicDetails_Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיקים קודמים ברצף קצבה - קביעה ראשית";
+            ref_KeletControlBasicDetails_Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיק נוכחי בקצבה וקלמ'ק - שיטה";
 
  
             ref_KeletControlBasicDetails_Lt_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami";

@@ -41,11 +41,11 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         /// </summary>
         public TLt_BH_General_Manual_Or_Automatic Lt_CalculationMethodToProduceHadPeami_RezefKizva_ProgramKayamRezefKizva;
         /// <summary>
-        /// שיטת יצירת חד פעמי מצבירות מעסיק נוכחי בקצבה וקלמ'ק - שיטה
+        /// שיטת יצירת חד פעמי מצבירות מעסיקים קודמים ברצף קצבה - קביעה ראשית
         /// </summary>
         public TLt_BH_General_Manual_Or_Automatic Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva;
         /// <summary>
-        /// שיטת יצירת חד פעמי מצבירות מעסיקים קודמים ברצף קצבה - קביעה ראשית
+        /// שיטת יצירת חד פעמי מצבירות מעסיק נוכחי בקצבה וקלמ'ק - שיטה
         /// </summary>
         public Tlt_BH_WiseRet_UsingRezefKizvaMethod_ToProduce_HadPeami Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami;
         /// <summary>
@@ -168,10 +168,10 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_RezefKizva_ProgramKayamRezefKizva.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_CalculationMethodToProduceHadPeami_RezefKizva_ProgramKayamRezefKizva";
             ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_RezefKizva_ProgramKayamRezefKizva.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיק נוכחי בקצבה וקלמ'ק - קביעה ראשית";
             ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva";
-            ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיק נוכחי בקצבה וקלמ'ק - שיטה";
+            ref_KeletControlBasicDetails_Lt_CalculationMethodToProduceHadPeami_MimushPrevoiuosPizuiimEvent_UnderRezefKizva.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיקים קודמים ברצף קצבה - קביעה ראשית";
 
             ref_KeletControlBasicDetails_Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami";
-            ref_KeletControlBasicDetails_Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיקים קודמים ברצף קצבה - קביעה ראשית";
+            ref_KeletControlBasicDetails_Lt_RezefKizva_ProgramKayamRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיק נוכחי בקצבה וקלמ'ק - שיטה";
             ref_KeletControlBasicDetails_Lt_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "Lt_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami";
             ref_KeletControlBasicDetails_Lt_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_UsingRezefKizvaMethod_ToProduce_HadPeami.S_PropertyNameInErrorMessages = "שיטת יצירת חד פעמי - מצבירות פיצויים מעסיקים קודמים ברצף קצבה - שיטה";
         }
