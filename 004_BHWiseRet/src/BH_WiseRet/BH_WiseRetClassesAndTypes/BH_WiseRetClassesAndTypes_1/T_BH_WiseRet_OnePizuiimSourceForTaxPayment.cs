@@ -117,10 +117,11 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
                     case Tlt_BH_MoneySpecificSource.BezelLekizva_And_115_PercentOfNetKodemLekizva:
                         result = Tlt_BH_MoneySpecificSource.BasedOn_BezelLekizva_And_115_PercentOfNetKodemLekizva_And_OtherSources;
                         break;
-                    // Already merged kinds stay merged. result keeps the first argument here, even
-                    // when the merged kind came from the second one.
+                    // Already merged kinds stay merged. result takes the merged kind, whichever
+                    // argument it came from.
                     case Tlt_BH_MoneySpecificSource.BasedOn_MeckesumSource_80_PercentOfMeckesumNetKodemLekizva_And_OtherSources:
                     case Tlt_BH_MoneySpecificSource.BasedOn_BezelLekizva_And_115_PercentOfNetKodemLekizva_And_OtherSources:
+                        result = temp;
                         break;
                     // Neither side was NoOne, so one of them must already be a merged kind. The
                     // first argument is checked before the second, so when both are merged kinds
