@@ -214,14 +214,15 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 
         public void CopyFrom(T_BH_WiseRet_OneT161A_Section4_1_PtorOnManakMeshulamBy_9_7_A source)
         {
-            // After this Reset, Num_ManakMeshulam stays 0, because the lines below assign only the
-            // exempt and taxable amounts.
+            // Reset runs first so the copy starts from a clean record before every field is
+            // assigned.
             Reset();
 
             S_ShemMeshalem_Or_Kupa = source.S_ShemMeshalem_Or_Kupa;
             Lt_KodSugMeshalem = source.Lt_KodSugMeshalem;
             Lt_KodSugTashlum = source.Lt_KodSugTashlum;
 
+            Num_ManakMeshulam = source.Num_ManakMeshulam;
             Num_ManakPatur = source.Num_ManakPatur;
             Num_ManakHayav = source.Num_ManakHayav;
 
