@@ -157,6 +157,10 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
 
             NumDb_HivunAmountRequest = source.NumDb_HivunAmountRequest;
 
+            NumDb_ItratHivunPercentRequest = source.NumDb_ItratHivunPercentRequest;
+
+            NumDb_ItratHivunAmountRequest = source.NumDb_ItratHivunAmountRequest;
+
             // The owned objects copy into themselves because their fields are readonly and cannot
             // be reassigned.
             TkufatHivun.CopyFrom(source.TkufatHivun);
