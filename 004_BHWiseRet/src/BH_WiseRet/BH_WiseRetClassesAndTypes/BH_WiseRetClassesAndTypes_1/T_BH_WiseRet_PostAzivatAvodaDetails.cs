@@ -65,18 +65,19 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         }
 
         /// <summary>
-        /// Copies only the index, the severance status, the period and the old employer identifier.
-        /// Lt_IsFoundNewMaavid, the two continuity objects and NewMezahehMaavid are not copied, and
-        /// NewMezahehMaavid is left empty by the Reset before it.
+        /// Copies the index, the new employer status, the severance status, the period and the old and
+        /// new employer identifiers. The two continuity objects are not copied.
         /// </summary>
         public void CopyFrom(T_BH_WiseRet_PostAzivatAvodaDetails source)
         {
             this.Reset();
             OriginalIndexInListPriorToSorting = source.OriginalIndexInListPriorToSorting;
+            this.Lt_IsFoundNewMaavid = source.Lt_IsFoundNewMaavid;
             this.Lt_PizuiimStatusAtAzivatAvoda = source.Lt_PizuiimStatusAtAzivatAvoda;
             this.Tkufa.CopyFrom(false,          source.Tkufa);
 
             this.MezahehMaavid.CopyFrom(source.MezahehMaavid);
+            this.NewMezahehMaavid.CopyFrom(source.NewMezahehMaavid);
         }
 
            
