@@ -54,8 +54,8 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             this.Tkufa.SetManufacturerDefault(oneTkufaDataInProgramKayam.Tkufa.NumDt_StartDate, oneTkufaDataInProgramKayam.Tkufa.NumDt_StopDate);
         }
         /// <summary>
-        /// NewMezahehMaavid is cleared by Reset but never copied, so after this call it is always
-        /// empty, whatever the source holds.
+        /// NewMezahehMaavid is cleared by Reset and then copied from the source, like the other
+        /// fields.
         /// </summary>
         public void CopyFrom(T_BH_WiseRet_PostAzivatAvodaDetails_Kelet source)
         {
@@ -63,6 +63,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             this.Lt_MainActionAtAzivatAvoda = source.Lt_MainActionAtAzivatAvoda;
             this.Tkufa.CopyFrom(false, source.Tkufa);
             this.MezahehMaavid.CopyFrom(source.MezahehMaavid);
+            this.NewMezahehMaavid.CopyFrom(source.NewMezahehMaavid);
         } 
         #endregion Methods.
     }
