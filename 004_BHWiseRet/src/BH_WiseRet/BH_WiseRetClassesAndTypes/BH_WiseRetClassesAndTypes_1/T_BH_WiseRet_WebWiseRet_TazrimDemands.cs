@@ -149,8 +149,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             // The label objects are local to this method, so callers that also need the labels
             // must use the combined method below.
             this.GetControlBasicDetails(userIdentification, keletControlBasicDetails_NumDb_BasicMonhly, keletControlBasicDetails_BasicMonhly_HazmadaDetails, keletControlBasicDetails_FuturePayment, keletControlBasicDetails_FutureHadPeami);
-            // The NumDb_BasicMonhly hierarchy list is never filled here, so it keeps whatever the
-            // caller passed in.
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_BasicMonhly.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_NumDb_BasicMonhly);
             ref_HierarchyOfProprtiesNamesUntillNow_BasicMonhly_HazmadaDetails.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_BasicMonhly_HazmadaDetails);
             ref_HierarchyOfProprtiesNamesUntillNow_FuturePayment.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_FuturePayment);
             ref_HierarchyOfProprtiesNamesUntillNow_FutureHadPeami.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_FutureHadPeami);
