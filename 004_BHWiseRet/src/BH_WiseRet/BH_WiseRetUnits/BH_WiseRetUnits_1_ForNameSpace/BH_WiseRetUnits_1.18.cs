@@ -168,8 +168,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
                 if (bool_Sort == true)
                   {
 
-                  // The swap exchanges positions iTemp and iTemp + 1, whatever position i holds.
-                  ref_BH_WiseRetUnits_1_ListOfOne_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun.Swap(iTemp + 1, iTemp);
+                  // The swap exchanges positions iTemp and i, the two compared PizuiimHon items.
+                  ref_BH_WiseRetUnits_1_ListOfOne_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun.Swap(i, iTemp);
 
                   bool_Clear = false;
                   }
