@@ -233,10 +233,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
        }
     }
 
-    // This runs whether or not the annuity branch above matched, so the merge does not depend on
+    else
+    {
+    // This runs only when the incoming record is not an annuity, so here the merge does not depend on
     // Aux_NumInt_AnonaTkufaInMonth.
     Result_L_Counter_Add  = Result_L_Counter;
     Result_L_AddNew = true;
+    }
        }
 
     }
