@@ -276,8 +276,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
                 flag = bH_WiseRetUnits_Events_0_IncludeUsages;
                 if (flag)
                 {
-                    ref_bH_WiseRetUnits_Events_0_MajorProgram_Kelet.AddToList_AllUsages(
-                        bH_WiseRetUnits_Events_0_ProgramToBeAdded_Kelet);
+                    ref_bH_WiseRetUnits_Events_0_MajorProgram.AddToList_AllUsages(
+                        bH_WiseRetUnits_Events_0_ProgramToBeAdded);
                 }
             }
         }
