@@ -1259,12 +1259,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_14_ForNameSpace
             ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_AuxData =
                 ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_ProgramMekadmeiHamaratHonLekizvaAndHivun;
 
-            // The request definition is shown when target and constraint or the program list are
-            // shown. The cash action follows it.
+            // The request definition is shown when target and constraint, the cash-flow demands or
+            // the program list are shown. The cash action follows it.
             ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_RequestDef =
                 BH_CommonUnits_Boolen_0.F_BH_Or_3_Tlt_BH_Bool(
                     ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_TargetAndConstrain,
-                    ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_TargetAndConstrain,
+                    ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_TazrimDemands,
                     ref_bH_WiseRetUnits_Events_14_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.Lt_Show_ProgramMekadmeiHamaratHonLekizvaAndHivun
                     );
 
