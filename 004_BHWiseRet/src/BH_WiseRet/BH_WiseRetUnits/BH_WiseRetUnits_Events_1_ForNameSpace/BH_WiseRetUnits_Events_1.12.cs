@@ -85,7 +85,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             // after-tax amount allowed, the after-tax limit wins. In that case the gross amount is
             // worked back from the allowed reduction, which may also adjust the program's
             // remaining amount through the ref argument.
-            if (BH_CommonUnits_General_0.F_BH_AbsoluteCompareNumbers(dbPizuiimLemasReduction_DueTo_RequiredAmountToRezefKizva, dbUsedReductionOfPizuiim_Lemas) == Tlt_BH_NumberCompareType.Lt_SecondNumberIsGreaterThanFirstNumber)
+            if (BH_CommonUnits_General_0.F_BH_AbsoluteCompareNumbers(dbUsedReductionOfPizuiim_Lemas, dbPizuiimLemasReduction_DueTo_RequiredAmountToRezefKizva) == Tlt_BH_NumberCompareType.Lt_SecondNumberIsGreaterThanFirstNumber)
             {
                 ref_bH_WiseRetUnits_Events_1_CurrentIterationReductionOfPizuiim_Lemas = dbUsedReductionOfPizuiim_Lemas;
                 ref_bH_WiseRetUnits_Events_1_CurrentIterationRezefKizva = BH_WiseRetUnits_YeudLeKizva_0.F_BH_WiseRet_Calculate_RequiredAmountToRezefKizva_DueTo_RequirdPizuiimLemasReduction(dbOneProgram_ReductionOfPizuiim_Lemas_BecauseOfKizvaMoneyHytkashrut, ref_bH_WiseRetUnits_Events_1_CurrentIterationReductionOfPizuiim_Lemas, ref_bH_WiseRetUnits_Events_1_OneProgramRezefKizva.MimushYeudLeKizva.MimushDate.Lt_Option, ref dbItrat_OneProgram_KizvaHytkashrutAmount_Meshalemet);
