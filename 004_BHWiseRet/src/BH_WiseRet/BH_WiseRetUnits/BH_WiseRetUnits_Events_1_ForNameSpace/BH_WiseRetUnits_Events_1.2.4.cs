@@ -61,15 +61,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             ref_bH_WiseRetUnits_Events_1_OnePizuiimSourceForTaxPayment.Aux_NumDb_ItratPizuiimAmount_AtStart_HonComponent = bH_WiseRetUnits_Events_1_NumDb_ItratPizuiimAmount_HonComponent;
 
             // For the Kizva_TashlumPizuiim_Honi source the KupaLoMeshalemetLekizva part is added
-            // into the Kizva component, e.g. 1000 + 250 gives 1250. For any other source only the
-            // KupaLoMeshalemetLekizva component is set; in either case the other component field
-            // is not written here and keeps its earlier value.
+            // into the Kizva component, e.g. 1000 + 250 gives 1250, and the KupaLoMeshalemetLekizva
+            // component field is not written here and keeps its earlier value. For any other source
+            // both components are set.
             if (bH_WiseRetUnits_Events_1_Lt_MoneySpecificSource == Tlt_BH_MoneySpecificSource.Kizva_TashlumPizuiim_Honi)
             {
                 ref_bH_WiseRetUnits_Events_1_OnePizuiimSourceForTaxPayment.Aux_NumDb_ItratPizuiimAmount_AtStart_KizvaComponent = bH_WiseRetUnits_Events_1_NumDb_ItratPizuiimAmount_KizvaComponent + bH_WiseRetUnits_Events_1_NumDb_ItratPizuiimAmount_KupaLoMeshalemetLekizvaComponent;
             }
             else
             {
+                ref_bH_WiseRetUnits_Events_1_OnePizuiimSourceForTaxPayment.Aux_NumDb_ItratPizuiimAmount_AtStart_KizvaComponent = bH_WiseRetUnits_Events_1_NumDb_ItratPizuiimAmount_KizvaComponent;
                 ref_bH_WiseRetUnits_Events_1_OnePizuiimSourceForTaxPayment.Aux_NumDb_ItratPizuiimAmount_AtStart_KupaLoMeshalemetLekizvaComponent = bH_WiseRetUnits_Events_1_NumDb_ItratPizuiimAmount_KupaLoMeshalemetLekizvaComponent;
             }
 
