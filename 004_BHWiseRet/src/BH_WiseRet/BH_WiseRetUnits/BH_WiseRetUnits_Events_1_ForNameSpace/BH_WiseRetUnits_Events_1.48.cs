@@ -351,10 +351,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                 B_ThereIsAmount = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_TaxAmount, 1);
                 if (B_ThereIsAmount)
                 {
-                    // The ratio is multiplied back by the same amount, so the stored value equals
-                    // the year's tax for this income type. For example, tax 2,000 over 8,000 gives
-                    // 0.25, and 0.25 × 8,000 = 2,000.
-                    NumDb_Relevant = NumDb_TaxAmount / ref_bH_WiseRetUnits_Events_1_Kizva9aHivunKadin.Data[cur_index].NumDb_HivunKadinHayav_Mezaka;
+                    // Tax per unit of the year's taxable total for this income type, multiplied by
+                    // this date's taxable amount. For example, tax 2,000 over a yearly 8,000 gives
+                    // 0.25, and a date with 4,000 is assigned 1,000.
+                    NumDb_Relevant = NumDb_TaxAmount / bH_WiseRetUnits_Events_1_Tazrim_WithNpv_And_TaxPv.Data[NumInt_TazrimIndex].Hayav.Details.GetIncomeAmountAccordingToIncomeType(Tlt_BH_IncomeExactType.BH_IncomeExactType_18_PensioKizva_9A_HivunKadinHayav_MezakeKumaSofit);
                     ref_bH_WiseRetUnits_Events_1_Kizva9aHivunKadin.Data[cur_index].Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav = NumDb_Relevant * ref_bH_WiseRetUnits_Events_1_Kizva9aHivunKadin.Data[cur_index].NumDb_HivunKadinHayav_Mezaka;
                 }
 
@@ -364,7 +364,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                 B_ThereIsAmount = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(NumDb_TaxAmount, 1);
                 if (B_ThereIsAmount)
                 {
-                    NumDb_Relevant = NumDb_TaxAmount / ref_bH_WiseRetUnits_Events_1_Kizva9aHivunKadin.Data[cur_index].NumDb_HivunKadinHayav_Mukeret;
+                    NumDb_Relevant = NumDb_TaxAmount / bH_WiseRetUnits_Events_1_Tazrim_WithNpv_And_TaxPv.Data[NumInt_TazrimIndex].Hayav.Details.GetIncomeAmountAccordingToIncomeType(Tlt_BH_IncomeExactType.BH_IncomeExactType_17_PensioKizva_9A_HivunKadinHayav_MukretLifneySofYear);
                     ref_bH_WiseRetUnits_Events_1_Kizva9aHivunKadin.Data[cur_index].Aux_NumDb_HivunKadinHayav_Mukeret_TaxAmountOnHayav = NumDb_Relevant * ref_bH_WiseRetUnits_Events_1_Kizva9aHivunKadin.Data[cur_index].NumDb_HivunKadinHayav_Mukeret;
                 }
 
