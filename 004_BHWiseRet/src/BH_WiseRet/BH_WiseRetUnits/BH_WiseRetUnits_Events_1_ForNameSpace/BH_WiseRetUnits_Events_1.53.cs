@@ -196,8 +196,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
             if (Lc_P_BH_WiseRet_NishomHistoryMakeThisEventPossible_PrishaRelated_Lt_ReceiveNezivutConfermationToRezefPizuiim)
             {
-                // The flag is set only inside the severance branch. When only the
-                // pension-continuity section is written, the flag is not set by this method.
+                // The flag is set inside each section's branch, so it is true whenever
+                // either section is written.
                 bH_WiseRetUnits_Events_1_OneNishomLookAfterItem.Aux_IsAnyDetail_WithInDateRange
                     = true;
 
@@ -260,6 +260,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
             if (Lc_P_BH_WiseRet_NishomHistoryMakeThisEventPossible_PrishaRelated_Lt_ReceiveNezivutConfermationToRezefKizva)
             {
+                bH_WiseRetUnits_Events_1_OneNishomLookAfterItem.Aux_IsAnyDetail_WithInDateRange
+                    = true;
+
                 // A blank separator is added only when the severance-continuity section was
                 // written above, so the two red headers never sit back to back and a lone
                 // pension-continuity section starts without leading blank lines.
