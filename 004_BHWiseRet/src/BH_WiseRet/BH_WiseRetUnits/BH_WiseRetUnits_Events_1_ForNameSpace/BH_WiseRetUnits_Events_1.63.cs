@@ -213,15 +213,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
     		
     		
 			
-			// This check tests the immediate-withdrawal amount itself rather than a balance, then
-			// clears that same amount if it is not above the threshold.
+			// This check tests the matching non-annuity-fund balance, then clears the
+			// immediate-withdrawal amount if that balance is not above the threshold.
 			uu_p1= BH_Common.
     			BH_CommonUnits.
     			BH_CommonUnits_General_0_ForNameSpace.
 				BH_CommonUnits_General_0.
     			F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRetUnits_Events_1_TagmulimKizvaEvent_2012_MishniProgram.
         	PreEventCalculatedData.
-        	NumDb_KizvaMimushMiadi_From_KupaLoMeshalemetLeKizva_PartToBeKizvaMukeret_ReadOnly, 0.0099);
+        	NumDb_ZviratTagmulim_KupaLoMeshalemetLeKizva_PartToBeKizvaMukeret_ReadOnly, 0.0099);
     
     		if (uu_p1 == false)
     		{
