@@ -103,13 +103,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
                     ref_bH_WiseRetUnits_Events_1_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mukeret_Kizva = ref_bH_WiseRetUnits_Events_1_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mukeret_Kizva - ref_bH_WiseRetUnits_Events_1_CurrentIterationMeshihatKizva;
                     break;
-                // These two combinations only add to the separate accumulator for these pension
-                // kinds. Their remaining balances in AmountDef are read above but never reduced
-                // here, so a second call with the same combination compares against the same
-                // balance again.
+                // These two combinations add to the separate accumulator for these pension
+                // kinds, and each lowers its own remaining balance in AmountDef.
                 case Tlt_BH_WiseRest_CombinationOf_Kizva9aNature_SugKupa.Lt_Mezaka_VatokaBahesder:
                 case Tlt_BH_WiseRest_CombinationOf_Kizva9aNature_SugKupa.Lt_Mezaka_Takzivit:
                     ref_bH_WiseRetUnits_Events_1_OneProgram.PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMegulemetAtMimushDate_Kizva_Mezaka_ReadOnly = ref_bH_WiseRetUnits_Events_1_OneProgram.PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMegulemetAtMimushDate_Kizva_Mezaka_ReadOnly + ref_bH_WiseRetUnits_Events_1_CurrentIterationMeshihatKizva;
+
+                    if (bH_WiseRetUnits_Events_1_KizvaCombination == Tlt_BH_WiseRest_CombinationOf_Kizva9aNature_SugKupa.Lt_Mezaka_VatokaBahesder)
+                        ref_bH_WiseRetUnits_Events_1_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_VatikaBahesder = ref_bH_WiseRetUnits_Events_1_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_VatikaBahesder - ref_bH_WiseRetUnits_Events_1_CurrentIterationMeshihatKizva;
+                    else
+                        ref_bH_WiseRetUnits_Events_1_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_Takzivit = ref_bH_WiseRetUnits_Events_1_OneProgram.AmountDef.Aux_NumDb_ItratKizvaAtMimushDate_Mezaka_Takzivit - ref_bH_WiseRetUnits_Events_1_CurrentIterationMeshihatKizva;
                     break;
             }
         }
