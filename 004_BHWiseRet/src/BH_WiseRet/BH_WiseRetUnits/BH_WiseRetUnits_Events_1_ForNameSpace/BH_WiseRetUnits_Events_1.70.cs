@@ -39,7 +39,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
             // Walks from the newest ceiling backward and stops at the first entry dated on or
             // before the usage date. Later entries are handled inside that same pass.
-            for (var Locm_BH_WiseRet_ItratHonPturaAmountItem_MaxValue_Index = ref_BH_WiseRetUnits_T161D_WiseRet_1_ListOfItartHonPaturAmountItem_MaxValue.Count - 1; ; Locm_BH_WiseRet_ItratHonPturaAmountItem_MaxValue_Index--)
+            for (var Locm_BH_WiseRet_ItratHonPturaAmountItem_MaxValue_Index = ref_BH_WiseRetUnits_T161D_WiseRet_1_ListOfItartHonPaturAmountItem_MaxValue.Count - 1; Locm_BH_WiseRet_ItratHonPturaAmountItem_MaxValue_Index >= 0; Locm_BH_WiseRet_ItratHonPturaAmountItem_MaxValue_Index--)
             {
                 Locm_BH_WiseRet_IsPaste_Date = F_BH_Is1stDate_PriorTo2ndDate_Or_SameDateAs2ndDate(ref_BH_WiseRetUnits_T161D_WiseRet_1_ListOfItartHonPaturAmountItem_MaxValue[Locm_BH_WiseRet_ItratHonPturaAmountItem_MaxValue_Index].NumDt_Date, BH_WiseRetUnits_T161D_WiseRet_1_HonPaturAmountItem_UsageValue.NumDt_Date);
 
