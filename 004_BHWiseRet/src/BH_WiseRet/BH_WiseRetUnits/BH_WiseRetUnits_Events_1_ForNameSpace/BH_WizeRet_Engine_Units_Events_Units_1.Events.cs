@@ -208,7 +208,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                                         break;
                                     case (int)Tlt_BH_SomeProgramKayamReasons.Lt_PizuiimLoMazkiRezefKizvaWithoutMiuutim:
                                         bH_WiseRetUnits_Events_1_B_Return = BH_CommonUnits_General_3.F_BH_IsIdentical_T_BH_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet(bH_WiseRetUnits_Events_1_OneRezefKizvaUsageOfMimushAsKizva_Kelet.MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva, bH_WiseRetUnits_Events_1_Program_1_Kelet_MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva);
-                                        BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(TempListOneString);
                                         break;
                                     // Any other source value stops the program through the
                                     // overflow helper instead of returning a result.
