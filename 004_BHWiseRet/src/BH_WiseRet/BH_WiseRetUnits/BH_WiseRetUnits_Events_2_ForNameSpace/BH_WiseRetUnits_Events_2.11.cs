@@ -98,15 +98,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace {
 					// gap length out of step.
 					dt_AvodaInterval_MaasikGap_FullArachim_StartDate = bH_WiseRetUnits_Events_2_Aux_Chosen_MaasikForAzivatAvoda.NumDt_StopDate;
 					dt_AvodaInterval_MaasikGap_FullArachim_EndDate = bH_WiseRetUnits_Events_2_Aux_Chosen_MaasikForAzivatAvoda.NumDt_StopDate.AddMonths(13);
-					// If another employer falls within the window, the six-month rule still
-					// applies from the stop date, while the reason text quotes the final
-					// separation date instead.
+					// If another employer falls within the window, the six-month rule
+					// applies from the final separation date, which the reason text also
+					// quotes.
 					b3 = BH_WiseRetUnits_1.F_BH_WiseRet_IsThereMaasikWithInGapOf_MinMonthGapInPresentTaasukaAndMaasik(false, bH_WiseRetUnits_Events_2_NumDt_MuamadFinalPrishaDate, dt_AvodaInterval_MaasikGap_FullArachim_StartDate, dt_AvodaInterval_MaasikGap_FullArachim_EndDate, 13, bH_WiseRetUnits_Events_2_ProgramKayam, true, bH_WiseRetUnits_Events_2_Aux_Chosen_MaasikForAzivatAvoda, bH_WiseRetUnits_Events_2_Sorted_PresentTaasukaAndMaasik);
 					b = b3;
 					if (b)
 					{
 						bV = true;
-						date4 = bH_WiseRetUnits_Events_2_Aux_Chosen_MaasikForAzivatAvoda.NumDt_StopDate.AddMonths(6);
+						date4 = bH_WiseRetUnits_Events_2_NumDt_MuamadFinalPrishaDate.AddMonths(6);
 						auxS = "עבודה רציפה עד מרווח של למעלה מ-  " + 6.ToString() + " חודשים החל מתאריך " + bH_WiseRetUnits_Events_2_NumDt_MuamadFinalPrishaDate.ToShortDateString();
 					} // If (...)
 					else
