@@ -65,7 +65,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                     // This converts the granted capital reduction back into severance units by
                     // dividing by the same ratio. For example, 32,000 granted at a ratio of 0.8
                     // gives 40,000 of exempt severance.
-                    double CurrentManakPaturDueToHaktanatItratHonPtura = haktanatItratHonPtura / curentHizuiBrutForHazmada;
+                    double CurrentManakPaturDueToHaktanatItratHonPtura = F_BH_IsThisNumberToBeConsiderAsZero(curentHizuiBrutForHazmada, 0) ? 0 : haktanatItratHonPtura / curentHizuiBrutForHazmada;
 
                     // The exempt severance accumulates on the event rather than being overwritten,
                     // so repeated calls for the same event add to it.
@@ -73,11 +73,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                                                                      ref_bH_WiseRetUnits_Events_2_DetailedPtorRequest.Data[j].PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPatur_Patur +
                                                                      CurrentManakPaturDueToHaktanatItratHonPtura;
 
-                    // This adds the event's whole accumulated exempt severance, not only what this
-                    // pass granted, so the running total includes anything already stored on the
-                    // event before this call.
+                    // This adds only the exempt severance granted in this pass to the running
+                    // total.
                     ref_bH_WiseRetUnits_Events_2_AccManakPizuiimPatur =
-                        ref_bH_WiseRetUnits_Events_2_AccManakPizuiimPatur + ref_bH_WiseRetUnits_Events_2_DetailedPtorRequest.Data[j].PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPatur_Patur;
+                        ref_bH_WiseRetUnits_Events_2_AccManakPizuiimPatur + CurrentManakPaturDueToHaktanatItratHonPtura;
 
                     // Exempt capital used by this pass is added to whatever the event had already
                     // used.
@@ -100,10 +99,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         currentUsedItratHonPtura,
                         ref_bH_WiseRetUnits_Events_2_DetailedPtorRequest);
 
-                    // The remaining request is reduced by the event's accumulated exempt
-                    // severance, which is measured in severance units and not in capital-reduction
+                    // The remaining request is reduced by the exempt severance granted in this
+                    // pass, which is measured in severance units and not in capital-reduction
                     // units.
-                    bH_WiseRetUnits_Events_2_RestRequestForPtorOnManakPizuiimAmount = bH_WiseRetUnits_Events_2_RestRequestForPtorOnManakPizuiimAmount -  ref_bH_WiseRetUnits_Events_2_DetailedPtorRequest.Data[j].PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPatur_Patur;
+                    bH_WiseRetUnits_Events_2_RestRequestForPtorOnManakPizuiimAmount = bH_WiseRetUnits_Events_2_RestRequestForPtorOnManakPizuiimAmount -  CurrentManakPaturDueToHaktanatItratHonPtura;
                     // The capital still available is tracked from the last event's pre-event
                     // figure, which serves as the starting total. The loop stops once this counts
                     // as zero.
@@ -154,7 +153,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                                                                                            ref currentUsedItratHonPtura);
 
             // The granted reduction is converted back into severance units by the same ratio.
-            double CurrentManakPaturDueToHaktanatItratHonPtura = haktanatItratHonPtura / curentHizuiBrutForHazmada;
+            double CurrentManakPaturDueToHaktanatItratHonPtura = F_BH_IsThisNumberToBeConsiderAsZero(curentHizuiBrutForHazmada, 0) ? 0 : haktanatItratHonPtura / curentHizuiBrutForHazmada;
 
             // Exempt severance adds to any amount already stored on the event.
             ref_bH_WiseRetUnits_Events_2_OnePtorRequest.PostEventCalculatedData_ReadOnly.NumDb_ManakPizuiimPatur_Patur =
