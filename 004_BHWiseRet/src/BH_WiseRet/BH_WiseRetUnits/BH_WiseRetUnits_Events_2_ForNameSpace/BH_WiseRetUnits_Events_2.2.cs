@@ -249,12 +249,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].Lt_Nature = 
 								(short)(Enum_BH_WiseRet_TransferToPratnet_Amount_Nature.En_MeyutarBecause32Years);
 
-							// Every entry after the first is stamped with DateTime.Today, not the
-							// requested calculation date. A rerun on another day therefore writes
-							// different dates for the same event. Only the first entry
-							// (NumDb_ManakPizuiimPatur_Patur) carries the requested calculation
-							// date.
-							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = DateTime.Today;
+							// Every entry is stamped with the requested calculation date, so a
+							// rerun on another day writes the same dates for the same event.
+							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = bH_WiseRetUnits_Event_2_RequestedCalculationDate;
 						}
 
 						l_TotalPtorOnItratHonPtura_meperakimGreaterThenEpsilonBool = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
@@ -274,7 +271,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].Lt_Nature = 
 								(short)(Enum_BH_WiseRet_TransferToPratnet_Amount_Nature.En_LoRitzuiChevratiHitpatrutMosedit);
 
-							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = DateTime.Today;
+							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = bH_WiseRetUnits_Event_2_RequestedCalculationDate;
 						}
 
 						l_TotalPtorOnItratHonPtura_meperakimGreaterThenEpsilonBool = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon
@@ -297,7 +294,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 							// that tell them apart from the first entry.
 							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].Lt_IsManakKohotHabitahon = 1;
 
-							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = DateTime.Today;
+							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = bH_WiseRetUnits_Event_2_RequestedCalculationDate;
 						}
 
 
@@ -317,7 +314,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
 							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].Lt_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 =1;
 
-							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = DateTime.Today;
+							ref_bH_WiseRet_Event_2_HistoriatMaasikim_Kelet.Data[l_DatabaseIndex].ManakPizuiimPatur_AmountAndTashlumDate.Data[l_Temp_Index].NumDt_TashlumDate = bH_WiseRetUnits_Event_2_RequestedCalculationDate;
 						}								
 
 
