@@ -90,9 +90,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                 ref Aux_TemporaryPolisaNumberToProgramWhichIsDestiny_OfMukeret);
 
             Switch_Index = 0;
-            // Reaching this switch means at least one source passed the test in step 1, so when
-            // FoundIsMezaka is false, FoundIsMukeret is taken as true without checking. If no
-            // source qualified, this branch still yields 2 and index 0 is marked as Mukeret.
+            // When FoundIsMezaka is false, FoundIsMukeret is checked. If no source passed the test
+            // in step 1, the method returns and no element is marked.
             switch (FoundIsMezaka)
             {
                 case true:
@@ -104,6 +103,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                                                             1; // IsMezaka
                     break;
                 case false:
+                    if (!FoundIsMukeret)
+                        return;
                     Switch_Index = 2; // IsMukeret
                     break;
             }
