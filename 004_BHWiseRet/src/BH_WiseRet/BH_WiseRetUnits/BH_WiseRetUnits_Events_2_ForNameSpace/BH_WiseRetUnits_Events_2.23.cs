@@ -144,7 +144,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                                                                      T_BH_OneMezahehMaavid_3,
                                                                      bH_WiseRetUnits_Events_2_MezahehMaavid,
                                                                      T_BH_TargetAndConstrainHadPeamiDemandIndex,
-                                                                     ref_bH_WiseRetUnits_Events_2_OneT116C_Section2_PirteiHahnasah_Pelet.Sources[0]);
+                                                                     ref_bH_WiseRetUnits_Events_2_OneT116C_Section2_PirteiHahnasah_Pelet.Sources[ref_bH_WiseRetUnits_Events_2_OneT116C_Section2_PirteiHahnasah_Pelet.Sources.Count - 1]);
         }
 
 
