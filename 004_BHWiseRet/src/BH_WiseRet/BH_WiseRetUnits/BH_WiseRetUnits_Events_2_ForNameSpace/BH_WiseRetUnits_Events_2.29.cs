@@ -193,8 +193,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 				vtDT_Date = ref_bH_WiseRetUnits_Events_2_ItratHonPturaToBeUse[vtO_1].NumDt_Date;
 				// Only future dates later than the current last point are appended, which keeps
 				// the output in rising date order.
-				vtLt_CompareType_1 = BH_CommonUnits_Time_0.F_BH_DateCompare(vtDT_Date, bH_WiseRetUnits_Events_2_FutureItratHonPturaAndRelated[vtN_1].NumDt_Date);
-				if (vtLt_CompareType_1 == Tlt_BH_DateCompareType.Lt_StartTimeIsBigger)				
+				vtLt_CompareType_1 = BH_CommonUnits_Time_0.F_BH_DateCompare(bH_WiseRetUnits_Events_2_FutureItratHonPturaAndRelated[vtN_1].NumDt_Date, vtDT_Date);
+				if (vtLt_CompareType_1 == Tlt_BH_DateCompareType.Lt_SecondIsPrior)				
 				{
 					vtDb_whImtzaPrac = bH_WiseRetUnits_Events_2_FutureItratHonPturaAndRelated[vtN_1].NumDb_ItratHonPtura_Maximum_ReadOnly - bH_WiseRetUnits_Events_2_FutureItratHonPturaAndRelated[vtN_1 - 1].NumDb_ItratHonPtura_Maximum_ReadOnly;
 					
