@@ -67,7 +67,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         // Once the flag is set, it stays true for the rest of the inner scan.
                         if (min_IsEventMarkAtLeastOne_NezilutComplexEvents)
                         {
-                            ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data[min_E].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
+                            ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data[min_I].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
                         }
                     }
                 }
@@ -131,7 +131,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                         if (min_IsEventMarkAtLeastOne_NezilutNativeEvents)
                         {
-                            ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data[min_E].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
+                            ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data[min_I].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
                         }
                     }
                 }
@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                         if (min_IsEventMarkAtLeastOne_NezilutNativeEvents)
                         {
-                            ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data[min_E].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
+                            ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data[min_I].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
                         }
                     }
                 }
