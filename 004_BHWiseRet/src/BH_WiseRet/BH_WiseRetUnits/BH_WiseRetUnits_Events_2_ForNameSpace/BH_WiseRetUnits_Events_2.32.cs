@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                             if (CompoundCondition)
                             {
-                                ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data/*AdditionDummy*/[Index_2].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
+                                ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data/*AdditionDummy*/[Index].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
                             }
 
                         }
@@ -261,7 +261,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
                             if (CompoundCondition)
                             {
-                                ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data/*AdditionDummy*/[Index_2].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
+                                ref_bH_WiseRetUnits_Events_2_EventGroup_Kelet.Data/*AdditionDummy*/[Index].Lt_NishomHistoryMakeThisEventPossible_ReadOnly = 1;
                             }
                         }
                     }
