@@ -71,6 +71,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
         {
             for (int iMaasikIndex = 0; iMaasikIndex <= ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data.Count - 1; iMaasikIndex++)
             {
+                if (bH_WiseRetUnits_Events_2_IncludeMaasikim)
                 BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace.BH_WiseRetUnits_Events_1.P_BH_WiseRet_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_Calculate_AccordingToCentralDesicionRegardigAllMaasikim_PostCalculation_SetPositionOfBorerim_Haratah_TakeAsRequired_SingleItem(
                     bH_WiseRetUnits_Events_2_Global_Lt_MainHaratahDef,
                     ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data[iMaasikIndex].PostCalculation.NumDb_PizuiimAmountForHaratahAtHaratahDate_Kizva_ReadOnly,
@@ -80,8 +81,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                     );
 
                 // As with MeshihatKizva, this check uses the employer's decision as the
-                // single-item step left it. Lt_DoNotMakeHaratah at employer level skips every
-                // program of that employer.
+                // single-item step left it, or as it was when employers are not included.
+                // Lt_DoNotMakeHaratah at employer level skips every program of that employer.
                 if (ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data[iMaasikIndex].ZviraAndInstructions.Lt_MainHaratahDef != BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotMakeHaratah)
                 {
                     for (int iProgramIndex = 0; iProgramIndex <= ref_bH_WiseRetUnits_Events_2_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Data[iMaasikIndex].Programs.Count - 1; iProgramIndex++)
