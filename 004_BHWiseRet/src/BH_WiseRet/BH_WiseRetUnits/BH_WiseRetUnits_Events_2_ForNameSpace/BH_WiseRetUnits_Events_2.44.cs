@@ -110,11 +110,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                 // This second pass builds the options that shift the start of spreading to the
                 // next year. It starts at 2 unless shifting is allowed for a 1-year period, so a
                 // max of 3 with no 1-year shift adds 2 and 3 only. The first argument here is the
-                // backward-possible flag, not the backward-only flag passed in the first loop.
+                // same backward-only flag passed in the first loop.
                 for (; NumInt_TkufatPrisaInYears <= BH_WiseRetUnits_Events_2_GlobalPrisaRequestDef.AuxiliaryDetails_ForwardPrisa.NumInt_Actual_MaxTkufatPrisaInYears; NumInt_TkufatPrisaInYears++)
                 {
                     TempPrisaRequest = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_PrisaRequest_Simple(NumInt_TkufatPrisaInYears);
-                    ref_BH_WiseRetUnits_Events_2_ListOfOneManakPrisaForTaxCalculation_AutoRequest.AddOne().FillForward(BH_WiseRetUnits_Events_2_GlobalPrisaRequestDef.Aux_B_BackwardPrisa_IsPossibleToMake, TempPrisaRequest, Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Lt_Yes);
+                    ref_BH_WiseRetUnits_Events_2_ListOfOneManakPrisaForTaxCalculation_AutoRequest.AddOne().FillForward(BH_WiseRetUnits_Events_2_GlobalPrisaRequestDef.Aux_B_IsAnyManakThatCanPrisaBackwardOnly, TempPrisaRequest, Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Lt_Yes);
                 }
             }
         }
