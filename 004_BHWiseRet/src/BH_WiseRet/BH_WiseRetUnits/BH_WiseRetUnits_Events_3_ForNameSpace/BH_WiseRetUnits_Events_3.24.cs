@@ -184,6 +184,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                                ref_bH_WiseRetUnits_Events_3_HivunKizvaotDetails_AfterZimzum
                                ) ; 
 
+                            I = ref_bH_WiseRetUnits_Events_3_HivunKizvaotDetails_AfterZimzum.Count - 1 ; 
                             bH_WiseRetUnits_Events_3_Local_HivunKizvaotDetails.RemoveAt( 0 ) ; 
 
                         }
