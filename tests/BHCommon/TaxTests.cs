@@ -4,6 +4,7 @@ using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using Xunit;
 
@@ -40,6 +41,17 @@ namespace Tests.BHCommon
             var brackets = BH_CommonUnits_Tax_1.F_BH_GetSpecificYearMadregotMas(2024, BH_CommonConst_Tax_1.L_BH_MadregotMasMeyegiahIshsit);
             Assert.Equal(0, BH_CommonUnits_Tax_3.F_BH_GetMadregatMasIndexOfAnualHahanasah(84120.005, brackets, ref ceiling));
             Assert.Equal(84120.0, ceiling);
+        }
+
+        // Income that falls from 100,000 to 50,000 a year with 60,000 free of tax saves the tax of
+        // the band from 60,000 to 100,000 under the 2024 brackets:
+        //   24,120 x 10% (2,412) + 15,880 x 14% (2,223.20) = 4,635.20
+        [Fact]
+        public void TaxSavedByALowerIncome_IsTheTaxOfTheBandAboveTheTaxFreeIncome()
+        {
+            var brackets = BH_CommonUnits_Tax_1.F_BH_GetSpecificYearMadregotMas(2024, BH_CommonConst_Tax_1.L_BH_MadregotMasMeyegiahIshsit);
+
+            Assert.Equal(4635.2, BH_CommonUnits_Tax_5.F_BH_CalculateTaxReduction_OnReductionOf_AnualHahanasahAccordingToMadregotMas(60000, 100000, 50000, brackets), 6);
         }
     }
 }
