@@ -1,9 +1,11 @@
 using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Conversion_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -45,6 +47,29 @@ namespace Tests.BHCommon
             // 1,000 a month for 10 years with nothing to discount is 120 payments of 1,000.
             Assert.Equal(120000, BH_CommonUnits_Finance_1.F_BH_CalculatePvGivenAin(1000, Tlt_TimeStampTiming.Lt_EndPeriod, 0, 10), 6);
             Assert.Equal(120000, BH_CommonUnits_Finance_1.F_BH_CalculatePvGivenAin(1000, Tlt_TimeStampTiming.Lt_BeginPeriod, 0, 10), 6);
+        }
+
+        static T_BH_OverhallPeriodAndSubPeriods_Kelet PeriodWithOneSubPeriod(DateTime start, DateTime stop, double neto)
+        {
+            var period = new T_BH_OverhallPeriodAndSubPeriods_Kelet();
+            period.OverhallPeriod.SetManufacturerDefault(start, stop);
+            var sub = period.SubPeriods.AddOne();
+            sub.SetManufacturerDefault(start, stop);
+            sub.Neto = neto;
+            return period;
+        }
+
+        // Two five-year periods of 4 net years each, one after the other, unite into ten gross
+        // years with 4 + 4 = 8 net years.
+        [Fact]
+        public void UnitedPeriods_KeepTheNetYearsOfBothParts()
+        {
+            var united = PeriodWithOneSubPeriod(new DateTime(2000, 1, 1), new DateTime(2004, 12, 31), 4);
+            BH_CommonUnits_Time_3.P_BH_Unite_2_T_BH_OverhallPeriodAndSubPeriods_Kelet(
+                PeriodWithOneSubPeriod(new DateTime(2005, 1, 1), new DateTime(2009, 12, 31), 4), united);
+
+            Assert.Equal(new DateTime(2009, 12, 31), united.OverhallPeriod.NumDt_StopDate);
+            Assert.Equal(8, united.OverhallPeriod.Neto, 6);
         }
     }
 }
