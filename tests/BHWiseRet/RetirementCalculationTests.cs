@@ -244,5 +244,26 @@ namespace Tests.BHWiseRet
             Assert.Equal(2026, axis.Data[axis.Data.Count - 1].NumInt_Year);
             Assert.Equal(46, axis.Data.Count);
         }
+
+        [Fact]
+        public void ContinuityOfOneProgram_TakesNoMoreOfTheTaxablePartThanIsLeftToContinue()
+        {
+            // A pension program holding 100,000 of severance, 60,000 of it taxable, continues a
+            // pension from a severance pool of 50,000 of which 30,000 is taxable. Its continuity is
+            // set aside one for one (not on the continuity date), so 50,000 would take 50,000 of
+            // the taxable part: more than the 30,000 left, and the taxable limit binds.
+            var program = new T_BH_WiseRet_OneRezefKizvaEvent();
+            program.NumDb_PizuiimKizvaAmount_ReadOnly = 100000;
+            program.NumDb_PizuiimKizvaAmount_Lemas_ReadOnly = 60000;
+            program.NumDb_Itrat_PizuiimKizvaAmount_ReadOnly = 100000;
+            program.NumDb_Itrat_PizuiimKizvaAmount_Lemas_ReadOnly = 60000;
+            program.MimushYeudLeKizva.MimushDate.Lt_Option = Tlt_BH_MimushDateOption.Lt_AtPrishaDate;
+            var args = new object[] { Tlt_BH_WiseRest_Kizva_SugKupa.Lt_Meshalemet, 50000d, 30000d, 50000d, 30000d, program, 0d, 0d };
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_CalculateActualRezefKizva_GlobalRezefKizva_Actual_OneProgram", args);
+            Assert.Equal(30000, (double)args[7], 6);
+            Assert.Equal(30000, (double)args[6], 6);
+            Assert.Equal(30000, program.YeudLeKizvaAmountDef.NumDb_Amount_Kizva, 6);
+            Assert.Equal(30000, program.NumDb_Itrat_PizuiimKizvaAmount_Lemas_ReadOnly, 6);
+        }
     }
 }
