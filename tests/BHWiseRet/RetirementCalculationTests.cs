@@ -265,5 +265,29 @@ namespace Tests.BHWiseRet
             Assert.Equal(30000, program.YeudLeKizvaAmountDef.NumDb_Amount_Kizva, 6);
             Assert.Equal(30000, program.NumDb_Itrat_PizuiimKizvaAmount_Lemas_ReadOnly, 6);
         }
+
+        [Fact]
+        public void WithdrawalsOnOneDate_AsAnnuitiesOfDifferentPeriods_StayApartForTheTax()
+        {
+            // Two withdrawals from the same program on the same date, each bought as an annuity for
+            // personal use: 1,000 a month for 120 months and 2,000 a month for 240 months. Only
+            // annuities of the same period are joined into one line for the tax step.
+            var withdrawals = new T_BH_WiseRet_ListOfOneMeshihaKadinForTaxCalculation();
+            foreach (var (amount, months) in new[] { (1000d, 120), (2000d, 240) })
+            {
+                var withdrawal = withdrawals.AddOne();
+                withdrawal.NumDt_MeshihaKadinDate = new DateTime(2027, 1, 1);
+                withdrawal.NumDb_MeshihaKadin_Total = amount * 100;
+                withdrawal.Aux_Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_AnonaForPersonaUse_AtSpecificDate;
+                withdrawal.Aux_NumDb_KizvaAmountInCaseOfUsageAsKizva_Or_AnonaNetoAmountInCaseOfUsageAsAnona = amount;
+                withdrawal.Aux_NumInt_AnonaTkufaInMonth = months;
+            }
+            var unified = new T_BH_WiseRet_ListOfOneMeshihaKadinForTaxCalculation();
+            CallEngine("BH_WiseRetUnits_1", "P_BH_WiseRet_Unify_ListOfOneMeshihaKadinForTaxCalculation_WithTheSame_NumDt_MeshihaKadinDate_And_ToBeHadPeami",
+                withdrawals, unified);
+            Assert.Equal(new[] { 1000d, 2000d }, unified.Select(w => w.Aux_NumDb_KizvaAmountInCaseOfUsageAsKizva_Or_AnonaNetoAmountInCaseOfUsageAsAnona));
+            Assert.Equal(new[] { 100000d, 200000d }, unified.Select(w => w.NumDb_MeshihaKadin_Total));
+            Assert.Equal(new[] { 120, 240 }, unified.Select(w => w.Aux_NumInt_AnonaTkufaInMonth));
+        }
     }
 }
