@@ -19,6 +19,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using Xunit;
@@ -288,6 +289,32 @@ namespace Tests.BHWiseRet
             Assert.Equal(new[] { 1000d, 2000d }, unified.Select(w => w.Aux_NumDb_KizvaAmountInCaseOfUsageAsKizva_Or_AnonaNetoAmountInCaseOfUsageAsAnona));
             Assert.Equal(new[] { 100000d, 200000d }, unified.Select(w => w.NumDb_MeshihaKadin_Total));
             Assert.Equal(new[] { 120, 240 }, unified.Select(w => w.Aux_NumInt_AnonaTkufaInMonth));
+        }
+
+        // The tax step of the leaving-work event for the 9A pension capitalised in one year on
+        // two dates: the year's tax on the capitalised part that qualifies for a final credit
+        // point (2,000 on a taxable 8,000) goes to each date in proportion to its own taxable
+        // part, 6,000 and 2,000, so the dates carry 1,500 and 500, the year's tax once.
+        [Fact]
+        public void TaxOnTheCapitalisedPension_IsSharedBetweenTheCapitalisationDatesOfTheYear()
+        {
+            var mezaka = Tlt_BH_IncomeExactType.BH_IncomeExactType_18_PensioKizva_9A_HivunKadinHayav_MezakeKumaSofit;
+            var tazrim = new T_BH_Tazrim_WithNpv_And_TaxPv();
+            var year = tazrim.Data.AddOne();
+            year.NumInt_Year = 2026;
+            year.Hayav.Details.AddAmountAccordingToIncomeType(8000, mezaka);
+            year.TaxToPay.Details.AddAmountAccordingToIncomeType(2000, mezaka);
+            var hivun = new T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_Kizva9aHivunKadin();
+            var march = hivun.Data.AddOne();
+            march.NumDt_HivunDate = new DateTime(2026, 3, 1);
+            march.NumDb_HivunKadin_Mezaka = march.NumDb_HivunKadinHayav_Mezaka = 6000;
+            var september = hivun.Data.AddOne();
+            september.NumDt_HivunDate = new DateTime(2026, 9, 1);
+            september.NumDb_HivunKadin_Mezaka = september.NumDb_HivunKadinHayav_Mezaka = 2000;
+
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_AddTaxToPay_To_TaxCalculationData_ToBeUsedIn_MifratLebizua_Pensioni_HivunKadin9a", tazrim, hivun);
+            Assert.Equal(1500, march.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
+            Assert.Equal(500, september.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
         }
     }
 }
