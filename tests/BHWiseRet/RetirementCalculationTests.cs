@@ -6,12 +6,14 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
@@ -315,6 +317,32 @@ namespace Tests.BHWiseRet
             CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_AddTaxToPay_To_TaxCalculationData_ToBeUsedIn_MifratLebizua_Pensioni_HivunKadin9a", tazrim, hivun);
             Assert.Equal(1500, march.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
             Assert.Equal(500, september.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
+        }
+
+        // The exempt capital that the exemption request's future use offers the pensions after
+        // the grant: what the request leaves at the grant's date, then at each later date of the
+        // future exempt capital the rise of its maximum since the date before, so the capital to
+        // use grows in date order.
+        [Fact]
+        public void ExemptCapitalToUseInTheFuture_GrowsAtEachLaterDateOfTheFutureExemptCapital()
+        {
+            var request = new T_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012();
+            var grant = request.Data.AddOne();
+            grant.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(2026, 6, 1);
+            grant.PostEventCalculatedData_ReadOnly.NumDb_ItratHonPtura = 100000;
+            var future = new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet();
+            for (int i = 0; i < 3; i++)
+            {
+                var oneYear = future.AddOne();
+                oneYear.NumDt_Date = new DateTime(2026 + i, 1, 1);
+                oneYear.NumDb_ItratHonPtura_Maximum_ReadOnly = 1137258 + 20000 * i;
+            }
+            var toUse = new T_BH_ListOfOneDateAmountPair();
+
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_UsingUnUsedItratHonPturaInTheFuture_CreateItratHonPturaToBeUse",
+                request, future, toUse);
+            Assert.Equal(new[] { new DateTime(2026, 6, 1), new DateTime(2027, 1, 1), new DateTime(2028, 1, 1) }, toUse.Select(p => p.NumDt_Date));
+            Assert.Equal(new double[] { 100000, 120000, 140000 }, toUse.Select(p => p.NumDb_Amount));
         }
     }
 }
