@@ -264,6 +264,28 @@ namespace Tests.BHWiseRet
             Assert.Equal(results.Tazrim.NumDb_TaxPv_HadPeamiPart, current.Aux_NumDb_TaxOnPizuiimAtCalculationDate, 2);
         }
 
+        // The spreading screen's read-only step on the calculated client whose user asks for
+        // automatic forward spreading (the client file's 4): the forward spreads it will compare,
+        // those that start in the leaving year and those, of two years and more, that start in
+        // the next, all ask for the same backward spread, the one that the part of the grant
+        // that can spread only backward needs.
+        [Fact]
+        public void SpreadingScreen_AutomaticForward_AsksTheSameBackwardSpreadWhenTheForwardSpreadStartsNextYear()
+        {
+            var (userDef, kelet, errors) = CalculatedTemplateClient();
+            var azivat = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            var prisa = azivat.Shiluv2012.A_No.PrisaRequest;
+            prisa.Lt_ManakTaxCalculationAndPrisaEventMajorOption = 4;
+            errors = new T_BH_ErrorData();
+            Behind("BH_WiseRet_MainEvents_Execute", "P_BH_WiseRet_PrisaRequestEvent_FillReadOnlyPreliminaryData",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), false, Tlt_BH_WiseRet_MeholelWiseRet_EventType.Null, Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null,
+                Tlt_General_Allowed_NotAllowed.Allowed, false, Details(kelet), Tlt_BH_Bool.True, true, Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByTheUser,
+                azivat.Instruction.SourcesUsageInstructions.A_No.PrisaRequest.Lt_GuiSourceCall, false, Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
+                Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa, userDef, kelet, new T_BH_WiseRet_UserDef(), new T_BH_WiseRet(), errors, new T_BH_FormIdentification());
+            Assert.Empty(errors.ErrorData);
+            Assert.Single(prisa.Prisa_AutoRequest_Result.AllIotions.Select(o => o.Lt_BackwardPrisaRequest).Distinct());
+        }
+
         // The calculated client taken on through the screens that follow the event screen, each
         // screen's entry run behind the licence check: the spreading screen, its major option at
         // "do not" (the client file's 0); the current-severance screen, whose tax-source choice
