@@ -1,8 +1,10 @@
 using System;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_3_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -45,6 +47,26 @@ namespace Tests.BHCommon
             Assert.Single(monthly);
             Assert.Equal(new DateTime(2026, 1, 1), monthly[0].NumDt_StartDate);
             Assert.Equal(36, monthly[0].NumInt_NumberPayments);
+        }
+
+        [Fact]
+        public void AnnuityStartedBeforeTheCalculationDate_EachMonthGetsItsOwnPayment()
+        {
+            // An annuity paid from January 2024, 1 in January, 2 in February and so on to 12 in
+            // December. Calculated on 1 April 2024 with death at the end of 2024, the monthly run
+            // holds April to December: 4 to 12.
+            var payments = new T_BH_ListOfOneDouble();
+            for (int month = 1; month <= 12; month++)
+            {
+                payments.AddOne().NumDb_Value = month;
+            }
+            T_BH_ListOfOneDouble monthly = BH_CommonUnits_Anona_3.F_BH_Create_T_BH_ListOfOneDouble_InMonthlyTerms_From_Anona(
+                new DateTime(2024, 4, 1), new DateTime(2024, 12, 31), new DateTime(2024, 1, 1), payments);
+            Assert.Equal(9, monthly.Count);
+            for (int i = 0; i < 9; i++)
+            {
+                Assert.Equal(4 + i, monthly[i].NumDb_Value, 6);
+            }
         }
     }
 }
