@@ -3,12 +3,15 @@ using System.Linq;
 using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
@@ -70,6 +73,25 @@ namespace Tests.BHCommon
             var start = new DateTime(2020, 3, 1);
             Assert.True(BH_CommonUnits_Time_3.F_BH_IsTkufa_IsLongEnough_AccordingTo_MinimumPeriodDef(true, start, start.AddDays(10), minimum, ref a, ref b, ref c, new T_BH_ListOfOneString()));
             Assert.False(BH_CommonUnits_Time_3.F_BH_IsTkufa_IsLongEnough_AccordingTo_MinimumPeriodDef(true, start, start.AddDays(1), minimum, ref a, ref b, ref c, new T_BH_ListOfOneString()));
+        }
+
+        [Fact]
+        public void CurrentYearIncomeOfAFennoVexCalculationByAUserWhoIsNotAnExpert_WithTaxPaid_IsRefused()
+        {
+            // A user who is not an expert enters only the current year's income from personal
+            // exertion, the same in the 2(2) field; every other field of the screen, the tax paid
+            // among them, must stay 0 (20100).
+            var income = new T_BH_OneTofes106();
+            income.NumInt_Year = 2024;
+            income.Income.Details.NumDb_Avoda_2_2 = 60000;
+            income.Income.Rikuz.NumDb_MeyegiahIshsit = 60000;
+            income.NumDb_TaxPayed = 18000;
+            var errors = new T_BH_ErrorData();
+            BH_CommonUnits_Validate_7.P_BH_Validate_OneTofes106(true, Tlt_BH_Bool.Lt_False, true, "", false, true, false, true,
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), income, new T_BH_ListOfOne_PropertyLevelInErrorWizard(),
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new T_BH_ValidationControlPropertis(), errors);
+            Assert.Equal(new[] { 20100 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
         }
     }
 }
