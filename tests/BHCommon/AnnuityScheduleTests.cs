@@ -5,6 +5,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_2_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -67,6 +68,24 @@ namespace Tests.BHCommon
             {
                 Assert.Equal(4 + i, monthly[i].NumDb_Value, 6);
             }
+        }
+
+        [Fact]
+        public void QuarterlyAnnuity_TakesTheGrowthFactorOfTheFirstMonthOfEachQuarter_FourInAYear()
+        {
+            // A year of monthly growth factors, 1.000 in month 0 up to 1.011 in month 11, gathered
+            // for quarterly payments: the payments fall on months 0, 3, 6 and 9.
+            var monthly = new T_BH_ListOfOneDouble();
+            for (int month = 0; month < 12; month++)
+                monthly.AddOne().NumDb_Value = 1 + 0.001 * month;
+
+            var quarterly = BH_CommonUnits_Payment_2.F_BH_CreateRikuz_T_BH_ListOfOneDouble_From_MonthlyTerms_AccordingToTadirut_OnlyForNonZeroValues(monthly, Tlt_BH_TadirutTashlumim.Lt_Rivoni);
+
+            Assert.Equal(4, quarterly.Count);
+            Assert.Equal(1.000, quarterly[0].NumDb_Value, 9);
+            Assert.Equal(1.003, quarterly[1].NumDb_Value, 9);
+            Assert.Equal(1.006, quarterly[2].NumDb_Value, 9);
+            Assert.Equal(1.009, quarterly[3].NumDb_Value, 9);
         }
     }
 }
