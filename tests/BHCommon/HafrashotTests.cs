@@ -2,6 +2,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -47,6 +48,23 @@ namespace Tests.BHCommon
 
             Assert.Equal(10000.0, save.Tagmulim.TagHonS47From2006.NumDb_Total, 9);
             Assert.Equal(50000.0, save.Tagmulim.MakeTotalAboveThreshold(0), 9);
+        }
+
+        [Fact]
+        public void FurtherMonthlyTagmulimUntilRetirement_GrowLikeTheSection47Ones_AboveWhatIsDeposited()
+        {
+            // A pension program of the simple screen with 1,000 a month of tagmulim and 1,000 of
+            // section 47 for 10 more years at 4% net and no risk part: both grow to the same sum at
+            // retirement, more than the 120,000 deposited in each.
+            var atStart = new T_BH_SimpleGuiLevel_SaveAmounts();
+            var atRetirement = new T_BH_SimpleGuiLevel_SaveAmounts();
+
+            BH_CommonUnits_ProgramKayam_5.P_BH_SimpleGui_PrepareProgramKayamForFutureCalculation_OneProgram_AdditionalPremia_Tagmulim(
+                0, 0, TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995, Tlt_BH_Hon_Or_Kizva_Or_HonKizva.Lt_Kizva,
+                1000, 1000, 0, 4, 10, atStart, atRetirement);
+
+            Assert.True(atRetirement.NumDb_TagKizvaFrom2000 > 120000);
+            Assert.Equal(atRetirement.NumDb_TagKizvaS47From1997, atRetirement.NumDb_TagKizvaFrom2000, 6);
         }
 
         [Fact]
