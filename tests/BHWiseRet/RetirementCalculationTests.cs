@@ -4,12 +4,14 @@ using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_7_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
@@ -224,6 +226,40 @@ namespace Tests.BHWiseRet
             // 2025) of 180 times the qualifying pension ceiling (9,430 a month, 2025's, which 2026
             // and later months repeat) = 0.67 x 9,430 x 180 = 1,137,258, none of it used before.
             Assert.Equal(1137258, line.PreEventCalculatedData_ReadOnly.NumDb_ItratHonPtura, 6);
+        }
+
+        [Fact]
+        public void SavingsProgramUsedBeforeItEnds_LosesItsBreakPenalty_InTheFinancialAssetsStep()
+        {
+            // A savings program of 100,000 at 3% above the index that ends in 2030, used in 2028:
+            // with a 10% penalty for breaking it early its value at use is 90% of the value of the
+            // same program without a penalty.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var calculationDate = new DateTime(2026, 1, 1);
+            var usageDate = new DateTime(2028, 1, 1);
+            double ValueAtUse(double penaltyPercent)
+            {
+                var save = new T_BH_OneSaveProgram();
+                save.Reset();
+                save.NumDt_StartDate = new DateTime(2020, 1, 1);
+                save.NumDb_CurrentSave = 100000;
+                save.NumDb_KnasShviraInPercentInCaseNotNazil = penaltyPercent;
+                save.Lt_IsHafkadaHodshitAtStart = Tlt_BH_Bool.Lt_False;
+                save.Lt_IsHafkadaHodshitAtPresent = Tlt_BH_Bool.Lt_False;
+                save.EndDate.NumDt_Date = new DateTime(2030, 1, 1);
+                save.HazmadaDetails.SetTo_Lt_ZamudPlusAnualRate(3);
+                var tozar = new T_BH_TozarOfMimushNehesFinancy();
+                BH_CommonUnits_PikadonAndSave_7.P_BH_CalculateMimushNehesFinansy_FullHadPeami_And_HayavAmount_And_CalculatedTax_AtUsageDate_SaveProgram(
+                    false, 1, kelet.Def.NetunimHishuviim, calculationDate, usageDate, Tlt_BH_Bool.Lt_True, save, tozar);
+                return tozar.NumDb_HadPeamiAtUsageDate;
+            }
+
+            double whole = ValueAtUse(0);
+            Assert.True(whole > 100000);
+            Assert.Equal(0.9 * whole, ValueAtUse(10), 6);
         }
 
         [Fact]
