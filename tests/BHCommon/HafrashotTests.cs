@@ -1,8 +1,11 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Klasi_1_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -82,6 +85,25 @@ namespace Tests.BHCommon
             Assert.Equal(7.0, target[1].NumDb_S45);
             source[1].NumDb_S45 = 1;
             Assert.Equal(7.0, target[1].NumDb_S45);
+        }
+
+        [Fact]
+        public void MixedPre1991Policy_WithNoBalanceYet_KeepsTheNewPremiumSavingsWhole()
+        {
+            // The first premiums of a mixed policy from before 1991 with a pension annex: with no
+            // balance before them there is nothing to spread them by, so they stay where they are.
+            var future = new T_BH_ProgramSave_NotAdif();
+            future.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.NumDb_Maavid = 1000;
+            future.TotalAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva = 500;
+            double partFromPizuiimToKizva = 0;
+
+            BH_CommonUnits_Klasi_1.P_BH_KlasiTrom1991_Meorav_AdjustFutureZviraFromPremiot_AccordingTo_NispahKizva(
+                new T_BH_Tagmulim_NotAdif(), new T_BH_TotalAmountInProgramSave(), future, ref partFromPizuiimToKizva);
+
+            Assert.Equal(1000.0, future.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.NumDb_Maavid, 9);
+            Assert.Equal(1000.0, future.Tagmulim.MakeTotalAboveThreshold(0), 9);
+            Assert.Equal(500.0, future.TotalAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva, 9);
+            Assert.Equal(0.0, partFromPizuiimToKizva);
         }
     }
 }
