@@ -1,4 +1,5 @@
 using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
@@ -6,6 +7,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Anona_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Payment_2_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_3_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -86,6 +88,27 @@ namespace Tests.BHCommon
             Assert.Equal(1.003, quarterly[1].NumDb_Value, 9);
             Assert.Equal(1.006, quarterly[2].NumDb_Value, 9);
             Assert.Equal(1.009, quarterly[3].NumDb_Value, 9);
+        }
+
+        [Fact]
+        public void ShortfallInTheLastTwoYears_IsCoveredByAnAnnuityFromTheFirstOfThem()
+        {
+            // A yearly shortfall of 12,000 in the fourth and fifth years of a plan that runs from
+            // 1 January 2026 to a death in December 2030 becomes an annuity of 1,000 a month from
+            // 1 January 2029, and nothing of the shortfall is left.
+            var shortfall = new T_BH_ListOfOneDouble();
+            foreach (double amount in new[] { 0d, 0d, 0d, 12000d, 12000d })
+                shortfall.AddOne().NumDb_Value = amount;
+            var annuities = new T_BH_ListOfOneSimpleKizva();
+
+            BH_CommonUnits_Kizva_3.P_BH_CreateFrom_ListOfOneYearHoser_InAnualTerm_AllTypesOfRizfeiHosarim_Or_Odafim_Kizva(
+                new DateTime(2026, 1, 1), new DateTime(2030, 12, 31), shortfall, annuities);
+
+            Assert.Single(annuities);
+            Assert.Equal(new DateTime(2029, 1, 1), annuities[0].NumDt_StartDate);
+            Assert.Equal(1000.0, annuities[0].NumDb_RequestedAmountNeto, 6);
+            Assert.Equal(0.0, shortfall[3].NumDb_Value, 6);
+            Assert.Equal(0.0, shortfall[4].NumDb_Value, 6);
         }
     }
 }
