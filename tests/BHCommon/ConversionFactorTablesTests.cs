@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace;
 using Xunit;
 
@@ -43,6 +44,16 @@ namespace Tests.BHCommon
             // A man born in 1960 reads, on the track the table names, the factor every birth year holds.
             Assert.Contains(program.MekadmeiHamaratHonLekizvaAndHivunOfMaslulim, t => t.Lt_KizvaOption == Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithBenZug
                 && t.Sorted_BasicMekademHamaratHonLekizvaByPrishaAge.Count == 1 && Math.Abs(t.Sorted_BasicMekademHamaratHonLekizvaByPrishaAge[0].NumDb_BasicMekademHamara - 200) < 1e-6);
+        }
+
+        [Fact]
+        public void AssetForARecognisedPensionAtTheProgramsOwnFactor_IsTakenAsSuch()
+        {
+            // The screen's choice of a recognised pension at the program's own annuity factor,
+            // from a given date, for a financial asset kept for personal use.
+            Assert.Equal(Tlt_BH_Kizva9a_Nature.Lt_KizvaMukeret_WithProgramKizvaInternalMekadem,
+                BH_CommonUnits_NehasimFinansiim_0.F_BH_Is_MimushNehesFinancy_IsDedicatedToBeAsKizvaMukeretOr9b(
+                    Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_KizvaMukeret_WithProgramKizvaInternalMekadem_ForPersonaUse_AtSpecificDate));
         }
     }
 }
