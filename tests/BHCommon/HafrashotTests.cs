@@ -1,7 +1,11 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_7;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Klasi_1_ForNameSpace;
 using Xunit;
 
 namespace Tests.BHCommon
@@ -50,6 +54,23 @@ namespace Tests.BHCommon
         }
 
         [Fact]
+        public void FurtherMonthlyTagmulimUntilRetirement_GrowLikeTheSection47Ones_AboveWhatIsDeposited()
+        {
+            // A pension program of the simple screen with 1,000 a month of tagmulim and 1,000 of
+            // section 47 for 10 more years at 4% net and no risk part: both grow to the same sum at
+            // retirement, more than the 120,000 deposited in each.
+            var atStart = new T_BH_SimpleGuiLevel_SaveAmounts();
+            var atRetirement = new T_BH_SimpleGuiLevel_SaveAmounts();
+
+            BH_CommonUnits_ProgramKayam_5.P_BH_SimpleGui_PrepareProgramKayamForFutureCalculation_OneProgram_AdditionalPremia_Tagmulim(
+                0, 0, TLt_BH_KupatGemelInsurancePensia_Family.Lt_PensiaKlalitPost1995, Tlt_BH_Hon_Or_Kizva_Or_HonKizva.Lt_Kizva,
+                1000, 1000, 0, 4, 10, atStart, atRetirement);
+
+            Assert.True(atRetirement.NumDb_TagKizvaFrom2000 > 120000);
+            Assert.Equal(atRetirement.NumDb_TagKizvaS47From1997, atRetirement.NumDb_TagKizvaFrom2000, 6);
+        }
+
+        [Fact]
         public void ListCopy_ReplacesTheTargetWithIndependentCopiesOfTheSourceItems()
         {
             var source = new T_BH_ListOfOneHafrashaOvedMaavid_Kelet();
@@ -64,6 +85,25 @@ namespace Tests.BHCommon
             Assert.Equal(7.0, target[1].NumDb_S45);
             source[1].NumDb_S45 = 1;
             Assert.Equal(7.0, target[1].NumDb_S45);
+        }
+
+        [Fact]
+        public void MixedPre1991Policy_WithNoBalanceYet_KeepsTheNewPremiumSavingsWhole()
+        {
+            // The first premiums of a mixed policy from before 1991 with a pension annex: with no
+            // balance before them there is nothing to spread them by, so they stay where they are.
+            var future = new T_BH_ProgramSave_NotAdif();
+            future.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.NumDb_Maavid = 1000;
+            future.TotalAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva = 500;
+            double partFromPizuiimToKizva = 0;
+
+            BH_CommonUnits_Klasi_1.P_BH_KlasiTrom1991_Meorav_AdjustFutureZviraFromPremiot_AccordingTo_NispahKizva(
+                new T_BH_Tagmulim_NotAdif(), new T_BH_TotalAmountInProgramSave(), future, ref partFromPizuiimToKizva);
+
+            Assert.Equal(1000.0, future.Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.NumDb_Maavid, 9);
+            Assert.Equal(1000.0, future.Tagmulim.MakeTotalAboveThreshold(0), 9);
+            Assert.Equal(500.0, future.TotalAmounts.NumDb_TotalPizKupaLoMeshalemetLekizva, 9);
+            Assert.Equal(0.0, partFromPizuiimToKizva);
         }
     }
 }

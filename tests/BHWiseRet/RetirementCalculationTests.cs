@@ -4,14 +4,18 @@ using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_PikadonAndSave_7_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_19;
@@ -19,6 +23,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using Xunit;
@@ -224,6 +229,40 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
+        public void SavingsProgramUsedBeforeItEnds_LosesItsBreakPenalty_InTheFinancialAssetsStep()
+        {
+            // A savings program of 100,000 at 3% above the index that ends in 2030, used in 2028:
+            // with a 10% penalty for breaking it early its value at use is 90% of the value of the
+            // same program without a penalty.
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var calculationDate = new DateTime(2026, 1, 1);
+            var usageDate = new DateTime(2028, 1, 1);
+            double ValueAtUse(double penaltyPercent)
+            {
+                var save = new T_BH_OneSaveProgram();
+                save.Reset();
+                save.NumDt_StartDate = new DateTime(2020, 1, 1);
+                save.NumDb_CurrentSave = 100000;
+                save.NumDb_KnasShviraInPercentInCaseNotNazil = penaltyPercent;
+                save.Lt_IsHafkadaHodshitAtStart = Tlt_BH_Bool.Lt_False;
+                save.Lt_IsHafkadaHodshitAtPresent = Tlt_BH_Bool.Lt_False;
+                save.EndDate.NumDt_Date = new DateTime(2030, 1, 1);
+                save.HazmadaDetails.SetTo_Lt_ZamudPlusAnualRate(3);
+                var tozar = new T_BH_TozarOfMimushNehesFinancy();
+                BH_CommonUnits_PikadonAndSave_7.P_BH_CalculateMimushNehesFinansy_FullHadPeami_And_HayavAmount_And_CalculatedTax_AtUsageDate_SaveProgram(
+                    false, 1, kelet.Def.NetunimHishuviim, calculationDate, usageDate, Tlt_BH_Bool.Lt_True, save, tozar);
+                return tozar.NumDb_HadPeamiAtUsageDate;
+            }
+
+            double whole = ValueAtUse(0);
+            Assert.True(whole > 100000);
+            Assert.Equal(0.9 * whole, ValueAtUse(10), 6);
+        }
+
+        [Fact]
         public void ExemptionUseAxis_WidensToTheYearsOfALaterEmployer()
         {
             // The exemption-use axis is made for the first employer's years, then widened by the
@@ -243,6 +282,103 @@ namespace Tests.BHWiseRet
             Assert.Equal(1981, axis.NumInt_StartYear);
             Assert.Equal(2026, axis.Data[axis.Data.Count - 1].NumInt_Year);
             Assert.Equal(46, axis.Data.Count);
+        }
+
+        [Fact]
+        public void ContinuityOfOneProgram_TakesNoMoreOfTheTaxablePartThanIsLeftToContinue()
+        {
+            // A pension program holding 100,000 of severance, 60,000 of it taxable, continues a
+            // pension from a severance pool of 50,000 of which 30,000 is taxable. Its continuity is
+            // set aside one for one (not on the continuity date), so 50,000 would take 50,000 of
+            // the taxable part: more than the 30,000 left, and the taxable limit binds.
+            var program = new T_BH_WiseRet_OneRezefKizvaEvent();
+            program.NumDb_PizuiimKizvaAmount_ReadOnly = 100000;
+            program.NumDb_PizuiimKizvaAmount_Lemas_ReadOnly = 60000;
+            program.NumDb_Itrat_PizuiimKizvaAmount_ReadOnly = 100000;
+            program.NumDb_Itrat_PizuiimKizvaAmount_Lemas_ReadOnly = 60000;
+            program.MimushYeudLeKizva.MimushDate.Lt_Option = Tlt_BH_MimushDateOption.Lt_AtPrishaDate;
+            var args = new object[] { Tlt_BH_WiseRest_Kizva_SugKupa.Lt_Meshalemet, 50000d, 30000d, 50000d, 30000d, program, 0d, 0d };
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_CalculateActualRezefKizva_GlobalRezefKizva_Actual_OneProgram", args);
+            Assert.Equal(30000, (double)args[7], 6);
+            Assert.Equal(30000, (double)args[6], 6);
+            Assert.Equal(30000, program.YeudLeKizvaAmountDef.NumDb_Amount_Kizva, 6);
+            Assert.Equal(30000, program.NumDb_Itrat_PizuiimKizvaAmount_Lemas_ReadOnly, 6);
+        }
+
+        [Fact]
+        public void WithdrawalsOnOneDate_AsAnnuitiesOfDifferentPeriods_StayApartForTheTax()
+        {
+            // Two withdrawals from the same program on the same date, each bought as an annuity for
+            // personal use: 1,000 a month for 120 months and 2,000 a month for 240 months. Only
+            // annuities of the same period are joined into one line for the tax step.
+            var withdrawals = new T_BH_WiseRet_ListOfOneMeshihaKadinForTaxCalculation();
+            foreach (var (amount, months) in new[] { (1000d, 120), (2000d, 240) })
+            {
+                var withdrawal = withdrawals.AddOne();
+                withdrawal.NumDt_MeshihaKadinDate = new DateTime(2027, 1, 1);
+                withdrawal.NumDb_MeshihaKadin_Total = amount * 100;
+                withdrawal.Aux_Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_AnonaForPersonaUse_AtSpecificDate;
+                withdrawal.Aux_NumDb_KizvaAmountInCaseOfUsageAsKizva_Or_AnonaNetoAmountInCaseOfUsageAsAnona = amount;
+                withdrawal.Aux_NumInt_AnonaTkufaInMonth = months;
+            }
+            var unified = new T_BH_WiseRet_ListOfOneMeshihaKadinForTaxCalculation();
+            CallEngine("BH_WiseRetUnits_1", "P_BH_WiseRet_Unify_ListOfOneMeshihaKadinForTaxCalculation_WithTheSame_NumDt_MeshihaKadinDate_And_ToBeHadPeami",
+                withdrawals, unified);
+            Assert.Equal(new[] { 1000d, 2000d }, unified.Select(w => w.Aux_NumDb_KizvaAmountInCaseOfUsageAsKizva_Or_AnonaNetoAmountInCaseOfUsageAsAnona));
+            Assert.Equal(new[] { 100000d, 200000d }, unified.Select(w => w.NumDb_MeshihaKadin_Total));
+            Assert.Equal(new[] { 120, 240 }, unified.Select(w => w.Aux_NumInt_AnonaTkufaInMonth));
+        }
+
+        // The tax step of the leaving-work event for the 9A pension capitalised in one year on
+        // two dates: the year's tax on the capitalised part that qualifies for a final credit
+        // point (2,000 on a taxable 8,000) goes to each date in proportion to its own taxable
+        // part, 6,000 and 2,000, so the dates carry 1,500 and 500, the year's tax once.
+        [Fact]
+        public void TaxOnTheCapitalisedPension_IsSharedBetweenTheCapitalisationDatesOfTheYear()
+        {
+            var mezaka = Tlt_BH_IncomeExactType.BH_IncomeExactType_18_PensioKizva_9A_HivunKadinHayav_MezakeKumaSofit;
+            var tazrim = new T_BH_Tazrim_WithNpv_And_TaxPv();
+            var year = tazrim.Data.AddOne();
+            year.NumInt_Year = 2026;
+            year.Hayav.Details.AddAmountAccordingToIncomeType(8000, mezaka);
+            year.TaxToPay.Details.AddAmountAccordingToIncomeType(2000, mezaka);
+            var hivun = new T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_Kizva9aHivunKadin();
+            var march = hivun.Data.AddOne();
+            march.NumDt_HivunDate = new DateTime(2026, 3, 1);
+            march.NumDb_HivunKadin_Mezaka = march.NumDb_HivunKadinHayav_Mezaka = 6000;
+            var september = hivun.Data.AddOne();
+            september.NumDt_HivunDate = new DateTime(2026, 9, 1);
+            september.NumDb_HivunKadin_Mezaka = september.NumDb_HivunKadinHayav_Mezaka = 2000;
+
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_AddTaxToPay_To_TaxCalculationData_ToBeUsedIn_MifratLebizua_Pensioni_HivunKadin9a", tazrim, hivun);
+            Assert.Equal(1500, march.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
+            Assert.Equal(500, september.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
+        }
+
+        // The exempt capital that the exemption request's future use offers the pensions after
+        // the grant: what the request leaves at the grant's date, then at each later date of the
+        // future exempt capital the rise of its maximum since the date before, so the capital to
+        // use grows in date order.
+        [Fact]
+        public void ExemptCapitalToUseInTheFuture_GrowsAtEachLaterDateOfTheFutureExemptCapital()
+        {
+            var request = new T_BH_WiseRet_DetailedPtorOnManakPizuiimOnKizvaAndHivun_2012();
+            var grant = request.Data.AddOne();
+            grant.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(2026, 6, 1);
+            grant.PostEventCalculatedData_ReadOnly.NumDb_ItratHonPtura = 100000;
+            var future = new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet();
+            for (int i = 0; i < 3; i++)
+            {
+                var oneYear = future.AddOne();
+                oneYear.NumDt_Date = new DateTime(2026 + i, 1, 1);
+                oneYear.NumDb_ItratHonPtura_Maximum_ReadOnly = 1137258 + 20000 * i;
+            }
+            var toUse = new T_BH_ListOfOneDateAmountPair();
+
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_UsingUnUsedItratHonPturaInTheFuture_CreateItratHonPturaToBeUse",
+                request, future, toUse);
+            Assert.Equal(new[] { new DateTime(2026, 6, 1), new DateTime(2027, 1, 1), new DateTime(2028, 1, 1) }, toUse.Select(p => p.NumDt_Date));
+            Assert.Equal(new double[] { 100000, 120000, 140000 }, toUse.Select(p => p.NumDb_Amount));
         }
     }
 }
