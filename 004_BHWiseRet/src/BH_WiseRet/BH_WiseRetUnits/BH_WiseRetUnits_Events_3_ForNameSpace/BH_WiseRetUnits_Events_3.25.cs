@@ -38,11 +38,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                     // amount of 300 gives 300, leaving 200 for the next source.
                     ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].NumDb_TaxToPayAmount =  //If we need to pay more then we allow to take from source
                             Math.Min(numDb_TaxAmountLeftToPayAmongSources, ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].Aux_NumDb_ItratPizuiimAmount_AtStart * 100 * 0.01);
-                    if (bH_WiseRetUnits_Events_3_Allowed_TaxFromSourcesMoreThenItWas_AtStart == Tlt_General_Allowed_NotAllowed.Allowed)
+                    if (bH_WiseRetUnits_Events_3_Allowed_TaxFromSourcesMoreThenItWas_AtStart == Tlt_General_Allowed_NotAllowed.NotAllowed)
                     {
                         double numDb_CalculatedDemandTaxAmount =
                                 BH_WiseRetUnits_2.F_BH_WiseRet_GetTaxToPayAmountFromProgramIn_T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment_Kelet(ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].Aux_Lt_MoneySpecificSource, ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].ProgramGeneralDetails, ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].MezahehKupaMerkazit, bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment_AtStart_Kelet);
-                        // When Allowed, the share is further capped by the tax this source demands
+                        // When NotAllowed, the share is further capped by the tax this source demands
                         // itself, so the remainder passes on to later sources even if this one
                         // could cover it.
                         ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].NumDb_TaxToPayAmount = Math.Min(ref_bH_WiseRetUnits_Events_3_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[i].NumDb_TaxToPayAmount, numDb_CalculatedDemandTaxAmount);
