@@ -85,11 +85,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                         BH_WiseRetUnits_Event_3_NumDt_RequestedDateOfCalculationDate;
 
                 // The continuity check runs only when the employer history's Lt_IsActive equals
-                // _2_False. In every other state, Lt_IsUnderRezefPizuiim_ReadOnly stays at
+                // _1_True. In every other state, Lt_IsUnderRezefPizuiim_ReadOnly stays at
                 // whatever value the fresh row was given.
                 if(
                     BH_WiseRetUnits_Event_3_Sorted_HistoriatMaasikim.Lt_IsActive ==
-                    Tlt_BH_Bool._2_False    
+                    Tlt_BH_Bool._1_True    
                 )
                 {
                     // k receives the out value from the history search, and nothing in this method
