@@ -102,8 +102,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 						ref_bH_WiseRetUnits_Events_4_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[int_k].TkufatAvodInCaseOfRezefPizuiim
 						);
 
-					// The result of this call is not stored here.
-					BH_WiseRetUnits_Events_2.F_BH_WiseRet_DistributePizuiimPaturAtCalculationDate_Into_PizuiimSources_Create_GlobalTaxPayment_OrderForTaxPayment_S_String(
+					// The result of this call is stored as the order text.
+					ref_bH_WiseRetUnits_Events_4_MimushCurrentPizuiimEvent_GlobalTaxPayment.OrderForTaxPayment[int_k].S_String = BH_WiseRetUnits_Events_2.F_BH_WiseRet_DistributePizuiimPaturAtCalculationDate_Into_PizuiimSources_Create_GlobalTaxPayment_OrderForTaxPayment_S_String(
 						ref_bH_WiseRetUnits_Events_4_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[int_k].Aux_Lt_PizuiimFromWhichTkuatAvoda,
 						ref_bH_WiseRetUnits_Events_4_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[int_k].Aux_S_SourceDetails_Preliminary,
 						ref_bH_WiseRetUnits_Events_4_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources[int_k].Aux_S_SourceDetails_TaxAmountAndNetAmount,
