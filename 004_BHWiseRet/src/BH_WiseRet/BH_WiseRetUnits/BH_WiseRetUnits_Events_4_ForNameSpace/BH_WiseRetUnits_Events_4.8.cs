@@ -209,8 +209,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 			
 			arr_MimushCurrentPizuiimEvent.Lt_Show = BH_CommonUnits_BasicGeneral.F_BH_Or_Operation_On_Tlt_BH_Bool(arr_MimushCurrentPizuiimEvent.Lt_Show_TaxSourceMajorOption, arr_MimushCurrentPizuiimEvent.Lt_Show_MimushCurrentPizuiimEventMajorOption);
 			
-			// The object passed on is the newly created _Kelet instance, not the event configured
-			// above; the reset and show settings above are not given to this call.
+			// The event configured above is converted into the kept event passed on, so its reset
+			// and show settings are given to this call.
+			BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace.BH_WiseRetKeletUnit_5.P_BH_WiseRet_Put_MimushCurrentPizuiimEvent_Into_MimushCurrentPizuiimEvent_Kelet(arr_MimushCurrentPizuiimEvent, arr_MimushCurrentPizuiimEvent_Kelet);
 			ref_bH_WiseRetUnits_Events_4_AzivatAvoda_Kelet.CopyMimushCurrentPizuiimEvent_Into_SetOfSubOption(bH_WiseRetUnits_Events_4_NushatShiluvOption, bH_WiseRetUnits_Events_4_PtorOnKizva_Or_PtorOnManak, arr_MimushCurrentPizuiimEvent_Kelet);
 		}
 		#endregion
