@@ -338,7 +338,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                                                                                                 bH_WiseRetUnits_Events_5_FutureItratHonPturaAndRelated,
                                                                                                 bH_WiseRetUnits_Events_5_ProgramGeneralDetailsOfDestinationForKupaLoMeshalemetLekizva,
                                                                                                 bH_WiseRetUnits_Events_5_MimushNehesFinancy.Data[n_I_Program_Items].Sorted_Usage,
-                                                                                                bH_WiseRetUnits_Events_5_MimushNehesFinancy.Data[n_I_Program_Items].ProgramGeneralDetails,
+                                                                                                x_ProgramGeneralDetailsForMehshihatKsafim_Temporary_OfThatPolisa,
                                                                                                 ref_bH_WiseRetUnits_Events_5_DetailedPtorRequest_PreliminaryData,
                                                                                                 ref ref_bH_WiseRetUnits_Events_5_TemporaryPolisaNumber_For_KupaLoMeshalemetLeKizva);
                 }
