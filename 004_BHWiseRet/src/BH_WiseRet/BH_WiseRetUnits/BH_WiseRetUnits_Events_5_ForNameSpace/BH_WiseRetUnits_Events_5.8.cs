@@ -263,10 +263,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                         // fund that does not pay an annuity is drawn first, up to its balance, and
                         // the annuity fund takes the remainder. Example: total 100,000 with 60,000
                         // in that fund gives 60,000 from it and 40,000 from the annuity fund. The
-                        // annuity share is not capped here by the annuity balance computed above,
-                        // so a total larger than both balances passes through as a larger annuity
-                        // amount.
-                        ref_bH_WiseRetUnits_Events_5_AmountToHaveHaratahAtHaratahDate_Kizva = bH_WiseRetUnits_Events_5_OneProgram.ZviraAndInstructions.NumDb_HaratahAmount_Total - ref_bH_WiseRetUnits_Events_5_AmountToHaveHaratahAtHaratahDate_KupaLoMeshalemetLekizva;
+                        // annuity share is capped by the annuity balance computed above.
+                        ref_bH_WiseRetUnits_Events_5_AmountToHaveHaratahAtHaratahDate_Kizva = Math.Min(bH_WiseRetUnits_Events_5_OneProgram.ZviraAndInstructions.NumDb_HaratahAmount_Total - ref_bH_WiseRetUnits_Events_5_AmountToHaveHaratahAtHaratahDate_KupaLoMeshalemetLekizva, l_AmountInKizvaAtMimushDate);
 
                         // we check that we do not pay a bigger amount that yhe total in kizva
                         break;
