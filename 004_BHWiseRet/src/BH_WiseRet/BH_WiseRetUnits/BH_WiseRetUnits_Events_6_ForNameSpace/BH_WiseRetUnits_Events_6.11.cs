@@ -56,7 +56,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace {
                     //Create One Calculation Element.
                     BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace.BH_WiseRetUnits_Events_2.P_BH_WiseRet_Add_ListOfOneHivunKizva9aKadinForTaxCalculation_Into_ListOfOneT116C_Section2_PirteiHahnasah_Pelet(
                         BH_WiseRetUnits_Events_6_BirthDate,
-                        BH_WiseRetUnits_Events_6_Kizva9aHivunKadin_OneDate.HivunKizvaotDetails[BH_WiseRetUnits_Events_6__Loc_4_Index].Aux_NumDb_Final_Amount_Mezaka_Hayav,
+                        BH_WiseRetUnits_Events_6__Loc_1_Kizva9aHivunKadin[BH_WiseRetUnits_Events_6__Loc_4_Index].Aux_NumDb_Final_Amount_Mezaka_Hayav,
                         BH_WiseRetUnits_Events_6_Kizva9aHivunKadin_OneDate.NumDt_HivunDate,
                         BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_ManakTypeToHavePrisa.Lt_HivunKizva,
                         BH_WiseRetUnits_Events_6__Loc_1_Kizva9aHivunKadin[BH_WiseRetUnits_Events_6__Loc_4_Index].Sources,
