@@ -110,7 +110,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 
          double bH_WiseRetUnits_Events_6_KizvaShotefetPossibleWith2ndHivun_OnlyExpectedWithout1_OtherConstantRashemivyotFactors = BH_WiseRetUnits_Kizva9a_3.F_BH_WiseRet_CalculateKizvaShotefetOrMegulemetAllreadyPayedToSpecificDate_AccordingTo_ProgramKayamUsingTagmulimKizva(
 									bH_WiseRetUnits_Events_6_PersonalDetails.NumDt_MuamadBirth, Tlt_BH_KizvaMeshulemetType.Kmt_ZakautMlShotefKizva,
-									Tlt_BH_KizvaShotefetOrMegulemet.Ksom_Megulemet, false,
+									Tlt_BH_KizvaShotefetOrMegulemet.Lt_Shotefet, false,
 									bH_WiseRetUnits_Events_6_2ndHivunDate,
 									ref_bH_WiseRetUnits_Events_6_ProgramKayamUsingTagmulimKizva
 								    );
@@ -164,6 +164,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_6_ForNameSpace
 
 
             ref_bH_WiseRetUnits_Events_6_ProgramKayamUsingTagmulimKizva.Data[L].PostEventCalculatedData.CopyFrom(bH_WiseRetUnits_Events_6_Org_ListOfPostEventCalculatedData[L]);
+            // The restore loop below skips this kind, so its results and maximum percent are
+            // left as restored here.
+            if (Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram.Lt_KupaLoMeshalemetLeKizva == ref_bH_WiseRetUnits_Events_6_ProgramKayamUsingTagmulimKizva.Data[L].Lt_WhichKindOfProgramInTermsOfKizvaProgram)
+               continue;
 
 
             {
