@@ -67,6 +67,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
             var
                  ManakimWithMaxPrisaYears=new T_BH_ListOfOneManakIndexAndMaxPrisaYearsPair ();
 
+            // The backward request each manak is spread with, kept by its index in the input list.
+            var
+                 BackwardPrisaRequestPerManak = new Tlt_BH_PrisaRequest[ref_bH_WiseRetUnits_Events_7_ManakimPrusimDetails.Count];
+
             
 
 
@@ -76,6 +80,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
             {
                 // Reset for every manak so that one manak's choice never carries over to the next.
                 ExtraManakRequested = false;
+                BackwardPrisaRequestPerManak[ManakIndex] = bH_WiseRetUnits_Events_7_GlobalPrisaRequestDef_Lt_BackwardPrisaRequest;
 
                 
                 {
@@ -122,10 +127,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
                         ref_bH_WiseRetUnits_Events_7_ManakimPrusimDetails[ManakIndex].AuxiliaryDetails_BackwardPrisa.NumInt_Actual_1stShnatPrisa = ref_bH_WiseRetUnits_Events_7_ManakimPrusimDetails[ManakIndex].AuxiliaryDetails_BackwardPrisa.NumInt_Actual_1stShnatPrisa + MinusYears;
                         ref_bH_WiseRetUnits_Events_7_ManakimPrusimDetails[ManakIndex].AuxiliaryDetails_BackwardPrisa.NumInt_1stShnatPrisa = ref_bH_WiseRetUnits_Events_7_ManakimPrusimDetails[ManakIndex].AuxiliaryDetails_BackwardPrisa.NumInt_1stShnatPrisa + MinusYears;
 
-                        // This reassigns the parameter, and nothing in the loop resets it. Once
-                        // any manak has been trimmed, this manak and every manak after it are
-                        // handed the _5_years request at the spreading step.
-                        bH_WiseRetUnits_Events_7_GlobalPrisaRequestDef_Lt_BackwardPrisaRequest = Tlt_BH_PrisaRequest._5_years;
+                        // Only this trimmed manak is handed the _5_years request at the spreading
+                        // step. Other manakim keep the requested value.
+                        BackwardPrisaRequestPerManak[ManakIndex] = Tlt_BH_PrisaRequest._5_years;
                     }
                     
                     
@@ -236,7 +240,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_7_ForNameSpace
                         // was not spread.
                         BH_WiseRetUnits_Events_2.P_BH_WiseRet_TaxCalculationData_PreparePrisa_AccordingToGlobalPrisaRequestDef_Backward_OnePrisaDate_OneManak
                             (
-                                bH_WiseRetUnits_Events_7_GlobalPrisaRequestDef_Lt_BackwardPrisaRequest,
+                                BackwardPrisaRequestPerManak[ManakIndex],
                                 ref 
                                 ref_bH_WiseRetUnits_Events_7_ItratAmount,
                                 ref_bH_WiseRetUnits_Events_7_ManakimPrusimDetails[ManakIndex]
