@@ -268,7 +268,7 @@ internal static partial class BH_WiseRetUnits_Events_7
     // last because it reads the pre-event data completed above.
     BH_WiseRetUnits_Events_6.P_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEvent_PostEventCalculatedData_FillData(
      BH_WiseRetUnits_Events_7_ProgramKayam.Pensia.Takzivit.Data.Count,
-     Tlt_BH_WiseRet_IsHafrashaToKupotIshiotLepizuiimKadin.Lt_HafrashaToKupotIshiotLepizuiimKadin,
+     BH_WiseRetUnits_Events_7_IsHafrashaToKupotIshiotLepizuiimKadin,
      0,
      Tlt_BH_WiseRest_HovVetekPizuiimHashlamatOption.Lt_NoHashlama,
      Tlt_BH_WiseRest_HashlamatHovVetekPizuiimSource.Null,
