@@ -193,7 +193,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_8_ForNameSpace
                                                                                                                         ,BH_WiseRetUnits_Events_8_UserDef.UserIdentification
                                                                                                                         ,BH_WiseRetUnits_Events_8_WiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate
                                                                                                                         ,BH_WiseRetUnits_Events_8_WiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate
-                                                                                                                        ,BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEvent.Lt_IsHafrashaToKupotIshiotLepizuiimKadin
+                                                                                                                        ,Tlt_BH_WiseRet_IsHafrashaToKupotIshiotLepizuiimKadin.Lt_HafrashaToKupotIshiotLepizuiimKadin
                                                                                                                         ,BH_WiseRetUnits_Events_8_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda
                                                                                                                         ,BH_WiseRetUnits_Events_8_WiseRet.Present.ProgramKayam
                                                                                                                         ,BH_WiseRetUnits_Events_8_WiseRet.Present.Sorted_KizvaMeshulemet_Zikna
