@@ -68,6 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_9_ForNameSpace
             // The caller's already-paid data stays as it came in, and every later addition in this
             // method builds on the copy.
             BH_WiseRetUnits_Kizva9b_2 . P_BH_WiseRet_AddMimushPrevoiuosPizuiimUsageOfmimushAsKizva9b_To_KizavAllreadyPayed ( bH_WiseRetUnits_Events_9_PersonalDetails . NumDt_MuamadBirth ,  bH_WiseRetUnits_Events_9_MimushPrevoiuosPizuiimUsageOfmimushAsKizva9b ,  ( bH_WiseRetUnits_Events_9_KizavAllreadyPayed_1 ) ) ;
+            bH_WiseRetUnits_Events_9_KizavAllreadyPayed_With_Mimus . CopyFrom ( bH_WiseRetUnits_Events_9_KizavAllreadyPayed_1 ) ;
             BH_WiseRetUnits_Events_6 . P_BH_WiseRet_UsingTagmulimKizvaEvent_2012_Calculate_MeshihatKizva_Hivun_MeshihatHadPeami_Preliminary ( bH_WiseRetUnits_Events_9_WiseRet_Def_CalculationDateSetUp_NumDt_RequestedDateOfCalculationDate ,  bH_WiseRetUnits_Events_9_PersonalDetails ,  bH_WiseRetUnits_Events_9_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun ,  ( ref_bH_WiseRetUnits_Events_9_UsingTagmulimKizvaEvent_2012 ) ) ;
             switch( ref_bH_WiseRetUnits_Events_9_UsingTagmulimKizvaEvent_2012 . Lt_UsingTagmulimKizvaEventMajorOption_AmountDef )
 			{
