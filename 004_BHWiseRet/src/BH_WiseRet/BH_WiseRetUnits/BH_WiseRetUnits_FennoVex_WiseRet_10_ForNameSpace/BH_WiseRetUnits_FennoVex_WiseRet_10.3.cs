@@ -110,10 +110,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
                     ref L_NewHasSucceededTM);
             }
 
-            // L_CalcHasSucceededTM is not in this test: a run where only it was set to yes skips
-            // the stop-flag reset and every calculation branch, so the exemption-request copy
-            // below it never happens either.
+            // Any of the six flags set to yes lets the stop-flag reset, one calculation branch
+            // and the exemption-request copy below it run.
             if (          L_CalcHasSucceeded   == BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_Yes_True
+                      ||  L_CalcHasSucceededTM == BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_Yes_True
                       ||  L_TempHasSucceeded   == BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_Yes_True
                       ||  L_NewHasSucceeded    == BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_Yes_True
                       ||  L_TempHasSucceededTM == BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_Yes_True
