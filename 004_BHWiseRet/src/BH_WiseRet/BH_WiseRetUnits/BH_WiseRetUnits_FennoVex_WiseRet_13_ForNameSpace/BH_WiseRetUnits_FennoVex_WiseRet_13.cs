@@ -75,9 +75,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_13_ForName
                 /*Ref  */ref bool ref_bH_WiseRetUnits_FennoVex_WiseRet_13_Is_T_BH_WiseRet_FennoVex_WiseRet_Validation_OK,
                 /*Ref  */ref bool ref_bH_WiseRetUnits_FennoVex_WiseRet_13_Is_MeholelExecutionError)
         {
-            // A new form identification is created locally and passed to the actual calculation,
-            // so the caller's ReturnFormIdentification is never written by this method.
-            T_BH_FormIdentification bH_WiseRetUnits_FennoVex_WiseRet_13_FormIdentification = new T_BH_FormIdentification();
+            // The caller's ReturnFormIdentification is passed to the actual calculation, so the
+            // calculation can set the form the caller should return to.
+            T_BH_FormIdentification bH_WiseRetUnits_FennoVex_WiseRet_13_FormIdentification = ref_bH_WiseRetUnits_FennoVex_WiseRet_13_ReturnFormIdentification;
             // The break-even handling runs only when the continue/refresh option is Option_2. For
             // any other option the method returns without changing the models, the error data or
             // the two flags.
