@@ -80,7 +80,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 bH_WiseRetUnits_FennoVex_1_BituahLeumi.VetekBituahLeumi.Lt_CalculatedKizvatZiknaMethod);
             double Num_BituahLeumiAmount_Muamad;
             Num_BituahLeumiAmount_Muamad = bH_WiseRetUnits_FennoVex_1_VetekBituahLeumi.GetActual_NumDb_KizvatZiknaAmount(
-                Tlt_BH_BitLeumi_CalculatedKizvaMethod.KnasOrisCityHolderWhoGotAlmonyWithoutOffset,
+                bH_WiseRetUnits_FennoVex_1_CalculatedKizvaMethod_Muamad,
                 bH_WiseRetUnits_FennoVex_1_BituahLeumi.VetekBituahLeumi.NumDb_KizvatZiknaAmount,
                 bH_WiseRetUnits_FennoVex_1_BituahLeumi.VetekBituahLeumi.Aux_Calculted_NumDb_KizvatZiknaAmount);
             bool IsBituahLeumiMoreThenEpsilon;
@@ -106,9 +106,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             if (bH_WiseRetUnits_FennoVex_WiseRet_1_0_MakeCalculationIncluding_Benzug)
             {
                 bH_WiseRetUnits_FennoVex_1_CalculatedKizvaMethod_Muamad = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_BitLeumi_CalculatedKizvaMethod(
-                    bH_WiseRetUnits_FennoVex_1_BituahLeumi.VetekBituahLeumi.Lt_CalculatedKizvatZiknaMethod);
+                    bH_WiseRetUnits_FennoVex_1_MekorotBenZug_Copy.VetekBituahLeumi.Lt_CalculatedKizvatZiknaMethod);
                 Num_BituahLeumiAmount_BenZug = bH_WiseRetUnits_FennoVex_1_VetekBituahLeumi.GetActual_NumDb_KizvatZiknaAmount(
-                    Tlt_BH_BitLeumi_CalculatedKizvaMethod.KnasOrisCityHolderWhoGotAlmonyWithoutOffset,
+                    bH_WiseRetUnits_FennoVex_1_CalculatedKizvaMethod_Muamad,
                     bH_WiseRetUnits_FennoVex_1_MekorotBenZug_Copy.VetekBituahLeumi.NumDb_KizvatZiknaAmount,
                     bH_WiseRetUnits_FennoVex_1_MekorotBenZug_Copy.VetekBituahLeumi.Aux_Calculted_NumDb_KizvatZiknaAmount);
                 IsBituahLeumiMoreThenEpsilon = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
