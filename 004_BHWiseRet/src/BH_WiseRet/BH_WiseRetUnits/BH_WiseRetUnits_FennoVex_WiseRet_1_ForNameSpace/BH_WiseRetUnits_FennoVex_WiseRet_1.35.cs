@@ -127,7 +127,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                     // quarterly payment (3) gives 12 / 3 = 4. A period count of zero, or one above
                     // 12, makes the divisor zero.
                     OrNumDb_DurationInYearsAdjusted =
-                        ref_bH_WiseRetUnits_FennoVex_1_FuturePayment.Data[i].TkufatTashlum
+                        (double)ref_bH_WiseRetUnits_FennoVex_1_FuturePayment.Data[i].TkufatTashlum
                             .NumInt_DurationInMonthOrYearsOrAge_ForStopDate /
                         (12 / OrNumInt_NumOfMonthsInmonth);
 
