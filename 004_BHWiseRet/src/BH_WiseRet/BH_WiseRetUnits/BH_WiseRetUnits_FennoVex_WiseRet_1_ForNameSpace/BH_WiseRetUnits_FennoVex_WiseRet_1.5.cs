@@ -69,7 +69,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			{
 				// The first fragment gets no leading separator. Each later one is prefixed with
 				// four spaces, for example "[a]    [b]    [c]".
-				returnValueNa = "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
+				returnValueNa = BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count == 0 ? "" : "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
 				// The loop starts at 1 because index 0 was already added above. It runs to Count -
 				// 1 inclusive, so every remaining fragment is appended once.
 				for (row = 1; row <= BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count - 1; row++)
@@ -129,7 +129,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			else
 			{
 				// Fragments are joined with four spaces between bracketed entries, in row order.
-				returnValueNa = "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
+				returnValueNa = BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count == 0 ? "" : "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
 				for (row = 1; row <= BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count - 1; row++)
 					returnValueNa += "    [" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[row].S_Value + "]";
 				return "היוון קצבה מוכרת כולל בסך "
@@ -187,7 +187,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			else
 			{
 				// Same bracketed, four-space separated list as in the other methods.
-				returnValueNa = "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
+				returnValueNa = BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count == 0 ? "" : "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
 				for (row = 1; row <= BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count - 1; row++)
 					returnValueNa += "    [" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[row].S_Value + "]";
 				return "היוון קצבה מזכה כולל בסך "
@@ -245,7 +245,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 			{
 				// Entries are joined with four spaces between brackets, in row order, the first
 				// without a separator.
-				returnValueNa = "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
+				returnValueNa = BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count == 0 ? "" : "[" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[0].S_Value + "]";
 				for (row = 1; row <= BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn.Count - 1; row++)
 					returnValueNa += "    [" + BH_WiseRetUnits_CheckOneDregaJustHandInPtorRequest_FirstErrorListToReturn[row].S_Value + "]";
 				// The total is the global withdrawal amount, independent of the listed rows.
