@@ -477,8 +477,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
  case  Tlt_BH_FennoVex_WiseRest_SourcesTaxPaymentOption.Lt_UserDetermineAmounts:
 
 
- // The global tax-payment option is not set here, so it keeps any earlier value.
+ // The global tax-payment option is cleared here, so only the sources panel is active.
  ref_bH_WiseRetUnits_FennoVex_1_Kelet_FennoVex_WiseRet_SourcesTaxPayment_Details.Lt_TaxSourceMajorOption=  1;
+
+
+ ref_bH_WiseRetUnits_FennoVex_1_Kelet_FennoVex_WiseRet_SourcesTaxPayment_Details.GlobalTaxPayment.Lt_MimushCurrentPizuiimEvent_GlobalTaxPayment_MajorOption=  0;
  break;
 
 
