@@ -124,9 +124,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             Tlt_BH_Bool ret = Tlt_BH_Bool.False;
             ref_bH_WiseRetUnits_FennoVex_1_AgeAtStopWork = BH_CommonUnits_Time_3.F_BH_Calculate_Age_Or_TimePeriodInYearsBetween2Dates(false, true, bH_WiseRetUnits_FennoVex_1_BirthDate, bH_WiseRetUnits_FennoVex_1_StopWorkDate);
 
-            // Both limits are strict about their edge. Age 50.0 qualifies, but seniority must be
-            // above 10, so exactly 10.0 years fails, while the message says "10 years and more".
-            if ((ref_bH_WiseRetUnits_FennoVex_1_AgeAtStopWork >= 50.0) && (bH_WiseRetUnits_FennoVex_1_TkufatAvodaNeto > 10.0))
+            // Both limits include their edge. Age 50.0 qualifies, and seniority of exactly 10.0
+            // years qualifies too, as the message says "10 years and more".
+            if ((ref_bH_WiseRetUnits_FennoVex_1_AgeAtStopWork >= 50.0) && (bH_WiseRetUnits_FennoVex_1_TkufatAvodaNeto >= 10.0))
             {
                 ret = Tlt_BH_Bool.True;
             }
