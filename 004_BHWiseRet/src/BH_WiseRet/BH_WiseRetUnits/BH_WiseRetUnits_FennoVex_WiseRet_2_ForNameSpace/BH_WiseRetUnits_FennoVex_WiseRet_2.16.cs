@@ -166,7 +166,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 
           
 
-            if (BH_WiseRetUnits_FennoVex_WiseRet_2_AdditionalDetailsForPidionYemeiMahala.Aux_B_IsZakayTo_ManakPidionYemeiMahala == Tlt_BH_Bool.BH_True)
+            if (BH_WiseRetUnits_FennoVex_WiseRet_2_AdditionalDetailsForPidionYemeiMahala.Aux_B_IsZakayTo_ManakPidionYemeiMahala != Tlt_BH_Bool.BH_True)
             {
                 BH_WiseRetUnits_FennoVex_WiseRet_2_AdditionalDetailsForPidionYemeiMahala.ZviratYemeiMahalaAccordintToTkufatAvoda.NumDb_CalculatedNumber_ReadOnly = 0;
                 BH_WiseRetUnits_FennoVex_WiseRet_2_AdditionalDetailsForPidionYemeiMahala.ShoviYomMahala.NumDb_CalculatedNumber_ReadOnly = 0;
