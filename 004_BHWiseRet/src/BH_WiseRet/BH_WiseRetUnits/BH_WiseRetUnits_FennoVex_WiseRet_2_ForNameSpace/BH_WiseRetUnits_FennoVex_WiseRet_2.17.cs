@@ -141,9 +141,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 		// afterwards.
 		LB_Result = BH_WiseRet . BH_WiseRetUnits . BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameSpace . BH_WiseRetUnits_FennoVex_WiseRet_1 . F_BH_WiseRet_FennoVex_IsPossible_PrishaMeavodaAndHithashbenut_FuturePrisha_Preliminary ( LtInst_Sex, bH_WiseRetUnits_FennoVex_WiseRet_2_RFennoVex.MainDetails.NumDt_Birth, ref GD_CheckXYears, ref GD_CheckYYears );
 		// When the preliminary check fails, the result stays false whatever the current state is.
-		if ( LB_Result == false )
+		if ( LB_Result == true )
 			{
-			if ( bH_WiseRetUnits_FennoVex_WiseRet_2_RFennoVex.CurrentMaasik.Details.Halat.Lt_IsActiveCurrentHalat == 0 )
+			if ( bH_WiseRetUnits_FennoVex_WiseRet_2_RFennoVex.CurrentMaasik.Details.Halat.Lt_IsActiveCurrentHalat == 1 )
 				LB_Result = false;
 			}
 		return LB_Result;
