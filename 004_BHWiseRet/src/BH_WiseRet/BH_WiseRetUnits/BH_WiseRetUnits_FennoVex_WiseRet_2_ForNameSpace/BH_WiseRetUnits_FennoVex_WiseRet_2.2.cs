@@ -251,7 +251,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
                    ref_bH_WiseRetUnits_FennoVex_WiseRet_2_AzivatAvoda_Prisot_Kelet.Lt_ManakTaxCalculationAndPrisaEventMajorOption = 3;
 
                    ref_bH_WiseRetUnits_FennoVex_WiseRet_2_AzivatAvoda_Prisot_Kelet.Lt_IsAutomaticBothWays = 1;
-                   BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf( l_Aux_List );
                    break;
 
                case Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest.Lt_Auotomatic_SingleWay:
