@@ -30,9 +30,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
                 // Reset to the sentinel on every pass, so an index found for an earlier entry is
                 // never carried into this one.
                 numI_OriginalIndex = 99999999;
-                // The name is looked up in the final list. The copy below runs only when the
+                // The final entry's name is looked up in the original list. The copy below runs only when the
                 // lookup returns true and has set numI_OriginalIndex.
-                if (BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_Is_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet_In_T_BH_WiseRet_FennoVex_ListOf_OneNadlan_Kelet(bH_WiseRetUnits_FennoVex_WiseRet_2_Original_Nadlan_Kelet[numI].S_Name, ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Nadlan_Final_Kelet, ref numI_OriginalIndex))
+                if (BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_Is_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet_In_T_BH_WiseRet_FennoVex_ListOf_OneNadlan_Kelet(ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Nadlan_Final_Kelet[numI].S_Name, bH_WiseRetUnits_FennoVex_WiseRet_2_Original_Nadlan_Kelet, ref numI_OriginalIndex))
                 {
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Nadlan_Final_Kelet[numI].Usage.CopyFrom_UserKelet(bH_WiseRetUnits_FennoVex_WiseRet_2_Original_Nadlan_Kelet[numI_OriginalIndex].Usage);
                 }
@@ -52,7 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             {
                 // Reset each pass for the same reason as in the real-estate loop.
                 numI_OriginalIndex = 99999999;
-                if (BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_Is_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet_In_T_BH_WiseRet_FennoVex_ListOf_OneInheritance_Kelet(bH_WiseRetUnits_FennoVex_WiseRet_2_Original_Inheritance_Kelet[numI].S_Name, ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Inheritance_Final_Kelet, ref numI_OriginalIndex))
+                if (BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_Is_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet_In_T_BH_WiseRet_FennoVex_ListOf_OneInheritance_Kelet(ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Inheritance_Final_Kelet[numI].S_Name, bH_WiseRetUnits_FennoVex_WiseRet_2_Original_Inheritance_Kelet, ref numI_OriginalIndex))
                 {
                     ref_bH_WiseRetUnits_FennoVex_WiseRet_2_Inheritance_Final_Kelet[numI].Usage.CopyFrom_UserKelet(bH_WiseRetUnits_FennoVex_WiseRet_2_Original_Inheritance_Kelet[numI_OriginalIndex].Usage);
                 }
@@ -197,7 +197,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             {
                 // The first line is written without a leading separator, so later lines can each
                 // be prefixed with one.
-                snUsedPizuim = "[" + numClass_BH_ListOfOneString__TtataDugmaPirut_ForGotHon[0].S_Value + "]";
+                if (numClass_BH_ListOfOneString__TtataDugmaPirut_ForGotHon.Count > 0)
+                {
+                    snUsedPizuim = "[" + numClass_BH_ListOfOneString__TtataDugmaPirut_ForGotHon[0].S_Value + "]";
+                }
                 for (Int32 numI = 1; numI <= numClass_BH_ListOfOneString__TtataDugmaPirut_ForGotHon.Count - 1; numI++)
                 {
                     // Lines are joined with four spaces. For example, two grants give "[first]
