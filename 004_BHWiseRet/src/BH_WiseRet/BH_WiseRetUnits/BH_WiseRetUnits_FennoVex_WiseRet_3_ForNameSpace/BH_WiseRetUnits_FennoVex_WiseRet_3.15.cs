@@ -90,9 +90,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_TosefetPercentPensiaUntilAge60 = (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_YearsUntilAge60 * 2);
 
 
-            // This adds the already capped rate at stop to the points until 60, with no further
-            // cap applied. For example, 43 + 20 = 63%.
+            // This adds the already capped rate at stop to the points until 60, and the total is
+            // capped at 70 again. For example, 43 + 20 = 63%.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_TotalPercentPensiaAtAge60 = (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_PercentPensiaAtStopWork +  ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_TosefetPercentPensiaUntilAge60);
+            if (ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_TotalPercentPensiaAtAge60 > 70)
+            {
+                ref_bH_WiseRetUnits_FennoVex_WiseRet_3_AdditionalDetailsForPensiaTakzivit.NumDb_TotalPercentPensiaAtAge60 = 70;
+            }
 
 
 
