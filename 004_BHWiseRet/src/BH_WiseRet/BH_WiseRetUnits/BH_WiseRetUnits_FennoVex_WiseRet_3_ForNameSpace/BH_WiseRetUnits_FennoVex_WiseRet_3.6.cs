@@ -228,7 +228,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
         /// <summary>
         /// Pairs each exempt-severance detail with the realisation entry at the same index. The
         /// entries are read from the Details list, not from a top-level Data list as the other
-        /// assets are, and the loop runs only when that detail list is non-empty.
+        /// assets are, and the loop runs only when that detail list is non-empty and has the same
+        /// length as the realisation list.
         /// </summary>
         public static void P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteHonAndFinance_PreaprePart_Finance_PizuiimPturimOverTikra(
                                                      T_BH_WiseRet_FennoVex_HonAndFinance_PizuiimPturimOverTikra bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_PizuiimPturimOverTikra,
@@ -236,7 +237,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
                                                                                                     ref bool ref_bH_WiseRetUnits_FennoVex_WiseRet_3_IsNotRezerva
                                                 )
         {
-            if (bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_PizuiimPturimOverTikra.Details.Data.Count > 0)
+            if (
+                    (bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_PizuiimPturimOverTikra.Details.Data.Count > 0) &&
+                    (bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_PizuiimPturimOverTikra.Details.Data.Count == ref_bH_WiseRetUnits_FennoVex_WiseRet_3_MimushNehasimFinansiim_Kelet.Data.Count)
+               )
             {
                 for (int loop = 0; loop <= bH_WiseRetUnits_FennoVex_WiseRet_3_HonAndFinance_PizuiimPturimOverTikra.Details.Data.Count - 1; loop++)
                 {
