@@ -134,7 +134,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             }
 
 
-            if (v_EventType.Lt_EventType == Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_161D_JustTakeKizva)
+            if (bH_WiseRetUnits_FennoVex_WiseRet_4_EventType_Lt_EventType == Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_161D_JustTakeKizva)
             {
                 // All three fields are cleared together, so the future-exemptions screen is both
                 // hidden and treated as not yet visited.
