@@ -113,10 +113,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
         public static void P_BH_WiseRet_FennoVex_UpdateMeshihaDate_FutureKizvaotAndHivunim(DateTime bH_WiseRetUnits_FennoVex_WiseRet_4_RequestedDate, T_BH_WiseRet_FennoVex_FutureKizvaotAndHivunim_Kelet ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet) {
             // Nothing is changed when there are no programs.
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet.Details.ProgramKayamUsingTagmulimKizva.Data.Count > 0) {
-                    // When no single start option applies to all programs, the common start date
+                    // When a single start option applies to all programs, the common start date
                     // is replaced by the youngest of it and the requested date. Otherwise each
                     // program's own start date is set from the requested date.
-                    if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet.Details.Lt_AllKizvaot_StartKizvaDate_Option == (int)Tlt_BH_WiseRest_YeudLekizvaOption.Lt_NotApplicable) {
+                    if (ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet.Details.Lt_AllKizvaot_StartKizvaDate_Option != (int)Tlt_BH_WiseRest_YeudLekizvaOption.Lt_NotApplicable) {
                         ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet.Details.NumDt_AllKizvaot_StartKizvaDate = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(bH_WiseRetUnits_FennoVex_WiseRet_4_RequestedDate, ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet.Details.NumDt_AllKizvaot_StartKizvaDate);
                     } else {
                         BH_WiseRetUnits_Kizva9a_3.P_BH_WiseRet_FennoVex_T_BH_WiseRet_SimpleGuiLevelKizvaAndHivun_Kelet_Set_NumDt_StartKizvaDate_ToYoungest_From_RequestedDate(bH_WiseRetUnits_FennoVex_WiseRet_4_RequestedDate, ref_bH_WiseRetUnits_FennoVex_WiseRet_4_FutureKizvaotAndHivunim_Kelet.Details.ProgramKayamUsingTagmulimKizva);
