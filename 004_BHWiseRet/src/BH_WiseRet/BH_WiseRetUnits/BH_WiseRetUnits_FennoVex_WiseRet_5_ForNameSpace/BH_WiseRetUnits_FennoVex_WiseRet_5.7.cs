@@ -92,7 +92,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
             {
                 T_BH_ListOfOneString ForMakatEttatAndLog = new T_BH_ListOfOneString();
 
-                BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(ForMakatEttatAndLog);
+
                 
                 ref_bH_WiseRetUnits_FennoVex_5_PriorToCalculation_MekorotBenZug.NumDt_StartDate = BH_CommonUnits_Time_0_0_0.F_BH_CalculateDateAccodingToCurrentDateAndDistanceInYears(ref_bH_WiseRetUnits_FennoVex_5_PriorToCalculation_MekorotBenZug.NumDt_StartDate, -bH_WiseRetUnits_FennoVex_5_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation.NumDb_DistanceInYears_FromToday_Until_FuturePrisha);
             }
