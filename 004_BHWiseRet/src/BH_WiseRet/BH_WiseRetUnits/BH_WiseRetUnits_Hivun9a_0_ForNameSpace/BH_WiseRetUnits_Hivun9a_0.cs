@@ -351,8 +351,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_0_ForNameSpace
                 case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMezakaFirst:
 
                     ref_bH_WiseRetUnits_Hivun9a_0_HivunKadinPatur_Mezaka = Math.Min(bH_WiseRetUnits_Hivun9a_0_HivunKadinThatHadBeenMade_Mezaka,
-                                                                                     bH_WiseRetUnits_Hivun9a_0_RequestHivunKadinPatur_Mezaka);
-                    // The first nature is capped by its made and requested amounts. The other
+                                                                                     Math.Min(bH_WiseRetUnits_Hivun9a_0_RequestHivunKadinPatur_Mezaka, bH_WiseRetUnits_Hivun9a_0_AvailableHivunPaturKadin));
+                    // The first nature is capped by its made, requested and available amounts. The other
                     // nature receives whatever of the available exempt amount is left, with no cap
                     // against its own made or requested amount. Example: 60000 available and 40000
                     // Mezaka gives 20000 to Mukeret.
@@ -364,7 +364,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_0_ForNameSpace
                 case Tlt_BH_WiseRest_HivunPaturMukeretOrMezakaPrefernce.Lt_HivunPaturMukeretFirst:
 
                     ref_bH_WiseRetUnits_Hivun9a_0_HivunKadinPatur_Mukeret = Math.Min(bH_WiseRetUnits_Hivun9a_0_HivunKadinThatHadBeenMade_Mukeret,
-                                                                                         bH_WiseRetUnits_Hivun9a_0_RequestHivunKadinPatur_Mukeret);
+                                                                                         Math.Min(bH_WiseRetUnits_Hivun9a_0_RequestHivunKadinPatur_Mukeret, bH_WiseRetUnits_Hivun9a_0_AvailableHivunPaturKadin));
                     ref_bH_WiseRetUnits_Hivun9a_0_HivunKadinPatur_Mezaka = bH_WiseRetUnits_Hivun9a_0_AvailableHivunPaturKadin
                                                                                - ref_bH_WiseRetUnits_Hivun9a_0_HivunKadinPatur_Mukeret;
                     break;

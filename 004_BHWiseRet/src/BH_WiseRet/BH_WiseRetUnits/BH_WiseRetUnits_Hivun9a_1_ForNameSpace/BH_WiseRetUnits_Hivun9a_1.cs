@@ -528,8 +528,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace
 
         /// <summary>
         /// Splits the exempt capital between the entitled and insured parts according to the chosen
-        /// preference. The preferred side is capped by what was made and what was requested, and
-        /// the other side is also capped by what is left of the available capital. Any preference
+        /// preference. The preferred side is capped by what was made, what was requested and the available
+        /// capital, and the other side is also capped by what is left of that capital. Any preference
         /// not handled by a case leaves both ref outputs unchanged.
         /// </summary>
         public static void
@@ -552,12 +552,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace
                     ref_bH_WiseRetUnits_Hivun9a_1_HivunKadinPatur_Mezaka =
                         Math.Min(
                             bH_WiseRetUnits_Hivun9a_1_HivunKadinThatHadBeenMade_Mezaka,
-                            bH_WiseRetUnits_Hivun9a_1_RequestHivunKadinPatur_Mezaka);
+                            Math.Min(bH_WiseRetUnits_Hivun9a_1_RequestHivunKadinPatur_Mezaka, bH_WiseRetUnits_Hivun9a_1_AvailableHivunPaturKadin));
 
                     // What is left of the exempt capital after the first side is handed to the
-                    // other side. It can go negative if the first side's amount exceeds the
-                    // available capital, and how that is treated depends on the flag passed to the
-                    // minimum-of-three helper.
+                    // other side. The first side is capped by the available capital, so this is
+                    // not negative; the flag passed to the minimum-of-three helper still floors the
+                    // result at zero.
                     tmpHivunKadinPatuYitrat_Mezaka = bH_WiseRetUnits_Hivun9a_1_AvailableHivunPaturKadin -
                                                      ref_bH_WiseRetUnits_Hivun9a_1_HivunKadinPatur_Mezaka;
                     ref_bH_WiseRetUnits_Hivun9a_1_HivunKadinPatur_Mukeret =
@@ -571,7 +571,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_1_ForNameSpace
                     ref_bH_WiseRetUnits_Hivun9a_1_HivunKadinPatur_Mukeret =
                         Math.Min(
                             bH_WiseRetUnits_Hivun9a_1_HivunKadinThatHadBeenMade_Mukeret,
-                            bH_WiseRetUnits_Hivun9a_1_RequestHivunKadinPatur_Mukeret);
+                            Math.Min(bH_WiseRetUnits_Hivun9a_1_RequestHivunKadinPatur_Mukeret, bH_WiseRetUnits_Hivun9a_1_AvailableHivunPaturKadin));
 
                     tmpHivunKadinPatuYitrat_Mezaka = bH_WiseRetUnits_Hivun9a_1_AvailableHivunPaturKadin -
                                                      ref_bH_WiseRetUnits_Hivun9a_1_HivunKadinPatur_Mukeret;
