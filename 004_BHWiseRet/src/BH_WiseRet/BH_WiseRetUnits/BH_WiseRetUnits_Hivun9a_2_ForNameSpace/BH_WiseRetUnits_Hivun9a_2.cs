@@ -67,12 +67,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_2_ForNameSpace
                 BH_WiseRetUnits_Hivun9a_2_CurrentKizvaMegulemetPriorToHivun,
                 BH_WiseRetUnits_Hivun9a_2_CurrentKizvaShotefetPriorToHivun);    
 
-            // The release passes below run only when the computed amount compares equal to zero
-            // within a tolerance of 0.0099. Any larger value skips straight to the copy loop.
+            // The release passes below run only when the computed amount does not compare equal
+            // to zero within a tolerance of 0.0099. Otherwise it goes straight to the copy loop.
             if (BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace.BH_CommonUnits_General_1.F_BH_CompareNumbers(
                 BH_WiseRetUnits_Hivun9a_2_R_AmountOfMoneyToBeReleasedFromKizva, 
                 0, 
-                0.0099) == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.BH_NumbersAreEqual)
+                0.0099) != BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.BH_NumbersAreEqual)
             {
                 // The rows are sorted by the five-year period before any release pass runs. The
                 // passes walk the list in that order, so older components are reached first.
