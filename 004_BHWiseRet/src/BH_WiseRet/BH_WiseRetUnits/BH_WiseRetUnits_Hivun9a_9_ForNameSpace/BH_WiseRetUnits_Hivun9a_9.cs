@@ -36,23 +36,23 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_9_ForNameSpace
             double Lo_MaxHivunPatur = 0;
 
             Tlt_BH_DateCompareType Lt_DateCompare = BH_CommonUnits_Time_0.F_BH_DateCompare(
-                bH_WiseRetUnits_Hivun9a_9_HivunDate,
-                BH_WiseRetConst_Tax_0.L_WiseRet_DateOfNushatShuluv2012_Is_2012_01_01
+                BH_WiseRetConst_Tax_0.L_WiseRet_DateOfNushatShuluv2012_Is_2012_01_01,
+                bH_WiseRetUnits_Hivun9a_9_HivunDate
             );
 
-            // Only a commutation date strictly after 2012-01-01 takes the branch named
+            // Only a commutation date strictly before 2012-01-01 takes the branch named
             // prior-to-Tikun-190, which uses just the commutation amount and the pension amount. A
-            // date equal to or before 2012-01-01 goes to the post-Tikun-190 branch, which uses the
+            // date equal to or after 2012-01-01 goes to the post-Tikun-190 branch, which uses the
             // prior severance, commutation and pension totals instead. The calculation date is not
             // used by either branch.
-            if (Lt_DateCompare == Tlt_BH_DateCompareType._1_BiggerThanDate)
+            if (Lt_DateCompare == Tlt_BH_DateCompareType.Lt_SecondIsPrior)
             {
                 Lo_MaxHivunPatur = BH_WiseRetUnits_Hivun9a_1_ForNameSpace.BH_WiseRetUnits_Hivun9a_1.F_BH_WiseRet_Simple_CalculateMaxHivunPatur_PriorTo_Tikun190(
                     bH_WiseRetUnits_Hivun9a_9_HivunDate,
                     bH_WiseRetUnits_Hivun9a_9_MekademHivunAmount,
                     bH_WiseRetUnits_Hivun9a_9_KizvaAmount
                 );
-            }//  if (Lt_DateCompare == Tlt_BH_DateCompareType._1_BiggerThanDate)
+            }//  if (Lt_DateCompare == Tlt_BH_DateCompareType.Lt_SecondIsPrior)
             else
             {
                 Lo_MaxHivunPatur = BH_WiseRetUnits_Hivun9a_8_ForNameSpace.BH_WiseRetUnits_Hivun9a_8.F_BH_WiseRet_Simple_CalculateMaxHivunPatur_Post_Tikun190(
@@ -64,7 +64,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hivun9a_9_ForNameSpace
                     bH_WiseRetUnits_Hivun9a_9_TotalHivunPaturAmountPriorToHivun_From_2012_1_1,
                     bH_WiseRetUnits_Hivun9a_5_KizvaMesshulemetMezakaPturaAmountPriorToHivun
                 );
-            }//   else // if (Lt_DateCompare == Tlt_BH_DateCompareType._1_BiggerThanDate)
+            }//   else // if (Lt_DateCompare == Tlt_BH_DateCompareType.Lt_SecondIsPrior)
 
             return Lo_MaxHivunPatur;
         }   //  public static double F_BH_WiseRet_Simple_CalculateMaxHivunPatur(
