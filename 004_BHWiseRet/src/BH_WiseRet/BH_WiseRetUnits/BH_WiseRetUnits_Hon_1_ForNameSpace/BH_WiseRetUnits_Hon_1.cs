@@ -137,7 +137,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hon_1_ForNameSpace
             , DateTime bH_WiseRetUnits_Hon_1_StartVetekAtStartHafrashot
             , DateTime bH_WiseRetUnits_Hon_1_StartHafrashot)
         {
-            DateTime x_Res;
+            DateTime x_Res = bH_WiseRetUnits_Hon_1_CalculationDate;
 
             // When eligibility from the provident fund is already established, the calculation
             // date is returned and none of the age or seniority logic runs.
@@ -187,12 +187,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Hon_1_ForNameSpace
                 DateTime x_Date60 = bH_WiseRetUnits_Hon_1_Birth.AddYears(60);
                 DateTime x_Date5 = bH_WiseRetUnits_Hon_1_StartHafrashot.AddYears(5);
 
-                // The date returned here comes from birth plus 60 years and the start of
-                // contributions plus 5 years, combined through F_BH_GetYoungestDate. Born 1 Mar
+                // The date returned here combines the date set above with birth plus 60 years and
+                // the start of contributions plus 5 years, all through F_BH_GetYoungestDate. Born 1 Mar
                 // 1965 with contributions from 1 Jan 2000 gives candidates of 1 Mar 2025 and 1 Jan
                 // 2005.
-                x_Res = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(x_Date60
-                                                                    , x_Date5);
+                x_Res = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(x_Res
+                                                                    , BH_CommonUnits_Time_1.F_BH_GetYoungestDate(x_Date60
+                                                                    , x_Date5));
 
             }
 
