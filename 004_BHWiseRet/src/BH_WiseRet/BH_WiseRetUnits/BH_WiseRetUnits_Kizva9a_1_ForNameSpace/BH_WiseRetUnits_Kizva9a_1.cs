@@ -1434,9 +1434,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_1_ForNameSpace
 
             // * Hazmada - taking to calculation time 
             iL_HazmadaFactor = BH_CommonUnits_Finance_4.F_BH_CalculateHazmadaFactorAccordingToDatesAndHazmadaDetails(bh_WiseRetUnits_Kizva9a_1_CalculationDate, bh_WiseRetUnits_Kizva9a_1_StatusDate, bh_WiseRetUnits_Kizva9a_1_CalculationDate, bh_WiseRetUnits_Kizva9a_1_NetunimHishuviim, bh_WiseRetUnits_Kizva9a_1_HazmadaDetails);
-            // Every status goes through this division, including one that matches no case. Such a
+            // Every status goes through this multiplication, including one that matches no case. Such a
             // status arrives here with 0 and stays 0.
-            aL_KizvaMegulemetRslt = aL_KizvaMegulemetRslt / iL_HazmadaFactor;
+            aL_KizvaMegulemetRslt = aL_KizvaMegulemetRslt * iL_HazmadaFactor;
 
 
             // * Kizva Shotefet from Kizva Megulemet
