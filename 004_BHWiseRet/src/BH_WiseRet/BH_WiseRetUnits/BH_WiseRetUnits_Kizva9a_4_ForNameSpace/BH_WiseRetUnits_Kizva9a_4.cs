@@ -32,10 +32,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva9a_4_ForNameSpace
         {
              T_BH_WiseRet_ListOfOneKizva9aBasicComponents lt_bH_WiseRetUnits_Kizva9a_4_Kizva_Basic_Components;
 
-            // When the flag is true this branch calls the builder named for the no-indexation
+            // When the flag is not true this branch calls the builder named for the no-indexation
             // case; the other builder, which gets the whole details object and the calculation
-            // date, runs otherwise.
-            if (bH_WiseRetUnits_Kizva9a_4_Kizva9A_EventsIndexesAndDates.IsHivunEventRelevantToCalculation ==
+            // date, runs when the flag is true.
+            if (bH_WiseRetUnits_Kizva9a_4_Kizva9A_EventsIndexesAndDates.IsHivunEventRelevantToCalculation !=
                 Tlt_BH_Bool.TrueValue)
             {
 
