@@ -164,8 +164,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Kizva_1_ForNameSpace {
                                 // An earlier start date gives a smaller coefficient at the
                                 // requested date, so this ratio is above 1 and offsets the
                                 // shrunken accumulation. The preparation call's coefficient is the
-                                // numerator here.
-                                bH_WiseRetUnits_Kizva_1_MekademRatio = bH_WiseRetUnits_Kizva_1_MekademHamaratHonLekizva_At_Requested_NumDt_MimushDate / bH_WiseRetUnits_Kizva_1_MekademHamaratHonLekizva_At_PreEventCalculatedData_NumDt_MimushDate;
+                                // divisor here.
+                                bH_WiseRetUnits_Kizva_1_MekademRatio = bH_WiseRetUnits_Kizva_1_MekademHamaratHonLekizva_At_PreEventCalculatedData_NumDt_MimushDate / bH_WiseRetUnits_Kizva_1_MekademHamaratHonLekizva_At_Requested_NumDt_MimushDate;
                                 ref_bH_WiseRetUnits_Kizva_1_FinalExplainationStringList.AddOne().S_Value = "מקדם המרת ההון לקצבה יהיה גדול פי <" + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Kizva_1_MekademRatio, 5, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_RetZeroAsString) + "> ביחס למקדם הנראה במסכי העזר.";
                             }
                             break;
