@@ -101,9 +101,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_3_ForNameSpace
 
             // The used amount is turned back into a fraction of the maximum. For example, 100,000
             // out of 500,000 gives 0.2. If the maximum is zero, for instance with zero net years,
-            // this division gives NaN or infinity, and that value then flows into the factor
-            // below.
-            double LocBH_WiseRet_AdditionalMizuiPtorMekomi_ChangeFactor = F_BH_WiseRet_CalculateManakPizuiimPatur / LocBH_WiseRet_ManakMaxLifipsak;
+            // nothing is added to the factor below.
+            double LocBH_WiseRet_AdditionalMizuiPtorMekomi_ChangeFactor = LocBH_WiseRet_ManakMaxLifipsak == 0 ? 0.0 : F_BH_WiseRet_CalculateManakPizuiimPatur / LocBH_WiseRet_ManakMaxLifipsak;
 
             // The factor builds up across calls and is carried by the caller, so it has to start
             // at 0 for a new period. Following the example, 0.3 plus 0.2 becomes 0.5.
