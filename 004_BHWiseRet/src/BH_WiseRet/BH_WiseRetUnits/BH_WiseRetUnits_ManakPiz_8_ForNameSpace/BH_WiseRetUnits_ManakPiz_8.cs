@@ -389,7 +389,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_8_ForNameSpace
 
         /// <summary>
         /// Checks each exempt payment of one employer against the max exemption allowed on its
-        /// date. The first payment whose computed max exceeds its amount is flagged, and its sorted
+        /// date. The first payment whose amount exceeds its computed max is flagged, and its sorted
         /// and original indexes are reported.
         /// </summary>
         public static void P_BH_WiseRet_CalculateMizuiPtorMekomiInOneTkufatAvoda
@@ -566,15 +566,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_8_ForNameSpace
                                        );
 
                         // The tolerance is 0.0099, so values closer than that compare as equal.
-                        // The flag is raised only when the computed max is larger than the paid
-                        // amount by more than the tolerance.
+                        // The flag is raised only when the paid amount is larger than the computed
+                        // max by more than the tolerance.
                         compareMizuiPtorMekomiWithMizuiPtorOutside
                             = BH_CommonUnits_General_1.F_BH_CompareNumbers(
-                                ref_bH_WiseRetUnits_ManakPiz_8_LastCalculatedMaxManakPatur
-                              , bH_WiseRetUnits_ManakPiz_8_Sorted_HistoriatMaasikim.Data[maasikIndex]
+                                bH_WiseRetUnits_ManakPiz_8_Sorted_HistoriatMaasikim.Data[maasikIndex]
                                      .SortedManakPizuiimPatur_AmountAndTashlumDate.Data[
                                          indexInListOfManakPizuiimPatur]
                                      .NumDb_Amount
+                              , ref_bH_WiseRetUnits_ManakPiz_8_LastCalculatedMaxManakPatur
                               , 0.0099
                               );
                         if (compareMizuiPtorMekomiWithMizuiPtorOutside
