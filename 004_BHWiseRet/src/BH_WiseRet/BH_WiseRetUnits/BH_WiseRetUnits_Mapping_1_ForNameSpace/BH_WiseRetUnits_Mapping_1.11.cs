@@ -119,9 +119,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
                     {
                         ref_bH_WiseRetUnits_Mapping_1_Lt_KizvaOption = bH_WiseRetUnits_Mapping_1_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva[L_j_IndexForEventToUse].AmountDef.Lt_KizvaOption;
                         ref_bH_WiseRetUnits_Mapping_1_Lt_MekademHamaratHonLekizva_IsMuvtah = BH_CommonUnits_ProgramKayam_1.F_BH_Get_Lt_IsMekademKizvaMuvtah_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim(bH_WiseRetUnits_Mapping_1_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva[L_j_IndexForEventToUse].ProgramGeneralDetails);
-                        // The conversion factor is always taken from the first-side field, even
-                        // when the second side was requested.
-                        ref_bH_WiseRetUnits_Mapping_1_NumDb_MekademHamaratHonLekizva = bH_WiseRetUnits_Mapping_1_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva[L_j_IndexForEventToUse].AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka;
+                        // The conversion factor is taken from the same side as the requested item.
+                        ref_bH_WiseRetUnits_Mapping_1_NumDb_MekademHamaratHonLekizva = (bH_WiseRetUnits_Mapping_1_ItemToLookFor == Tlt_BH_WiseRet_T_BH_WiseRet_MappingSource_MekadmeiHamaratHonLekizvaAndKizvaot_Items.LT_ItemIs_NumDb_TotalPossibleKizva_9a_Mukeret_FromZvirotKalmak_Tagmulim)
+                            ? bH_WiseRetUnits_Mapping_1_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva[L_j_IndexForEventToUse].AmountDef.NumDb_MekademHamaratHonLekizva_Mukeret
+                            : bH_WiseRetUnits_Mapping_1_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva[L_j_IndexForEventToUse].AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka;
 
                         switch (bH_WiseRetUnits_Mapping_1_ItemToLookFor)
                         {
