@@ -48,9 +48,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
 
                BH_CommonUnits_Time_2.F_BH_ReturnOldestDateFromThoseWhoAreAfter_MinDate(BH_CommonConst_0.L_BH_DefaultDate,
 
-                  bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData_SingleProgram.NumDt_TotalPossibleKizva_9aMukeret_Part_DateThatStarts1stKizva,
+                  bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData_SingleProgram.NumDt_TotalPossibleKizva_DateThatStarts1stKizva,
 
-                 ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData.NumDt_TotalPossibleKizva_DateThatStarts1stKizva);
+                 BH_CommonUnits_Time_2.F_BH_ReturnOldestDateFromThoseWhoAreAfter_MinDate(BH_CommonConst_0.L_BH_DefaultDate,
+                  bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData_SingleProgram.NumDt_TotalPossibleKizva_9aMezaka_Part_DateThatStarts1stKizva,
+                  BH_CommonUnits_Time_2.F_BH_ReturnOldestDateFromThoseWhoAreAfter_MinDate(BH_CommonConst_0.L_BH_DefaultDate,
+                   bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData_SingleProgram.NumDt_TotalPossibleKizva_9aMukeret_Part_DateThatStarts1stKizva,
+                   BH_CommonUnits_Time_2.F_BH_ReturnOldestDateFromThoseWhoAreAfter_MinDate(BH_CommonConst_0.L_BH_DefaultDate,
+                    bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData_SingleProgram.NumDt_TotalPossibleKizva_9b_DateThatStarts1stKizva,
+                    ref_bH_WiseRetUnits_Mapping_1_MekadmeiHamaratHonLekizvaAndKizvaot_AuxData.NumDt_TotalPossibleKizva_DateThatStarts1stKizva))));
 
 
 
