@@ -480,9 +480,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_4_ForNameSpace
                    ||( bH_WiseRetUnits_Mapping_4_One_SimpleGuiLevelKizvaAndHivun.ProgramGeneralDetails.FullFamilyDefinition.Family == TLt_BH_KupatGemelInsurancePensia_Family.Lt_40_PensiaNechut )
                )
             {
-                // When the show flag is Lo, the stored choice about the contributions up to 2000
+                // When the show flag is not Lo, the stored choice about the contributions up to 2000
                 // is used as is. Otherwise the value is forced to DoNotTake.
-                if( bH_WiseRetUnits_Mapping_4_One_SimpleGuiLevelKizvaAndHivun.Lt_TakeZvirotTill1997_2000_AsKizvaWithKizvaMezaka_Show  == Tlt_BH_Bool.Lt_Lo )
+                if( bH_WiseRetUnits_Mapping_4_One_SimpleGuiLevelKizvaAndHivun.Lt_TakeZvirotTill1997_2000_AsKizvaWithKizvaMezaka_Show  != Tlt_BH_Bool.Lt_Lo )
                 {
                     KizvaMezakaFromTagmulimTill2000_Use_l = bH_WiseRetUnits_Mapping_4_One_SimpleGuiLevelKizvaAndHivun.Lt_TakeZvirotTill1997_2000_AsKizvaWithKizvaMezaka ;
                 }
@@ -492,7 +492,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_4_ForNameSpace
                 }
                 
                 // The prepared choice replaces the raw field, so the first path never reads the
-                // stored choice when the show flag is not Lo.
+                // stored choice when the show flag is Lo.
                 BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_3_ForNameSpace.BH_WiseRetUnits_Mapping_3
                 .P_BH_WiseRet_CalculateSimpleGuiLevel_TagmulimAndKizva_2012Event_PreEventCalculatedData_KizvaotMapping_OneKizva_Tazivit_Or_VatikaBahesder_Or_VatikaMeuzenet
                 (
