@@ -692,12 +692,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_1_ForN
 
             // The search window starts at the earlier of the first covered start and the 14th
             // birthday. For example, a client born 1960-05-10 whose first job started 1980-01-01
-            // is checked from 1974-05-10. The united list must be non-empty here, or item 0 does
-            // not exist.
+            // is checked from 1974-05-10. When the united list is empty, the window starts at the
+            // 14th birthday.
             BH_WiseRetUnits_MeholelWiseRetCommon_1_ChkForTkufotNotSahir_FindExactOverlap_ComplimentaryTimePeriodsThatAreNotSahir
                     .
                     NumDt_StartDate =
-                BH_CommonUnits_Time_1_ForNameSpace.BH_CommonUnits_Time_1.F_BH_GetOldestDate(
+                BH_WiseRetUnits_MeholelWiseRetCommon_1_DetailedHistoriaTaasukotitTemp_ListOfOneTkufaKelet_United.Count == 0
+                ? bH_WiseRetUnits_MeholelWiseRetCommon_1_Template_NishomData_NumDt_Birth.AddYears(14)
+                : BH_CommonUnits_Time_1_ForNameSpace.BH_CommonUnits_Time_1.F_BH_GetOldestDate(
                     BH_WiseRetUnits_MeholelWiseRetCommon_1_DetailedHistoriaTaasukotitTemp_ListOfOneTkufaKelet_United[
                             0].NumDt_StartDate,
                     bH_WiseRetUnits_MeholelWiseRetCommon_1_Template_NishomData_NumDt_Birth.AddYears(14));
@@ -715,6 +717,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_1_ForN
                                                       BH_WiseRetUnits_MeholelWiseRetCommon_1_ChkForTkufotNotSahir_FindExactOverlap_ComplimentaryTimePeriodsThatAreNotSahir,
                                                       BH_WiseRetUnits_MeholelWiseRetCommon_1_DetailedHistoriaTaasukotitTemp_ListOfOneTkufaKelet_United,
                                                       BH_WiseRetUnits_MeholelWiseRetCommon_1_ChkForTkufotNotSahir_FindExactOverlap_ComplimentaryTimePeriods);
+
+            // With no covered period at all, the whole window is one uncovered period.
+            if (BH_WiseRetUnits_MeholelWiseRetCommon_1_DetailedHistoriaTaasukotitTemp_ListOfOneTkufaKelet_United.Count == 0)
+            {
+                BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.P_BH_AddNewItem_Into_T_ListOfOneTkufa(
+                    BH_WiseRetUnits_MeholelWiseRetCommon_1_ChkForTkufotNotSahir_FindExactOverlap_ComplimentaryTimePeriodsThatAreNotSahir.NumDt_StartDate,
+                    bH_WiseRetUnits_MeholelWiseRetCommon_1_NumDt_RequestedDateOfCalculationDate,
+                    BH_WiseRetUnits_MeholelWiseRetCommon_1_ChkForTkufotNotSahir_FindExactOverlap_ComplimentaryTimePeriods);
+                FoundTkufotNotSahir = true;
+            }
 
             // The caller's list changes only when at least one gap was found.
             if (FoundTkufotNotSahir)
