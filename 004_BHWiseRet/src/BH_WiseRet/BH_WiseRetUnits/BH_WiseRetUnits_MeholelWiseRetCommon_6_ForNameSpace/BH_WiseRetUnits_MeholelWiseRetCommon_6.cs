@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MeholelWiseRetCommon_6_ForN
                     // is put back into the Kelet.
                     l_T_BH_WiseRet_T161D_WiseRet_MainDetails.Set_Aux_HasBeenInLeshonit () ;
 
-                    l_T_BH_WiseRet_T161D_WiseRet_MainDetails.Lt_ThisTofes161_IsMekori = Tlt_BH_Bool.Lt_No;
+                    l_T_BH_WiseRet_T161D_WiseRet_MainDetails.Lt_ThisTofes161_IsMekori = Tlt_BH_Bool.Lt_Yes;
 
 						// Copies the working details back, overwriting the Kelet fields set above
 						// with the working values.
