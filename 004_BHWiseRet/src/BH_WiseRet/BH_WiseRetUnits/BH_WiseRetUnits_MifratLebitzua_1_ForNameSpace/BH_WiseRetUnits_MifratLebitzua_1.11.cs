@@ -60,6 +60,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                 // skipped.
                 if (ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Lt_SubjectCode == 1)
                 {
+                    int countBeforeSource = ref_bH_WiseRetUnits_MifratLebitzua_1_SourcesDetails.Count;
                     if (ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.Lt_Source == Tlt_BH_MifratLebitzua_TozarSource.ProgramKayam)
                     {
                         if (ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.Lt_IsKizvaAllreadyPayed == Tlt_BH_Bool.True)
@@ -108,16 +109,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                         }
                     }
 
-                    // Checked independently of the source branch, so one dated line whose source
-                    // and destination both match is copied twice and counted twice in the month
-                    // total.
+                    // Checked independently of the source branch; a dated line already copied by
+                    // the source branch is not copied again, only its destination is cleared.
                     if (ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.Lt_Destination == Tlt_BH_MifratLebitzua_TozarSource.ProgramKayam)
                     {
                         // Here the destination program of the dated line is compared, while the
                         // source branches compare its source program details.
                         if (BH_CommonUnits_ProgramKayam_0.F_BH_AreProgramsConsiderToBeIdentical(bH_WiseRetUnits_MifratLebitzua_1_SourceProgramDetails_Or_DestinationProgramDetails.Lt_Company, bH_WiseRetUnits_MifratLebitzua_1_SourceProgramDetails_Or_DestinationProgramDetails.S_MisparPolisaOrHeshbon, ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.DestinationProgramDetails.Lt_Company, ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.DestinationProgramDetails.S_MisparPolisaOrHeshbon) == true)
                         {
-                            ref_bH_WiseRetUnits_MifratLebitzua_1_SourcesDetails.AddOne().CopyFrom(ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i]);
+                            if (ref_bH_WiseRetUnits_MifratLebitzua_1_SourcesDetails.Count == countBeforeSource)
+                            {
+                                ref_bH_WiseRetUnits_MifratLebitzua_1_SourcesDetails.AddOne().CopyFrom(ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i]);
+                            }
 
                             ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.Lt_Destination = Tlt_BH_MifratLebitzua_TozarSource.Nothing;
                             ref_bH_WiseRetUnits_MifratLebitzua_1_DatesDetails[i].Aux_Source_And_Destination.DestinationProgramDetails.Reset();
