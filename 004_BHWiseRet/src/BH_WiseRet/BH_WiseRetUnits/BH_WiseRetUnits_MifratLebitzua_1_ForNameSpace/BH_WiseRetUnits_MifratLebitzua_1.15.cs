@@ -84,10 +84,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
                     break;
 
                 case Tlt_BH_MoneySpecificSource.Lt_Hivun_Patur_MeshiahSheloKadin:
-                    returned_Lt_HadPeamiTaxPaymentSubject = Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject.Lt_HivunHayav_KizvaMezaka;
+                    returned_Lt_HadPeamiTaxPaymentSubject = Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject.Lt_Hivun_MeshiahSheloKadin;
                     break;
                 case Tlt_BH_MoneySpecificSource.Lt_Hivun_Hayav_KizvaMezaka:
-                    returned_Lt_HadPeamiTaxPaymentSubject = Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject.Lt_HivunHayav_KizvaMukeret;
+                    returned_Lt_HadPeamiTaxPaymentSubject = Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject.Lt_HivunHayav_KizvaMezaka;
                     break;
                 case Tlt_BH_MoneySpecificSource.Lt_Hefreshei_TelnofenShenitRonaLefieyDikuyim:
                     returned_Lt_HadPeamiTaxPaymentSubject = Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject.Lt_HefresheiTelnofen;
