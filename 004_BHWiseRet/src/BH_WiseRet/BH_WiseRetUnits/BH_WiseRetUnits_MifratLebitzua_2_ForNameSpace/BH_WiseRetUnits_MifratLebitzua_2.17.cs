@@ -19,7 +19,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 	{
 		public static void P_BH_WiseRet_CreateMifratLebitzuaLists_Details_ByTozarim_StandartSource_Pensioni(bool bH_WiseRetUnits_MifratLebitzua_2_IsComplexGui, string bH_WiseRetUnits_MifratLebitzua_2_MasterSubject_String, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10.T_BH_WiseRet_ListOfOneItemOfMifratLebitzua bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_2_RikuzTozarimDetails, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_2_TozarimDetails)
 		{
-			// This single object is reused for every item and is not reset between iterations.
+			// A fresh object is created for every item, so each line keeps its own details.
 			T_BH_AuxAbout_Source_And_Destination t_BH_AuxAbout_Source_And_Destination = new T_BH_AuxAbout_Source_And_Destination();
 			T_BH_One_Date_Total_Hayav_Patur_Tax_Net T_BH_One_Date_Total_Hayav_Patur_Tax_Net2 = new T_BH_One_Date_Total_Hayav_Patur_Tax_Net();
 			// Passed to the amount string builder as a fresh, unfilled instance for every item.
@@ -37,6 +37,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 			int num = 0;
 			while (num <= bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua.Count - 1)
 			{
+				t_BH_AuxAbout_Source_And_Destination = new T_BH_AuxAbout_Source_And_Destination();
 				L_BH_FutureMaxDate = BH_CommonUnits_Time_1.F_BH_GetOldestDate(L_BH_FutureMaxDate, bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[num].NumDt_Date);
 				L_BH_DefaultDate = BH_CommonUnits_Time_1.F_BH_GetYoungestDate(L_BH_DefaultDate, bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[num].NumDt_Date);
 				// Accumulates this item's one-time amounts into the running total, which is passed
@@ -98,9 +99,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 				else
 				{
 					text3 = "משיכת " + bH_WiseRetUnits_MifratLebitzua_2_MasterSubject_String + " - בתאריך " + bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[num].NumDt_Date.ToShortDateString() + " - משיכה מתוכנית פנסיונית  [" + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_SimpleGuiLevel_GeneralProgramKayam(bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[num].InstructionRelatedToTozar.AmountAndInstruction.MeshiatHadPeamiRelated.ProgramDetails) + "] " + text2 + " " + text;
-					// Overwrites the whole shared source and destination object. In the other
-					// branch only Lt_Source is set, so its remaining fields keep whatever an
-					// earlier item copied in.
+					// Overwrites the whole source and destination object for this item. In the
+					// other branch only Lt_Source is set, and the remaining fields keep their
+					// defaults.
 					t_BH_AuxAbout_Source_And_Destination.CopyFrom(bH_WiseRetUnits_MifratLebitzua_2_ListOfOneItemOfMifratLebitzua[num].Aux_Source_And_Destination_ProgramDetails);
 				}
 				// Exactly one line per item, dated with the item's date. The count on the header
