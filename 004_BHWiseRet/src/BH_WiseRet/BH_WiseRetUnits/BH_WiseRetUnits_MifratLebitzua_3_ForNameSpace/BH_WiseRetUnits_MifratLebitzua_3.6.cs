@@ -42,7 +42,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_3_ForNameSpa
 					IsOkTozar = false;
 					ref_bH_WiseRetUnits_MifratLebitzua_3_TozarimDetails.AddOne().EnterLine_SimpleBlack(ref_bH_WiseRetUnits_MifratLebitzua_3_ListOfOneItemOfMifratLebitzua[I_ListItem].NonTozar.S_Explain);
 				}
-				else if (ref_bH_WiseRetUnits_MifratLebitzua_3_ListOfOneItemOfMifratLebitzua[I_ListItem].Lt_MasterSection == Tlt_BH_WiseRest_MifratLebitzua_MasterSection.Lt_InstructionRelatedToTozar)
+				else if ((ref_bH_WiseRetUnits_MifratLebitzua_3_ListOfOneItemOfMifratLebitzua[I_ListItem].Lt_MasterSubject == bH_WiseRetUnits_MifratLebitzua_3_MasterSubject) && (ref_bH_WiseRetUnits_MifratLebitzua_3_ListOfOneItemOfMifratLebitzua[I_ListItem].Lt_MasterSection == Tlt_BH_WiseRest_MifratLebitzua_MasterSection.Lt_InstructionRelatedToTozar))
 				{
 					// For this subject only the one-time withdrawal items are kept. Any other
 					// instruction item under it is dropped.
