@@ -69,6 +69,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_0_ForNameSpace {
             ref_bH_WiseRetUnits_Mislaka_0_Template_Present_ProgramKayam_SingleProgram.SpecificKlasi_Lt_ProgramName = bH_WiseRetUnits_Mislaka_0_SpecificKlasi_Lt_ProgramName;
 
             ref_bH_WiseRetUnits_Mislaka_0_Template_Present_ProgramKayam_SingleProgram.Lt_NispahKizvaFor_InsuranceKlasiMeoravTrom1991 = bH_WiseRetUnits_Mislaka_0_Lt_NispahKizvaFor_InsuranceKlasiMeoravTrom1991; // manifacturer;
+            ref_bH_WiseRetUnits_Mislaka_0_Template_Present_ProgramKayam_SingleProgram.Lt_NispahHon_Insurance_Adif1991_1992 = bH_WiseRetUnits_Mislaka_0_Lt_NispahHon_Insurance_Adif1991_1992; // manifacturer;
             ref_bH_WiseRetUnits_Mislaka_0_Template_Present_ProgramKayam_SingleProgram.Lt_HonKizva_Insurance_AdifDallalioHashkaot_PelvovexProfile_UL = bH_WiseRetUnits_Mislaka_0_Lt_HonKizva_Insurance_AdifDallalioHashkaot_PelvovexProfile_UL; // manifacturer;
 
             ref_bH_WiseRetUnits_Mislaka_0_Template_Present_ProgramKayam_SingleProgram.Lt_Yesod_Or_Mekifa_PensiaVatika_Bahesder_Meuzenet = bH_WiseRetUnits_Mislaka_0_Lt_Yesod_Or_Mekifa_PensiaVatika_Bahesder_Meuzenet; // manifacturer;
