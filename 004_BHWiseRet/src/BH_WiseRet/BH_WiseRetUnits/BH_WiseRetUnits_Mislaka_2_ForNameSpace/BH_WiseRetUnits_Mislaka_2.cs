@@ -374,7 +374,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
             bool BL_14Mizman14BdatHaFix_PriotTOStartMusav;
             // An employment history may not start before the member's 14th birthday. For a birth
             // date of 1980-05-10 the bound is 1994-05-10; the branch below runs only when the
-            // oldest start date is earlier than that.
+            // oldest start date is later than that.
             BL_14Mizman14BdatHaFix_PriotTOStartMusav = BH_CommonUnits_Time_0_0_0.F_BH_Is_1st_Date_PriorOrEqualTo_2nd_Date(bH_WiseRetUnits_Mislaka_2_BirthDate.AddYears(14), NumDt_OldestPastDate);
             if (!BL_14Mizman14BdatHaFix_PriotTOStartMusav)
             {
@@ -383,7 +383,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mislaka_2_ForNameSpace
                 // points at a real entry.
                 if (ref_bH_WiseRetUnits_Mislaka_2_Past.DetailedHistoriaTaasukatit[Index_OldestPastDate].Lt_NishomStatusMas == 3)
                 {
-                    // For an oldest entry with this tax status, the start date is moved forward to
+                    // For an oldest entry with this tax status, the start date is moved back to
                     // the 14th birthday, so that entry begins exactly on the bound.
                     ref_bH_WiseRetUnits_Mislaka_2_Past.DetailedHistoriaTaasukatit[Index_OldestPastDate].Tkufa.NumDt_StartDate = bH_WiseRetUnits_Mislaka_2_BirthDate.AddYears(14);
                 }
