@@ -133,18 +133,20 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_Main_ForNameSpace
 			}
 
 			
-			// The hivun request starts as a copy of the severance request, so it inherits the
-			// severance direction, years option and year count. Only the manak type is changed
-			// afterwards.
+			// The hivun request starts as a copy of the severance request. The manak type,
+			// direction, years option and year count are then set for the hivun afterwards.
 			var PrisaRequestForHivun = new T_BH_WiseRet_PrisaDetails_PreliminaryData();
 			
 			{
 				PrisaRequestForHivun.CopyFrom(PrisaRequest);
 			}
 			
-			// This must come after CopyFrom, which would otherwise overwrite it with the severance
-			// manak type.
+			// These must come after CopyFrom, which would otherwise overwrite them with the severance
+			// values.
 			PrisaRequestForHivun.Lt_ManakType = Tlt_BH_WiseRest_ManakTypeToHavePrisa.Lt_HivunKizva;
+			PrisaRequestForHivun.Lt_IsPrisaAndPrisaDirection = bH_WiseRetUnits_Prisa_Main_ManakHivun_PrisaRequest.Lt_IsPrisaAndPrisaDirection;
+			PrisaRequestForHivun.Lt_PrisaYearsOption = bH_WiseRetUnits_Prisa_Main_ManakHivun_PrisaRequest.Lt_PrisaYearsOption;
+			PrisaRequestForHivun.NumInt_PrisaYears = bH_WiseRetUnits_Prisa_Main_ManakHivun_PrisaRequest.Num_PrisaYears;
 			
 			// The employer name passed here is the severance one. The dates and amounts are the
 			// hivun ones, with the qualifying period used in place of the work period.
