@@ -122,7 +122,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
         int Lint32_LastIndex = ref_bH_WiseRetUnits_Reports_1_Reports_T161_Full_Main_TkufaLoRezifa_MisraHelkit_SalReduction_Data.Count - 1;
 
-        bool Lbool_IsLastMisraHelkit_Is100Percent_OrTkufaLoRaziya = BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAsEquals ( L_ListOfOneMisraHelkit[Lint32_LastIndex].NumDb_MisraPercent , 100 , 0.00999999 );
+        bool Lbool_IsLastMisraHelkit_Is100Percent_OrTkufaLoRaziya = Lint32_LastIndex < 0 || BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAsEquals ( L_ListOfOneMisraHelkit[Lint32_LastIndex].NumDb_MisraPercent , 100 , 0.00999999 );
         // A last percent of 0 is skipped along with 100: 100 needs no rescaling, and 0 would make
         // the divisor below zero.
         if (Lbool_IsLastMisraHelkit_Is100Percent_OrTkufaLoRaziya == true || BH_CommonUnits_General_1.F_BH_AreBothNumbersToBeConsiderAsEquals ( L_ListOfOneMisraHelkit[Lint32_LastIndex].NumDb_MisraPercent , 0 , 0.00999999 ) == true)
