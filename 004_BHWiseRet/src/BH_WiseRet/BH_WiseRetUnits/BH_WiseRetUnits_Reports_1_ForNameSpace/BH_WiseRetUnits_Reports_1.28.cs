@@ -79,12 +79,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 {
                     NumDb_AmountRemovedFromCurrentPeriod = NumDb_AmountToBeRemoved - bH_WiseRetUnits_Reports_1_AdditionalHonPatur[i].NumDb_Amount_Or_Percent;
                     bH_WiseRetUnits_Reports_1_AdditionalHonPatur[i].NumDb_Amount_Or_Percent = 0;
-                    // Overflow walks back to earlier periods only while j > 0, so index 0 is never
-                    // reduced here; whatever cannot be absorbed stays in the running excess and is
+                    // Overflow walks back through all earlier periods down to index 0; whatever
+                    // cannot be absorbed stays in the running excess and is
                     // counted as really removed. Example: grants 10 at i=2 with factor 1,
                     // additional capital {5, 3, 4}: period 2 goes to 0 with excess 6, period 1
-                    // goes to 0 with excess 3, the loop stops before period 0 and 3 is returned.
-                    for (int j = i - 1; b && j > 0; j--)
+                    // goes to 0 with excess 3, period 0 keeps 2 and 0 is returned.
+                    for (int j = i - 1; b && j >= 0; j--)
                     {
                         b = BH_CommonUnits_General_2.F_BH_Does_1st_GreaterThen_2nd(NumDb_AmountRemovedFromCurrentPeriod, bH_WiseRetUnits_Reports_1_AdditionalHonPatur[j].NumDb_Amount_Or_Percent, 0.00999999);
                         if (b)
