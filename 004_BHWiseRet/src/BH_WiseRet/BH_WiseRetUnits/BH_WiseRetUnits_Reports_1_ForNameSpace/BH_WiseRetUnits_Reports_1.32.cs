@@ -22,10 +22,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             {
                 // Rows per chunk for this section.
                 Int32 Lt_N_Max = 35;
-                // Integer division gives the number of full chunks. The loop runs one extra pass
-                // for the final partial chunk. For example, 80 rows gives 2 full chunks, and the
-                // loop makes three chunks covering rows 0-34, 35-69 and 70-79.
-                Int32 Lt_Count_Sections = bH_WiseRetUnits_Reports_1_Nispah_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_Local.Data.Count / Lt_N_Max; 
+                // Integer division of the last row index gives the number of chunks before the
+                // final one. The loop runs one extra pass for the final chunk. For example, 80 rows
+                // gives 2, and the loop makes three chunks covering rows 0-34, 35-69 and 70-79.
+                Int32 Lt_Count_Sections = (bH_WiseRetUnits_Reports_1_Nispah_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_Local.Data.Count - 1) / Lt_N_Max; 
                 for (Int32 s = 0; s <= Lt_Count_Sections; s++)
                 {
                     Int32 Start = Lt_N_Max * s; 
@@ -54,11 +54,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         )
         {
             // Same chunking as the A_10 routine, with 14 rows per chunk. For example, 30 rows
-            // gives 30 / 14 = 2 full chunks, and the chunks cover rows 0-13, 14-27 and 28-29.
+            // gives (30 - 1) / 14 = 2 full chunks, and the chunks cover rows 0-13, 14-27 and 28-29.
             if (bH_WiseRetUnits_Reports_1_OneNispah_A_9_PerutMaanakim.Data.Count > 0)
             {
                 Int32 Lt_N_Max = 14;
-                Int32 Lt_Count_Sections = bH_WiseRetUnits_Reports_1_OneNispah_A_9_PerutMaanakim.Data.Count / Lt_N_Max; 
+                Int32 Lt_Count_Sections = (bH_WiseRetUnits_Reports_1_OneNispah_A_9_PerutMaanakim.Data.Count - 1) / Lt_N_Max; 
                 for (Int32 s = 0; s <= Lt_Count_Sections; s++)
                 {
                     Int32 Start = Lt_N_Max * s; 
@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             if (bH_WiseRetUnits_Reports_1_OneNispah_A_5_TkufaLoRezifa.Data.Count > 0)
             {
                 Int32 Lt_N_Max = 25;        
-                Int32 Lt_Count_Sections = bH_WiseRetUnits_Reports_1_OneNispah_A_5_TkufaLoRezifa.Data.Count / Lt_N_Max; 
+                Int32 Lt_Count_Sections = (bH_WiseRetUnits_Reports_1_OneNispah_A_5_TkufaLoRezifa.Data.Count - 1) / Lt_N_Max; 
                 for (Int32 s = 0; s <= Lt_Count_Sections; s++)
                 {
                     Int32 Start = Lt_N_Max * s; 
@@ -113,7 +113,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             if (bH_WiseRetUnits_Reports_1_OneNispah_A_11_KizvaTeremPrishaBeginTkufatHaavodah_Local.Data.Count > 0)
             {
                 Int32 Lt_N_Max = 15;
-                Int32 Lt_Count_Sections = bH_WiseRetUnits_Reports_1_OneNispah_A_11_KizvaTeremPrishaBeginTkufatHaavodah_Local.Data.Count / Lt_N_Max; 
+                Int32 Lt_Count_Sections = (bH_WiseRetUnits_Reports_1_OneNispah_A_11_KizvaTeremPrishaBeginTkufatHaavodah_Local.Data.Count - 1) / Lt_N_Max; 
                 for (Int32 s = 0; s <= Lt_Count_Sections; s++)
                 {
                     Int32 Start = Lt_N_Max * s; 
