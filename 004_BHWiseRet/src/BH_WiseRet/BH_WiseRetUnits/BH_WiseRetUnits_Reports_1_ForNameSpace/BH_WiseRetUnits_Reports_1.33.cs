@@ -51,10 +51,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 				
 				int NumInt_EndIndex;
 
-				// When the count is an exact multiple of 25, the last step still runs and its end
-				// index is Count - 1, below its start index (for 50 rows, start 50 and end 49).
-				// The extra page then depends on how CopyFrom_Selectively treats an empty range.
-				for (int i = 0; i <= NumInt_IntegralPagesCount; i++)
+				// When the count is an exact multiple of 25, the loop stops before a step whose start
+				// index would be past the last row (for 50 rows, start 50), so no empty page is added.
+				for (int i = 0; i <= NumInt_IntegralPagesCount && NumInt_ItemsPerPage * i < bH_WiseRetUnits_Reports_1_Nispah_A_8_TaslumManakLeshiurin_Local.Data.Count; i++)
 				{
 
 
