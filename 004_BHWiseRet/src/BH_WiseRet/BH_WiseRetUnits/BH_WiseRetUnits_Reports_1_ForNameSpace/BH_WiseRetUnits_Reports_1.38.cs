@@ -148,9 +148,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                     }
                 }
             } else {
-                // This text is used whenever the taxable amount is not positive, whatever the
-                // continuity state.
-                S_Temp = "לגבי מענק חייב. נבחר רצף פיצויים ואין חריגות מהתקרות הן בהשלמת חוב וותק פיצויים והן בתקרה לרצף פיצויים. לפיכך, אין מענק חייב.";
+                // This text is used when the taxable amount is not positive and severance
+                // continuity was chosen.
+                if(bH_WiseRetUnits_Reports_1_T161_2023_Main.FinalizationByMaasik.Lt_StateRegardihRezafim == Tlt_BH_WiseRet_RezefPizuiim_CurrentMaasik__And_RezefPizuiim_PreviousMaasik.Lt_Yes_RezefPizuiim_CurrentMaasik_____No_RezefPizuiim_PreviousMaasik || bH_WiseRetUnits_Reports_1_T161_2023_Main.FinalizationByMaasik.Lt_StateRegardihRezafim == Tlt_BH_WiseRet_RezefPizuiim_CurrentMaasik__And_RezefPizuiim_PreviousMaasik.Lt_Yes_RezefPizuiim_CurrentMaasik_____Yes_RezefPizuiim_PreviousMaasik) {
+                    S_Temp = "לגבי מענק חייב. נבחר רצף פיצויים ואין חריגות מהתקרות הן בהשלמת חוב וותק פיצויים והן בתקרה לרצף פיצויים. לפיכך, אין מענק חייב.";
+                } else {
+                    S_Temp = "לגבי מענק חייב. אין מענק חייב.";
+                }
             }
             ref_bH_WiseRetUnits_Reports_1_Nispah_Summation.AddOne().EnterLine_SimpleBlackWithBullet(S_Temp,Tlt_BH_BulletType.Tlt_BH_BulletType_0_000,bH_WiseRetUnits_Reports_1_Indentation_SecondLevel);
             // The rate line, the tax-amount lines and the red warning are all written only when
