@@ -401,7 +401,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 						ref_bH_WiseRetUnits_Reports_1_Section_C_1_FinalizationByMaasik.S_PrisaString = "";
 
 						
-						if (bH_WiseRetUnits_Reports_1_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest != Tlt_BH_PrisaRequest.Lt_NoPrisa)
+						if (bH_WiseRetUnits_Reports_1_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest != Tlt_BH_PrisaRequest.Lt_NoRequest)
 						{
 							if (bH_WiseRetUnits_Reports_1_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear == Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Lt_YesShiftStartPrisaNextYear)
 								S_PrisaOvedRequestSuffix = "כולל העתקה לשנה הבאה";
@@ -413,7 +413,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
 						// When both directions are requested, the backward text replaces the
 						// forward text and the forward suffix is lost.
-						if (bH_WiseRetUnits_Reports_1_GlobalPrisaRequestDef.Lt_BackwardPrisaRequest != Tlt_BH_PrisaRequest.Lt_NoPrisa)
+						if (bH_WiseRetUnits_Reports_1_GlobalPrisaRequestDef.Lt_BackwardPrisaRequest != Tlt_BH_PrisaRequest.Lt_NoRequest)
 						{
 							ref_bH_WiseRetUnits_Reports_1_Section_C_1_FinalizationByMaasik.S_PrisaString = "עם פריסה אחורה ל-" + bH_WiseRetUnits_Reports_1_GlobalPrisaRequestDef.BackwardAnualHahanasaPrusaWithTax_ReadOnly.Count.ToString() + " שנים";
 						}

@@ -248,7 +248,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             {
                 //----------------------------
                 if (bH_WiseRetUnits_Reports_1_Prisot.GlobalPrisaRequestDef.Lt_BackwardPrisaRequest
-                    != Tlt_BH_PrisaRequest.Tpr_Backward_Prisa)
+                    != Tlt_BH_PrisaRequest.Lt_NoRequest)
                 {
                     bH_WiseRetUnits_Reports_1_Prisot.GlobalPrisaRequestDef.BackwardAnualHahanasaPrusaWithTax_ReadOnly.Fill_T_BH_ListOfOneYearAmount_Or_PercentPair(l);
                     // The average percent comes from the same yearly object that filled l. The
