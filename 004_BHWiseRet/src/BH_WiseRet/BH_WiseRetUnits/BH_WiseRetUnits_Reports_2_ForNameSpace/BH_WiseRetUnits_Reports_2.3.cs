@@ -263,9 +263,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 			}
 
 			// Adds one blank line between the commitments block and the reserve, inheritance and
-			// miscellaneous block. The running index is not advanced for it, so the next write
-			// goes one slot early; any change here must keep the index and the list count in step.
+			// miscellaneous block. The running index is advanced for it as well; any change here
+			// must keep the index and the list count in step.
 			ref_bH_WiseRetUnits_Reports_2_DataGolmi_SourcesPage.AddOne();
+			Lzi_IndexInDataGolmi = Lzi_IndexInDataGolmi + 1;
 
 			// The field counter restarts for the second block, as every block in this file starts
 			// its fields at 1.
