@@ -157,11 +157,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                             int L_Tekufa;
 
                             if (BH_WiseRetUnits_Reports_2_KizvaMeshulemet_Zikna.Data [L_YNum].HivunKizvaInPast.Lt_TkufatHivunOption ==
-                                Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet.Limited)
+                                Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet.Lt_Lezmitut)
                             {
-                                // For the Limited option the period is fixed at 99 years in
-                                // months, 99 * 12 = 1188. Otherwise it is the stored number of
-                                // years times 12, so 10 years gives 120.
+                                // For a lifetime option the period is fixed at 99 years in
+                                // months, 99 * 12 = 1188. For the Limited option it is the stored
+                                // number of years times 12, so 10 years gives 120.
                                 L_Tekufa = 99 * 12;
                                 }
                             else
