@@ -59,7 +59,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
                                 // The payer is the employer itself, so the payer code comes from
                                 // the fixed employer family and the employer identifier is used as
                                 // the payer.
-                                BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_3_MifratLebitzuaSource[I_i].InstructionRelatedToTozar.AmountAndInstruction.KabalatMezumanRelated.NumDb_ItratPizuiimAfterRezefKizva_Lemas_That_CanHaveRezefPizuiim, 0.00999999);
+                                B_Result_IsBiggerToEpsilonValue = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_3_MifratLebitzuaSource[I_i].InstructionRelatedToTozar.AmountAndInstruction.KabalatMezumanRelated.NumDb_ItratPizuiimAfterRezefKizva_Lemas_That_CanHaveRezefPizuiim, 0.00999999);
 
                                 if (B_Result_IsBiggerToEpsilonValue)
                                 {
@@ -80,7 +80,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
                                 B_Result_IsBiggerToEpsilonValue = true;
                                 // The central fund's own identifier is passed as the payer instead
                                 // of the employer's, and no policy number is given.
-                                BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_3_MifratLebitzuaSource[I_i].InstructionRelatedToTozar.AmountAndInstruction.KabalatKupaMerkazitRelated.NumDb_ItratPizuiimAfterRezefKizva_Lemas_That_CanHaveRezefPizuiim, 0.00999999);
+                                B_Result_IsBiggerToEpsilonValue = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_3_MifratLebitzuaSource[I_i].InstructionRelatedToTozar.AmountAndInstruction.KabalatKupaMerkazitRelated.NumDb_ItratPizuiimAfterRezefKizva_Lemas_That_CanHaveRezefPizuiim, 0.00999999);
 
                                 if (B_Result_IsBiggerToEpsilonValue)
                                 {
