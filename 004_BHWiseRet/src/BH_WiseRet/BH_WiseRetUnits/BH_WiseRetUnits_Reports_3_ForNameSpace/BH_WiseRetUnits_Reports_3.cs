@@ -142,8 +142,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
         }
 
         /// <summary>
-        /// Adds one Hon row from a pension program. The test uses Hon minus MaanakShanimOdfot, but
-        /// the row records the full Hon amount.
+        /// Adds one Hon row from a pension program. The test uses Hon minus MaanakShanimOdfot, and
+        /// the row records that same amount.
         /// </summary>
         public static void P_BH_WiseRet_CreateOneT161_Section8_TashlumAndZviratZehuiot_Pelet_FromPensioni_Hon
             (Tlt_BH_Bool bH_WiseRetUnits_Reports_3_SibatHaprisha_Is_Lt_Mavet,
@@ -161,7 +161,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
             int li_KodSugTashlum;
             bool lb_IsPositiveValueGreaterThen;
             // Example: Hon 8000 with MaanakShanimOdfot 8000 gives 0, so no row is added. Hon 8000
-            // with MaanakShanimOdfot 3000 gives 5000, so a row is added and it records 8000.
+            // with MaanakShanimOdfot 3000 gives 5000, so a row is added and it records 5000.
             lb_IsPositiveValueGreaterThen = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_3_NumDb_ItratPizuiim_Lemas_Hon - bH_WiseRetUnits_Reports_3_NumDb_MaanakShanimOdfot, 0.0099);
             if (lb_IsPositiveValueGreaterThen != false)
             {
@@ -173,7 +173,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
                 ref_bH_WiseRetUnits_Reports_3_Section8_TashlumAndZviratZehuiot_Manakim.AddOne();
                 int li_CurrIndexInListOfStructs = ref_bH_WiseRetUnits_Reports_3_Section8_TashlumAndZviratZehuiot_Manakim.Count - 1;
                 BH_WiseRetUnits_Reports_1.P_BH_WiseRet_Fill_OneT161_Section8_TashlumAndZviratZehuiot_Pelet
-                    (li_KodSugMehalem, li_KodSugTashlum, bH_WiseRetUnits_Reports_3_NumDt_TashlumDate, bH_WiseRetUnits_Reports_3_NumDb_ItratPizuiim_Lemas_Hon, bH_WiseRetUnits_Reports_3_S_MisparPolisaOrHeshbon, 0, 0, 0, bH_WiseRetUnits_Reports_3_MezahehProgram,
+                    (li_KodSugMehalem, li_KodSugTashlum, bH_WiseRetUnits_Reports_3_NumDt_TashlumDate, bH_WiseRetUnits_Reports_3_NumDb_ItratPizuiim_Lemas_Hon - bH_WiseRetUnits_Reports_3_NumDb_MaanakShanimOdfot, bH_WiseRetUnits_Reports_3_S_MisparPolisaOrHeshbon, 0, 0, 0, bH_WiseRetUnits_Reports_3_MezahehProgram,
                         loT_BH_ProgramGeneralDetailsForMeshihatKsafim, bH_WiseRetUnits_Reports_3_TkufatAvoda_StartStop,
                         ref_bH_WiseRetUnits_Reports_3_Section8_TashlumAndZviratZehuiot_Manakim[li_CurrIndexInListOfStructs]);
             }
