@@ -161,17 +161,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
                 {
                     if (BH_CommonUnits_Prisa_1.F_BH_IsPrisaAmountInAnySource(bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[i].Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C) == true)
                     {
-                        // The income breakdown is built only for the list's first item. Later
-                        // grants copy the first item's stored Sources, not their own, so every
-                        // entry shows the same earnings breakdown.
-                        if (i == 0)
+                        // The income breakdown is built for each grant from its own Sources.
                         {                            
-                            // The amount passed here is the first grant's backward plus forward
+                            // The builder only appends, so the shared object is emptied first.
+                            bH_CommonUnits_Reports_2_Pirotei_Hacnasa_Details.Clear();
+
+                            // The amount passed here is this grant's backward plus forward
                             // taxable amounts. For example, 50000 backward and 20000 forward give
-                            // 70000, whichever grant triggered this branch.
+                            // 70000.
                             BH_WiseRetUnits_Reports_1.P_BH_WiseRet_CreateReports_T116C_Create_T_BH_OneT116C_Nispah_Section2_ListOfOnePirteiHahnasah_Pelet_From_T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment
                                 (
-                                bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[0].NumDb_ManakHayavToHavePrisaBackward + bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[0].NumDb_ManakHayavToHavePrisaForward,
+                                bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[i].NumDb_ManakHayavToHavePrisaBackward + bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[i].NumDb_ManakHayavToHavePrisaForward,
                                 
                                 bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[i].Aux_Lt_IncomePrusaSource, 
                                 bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[i].Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C.Sources,
@@ -186,13 +186,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
                                 );
 
 
-                        }
-                        else
-                        {
-                            // If item 0 has no amount in any source, the first-item branch never
-                            // runs. Every later entry then copies item 0's Sources and skips the
-                            // build step.
-                            bH_CommonUnits_Reports_2_Pirotei_Hacnasa_Details.CopyFrom(bH_WiseRetUnits_Reports_6_ManakimPrusimDetails_Lt_ManakPizuiimPrishaOrMavet[0].Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C.Sources);
                         }
 
                         // The new entry is added at the end, and its index is taken from the count
