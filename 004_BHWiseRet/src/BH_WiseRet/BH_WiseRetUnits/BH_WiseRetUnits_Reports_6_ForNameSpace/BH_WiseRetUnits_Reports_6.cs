@@ -188,10 +188,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
             }
             else
             {
-                // In both request cases the date is read from the severance continuity request,
-                // BeginRezefPizuiim.
+                // The date is read from the severance continuity request, BeginRezefPizuiim, when it
+                // was requested, and otherwise from the pension continuity request.
                 ref_bH_WiseRetUnits_Reports_6_ErueiPrishaInPast_Basic[LineNum].NumDt_HodaaOnRezefDate = 
-                    bH_WiseRetUnits_Reports_6_SingleMaasik.BeginRezefPizuiim.NumDt_RequestDate;
+                    (bH_WiseRetUnits_Reports_6_SingleMaasik.BeginRezefPizuiim.Lt_IsRequest == Tlt_BH_Bool.True)
+                        ? bH_WiseRetUnits_Reports_6_SingleMaasik.BeginRezefPizuiim.NumDt_RequestDate
+                        : bH_WiseRetUnits_Reports_6_SingleMaasik.BeginRezefKizva.NumDt_RequestDate;
             }
 
             // General
