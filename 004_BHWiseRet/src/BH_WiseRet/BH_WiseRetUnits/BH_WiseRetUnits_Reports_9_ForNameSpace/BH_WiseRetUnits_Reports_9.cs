@@ -269,6 +269,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_9_ForNameSpace
             ref_BH_WiseRetUnits_Reports_9_T161_2023_Full.Main.SibatHaprisha.CopyFrom(
                                     BH_WiseRetUnits_Reports_9_T161_Full.Main.SibatHaprisha
                                     );
+            if (ref_BH_WiseRetUnits_Reports_9_T161_2023_Full.Main.SibatHaprisha.Lt_Mavet != 1 &&
+                BH_WiseRetUnits_Reports_9_SibatHaprisha_Is_Lt_NehutYeziva == Tlt_BH_Bool.Lt_BH_True)
+            {
+                ref_BH_WiseRetUnits_Reports_9_T161_2023_Full.Main.SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut = 0;
+                ref_BH_WiseRetUnits_Reports_9_T161_2023_Full.Main.SibatHaprisha.Lt_NehutYeziva_75 = 1;
+            }
             // ------------- TkufatAvoda ---------------
             BH_WiseRetUnits_Reports_6.P_BH_WiseRet_CreateReports_T161_2023_Main_A_4_TkufatAvoda(
                                      BH_WiseRetUnits_Reports_9_AzivatAvodaEvent.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda,
@@ -499,12 +505,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_9_ForNameSpace
                 // On disability the form is forced to one retirement reason: this flag is cleared
                 // and the disability flag below is set. This replaces whatever was copied from the
                 // earlier form into SibatHaprisha at the start of this method. Section A_13 and
-                // section B_3 have already read SibatHaprisha, so they saw the copied values, not
-                // these.
+                // section B_3 read SibatHaprisha after the same values were set right after the
+                // copy, so they saw these values.
                 ref_BH_WiseRetUnits_Reports_9_T161_2023_Full.Main.SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut = 0;
-                // This field was passed to section B_3 earlier in this method with its copied
-                // value. The value 1 written here only affects steps that read the form after this
-                // point.
+                // This field was already set to 1 right after the copy, before section B_3 read
+                // it, so writing it again here keeps the form consistent.
                 ref_BH_WiseRetUnits_Reports_9_T161_2023_Full.Main.SibatHaprisha.Lt_NehutYeziva_75 = 1;
             }
 
