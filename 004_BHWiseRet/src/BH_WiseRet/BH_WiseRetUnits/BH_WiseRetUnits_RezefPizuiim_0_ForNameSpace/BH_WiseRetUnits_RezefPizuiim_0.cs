@@ -195,9 +195,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_0_ForNameSpace
                 // at the end.
                 B = ref_bH_WiseRetUnits_RezefPizuiim_0_Sorted_HistoriatMaasikim.Data[NumInt_OriginalValue].Aux_RelationToRezefMaasikimOrHevraShluvaChain.Lt_RelationToTheChain == Tlt_BH_WiseRest_TkufatAvodaRelationToRezefMaasikimOrHevraShluvaChain.Lt_EndsTheCain;
 
-                // Otherwise the chain ends at this last member, so its own history index becomes
-                // the index of the last employer.
-                if (!B)
+                // When the chain ends at this last member, its own history index becomes the
+                // index of the last employer.
+                if (B)
                 {
                     ref_bH_WiseRetUnits_RezefPizuiim_0_Sorted_HistoriatMaasikim.Data[NumInt_OriginalValue].Aux_RelationToRezefMaasikimOrHevraShluvaChain.B_IsRezefContinuesAtPresentMaasik = false;
                     ref_bH_WiseRetUnits_RezefPizuiim_0_Sorted_HistoriatMaasikim.Data[NumInt_OriginalValue].Aux_RelationToRezefMaasikimOrHevraShluvaChain.B_IsRezefEnds = true;
@@ -205,7 +205,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_RezefPizuiim_0_ForNameSpace
                 }
                 else
                 {
-                    // When the last member is marked as ending the chain itself, the chain is
+                    // When the last member is not marked as ending the chain, the chain is
                     // treated as still running at that period: no end flag, and 99999999 in place
                     // of an end index.
                     ref_bH_WiseRetUnits_RezefPizuiim_0_Sorted_HistoriatMaasikim.Data[NumInt_OriginalValue].Aux_RelationToRezefMaasikimOrHevraShluvaChain.B_IsRezefContinuesAtPresentMaasik = true;
