@@ -48,7 +48,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_0_ForNameSpace
 
 
             // An empty history gets a single period that ends at the given stop date. Its start
-            // date is birth plus one year, not the fourteen years used in the else branch.
+            // date is birth plus fourteen years, as in the else branch.
             if (ref_bH_WiseRetUnits_SetUp_0_Template_Past_DetailedHistoriaTaasukatit.Count == 0)
             {
                 ref_bH_WiseRetUnits_SetUp_0_Template_Past_DetailedHistoriaTaasukatit.AddOne();
@@ -57,7 +57,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_0_ForNameSpace
                 // this method always carries that status.
                 ref_bH_WiseRetUnits_SetUp_0_Template_Past_DetailedHistoriaTaasukatit[0].Lt_NishomStatusMas = 3;
 
-                ref_bH_WiseRetUnits_SetUp_0_Template_Past_DetailedHistoriaTaasukatit[0].Tkufa.NumDt_StartDate = bH_WiseRetUnits_SetUp_0_Template_NishomData_NumDt_Birth.AddYears(1);
+                ref_bH_WiseRetUnits_SetUp_0_Template_Past_DetailedHistoriaTaasukatit[0].Tkufa.NumDt_StartDate = bH_WiseRetUnits_SetUp_0_Template_NishomData_NumDt_Birth.AddYears(14);
 
                 ref_bH_WiseRetUnits_SetUp_0_Template_Past_DetailedHistoriaTaasukatit[0].Tkufa.NumDt_StopDate = bH_WiseRetUnits_SetUp_0_OneDetailedHistoriaTaasukatit_InStatus_LoOved_FromAge18_Till_StopDate;
             }
@@ -84,13 +84,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SetUp_0_ForNameSpace
 
 
 
-                // The old first period is not copied back. Only its start date survives, as the
-                // boundary one day after the added period ends. The loop starts at index 1 and
-                // rebuilds the rest in their original order.
-                if (Aux_List.Count > 1)
+                // The old periods, including the first, are copied back after the added period.
+                // The first one starts one day after the added period ends. The loop starts at
+                // index 0 and rebuilds them in their original order.
+                if (Aux_List.Count > 0)
                 {
                     /////////////////////////////////////////////////////////////////////////////////////////////
-                    for (int i = 1; i <= Aux_List.Count -1 ; i++)
+                    for (int i = 0; i <= Aux_List.Count -1 ; i++)
                     {
                         // Each tail element is copied into a new slot rather than shared, so the
                         // list owns its entries while Aux_List stays local to this call.
