@@ -78,13 +78,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_1_ForNameSpace
             Tlt_BH_DateCompareType lt_DateCompareType;
             Boolean boo_FoundTukef = false;
             // The scan walks the list from the last entry back to the first. It stops at the first
-            // entry whose date comparison is not "on or after that entry's start and before its
-            // stop", so the entry picked is the latest one that does not bracket the date that
-            // way.
+            // entry whose date is on or before the given date, so the entry picked is the latest
+            // one already in force on the date.
             for (int i = bH_WiseRetUnits_Shiluv2012_1_FutureItratHonPturaAndRelated.Count - 1; (boo_FoundTukef == false) && (i >= 0); i--)
             {
                 lt_DateCompareType = BH_CommonUnits_Time_0.F_BH_DateCompare(bH_WiseRetUnits_Shiluv2012_1_Date, bH_WiseRetUnits_Shiluv2012_1_FutureItratHonPturaAndRelated[i].NumDt_Date);
-                if (lt_DateCompareType != Tlt_BH_DateCompareType.Tlt_BH_DateCompareType_Date1StartsOnOrAfterDate2StartsAndBefore1Stop)
+                if (lt_DateCompareType != Tlt_BH_DateCompareType.Lt_FirstIsPrior)
                 {
                     boo_FoundTukef = true;
                     result = bH_WiseRetUnits_Shiluv2012_1_FutureItratHonPturaAndRelated[i].NumDb_ItratHonPtura_ReadOnly;
