@@ -279,7 +279,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_3_ForNameSpac
                 while
                    (i <= BH_WiseRetUnits_T161D_WiseRet_3_KizvaotAndHivunim.Data.Count - 1)
                 {
-                    // True when the reference date is on or before the pension's start date. Such
+                    // True when the pension's start date is on or before the reference date. Such
                     // pensions are counted as paid in the template. All others are added as
                     // programs.
                     bool BH_WiseRetUnits_T161D_WiseRet_3_gone_into_Lo_IsKizvaBeforeOrOn = BH_CommonUnits_Time_0_0_0.F_BH_Is_1st_Date_PriorOrEqualTo_2nd_Date
