@@ -41,14 +41,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_5_ForNameSpac
 
                 case   Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_161D_JustTakeKizva:
 
-                    // The local object filled here is not passed to the call below, which still
-                    // gets FutureManakimPturim from the input.
+                    // The local object filled here is passed to the call below in place of the
+                    // FutureManakimPturim of the input.
                     new_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim_Details_RelevantForCurrentYear.Lt_ContinueWorking = Tlt_BH_Bool.Lt_False;
 
                     new_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim_Details_RelevantForCurrentYear.Lt_IsEstimatedManakPaturFromTkufatAvodaPriorToGilZakaut = Tlt_BH_Bool.Lt_False;
 
                     BH_WiseRetUnits_T161D_WiseRet_4_ForNameSpace.BH_WiseRetUnits_T161D_WiseRet_4.P_BH_WiseRet_T161D_WiseRet_Execute_Actual_InsertFutureHivunimPturim_PtorRequestPart_For_Lt_PrishaMeavodaYeziaLeGimlaot(
-                        bH_WiseRetUnits_T161D_WiseRet_5_T161D_WiseRet.FutureManakimPturim,
+                        new_T_BH_WiseRet_T161D_WiseRet_FutureManakimPturim_Details_RelevantForCurrentYear,
                         bH_WiseRetUnits_T161D_WiseRet_5_T161D_WiseRet.FutureInstructionAndHivunimPturim.Sorted_FutureHivunimPturim,
                         ref_bH_WiseRetUnits_T161D_WiseRet_5_PtorRequestEvent_2012);
 
