@@ -144,11 +144,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_0_ForNameS
             // The employer file number is always written, whether the form is an original or a
             // correction.
             ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161_Full.Main.PreliminaryPart.S_PkidShuma = bH_WiseRetUnits_FennoVex_WiseRet_0_S_PkidShuma;
-            // A true flag here marks this form as a correction. The form is then flagged
+            // A false flag here marks this form as a correction. The form is then flagged
             // not-original and corrected, and it carries the date of the earlier form. When the
-            // flag is false, the original/corrected fields and the earlier-form date are left as
+            // flag is true, the original/corrected fields and the earlier-form date are left as
             // they were.
-            if (bH_WiseRetUnits_FennoVex_WiseRet_0_Lt_ThisTofes161_IsMekori == Tlt_BH_Bool.T) {
+            if (bH_WiseRetUnits_FennoVex_WiseRet_0_Lt_ThisTofes161_IsMekori == Tlt_BH_Bool.Lt_False) {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161_Full.Main.PreliminaryPart.Lt_ThisTofes_IsMekori = 0;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161_Full.Main.PreliminaryPart.Lt_ThisTofes_IsMetaken = 1;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161_Full.Main.PreliminaryPart.NumDt_TofesKodemDate = bH_WiseRetUnits_FennoVex_WiseRet_0_NumDt_OriginalTofesDate;
@@ -159,7 +159,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_0_ForNameS
         static public void P_BH_WiseRet_FennoVex_AddDetailsTo_T161A(string bH_WiseRetUnits_FennoVex_WiseRet_0_S_PkidShuma, Tlt_BH_Bool bH_WiseRetUnits_FennoVex_WiseRet_0_Lt_ThisTofes161_IsMekori, DateTime bH_WiseRetUnits_FennoVex_WiseRet_0_NumDt_OriginalTofesDate, T_BH_WiseRet_T161A_Full_Pelet ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161A_Full) {
             ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161A_Full.Main.PreliminaryPart.S_PkidShuma = bH_WiseRetUnits_FennoVex_WiseRet_0_S_PkidShuma;
             // Same rule as for the 161 form, applied to the 161A field names.
-            if (bH_WiseRetUnits_FennoVex_WiseRet_0_Lt_ThisTofes161_IsMekori == Tlt_BH_Bool.T) {
+            if (bH_WiseRetUnits_FennoVex_WiseRet_0_Lt_ThisTofes161_IsMekori == Tlt_BH_Bool.Lt_False) {
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161A_Full.Main.PreliminaryPart.Lt_ThisTofes161_IsMekori = 0;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161A_Full.Main.PreliminaryPart.Lt_ThisTofes161_IsMetaken = 1;
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_0_T161A_Full.Main.PreliminaryPart.NumDt_TofesKodemDate = bH_WiseRetUnits_FennoVex_WiseRet_0_NumDt_OriginalTofesDate;

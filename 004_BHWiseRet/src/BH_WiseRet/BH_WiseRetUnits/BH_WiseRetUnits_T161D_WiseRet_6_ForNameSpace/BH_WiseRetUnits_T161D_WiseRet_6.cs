@@ -277,7 +277,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_6_ForNameSpac
             ref_bH_WiseRetUnits_Reports_6_T161D_Full.Main.PreliminaryPart.S_PkidShuma = bH_WiseRetUnits_Reports_6_S_PkidShuma;
             // The original and corrected flags are written as a pair, so exactly one of them is 1
             // after this branch.
-            if (bH_WiseRetUnits_Reports_6_Lt_ThisTofes161_IsMekori == Tlt_BH_Bool.Bool_False)
+            if (bH_WiseRetUnits_Reports_6_Lt_ThisTofes161_IsMekori == Tlt_BH_Bool.Bool_True)
             {
                 ref_bH_WiseRetUnits_Reports_6_T161D_Full.Main.PreliminaryPart.Lt_ThisTofes161_IsMekori = (int)Tlt_BH_Bool.Bool_True;
                 ref_bH_WiseRetUnits_Reports_6_T161D_Full.Main.PreliminaryPart.Lt_ThisTofes161_IsMetaken = 0;
