@@ -107,9 +107,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
 
             if (bH_WiseRetUnits_Tax_1_FutureIncome.Lt_IsActive == BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Tlt_BH_Bool_True)
             {
-                // Loads future income in two passes. The first call passes DoNotCare to the
-                // creator, and the second passes True. Each result is loaded into the tazrim with
-                // its own flag pattern.
+                // Loads future income in two passes. The first call passes Tlt_BH_DoNotCare, which
+                // the creator does not read as Lt_DoNotCare, so it takes only non-exempt income; the
+                // second passes Lt_True and takes only exempt income. Each result is loaded into the
+                // tazrim with its own flag pattern.
                 il_IncomeWithoutZkifa_AnualAmounts = BH_CommonUnits_Income_7.F_BH_Create_T_BH_ListOfOneYearIncome_Details_OfIncomeInAnualTerms_From_T_BH_ListOfOneFuturIncome
                 (
                     BH_CommonClassesAndTypes_LT.Tlt_BH_General_True_False_Or_DoNotCare.Tlt_BH_DoNotCare,
@@ -139,7 +140,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_1_ForNameSpace
 
                 il_IncomeOfZkifa_AnualAmounts = BH_CommonUnits_Income_7.F_BH_Create_T_BH_ListOfOneYearIncome_Details_OfIncomeInAnualTerms_From_T_BH_ListOfOneFuturIncome
                 (
-                    BH_CommonClassesAndTypes_LT.Tlt_BH_General_True_False_Or_DoNotCare.Tlt_BH_True,
+                    BH_CommonClassesAndTypes_LT.Tlt_BH_General_True_False_Or_DoNotCare.Lt_True,
                     bH_WiseRetUnits_Tax_1_CalculationDate,
                     bH_WiseRetUnits_Tax_1_Tohelet.DeathDate,
                     bH_WiseRetUnits_Tax_1_NetunimHishuviim,
