@@ -80,7 +80,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_4_ForNameSpace
                        // The updated item is written back into the work-period entry on the global
                        // axis. The order of the two stored indices here decides which list is
                        // indexed first, so keep it matched to how the gather call fills them.
-                       bH_WiseRetUnits_Tax_4_GlobalManakeiPizuiimAxis.TkufotAvodaData[LocalIndexOfItemIn_Manakim_List_InsideTkufatAvoda].ManakeiPizuiimInTkufa[LocalIndexOfItemIn_TkufotAvoda_List].CopyFrom(false,
+                       bH_WiseRetUnits_Tax_4_GlobalManakeiPizuiimAxis.TkufotAvodaData[LocalIndexOfItemIn_TkufotAvoda_List].ManakeiPizuiimInTkufa[LocalIndexOfItemIn_Manakim_List_InsideTkufatAvoda].CopyFrom(false,
                            BH_WiseRetUnits_Tax_4_ManakimAllTkufotAvoda[i2]);
                     }
                 }
