@@ -551,7 +551,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_5_ForNameSpace
                   = BH_CommonUnits_Tax_9.F_BH_PrepareRelevantDetails_And_CalculateAnualZikuiBeginNekudotZikui(
 
                       ref_bH_WiseRetUnits_Tax_5_Result.NumDt_AbsoluteCalculationDate,
-                      ref_bH_WiseRetUnits_Tax_5_Result.NumDt_AbsoluteCalculationDate,
+                      ref_bH_WiseRetUnits_Tax_5_Result.NumDt_EventCalculationDate,
 
 
                       ref_bH_WiseRetUnits_Tax_5_Result.Tohelet.NumberOfYearsDuringToheletIncludingCurrentYearAndDeathYear,
