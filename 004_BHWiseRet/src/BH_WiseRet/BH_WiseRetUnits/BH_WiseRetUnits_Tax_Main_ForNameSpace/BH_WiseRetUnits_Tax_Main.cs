@@ -37,9 +37,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_Main_ForNameSpace
             // PtorOnManak members in place instead of returning values.
             T_BH_WiseRet_AllPrishaOption_Results BHLocal_WiseRetUnits_Tax_Main_AllPrishaOption_Results = new T_BH_WiseRet_AllPrishaOption_Results();
 
-            // Both passes read the same input, PtorOnManak_NoPrisa, for the fund data; only the
-            // flag and the output slot differ between them, so the two results differ only by what
-            // that flag changes.
+            // Each pass reads its own input for the fund data, PtorOnManak_NoPrisa or
+            // PtorOnManak_YesPrisa, together with its own flag and output slot.
             BH_WiseRetUnits_Tax_MainSingleOption.
                 P_BH_WiseRet_PrepareAndCalculateTax_SinglePrishaOptions_NotUsed(BH_CommonConst_0.L_BH_DefaultDate,
                                                                                 BH_CommonConst_0.L_BH_DefaultDate,
@@ -63,7 +62,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Tax_Main_ForNameSpace
                                                                                BH_CommonConst_0.L_BH_DefaultDate,
                                                                                BH_WiseRetUnits_Tax_Main_Age,
                                                                                true,
-                                                                               BH_WiseRetUnits_Tax_Main_TwoPrishaOption_FullDataOnAllKizvaot9A_And_ManakimAllAxis.PtorOnManak_NoPrisa,
+                                                                               BH_WiseRetUnits_Tax_Main_TwoPrishaOption_FullDataOnAllKizvaot9A_And_ManakimAllAxis.PtorOnManak_YesPrisa,
                                                                                BH_WiseRetUnits_TaxMain_BackwardIncome,
                                                                                BH_WiseRetUnits_TaxMain_CurrentYearIncome,
                                                                                BH_WiseRetUnits_TaxMain_FutureIncome,
