@@ -244,12 +244,14 @@ internal static class BH_WiseRetUnits_Validtae_18
       // copied entries remain.
       BH_WiseRetUnits_Validtae_18_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate.PropertyValueToBeUsed.NumDt_Value
           = VALIDATEPROC_LeScenario_Shiluv_Main_InternalKizvaProgramInterest.PropertyValueToBeUsed.NumDt_Value;
-      // Indexes [0] on lists that the first group fills. If that group was skipped or added no
-      // entries, this access has nothing to copy.
-      BH_WiseRetUnits_Validtae_18_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate.RelevantPropertiesFullErrorWizardDetails.AddOne ()
-        .CopyFrom (VALIDATEPROC_LeScenario_Shiluv_Main_InternalKizvaProgramInterest.RelevantPropertiesFullErrorWizardDetails[0]);
-      BH_WiseRetUnits_Validtae_18_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate.RelevantPropertiesFullErrorWizardDetails.AddOne ()
-        .CopyFrom (VALIDATEPROC_LeScenario_Shiluv_JustaReturnForm_InternalKizvaProgramInterest.RelevantPropertiesFullErrorWizardDetails[0]);
+      // Copies entry [0] of each list that the first group fills. If that group was skipped or
+      // added no entries to a list, nothing is copied from that list.
+      if (VALIDATEPROC_LeScenario_Shiluv_Main_InternalKizvaProgramInterest.RelevantPropertiesFullErrorWizardDetails.Count > 0)
+        BH_WiseRetUnits_Validtae_18_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate.RelevantPropertiesFullErrorWizardDetails.AddOne ()
+          .CopyFrom (VALIDATEPROC_LeScenario_Shiluv_Main_InternalKizvaProgramInterest.RelevantPropertiesFullErrorWizardDetails[0]);
+      if (VALIDATEPROC_LeScenario_Shiluv_JustaReturnForm_InternalKizvaProgramInterest.RelevantPropertiesFullErrorWizardDetails.Count > 0)
+        BH_WiseRetUnits_Validtae_18_AdditionalPropertyForValidationOf_NumDt_RequestedDateOfCalculationDate.RelevantPropertiesFullErrorWizardDetails.AddOne ()
+          .CopyFrom (VALIDATEPROC_LeScenario_Shiluv_JustaReturnForm_InternalKizvaProgramInterest.RelevantPropertiesFullErrorWizardDetails[0]);
       }
 
     // Runs the employer-fund and central-fund group only if the previous group added no errors.
