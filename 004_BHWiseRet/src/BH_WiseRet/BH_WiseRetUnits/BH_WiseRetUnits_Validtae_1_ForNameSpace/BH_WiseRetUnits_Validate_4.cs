@@ -210,9 +210,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 (3,
                 ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
-            // The summary check runs only when the per-grant pass added no category-3 errors. This
-            // keeps it from piling onto existing grant errors.
-            if (iNumberOfErrorsAfterThisMajorOption ==
+            // The summary check runs only for an active request, and only when the per-grant pass
+            // added no category-3 errors. This keeps it from piling onto existing grant errors.
+            if (bH_WiseRetUnits_Validtae_1_DetaildPrisaRequestDef.
+                Lt_IsActive_ReadOnly == Tlt_BH_Bool.True &&
+                iNumberOfErrorsAfterThisMajorOption ==
                 iNumberOfErrorsBeforeThisMajorOption)
                 {
                 bAnyManakHasRequest = false;
