@@ -224,10 +224,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             {
                 //-----
 
-                if (bH_WiseRetUnits_Validtae_1_KizvaotAndHivunim.Data.Count <= 1)
+                if (bH_WiseRetUnits_Validtae_1_KizvaotAndHivunim.Data.Count < 1)
                 {
-                    // With one pension or fewer this check is skipped altogether, so a single
-                    // pension whose exempt amount is above the maximum is never reported here.
+                    // With no pensions there is nothing to sum, so this check is skipped.
+                    // A single pension is still checked against the maximum.
                     break;
                 }
 
