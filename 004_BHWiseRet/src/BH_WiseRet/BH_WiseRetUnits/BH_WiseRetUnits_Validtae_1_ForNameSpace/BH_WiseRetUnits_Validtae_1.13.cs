@@ -161,8 +161,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                //.............................................................................................................................
                P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true
                                                                                                                                             ,true
-                                                                                                                                            ,false
-                                                                                                                                            ,0
+                                                                                                                                            ,bH_WiseRetUnits_Validtae_1_IsItemInList
+                                                                                                                                            ,bH_WiseRetUnits_Validtae_1_ItemIndex
                                                                                                                                             ,SuffixListProperty
                                                                                                                                             ,3
                                                                                                                                             ,60011
