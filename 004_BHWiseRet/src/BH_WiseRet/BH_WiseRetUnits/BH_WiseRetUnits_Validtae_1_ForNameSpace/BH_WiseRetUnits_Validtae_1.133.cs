@@ -142,7 +142,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                                                 s_Suffix,
                                                                 bH_WiseRetUnits_Validtae_1_PrishaDef.Details,
                                                                 addPropertyFor_BenZugStatus_Validation,
-                                                                bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_PrishaDef,
+                                                                l_HNUntillNow_PrishaDef,
                                                                 bH_WiseRetUnits_Validtae_1_ValidationControlPropertis ,  
                                                                 ref ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 
