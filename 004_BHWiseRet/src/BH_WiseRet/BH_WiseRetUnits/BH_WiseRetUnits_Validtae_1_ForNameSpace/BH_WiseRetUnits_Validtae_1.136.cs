@@ -162,8 +162,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         for (int loc_FormData_TableData_KizvaAndHivun_Index = 0; loc_FormData_TableData_KizvaAndHivun_Index <= bH_WiseRetUnits_Validtae_1_KizvaotAndHivunim.Data.Count - 1; loc_FormData_TableData_KizvaAndHivun_Index++)
         {
 
-          // A pension is counted when NumDt_StartKizvaDate is prior to or equal to
-          // Aux_NumDt_CalculatedGilZakautDate, so a pension starting exactly on the entitlement
+          // A pension is counted when Aux_NumDt_CalculatedGilZakautDate is prior to or equal to
+          // NumDt_StartKizvaDate, so a pension starting exactly on the entitlement
           // date is counted.
           bool loc_B_IsLessThanOrEqual = BH_CommonUnits_Time_0_0_0.F_BH_Is_1st_Date_PriorOrEqualTo_2nd_Date(
             bH_WiseRetUnits_Validtae_1_KizvaotAndHivunim.Data[loc_FormData_TableData_KizvaAndHivun_Index].NumDt_StartKizvaDate,
