@@ -177,9 +177,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 			T_BH_ListOfOne_KeletControlBasicDetails listOfOne = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails t_BH_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 			int num2;
-			// With zero or one pension the total is never summed, so a single exempt pension above
-			// the maximum raises nothing here.
-			flag = bH_WiseRetUnits_Validtae_1_KizvaMeshulemet.Data.Count <= 1;
+			// With no pension the total is never summed.
+			flag = bH_WiseRetUnits_Validtae_1_KizvaMeshulemet.Data.Count <= 0;
 			if (!flag)
 			{
 				num = 0.0;
