@@ -510,7 +510,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     if (BH_WiseRetUnits_Validtae_1_HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimSource ==
                                                 Tlt_BH_WiseRest_HashlamatHovVetekPizuiimSource.Lt_KupaMerkazit)
                     {
-                        if (BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_IsActiveManakKupaMerkazit.PropertyValueToBeUsed.B_Tlt_Value ==
+                        if (BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_IsActiveManakKupaMerkazit.PropertyValueToBeUsed.B_Tlt_Value !=
                                                                      Tlt_BH_Bool.Tlt_True)
                         {
                             LocalBool_ErrorsFound = true;
@@ -525,7 +525,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     }
                     else
                     {
-                        if (BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_IsActiveManakMezuman.PropertyValueToBeUsed.B_Tlt_Value ==
+                        if (BH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Lt_IsActiveManakMezuman.PropertyValueToBeUsed.B_Tlt_Value !=
                                                                       Tlt_BH_Bool.Tlt_True)
                         {
                             LocalBool_ErrorsFound = true;
