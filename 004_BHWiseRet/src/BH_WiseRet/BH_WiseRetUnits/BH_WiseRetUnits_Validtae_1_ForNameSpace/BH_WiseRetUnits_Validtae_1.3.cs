@@ -285,6 +285,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // default. That is reported directly, and none of the requested-date checks below run.
             if (bH_WiseRetUnits_Validtae_1_Def_CalculationDateSetUp.Lt_CalculateDateOption == Tlt_BH_WiseRest_CalculateDateOption.Null)
             {
+                ref_bH_WiseRetUnits_Validtae_1_Validation_HasProblems = true;
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                         Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_Mandatory_Property_IsUndefined_WithoutDefaultValue_AndItHasToBeDefined,
                         false, 0, 3, 60000,
