@@ -336,7 +336,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                 //
                                 //
                                 if (bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.Lt_StopAtThe1stProblem ==
-                                    Tlt_BH_Bool.False)
+                                    Tlt_BH_Bool.True)
                                 {
                                     Loc_Bool_DoWeSearch = false;
                                 }
