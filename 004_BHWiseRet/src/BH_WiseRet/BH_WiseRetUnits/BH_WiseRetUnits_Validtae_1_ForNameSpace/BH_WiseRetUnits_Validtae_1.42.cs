@@ -106,10 +106,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace {
                         // A grant is possible from here on. Every branch below sets the minimum
                         // date and adds one explanation naming that date.
                         B_ConclusionsAreFoundForAllowedManakPatur = true;
-                        // The end flag is tested here whether or not severance continuity was
-                        // granted. A period with an ungranted request but a set end flag also
-                        // takes the end-date path below.
-                        if ((bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard_MaasikRezefPizuiim.EndRezefPizuiim.Lt_IsEnd.PropertyValueToBeUsed.B_Tlt_Value == Tlt_BH_Bool.Tlt_BH_LtBooleanTrue))
+                        // The end flag counts here only when severance continuity was granted. A
+                        // period with an ungranted request but a set end flag takes the
+                        // grant-date path below.
+                        if ((bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard_MaasikRezefPizuiim.BeginRezefPizuiim.Lt_IsGranted.PropertyValueToBeUsed.B_Tlt_Value == Tlt_BH_Bool.Tlt_BH_LtBooleanTrue) && (bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikimForValidationWizard_MaasikRezefPizuiim.EndRezefPizuiim.Lt_IsEnd.PropertyValueToBeUsed.B_Tlt_Value == Tlt_BH_Bool.Tlt_BH_LtBooleanTrue))
                         {
                             // The minimum date is whichever of the two dates the helper returns.
                             // The explanation below names the date it picked, so the message
