@@ -297,9 +297,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         listOfMessages_ShortExplanation.AddOne().S_Value = "לאחר בדיקה עולה כי אין כאלה תוכניות.";
                     }
 
-                    // Indexing [0] requires the program list for this employer to have at least
-                    // one entry.
-                    addToErrorData_keletControlBasicDetailsToBeActivedByTheApp.S_PropertyNameInErrorMessages = bH_WiseRetUnits_Validtae_1_ListOfProgramTkufatHafrasha_WithInThatMaasik[0].NumDb_PizuiimUnderRezefKizva.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages;
+                    // Indexing [0] is done only when the program list for this employer has at
+                    // least one entry.
+                    if (bH_WiseRetUnits_Validtae_1_ListOfProgramTkufatHafrasha_WithInThatMaasik.Count > 0)
+                    {
+                        addToErrorData_keletControlBasicDetailsToBeActivedByTheApp.S_PropertyNameInErrorMessages = bH_WiseRetUnits_Validtae_1_ListOfProgramTkufatHafrasha_WithInThatMaasik[0].NumDb_PizuiimUnderRezefKizva.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages;
+                    }
 
                     BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(false, false, false, 0, "", 3, 20096, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_Past_HistoriatMaasikim_RezefKizva_GroupHeaderString, 0, addToErrorData_keletControlBasicDetailsToBeActivedByTheApp, errorData_listOfKeletControlBasicDetailsToBeActivedByTheApp, addToErrorData_listOfAvailablePropertyFullDetailsforErrorWizardProperties, errorData_listOfPropertyLevelInErrorWizard, listOfMessages_ShortExplanation, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_1_ErrorData);
                 }
