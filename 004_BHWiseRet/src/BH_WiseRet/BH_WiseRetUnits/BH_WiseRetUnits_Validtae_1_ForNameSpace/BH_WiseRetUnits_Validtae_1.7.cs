@@ -54,9 +54,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                             // Validate for overlapping
                             if (BH_CommonUnits_Time_1.F_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates(bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[i].Tkufa.NumDt_StartDate, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[i].Tkufa.NumDt_StopDate, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].Tkufa.NumDt_StartDate, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].Tkufa.NumDt_StopDate))
                             {
-                                // The first identifier slot receives element j's MezahehMaavid,
-                                // not element i's, so both entries of the pair carry j's value.
-                                BH_CommonUnits_General_2.P_BH_Fill_OverlappingPairsInteger_And_String_InPresentTaasukaAndMaasik_Or_HistoriatMaasikim(bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[i].OriginalIndexInListPriorToSorting, Tlt_BH_NishomStatusMas.Sahir, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].MezahehMaavid, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].OriginalIndexInListPriorToSorting, Tlt_BH_NishomStatusMas.Sahir, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].MezahehMaavid, bH_WiseRetUnits_Validtae_1_ListOfPairsInteger, bH_WiseRetUnits_Validtae_1_ListOfPairsStrings);
+                                // The first identifier slot receives element i's MezahehMaavid,
+                                // and the second slot receives element j's.
+                                BH_CommonUnits_General_2.P_BH_Fill_OverlappingPairsInteger_And_String_InPresentTaasukaAndMaasik_Or_HistoriatMaasikim(bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[i].OriginalIndexInListPriorToSorting, Tlt_BH_NishomStatusMas.Sahir, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[i].MezahehMaavid, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].OriginalIndexInListPriorToSorting, Tlt_BH_NishomStatusMas.Sahir, bH_WiseRetUnits_Validtae_1_HistoriatMaasikimData[j].MezahehMaavid, bH_WiseRetUnits_Validtae_1_ListOfPairsInteger, bH_WiseRetUnits_Validtae_1_ListOfPairsStrings);
                             }
                         }
                     }
