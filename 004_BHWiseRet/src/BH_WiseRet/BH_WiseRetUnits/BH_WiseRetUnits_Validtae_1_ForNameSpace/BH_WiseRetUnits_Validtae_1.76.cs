@@ -76,9 +76,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                 );
 
 
-            // Options B and D skip this branch and reach the else part. Every other option forbids
+            // Options B, C and D skip this branch and reach the else part. Every other option forbids
             // usages, so any item in Sorted_Usage is reported.
             if(bH_WiseRetUnits_Validtae_1_MimushKerenHishtalmut.Lt_MimushKerenHishtalmutEventMajorOption != Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.B
+                && bH_WiseRetUnits_Validtae_1_MimushKerenHishtalmut.Lt_MimushKerenHishtalmutEventMajorOption != Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.C
                 && bH_WiseRetUnits_Validtae_1_MimushKerenHishtalmut.Lt_MimushKerenHishtalmutEventMajorOption != Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.D
             )
             { 
