@@ -26,7 +26,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
     {
         /// <summary>
         /// Validates the global spreading-request definition of a tax-calculation event for leaving
-        /// work. The general definition checks run first. The specific conflict check runs only if
+        /// work. The general definition checks run first. The specific request check runs only if
         /// those checks did not add category-3 errors. Errors are appended to the error data passed
         /// in and never removed.
         /// </summary>
@@ -126,7 +126,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     3,
                     ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData
                 ); 
-            // Runs the mutual-exclusion check only when the general definition checks added no
+            // Runs the request-presence check only when the general definition checks added no
             // category-3 errors. For example, 2 errors before and 2 after means the definition
             // passed, so its flags can be trusted. Any increase means the definition is already
             // reported as invalid, and a second message about the same request is not added.
@@ -170,12 +170,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     v_keletControlBasicDetails_AdditionalPropertyLevel_2
                 );
 
-                // Forward and backward spreading cannot both be marked ShouldCalculate in the same
-                // request. Any other combination passes this check, including neither being
+                // At least one of forward and backward spreading must be marked ShouldCalculate in
+                // the same request. Any other combination passes this check, including both being
                 // marked.
-                if ((bH_WiseRetUnits_Validtae_1_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest == Tlt_BH_PrisaRequest.ShouldCalculate)
+                if ((bH_WiseRetUnits_Validtae_1_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest != Tlt_BH_PrisaRequest.ShouldCalculate)
                     &&
-                    (bH_WiseRetUnits_Validtae_1_GlobalPrisaRequestDef.Lt_BackwardPrisaRequest == Tlt_BH_PrisaRequest.ShouldCalculate))
+                    (bH_WiseRetUnits_Validtae_1_GlobalPrisaRequestDef.Lt_BackwardPrisaRequest != Tlt_BH_PrisaRequest.ShouldCalculate))
                 {
                     //המצב אינו תקין
                     //**************************************************************
@@ -190,7 +190,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         "במצב זה חייבת להיות בקשת פריסה כלשהי קדימה ו/או אחורה.";
 
                     // The error points the user to the forward-spreading control only, even though
-                    // the conflict involves both flags.
+                    // the missing request involves both flags.
                     v_ControlDetailsList.LoadIntoList_1_Item
                     (
                         true,
