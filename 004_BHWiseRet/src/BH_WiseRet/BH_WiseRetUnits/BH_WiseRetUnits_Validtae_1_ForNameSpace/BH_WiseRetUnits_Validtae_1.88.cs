@@ -146,20 +146,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
 			#endregion
 
-			#region BH_WiseRetUnits_Validtae_1_BasicControlsDetails_IsMeionElion null,NE1,0 or blank mandatory
-
-			if (bH_WiseRetUnits_Validtae_1_NishomData.Lt_IsMeionElion == Tlt_BH_Bool.Bool_Null_0)
-			{
-				BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
-					Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.UnDefined_1, false, 0, 3, 60003, BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_Template_GroupHeaderString, suffix, BH_ListOfOneString_FinalErrorText,
-					BH_WiseRetUnits_Validtae_1_BasicControlsDetails_IsMeionElion, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, ValidatedBefore, BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
-					ref_bH_WiseRetUnits_Validtae_1_ErrorData
-					);
-
-			}
-
-			#endregion
-
 			#region BH_WiseRetUnits_Validtae_1_BasicControlsDetails_IsAlpionElion null,NE1,0 or blank mandatory
 
 			if (bH_WiseRetUnits_Validtae_1_NishomData.Lt_IsAlpionElion == Tlt_BH_Bool.Bool_Null_0)
