@@ -244,10 +244,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         l_bool = bH_WiseRetUnits_Validtae_1_IsKayamRashi_KohotBitahon;
                         l_M = @"מענק ראשי כוחות ביטחון";
                     }
-                    // The main grant date is the first argument. The comparison passes only when
-                    // the result is Lt_ClassOneBigger. Any other result counts as a date failure.
-                    l_Tlt_BH_DateCompareType = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_DateCompare(l_NumDt, bH_WiseRetUnits_Validtae_1_ManakPizuiimPatur_AmountAndTashlumDate.Data[i_CountOfManak].NumDt_TashlumDate);
-                    if (l_Tlt_BH_DateCompareType == Tlt_BH_DateCompareType.Lt_ClassOneBigger)
+                    // The grant's own date is the first argument and the main grant date the second.
+                    // The comparison passes only when the result is Lt_SecondIsPrior, that is when
+                    // the main grant is earlier. Any other result counts as a date failure.
+                    l_Tlt_BH_DateCompareType = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_DateCompare(bH_WiseRetUnits_Validtae_1_ManakPizuiimPatur_AmountAndTashlumDate.Data[i_CountOfManak].NumDt_TashlumDate, l_NumDt);
+                    if (l_Tlt_BH_DateCompareType == Tlt_BH_DateCompareType.Lt_SecondIsPrior)
                     {
                         l_Test = true;
                     }
