@@ -125,13 +125,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         hierarchyOfProprtiesNamesUntillNow_Itered.CopyHierarchyOfProprtiesNamesUntillNow_And_AddIndexInList(hierarchyOfProprtiesNamesUntillNow_ProgramKayam, bH_WiseRetUnits_Validate_2_RezefKizva.ProgramKayamRezefKizva.Data[i].OriginalIndexInListPriorToSorting);
 
                         one_AdditionalPropertyForValidationOf_ValidationProcedure.Reset();
-                        // Each program item's wizard variables are requested against the global
-                        // event, not the item, with this item's indexed hierarchy as context.
+                        // Each program item's wizard variables are requested against the item
+                        // itself, with this item's indexed hierarchy as context.
                         // Reset first so values from the previous item or from the global pass
                         // never carry into this one.
                         BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariables_Regarding_T_BH_WiseRet_OneRezefKizvaEvent_1stRequest
                         (
-                            bH_WiseRetUnits_Validate_2_RezefKizva.GlobalRezefKizva,
+                            bH_WiseRetUnits_Validate_2_RezefKizva.ProgramKayamRezefKizva.Data[i],
                             hierarchyOfProprtiesNamesUntillNow_Itered,
                             bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
                             one_AdditionalPropertyForValidationOf_ValidationProcedure
