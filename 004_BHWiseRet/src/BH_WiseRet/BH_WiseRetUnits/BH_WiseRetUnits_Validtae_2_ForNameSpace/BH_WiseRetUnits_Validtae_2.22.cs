@@ -165,13 +165,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 			//-----
 			// Step 1
 
-			vL_DateCompareType = BH_CommonUnits_Time_0.F_BH_DateCompare(bH_WiseRetUnits_Validate_2_OneCompactPresentTaasukaAndMaasik.NumDt_StartDate, ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidation_PresentTaasukaAndMaasik_OldestStartDate.PropertyValueToBeUsed.NumDt_Value);
+			vL_DateCompareType = BH_CommonUnits_Time_0.F_BH_DateCompare(ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidation_PresentTaasukaAndMaasik_OldestStartDate.PropertyValueToBeUsed.NumDt_Value, bH_WiseRetUnits_Validate_2_OneCompactPresentTaasukaAndMaasik.NumDt_StartDate);
 
 			// The stored oldest start date is replaced only when the comparison returns
-			// FirstLarger. Equal dates leave the earlier entry, and its hierarchy, in place. This
+			// FirstLarger, that is when the stored date is later than this record's start date,
+			// or while it still holds the default date, so the first record is always taken.
+			// Equal dates leave the earlier entry, and its hierarchy, in place. This
 			// step runs before any validation, so a record that later fails its checks still takes
 			// part in the oldest date.
-			if (vL_DateCompareType == Tlt_BH_DateCompareType.e_Tlt_BH_DateCompareType_FirstLarger)
+			if (vL_DateCompareType == Tlt_BH_DateCompareType.e_Tlt_BH_DateCompareType_FirstLarger
+				|| BH_CommonUnits_Time_0.F_BH_IsDefaultDate(ref_bH_WiseRetUnits_Validate_2_AdditionalPropertyForValidation_PresentTaasukaAndMaasik_OldestStartDate.PropertyValueToBeUsed.NumDt_Value))
 			{
 				// Reset clears the earlier value and hierarchy before the new one is built, so
 				// nothing from the replaced record is carried over.
