@@ -49,7 +49,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             // When the option uses the amount field, its range is checked; otherwise the else
             // branch requires the stored amount to be zero.
-            if (bH_WiseRetUnits_Validate_2_DoesYeudLeKizvaAmountDef_NumDb_Amount_Total_FromKeletIsRequired == false)
+            if (bH_WiseRetUnits_Validate_2_DoesYeudLeKizvaAmountDef_NumDb_Amount_Total_FromKeletIsRequired == true)
             {
                 // Starts from a copy of the caller's related fields so that additions for this
                 // option do not change the caller's list.
