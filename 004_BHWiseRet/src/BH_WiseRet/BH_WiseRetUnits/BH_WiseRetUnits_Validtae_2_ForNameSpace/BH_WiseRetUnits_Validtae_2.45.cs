@@ -135,7 +135,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             var bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             // Returns the suggested target years and the labels of the two demands through its ref
             // arguments.
-            BH_WiseRetUnits_Validtae_1.F_BH_WiseRet_Validate_MimushTargetAndConstrain_DatesAndPriorities_BetweenAllDemmands_IsProblemIn_2_T_BH_OneSimpleNameAndDateAndPriotityAndTazrimRequest(
+            bH_WiseRetUnits_Validtae_2_IsProblem = BH_WiseRetUnits_Validtae_1.F_BH_WiseRet_Validate_MimushTargetAndConstrain_DatesAndPriorities_BetweenAllDemmands_IsProblemIn_2_T_BH_OneSimpleNameAndDateAndPriotityAndTazrimRequest(
           bH_WiseRetUnits_Validtae_2_TestedItemsSubjects_1st
             , bH_WiseRetUnits_Validtae_2_TestedItemsSubjects_2nd
             , bH_WiseRetUnits_Validtae_2_MinYearDistanceBetweenDemmands,
