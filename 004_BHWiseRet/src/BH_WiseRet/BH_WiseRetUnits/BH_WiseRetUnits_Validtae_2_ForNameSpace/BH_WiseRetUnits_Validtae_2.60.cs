@@ -250,7 +250,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
              T_BH_ErrorData                                                       ref_bH_WiseRetUnits_Validtae_2_ErrorData)
         //----------------------------------------------
         {
-            // These three lists are created once and passed to all six checks below. Whatever one
+            // These three lists are created once and passed to all seven checks below. Whatever one
             // call leaves in them is visible to the calls after it. Creating a fresh list per
             // check would change that sharing.
             T_BH_ListOfOne_KeletControlBasicDetails KeletControlBasicDetails_ToBeUsed_Lt = new T_BH_ListOfOne_KeletControlBasicDetails();
@@ -345,6 +345,24 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                    ref_bH_WiseRetUnits_Validtae_2_ErrorData);
             }
             //----------------------------------------------
+            if (bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_OvedRequestPtor == Tlt_BH_Bool.Null)
+            {
+                P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
+                  (Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Lt_UnDefined, false,
+                   0,
+                   3,
+                   bH_WiseRetUnits_Validtae_2_ErrorValue,
+                   bH_WiseRetUnits_Validtae_2_GroupHeaderString,
+                   bH_WiseRetUnits_Validtae_2_Suffix_ToBeUsed,
+                   unUsedOutputListErrorHardCodedErrorText_Lt,
+                   bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_Lt_OvedRequestPtor,
+                   bH_WiseRetUnits_Validtae_2_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona,
+                   KeletControlBasicDetails_ToBeUsed_Lt,
+                   PropertiesFullErrorWizardDetails_ToBeUsed_Lt,
+                   bH_WiseRetUnits_Validtae_2_ValidationControlPropertis,
+                   ref_bH_WiseRetUnits_Validtae_2_ErrorData);
+            }
+            //----------------------------------------------
             if (bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_Is_MaasikimKodmim == Tlt_BH_Bool.Null)
             {
                 // This is the same unanswered check. The KeletControlBasicDetails passed in is
@@ -368,7 +386,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             //----------------------------------------------
             if (bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_Is_KizvaPayedFromMaasikPizuiim == Tlt_BH_Bool.Null)
             {
-                 // This is the last basic question. The six checks run in a fixed order, so the
+                 // This is the last basic question. The seven checks run in a fixed order, so the
                  // errors are added to ErrorData in that order. Reordering the blocks changes the
                  // order in which unanswered questions are listed to the user.
                  P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData
