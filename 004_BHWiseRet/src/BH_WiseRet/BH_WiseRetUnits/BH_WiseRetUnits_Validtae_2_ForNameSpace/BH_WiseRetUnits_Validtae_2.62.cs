@@ -79,13 +79,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             if (test)
             {
 
-                // Both system-calculated choices are treated alike here. Any other section B
-                // choice skips the first check and goes straight to the second.
+                // Both system-calculated choices are treated alike here: they skip the first
+                // check and go straight to the second. Any other section B choice is checked.
                 test = (
 
-                         bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B == Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_GoToSikum
-                         ||
-                         bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B == Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_Stay
+                         bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B != Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_GoToSikum
+                         &&
+                         bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B != Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_Stay
 
                        );
 
@@ -93,8 +93,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 {
 
                     // This event type splits the first check into two errors, and only one of them
-                    // is raised per call. With this type, the first error is raised whether the
-                    // choice is GoToSikum or Stay.
+                    // is raised per call. With this type, the first error is raised for any
+                    // choice other than GoToSikum or Stay.
                     test = (bH_WiseRetUnits_Validtae_2_Lt_EventType_AsComeFromTheKelet == Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_PrishaMeavodaAndRezefPizuiim);
 
                     if (test)
@@ -250,14 +250,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             if (test)
             {
                 // This reaches cases the first check skipped: the event requires no section B, or
-                // the choice is something other than the two system-calculated ones.
+                // the choice is one of the two system-calculated ones.
                 test = (bH_WiseRetUnits_Validtae_2_Lt_EventType_AsComeFromTheKelet == Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_PrishaMeavodaAndRezefPizuiim);
 
                 if (test)
                 {
                     // For this event type, GoToSikum is the only accepted choice. Stay is rejected
-                    // here too, but only if it got past the first check, that is, when section B
-                    // was not required.
+                    // here too, since it always gets past the first check.
                     test = (bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_OvedHeevir_Section_B != Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_GoToSikum);
 
                     if (test)
