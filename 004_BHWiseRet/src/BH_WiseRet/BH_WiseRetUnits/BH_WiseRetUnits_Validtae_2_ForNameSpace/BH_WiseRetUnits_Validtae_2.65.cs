@@ -391,10 +391,10 @@ T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_2_ErrorData
 
             // Unlike the two methods above, this check compares a Tlt_BH_Bool result with
             // Tlt_BH_Bool.True rather than testing a bool against false. An error is built only
-            // when the check returns Tlt_BH_Bool.True.
+            // when the check does not return Tlt_BH_Bool.True.
             if (
                 Tlt_BH_Bool.True
-                ==
+                !=
 
                 BH_WiseRetUnits_FennoVex_WiseRet_1.F_BH_WiseRet_FennoVex_SpecialZone_Zone_1_IsZakayTo_ManakPidionYemeiMahala
                 (
@@ -407,7 +407,7 @@ T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_2_ErrorData
              ) //if .F_BH_WiseRet_FennoVex_SpecialZone_Zone_1_IsZakayTo_ManakPidionYemeiMahala(...) - Start .
             {
 
-                #region If ZakayTo_Manak is true, then yeild error if the Ln_ManakPidionYemeiMahala isn't zero..  - Strat .
+                #region If ZakayTo_Manak is not true, then yeild error if the Ln_ManakPidionYemeiMahala isn't zero..  - Strat .
 
                 // The same tolerance applies: amounts of 0.00999999 or less count as zero and
                 // raise no error.
@@ -504,7 +504,7 @@ T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_2_ErrorData
                     #endregion Procedure Call - P_BH_Create_Header_And_FinalErrorText_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData.
                 }
 
-                #endregion If ZakayTo_Manak is true, then yeild error if the Ln_ManakPidionYemeiMahala isn't zero.. - Finish .
+                #endregion If ZakayTo_Manak is not true, then yeild error if the Ln_ManakPidionYemeiMahala isn't zero.. - Finish .
             } //if .F_BH_WiseRet_FennoVex_SpecialZone_Zone_1_IsZakayTo_ManakPidionYemeiMahala(...) - Finish .
 
             #endregion P_BH_WiseRet_Validate_F_31 - Check if to yeild error and update error details.. -  Finish .
