@@ -29,7 +29,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         /// <summary>
         /// Checks the accrued sick-day value the user entered against the computed one for the work
         /// period. Entitlement to the sick-day redemption grant flips the rule: when the flag is
-        /// True the value must be zero, otherwise it must be nonzero. Any value of the flag other
+        /// not True the value must be zero, otherwise it must be nonzero. Any value of the flag other
         /// than True is treated as not entitled.
         /// </summary>
         public static void P_BH_WiseRet_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_AdditionalDetailsForPidionYemeiMahala_ZviratYemeiMahalaAccordintToTkufatAvoda
@@ -89,12 +89,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // the message. The grant checks below pass the suffix without this prefix.
             L_BH_WiseRetUnits_Validtae_1_ErrorMessage_PropertyNameInErrorMessages_Suffix = "במסגרת " + bH_WiseRetUnits_Validtae_1_Suffix;
 
-            // When entitled, the entries must be zero. The three explanation lines repeat the
+            // When not entitled, the entries must be zero. The three explanation lines repeat the
             // caller's text about the entitlement conditions, say they are not met here, and tell
             // the user to zero the fields. The message wording and the MustBeZero rule only agree
             // with each other if the caller's text and the flag say the same thing about the
             // conditions.
-            if (bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala == Tlt_BH_Bool.True)
+            if (bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala != Tlt_BH_Bool.True)
             {
                 L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.MustBeZeroValue;
 
@@ -106,7 +106,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             }
             else
             {
-                // When not entitled, a zero accrual is flagged as unlikely for a period that is
+                // When entitled, a zero accrual is flagged as unlikely for a period that is
                 // not all unpaid leave. The general information most likely points to the green
                 // calculate button not having been pressed yet.
                 L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.MustNotBeZeroValue;
@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
         /// <summary>
         /// Same pattern as the accrual check, but for the value of one sick day. When the user is
-        /// not entitled, the message shows the system's computed value, which is based on base
+        /// entitled, the message shows the system's computed value, which is based on base
         /// salary, recuperation and vacation.
         /// </summary>
         public static void P_BH_WiseRet_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_AdditionalDetailsForPidionYemeiMahala_ShoviYomMahala
@@ -237,7 +237,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             L_BH_WiseRetUnits_Validtae_1_ErrorMessage_PropertyNameInErrorMessages_Suffix = "במסגרת " + bH_WiseRetUnits_Validtae_1_Suffix;
 
-            if (bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala == Tlt_BH_Bool.True)
+            if (bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala != Tlt_BH_Bool.True)
             {
                 L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.MustBeZeroValue;
 

@@ -200,11 +200,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 // redemption balance.
                 if (numAfter == numAfterAdd)
                 {
-                    // Here the eligibility function reported True, yet the final check requires
+                    // Here the eligibility function reported False, so the final check requires
                     // the balance to be zero; the messages tell the user that the conditions are
                     // not met in this case and that the grant fields should be zeroed. The first
                     // message is the eligibility text filled in by the eligibility function.
-                    if (lt_BH_Bool == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True)
+                    if (lt_BH_Bool == BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.False)
                     {
                         l_BH_ListOfOneString_MessagesToErrorfMax.AddOne().S_Value = zakautMessage;
                         l_BH_ListOfOneString_MessagesToErrorfMax.AddOne().S_Value = "תנאים אלה אינם מתקיימים במקרה הנדון.";
