@@ -81,6 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             string currentErrorConst_PassedRightForFormId;
 
             int index_In_ErrorData;
+            int count_In_ErrorData_Before;
 
             T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik localT_BH_ListOfOnePresentTaasukaAndMaasik = new T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik();
             T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik localFullListOfMaasikMaarich_16_D_Taarich_DaatAndPresent = new T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik();
@@ -288,6 +289,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                         // only errors that call produced. Any error added between this line and
                         // the call would be treated as new and given the extra context.
                         returned_SpecificCategory_CountNumberOfErrors_Before = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData);
+                        count_In_ErrorData_Before = ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData.Count;
 
                         // The second argument is false, so forcing is not passed on to the
                         // detailed check even when this method ran because of forcing.
@@ -316,13 +318,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                         // the count is unchanged, the existing errors are left untouched.
                         if (returned_SpecificCategory_CountNumberOfErrors_After > returned_SpecificCategory_CountNumberOfErrors_Before)
                         {
-                            // The loop starts at the count of category-3 errors taken before the
-                            // detailed check, but indexes the whole ErrorData list and runs to its
-                            // end. Only errors appended by that check get the extra lines and the
-                            // prisa-option property, and this holds only while every error in the
-                            // list is category 3; a list holding errors of other categories would
-                            // shift the starting index.
-                            for (index_In_ErrorData = returned_SpecificCategory_CountNumberOfErrors_Before; index_In_ErrorData <= ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData.Count - 1; index_In_ErrorData++)
+                            // The loop starts at the length of the whole ErrorData list taken
+                            // before the detailed check and runs to its end. Only errors appended
+                            // by that check get the extra lines and the prisa-option property.
+                            for (index_In_ErrorData = count_In_ErrorData_Before; index_In_ErrorData <= ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData.Count - 1; index_In_ErrorData++)
                             {
                                 ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData[index_In_ErrorData].AddListOfOneString(bH_WiseRetUnits_Validtae_3_ErrorStringList_ForBackwardIncomeValidation);
 
