@@ -24,7 +24,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
     /// <summary>
     /// Validates the pension-savings step of the retirement wizard. It runs the program-level
     /// checks first. Then, if they added no category-3 errors and past employers are counted, it
-    /// reports savings recorded under severance continuity when an exempt past employer is also
+    /// reports savings recorded under severance continuity when no exempt past employer is
     /// flagged for it. Every error goes into the ref ErrorData under category 3.
     /// </summary>
     internal static partial class BH_WiseRetUnits_Validtae_3
@@ -292,13 +292,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                 )
             {
                 // The whole conflict check is skipped when the 161-only/employee flag is set,
-                // because past employers are not counted in that case. It also needs at least one
-                // exempt past employer under severance continuity. The error is raised only when
-                // that holds and savings are also recorded under severance continuity.
+                // because past employers are not counted in that case. It also needs that no
+                // exempt past employer is under severance continuity. The error is raised only when
+                // that holds and savings are nevertheless recorded under severance continuity.
                 if
                 (
                     bH_WiseRetUnits_Validtae_3_ManakimPturim.IsAnyRezefPizuiimInAnyMaavid()
-                    ==
+                    !=
                     Tlt_BH_Bool.True
                 )
                 {
