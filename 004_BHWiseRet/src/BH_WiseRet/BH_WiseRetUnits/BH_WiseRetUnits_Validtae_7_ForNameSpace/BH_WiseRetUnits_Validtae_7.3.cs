@@ -687,12 +687,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                         }
                     }
 
-                    // Compared with the count after the date check, not after the amount checks.
-                    // Any error from the amount validators or the cross-check leaves the amount
-                    // flag false and so blocks the hivun step.
+                    // Compared with the count after the exemption check, not after the date check.
+                    // Any error from the date check, the amount validators or the cross-check leaves
+                    // the amount flag false and so blocks the hivun step.
                     intNumberOfErrorsAtTheEnd =
                                 T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_7_ErrorData.ErrorData);
-                    if (intNumberOfErrorsAtTheEnd == intNumberOfErrorsAfterMimushDate)
+                    if (intNumberOfErrorsAtTheEnd == intNumberOfErrorsAfterPtorCheck)
                     {
                         boolerrorIsFound_AmountDef = true;
                     }
