@@ -400,10 +400,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace {
                     {
 
                         // The amount is checked against a computed maximum only when
-                        // Aux_DoNotChk_NumDb_Amount equals Lt_True. Any other value skips the
+                        // Aux_DoNotChk_NumDb_Amount is not Lt_True. Lt_True skips the
                         // maximum calculation and the range check entirely, and the method ends
                         // with the date stage as its last check.
-                        if (bH_WiseRetUnits_Validtae_7_OneManakPizuiimPatur_AmountAndTashlumDate.Aux_DoNotChk_NumDb_Amount == Tlt_BH_Bool.Lt_True)
+                        if (bH_WiseRetUnits_Validtae_7_OneManakPizuiimPatur_AmountAndTashlumDate.Aux_DoNotChk_NumDb_Amount != Tlt_BH_Bool.Lt_True)
                         {
 
                             bool b_KohotHabitahonWasReduced_AccordingTo_IayunAgafNihulTikNikuimGlobali = false;
