@@ -109,7 +109,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                         for (j = 0; j <= TS_CurrentMaasikPatur.SortedMisraHelkit.Data.Count - 1; j++)
                         {
                             TS_CompareNumbersResult = BH_CommonUnits_General_1.F_BH_CompareNumbers(TS_CurrentMaasikPatur.SortedMisraHelkit.Data[j].NumDb_MisraPercent, 100d, 0.0099);
-                            if (TS_CompareNumbersResult == Tlt_BH_NumberCompareType.Equal)
+                            if (TS_CompareNumbersResult != Tlt_BH_NumberCompareType.Equal)
                             {
                                 B_MisraHelkitLessThan100 = true;
                                 break;
@@ -140,7 +140,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                         for (j = 0; j <= TS_CurrentMaasikPatur.SortedMisraHelkit.Data.Count - 1; j++)
                         {
                             TS_CompareNumbersResult = BH_CommonUnits_General_1.F_BH_CompareNumbers(TS_CurrentMaasikPatur.SortedMisraHelkit.Data[j].NumDb_MisraPercent, 100d, 0.0099);
-                            if (TS_CompareNumbersResult == Tlt_BH_NumberCompareType.Equal)
+                            if (TS_CompareNumbersResult != Tlt_BH_NumberCompareType.Equal)
                             {
                                 B_MisraHelkitLessThan100 = true;
                                 break;
