@@ -125,7 +125,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 		/// <summary>
 		/// Validates a separate decision for each existing program. An undefined active flag is
 		/// reported as an error. Otherwise each item in Data is checked on its own, with error
-		/// paths indexed by position, only when the list check passes and Lt_IsActive is Zero.
+		/// paths indexed by position, only when the list check passes and Lt_IsActive is One.
 		/// </summary>
 		public static void P_BH_WiseRet_Validate_RezefKizvaUsageOfmimushAsKizvaEvent_SpecificDesicionForEachProgram
 			(
@@ -231,10 +231,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 					);
 
 				// This branch is reached only when the list check reported the active flag as
-				// usable. Inside it, items are checked only when Lt_IsActive is Zero.
+				// usable. Inside it, items are checked only when Lt_IsActive is One.
 				if ( l_IsActiveBoolElseZero ) //is program kyayam active
 					{
-					if ( bH_WiseRetUnits_Validtae_8_ProgramKayamRezefKizvaUsageOfmimushAsKizva.Lt_IsActive == Tlt_BH_Bool.Zero )
+					if ( bH_WiseRetUnits_Validtae_8_ProgramKayamRezefKizvaUsageOfmimushAsKizva.Lt_IsActive == Tlt_BH_Bool.One )
 						{
 						// The active flag and the data control are added before the option
 						// property, in that order, so errors for each item carry this context
