@@ -136,11 +136,16 @@ namespace  BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
                 // The candidate list takes every other employer's period, skipping the one under
                 // check by comparing original indexes. Comparing it with itself would always
                 // report an overlap.
+                int l_SkippedIndex = bH_WiseRetUnits_Validtae_8_Sorted_HistoriatMaasikim.Data.Count;
                 for (int l_i = 0; l_i <= bH_WiseRetUnits_Validtae_8_Sorted_HistoriatMaasikim.Data.Count - 1; l_i++)
                     {
                     if (bH_WiseRetUnits_Validtae_8_Sorted_HistoriatMaasikim.Data[l_i].OriginalIndexInListPriorToSorting != l_TkufaOfHistoriatMaasikim.OriginalIndexInListPriorToSorting)
                     {
                         l_ListOfOneTkufaThatRegardedAsOverLapTkufaToTheUnderChekedTkufa.AddOne().CopyFrom(false, bH_WiseRetUnits_Validtae_8_Sorted_HistoriatMaasikim.Data[l_i].Tkufa);
+                    }
+                    else
+                    {
+                        l_SkippedIndex = l_i;
                     }
                 }
 
@@ -162,6 +167,7 @@ namespace  BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
                     for (int l_j = 0; l_j <= l_ListOfOneTkufaIndexThatRegardedAsOverLapTkufaToTheUnderChekedTkufa.Count - 1; l_j++)
                     {
                             int l_i = l_ListOfOneTkufaIndexThatRegardedAsOverLapTkufaToTheUnderChekedTkufa[l_j].NumInt_Value;
+                            if (l_i >= l_SkippedIndex) l_i = l_i + 1;
 
                             if (bH_WiseRetUnits_Validtae_8_Sorted_HistoriatMaasikim.Data[l_i].SortedManakPizuiimPatur_AmountAndTashlumDate.Lt_IsActive == Tlt_BH_Bool.L_BH_True)
                         {
@@ -177,6 +183,7 @@ namespace  BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
                             for (int l_j = 0; l_j <= l_ListOfOneTkufaIndexThatRegardedAsOverLapTkufaToTheUnderChekedTkufa.Count - 1; l_j++)
                         {
                                 int l_i = l_ListOfOneTkufaIndexThatRegardedAsOverLapTkufaToTheUnderChekedTkufa[l_j].NumInt_Value;
+                                if (l_i >= l_SkippedIndex) l_i = l_i + 1;
 
                                 // The employer number in words comes from the original index,
                                 // which matches the order the user entered, not the sorted order.
