@@ -159,9 +159,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
             // first.
             T_BH_WiseRet_ListOfOneUsingTagmulimKizvaHivunDef BH_WiseRetUnits_Validtae_9_ListOfOne_HivunLeTkufatTashlumUsingTagmulimKizva_Hivunim_For_TakzivitOrTkufatVatikotBahesder = new T_BH_WiseRet_ListOfOneUsingTagmulimKizvaHivunDef();
 
-            // Filled only in the SpecificDesicion branch below, from the RezefKizva programs.
+            // Filled only in the CentralDesicion branch below, from the RezefKizva programs.
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_9_LastKizvaStartDate_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            // Filled only in the SpecificDesicion branch below, just before the central decision
+            // Filled only in the CentralDesicion branch below, just before the central decision
             // check that uses it.
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_9_ProgramKayamRezefKizvaUsageOfmimushAsKizva_HivunDef_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
@@ -593,14 +593,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                 BH_WiseRetUnits_Validtae_9_numberOfErrors_Before_PtirazError)
             {
 
-                // Only SpecificDesicion and Automatic lead to further checks; any other value of
-                // the option runs neither routine. The SpecificDesicion branch hands on the shared
+                // Only CentralDesicion and SpecificDesicion lead to further checks; any other value of
+                // the option runs neither routine. The CentralDesicion branch hands on the shared
                 // hivun list. It already holds one entry per ProgramKayamUsingTagmulimKizva
                 // program if the first part got past its per-program basic check, and the entries
                 // added in this branch follow them. If the first part stopped earlier, only the
                 // entries added here are present.
                 if (bH_WiseRetUnits_Validtae_9_UsingTagmulimKizva2012.Lt_UsingTagmulimKizvaEventMajorOption_RezefKizvaUsageOfmimushAsKizva_HivunDef
-                        == Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.SpecificDesicion)
+                        == Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.CentralDesicion)
                 {
                     // get start date of last kizva 
                     BH_WiseRetUnits_Validtae_1.
@@ -655,7 +655,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 
                 else
                     if (bH_WiseRetUnits_Validtae_9_UsingTagmulimKizva2012.Lt_UsingTagmulimKizvaEventMajorOption_RezefKizvaUsageOfmimushAsKizva_HivunDef
-                   == Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.Automatic)
+                   == Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.SpecificDesicion)
                 {
 
                     // validate usingTagmulimKizva for each ProgramKayamUsingTagmulimKizva
