@@ -243,7 +243,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
                                     bH_WiseRetUnits_Validtae_9_Obj_T_BH_ListOfOne_PropertyLevelInErrorWizard_1.
                                         CopyHierarchyOfProprtiesNamesUntillNow_And_AddIndexInList
                                                                                                     (
-                                                                                                     bH_WiseRetUnits_Validtae_9_HierarchyOfProprtiesNamesUntillNow, 
+                                                                                                     bH_WiseRetUnits_Validtae_9_Obj_ListOfOne_PropertyLevelInErrorWizard_8, 
                                                                                                      bH_WiseRetUnits_Validtae_9_Past.Sorted_DetailedHistoriaTaasukatit[
                                                                                                         bH_WiseRetUnits_Validtae_9_Int32_i].OriginalIndexInListPriorToSorting
                                                                                                     );
