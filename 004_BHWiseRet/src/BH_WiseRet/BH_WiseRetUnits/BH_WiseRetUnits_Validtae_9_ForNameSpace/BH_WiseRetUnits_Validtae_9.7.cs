@@ -290,7 +290,7 @@ internal static partial class BH_WiseRetUnits_Validtae_9
 
                         VAR_keletControlBasicDetails_Payer,
                         VAR_keletControlBasicDetails_Pension_SumTaxNisbaAtRetirmentDate,
-                        VAR_keletControlBasicDetails_Pension_SumTaxNisbaAtRetirmentDate,
+                        VAR_keletControlBasicDetails_Pension_SumOfMemberBalanceAtRetirment,
 
                         // The path   
                         VAR_List_Pension_SumTaxNisbaAtRetirmentDate,
