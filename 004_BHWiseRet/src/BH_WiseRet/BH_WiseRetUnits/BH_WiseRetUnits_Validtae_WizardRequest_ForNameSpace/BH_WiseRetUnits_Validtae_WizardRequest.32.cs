@@ -123,7 +123,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // Only the hierarchy list and the For_NonEmpty_Order details are taken from this
             // call's outputs. The other arguments must still be non-null objects that match the
             // callee's signature.
-            bH_WiseRetUnits_Validtae_WR_WiseRet.FennoVex_WiseRet.ZvirotPensioniot.ProgramKayam.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
+            bH_WiseRetUnits_Validtae_WR_WiseRet.FennoVex_WiseRet.ZvirotPensioniot_For_T161_2023.ProgramKayam.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
             (
                 l_bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow,
                 bH_WiseRetUnits_Validtae_WR_UserDef.UserIdentification,
