@@ -249,5 +249,23 @@ namespace Tests.BHWiseRet
             // The policy still holds its contributions, so the withdrawal stays.
             Assert.Equal(1, lumpSums.Details.Data.Count);
         }
+
+        [Fact]
+        public void FuturePayment_OfEighteenMonthlyPayments_IsWorthAllEighteenPayments()
+        {
+            // A monthly payment of 1000 for 18 months from today, valued at no interest: its
+            // stream lasts a year and a half, so it is worth all 18 payments.
+            var payments = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_FuturePayment_Kelet();
+            var payment = payments.Data.AddOne();
+            payment.NumDb_Amount = 1000;
+            payment.Lt_Tadirut = 0;
+            payment.TkufatTashlum.NumDt_StartDate = DateTime.Today;
+            payment.TkufatTashlum.NumInt_DurationInMonthOrYearsOrAge_ForStopDate = 18;
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_Calculate_FuturePrisha_Preparation_PvOf_EventUsages_FuturePayment",
+                new object[] { new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10.T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), payments });
+
+            Assert.Equal(18000, payment.Aux_PvOf_NumDb_Amount_AtCalculationDate, 6);
+        }
     }
 }
