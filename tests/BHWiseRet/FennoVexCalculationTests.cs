@@ -267,5 +267,23 @@ namespace Tests.BHWiseRet
 
             Assert.Equal(18000, payment.Aux_PvOf_NumDb_Amount_AtCalculationDate, 6);
         }
+
+        [Fact]
+        public void SpreadingRequest_AutomaticBothWays_SetsTheAutomaticSpreadingForBothWays()
+        {
+            // The client asks for the automatic spreading of the taxable grant both ways.
+            var request = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_FennoVex_PrisaRequest();
+            var option = request.PrisaOption.AddOne();
+            option.Lt_ChkBox = Tlt_BH_Bool.Lt__True;
+            option.Aux_Lt_PrisaOptionRequest = Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest.Lt_Auotomatic_BothWays;
+            var prisot = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet();
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_2", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePrisaRequest_Prepare_AzivatAvoda_Prisot",
+                new object[] { request, new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet(), prisot });
+
+            // Automatic spreading (major option 3), both ways.
+            Assert.Equal(3, prisot.Lt_ManakTaxCalculationAndPrisaEventMajorOption);
+            Assert.Equal(1, prisot.Lt_IsAutomaticBothWays);
+        }
     }
 }
