@@ -285,5 +285,19 @@ namespace Tests.BHWiseRet
             Assert.Equal(3, prisot.Lt_ManakTaxCalculationAndPrisaEventMajorOption);
             Assert.Equal(1, prisot.Lt_IsAutomaticBothWays);
         }
+
+        [Fact]
+        public void FutureRetirementForecast_OfTheSampleClient_IsNotPossibleWhileOnACurrentUnpaidLeave()
+        {
+            // The sample client, born in 1980 (years before the retirement age), on an unpaid
+            // leave at the current employer that lasts until retirement: the future retirement's
+            // forecast is not possible.
+            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_MainDetails);
+            kelet.FennoVex_WiseRet.MainDetails.NumDt_Birth = new DateTime(1980, 1, 1);
+            kelet.FennoVex_WiseRet.CurrentMaasik.Details.Halat.Lt_IsActiveCurrentHalat = 1;
+
+            Assert.False((bool)Call("BH_WiseRetUnits_FennoVex_WiseRet_2", "F_BH_WiseRet_FennoVex_IsPossible_PrishaMeavodaAndHithashbenut_FuturePrisha",
+                new object[] { kelet.FennoVex_WiseRet }));
+        }
     }
 }
