@@ -299,5 +299,21 @@ namespace Tests.BHWiseRet
             Assert.False((bool)Call("BH_WiseRetUnits_FennoVex_WiseRet_2", "F_BH_WiseRet_FennoVex_IsPossible_PrishaMeavodaAndHithashbenut_FuturePrisha",
                 new object[] { kelet.FennoVex_WiseRet }));
         }
+
+        [Fact]
+        public void FutureRetirementDate_WithOneStartDateForAllPensions_MovesThatCommonDate()
+        {
+            // The future pensions start together ("all sources on one date", option 0) on 1 Jan 2026;
+            // the future retirement is asked for 1 Jun 2030.
+            var future = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_FutureKizvaotAndHivunim_Kelet();
+            future.Details.ProgramKayamUsingTagmulimKizva.Data.AddOne();
+            future.Details.Lt_AllKizvaot_StartKizvaDate_Option = 0;
+            future.Details.NumDt_AllKizvaot_StartKizvaDate = new DateTime(2026, 1, 1);
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_4", "P_BH_WiseRet_FennoVex_UpdateMeshihaDate_FutureKizvaotAndHivunim",
+                new object[] { new DateTime(2030, 6, 1), future });
+
+            Assert.Equal(new DateTime(2030, 6, 1), future.Details.NumDt_AllKizvaot_StartKizvaDate);
+        }
     }
 }
