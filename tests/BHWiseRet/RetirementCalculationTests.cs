@@ -26,6 +26,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
 using Xunit;
 
 namespace Tests.BHWiseRet
@@ -379,6 +380,22 @@ namespace Tests.BHWiseRet
                 request, future, toUse);
             Assert.Equal(new[] { new DateTime(2026, 6, 1), new DateTime(2027, 1, 1), new DateTime(2028, 1, 1) }, toUse.Select(p => p.NumDt_Date));
             Assert.Equal(new double[] { 100000, 120000, 140000 }, toUse.Select(p => p.NumDb_Amount));
+        }
+
+        // T161's payment rows for a pension program's severance in the leaving-work event: a
+        // total of 12,000 of which 8,000 is taken as capital, 3,000 of it the grant for the years
+        // beyond. The grant's row holds 3,000, the capital row the other 5,000 and the pension row
+        // the 4,000 left, so the rows add up to the program's 12,000.
+        [Fact]
+        public void T161PaymentRows_OfAPensionProgramsSeverance_ListTheYearsBeyondGrantOnce()
+        {
+            var program = new T_BH_ProgramGeneralDetailsForMeshihatKsafim();
+            program.FullFamilyDefinition.Family = TLt_BH_KupatGemelInsurancePensia_Family.New10_AfterYear1995_Both;
+            var rows = new T_BH_WiseRet_ListOfOneT161_Section8_TashlumAndZviratZehuiot_Pelet();
+
+            CallEngine("BH_WiseRetUnits_Reports_4", "P_BH_WiseRet_CreateReports_161_TashlumAndZviratZehuiot_Manakim_Pizuiim_Pensioni",
+                Tlt_BH_Bool.Lt_False, new DateTime(2026, 6, 1), 12000.0, 8000.0, 0.0, 0.0, 0.0, 3000.0, program, new T_BH_OneTkufa_Kelet(), rows);
+            Assert.Equal(new double[] { 3000, 5000, 4000 }, rows.Select(r => r.Aux_NumDb_AmountNizbarOrShulam));
         }
     }
 }
