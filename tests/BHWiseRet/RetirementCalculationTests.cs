@@ -397,5 +397,33 @@ namespace Tests.BHWiseRet
                 Tlt_BH_Bool.Lt_False, new DateTime(2026, 6, 1), 12000.0, 8000.0, 0.0, 0.0, 0.0, 3000.0, program, new T_BH_OneTkufa_Kelet(), rows);
             Assert.Equal(new double[] { 3000, 5000, 4000 }, rows.Select(r => r.Aux_NumDb_AmountNizbarOrShulam));
         }
+
+        // T161A's past capitalisations of a paid pension show the capitalisation's period in
+        // months: a capitalisation for life over 99 years, 1,188 months, and one for a limited
+        // period over its own years, 10 years being 120 months.
+        [Theory]
+        [InlineData(Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet.Lt_Lezmitut, 0, "1188")]
+        [InlineData(Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet.Lt_LetkufaMugbelet, 10, "120")]
+        public void T161APastCapitalisations_ShowTheCapitalisationsPeriodInMonths(Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet option, int years, string months)
+        {
+            var paid = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_KizvaMeshulemet();
+            paid.Lt_IsActive = Tlt_BH_Bool.True;
+            var pension = paid.Data.AddOne();
+            pension.NumDt_StartDate = new DateTime(2015, 1, 1);
+            pension.NumDb_OriginalAmount = pension.NumDb_Amount = 5000;
+            pension.InformationDate.NumDt_Date = new DateTime(2025, 1, 1);
+            pension.HivunKizvaInPast.Lt_IsHivun = Tlt_BH_Bool.True;
+            pension.HivunKizvaInPast.NumDt_HivunDate = new DateTime(2015, 1, 1);
+            pension.HivunKizvaInPast.NumDb_HivunPercent = 25;
+            pension.HivunKizvaInPast.NumDb_HivunAmount = 200000;
+            pension.HivunKizvaInPast.NumDb_HivunAmount_PartPaturFromTotalHivun = 100000;
+            pension.HivunKizvaInPast.Lt_TkufatHivunOption = option;
+            pension.HivunKizvaInPast.NumInt_TkufatHivunInYears = years;
+            var section3 = new BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_Section3_HivunKizvaInPast_Pelet();
+
+            CallEngine("BH_WiseRetUnits_Reports_2", "P_BH_WiseRet_CreateReports_161_A_HivunKizvaInPast",
+                new DateTime(2026, 6, 1), new DateTime(1955, 1, 1), new T_BH_NetunimHishuviim_Kelet(), paid, section3);
+            Assert.Equal(months, section3.Data.Single().S_TkufatHivunInMonth);
+        }
     }
 }
