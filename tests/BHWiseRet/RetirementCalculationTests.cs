@@ -425,5 +425,25 @@ namespace Tests.BHWiseRet
                 new DateTime(2026, 6, 1), new DateTime(1955, 1, 1), new T_BH_NetunimHishuviim_Kelet(), paid, section3);
             Assert.Equal(months, section3.Data.Single().S_TkufatHivunInMonth);
         }
+
+        // The remaining exempt capital that the exemption request takes at a grant's date is the
+        // one of the future exempt capital in force on that date: a grant in March 2027 takes the
+        // figure dated 1 January 2027, not the later one of 2028 nor the first one of June 2026.
+        [Fact]
+        public void RemainingExemptCapitalAtAGrantsDate_IsTheFigureInForceOnThatDate()
+        {
+            var future = new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet();
+            var dates = new[] { new DateTime(2026, 6, 1), new DateTime(2027, 1, 1), new DateTime(2028, 1, 1) };
+            for (int i = 0; i < 3; i++)
+            {
+                var oneDate = future.AddOne();
+                oneDate.NumDt_Date = dates[i];
+                oneDate.NumDb_ItratHonPtura_ReadOnly = 100000 + 20000 * i;
+            }
+
+            var itra = CallEngine("BH_WiseRetUnits_Shiluv2012_1", "F_BH_WiseRet_Calculate_ItratHonPtura_From_FutureItratHonPturaAndRelated_AccordingTo_Date",
+                new DateTime(2027, 3, 1), future);
+            Assert.Equal(120000d, (double)itra, 6);
+        }
     }
 }
