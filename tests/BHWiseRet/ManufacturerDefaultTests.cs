@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
@@ -119,6 +121,24 @@ namespace Tests.BHWiseRet
             Assert.True(errors.IsCalculationAvailable);
             Assert.Equal(1, kelet.Present.ProgramKayam.Pensia.MesubsedetPost1995.Data.Count);
             Assert.Equal(0, kelet.Present.ProgramKayam.Pensia.KlalitPost1995.Data.Count);
+        }
+
+        // The template's not-working period from working age is put before the template's work
+        // history: it runs from birth plus fourteen years to the day before the history's first
+        // period, which stays in the history after it.
+        [Fact]
+        public void NotWorkingPeriodAddedBeforeTheTemplatesHistory_KeepsTheHistorysFirstPeriod()
+        {
+            var history = new T_BH_ListOfOneCompactHistoriaTaasukatit_Kelet();
+            var first = history.AddOne();
+            first.Tkufa.NumDt_StartDate = new DateTime(2000, 1, 1);
+            first.Tkufa.NumDt_StopDate = new DateTime(2010, 12, 31);
+
+            RetirementCalculationTests.CallEngine("BH_WiseRetUnits_SetUp_0", "P_BH_WiseRe_Past_OneDetailedHistoriaTaasukatit_InStatus_LoOved_FromAge18_TillPresentStartDate_Actual_Add",
+                new DateTime(2015, 12, 31), new DateTime(1980, 3, 1), history);
+
+            Assert.Equal(new[] { new DateTime(1994, 3, 1), new DateTime(2000, 1, 1) }, history.Select(p => p.Tkufa.NumDt_StartDate));
+            Assert.Equal(new[] { new DateTime(1999, 12, 31), new DateTime(2010, 12, 31) }, history.Select(p => p.Tkufa.NumDt_StopDate));
         }
     }
 }
