@@ -93,5 +93,38 @@ namespace Tests.BHCommon
                 new T_BH_ValidationControlPropertis(), errors);
             Assert.Equal(new[] { 20100 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
         }
+
+        static T_BH_ErrorData ValidatePastGrants(DateTime lateGrantDate)
+        {
+            var grants = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.T_BH_WiseRet_ManakPizuiimPatur_AmountAndTashlumDate();
+            var main = grants.Data.AddOne();
+            main.Lt_Nature = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_ManakPizuiimPaturNature.Lt_ManakRashi;
+            main.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_False;
+            main.NumDb_Amount = 100000;
+            main.NumDt_TashlumDate = new DateTime(2010, 6, 30);
+            var late = grants.Data.AddOne();
+            late.OriginalIndexInListPriorToSorting = 1;
+            late.Lt_Nature = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_ManakPizuiimPaturNature.Lt_LateManakLeshiurin;
+            late.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_False;
+            late.NumDb_Amount = 20000;
+            late.NumDt_TashlumDate = lateGrantDate;
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                "P_BH_WiseRet_Validate_OneTkufaOfHistoriatMaasikim_SortedManakPizuiimPatur_RelationBetweenMaanakim", false, "", 0, "",
+                new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_ListOfOne_PropertyLevelInErrorWizard(), grants, new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new T_BH_ValidationControlPropertis(), errors);
+            return errors;
+        }
+
+        // A past employer's exempt grants (error 20097): a late grant is paid after the main grant
+        // it follows, so one paid two years after the main grant passes and one paid a year before
+        // it is refused.
+        [Fact]
+        public void PastEmployersExemptGrants_ALateGrantPaidAfterTheMainGrant_Passes_AndOnePaidBeforeIt_IsRefused()
+        {
+            Assert.DoesNotContain(ValidatePastGrants(new DateTime(2012, 6, 30)).ErrorData, e => e.NumInt_ErrorValue == 20097);
+            Assert.Contains(ValidatePastGrants(new DateTime(2009, 6, 30)).ErrorData, e => e.NumInt_ErrorValue == 20097);
+        }
     }
 }
