@@ -126,5 +126,37 @@ namespace Tests.BHCommon
             Assert.DoesNotContain(ValidatePastGrants(new DateTime(2012, 6, 30)).ErrorData, e => e.NumInt_ErrorValue == 20097);
             Assert.Contains(ValidatePastGrants(new DateTime(2009, 6, 30)).ErrorData, e => e.NumInt_ErrorValue == 20097);
         }
+
+        // A pension-continuity request that lowers the severance left to a set amount: the range
+        // runs from the severance that cannot go to a pension (20,000) up to, but not including,
+        // all of it (20,000 + 30,000 + 5,000).
+        static T_BH_ErrorData ValidateSeveranceLeftAfterContinuity(double amountLeft)
+        {
+            var option = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_MakeYeudThatWillDecreasePizuiimAmountToCertaimAmount;
+            var continuity = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_OneRezefKizvaEvent();
+            continuity.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = option;
+            continuity.YeudLeKizvaAmountDef.NumDb_Amount_Total = amountLeft;
+            var toPension = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            toPension.PropertyValueToBeUsed.NumDb_Value = 30000;
+            var toFundNotPayingPension = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            toFundNotPayingPension.PropertyValueToBeUsed.NumDb_Value = 5000;
+            bool amountRequired = (bool)Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_0_ForNameSpace.BH_WiseRetUnits_YeudLeKizva_0",
+                "F_BH_WiseRet_DoesYeudLeKizvaAmountDef_NumDb_Amount_Total_FromKeletIsRequired", option);
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                "P_BH_WiseRet_Validate_YeudLeKizvaAmountDef_NumDb_Amount_Total", false, amountRequired, false, amountLeft, 20000.0, "", false, 0, "", "",
+                continuity, new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), toPension, toFundNotPayingPension,
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(),
+                new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_ValidationControlPropertis(), errors);
+            return errors;
+        }
+
+        [Fact]
+        public void ContinuityRequestLoweringTheSeveranceLeft_ToAnAmountInItsRange_Passes_AndAboveIt_IsRefused()
+        {
+            Assert.DoesNotContain(ValidateSeveranceLeftAfterContinuity(40000).ErrorData, e => e.NumInt_ErrorValue == 60027);
+            Assert.Contains(ValidateSeveranceLeftAfterContinuity(60000).ErrorData, e => e.NumInt_ErrorValue == 60027);
+        }
     }
 }
