@@ -158,5 +158,28 @@ namespace Tests.BHCommon
             Assert.DoesNotContain(ValidateSeveranceLeftAfterContinuity(40000).ErrorData, e => e.NumInt_ErrorValue == 60027);
             Assert.Contains(ValidateSeveranceLeftAfterContinuity(60000).ErrorData, e => e.NumInt_ErrorValue == 60027);
         }
+
+        // Each row of the present employers' table is checked in turn and keeps the oldest start
+        // date among them, the date the detailed employment history is checked against; here the
+        // second of three rows starts first.
+        [Fact]
+        public void PresentEmployersRows_KeepTheOldestStartDate_ForTheEmploymentHistoryCheck()
+        {
+            var oldest = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            var starts = new[] { new DateTime(2015, 3, 1), new DateTime(2008, 9, 1), new DateTime(2012, 1, 1) };
+            for (int i = 0; i < starts.Length; i++)
+            {
+                var row = new T_BH_WiseRet_OneCompactPresentTaasukaAndMaasik();
+                row.OriginalIndexInListPriorToSorting = i;
+                row.NumDb_Sal = 20000;
+                row.NumDt_StartDate = starts[i];
+                Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                    "P_BH_WiseRet_Validate_ListOfOneCompactPresentTaasukaAndMaasikTaasukaAndMaasik_OneTkufa", "", i,
+                    new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                    new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(), row,
+                    new T_BH_ValidationControlPropertis(), new T_BH_ErrorData(), oldest);
+            }
+            Assert.Equal(new DateTime(2008, 9, 1), oldest.PropertyValueToBeUsed.NumDt_Value);
+        }
     }
 }
