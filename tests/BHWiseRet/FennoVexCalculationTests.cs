@@ -227,6 +227,27 @@ namespace Tests.BHWiseRet
             Assert.Equal(60064, Assert.Single(errors.ErrorData).NumInt_ErrorValue);
         }
         [Fact]
+        public void EventTypesPartBCheck_OnALeavingWithSeveranceContinuity_PassesPartBSentToTheSummary()
+        {
+            // The event-type step's part B check on its own: leaving work with severance
+            // continuity needs part B, and the only choice it takes is part B calculated by the
+            // system and sent to the summary; that choice adds no error.
+            var instructions = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_T161_2023_UserInstructiona();
+            instructions.Lt_OvedHeevir_Section_B = Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_No;
+            instructions.Reset_OvedPart(); // the employee asks for nothing
+            instructions.Lt_OvedHeevir_Section_B = Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_GoToSikum;
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRetUnits_Validtae_2", "P_BH_WiseRet_Validate_T161D_WiseRet_EventType_Actual_FennoVex_T161_2023_UserInstructiona_MustHaveSection_B", new object[]
+                { "", "", Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_PrishaMeavodaAndRezefPizuiim, instructions,
+                  New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"),
+                  New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"),
+                  New("T_BH_ListOfOne_PropertyLevelInErrorWizard"), New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure"), 60064,
+                  BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_EventType_GroupHeaderString,
+                  new T_BH_ValidationControlPropertis(), errors });
+            Assert.Empty(errors.ErrorData);
+        }
+
+        [Fact]
         public void PruningTheLumpSumsTill2008_KeepsTheLumpSumOfAOneTimeProgramThatHoldsContributions()
         {
             // A one-time deposit (status 2) in a classic mixed policy, entered in the complex screens:
