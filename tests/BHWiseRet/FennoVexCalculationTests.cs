@@ -248,6 +248,27 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
+        public void SickDaysGrantCheck_OnAnEmployeeEntitledToIt_TakesTheGrant()
+        {
+            // The special zone's sick-day redemption grant is due at 50 and over with more than
+            // ten years of service. An employee leaving at 64 after twenty years of service is
+            // entitled, so the grant entered for him adds no error.
+            dynamic birth = New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure");
+            birth.PropertyValueToBeUsed.NumDt_Value = new DateTime(1960, 6, 1);
+            dynamic stop = New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure");
+            stop.PropertyValueToBeUsed.NumDt_Value = new DateTime(2024, 12, 31);
+            dynamic grant = New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure");
+            grant.PropertyValueToBeUsed.NumDb_Value = 10000.0;
+            grant.RelevantPropertiesFullErrorWizardDetails.AddOne();
+            dynamic zone = New("T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1");
+            zone.AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_TkufatAvodaNetInYears = 20.0;
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRetUnits_Validtae_2", "P_BH_WiseRet_Validate_FennoVex_WiseRet_ManakPrishaMezumanAndKupaMerkazit_Actual_Vs_CurrentMaasik_SpesialZone_Zone_1_ManakPidionYemeiMahala",
+                new object[] { birth, stop, grant, zone, new T_BH_ValidationControlPropertis(), errors });
+            Assert.Empty(errors.ErrorData);
+        }
+
+        [Fact]
         public void PruningTheLumpSumsTill2008_KeepsTheLumpSumOfAOneTimeProgramThatHoldsContributions()
         {
             // A one-time deposit (status 2) in a classic mixed policy, entered in the complex screens:
