@@ -93,5 +93,93 @@ namespace Tests.BHCommon
                 new T_BH_ValidationControlPropertis(), errors);
             Assert.Equal(new[] { 20100 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
         }
+
+        static T_BH_ErrorData ValidatePastGrants(DateTime lateGrantDate)
+        {
+            var grants = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.T_BH_WiseRet_ManakPizuiimPatur_AmountAndTashlumDate();
+            var main = grants.Data.AddOne();
+            main.Lt_Nature = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_ManakPizuiimPaturNature.Lt_ManakRashi;
+            main.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_False;
+            main.NumDb_Amount = 100000;
+            main.NumDt_TashlumDate = new DateTime(2010, 6, 30);
+            var late = grants.Data.AddOne();
+            late.OriginalIndexInListPriorToSorting = 1;
+            late.Lt_Nature = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_ManakPizuiimPaturNature.Lt_LateManakLeshiurin;
+            late.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_False;
+            late.NumDb_Amount = 20000;
+            late.NumDt_TashlumDate = lateGrantDate;
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                "P_BH_WiseRet_Validate_OneTkufaOfHistoriatMaasikim_SortedManakPizuiimPatur_RelationBetweenMaanakim", false, "", 0, "",
+                new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_ListOfOne_PropertyLevelInErrorWizard(), grants, new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new T_BH_ValidationControlPropertis(), errors);
+            return errors;
+        }
+
+        // A past employer's exempt grants (error 20097): a late grant is paid after the main grant
+        // it follows, so one paid two years after the main grant passes and one paid a year before
+        // it is refused.
+        [Fact]
+        public void PastEmployersExemptGrants_ALateGrantPaidAfterTheMainGrant_Passes_AndOnePaidBeforeIt_IsRefused()
+        {
+            Assert.DoesNotContain(ValidatePastGrants(new DateTime(2012, 6, 30)).ErrorData, e => e.NumInt_ErrorValue == 20097);
+            Assert.Contains(ValidatePastGrants(new DateTime(2009, 6, 30)).ErrorData, e => e.NumInt_ErrorValue == 20097);
+        }
+
+        // A pension-continuity request that lowers the severance left to a set amount: the range
+        // runs from the severance that cannot go to a pension (20,000) up to, but not including,
+        // all of it (20,000 + 30,000 + 5,000).
+        static T_BH_ErrorData ValidateSeveranceLeftAfterContinuity(double amountLeft)
+        {
+            var option = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_MakeYeudThatWillDecreasePizuiimAmountToCertaimAmount;
+            var continuity = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_OneRezefKizvaEvent();
+            continuity.YeudLeKizvaAmountDef.Lt_YeudLekizvaOptionRequest = option;
+            continuity.YeudLeKizvaAmountDef.NumDb_Amount_Total = amountLeft;
+            var toPension = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            toPension.PropertyValueToBeUsed.NumDb_Value = 30000;
+            var toFundNotPayingPension = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            toFundNotPayingPension.PropertyValueToBeUsed.NumDb_Value = 5000;
+            bool amountRequired = (bool)Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_0_ForNameSpace.BH_WiseRetUnits_YeudLeKizva_0",
+                "F_BH_WiseRet_DoesYeudLeKizvaAmountDef_NumDb_Amount_Total_FromKeletIsRequired", option);
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                "P_BH_WiseRet_Validate_YeudLeKizvaAmountDef_NumDb_Amount_Total", false, amountRequired, false, amountLeft, 20000.0, "", false, 0, "", "",
+                continuity, new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), toPension, toFundNotPayingPension,
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(),
+                new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_ValidationControlPropertis(), errors);
+            return errors;
+        }
+
+        [Fact]
+        public void ContinuityRequestLoweringTheSeveranceLeft_ToAnAmountInItsRange_Passes_AndAboveIt_IsRefused()
+        {
+            Assert.DoesNotContain(ValidateSeveranceLeftAfterContinuity(40000).ErrorData, e => e.NumInt_ErrorValue == 60027);
+            Assert.Contains(ValidateSeveranceLeftAfterContinuity(60000).ErrorData, e => e.NumInt_ErrorValue == 60027);
+        }
+
+        // Each row of the present employers' table is checked in turn and keeps the oldest start
+        // date among them, the date the detailed employment history is checked against; here the
+        // second of three rows starts first.
+        [Fact]
+        public void PresentEmployersRows_KeepTheOldestStartDate_ForTheEmploymentHistoryCheck()
+        {
+            var oldest = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            var starts = new[] { new DateTime(2015, 3, 1), new DateTime(2008, 9, 1), new DateTime(2012, 1, 1) };
+            for (int i = 0; i < starts.Length; i++)
+            {
+                var row = new T_BH_WiseRet_OneCompactPresentTaasukaAndMaasik();
+                row.OriginalIndexInListPriorToSorting = i;
+                row.NumDb_Sal = 20000;
+                row.NumDt_StartDate = starts[i];
+                Call("BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace.BH_WiseRetUnits_Validtae_2",
+                    "P_BH_WiseRet_Validate_ListOfOneCompactPresentTaasukaAndMaasikTaasukaAndMaasik_OneTkufa", "", i,
+                    new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                    new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(), row,
+                    new T_BH_ValidationControlPropertis(), new T_BH_ErrorData(), oldest);
+            }
+            Assert.Equal(new DateTime(2008, 9, 1), oldest.PropertyValueToBeUsed.NumDt_Value);
+        }
     }
 }

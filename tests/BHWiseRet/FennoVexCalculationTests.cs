@@ -227,6 +227,48 @@ namespace Tests.BHWiseRet
             Assert.Equal(60064, Assert.Single(errors.ErrorData).NumInt_ErrorValue);
         }
         [Fact]
+        public void EventTypesPartBCheck_OnALeavingWithSeveranceContinuity_PassesPartBSentToTheSummary()
+        {
+            // The event-type step's part B check on its own: leaving work with severance
+            // continuity needs part B, and the only choice it takes is part B calculated by the
+            // system and sent to the summary; that choice adds no error.
+            var instructions = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_T161_2023_UserInstructiona();
+            instructions.Lt_OvedHeevir_Section_B = Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_No;
+            instructions.Reset_OvedPart(); // the employee asks for nothing
+            instructions.Lt_OvedHeevir_Section_B = Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_GoToSikum;
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRetUnits_Validtae_2", "P_BH_WiseRet_Validate_T161D_WiseRet_EventType_Actual_FennoVex_T161_2023_UserInstructiona_MustHaveSection_B", new object[]
+                { "", "", Tlt_BH_WiseRet_MeholelWiseRet_EventType.Lt_FennoVex_PrishaMeavodaAndRezefPizuiim, instructions,
+                  New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"),
+                  New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"), New("T_BH_One_KeletControlBasicDetails"),
+                  New("T_BH_ListOfOne_PropertyLevelInErrorWizard"), New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure"), 60064,
+                  BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_EventType_GroupHeaderString,
+                  new T_BH_ValidationControlPropertis(), errors });
+            Assert.Empty(errors.ErrorData);
+        }
+
+        [Fact]
+        public void SickDaysGrantCheck_OnAnEmployeeEntitledToIt_TakesTheGrant()
+        {
+            // The special zone's sick-day redemption grant is due at 50 and over with more than
+            // ten years of service. An employee leaving at 64 after twenty years of service is
+            // entitled, so the grant entered for him adds no error.
+            dynamic birth = New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure");
+            birth.PropertyValueToBeUsed.NumDt_Value = new DateTime(1960, 6, 1);
+            dynamic stop = New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure");
+            stop.PropertyValueToBeUsed.NumDt_Value = new DateTime(2024, 12, 31);
+            dynamic grant = New("T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure");
+            grant.PropertyValueToBeUsed.NumDb_Value = 10000.0;
+            grant.RelevantPropertiesFullErrorWizardDetails.AddOne();
+            dynamic zone = New("T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1");
+            zone.AdditionalDetailsForPidionYemeiMahala.Aux_NumDb_TkufatAvodaNetInYears = 20.0;
+            var errors = new T_BH_ErrorData();
+            Call("BH_WiseRetUnits_Validtae_2", "P_BH_WiseRet_Validate_FennoVex_WiseRet_ManakPrishaMezumanAndKupaMerkazit_Actual_Vs_CurrentMaasik_SpesialZone_Zone_1_ManakPidionYemeiMahala",
+                new object[] { birth, stop, grant, zone, new T_BH_ValidationControlPropertis(), errors });
+            Assert.Empty(errors.ErrorData);
+        }
+
+        [Fact]
         public void PruningTheLumpSumsTill2008_KeepsTheLumpSumOfAOneTimeProgramThatHoldsContributions()
         {
             // A one-time deposit (status 2) in a classic mixed policy, entered in the complex screens:
@@ -248,6 +290,72 @@ namespace Tests.BHWiseRet
 
             // The policy still holds its contributions, so the withdrawal stays.
             Assert.Equal(1, lumpSums.Details.Data.Count);
+        }
+
+        [Fact]
+        public void FuturePayment_OfEighteenMonthlyPayments_IsWorthAllEighteenPayments()
+        {
+            // A monthly payment of 1000 for 18 months from today, valued at no interest: its
+            // stream lasts a year and a half, so it is worth all 18 payments.
+            var payments = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_FuturePayment_Kelet();
+            var payment = payments.Data.AddOne();
+            payment.NumDb_Amount = 1000;
+            payment.Lt_Tadirut = 0;
+            payment.TkufatTashlum.NumDt_StartDate = DateTime.Today;
+            payment.TkufatTashlum.NumInt_DurationInMonthOrYearsOrAge_ForStopDate = 18;
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_Calculate_FuturePrisha_Preparation_PvOf_EventUsages_FuturePayment",
+                new object[] { new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10.T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), payments });
+
+            Assert.Equal(18000, payment.Aux_PvOf_NumDb_Amount_AtCalculationDate, 6);
+        }
+
+        [Fact]
+        public void SpreadingRequest_AutomaticBothWays_SetsTheAutomaticSpreadingForBothWays()
+        {
+            // The client asks for the automatic spreading of the taxable grant both ways.
+            var request = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_FennoVex_PrisaRequest();
+            var option = request.PrisaOption.AddOne();
+            option.Lt_ChkBox = Tlt_BH_Bool.Lt__True;
+            option.Aux_Lt_PrisaOptionRequest = Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest.Lt_Auotomatic_BothWays;
+            var prisot = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet();
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_2", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePrisaRequest_Prepare_AzivatAvoda_Prisot",
+                new object[] { request, new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Prisot_Kelet(), prisot });
+
+            // Automatic spreading (major option 3), both ways.
+            Assert.Equal(3, prisot.Lt_ManakTaxCalculationAndPrisaEventMajorOption);
+            Assert.Equal(1, prisot.Lt_IsAutomaticBothWays);
+        }
+
+        [Fact]
+        public void FutureRetirementForecast_OfTheSampleClient_IsNotPossibleWhileOnACurrentUnpaidLeave()
+        {
+            // The sample client, born in 1980 (years before the retirement age), on an unpaid
+            // leave at the current employer that lasts until retirement: the future retirement's
+            // forecast is not possible.
+            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_MainDetails);
+            kelet.FennoVex_WiseRet.MainDetails.NumDt_Birth = new DateTime(1980, 1, 1);
+            kelet.FennoVex_WiseRet.CurrentMaasik.Details.Halat.Lt_IsActiveCurrentHalat = 1;
+
+            Assert.False((bool)Call("BH_WiseRetUnits_FennoVex_WiseRet_2", "F_BH_WiseRet_FennoVex_IsPossible_PrishaMeavodaAndHithashbenut_FuturePrisha",
+                new object[] { kelet.FennoVex_WiseRet }));
+        }
+
+        [Fact]
+        public void FutureRetirementDate_WithOneStartDateForAllPensions_MovesThatCommonDate()
+        {
+            // The future pensions start together ("all sources on one date", option 0) on 1 Jan 2026;
+            // the future retirement is asked for 1 Jun 2030.
+            var future = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_FennoVex_FutureKizvaotAndHivunim_Kelet();
+            future.Details.ProgramKayamUsingTagmulimKizva.Data.AddOne();
+            future.Details.Lt_AllKizvaot_StartKizvaDate_Option = 0;
+            future.Details.NumDt_AllKizvaot_StartKizvaDate = new DateTime(2026, 1, 1);
+
+            Call("BH_WiseRetUnits_FennoVex_WiseRet_4", "P_BH_WiseRet_FennoVex_UpdateMeshihaDate_FutureKizvaotAndHivunim",
+                new object[] { new DateTime(2030, 6, 1), future });
+
+            Assert.Equal(new DateTime(2030, 6, 1), future.Details.NumDt_AllKizvaot_StartKizvaDate);
         }
     }
 }

@@ -26,6 +26,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
 using Xunit;
 
 namespace Tests.BHWiseRet
@@ -379,6 +380,70 @@ namespace Tests.BHWiseRet
                 request, future, toUse);
             Assert.Equal(new[] { new DateTime(2026, 6, 1), new DateTime(2027, 1, 1), new DateTime(2028, 1, 1) }, toUse.Select(p => p.NumDt_Date));
             Assert.Equal(new double[] { 100000, 120000, 140000 }, toUse.Select(p => p.NumDb_Amount));
+        }
+
+        // T161's payment rows for a pension program's severance in the leaving-work event: a
+        // total of 12,000 of which 8,000 is taken as capital, 3,000 of it the grant for the years
+        // beyond. The grant's row holds 3,000, the capital row the other 5,000 and the pension row
+        // the 4,000 left, so the rows add up to the program's 12,000.
+        [Fact]
+        public void T161PaymentRows_OfAPensionProgramsSeverance_ListTheYearsBeyondGrantOnce()
+        {
+            var program = new T_BH_ProgramGeneralDetailsForMeshihatKsafim();
+            program.FullFamilyDefinition.Family = TLt_BH_KupatGemelInsurancePensia_Family.New10_AfterYear1995_Both;
+            var rows = new T_BH_WiseRet_ListOfOneT161_Section8_TashlumAndZviratZehuiot_Pelet();
+
+            CallEngine("BH_WiseRetUnits_Reports_4", "P_BH_WiseRet_CreateReports_161_TashlumAndZviratZehuiot_Manakim_Pizuiim_Pensioni",
+                Tlt_BH_Bool.Lt_False, new DateTime(2026, 6, 1), 12000.0, 8000.0, 0.0, 0.0, 0.0, 3000.0, program, new T_BH_OneTkufa_Kelet(), rows);
+            Assert.Equal(new double[] { 3000, 5000, 4000 }, rows.Select(r => r.Aux_NumDb_AmountNizbarOrShulam));
+        }
+
+        // T161A's past capitalisations of a paid pension show the capitalisation's period in
+        // months: a capitalisation for life over 99 years, 1,188 months, and one for a limited
+        // period over its own years, 10 years being 120 months.
+        [Theory]
+        [InlineData(Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet.Lt_Lezmitut, 0, "1188")]
+        [InlineData(Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet.Lt_LetkufaMugbelet, 10, "120")]
+        public void T161APastCapitalisations_ShowTheCapitalisationsPeriodInMonths(Tlt_BH_General_Lezmitut_Or_LetkufaMugbelet option, int years, string months)
+        {
+            var paid = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_KizvaMeshulemet();
+            paid.Lt_IsActive = Tlt_BH_Bool.True;
+            var pension = paid.Data.AddOne();
+            pension.NumDt_StartDate = new DateTime(2015, 1, 1);
+            pension.NumDb_OriginalAmount = pension.NumDb_Amount = 5000;
+            pension.InformationDate.NumDt_Date = new DateTime(2025, 1, 1);
+            pension.HivunKizvaInPast.Lt_IsHivun = Tlt_BH_Bool.True;
+            pension.HivunKizvaInPast.NumDt_HivunDate = new DateTime(2015, 1, 1);
+            pension.HivunKizvaInPast.NumDb_HivunPercent = 25;
+            pension.HivunKizvaInPast.NumDb_HivunAmount = 200000;
+            pension.HivunKizvaInPast.NumDb_HivunAmount_PartPaturFromTotalHivun = 100000;
+            pension.HivunKizvaInPast.Lt_TkufatHivunOption = option;
+            pension.HivunKizvaInPast.NumInt_TkufatHivunInYears = years;
+            var section3 = new BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_Section3_HivunKizvaInPast_Pelet();
+
+            CallEngine("BH_WiseRetUnits_Reports_2", "P_BH_WiseRet_CreateReports_161_A_HivunKizvaInPast",
+                new DateTime(2026, 6, 1), new DateTime(1955, 1, 1), new T_BH_NetunimHishuviim_Kelet(), paid, section3);
+            Assert.Equal(months, section3.Data.Single().S_TkufatHivunInMonth);
+        }
+
+        // The remaining exempt capital that the exemption request takes at a grant's date is the
+        // one of the future exempt capital in force on that date: a grant in March 2027 takes the
+        // figure dated 1 January 2027, not the later one of 2028 nor the first one of June 2026.
+        [Fact]
+        public void RemainingExemptCapitalAtAGrantsDate_IsTheFigureInForceOnThatDate()
+        {
+            var future = new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet();
+            var dates = new[] { new DateTime(2026, 6, 1), new DateTime(2027, 1, 1), new DateTime(2028, 1, 1) };
+            for (int i = 0; i < 3; i++)
+            {
+                var oneDate = future.AddOne();
+                oneDate.NumDt_Date = dates[i];
+                oneDate.NumDb_ItratHonPtura_ReadOnly = 100000 + 20000 * i;
+            }
+
+            var itra = CallEngine("BH_WiseRetUnits_Shiluv2012_1", "F_BH_WiseRet_Calculate_ItratHonPtura_From_FutureItratHonPturaAndRelated_AccordingTo_Date",
+                new DateTime(2027, 3, 1), future);
+            Assert.Equal(120000d, (double)itra, 6);
         }
     }
 }
