@@ -149,27 +149,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             {
                 switch (userInstructions.Lt_UserClassification)
                 {
-                    // The expert flag decides which pension section is always reset here. The
-                    // other is reset only when the pension is paid from the employer severance
-                    // fund, which matches the 1935 screen chosen above for that case.
+                    // The expert flag decides which pension section is always reset here, as for an
+                    // advisor below, which matches the 1935 screen chosen above for that case.
                     case Tlt_BH_WiseRet_T161_UserClassification.Lt_Maasik:
-                        if (bH_WiseRetUnits_FennoVex_WiseRet_4_Lt_UserExpert == Tlt_BH_Bool.Lt_False)
-                        {
-                            resetKizvaotForT161_2023 = true;
-                            if (userInstructions.Lt_Is_KizvaPayedFromMaasikPizuiim == Tlt_BH_Bool.Lt_True)
-                            {
-                                resetKizvaot = true;
-                            }
-                        }
-                        else
-                        {
-                            resetKizvaot = true;
-                            if (userInstructions.Lt_Is_KizvaPayedFromMaasikPizuiim == Tlt_BH_Bool.Lt_True)
-                            {
-                                resetKizvaotForT161_2023 = true;
-                            }
-                        }
-                        break;
+                        goto case Tlt_BH_WiseRet_T161_UserClassification.Lt_Yoetz;
                     // Nothing is reset for this classification, so any pension sections it showed
                     // earlier keep their data.
                     case Tlt_BH_WiseRet_T161_UserClassification.Lt_Oved:
