@@ -149,6 +149,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
                                                                                    , bH_WiseRetUnits_Events_1_WiseRetDetails.Present
                                                                                    , bH_WiseRetUnits_Events_1_Dummy
                                                                                    , ref_bH_WiseRetUnits_Events_1_HierarchyOfProprtiesNamesUntillNow_Present_NehasimFinansiim);
+            // Fills the financial-assets control details, whose name supplies the first part of the suffix.
+            P_BH_WiseRet_HierarchyOfProprtiesNamesUntillNow_Present_NehasimFinansiim_Hierarchy_And_KeletControl(bH_WiseRetUnits_Events_1_UserDef.UserIdentification
+                                                                                                              , new T_BH_ListOfOne_PropertyLevelInErrorWizard()
+                                                                                                              , bH_WiseRetUnits_Events_1_KeletPresentKeletControlBasicDetails);
 
 
             // The suffix is built as "<name of the first details object>" followed by a fixed
