@@ -314,7 +314,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
             bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.A_No.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
                 (
-                bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PtorOnManak_NoPrisa,
+                bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PtorOnManak_YesPrisa,
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
                 bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_No_InBetween,
                 bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_NoManakSachak_Or_ManakSachakSelected,
@@ -373,7 +373,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
             bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.A_No.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
                 (
-                bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PtorOnManak_NoPrisa,
+                bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PtorOnKizva_NoPrisa,
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
                 bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_No_InBetween,
                 bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_NoManakSachak_Or_ManakSachakSelected,
@@ -433,7 +433,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
             bH_WiseRetUnits_Validtae_WR_WiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2011.A_No.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
                 (
-                bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PtorOnManak_NoPrisa,
+                bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PtorOnKizva_YesPrisa,
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
                 bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_No_InBetween,
                 bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_NoManakSachak_Or_ManakSachakSelected,
