@@ -226,11 +226,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_0_ForNameSpace
         }
 
         // On the continuity date the reduction is proportional: taxable base times capped
-        // set-aside over total, e.g. 60,000 x 20,000 / 80,000 = 15,000. A zero total is not
-        // reached here because the capped amount is then zero, but the division would be 0/0.
+        // set-aside over total, e.g. 60,000 x 20,000 / 80,000 = 15,000. A zero total gives no
+        // reduction, since the capped amount is then zero too.
         if (bH_WiseRetUnits_YeudLeKizva_0_MimushYeudLeKizva_DateOption == Tlt_BH_MimushDateOption.Lt_DateOfRezefPizuiim)
         {
-          bH_WiseRetUnits_YeudLeKizva_0_Calculate_PizuiimLemasReduction_DueTo_RequiredAmountToRezefKizva_Result = bH_WiseRetUnits_YeudLeKizva_0_TotalPizuiimKizva_Lemas * (bH_WiseRetUnits_YeudLeKizva_0_Aux / bH_WiseRetUnits_YeudLeKizva_0_TotalPizuiimKizva);
+          bH_WiseRetUnits_YeudLeKizva_0_Calculate_PizuiimLemasReduction_DueTo_RequiredAmountToRezefKizva_Result = (bH_WiseRetUnits_YeudLeKizva_0_TotalPizuiimKizva > 0) ? bH_WiseRetUnits_YeudLeKizva_0_TotalPizuiimKizva_Lemas * (bH_WiseRetUnits_YeudLeKizva_0_Aux / bH_WiseRetUnits_YeudLeKizva_0_TotalPizuiimKizva) : 0;
         }
         else
         {
