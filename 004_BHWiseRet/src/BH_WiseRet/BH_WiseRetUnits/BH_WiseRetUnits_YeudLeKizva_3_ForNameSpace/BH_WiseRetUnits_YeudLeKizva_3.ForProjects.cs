@@ -28,6 +28,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_3_ForNameSpace
 
             #endregion
 
+            T_BH_WiseRet_OneManakPizuiim_TotalPaturHayavAndTashlumDate_Out.NumDb_TotalAmountPatur = bH_WiseRetUnits_YeudLekizva_3_MizuiPtorMekomi;
+
             // The divisor must be positive for the yearly figure to mean anything.
             T_BH_WiseRet_OneManakPizuiim_TotalPaturHayavAndTashlumDate_Out.NumDb_AmountPaturShnati = T_BH_WiseRet_OneManakPizuiim_TotalPaturHayavAndTashlumDate_Out.NumDb_TotalAmountPatur / bH_WiseRetUnits_YeudLekizva_3_TkufatAvoda_Neto;
 
