@@ -34,6 +34,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_4_ForNameSpace
                     // day still group under one withdrawal date.
                     if (BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace.BH_CommonUnits_Time_0_0_0.F_BH_IsSameDate(ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].NumDt_HarataDate, bH_WiseRetUnits_YeudLeKizva_4_ListOfOneHarataFromRezefKizvaForTaxCalculation[localvar_MaavidInNum].NumDt_HaratahDate) == true)
                     {
+                        int localVar_FoundIndex = -1;
                         // The first employer for a date is added without a search, because there
                         // is nothing yet to compare against.
                         if (ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].MaasikimDetails.Count == 0)
@@ -51,6 +52,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_4_ForNameSpace
                                 if (bH_WiseRetUnits_YeudLeKizva_4_ListOfOneHarataFromRezefKizvaForTaxCalculation[localvar_MaavidInNum].MezahehMaavid.Are_2_MezahehMaavid_Identical(bH_WiseRetUnits_YeudLeKizva_4_ListOfOneHarataFromRezefKizvaForTaxCalculation[localvar_MaavidInNum].MezahehMaavid, ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].MaasikimDetails[localvar_MaavidOutNum].PirteiMaavid_MezahehMaavid) == true)
                                 {
                                     localVar_Found = true;
+                                    localVar_FoundIndex = localvar_MaavidOutNum;
                                     break;
                                 }
 
@@ -64,14 +66,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_4_ForNameSpace
                         }
 
                         // The flag and the dates, periods and extra exemption are written to the
-                        // last entry in the date's employer list.
-                        var localVar_Index = ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].MaasikimDetails.Count - 1;
+                        // matching employer's entry in the date's employer list.
+                        var localVar_Index = localVar_FoundIndex >= 0 ? localVar_FoundIndex : ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].MaasikimDetails.Count - 1;
 
                         ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].MaasikimDetails[localVar_Index].Aux_Lt_BelongToCurrentAzivatAvoda =
                             bH_WiseRetUnits_YeudLeKizva_4_ListOfOneHarataFromRezefKizvaForTaxCalculation[localvar_MaavidInNum].Aux_Lt_BelongToCurrentAzivatAvoda;
                         // This runs for every matching row, not only for rows that added a new
-                        // employer, so a later row for the same date writes again over the last
-                        // entry.
+                        // employer, so a later row for the same employer and date writes again
+                        // over that employer's entry.
                         BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_YeudLeKizva_3_ForNameSpace.BH_WiseRetUnits_YeudLeKizva_3.P_BH_WiseRet_HarataFromRezefKizva_OneMaasik_FillDates_Periods_And_ZakautLeptorNosaf(
                             bH_WiseRetUnits_YeudLeKizva_4_ListOfOneHarataFromRezefKizvaForTaxCalculation[localvar_MaavidInNum],
                             ref_bH_WiseRetUnits_YeudLeKizva_4_HarataFromRezefKizva.Data[localvar_DateOutNum].MaasikimDetails[localVar_Index]);
