@@ -482,9 +482,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpa
 					// 0.3 and 0.7. A zero total would make the division yield infinity or NaN,
 					// because double division does not throw.
 					TempL_NumDb_TotalAmount = BH_WiseRet_Event_AutoWorking_1_0_AdditionalDetailsFor_OneDateHarataFromRezefKizva.Calculate_TotalAtHaratahDateForAllManakimFromCurrentMaasik_Or_All_PriviousMaasikim (0);
-					// The loop starts at index 1, so the income line at index 0 never receives a
+					// The loop starts at index 0, so every income line is examined for a
 					// relative part.
-					for ( TempL_Int_CurrentIncomeIndex = 1 ;  TempL_Int_CurrentIncomeIndex  <=  ref_bH_WiseRet_Event_AutoWorking_1_0_IncomeDetails.Count - 1 ;  TempL_Int_CurrentIncomeIndex++ )
+					for ( TempL_Int_CurrentIncomeIndex = 0 ;  TempL_Int_CurrentIncomeIndex  <=  ref_bH_WiseRet_Event_AutoWorking_1_0_IncomeDetails.Count - 1 ;  TempL_Int_CurrentIncomeIndex++ )
 					{ 
 						// Only lines typed as pension from a future severance of previous
 						// severance details get a share. Other income lines keep whatever relative
