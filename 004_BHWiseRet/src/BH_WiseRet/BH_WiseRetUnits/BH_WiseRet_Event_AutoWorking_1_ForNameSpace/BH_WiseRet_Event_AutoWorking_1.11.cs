@@ -60,9 +60,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 
 
             int forwardCounter = currentYearIndexInList + 1;
-            // The last index of Amounts is never visited because the bound is Count - 1, so the
-            // final year is never added as a change point.
-            for (d_k = forwardCounter; d_k < bH_WiseRet_Event_AutoWorking_1_TotalKizvaDuringTkufa.Amounts.Count - 1; d_k++)
+            // The scan runs up to the last index of Amounts, so the final year can be added as a
+            // change point.
+            for (d_k = forwardCounter; d_k <= bH_WiseRet_Event_AutoWorking_1_TotalKizvaDuringTkufa.Amounts.Count - 1; d_k++)
             {
                 // A year is added only when its pension amount differs by more than 0.0099 from
                 // the first entry in fIxedRequestOrIndexList, so the comparison is always against
@@ -96,7 +96,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             // Same range and same first-item comparison as the pension loop, but applied to income
             // after the exemption, so a year can be picked for an income change even when its
             // pension is unchanged.
-            for (d_k = forwardCounter; d_k < bH_WiseRet_Event_AutoWorking_1_TotalKizvaDuringTkufa.Amounts.Count - 1; d_k++)
+            for (d_k = forwardCounter; d_k <= bH_WiseRet_Event_AutoWorking_1_TotalKizvaDuringTkufa.Amounts.Count - 1; d_k++)
             {
                 res_AnualIncome_Minus_Ptor_9_5[d_k].NumDb_Value =
                     F_BH_Calculate_AnualIncome_Minus_Ptor_9_5_TillRankForTaxCalculations_Of_Family_And_ExactType(res_AnualIncome_TotalMustTo_Ptor_9_5[d_k].NumDb_Value,
