@@ -263,14 +263,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
 
 			if (ref_bH_WiseRet_Event_AutoWorking_1_ShouldRequestMaximumPtor == true)
 			{
-				// Converts the wanted monthly amount, not the maximum, back into capital, so a
-				// Maximum request may use less than all of the remaining capital.
+				// Converts the maximum monthly amount back into capital, so a Maximum request
+				// uses all of the remaining capital.
 				Double lNumDb_ItratHonPaturMonthly_WeNeedToUsedInOrderToReqMaxKizva = BH_WiseRetUnits_Kizva9a_0.F_BH_WiseRet_CalculateItratHonPaturAccordingToKizvaPtura
 						(
-							lNumDb_KizvaPaturMonthlyThatWeWantToRequest
+							lNumDb_KizvaPaturMonthly_Max
 						);
 
-				// Capped by the remaining capital, because the wanted amount can exceed what the
+				// Capped by the remaining capital, so the used capital never exceeds what the
 				// capital covers when the maximum is requested.
 				ref_bH_WiseRet_Event_AutoWorking_1_ActualUsedHonPatur = Math.Min(lNumDb_ItratHonPaturMonthly_WeNeedToUsedInOrderToReqMaxKizva, bH_WiseRet_Event_AutoWorking_1_NumDb_ItratHonPtura);
 			}
