@@ -63,7 +63,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                 case Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mezaka_From2000_1997_Kizva:
                 case Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mezaka_From2000_1997_KupaLoMeshalemetLekizva:
 
-                    if (Tdt_DetailsToProduceHadPeami_From_TagmulimKizva.PrisaDef.Lt_IsPrisaAndPrisaDirection == Tlt_BH_IsPrisaAndPrisaDirection.Lt_Is)
+                    if (bH_WiseRet_Event_AutoWorking_1_DetailsToProduceAnona_From_RezefKizva.PrisaDef.Lt_IsPrisaAndPrisaDirection == Tlt_BH_IsPrisaAndPrisaDirection.Lt_Is)
                     {
                         ret = Tlt_BH_IncomeExactType.Lt_HataomaHefreshPikadonAndPizuimimMavtahimMezaka;
                     }
