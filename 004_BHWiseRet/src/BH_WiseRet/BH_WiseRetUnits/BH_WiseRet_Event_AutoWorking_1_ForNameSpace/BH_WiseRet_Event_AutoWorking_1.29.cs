@@ -72,14 +72,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                      intindex1 <= ref_bH_WiseRet_Event_AutoWorking_1_ListOfOne_GroupDate_HonPatur.Count - 1;
                      intindex1++)
                 {
-                    // A period's added ceiling is its ceiling minus the previous period's ceiling.
-                    // The ceiling list is indexed with the group index here, so this holds only
-                    // while every ceiling period got a group, meaning each period has at least one
-                    // request. When a period is skipped, the groups and the ceilings fall out of
-                    // step.
+                    // A group's added ceiling is its ceiling minus the previous group's ceiling,
+                    // so a ceiling period with no request leaves its addition to the next group.
                     ref_bH_WiseRet_Event_AutoWorking_1_ListOfOne_GroupDate_HonPatur[intindex1].NumDb_ExtardHonPaturInThatGroup =
-                        bH_WiseRet_Event_AutoWorking_1_FutureItratHonPturaAndRelated[intindex1].NumDb_ItratHonPtura_ReadOnly
-                        - bH_WiseRet_Event_AutoWorking_1_FutureItratHonPturaAndRelated[intindex1 - 1].NumDb_ItratHonPtura_ReadOnly;
+                        ref_bH_WiseRet_Event_AutoWorking_1_ListOfOne_GroupDate_HonPatur[intindex1].NumDb_AbsoluteMaxHonPaturAmountInThatGroup
+                        - ref_bH_WiseRet_Event_AutoWorking_1_ListOfOne_GroupDate_HonPatur[intindex1 - 1].NumDb_AbsoluteMaxHonPaturAmountInThatGroup;
                     // Overuse is recorded only when usage exceeds the added ceiling by more than
                     // the 0.00999999 tolerance. Otherwise the field keeps whatever value it had
                     // before this method ran.
