@@ -353,11 +353,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                             ref_bH_WiseRet_Event_AutoWorking_1_IncomeDetails[i]);
 
                     // The running total adds this item to the previous item's total. An item that
-                    // does not exist in this year keeps its old cumulative value, so the next item
-                    // builds on that value.
+                    // does not exist in this year carries the previous item's cumulative value
+                    // forward, so the next item builds on a current total.
                     ref_bH_WiseRet_Event_AutoWorking_1_IncomeDetails[i].NumbersRelatedTo_HonPatur_Income_TaxOnIncome.NumDb_Acc_IncomeAmount =
                         ref_bH_WiseRet_Event_AutoWorking_1_IncomeDetails[i].NumbersRelatedTo_HonPatur_Income_TaxOnIncome.NumDb_This_IncomeAmount +
                         ref_bH_WiseRet_Event_AutoWorking_1_IncomeDetails[i - 1].NumbersRelatedTo_HonPatur_Income_TaxOnIncome.NumDb_Acc_IncomeAmount;// when i= 1: 0 refers to the 0 indes excluded from the for each
+                }
+                else
+                {
+                    ref_bH_WiseRet_Event_AutoWorking_1_IncomeDetails[i].NumbersRelatedTo_HonPatur_Income_TaxOnIncome.NumDb_Acc_IncomeAmount =
+                        ref_bH_WiseRet_Event_AutoWorking_1_IncomeDetails[i - 1].NumbersRelatedTo_HonPatur_Income_TaxOnIncome.NumDb_Acc_IncomeAmount;
                 }
             }
 
