@@ -234,10 +234,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                                   Is_Condition_SwapNeeded = BH_CommonUnits_General_3.F_BH_Does_1st_LessThen_2nd_WhenBothAreNotZero( bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B + 1 ].Mekadmim.NumDb_MekademHamaratHonLekizva_Mukeret, bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B ].Mekadmim.NumDb_MekademHamaratHonLekizva_Mukeret , 0.00999999 );  // ' H.W.05.Kb         
 
 
-                                  // One true result from either factor comparison is enough to
-                                  // swap. The two factors are not applied as first key and second
-                                  // key.
-                                  if ( Is_Equal2  ||  Is_Condition_SwapNeeded ) // ' H.W.08.Kb
+                                  // The 9a/9b factor is the first key. The Mukeret factor decides
+                                  // only when the 9a/9b factor does not order the pair.
+                                  if ( Is_Equal2  ||  ( Is_Condition_SwapNeeded && !BH_CommonUnits_General_3.F_BH_Does_1st_LessThen_2nd_WhenBothAreNotZero( bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B ].Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b, bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B + 1 ].Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b , 0.00999999 ) ) ) // ' H.W.08.Kb
                                      {
                                        bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar.Swap( Loop_B + 1 , Loop_B );
                                        // Clearing the flag repeats the pass. The loop ends once no
@@ -287,9 +286,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                                   Is_Condition_SwapNeeded = BH_CommonUnits_General_3.F_BH_Does_1st_GreaterThen_2nd_WhenBothAreNotZero( bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B + 1 ].Mekadmim.NumDb_MekademHivun_Mukeret, bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B ].Mekadmim.NumDb_MekademHivun_Mukeret , 0.00999999 );     // ' H.W.05.Mb         
 
 
-                                  // A swap is made when either factor comparison says the next
-                                  // entry should come first.
-                                  if ( Is_Equal2 ||  Is_Condition_SwapNeeded ) // ' H.W.08.Mb
+                                  // The Mezaka factor is the first key. The Mukeret factor decides
+                                  // only when the Mezaka factor does not order the pair.
+                                  if ( Is_Equal2 ||  ( Is_Condition_SwapNeeded && !BH_CommonUnits_General_3.F_BH_Does_1st_GreaterThen_2nd_WhenBothAreNotZero( bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B ].Mekadmim.NumDb_MekademHivun_Mezaka, bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar[ Loop_B + 1 ].Mekadmim.NumDb_MekademHivun_Mezaka , 0.00999999 ) ) ) // ' H.W.08.Mb
                                      {
                                        bH_WiseRet_Event_AutoWorking_1_ListOfOne_AvailableZvirotTypeToMakeTozar.Swap( Loop_B + 1 , Loop_B ) ;
                                        // Clearing the flag repeats the pass until every equal-rank
