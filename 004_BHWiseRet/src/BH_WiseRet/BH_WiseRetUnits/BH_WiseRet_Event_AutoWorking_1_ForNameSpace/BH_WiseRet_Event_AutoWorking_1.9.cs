@@ -320,7 +320,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     if (ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.Lt_TazrimRequest == Tlt_BH_TazrimRequest.Tlt_Inheritance) {
                         l_ResultForTozarRequest.CopyFrom(ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.Inheritance.ResultForTozarRequest);
                     } else {
-                        l_ResultForTozarRequest.CopyFrom(ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.Rezerva.ResultForTozarRequest);
+                        l_ResultForTozarRequest.CopyFrom(ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.HadPeamiRequest.ResultForTozarRequest);
                     }
                     l_ResultForTozarRequest.UsedZvirotToMakeTozar.CopyFrom(bH_WiseRet_Event_AutoWorking_1_UsedZvirotToMakeTozar_PartOfMaximizeTarget);
 
@@ -343,7 +343,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     if (ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.Lt_TazrimRequest == Tlt_BH_TazrimRequest.Tlt_Inheritance) {
                         ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.Inheritance.ResultForTozarRequest.CopyFrom(l_ResultForTozarRequest);
                     } else {
-                        ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.Rezerva.ResultForTozarRequest.CopyFrom(l_ResultForTozarRequest);
+                        ref_bH_WiseRet_Event_AutoWorking_1_RequestForTazrim_PartOfMaximizeTarget.HadPeamiRequest.ResultForTozarRequest.CopyFrom(l_ResultForTozarRequest);
                     }
                     break;
                 case Tlt_BH_TazrimRequest.Tlt_Rezerva:
