@@ -224,7 +224,7 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                 bH_No0_AdditionalNetAmountAtUsageDate = 0.0;
                 // This reads the recomputed usages back into the same list and fills the
                 // tax-calculation details. The extra amount that comes out of this call is
-                // replaced below by a value found by description.
+                // replaced below by a value found by description, when one is found.
                 BH_WiseRet_Event_AutoWorking_1_0.P_BH_WiseRet_Get_T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet_From_T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Kelet
                           (
                           //input
@@ -243,7 +243,7 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                int bH_No0_FoundMimushEscortUsageItemIndex = 99999999;
                // The current request is found by its description, so descriptions must be unique
                // within the list. If no item matches, the index keeps its 99999999 marker.
-               ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet.Is_Any_S_Description_Equlas_SpecificString_InList
+               bool B_IsFoundMimushEscortUsageItem = ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet.Is_Any_S_Description_Equlas_SpecificString_InList
                    (
                    false,//throw exception safe mode1
                    BH_CommonConst_0.L_BH_DefaultDate,//throw exception safe mode2
@@ -255,7 +255,10 @@ int useingHonPaturForManakOrHivunIndex //NumInt_No0_LastDataIndex
                // The extra net amount is the request's net amount after the recomputation minus
                // its net amount before the shift. For example, 120,000 after and 100,000 before
                // gives 20,000. A negative result means the recomputation lowered the net amount.
-               bH_No0_AdditionalNetAmountAtUsageDate = ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[bH_No0_FoundMimushEscortUsageItemIndex].NumDb_NetAmountAtUsageDate_ReadOnly - bH_WiseRet_Event_AutoWorking_1_NumDb_NetAmountAtUsageDate_ReadOnly_PriorToShifting;
+               if (B_IsFoundMimushEscortUsageItem == true)
+                   {
+                   bH_No0_AdditionalNetAmountAtUsageDate = ref_bH_WiseRet_Event_AutoWorking_1_ListOfOneMimushNehesFinancy_Usage_Kelet[bH_No0_FoundMimushEscortUsageItemIndex].NumDb_NetAmountAtUsageDate_ReadOnly - bH_WiseRet_Event_AutoWorking_1_NumDb_NetAmountAtUsageDate_ReadOnly_PriorToShifting;
+                   }
 
 
                 return bH_No0_AdditionalNetAmountAtUsageDate;
