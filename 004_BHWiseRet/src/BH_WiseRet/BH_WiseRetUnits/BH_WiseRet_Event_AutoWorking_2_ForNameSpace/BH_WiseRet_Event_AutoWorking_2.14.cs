@@ -371,9 +371,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
             if (ref_bH_WiseRet_Event_AutoWorking_2_One_UseingHonPaturForManakOrHivun.B_IsUsedHonPatur)
             {
-                // The capital consumed is the reverse of the conversion. For example, 20000 / 1.35
-                // uses 14814.81 of the capital.
-                ref_bH_WiseRet_Event_AutoWorking_2_CurrentManak_UsedHonPatur = ref_bH_WiseRet_Event_AutoWorking_2_CurrentManak_BrutoAmountShiftedFromHayavToPatur / (ref_bH_WiseRet_Event_AutoWorking_2_One_UseingHonPaturForManakOrHivun.NumDb_UsingHonPaturFactor);
+                // The capital consumed is the reverse of the conversion. For example, 20000 * 1.35
+                // uses 27000 of the capital.
+                ref_bH_WiseRet_Event_AutoWorking_2_CurrentManak_UsedHonPatur = ref_bH_WiseRet_Event_AutoWorking_2_CurrentManak_BrutoAmountShiftedFromHayavToPatur * (ref_bH_WiseRet_Event_AutoWorking_2_One_UseingHonPaturForManakOrHivun.NumDb_UsingHonPaturFactor);
             }
 
 
