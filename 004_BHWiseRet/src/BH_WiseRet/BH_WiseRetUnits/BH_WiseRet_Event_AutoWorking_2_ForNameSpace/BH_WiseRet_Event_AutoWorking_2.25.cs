@@ -113,7 +113,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 						for (i = 0 ; i <= tempListOf_One_HadPeami[k].Overlapping.Details[s].OverlappingYears.Count - 1 ; i++)
 							{
 							int sr_y = tempListOf_One_HadPeami[n].Details[i].NumInt_Year -
-									tempListOf_One_HadPeami[k].Overlapping.Details[0].OverlappingYears[i].NumInt_Value;
+									tempListOf_One_HadPeami[k].Overlapping.Details[s].OverlappingYears[i].NumInt_Value;
 							int y = tempListOf_One_HadPeami[n].Details[i].NumInt_Year -
 								tempListOf_One_HadPeami[k].Overlapping.Details[s].OverlappingYears[i].NumInt_Value;
 
