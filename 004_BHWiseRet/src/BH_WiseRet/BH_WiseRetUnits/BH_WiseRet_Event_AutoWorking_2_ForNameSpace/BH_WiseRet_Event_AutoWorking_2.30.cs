@@ -147,8 +147,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                 case Tlt_BH_TazrimRequest.Lt_YeratzoYerashStam:
                     // IF IT HAS TO BE INHERITED ANONA
 
-                    BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(m_ListOfOne_ErrorWizardMessages);
-
                     // The detail entry carries the net one-time amount with its second and fourth
                     // values at zero; the second entry keeps only the text for the output.
                     ref_bH_WiseRet_Event_AutoWorking_2_Inheritance.Aux_SourcesDetails.AddOne().SetValues(
