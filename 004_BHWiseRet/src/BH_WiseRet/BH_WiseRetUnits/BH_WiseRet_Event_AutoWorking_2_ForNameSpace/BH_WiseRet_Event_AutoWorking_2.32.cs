@@ -272,7 +272,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             if (bH_WiseRet_Event_AutoWorking_2_One_ActualZvirotTypeThatMakeTozar.Lt_IsBrutoAmountUsedToPayTaxDueToIncreaseInKizvaMezaka == Tlt_BH_IsBrutoAmountUsedToPayTaxDueToIncreaseInKizvaMezaka.True)
                 {
                 // A non-RezefKizva source returns false without further checks. A RezefKizva
-                // source whose identifiers do not match stops the program.
+                // source whose identifiers do not match also returns false.
                 if (bH_WiseRet_Event_AutoWorking_2_One_ActualZvirotTypeThatMakeTozar.GeneralIdentifiers.Lt_MasterSource == Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_RezefKizva_ProgramKayamRezefKizva)
                     {
 
@@ -309,7 +309,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                             }
                         }
                     else
-                        { BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(Lo_StackListOfFunctions); }
+                        { B_IsIdentical = false; }
                     }
                 }
 
