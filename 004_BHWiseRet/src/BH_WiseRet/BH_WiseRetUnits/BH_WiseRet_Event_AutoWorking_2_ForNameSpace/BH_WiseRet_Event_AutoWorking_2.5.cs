@@ -172,7 +172,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                             case Tlt_BH_TazrimRequest.BH_Kizva: { BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(X); } break;
                             case Tlt_BH_TazrimRequest.BH_Anona:
                                 {
-                                    ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.AdditionalWhenTozarIs_Kizva.Sub2ndFrom1stInto1st(ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.AdditionalWhenTozarIs_Kizva, bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar_BasicTazrim[i].AdditionalWhenTozarIs_Kizva);
+                                    ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.AdditionalWhenTozarIs_Anona.NumDb_NetoAnona -= bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar_BasicTazrim[i].AdditionalWhenTozarIs_Anona.NumDb_NetoAnona;
+                                    ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.AdditionalWhenTozarIs_Anona.NumDb_BrutoHadPeamiThatCreateNeto_AtCalculationDate -= bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar_BasicTazrim[i].AdditionalWhenTozarIs_Anona.NumDb_BrutoHadPeamiThatCreateNeto_AtCalculationDate;
+                                    ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.AdditionalWhenTozarIs_Anona.NumDb_BrutoHadPeamiThatCreateNeto_AtCalculationDate_BeforeTax -= bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar_BasicTazrim[i].AdditionalWhenTozarIs_Anona.NumDb_BrutoHadPeamiThatCreateNeto_AtCalculationDate_BeforeTax;
                                     ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.NumDb_Total_ActualHadPeamiProduce_Bruto_UsedToCreateTozar = ref_bH_WiseRet_Event_AutoWorking_2_UsedZviraToMakeTozar_PartOfMaximizeTarget.NumDb_Total_ActualHadPeamiProduce_Bruto_UsedToCreateTozar - bH_WiseRet_Event_AutoWorking_2_UsedZvirotToMakeTozar_BasicTazrim[i].NumDb_Total_ActualHadPeamiProduce_Bruto_UsedToCreateTozar;
 
                                 }
