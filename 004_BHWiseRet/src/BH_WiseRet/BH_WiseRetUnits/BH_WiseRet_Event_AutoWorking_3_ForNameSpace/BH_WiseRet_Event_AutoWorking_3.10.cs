@@ -291,7 +291,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                     // Paid tax exceeds what is needed, so the request is closed and the loop stops
                     // after this program.
                     case Tlt_BH_NumberCompareType.Greater:
-                        Bh_WiseRet_Event_AutoWorking_3_ActualPaidTaxAmount = bH_WiseRet_Event_AutoWorking_3_ProgramsThatPaysTax_QuadOf_PaidTaxAmount_And_Interest_And_Index_And_TaxPercentOnProfit[CurrentProgramIndex].NumDb_PaidTaxAmount;
+                        Bh_WiseRet_Event_AutoWorking_3_ActualPaidTaxAmount = OneProgramHadPeamiTempCalculationtvHashlamahExtra;
                        
                         // Clearing the remainder together with the loop flag ends the walk after
                         // this program.
