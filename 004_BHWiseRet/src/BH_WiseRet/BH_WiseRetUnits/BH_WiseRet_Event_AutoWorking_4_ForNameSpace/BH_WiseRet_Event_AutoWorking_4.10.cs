@@ -615,15 +615,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
             // if the maximum available lump sum is 100,000, the request is 40,000, and the
             // capitalized annuity at maximum is 2,000, the ratio is 0.4 and the required amount
             // becomes 800. If the request is at least the maximum, the ratio is 1 and the amount
-            // stays the same. The divisor is the uncapped maximum, so a zero maximum gives a NaN
-            // or infinite result here.
+            // stays the same. The divisor is the uncapped maximum; a zero maximum is treated as a
+            // request at least the maximum, so the ratio is 1.
             double CalculatedKizvaMegulemetRequiredAmount_WhenBiggerThanActualHadPeamiProduce
                =
             TotalKizvaAmounPaiedToHolderOfPensiyaVatikDateOfHivun
 
              *
 
-             (   ref_bH_WiseRet_Event_AutoWorking_4_ActualHadPeamiProduce_Bruto_AtHivunDate
+             (   ActualHadPeamiProduce_Bruto_AtHivunDate == 0 ? 1 : ref_bH_WiseRet_Event_AutoWorking_4_ActualHadPeamiProduce_Bruto_AtHivunDate
 
 
                   /
