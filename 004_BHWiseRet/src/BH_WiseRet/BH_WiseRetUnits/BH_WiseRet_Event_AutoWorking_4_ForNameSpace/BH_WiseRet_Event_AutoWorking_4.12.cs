@@ -98,8 +98,8 @@ double bH_WiseRet_Event_AutoWorking_4_ItratHonPturaOnMaanakDate,
                 BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString());
             }
 
-            // Note that the caller's own severance definition is passed here, not the local copy
-            // prepared above. The local copy is only filled in and never used after that.
+            // Note that the local copy prepared above is passed here, not the caller's own
+            // severance definition, so any type other than a one-time payout gets an empty one.
             BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace.BH_WiseRet_Event_AutoWorking_3.P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_Prepare_UseingHonPaturForManakOrHivun_SingleZvira_SingleType(bH_WiseRet_Event_AutoWorking_4_TazrimRequest,bH_WiseRet_Event_AutoWorking_4_NumInt_RequestIndexThatHonPaturWasAppliedFor 
                 
                 , bH_WiseRet_Event_AutoWorking_4_NumInt_ZviraIndex
@@ -108,7 +108,7 @@ double bH_WiseRet_Event_AutoWorking_4_ItratHonPturaOnMaanakDate,
                   , bH_WiseRet_Event_AutoWorking_4_NumInt_SourceIndexeCreatingHadPeamiDemmand,bH_WiseRet_Event_AutoWorking_4_DetailedPtorRequest_Data_Index,
                   bH_WiseRet_Event_AutoWorking_4_B_CanThisZviraCreateAnona,L_BH_Event_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_Lt_IncomeGeneralType,L_BH_Event_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_UsedZviraDate, L_BH_Event_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_MaanakDateForCalculateHonPaturInHadPeamiToUse 
                      ,
-                    bH_WiseRet_Event_AutoWorking_4_PrisaDef_Pizuiim_CurrentMaasik
+                    L_BH_Event_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_PrisaDef_Pizuim
 
                   , bH_WiseRet_Event_AutoWorking_4_GeneralIdentifiers
                     , 
