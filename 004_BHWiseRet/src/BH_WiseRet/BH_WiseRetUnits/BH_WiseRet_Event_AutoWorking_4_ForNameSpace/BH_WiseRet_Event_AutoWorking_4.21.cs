@@ -199,14 +199,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
                     else
                     {
                         ref_bH_WiseRet_Event_AutoWorking_4_PostUsageOf_CurrentPizuiimProgramAvailableForAnyUse.B_IsUsedAllAvailableAmountToBeUsed = false;
-                        // Only the requested amount is taken. The usage is pinned to that amount,
-                        // and the remainder goes back into a new general reserve entry holding the
-                        // rest of the money.
+                        // Only the requested amount is taken. The usage is pinned to what it held
+                        // before plus that amount, and the remainder goes back into a new general
+                        // reserve entry holding the rest of the money.
                         ref_bH_WiseRet_Event_AutoWorking_4_PostUsageOf_CurrentPizuiimProgramAvailableForAnyUse.NumDb_TozarAmountInUsage = bH_WiseRet_Event_AutoWorking_4_ItratRequest;
 
                         ref_bH_WiseRet_Event_AutoWorking_4_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.MimushCurrentPizuiim.aProgramMimushCurrentPizuiim.Data[progIndex].Set_Lt_AmountDef_And_NumDb_Amount_To_Lt_SpecificAmount(
                             result_ji_T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet,
-                            bH_WiseRet_Event_AutoWorking_4_ItratRequest,
+                            InvestedValueInCurrentUseating + bH_WiseRet_Event_AutoWorking_4_ItratRequest,
                             bH_WiseRet_Event_AutoWorking_4_Lt_MoneySpecificSource
                             );
 
@@ -290,10 +290,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 
                             // The percentage is scaled by the share of the available amount
                             // actually taken. Example: 40 percent with 15,000 taken out of 20,000
-                            // available gives 30 percent. If nothing was available and the full
-                            // branch was taken, this divides zero by zero and the result is not a
-                            // number.
+                            // available gives 30 percent. If nothing was available, nothing was
+                            // taken and the percentage is zero.
                             ref_bH_WiseRet_Event_AutoWorking_4_PostUsageOf_CurrentPizuiimProgramAvailableForAnyUse.Aux_NumDb_CurrentUsedPercentFromTotalValue =
+                                        result_ItratRequestAbledToUse == 0 ? 0.0 :
                                         result_CurrentUsedPercentFromTotalValue
                                         *
                                         (ref_bH_WiseRet_Event_AutoWorking_4_PostUsageOf_CurrentPizuiimProgramAvailableForAnyUse.NumDb_TozarAmountInUsage / result_ItratRequestAbledToUse);
