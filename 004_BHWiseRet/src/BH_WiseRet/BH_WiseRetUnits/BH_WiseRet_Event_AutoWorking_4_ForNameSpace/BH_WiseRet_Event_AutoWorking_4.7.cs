@@ -223,8 +223,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 				{
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
 						.Aux_Lt_ShowUsageKizva = (int)Tlt_BH_Bool.TRUE;
-					// AddOne adds an entry, and the prepare call then fills element 0 of this
-					// list.
+					// AddOne adds an entry, and the prepare call then fills that last element of
+					// this list.
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
 						.UsageKizva.AddOne();
 
@@ -240,7 +240,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 						A_BH_WiseRet_Event_AutoWorking_4_NewProgram_MoneySpecificSource,
 						A_BH_WiseRet_Event_AutoWorking_4_TashlumDate,
 						A_BH_WiseRet_Event_AutoWorking_4_AnonaDetails,
-						ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList].UsageKizva[0]
+						ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList].UsageKizva[ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList].UsageKizva.Count - 1]
 					);
 
 				}
@@ -248,8 +248,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 				{
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
 						.Aux_Lt_ShowUsageKupaLoMeshalemetLekizva = (int)Tlt_BH_Bool.TRUE;
-					// As in the Kizva branch, AddOne adds an entry and element 0 of this list is
-					// filled next.
+					// As in the Kizva branch, AddOne adds an entry and that last element of this
+					// list is filled next.
 					ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList]
 						.UsageKupaLoMeshalemetLekizva.AddOne();
 
@@ -263,7 +263,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
 						A_BH_WiseRet_Event_AutoWorking_4_NewProgram_MoneySpecificSource,
 						A_BH_WiseRet_Event_AutoWorking_4_TashlumDate,
 						A_BH_WiseRet_Event_AutoWorking_4_AnonaDetails,
-						ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList].UsageKupaLoMeshalemetLekizva[0]
+						ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList].UsageKupaLoMeshalemetLekizva[ref_A_BH_WiseRet_Event_AutoWorking_4_MimushCurrentPizuiim_PostCalculation_Programs[ref_NewProgram_ProgIndexInPostCalculationProgramList].UsageKupaLoMeshalemetLekizva.Count - 1]
 					);
 
 				}
