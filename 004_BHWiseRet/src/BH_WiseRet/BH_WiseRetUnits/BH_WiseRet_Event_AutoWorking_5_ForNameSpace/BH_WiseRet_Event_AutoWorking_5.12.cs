@@ -389,8 +389,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 				// Reached when no row passed every test. An entry is still written, to the list
 				// for all other personal income, with a zero amount, and its exemption flags are
 				// then reset. When no row ever passed the date test, the temp index is still
-				// 99999999 and is passed as a row index.
-				if (bH_WiseRet_Event_AutoWorking_5_B_TryToFindAnotherUser)
+				// 99999999 and no entry is written.
+				if (bH_WiseRet_Event_AutoWorking_5_B_TryToFindAnotherUser &&
+					(bH_WiseRet_Event_AutoWorking_5_NumInt_TempIndex != 99999999))
 				{
 					BH_WiseRet_Event_AutoWorking_4.
 						P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_Prepare_UseingHonPaturForManakOrHivun_SingleZvira
