@@ -162,10 +162,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 
                     break;
 
-                // This family reaches no reduction routine. For it, only the gross and net amounts
-                // recorded above change, and the held product found by the lookup is left as it
-                // was.
-                case TLt_BH_KupatGemelInsurancePensia_Family.Insurance_AdifMibtahHems:
+                // This family goes to the same reduction routine as the other insurance families,
+                // so the held product found by the lookup is reduced together with the source
+                // objects.
+                case TLt_BH_KupatGemelInsurancePensia_Family.Insurance_AdifKizva2001:
+
+                    P_BH_BH_WiseRet_CashAction_Reduce_NumDb_TotalRequiredCashAmount_FromZvirot_SingleZvira_Pensioni_ActualReduction_Non_KerenHishtalmut(bH_WiseRet_Event_AutoWorking_5_IsSimpleGui,
+                                    ref_bH_WiseRet_Event_AutoWorking_5_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[VarPando_Index_InListOfProgramOfThisCompany].General.Lt_Status,
+                                    bH_WiseRet_Event_AutoWorking_5_CurrentSourceReduction_Bruto,
+                                    ref_bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction,
+                                    ref_bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction_Kelet,
+                                    ref_bH_WiseRet_Event_AutoWorking_5_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[VarPando_Index_InListOfProgramOfThisCompany].HadPeamiProgram,
+                                    ref_bH_WiseRet_Event_AutoWorking_5_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[VarPando_Index_InListOfProgramOfThisCompany].CurrentSave,
+                                    ref_bH_WiseRet_Event_AutoWorking_5_ProgramKayam_Kelet.Insurance.AdifKizva2001.Data[VarPando_Index_InListOfProgramOfThisCompany].TkufotData_ForNonHadPeamiProgram);
 
                     break;
 
