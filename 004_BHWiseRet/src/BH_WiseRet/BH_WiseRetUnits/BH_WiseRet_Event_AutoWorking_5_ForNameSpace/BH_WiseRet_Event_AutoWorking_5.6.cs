@@ -116,6 +116,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                         .Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[sourceProgramToBeUsedIndex_InKelet].PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumDb_Calculated_Pensia_PensiaVatikaBahesder_MaxPossiblePensiaAt_MimushDate 
                         = wNumDb_MaximumAvailableKizvaForTaking;
 
+                    // Copies the chosen program's Kelet entry into the temporary event, so the
+                    // common code after the switch can read the program's interest from it.
+                    BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace.BH_WiseRetKeletUnit_2.P_BH_WiseRet_Put_OneUsingTagmulimKizvaEvent_Kelet_Into_OneUsingTagmulimKizvaEvent(
+                        BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
+                        ref_bH_WiseRet_Event_AutoWorking_5_Kelet.Events
+                            .AllEventGroupsDetails.PrishaRelated.AzivatAvoda
+                            .Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[sourceProgramToBeUsedIndex_InKelet],
+                        wTemp_T_BH_WiseRet_OneUsingTagmulimKizvaEvent);
+
                     
                     break;
                 default:
@@ -235,8 +244,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 
                     // Future value of 1 from the calculation date to the requested start date, at
                     // the program's net Tagmulim interest. It is taken from the temporary event,
-                    // so on the path where the flag equals 2 that event is still freshly
-                    // constructed here.
+                    // which both paths fill from the chosen program's Kelet entry.
                     wNumDb_InterestDivider = BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_ShiftingZvirot_5_ForNameSpace.
                         BH_CommonUnits_Finance_ShiftingZvirot_5.F_BH_CalculateFvGivenPin_TagmulimKizva_And_KupaLoMeshalemetLekizva(
                             1,
