@@ -82,11 +82,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                     bH_WiseRet_Event_AutoWorking_5_RequestMonthlyKizva_Kizva_Bruto,
                     0.00999999);
 
-                // The Kizva part drives the ratio whenever its request is above about 0.01. The
-                // KupaLoMeshalemetLekizva part is used only when no meaningful Kizva amount was
-                // asked for. Both parts are assumed to shrink in the same proportion, so one ratio
+                // The Kizva part drives the ratio whenever its request is above about 0.01 and the
+                // program has some Kizva part available. The KupaLoMeshalemetLekizva part is used
+                // otherwise. Both parts are assumed to shrink in the same proportion, so one ratio
                 // stands for both.
-                if (isRequestedKizvaPositive)
+                if (isRequestedKizvaPositive && bH_WiseRet_Event_AutoWorking_5_MaximumAvailableMezakavi_KizvaPart > 0.0)
                 {
                     // The ratio says how much of the program the request uses. For example, an
                     // available 5000 and a requested 3000 give 3000 / 5000 = 0.6, which is partial
@@ -258,7 +258,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
 
                 // The ratio is chosen by the Kizva request in the same way as for the monthly
                 // request. Its tolerance of 0.00099999 on the ratio is also the same.
-                if (isHadPeamiRequestedKizvaPositive)
+                if (isHadPeamiRequestedKizvaPositive && bH_WiseRet_Event_AutoWorking_5_MaximumAvailableMezakavi_KizvaPart > 0.0)
                 {
                     bH_WiseRet_Event_AutoWorking_5_ActualProduceMezakavi = ref_bH_WiseRet_Event_AutoWorking_5_ActualProduceHadPeami_Bruto_AtTashlumDate_KizvaPart / bH_WiseRet_Event_AutoWorking_5_MaximumAvailableMezakavi_KizvaPart;
                 }
@@ -382,7 +382,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                     0.00999999);
 
 
-            if (isRequestedAmountIsMeticat)
+            if (isRequestedAmountIsMeticat && bH_WiseRet_Event_AutoWorking_5_MaximumAvailableMezakavi_KizvaPart > 0.0)
             {
                 bH_WiseRet_Event_AutoWorking_5_ActualMezaka = bH_WiseRet_Event_AutoWorking_5_ActualHadPeami_Bruto_KizvaPart / bH_WiseRet_Event_AutoWorking_5_MaximumAvailableMezakavi_KizvaPart;
                 // Here full use is judged by comparing the capped amount with the available amount
