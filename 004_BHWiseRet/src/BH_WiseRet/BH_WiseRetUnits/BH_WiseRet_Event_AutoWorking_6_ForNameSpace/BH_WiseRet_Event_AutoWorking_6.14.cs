@@ -68,14 +68,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                         // the next; its value is not read after the call.
                         l_BH_WiseRet_Event_AutoWorking_6_HasZvirot_WasFound = false;
 
-                        // Every branch passes Lt_MimushLiZman as the request kind, whatever case
-                        // was matched; the branches differ only in the creation date, the rank
-                        // block read from the entry and where the found-flag goes.
+                        // This branch passes Lt_Kizva as the request kind and the Anona branch
+                        // Lt_Anona; the one-time branch passes Lt_MimushLiZman. The branches also
+                        // differ in the creation date, the rank block read from the entry and
+                        // where the found-flag goes.
                         L_BH_WiseRet_Event_AutoWorking_6_HasZvirot =
                                 BH_WiseRet_Event_AutoWorking_5.F_BH_WiseRet_MimushConstrain_ProduceRequestedTozar_CanUseThisSource(
                                     BH_CommonConst_0.L_BH_DefaultDate,
                                     bH_WiseRet_Event_AutoWorking_6_NumDt_RequestedDateOfCalculationDate,
-                                    Tlt_BH_TazrimRequest.Lt_MimushLiZman,
+                                    Tlt_BH_TazrimRequest.Lt_Kizva,
                                     bH_WiseRet_Event_AutoWorking_6_HadPeamiRequest,
                                     bH_WiseRet_Event_AutoWorking_6_ProgramKayamRezefKizva_Kelet,
                                     bH_WiseRet_Event_AutoWorking_6_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva,
@@ -143,7 +144,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                 BH_WiseRet_Event_AutoWorking_5.F_BH_WiseRet_MimushConstrain_ProduceRequestedTozar_CanUseThisSource(
                                     BH_CommonConst_0.L_BH_DefaultDate,
                                     bH_WiseRet_Event_AutoWorking_6_NumDt_RequestedDateOfCalculationDate,
-                                    Tlt_BH_TazrimRequest.Lt_MimushLiZman,
+                                    Tlt_BH_TazrimRequest.Lt_Anona,
                                     bH_WiseRet_Event_AutoWorking_6_HadPeamiRequest,
                                     bH_WiseRet_Event_AutoWorking_6_ProgramKayamRezefKizva_Kelet,
                                     bH_WiseRet_Event_AutoWorking_6_MaasikimMimushPrevoiuosPizuiim_UnderRezefKizva,
