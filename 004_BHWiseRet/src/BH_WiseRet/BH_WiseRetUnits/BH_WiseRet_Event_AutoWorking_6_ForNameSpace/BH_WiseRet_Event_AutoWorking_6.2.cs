@@ -379,6 +379,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
 
             //110213
+            if (searchTargetIndex_PtorTozar == 99999999)
+            {
+                return;
+            }
             rezervaUsageIndex_InKelet = OneMimushPrimaryTargetTempGlobalList_ForNehesFinancy[searchTargetIndex_PtorTozar].OriginalIndexPriorToSorting;
             #endregion
             //Out of P_BH_PrepareMaximumTozar_At_SpecificDate_Form_T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet_AccordingTo_Tlt_BH_MoneySpecificSource we have:
