@@ -210,11 +210,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                     }
                     else
                     {
-                        // On the regular reserve path the report type is fixed to the
-                        // dedicated-purpose type, whatever the passed report definition is. Only
-                        // the complementary reserve path above uses the passed definition.
+                        // The regular reserve path uses the passed report definition, as the
+                        // complementary reserve path above does.
                         BH_WiseRet_Event_AutoWorking_5.P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_HadPeami(
-                            Tlt_BH_WiseRet_MimushTargetAndConstrain_ResultSingleLeshonitType.Lt_TargetAndConstrain_Takzir,
+                            bH_WiseRet_Event_AutoWorking_6_Lt_ReportDef,
                             bH_WiseRet_Event_AutoWorking_6_OneRequestForTazrim_Final.Lt_Priority,
                             bH_WiseRet_Event_AutoWorking_6_OneRequestForTazrim_Final.Aux_B_ProduceRequestedIsSuccess,
                             bH_WiseRet_Event_AutoWorking_6_OneRequestForTazrim_Final.Aux_B_IsSourcesUsedToProduceTozar,
