@@ -237,9 +237,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
                     BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
                     ref_bH_WiseRet_Event_AutoWorking_7_NumDb_Itrat_RequestedHadPeamiAmountNeto, 0.00999999);
 
-                // The result flag takes the same value as the "additional withdrawal needed" flag,
+                // The result flag takes the opposite value of the "additional withdrawal needed" flag,
                 // so it must be set after that flag is recalculated.
-                ref_bH_WiseRet_Event_AutoWorking_7_HadPeamiRequest.ResultForTozarRequest.B_IsActualTozar_Equlas_TozarRequested = ref_bH_WiseRet_Event_AutoWorking_7_IsNeededAddtionalHadPeami;
+                ref_bH_WiseRet_Event_AutoWorking_7_HadPeamiRequest.ResultForTozarRequest.B_IsActualTozar_Equlas_TozarRequested = !ref_bH_WiseRet_Event_AutoWorking_7_IsNeededAddtionalHadPeami;
 
                 // The forwarded income uses the request's payment date. That date is read from
                 // BasicDetails after this method may have rewritten the requested net amount.
