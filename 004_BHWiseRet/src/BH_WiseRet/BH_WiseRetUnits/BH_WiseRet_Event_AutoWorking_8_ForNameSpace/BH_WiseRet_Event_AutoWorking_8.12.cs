@@ -67,9 +67,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_8_ForNameSpace
             // gets that treatment.
             for (var i = 0; i <= bH_WiseRet_Event_AutoWorking_8_AllUsedManakimNeyegiaIshit.Count - 1; i++)
             {
-                // Only entries whose own request index equals the exempted request and which carry
+                // Only entries whose own request index differs from the exempted request and which carry
                 // extra net income from the tax reduction are processed. All others are skipped.
-                if (bH_WiseRet_Event_AutoWorking_8_AllUsedManakimNeyegiaIshit[i].BasiDetails.NumInt_RequestIndex == bH_WiseRet_Event_AutoWorking_8_NumInt_RequestIndexThatHonPaturWasAppliedFor && bH_WiseRet_Event_AutoWorking_8_AllUsedManakimNeyegiaIshit[i].B_IsExtraNetoFromTaxReduction)
+                if (bH_WiseRet_Event_AutoWorking_8_AllUsedManakimNeyegiaIshit[i].BasiDetails.NumInt_RequestIndex != bH_WiseRet_Event_AutoWorking_8_NumInt_RequestIndexThatHonPaturWasAppliedFor && bH_WiseRet_Event_AutoWorking_8_AllUsedManakimNeyegiaIshit[i].B_IsExtraNetoFromTaxReduction)
                 {
                     // Found a target that its T106 change due to THeTaxReduction once
 
