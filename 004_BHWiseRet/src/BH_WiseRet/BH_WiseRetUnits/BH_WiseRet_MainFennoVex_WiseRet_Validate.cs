@@ -340,8 +340,8 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         .ValidationControl.B_Validate_KizvaotAndHivunim)
                 {
                     // The second argument false picks the older KizvaotAndHivunim checks; the
-                    // section below passes true for the 2023 variant. Both calls get the same
-                    // KizvaotAndHivunim list, and each is gated by its own ValidationControl flag.
+                    // section below passes true for the 2023 variant with the
+                    // KizvaotAndHivunim_For_T161_2023 list, and each is gated by its own ValidationControl flag.
                     BH_WiseRetUnits_Validtae_12
                         .P_BH_WiseRet_Validate_T161D_WiseRet_KizvaotAndHivunim_Actual(
                             B_Has_T161_2023_KizvaAndHivun_KizvaAndHivunDefinition,
@@ -385,7 +385,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             bH_WiseRet_MainWebWiseRet_Validate_FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.
                                 Lt_Is_KizvaPayedFromMaasikPizuiim,
                             bH_WiseRet_MainWebWiseRet_Validate_FennoVex_WiseRet.ManakimPturim,
-                            bH_WiseRet_MainWebWiseRet_Validate_FennoVex_WiseRet.KizvaotAndHivunim,
+                            bH_WiseRet_MainWebWiseRet_Validate_FennoVex_WiseRet.KizvaotAndHivunim_For_T161_2023,
                             s_ValidationControlPropertis,
                             ref_bH_WiseRet_MainWebWiseRet_Validate_ErrorData
                         );
@@ -657,7 +657,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 if (B_Has_Lt_FennoVex_MainRequiredCalculationTarget_AutomaticEnteringZvirotPensionitVazrotAndPezuol)
                 {
                     /*++++ 215 P_BH_WiseRet_Validate_FennoVex_WiseRet_PreActual ++++*/
-                    if (bH_WiseRet_MainWebWiseRet_Validate_FennoVex_WiseRet
+                    if (INT_TotalError == INT_TotalErrorBeforeFunction && bH_WiseRet_MainWebWiseRet_Validate_FennoVex_WiseRet
                             .ValidationControl.B_Validate_FutureKizvaotAndHivunim)
                     {
                         // The youngest date is worked out here, but the automatic variant below
