@@ -94,7 +94,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainSetUp_ForNameSpace
                 // and from the kelet's present programs, and the validation below checks them.
                 BH_CommonUnits_ProgramKayam_1.P_BH_Create_All_ProgramFamily_And_NumberOfPrograms_From_ProgramKayam_Present_Kelet_And_ProgramKayam_HakamatMuamad_Kelet
                     (
-                    ref_bH_WiseRet_MainSetUp_WiseRet_Kelet
+                    T_BH_WiseRet_Kelet_0
                        .Events
                        .AllEventGroupsDetails
                           .HakamtNishomRelated
