@@ -233,10 +233,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_ManakKizva9a_1_ForNameSpace
        
          ////prepare variable in order to be able calculate ManakPiz for bH_WiseRetUnits_ManakKizva9a variable** 
         T_BH_WiseRet_DateKovea_And_LT_Sibah_For_CalculateManakPizuiimPatur bH_WiseRetUnits_ManakKizva9a_1_DateKovea_And_LT_Sibah_For_CalculateManakPizuiimPatur = new T_BH_WiseRet_DateKovea_And_LT_Sibah_For_CalculateManakPizuiimPatur();  
-        // The fixed date is taken from the machine's current date, not from
-        // AbsoluteCalculationDate. Runs on different days can therefore give different grant
-        // results for the same input.
-        bH_WiseRetUnits_ManakKizva9a_1_DateKovea_And_LT_Sibah_For_CalculateManakPizuiimPatur.NumDt_DateKovea = DateTime.Today;
+        // The fixed date is taken from AbsoluteCalculationDate, so the same input gives the same
+        // grant results on any day.
+        bH_WiseRetUnits_ManakKizva9a_1_DateKovea_And_LT_Sibah_For_CalculateManakPizuiimPatur.NumDt_DateKovea = bH_WiseRetUnits_ManakKizva9a_1_AbsoluteCalculationDate;
                                                                  
         // The leaving reason is fixed to this one value for every grant worked out here.
         bH_WiseRetUnits_ManakKizva9a_1_DateKovea_And_LT_Sibah_For_CalculateManakPizuiimPatur.Lt_SibatHaprisha = Tlt_BH_WiseRest_SibatHaprisha.Lt_YeziaLegimlaot_Piturin_Hitpatrut;
