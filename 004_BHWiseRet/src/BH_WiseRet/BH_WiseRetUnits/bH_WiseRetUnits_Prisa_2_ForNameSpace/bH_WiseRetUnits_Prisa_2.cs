@@ -647,6 +647,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace
                 if (bH_WiseRetUnits_Prisa_2_DeathDate.Year < Local_assist_Year_For_StartOpenShnotMAsOhnasah)
                 {
                     bH_WiseRetUnits_Prisa_2_TkufatPrisaInYears = 1 + bH_WiseRetUnits_Prisa_2_DeathDate.Year - Local_WorkDate_Or_HivunDate.Year;
+
+                    if (bH_WiseRetUnits_Prisa_2_TkufatPrisaInYears <= 0)
+                    {
+                        lt_DoesPrisaTakePlace = Tlt_BH_WiseRest_DoesPrisaTakePlace.Lt_ForwardPrisa_DidNotTakePlace_Because_OriginalStartPrisaDateIsToFarInThePast;
+                    }
                 }
                 
                 
