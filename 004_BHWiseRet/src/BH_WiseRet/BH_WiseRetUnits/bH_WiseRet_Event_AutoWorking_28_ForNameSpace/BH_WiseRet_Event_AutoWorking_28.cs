@@ -575,8 +575,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_28_ForNameSpac
                 , ref ref_bH_WiseRet_Event_AutoWorking_28_SourceIndexeCreatingHadPeamiDemmand);
 
             // As in the special pass, leftover free sources stop the program. This check runs
-            // before the error check, so it fires even when the calculation reported an error.
-            if (SourcesAvailableForAnyUse_AfterUsingHonPatur.B_IsAnySourcesAvailableForAnyUse)
+            // only when the calculation is still available, so a reported error is kept.
+            if (ref_bH_WiseRet_Event_AutoWorking_28_ErrorData.IsCalculationAvailable
+                && SourcesAvailableForAnyUse_AfterUsingHonPatur.B_IsAnySourcesAvailableForAnyUse)
             {
                 T_BH_ListOfOneString ListOfMessages = new T_BH_ListOfOneString();
                 // Program will be terminated
