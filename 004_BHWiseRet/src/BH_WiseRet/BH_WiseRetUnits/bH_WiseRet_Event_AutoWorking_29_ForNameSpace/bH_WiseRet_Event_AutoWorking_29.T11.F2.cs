@@ -321,7 +321,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_29_ForNameSpac
                                                                       Intrnl_ListOfOneRequestForTazrim_Preliminary // OutputParameter /​OutputParameter
                                                                      );
           if ( Intrnl_B_IsRequiredSpecialTreatmentForKizva )
-            { BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf( new T_BH_ListOfOneString() ); 
+            { 
               BH_WiseRet_Event_AutoWorking_28.P_BH_WiseRet_MimushTargetAndConstrain_SolveHosarim_Prepare_And_UseItratZvirot_ForKizvaHayevet
                           ( bH_WiseRet_Event_AutoWorking_29_Instruction_TargetAndConstrain_Lt_Target // InputParameter 
                             , // InputParameter 
