@@ -131,9 +131,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
             if (ref_bH_WiseRetUnits_Validtae_4_ErrorData.IsCalculationAvailable)
             {
 
-                // Only the central and specific decisions lead to a reduction here. Any other
-                // option, including no withdrawal, goes to the default branch, which stops the
-                // program.
+                // Only the central and specific decisions lead to a reduction here. No withdrawal
+                // returns with no reduction and no finalization; any other option goes to the
+                // default branch, which stops the program.
                 switch (BH_WiseRet_CashAction.Lt_CashActionMajorOption)
                 {
                     case Tlt_BH_WiseRet_Instruction_CashActionMajorOption.Lt_CentralDesicion:
@@ -217,6 +217,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
 
 
                             break;
+                        }
+
+                    // No withdrawal was chosen, so nothing is reduced or finalized.
+                    case Tlt_BH_WiseRet_Instruction_CashActionMajorOption.Lt_NoMeshiha:
+                        {
+                            return;
                         }
 
                     // Reaching this branch means the option value is not handled in this method,
