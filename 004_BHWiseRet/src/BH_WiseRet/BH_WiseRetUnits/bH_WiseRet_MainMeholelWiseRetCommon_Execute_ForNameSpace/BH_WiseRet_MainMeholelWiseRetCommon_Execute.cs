@@ -1230,7 +1230,7 @@ BH_WiseRetUnits_5_ForNameSpace.BH_WiseRetUnits_5. P_BH_WiseRet_PutFinalDatesAndA
                 // The save path works by snapshot and restore. The active screen set, Def and the
                 // work-period value are copied into locals before this reset, then copied back
                 // afterwards. Moving the copies below this line would restore already-reset data.
-                ref_MainMeholelWiseRetCommon_Execute_Kelet.FennoVex_WiseRet.Reset(); 
+                ref_MainMeholelWiseRetCommon_Execute_Kelet.Reset(); 
 
 
 
