@@ -378,9 +378,8 @@ public static void P_BH_WiseRet_T161D_WiseRet_ExecuteAfterFutureInstructionAndHi
 
 
 
-                // Unlike the method above, there is no availability check between this stage and
-                // the following execute. The execute runs even if this stage clears
-                // IsCalculationAvailable.
+                // As in the method above, the following execute runs only if this stage leaves
+                // IsCalculationAvailable set.
                 P_BH_WiseRet_T161D_WiseRet_ExecuteAfterFutureManakimPturim_1stStage(bH_WiseRet_MainUnit_UserDef_Kelet,
                                                                             ref_bH_WiseRet_MainUnit_Kelet,
                                                                             ref_bH_WiseRet_MainUnit_ErrorData,
@@ -393,11 +392,14 @@ public static void P_BH_WiseRet_T161D_WiseRet_ExecuteAfterFutureInstructionAndHi
 
 
 
-                P_BH_WiseRet_T161D_WiseRet_Execute(true,
-                                                   bH_WiseRet_MainUnit_UserDef_Kelet,
-                                                   ref_bH_WiseRet_MainUnit_Kelet,
-                                                   ref_bH_WiseRet_MainUnit_ErrorData,
-                                                   ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
+                if (ref_bH_WiseRet_MainUnit_ErrorData.IsCalculationAvailable)
+                {
+                    P_BH_WiseRet_T161D_WiseRet_Execute(true,
+                                                       bH_WiseRet_MainUnit_UserDef_Kelet,
+                                                       ref_bH_WiseRet_MainUnit_Kelet,
+                                                       ref_bH_WiseRet_MainUnit_ErrorData,
+                                                       ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
+                }
 
 
 
