@@ -295,6 +295,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainWebWiseRet_Execute_ForNameSp
             /////////////////////////
 
             P_BH_WiseRet_WebWiseRet_StartUp(ref_bH_WiseRet_MainUnit_UserDef_Kelet, ref_bH_WiseRet_MainUnit_Kelet, ref_bH_WiseRet_MainUnit_ErrorData, ref_bH_WiseRet_MainUnit_ReturnFormIdentification);
+            // When StartUp refuses operation, its stay-on-form result stands and nothing is restored.
+            if (!ref_bH_WiseRet_MainUnit_ErrorData.IsCalculationAvailable)
+                return;
 
             /////////////////////////
             ref_bH_WiseRet_MainUnit_Kelet.WebWiseRet.Load.CopyFrom(Saved_bH_WiseRet_WebWiseRet_Load_Kelet);
