@@ -139,6 +139,10 @@ namespace BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                 }
                 case 1:
                 {
+                    if(intIndexManakWithMostEffectiveTaxPercentMenormalast!=0)
+                    {
+                        ref_bH_WiseRet_Event_AutoWorking_6_UseingHonPaturForManakOrHivun.Swap ( intIndexManakWithMostEffectiveTaxPercentMenormalast , 0 );
+                    }
                     break;
                 }
                 case 2:
