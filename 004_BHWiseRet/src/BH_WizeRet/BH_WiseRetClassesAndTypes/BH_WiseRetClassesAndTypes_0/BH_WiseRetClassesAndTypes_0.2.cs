@@ -29,9 +29,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             // logic
             //--------------------
             Lt_MeshihaHadPeamit = 0;
-            // Only these two fields are reset here; NumInt_AnonaTkufaInYears keeps its value
-            // through Reset, CopyFrom and SetManufacturerDefault.
+            // All three fields are reset here.
             NumDb_MeshihaHadPeamit = 0;
+            NumInt_AnonaTkufaInYears = 0;
         }
         // Warning, copy must now copy parent !!!
         public void CopyFrom(T_BH_WiseRet_UsingTagmulimHonAmountDef_Kelet source)
@@ -44,6 +44,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             //--------------------
             Lt_MeshihaHadPeamit = source.Lt_MeshihaHadPeamit;
             NumDb_MeshihaHadPeamit = source.NumDb_MeshihaHadPeamit;
+            NumInt_AnonaTkufaInYears = source.NumInt_AnonaTkufaInYears;
         }
         //-------------------
         // יצרן
@@ -51,7 +52,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
         // Warning, manufacterer default object must be static
         public void SetManufacturerDefault()
         {
-            // The manufacturer default is the reset state: both reset fields start at zero.
+            // The manufacturer default is the reset state: all reset fields start at zero.
             Reset();
         }
     }
