@@ -339,9 +339,12 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             this.NumDb_KupaLoMeshalemetLekizvaAmount += toBeAdded.NumDb_KupaLoMeshalemetLekizvaAmount;
             this.NumDb_KupaLoMeshalemetLekizvaAmountOfProfit += toBeAdded.NumDb_KupaLoMeshalemetLekizvaAmountOfProfit;
 
-            // The product is summed even when isNadlan is true, although Profit is not. The
-            // weighted average from the two sums then includes that record's share.
-            this.NumDb_Profit_MultipluedBy_NumDb_AvarageTaxPercentOnRibit += toBeAdded.NumDb_Profit_MultipluedBy_NumDb_AvarageTaxPercentOnRibit;
+            // The product is summed only when isNadlan is false, as Profit is. The
+            // weighted average from the two sums then leaves that record out.
+            if (isNadlan == false)
+            {
+                this.NumDb_Profit_MultipluedBy_NumDb_AvarageTaxPercentOnRibit += toBeAdded.NumDb_Profit_MultipluedBy_NumDb_AvarageTaxPercentOnRibit;
+            }
 
         }
 
