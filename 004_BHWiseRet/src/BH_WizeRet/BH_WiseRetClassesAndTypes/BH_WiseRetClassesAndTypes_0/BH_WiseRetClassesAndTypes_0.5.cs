@@ -753,9 +753,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
         //---------------------------------------------------------------------
         public override void Reset()
         {
-            // Only the salary and the percent are cleared here.
+            // The salary, the percent and both period dates are cleared here.
             NumDb_LastNominalSal = String.Empty;
             NumDb_MisraPercent = String.Empty;
+            NumDt_Period_StartDate = String.Empty;
+            NumDt_Period_StopDate = String.Empty;
 
         }
 
@@ -763,10 +765,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
         //---------------------------------------------------------------------
         public void CopyFrom(T_BH_EzRetire_OneMisraHelkit source)
         {
-            // Only the salary and the percent are copied. The two period dates are not assigned
-            // here.
+            // The salary, the percent and both period dates are copied.
             NumDb_LastNominalSal = source.NumDb_LastNominalSal;
             NumDb_MisraPercent = source.NumDb_MisraPercent;
+            NumDt_Period_StartDate = source.NumDt_Period_StartDate;
+            NumDt_Period_StopDate = source.NumDt_Period_StopDate;
 
         }
         
@@ -1213,17 +1216,39 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
         public override void Reset()
         {
 
-            // Only the birth date, sex, assessing officer, original-form flag and date, and the
-            // two credit fields are cleared here.
+            // Every field is cleared here.
+            S_FirstName = String.Empty;
+            S_SirName = String.Empty;
             NumDt_Birth = String.Empty;
 
+            NumInt_TeudatZehuNumber = String.Empty;
+
             Lt_Sex = String.Empty;
+
+            S_Address_Street = String.Empty;
+            S_Address_Number = String.Empty;
+            S_Address_Town = String.Empty;
+            NumInt_Zip = String.Empty;
+            S_State = String.Empty;
+            S_Address_Zip = String.Empty;
+
+            Lt_Nehut_IsNehut = String.Empty;
+            NumDb_Nehut_NehutPercent = String.Empty;
 
             S_PkidShuma = String.Empty;
             Lt_ThisTofes161_IsMekori = String.Empty;
             NumDt_OriginalTofesDate = String.Empty;
+
+            Lt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_IsPtor = String.Empty;
+            NumDt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_StartDate = String.Empty;
+            Lt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_EndTkufaOption = String.Empty;
+            NumDt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_StopDate = String.Empty;
             NumDb_AnualZikui = String.Empty;
             NumDb_NekudotZikuiFromKelet = String.Empty;
+
+            Lt_Communicate_CellolarPrefix = String.Empty;
+            NumInt_Communicate_Cellolar = String.Empty;
+            S_Communicate_Email = String.Empty;
 
         }
 
@@ -1232,18 +1257,38 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
         public void CopyFrom(T_BH_EzRetire_MainDetails source)
         {
 
-            // Copies the same subset that Reset clears. Every other field keeps this record's own
-            // value.
+            // Copies every field that Reset clears.
+            S_FirstName = source.S_FirstName;
+            S_SirName = source.S_SirName;
             NumDt_Birth = source.NumDt_Birth;
+            NumInt_TeudatZehuNumber = source.NumInt_TeudatZehuNumber;
             Lt_Sex = source.Lt_Sex;
 
+            S_Address_Street = source.S_Address_Street;
+            S_Address_Number = source.S_Address_Number;
+            S_Address_Town = source.S_Address_Town;
+            NumInt_Zip = source.NumInt_Zip;
+            S_State = source.S_State;
+            S_Address_Zip = source.S_Address_Zip;
+
+            Lt_Nehut_IsNehut = source.Lt_Nehut_IsNehut;
+            NumDb_Nehut_NehutPercent = source.NumDb_Nehut_NehutPercent;
             
             S_PkidShuma = source.S_PkidShuma;
 
             Lt_ThisTofes161_IsMekori = source.Lt_ThisTofes161_IsMekori;
             NumDt_OriginalTofesDate = source.NumDt_OriginalTofesDate;
+
+            Lt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_IsPtor = source.Lt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_IsPtor;
+            NumDt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_StartDate = source.NumDt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_StartDate;
+            Lt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_EndTkufaOption = source.Lt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_EndTkufaOption;
+            NumDt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_StopDate = source.NumDt_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5_TkufatPtorDef_StopDate;
             NumDb_AnualZikui = source.NumDb_AnualZikui;
             NumDb_NekudotZikuiFromKelet = source.NumDb_NekudotZikuiFromKelet;
+
+            Lt_Communicate_CellolarPrefix = source.Lt_Communicate_CellolarPrefix;
+            NumInt_Communicate_Cellolar = source.NumInt_Communicate_Cellolar;
+            S_Communicate_Email = source.S_Communicate_Email;
 
         }
         
