@@ -65,8 +65,7 @@ public class T_BH_EzRetire_One_KizvaAndHivun : T_OneBaseGenericClass
 
 
     /// <summary>
-    /// Clears only the fields listed here to empty strings; the Form 161 and past-rebate fields
-    /// keep whatever they held.
+    /// Clears every field to an empty string, the Form 161 and past-rebate fields included.
     /// </summary>
     public override void Reset()
     {
@@ -83,6 +82,13 @@ public class T_BH_EzRetire_One_KizvaAndHivun : T_OneBaseGenericClass
         NumDb_KizvaLehafahataAtGilZakautDate = string.Empty;
         NumDb_KizvaShotefetAtCalculationDate = string.Empty;
         NumDb_KizvaPturaAtCalculationDate = string.Empty;
+        Lt_AdditionalDetailsForT161_2023_KodSugMeshalem = string.Empty;
+        NumDb_AdditionalDetailsForT161_2023_ZviratPizuiimAmountThatCreatedKizvaAtStart = string.Empty;
+        NumDb_HivunKizvaInPast_HivunPercent = string.Empty;
+        NumDt_HivunKizvaInPast_HivunDate = string.Empty;
+        NumDt_HivunKizvaInPast_HivunEndDate = string.Empty;
+        NumDb_HivunKizvaInPast_HivunAmount = string.Empty;
+        NumDb_HivunKizvaInPast_HivunAmount_PartPaturFromTotalHivun = string.Empty;
     }
     /// <summary>
     /// Reset runs first so each field ends up with the source's value rather than a mix of old and
@@ -90,8 +96,8 @@ public class T_BH_EzRetire_One_KizvaAndHivun : T_OneBaseGenericClass
     /// </summary>
     public void CopyFrom(T_BH_EzRetire_One_KizvaAndHivun source)
     {
-        // After this Reset, only the fields copied below take the source's values; the Form 161
-        // and past-rebate fields are left as this object already had them.
+        // After this Reset, the fields copied below take the source's values, the Form 161
+        // and past-rebate fields included.
         Reset();
         // Assignments copy string references; strings are immutable, so later edits to the source
         // never show through here.
@@ -108,5 +114,12 @@ public class T_BH_EzRetire_One_KizvaAndHivun : T_OneBaseGenericClass
         this.NumDb_KizvaLehafahataAtGilZakautDate = source.NumDb_KizvaLehafahataAtGilZakautDate;
         this.NumDb_KizvaShotefetAtCalculationDate = source.NumDb_KizvaShotefetAtCalculationDate;
         this.NumDb_KizvaPturaAtCalculationDate = source.NumDb_KizvaPturaAtCalculationDate;
+        this.Lt_AdditionalDetailsForT161_2023_KodSugMeshalem = source.Lt_AdditionalDetailsForT161_2023_KodSugMeshalem;
+        this.NumDb_AdditionalDetailsForT161_2023_ZviratPizuiimAmountThatCreatedKizvaAtStart = source.NumDb_AdditionalDetailsForT161_2023_ZviratPizuiimAmountThatCreatedKizvaAtStart;
+        this.NumDb_HivunKizvaInPast_HivunPercent = source.NumDb_HivunKizvaInPast_HivunPercent;
+        this.NumDt_HivunKizvaInPast_HivunDate = source.NumDt_HivunKizvaInPast_HivunDate;
+        this.NumDt_HivunKizvaInPast_HivunEndDate = source.NumDt_HivunKizvaInPast_HivunEndDate;
+        this.NumDb_HivunKizvaInPast_HivunAmount = source.NumDb_HivunKizvaInPast_HivunAmount;
+        this.NumDb_HivunKizvaInPast_HivunAmount_PartPaturFromTotalHivun = source.NumDb_HivunKizvaInPast_HivunAmount_PartPaturFromTotalHivun;
     }
 }//T_BH_EzRetire_One_KizvaAndHivun
