@@ -50,7 +50,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDt_RequestedDateOfCalculationDate = source.NumDt_RequestedDateOfCalculationDate;
             NumDt_BirthDate = source.NumDt_BirthDate;
             NumDt_HivunDate = source.NumDt_HivunDate;
-            NumDt_HivunEndDate = source.NumDt_HivunDate;
+            NumDt_HivunEndDate = source.NumDt_HivunEndDate;
             NumDt_GilZakautDate = source.NumDt_GilZakautDate;
             NumDb_NominalHivunPaturAmount = source.NumDb_NominalHivunPaturAmount;
         }
