@@ -54,6 +54,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDb_ItartHonPaturPatur_At_GilZakautDate = 0;
             NumDb_ItartShiurPtor_At_GilZakautDate = 0;
             NumDb_ItartKizvaPtura_At_GilZakautDate = 0;
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1 = 0;
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1 = 0;
            
            
 
@@ -78,6 +80,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDb_ItartHonPaturPatur_At_GilZakautDate = source.NumDb_ItartHonPaturPatur_At_GilZakautDate;
             NumDb_ItartShiurPtor_At_GilZakautDate = source.NumDb_ItartShiurPtor_At_GilZakautDate;
             NumDb_ItartKizvaPtura_At_GilZakautDate = source.NumDb_ItartKizvaPtura_At_GilZakautDate;
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1 = source.NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1;
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1 = source.NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1;
 
 
         }
