@@ -86,6 +86,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDb_hagdalat_ShiurPtor_At_2012_01_01 = 0;
             NumDb_Total_ShiurPtor_At_2012_01_01 = 0;
             NumDb_ItratKizvaPtura_At_2012_01_01 = 0;
+            NumDb_TikratKizvaMezaka_At_HivunDate = 0;
+            NumDb_CurrentHonPaturLehafhata = 0;
             NumDb_OvdanPtor_AccordingTo_ShiurHivunLehafhataBeginHivunPatur_At_2012_01_01_InTermsOfHonPatur = 0;
             NumDb_OvdanPtor_AccordingTo_OvdanPtorInPercent_AccordingTo_OldNushatShiluv_At_2012_01_01_InTermsOfHonPatur = 0;
             NumDb_OvdanPtor_AccordingTo_ShiurLehafhata_Mikdami_At_2012_01_01_InTermsOfHonPatur = 0;
@@ -119,6 +121,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDb_hagdalat_ShiurPtor_At_2012_01_01 = source.NumDb_hagdalat_ShiurPtor_At_2012_01_01;
             NumDb_Total_ShiurPtor_At_2012_01_01 = source.NumDb_Total_ShiurPtor_At_2012_01_01;
             NumDb_ItratKizvaPtura_At_2012_01_01 = source.NumDb_ItratKizvaPtura_At_2012_01_01;
+            NumDb_TikratKizvaMezaka_At_HivunDate = source.NumDb_TikratKizvaMezaka_At_HivunDate;
+            NumDb_CurrentHonPaturLehafhata = source.NumDb_CurrentHonPaturLehafhata;
             NumDb_OvdanPtor_AccordingTo_ShiurHivunLehafhataBeginHivunPatur_At_2012_01_01_InTermsOfHonPatur = source.NumDb_OvdanPtor_AccordingTo_ShiurHivunLehafhataBeginHivunPatur_At_2012_01_01_InTermsOfHonPatur;
             NumDb_OvdanPtor_AccordingTo_OvdanPtorInPercent_AccordingTo_OldNushatShiluv_At_2012_01_01_InTermsOfHonPatur = source.NumDb_OvdanPtor_AccordingTo_OvdanPtorInPercent_AccordingTo_OldNushatShiluv_At_2012_01_01_InTermsOfHonPatur;
             NumDb_OvdanPtor_AccordingTo_ShiurLehafhata_Mikdami_At_2012_01_01_InTermsOfHonPatur = source.NumDb_OvdanPtor_AccordingTo_ShiurLehafhata_Mikdami_At_2012_01_01_InTermsOfHonPatur;
