@@ -23,15 +23,17 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
 
         public override void Reset()
         {
-            // Zero means the policy is unset. Reset and CopyFrom handle only the policy and Nadlan
+            // Zero means the policy is unset. Reset and CopyFrom handle the policy, report and Nadlan
             // fields.
             Lt_PolicyForNotAbleToProduceAllRequests = 0;
+            Lt_ReportDef = 0;
             Lt_NadlanUsageDefUnderTargetAndConstrain = 0;
         }
 
         public void CopyFrom(T_BH_WiseRet_MimushTargetAndConstrain_SpecialDef_Kelet source)
         {
             Lt_PolicyForNotAbleToProduceAllRequests = source.Lt_PolicyForNotAbleToProduceAllRequests;
+            Lt_ReportDef = source.Lt_ReportDef;
             Lt_NadlanUsageDefUnderTargetAndConstrain = source.Lt_NadlanUsageDefUnderTargetAndConstrain;
         }
 
