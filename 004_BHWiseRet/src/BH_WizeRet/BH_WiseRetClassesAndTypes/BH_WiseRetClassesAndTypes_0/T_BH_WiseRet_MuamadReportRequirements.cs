@@ -21,8 +21,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
 
         public void SetNoReport()
         {
-            B_IsAnyReport = Tlt_BH_Bool.TRUE;
-            B_IsRequired_MainReport = Tlt_BH_Bool.TRUE;
+            B_IsAnyReport = Tlt_BH_Bool.FALSE;
+            B_IsRequired_MainReport = Tlt_BH_Bool.FALSE;
         }
 
 
