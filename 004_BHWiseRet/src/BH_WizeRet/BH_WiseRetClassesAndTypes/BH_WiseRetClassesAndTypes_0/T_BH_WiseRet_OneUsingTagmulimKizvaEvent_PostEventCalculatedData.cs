@@ -677,10 +677,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDt_MimushDate_HadPeami_SheloKadin_ReadOnly = BH_CommonConst_0.L_BH_DefaultDate;
 
             NumDb_HadPeamiAtMimushDate_Kadin_ReadOnly = 0.0;
-            // Only the Kadin lump sum is zeroed; NumDb_HadPeamiAtMimushDate_SheloKadin_ReadOnly
-            // keeps its value while its date goes back to the default, which
-            // ChkIfThereIsMeshihaHadPeamit_And_UpdateMimushDate would then set again if it is
-            // still positive.
+            // Both lump sums are zeroed together with their dates.
+            NumDb_HadPeamiAtMimushDate_SheloKadin_ReadOnly = 0.0;
             Aux_NumDb_HadPeamiAtMimushDate_SheloKadin_Mukeret = 0.0;
             Aux_NumDb_HadPeamiAtMimushDate_SheloKadin_Mezaka = 0.0;
             // The FV factor goes to 1.0 here but to 0.0 in Reset, so code that multiplies by it
