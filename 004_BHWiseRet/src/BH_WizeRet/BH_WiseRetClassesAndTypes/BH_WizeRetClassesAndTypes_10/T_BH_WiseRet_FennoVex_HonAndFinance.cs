@@ -137,7 +137,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10
 			// CalculateTotalValue to this result. With no items in a category, that category's
 			// value would normally be zero, so an empty instance sums to 0.
 			double result = value_Tagmulim_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008
-			+ value_Tagmulim_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008
+			+ value_Tagmulim_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008 + value_Tagmulim_MimushCurrentPizuiim
 			+ value_Tagmulim_TagmulimHon_Till2008 + value_Tagmulim_TagmulimKizva_Till1997_2000 + value_Tagmulim_KerenHishtalmut
 			+ value_Tagmulim_Pikadon + value_Tagmulim_Save + value_Tagmulim_Nadlan + value_Tagmulim_Menayot + value_Tagmulim_PolisaFinansit + value_Tagmulim_KupatKemelLehashkaah + value_Tagmulim_Inheritance;
 
