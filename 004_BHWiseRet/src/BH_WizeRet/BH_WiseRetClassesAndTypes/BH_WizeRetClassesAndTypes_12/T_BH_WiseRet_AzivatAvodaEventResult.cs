@@ -194,6 +194,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12
             Combined_NehasimFinansiim_And_ProgramKayam_ReadOnly.Reset();
             Inheritance.Reset();
             Rezerva.Reset();
+            Miscellaneous.Reset();
             YerushaAndSherim.Reset();
             RikuzTazrimComparedToDemmands.Reset();
             UserInstructionForReport.Reset();
@@ -240,8 +241,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12
             this.Combined_NehasimFinansiim_And_ProgramKayam_ReadOnly.CopyFrom(source.Combined_NehasimFinansiim_And_ProgramKayam_ReadOnly);
             this.Inheritance.CopyFrom(source.Inheritance);
             this.Rezerva.CopyFrom(source.Rezerva);
-            // Miscellaneous is copied here but is not among the parts Reset clears, so Reset alone
-            // leaves it as it was.
+            // Miscellaneous is copied here and is also among the parts Reset clears.
             this.Miscellaneous.CopyFrom(source.Miscellaneous);
             this.YerushaAndSherim.CopyFrom(source.YerushaAndSherim);
             this.RikuzTazrimComparedToDemmands.CopyFrom(source.RikuzTazrimComparedToDemmands);
