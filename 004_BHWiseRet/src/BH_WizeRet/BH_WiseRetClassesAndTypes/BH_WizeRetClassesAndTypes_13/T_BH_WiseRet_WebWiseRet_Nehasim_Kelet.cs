@@ -275,6 +275,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13
             
             DetailsAboutMaximumTozarim.Clear();
             Aux_DetailsAboutMaximumTozarim_FirstTimeAtPresent.Clear();
+            PreliminaryInformation.Clear();
 
             Aux_CalculationResultFor_MaximumKizva_Or_MaximumHadPeami.Reset();
 
@@ -308,6 +309,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13
             
             DetailsAboutMaximumTozarim.CopyFrom(source.DetailsAboutMaximumTozarim);
             Aux_DetailsAboutMaximumTozarim_FirstTimeAtPresent.CopyFrom(source.Aux_DetailsAboutMaximumTozarim_FirstTimeAtPresent);
+            PreliminaryInformation.CopyFrom(source.PreliminaryInformation);
 
             Aux_CalculationResultFor_MaximumKizva_Or_MaximumHadPeami.CopyFrom(source.Aux_CalculationResultFor_MaximumKizva_Or_MaximumHadPeami);
 
