@@ -180,6 +180,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14
             this.Reset();
             this.S_LeshonitName = source.S_LeshonitName;
             this.Lt_Show = source.Lt_Show;
+            this.Lt_ShowReportLink = source.Lt_ShowReportLink;
             this.Aux_HasBeenInLeshonit = source.Aux_HasBeenInLeshonit;
             this.TargetAndConstrain_Takzir.CopyFrom(source.TargetAndConstrain_Takzir);
             this.TargetAndConstrain_Full.CopyFrom(source.TargetAndConstrain_Full);
