@@ -926,7 +926,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15
 
             if (indexOfScreenPropertyNameToCheck <= indexOfLastScreenPropertyName)
             {
-                ValidationControl.B_Validate_HonAndFinance = true;
+                ValidationControl.B_Validate_Results = true;
             }
         }
 
