@@ -506,6 +506,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15
                             KizvaotAndHivunim.Set_Lt_Show();
                             break;
                         }
+                    case Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_KizvaotAndHivunim_For_T161_2023:
+                        {
+                            KizvaotAndHivunim_For_T161_2023.Set_Lt_Show();
+                            break;
+                        }
                     case Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_CurrentMaasik:
                         {
                             CurrentMaasik.Set_Lt_Show();
@@ -649,6 +654,14 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15
                             if (KizvaotAndHivunim.Aux_HasBeenInLeshonit == 1)
                             {
                                 KizvaotAndHivunim.Set_Lt_Show();
+                            }
+                            break;
+                        }
+                    case Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_KizvaotAndHivunim_For_T161_2023:
+                        {
+                            if (KizvaotAndHivunim_For_T161_2023.Aux_HasBeenInLeshonit == 1)
+                            {
+                                KizvaotAndHivunim_For_T161_2023.Set_Lt_Show();
                             }
                             break;
                         }
@@ -810,6 +823,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_15
                     case Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_KizvaotAndHivunim:
                         {
                             KizvaotAndHivunim.ReSet_Lt_Show();
+                            break;
+                        }
+                    case Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_KizvaotAndHivunim_For_T161_2023:
+                        {
+                            KizvaotAndHivunim_For_T161_2023.ReSet_Lt_Show();
                             break;
                         }
                     case Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_CurrentMaasik:
