@@ -376,12 +376,13 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16
                int maasikim_index = 0;
                DateTime first_maasikim_Date = BH_CommonConst_0.L_BH_FutureMaxDate;
                bool isSahirInPresent = false;
-               // Entry 0 sets the salaried flag but is never a candidate for the earliest date.
-               // maasikim_index stays 0 unless a later salaried entry starts before the future max
-               // date.
+               // Entry 0, when salaried, sets the salaried flag and is the first candidate for the
+               // earliest date. maasikim_index stays 0 unless a later salaried entry starts
+               // earlier.
                if (presentTaasukaAndMaasik[0].Lt_NishomStatusMas == 0)
                {
                   isSahirInPresent = true;
+                  first_maasikim_Date = presentTaasukaAndMaasik[0].NumDt_StartDate;
                }
                if (presentTaasukaAndMaasik.Count > 1)
                {
