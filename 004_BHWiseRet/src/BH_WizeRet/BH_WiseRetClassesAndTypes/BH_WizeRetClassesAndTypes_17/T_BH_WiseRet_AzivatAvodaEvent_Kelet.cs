@@ -90,9 +90,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_17
             // whatever the caller passed in.
             if (nushatShiluvOption == Tlt_BH_WiseRest_NushatShiluvOption.Lt_Til2012)
             {
-                // This local is seeded with 100 and handed to the version object by ref. The
+                // This local is seeded with the caller's counter and handed to the version object by ref. The
                 // caller's counter receives whatever value the version object leaves in it.
-                var aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot = 100;
+                var aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot = ref_NumberOf_TrueValue_Lt_SetGlobal_To_DoNot;
                 Shiluv2011.SetGlobal_To_DoNot(ptorOnKizva_Or_PtorOnManak, ref aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot);
                 ref_NumberOf_TrueValue_Lt_SetGlobal_To_DoNot = aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot;
             }
@@ -100,7 +100,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_17
             {
                 // This mirrors the pre-2012 branch so both versions report through the caller's
                 // counter in the same way.
-                var aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot = 100;
+                var aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot = ref_NumberOf_TrueValue_Lt_SetGlobal_To_DoNot;
                 Shiluv2012.SetGlobal_To_DoNot(ptorOnKizva_Or_PtorOnManak, ref aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot);
                 ref_NumberOf_TrueValue_Lt_SetGlobal_To_DoNot = aNumberOf_TrueValue_Lt_SetGlobal_To_DoNot;
             }
