@@ -374,6 +374,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
             PtorOnKizvaRequest.Reset();
             PtorOnHivunKizvaRequest.Reset();
             ProgramContantsAboutHivunKizva.Reset();
+            Prisa.Reset();
         }
 
         /// <summary>
@@ -391,6 +392,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
             PtorOnKizvaRequest.CopyFrom(source.PtorOnKizvaRequest);
             PtorOnHivunKizvaRequest.CopyFrom(source.PtorOnHivunKizvaRequest);
             ProgramContantsAboutHivunKizva.CopyFrom(source.ProgramContantsAboutHivunKizva);
+            Prisa.Lt_IsPrisaAndPrisaDirection = source.Prisa.Lt_IsPrisaAndPrisaDirection;
+            Prisa.Lt_ShiftStartForwardPrisaToNexYearWhenPossible = source.Prisa.Lt_ShiftStartForwardPrisaToNexYearWhenPossible;
+            Prisa.Lt_PrisaYearsOption = source.Prisa.Lt_PrisaYearsOption;
+            Prisa.NumInt_PrisaYears = source.Prisa.NumInt_PrisaYears;
         }
     }//Class T_BH_WiseRet_T161_Section8_TashlumAndZviratZehuiot_AdditionalDataForKizva_Kelet : T_OneBaseGenericClass
 }
