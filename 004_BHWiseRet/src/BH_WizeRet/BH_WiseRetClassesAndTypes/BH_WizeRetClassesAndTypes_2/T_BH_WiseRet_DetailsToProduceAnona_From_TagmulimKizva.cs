@@ -47,6 +47,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2     /
         {
             NumDt_RequestedDateOfCalculationDate = BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate;
             Lt_MethodFromZviraInTagmulimKizva = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Null;
+            NumInt_SourceIndexeCreatingHadPeamiDemmand = 0;
 
             NumDb_HivunBruto = 0;
             NumDb_TaxOn_HivunBruto_PriorApplyHonPatur = 0;
@@ -66,6 +67,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2     /
 
             NumDt_RequestedDateOfCalculationDate    = source.NumDt_RequestedDateOfCalculationDate;
             Lt_MethodFromZviraInTagmulimKizva       = source.Lt_MethodFromZviraInTagmulimKizva;
+            NumInt_SourceIndexeCreatingHadPeamiDemmand = source.NumInt_SourceIndexeCreatingHadPeamiDemmand;
 
                 NumDb_HivunBruto = source.NumDb_HivunBruto;
                 NumDb_TaxOn_HivunBruto_PriorApplyHonPatur = source.NumDb_TaxOn_HivunBruto_PriorApplyHonPatur;
