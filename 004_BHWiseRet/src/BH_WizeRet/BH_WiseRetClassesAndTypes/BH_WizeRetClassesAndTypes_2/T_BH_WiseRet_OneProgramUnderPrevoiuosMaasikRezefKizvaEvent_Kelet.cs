@@ -175,7 +175,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
             // The annuity amount is added to the value already in the result; the result is not
             // reset here.
             ref_Result.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly = ref_Result.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly + aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails.NumDb_PizuiimAmount_Kizva_ReadOnly;
-            ref_Result.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly = ref_Result.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly + aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails.NumDb_PizuiimAmount_Kizva_Lemas_ReadOnly;
+            ref_Result.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly = ref_Result.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly + aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly;
         }
 
     }
