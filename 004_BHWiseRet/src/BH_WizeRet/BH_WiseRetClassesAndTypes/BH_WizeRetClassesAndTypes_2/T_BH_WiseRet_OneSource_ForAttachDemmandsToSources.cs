@@ -28,6 +28,8 @@ public override void Reset()
 public void CopyFrom(T_BH_WiseRet_OneSource_ForAttachDemmandsToSources source)
 {
 		Reset();
+		S_Details = source.S_Details;
+		Lt_SourceIncomeType = source.Lt_SourceIncomeType;
 }
 //------------------------------------------------------------------------------
 }
