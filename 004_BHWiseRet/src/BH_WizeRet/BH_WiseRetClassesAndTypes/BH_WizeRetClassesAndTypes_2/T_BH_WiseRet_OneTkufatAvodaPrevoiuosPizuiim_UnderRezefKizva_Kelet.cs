@@ -61,6 +61,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
             this.NumDt_RezefKizvaDate_ReadOnly = BH_CommonConst_0.L_BH_DefaultDate;
             this.NumDt_SaveInformationDate_ReadOnly = BH_CommonConst_0.L_BH_DefaultDate;
 
+            this.NumDb_NominalPizuiimAmountAtHithashbenutDate_UnderRezefKizva_ReadOnly = 0;
             this.NumDb_PizuiimKizvaAmount_UnderRezefKizva_ReadOnly = 0;
             this.NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_UnderRezefKizva_ReadOnly = 0;
 
@@ -82,6 +83,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
             this.NumDt_RezefKizvaDate_ReadOnly = source.NumDt_RezefKizvaDate_ReadOnly;
             this.NumDt_SaveInformationDate_ReadOnly = source.NumDt_SaveInformationDate_ReadOnly;
 
+            this.NumDb_NominalPizuiimAmountAtHithashbenutDate_UnderRezefKizva_ReadOnly = source.NumDb_NominalPizuiimAmountAtHithashbenutDate_UnderRezefKizva_ReadOnly;
             this.NumDb_PizuiimKizvaAmount_UnderRezefKizva_ReadOnly = source.NumDb_PizuiimKizvaAmount_UnderRezefKizva_ReadOnly;
             this.NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_UnderRezefKizva_ReadOnly = source.NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_UnderRezefKizva_ReadOnly;
 
