@@ -79,6 +79,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             Aux_T161_Section7_MisraHelkit.Reset();
             Aux_KirvaShlitaBaalut.Reset();
             Aux_T161_Section3_TkufatAvoda_OnlyForLastMaasik.Reset();
+            Aux_T161_Section7_MisraHelkit_OnlyForLastMaasik.Reset();
             Aux_KizvaFromMaasik.Reset();
         }
 
@@ -109,6 +110,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             Aux_T161_Section7_MisraHelkit.CopyFrom(source.Aux_T161_Section7_MisraHelkit);
             Aux_KirvaShlitaBaalut.CopyFrom(source.Aux_KirvaShlitaBaalut);
             Aux_T161_Section3_TkufatAvoda_OnlyForLastMaasik.CopyFrom(false, source.Aux_T161_Section3_TkufatAvoda_OnlyForLastMaasik);
+            Aux_T161_Section7_MisraHelkit_OnlyForLastMaasik.CopyFrom(source.Aux_T161_Section7_MisraHelkit_OnlyForLastMaasik);
             Aux_KizvaFromMaasik.CopyFrom(source.Aux_KizvaFromMaasik);
         }
 
