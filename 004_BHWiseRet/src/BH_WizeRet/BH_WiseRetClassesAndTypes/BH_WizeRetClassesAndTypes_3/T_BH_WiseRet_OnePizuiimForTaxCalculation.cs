@@ -420,7 +420,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 
 		/// <summary>
 		/// Merges the flags of second into ref_1st. Plain bools use ||, so once a flag is true in
-		/// either payout it stays true. The three-state flags go through the shared OR helper.
+		/// either payout it stays true, except the same-date flag, which uses &&. The three-state
+		/// flags go through the shared OR helper.
 		/// </summary>
 		public void Make_OR_OperationOnAllBoolean_Aux_Into_1st
 		(
@@ -446,7 +447,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 			// keeps its own value whatever second holds.
 			if( include_Aux_AreAll_RezefKizva_And_KIzvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate )
 			{
-				ref_1st.Aux_AreAllMimushOf_RezefKizva_And_KizvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate = ref_1st.Aux_AreAllMimushOf_RezefKizva_And_KizvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate || second.Aux_AreAllMimushOf_RezefKizva_And_KizvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate;
+				ref_1st.Aux_AreAllMimushOf_RezefKizva_And_KizvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate = ref_1st.Aux_AreAllMimushOf_RezefKizva_And_KizvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate && second.Aux_AreAllMimushOf_RezefKizva_And_KizvaUnderRezefPizuiimWithoutRezefKizva_InTheSameDate;
 			}
 
 
