@@ -339,9 +339,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             this.Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails.Reset();
             this.PostEventCalculatedData.Reset();
 
-            // ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva appears
-            // neither here nor in CopyFrom, so Reset and CopyFrom leave its contents as they were.
             this.ProgramGeneralDetails.Reset();
+            this.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva.Reset();
             this.MeshihaHadPeamitDef.Reset();
             this.AmountDef.Reset();
             this.HivunDef.Reset();
@@ -401,6 +400,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             PostEventCalculatedData.CopyFrom(source.PostEventCalculatedData);
 
             ProgramGeneralDetails.CopyFrom(source.ProgramGeneralDetails);
+            ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva.
+                CopyFrom(source.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva);
             MeshihaHadPeamitDef.CopyFrom(source.MeshihaHadPeamitDef);
             AmountDef.CopyFrom(source.AmountDef);
             HivunDef.CopyFrom(source.HivunDef);
