@@ -354,7 +354,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMezakaMegulemet_ReadOnly.NumDb_AbsoluteMaxValue = 20000000d;
 
 
-            ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMukeretBefoal_ReadOnly.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_KizvaMesshulemetMukeretBefoal_ReadOnly";
+            ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMukeretBefoal_ReadOnly.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_KizvaMesshulemetMukeretPturaBefoal_ReadOnly";
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMukeretBefoal_ReadOnly.S_PropertyNameInErrorMessages = "מוכרת בפועל";
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMukeretBefoal_ReadOnly.NumInt_RequiredPrecision = 2;
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMukeretBefoal_ReadOnly.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099d;
@@ -368,14 +368,14 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetMezakaBefoal_ReadOnly.NumDb_AbsoluteMaxValue = 20000000d;
 
 
-            ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetPtura_ReadOnly.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_KizvaMesshulemetPtura_ReadOnly";
+            ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetPtura_ReadOnly.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_KizvaMesshulemetMezakaPtura_ReadOnly";
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetPtura_ReadOnly.S_PropertyNameInErrorMessages = "קצבה פטורה כיום";
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetPtura_ReadOnly.NumInt_RequiredPrecision = 2;
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetPtura_ReadOnly.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099d;
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetPtura_ReadOnly.NumDb_AbsoluteMaxValue = 20000000d;
 
 
-            ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetHayevet_ReadOnly.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_KizvaMesshulemetHayevet_ReadOnly";
+            ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetHayevet_ReadOnly.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_KizvaMesshulemetMezakaHayevet_ReadOnly";
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetHayevet_ReadOnly.S_PropertyNameInErrorMessages = "קצבה חייבת כיום";
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetHayevet_ReadOnly.NumInt_RequiredPrecision = 2;
             ref_KeletControlBasicDetails_NumDb_KizvaMesshulemetHayevet_ReadOnly.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099d;
