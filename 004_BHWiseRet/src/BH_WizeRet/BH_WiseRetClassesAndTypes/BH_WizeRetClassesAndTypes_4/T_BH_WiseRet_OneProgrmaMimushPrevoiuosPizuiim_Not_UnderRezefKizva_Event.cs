@@ -577,6 +577,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
         {
             var refDetails_User = new T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event();
 
+            refDetails_User.CopyFrom_UserKelet(this);
+
             Reset();
 
             #region //... Lt  (MyRegion)
@@ -647,6 +649,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
             Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim.CopyFrom(source.Aux_One_AdditionalPropertyForValidationOf_SourceProgramInterest_Pizuiim);
 
             MezahehMaasikInCaseOfRezefPizuiim.CopyFrom(source.MezahehMaasikInCaseOfRezefPizuiim);
+
+            CopyFrom_UserKelet(refDetails_User);
 
             // The false argument is passed the same way in both copy methods. Its meaning belongs
             // to T_BH_OneTkufa_Kelet.CopyFrom.
