@@ -28,14 +28,13 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6
 
         public override void Reset()
         {
-            // Reset clears only Lt_Show and leaves Details untouched, so stale demands survive a
-            // Reset.
+            // Reset clears Lt_Show and empties Details in place.
             this.Lt_Show = 0; // pay attention !!
+            this.Details.Clear();
         }
         public void CopyFrom(T_BH_WiseRet_AttachDemmandsToSources source)
         {
-            // Because Reset keeps Details, the copy relies on Details.CopyFrom to replace the
-            // earlier contents.
+            // Reset empties Details, then Details.CopyFrom fills it from the source.
             this.Reset();   
             this.Lt_Show = source.Lt_Show;
             this.Details.CopyFrom(source.Details);
