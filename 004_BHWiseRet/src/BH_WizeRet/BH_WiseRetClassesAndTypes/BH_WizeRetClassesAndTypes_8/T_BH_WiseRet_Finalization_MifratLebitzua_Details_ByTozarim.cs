@@ -68,11 +68,19 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         }
 
         /// <summary>
-        /// Clears the Pizuiim list. The holder object and its lists stay the same instances.
+        /// Clears every product-type list. The holder object and its lists stay the same instances.
         /// </summary>
         public override void Reset()
         {
             Pizuiim.Clear();
+            Tagmulim.Clear();
+            Kizvaot9A.Clear();
+            Hivunim.Clear();
+            MeshihaSheloKadin.Clear();
+            KerenHishtalmut.Clear();
+            PidionHufsha.Clear();
+            HefresheiKizva.Clear();
+            MimushNehasim.Clear();
         }
 
         /// <summary>
@@ -82,9 +90,17 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         public void CopyFrom(T_BH_WiseRet_Finalization_MifratLebitzua_Details_ByTozarim source)
         {
             Reset();
-            // Copies Pizuiim element by element into this holder's own list instead of sharing
-            // source's list.
+            // Copies each list element by element into this holder's own lists instead of sharing
+            // source's lists.
             Pizuiim.CopyFrom(source.Pizuiim);
+            Tagmulim.CopyFrom(source.Tagmulim);
+            Kizvaot9A.CopyFrom(source.Kizvaot9A);
+            Hivunim.CopyFrom(source.Hivunim);
+            MeshihaSheloKadin.CopyFrom(source.MeshihaSheloKadin);
+            KerenHishtalmut.CopyFrom(source.KerenHishtalmut);
+            PidionHufsha.CopyFrom(source.PidionHufsha);
+            HefresheiKizva.CopyFrom(source.HefresheiKizva);
+            MimushNehasim.CopyFrom(source.MimushNehasim);
         }
     }
 }
