@@ -354,7 +354,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
                         B_Return = B_IsAnyManakHayavAmountLeft;
                         break;
                     default:
-                        S_ExplainationFor_Lt_ManakType_Is_Lt_HarataFromRezefKizva = ListOfStringForDebug[0].S_Value;
+                        S_ExplainationFor_Lt_ManakType_Is_Lt_HarataFromRezefKizva = string.Empty;
 
                         break;
                 }
