@@ -136,6 +136,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
             this.Lt_AuxScreen_Show = 0;
 
             this.Details.Reset();
+            this.AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012.Reset();
             // PreliminaryInformation is a list, so it is emptied rather than reset.
             this.PreliminaryInformation.Clear();
 
@@ -160,6 +161,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
             this.Lt_AuxScreen_Show = source.Lt_AuxScreen_Show;
 
             this.Details.CopyFrom(source.Details);
+            this.AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012.CopyFrom(source.AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012);
             this.PreliminaryInformation.CopyFrom(source.PreliminaryInformation);
             this.DetailsForChekingNekudatIzun_LastStatus.CopyFrom(source.DetailsForChekingNekudatIzun_LastStatus);
         }
