@@ -85,12 +85,12 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
 
 		/// <summary>
-		/// Sets the flag to False; unlike the deposits and savings tables, Inititialize here leaves
+		/// Sets the flag to True; unlike the deposits and savings tables, Inititialize here leaves
 		/// it Undefined and not True.
 		/// </summary>
 		public void Set_Lt_Show()
 		{
-			Lt_Show = Tlt_BH_Bool._02_False;
+			Lt_Show = Tlt_BH_Bool._01_True;
 		}
 
 		/// <summary>

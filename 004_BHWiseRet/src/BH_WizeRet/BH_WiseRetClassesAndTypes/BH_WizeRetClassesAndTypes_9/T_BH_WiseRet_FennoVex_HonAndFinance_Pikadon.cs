@@ -90,7 +90,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
 		public void Set_Lt_Show()
 		{
-			Lt_Show = Tlt_BH_Bool._02_False;
+			Lt_Show = Tlt_BH_Bool._01_True;
 		}
 
 		public void Inititialize()

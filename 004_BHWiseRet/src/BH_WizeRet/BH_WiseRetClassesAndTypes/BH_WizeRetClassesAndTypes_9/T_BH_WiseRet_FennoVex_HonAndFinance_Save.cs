@@ -85,11 +85,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
 
 		/// <summary>
-		/// Sets the flag to False, which is the opposite of what Inititialize sets.
+		/// Sets the flag to True, the same value that Inititialize sets.
 		/// </summary>
 		public void Set_Lt_Show()
 		{
-			Lt_Show = Tlt_BH_Bool._02_False;
+			Lt_Show = Tlt_BH_Bool._01_True;
 		}
 
 		public void Inititialize()
