@@ -245,6 +245,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
                 EventResult.Reset();
                 T161_OvedPert_AdditionalDetails.Reset();
                 NehasimFinansiim_and_ProgramKayamForReport.Reset();
+                PolicyOfUseingNadlan.Reset();
+                FutureAnualInvesmentUntilPrishaAge.Reset();
             }
 
             /// <summary>
@@ -311,6 +313,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
                 EventResult.CopyFrom(source.EventResult);
                 T161_OvedPert_AdditionalDetails.CopyFrom(source.T161_OvedPert_AdditionalDetails);
                 NehasimFinansiim_and_ProgramKayamForReport.CopyFrom(source.NehasimFinansiim_and_ProgramKayamForReport);
+                PolicyOfUseingNadlan.CopyFrom(source.PolicyOfUseingNadlan);
+                FutureAnualInvesmentUntilPrishaAge.CopyFrom(source.FutureAnualInvesmentUntilPrishaAge);
             }
 
         #endregion
