@@ -556,6 +556,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 			T161_2023_Helek_B_FromUser.Reset();
 			CashAction.Reset();
 			EventUsages.Reset();
+			PolicyOfUseingNadlan.Reset();
+			DestinationForPizuiimMezumanAndKupaMerkazitInCaseOfRezefPizuiim.Reset();
 			EventResult.Reset();
 			FutureAnualInvesmentUntilPrishaAge.Reset();
 			T161_OvedPert_AdditionalDetails.Reset();
@@ -567,6 +569,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 			Show_T161_2023_UserInstructiona_AccordingTo_Lt_EventType_For_OtherTHen_RrzefPizuiim.Clear();
 			Show_T161_2023_UserInstructiona_Of_Lt_Is_KizvaPayedFromMaasikPizuiim.Clear();
 			Show_T161_OvedPert_AdditionalDetails.Clear();
+			Show_T161_2023_ForRezefPizuiim_And_For_OtherTHen_RrzefPizuiim.Clear();
 			AbsoluteRequestOptions_ForRezefPizuiim.Clear();
 			AmountRequestOptions_ForRezefPizuiim.Clear();
 			AbsoluteRequestOptions_For_OtherThen_RezefPizuiim.Clear();
@@ -588,6 +591,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 			Reset();
 			S_HelpString = source.S_HelpString;
 			S_LeshonitName = source.S_LeshonitName;
+			S_YoutubeAddress = source.S_YoutubeAddress;
 			Lt_Show = source.Lt_Show;
 			Lt_Existance = source.Lt_Existance;
 			Lt_EventType = source.Lt_EventType;
@@ -614,6 +618,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 			Show_T161_2023_UserInstructiona_AccordingTo_Lt_EventType_For_OtherTHen_RrzefPizuiim.CopyFrom(source.Show_T161_2023_UserInstructiona_AccordingTo_Lt_EventType_For_OtherTHen_RrzefPizuiim);
 			Show_T161_2023_UserInstructiona_Of_Lt_Is_KizvaPayedFromMaasikPizuiim.CopyFrom(source.Show_T161_2023_UserInstructiona_Of_Lt_Is_KizvaPayedFromMaasikPizuiim);
 			Show_T161_OvedPert_AdditionalDetails.CopyFrom(source.Show_T161_OvedPert_AdditionalDetails);
+			Show_T161_2023_ForRezefPizuiim_And_For_OtherTHen_RrzefPizuiim.CopyFrom(source.Show_T161_2023_ForRezefPizuiim_And_For_OtherTHen_RrzefPizuiim);
 			AbsoluteRequestOptions_ForRezefPizuiim.CopyFrom(source.AbsoluteRequestOptions_ForRezefPizuiim);
 			AmountRequestOptions_ForRezefPizuiim.CopyFrom(source.AmountRequestOptions_ForRezefPizuiim);
 			AbsoluteRequestOptions_For_OtherThen_RezefPizuiim.CopyFrom(source.AbsoluteRequestOptions_For_OtherThen_RezefPizuiim);
@@ -623,6 +628,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
 			CashAction.CopyFrom(source.CashAction);
 			EventUsages.CopyFrom(source.EventUsages);
+			PolicyOfUseingNadlan.CopyFrom(source.PolicyOfUseingNadlan);
+			DestinationForPizuiimMezumanAndKupaMerkazitInCaseOfRezefPizuiim.CopyFrom(source.DestinationForPizuiimMezumanAndKupaMerkazitInCaseOfRezefPizuiim);
 			EventResult.CopyFrom(source.EventResult);
 			FutureAnualInvesmentUntilPrishaAge.CopyFrom(source.FutureAnualInvesmentUntilPrishaAge);
 			T161_OvedPert_AdditionalDetails.CopyFrom(source.T161_OvedPert_AdditionalDetails);
