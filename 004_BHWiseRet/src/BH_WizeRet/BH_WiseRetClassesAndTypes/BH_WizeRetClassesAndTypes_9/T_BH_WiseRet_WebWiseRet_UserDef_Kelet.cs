@@ -161,11 +161,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
             Aux_HasBeenInLeshonit = 0;
 
-            // FutureAnualInvesmentUntilPrishaAge is not reset here, so it keeps its earlier values
-            // across Reset.
+            // FutureAnualInvesmentUntilPrishaAge is reset here together with the other sections.
             PolicyOfUseingNadlan.Reset();
             PrishaDef.Reset();
 
+            FutureAnualInvesmentUntilPrishaAge.Reset();
             CurrentYearIncome.Reset();
             FutureIncome.Reset();
             BituahLeumi.Reset();
@@ -176,9 +176,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
         public void CopyFrom(T_BH_WiseRet_WebWiseRet_UserDef_Kelet source)
         {
-            // Reset runs before the copy, but FutureAnualInvesmentUntilPrishaAge and
-            // PreliminaryInformation are not copied, so after CopyFrom they still hold this
-            // instance's own values rather than the source's.
+            // Reset runs before the copy, but PreliminaryInformation is not copied, so after
+            // CopyFrom it still holds this instance's own values rather than the source's.
             Reset();
 
             S_LeshonitName = source.S_LeshonitName;
@@ -189,6 +188,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9
 
             PolicyOfUseingNadlan.CopyFrom(source.PolicyOfUseingNadlan);
             PrishaDef.CopyFrom(source.PrishaDef);
+            FutureAnualInvesmentUntilPrishaAge.CopyFrom(source.FutureAnualInvesmentUntilPrishaAge);
 
             // As in the non-integer form, the income section is copied in the step context.
             CurrentYearIncome.CopyFrom(true, source: source.CurrentYearIncome);
