@@ -51,8 +51,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
         }
 
         /// <summary>
-        /// Starts with Reset and then copies the date pair and the comment. S_ShemMaleh and
-        /// S_Tafkid are not assigned in this method.
+        /// Starts with Reset and then copies the date pair, the comment, S_ShemMaleh and
+        /// S_Tafkid.
         /// </summary>
         public void CopyFrom(T_BH_WiseRet_T161_2023_Section_C_3_HazharotHamaasik_Pelet source)
         {
@@ -62,6 +62,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             S_Date = source.S_Date;
 
             S_HazharotHamaasik_Comment = source.S_HazharotHamaasik_Comment;
+
+            S_ShemMaleh = source.S_ShemMaleh;
+            S_Tafkid = source.S_Tafkid;
         }
     }
 }
