@@ -486,10 +486,12 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
         }
 
         /// <summary>
-        /// NumDt_HivunDate is not copied either, so the target keeps its own value for it.
+        /// Every field, NumDt_HivunDate included, is copied from source.
         /// </summary>
         public void CopyFrom(T_BH_WiseRet_OneT161A_Section3_HivunKizvaInPast_Pelet source)
         {
+            this.NumDt_HivunDate                               = source.NumDt_HivunDate;
+
             this.NumDt_PrishaMeavodaBeshelameshulemetKizvaDate = source.NumDt_PrishaMeavodaBeshelameshulemetKizvaDate;
 
             this.S_HivunPercent                                = source.S_HivunPercent;
