@@ -76,8 +76,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
                 
 
 
-                // If the dates do not match, B_AllAreEqual keeps its value from the paying-body
-                // check, which is true, and that value is what gets returned.
+                // If the dates do not match, B_AllAreEqual stays false and that value is what
+                // gets returned.
+                B_AllAreEqual = false;
                 if (NumInt_StartHivunDate_Month == hivunKizvaInPast.NumDt_HivunDate.Month  &&
                     NumInt_StartHivunDate_Year == hivunKizvaInPast.NumDt_HivunDate.Year &&
                     NumInt_StoptHivunDate_Month == hivunKizvaInPast.NumDt_HivunEndDate.Month &&
