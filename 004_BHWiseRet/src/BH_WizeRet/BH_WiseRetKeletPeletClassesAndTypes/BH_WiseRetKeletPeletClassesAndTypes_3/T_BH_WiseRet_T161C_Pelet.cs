@@ -38,6 +38,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
       PirteiOved.Reset()                                                ;
       ErueiPrishaInPast.Clear()                                         ;
       RequestMeshihaFromKupa.Clear()                                    ;
+      PtorNosaf_97az2_Request.Reset()                                   ;
       S_Remark                                = string.Empty            ;
     }
 
@@ -54,6 +55,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
       // for source's lists.
       ErueiPrishaInPast.CopyFrom       ( source.ErueiPrishaInPast         );
       RequestMeshihaFromKupa.CopyFrom  ( source.RequestMeshihaFromKupa    );
+      PtorNosaf_97az2_Request.CopyFrom ( source.PtorNosaf_97az2_Request   );
       S_Remark                                = source.S_Remark            ;
     }
   }
