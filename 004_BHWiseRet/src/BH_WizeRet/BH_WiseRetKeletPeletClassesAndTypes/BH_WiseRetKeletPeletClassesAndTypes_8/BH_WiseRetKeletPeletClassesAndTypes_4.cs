@@ -311,13 +311,14 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             Lt_IsNispah_OutputOfRashutHamisim = source.Lt_IsNispah_OutputOfRashutHamisim;
             Lt_IsAdditionalDetailPage = source.Lt_IsAdditionalDetailPage;
 
-            // The main part, the four appendix lists and the page list are copied through their
-            // own CopyFrom, into lists that the Reset above has emptied.
+            // The main part, the four appendix lists, the separate output part and the page list
+            // are copied through their own CopyFrom, into parts that the Reset above has emptied.
             Main.CopyFrom(source.Main);
             Nispah_KibuaZehuiot_2_From20141005.CopyFrom(source.Nispah_KibuaZehuiot_2_From20141005);
             Nispah_KibuaZehuiot_3_From20141005.CopyFrom(source.Nispah_KibuaZehuiot_3_From20141005);
             Nispah_KibuaZehuiot_5_From20141005.CopyFrom(source.Nispah_KibuaZehuiot_5_From20141005);
             Nispah_KibuaZehuiot_7_From20141005.CopyFrom(source.Nispah_KibuaZehuiot_7_From20141005);
+            Nispah_OutputOfRashutHamisim.CopyFrom(source.Nispah_OutputOfRashutHamisim);
             AdditionalDetailPage.CopyFrom(source.AdditionalDetailPage);
         }
 
