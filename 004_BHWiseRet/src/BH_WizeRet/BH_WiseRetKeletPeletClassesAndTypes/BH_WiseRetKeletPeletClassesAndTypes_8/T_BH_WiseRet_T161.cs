@@ -121,6 +121,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             // This copy runs after the section copies. Each part is copied on its own, so the
             // order does not affect the result.
             KirvaShlitaBaalut.CopyFrom(source.KirvaShlitaBaalut);
+            S_PkidShuma = source.S_PkidShuma;
         }
     }
 }
