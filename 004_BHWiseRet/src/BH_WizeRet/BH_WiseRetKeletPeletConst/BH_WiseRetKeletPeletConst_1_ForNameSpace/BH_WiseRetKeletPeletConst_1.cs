@@ -128,8 +128,8 @@ public class BH_WiseRetKeletPeletConst_1
     public const int L_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_AddDeleteBlock_InputValue = 3;
 
     //String of mapping tavla instructions
-    public const string L_S_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_Sorting_FirstIsSmallest = "בצע מיון בסדר יורד";
-    public const string L_S_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_Sorting_FirstIsBiggest = "בצע מיון בסדר עולה";
+    public const string L_S_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_Sorting_FirstIsSmallest = "בצע מיון בסדר עולה";
+    public const string L_S_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_Sorting_FirstIsBiggest = "בצע מיון בסדר יורד";
     public const string L_S_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_JumpToProgram = "קפוץ לתוכנית";
     public const string L_S_WiseRetKeletPelet_Tlt_BH_WiseRet_MappingTavlaInstructions_Lt_AddDeleteBlock = "הוסף/גרע בלוק";
 

@@ -622,12 +622,12 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 
                 case BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_MappingTavlaInstructions.Lt_Sorting_FirstIsSmallest:
                     {
-                        st = "בצע מיון בסדר יורד";
+                        st = "בצע מיון בסדר עולה";
                         break;
                     }
                 case BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_MappingTavlaInstructions.Lt_Sorting_FirstIsBiggest:
                     {
-                        st = "בצע מיון בסדר עולה";
+                        st = "בצע מיון בסדר יורד";
                         break;
                     }
                 case BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRet_MappingTavlaInstructions.Lt_JumpToProgram:
