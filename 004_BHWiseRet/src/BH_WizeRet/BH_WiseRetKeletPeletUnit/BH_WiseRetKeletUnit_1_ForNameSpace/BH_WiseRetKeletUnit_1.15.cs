@@ -30,8 +30,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
             // from here. The reverse copy takes neither argument.
             BH_CommonKeletUnit_2.P_BH_Put_SimpleGuiLevel_GeneralProgramKayam_Kelet_Into_SimpleGuiLevel_GeneralProgramKayam(false, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.TLt_BH_KupatGemelInsurancePensia_Family.Unknow, bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet.ProgramDetails, bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated.ProgramDetails);
             BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Kelet_Into_T_BH_OneMezahehMaavid(bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet.MezahehKupaMMerkazit, bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated.MezahehKupaMMerkazit);
+            bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated.MaasikDetails.Clear();
             // When the record list is empty, the loop bound Count - 1 is -1 and no pass runs
-            // either way. No element is added, and the model list keeps whatever it already holds.
+            // either way. No element is added, and the model list stays empty after the clear above.
             if (bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet.MaasikDetails.Count > 0)
             {
                 for (int Ni_A = 0;Ni_A <= bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet.MaasikDetails.Count - 1;Ni_A++)
@@ -53,7 +54,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
         /// <summary>
         /// Fills a transfer record from a model one-time withdrawal instruction, the reverse of the
         /// copy above. The typed IsActive flag and money source are turned back into the record's
-        /// form. Unlike the other direction, the per-employer list is rebuilt from empty.
+        /// form. As in the other direction, the per-employer list is rebuilt from empty.
         /// </summary>
         public static void P_BH_WiseRet_Put_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Into_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet(T_BH_WiseRet_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated,
             T_BH_WiseRet_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet bH_WiseRetKeletUnit_2_MifratLebitzua_AmountAndInstructionRelatedToTozar_MeshiatHadPeamiRelated_Kelet)
