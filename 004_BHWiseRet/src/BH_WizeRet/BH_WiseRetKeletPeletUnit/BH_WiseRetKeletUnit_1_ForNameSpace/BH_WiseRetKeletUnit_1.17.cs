@@ -134,6 +134,14 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
                  P_BH_Put_OneReportLine_Pelet_Into_OneReportLine(bH_WiseRetKeletUnit_1_MifratLebitzuaLists_Kelet.SourcesDetails[w_j], ref_bH_WiseRetKeletUnit_1_MifratLebitzuaLists.SourcesDetails[w_j]);
             }
 
+            for (int w_j = 0; w_j <= bH_WiseRetKeletUnit_1_MifratLebitzuaLists_Kelet.YazranimDetails.Count - 1; w_j++)
+            {
+                ref_bH_WiseRetKeletUnit_1_MifratLebitzuaLists.YazranimDetails.AddOne();
+
+                BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace.BH_CommonKeletUnit_1.
+                 P_BH_Put_OneReportLine_Pelet_Into_OneReportLine(bH_WiseRetKeletUnit_1_MifratLebitzuaLists_Kelet.YazranimDetails[w_j], ref_bH_WiseRetKeletUnit_1_MifratLebitzuaLists.YazranimDetails[w_j]);
+            }
+
             for (int w_j = 0; w_j <= bH_WiseRetKeletUnit_1_MifratLebitzuaLists_Kelet.GeneralAlertDetails.Count - 1; w_j++)
             {
                 ref_bH_WiseRetKeletUnit_1_MifratLebitzuaLists.GeneralAlertDetails.AddOne();
