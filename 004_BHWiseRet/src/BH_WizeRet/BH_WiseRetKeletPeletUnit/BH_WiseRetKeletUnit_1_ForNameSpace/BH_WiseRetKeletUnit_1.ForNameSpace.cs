@@ -122,6 +122,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
                                      );
 
+                        ref_BH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_MoneyTransfare.MaasikDetails.Clear();
                         for (int I = 0; I < BH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_MoneyTransfare_Kelet.MaasikDetails.Count; I++)
                         {
                             // The row is created before it is filled. The element converter writes
