@@ -92,12 +92,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
                 ref_bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_TaxPayment.NehesFinansiIdentifiers);
 
 
-            // MaasikimDetails entries are appended onto whatever the target list already holds,
-            // and the target list is not cleared first. The loop writes each one through
-            // MaasikimDetails[indexInt], so this is only right when the target list starts empty.
-            // If it already holds items, the new slots land after them and the indexed copy
-            // overwrites the old items instead. The Count>0 guard changes nothing, because the
+            // The target list is cleared first, as in the reverse direction. The loop writes each
+            // entry through MaasikimDetails[indexInt], so this is only right when the target list
+            // starts empty. The Count>0 guard changes nothing, because the
             // loop runs zero times on an empty list anyway.
+            ref_bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_TaxPayment.MaasikimDetails.Clear();
             if(bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_TaxPayment_Kelet.MaasikimDetails.Count>0)
             for (int indexInt = 0; indexInt <= bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_TaxPayment_Kelet.MaasikimDetails.Count - 1; indexInt++)
                 {
@@ -114,7 +113,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
 
         /// <summary>
         /// Fills the exchange form of a tax payment record from the internal one. It is the reverse
-        /// of the method above, and each typed value goes back to its coded number. Unlike the
+        /// of the method above, and each typed value goes back to its coded number. Like the
         /// forward direction, this one clears MaasikimDetails first, so it can be called on a
         /// reused target.
         /// </summary>
