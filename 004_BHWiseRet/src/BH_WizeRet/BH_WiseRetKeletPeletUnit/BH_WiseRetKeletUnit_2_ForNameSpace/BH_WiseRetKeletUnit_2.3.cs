@@ -87,11 +87,10 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_Kelet_Into_DateOption_MimushUsingTagmulimKizva_HadPeamiMimushDate
                 (bH_WiseRetKeletUnit_2_bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent_Kelet, bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent_Kelet.HadPeamiMimushDate, ref_bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent.HadPeamiMimushDate);
 
-            // Each entry is added with AddOne and then filled at the same index BH_i. Nothing is
-            // cleared first, so the indexes only line up when the target list starts empty. With a
-            // non-empty target, the new items are appended after the existing ones, and index BH_i
-            // writes into the old entries. When the source list is empty, the target list is left
-            // as it was.
+            // Each entry is added with AddOne and then filled at the same index BH_i. The target
+            // list is cleared first, so the indexes line up and the target ends with exactly the
+            // source's entries. When the source list is empty, the target list is left empty.
+            ref_bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent.Aux_AdditionalDetailForKupaLoMeshalemetLeKizvaProgram.Clear();
             if (bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent_Kelet.Aux_AdditionalDetailForKupaLoMeshalemetLeKizvaProgram.Count > 0)
                 for (int BH_i = 0; BH_i <= bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent_Kelet.Aux_AdditionalDetailForKupaLoMeshalemetLeKizvaProgram.Count - 1; BH_i++)
                 {
@@ -177,9 +176,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
             BH_WiseRetKeletUnit_1.P_BH_WiseRet_Put_DateOption_MimushUsingTagmulimKizva_HadPeamiMimushDate_Into_DateOption_Kelet
                 (bh_WiseRetKeletUnit_2_UsingTagmulim_Source, bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent.HadPeamiMimushDate, ref_bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent_Kelet.HadPeamiMimushDate);
 
-            // The stored list is cleared only when the source has entries. A working event with an
-            // empty list leaves whatever the stored list already held. An entry removed down to
-            // zero is therefore not cleared on save.
+            // The stored list is cleared before the source entries are copied. A working event with
+            // an empty list therefore leaves the stored list empty.
+            ref_bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent_Kelet.Aux_AdditionalDetailForKupaLoMeshalemetLeKizvaProgram.Clear();
             if (bH_WiseRetKeletUnit_2_OneUsingTagmulimKizvaEvent.Aux_AdditionalDetailForKupaLoMeshalemetLeKizvaProgram.Count > 0)
             {
                 // Clearing first lets AddOne and the index BH_i refer to the same new entry. For
