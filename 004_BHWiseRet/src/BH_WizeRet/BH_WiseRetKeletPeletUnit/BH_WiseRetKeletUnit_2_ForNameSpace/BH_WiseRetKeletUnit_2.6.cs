@@ -203,6 +203,9 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
 			// Each source entry gets one new target slot from AddOne, and the copy writes into
 			// slot i. Target index i therefore holds the converted source entry i, in the same
 			// order.
+			ref_bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva
+				.MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva.Clear();
+
 			if ( bH_WiseRetKeletUnit_2_OneRezefKizvaUsageOfMimushAsKizva_Kelet
 				   .MaasikDetails_For_MimushPrevoiuosPizuiim_Not_UnderRezefKizva.Count
 										 > 0 
