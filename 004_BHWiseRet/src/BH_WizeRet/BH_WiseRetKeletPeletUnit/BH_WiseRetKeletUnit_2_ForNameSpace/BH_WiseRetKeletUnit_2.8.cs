@@ -71,13 +71,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
             BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace.BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Kelet_Into_T_BH_OneMezahehMaavid(wiseRetKeletUnit_2_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation_Kelet.MezahehKupaMerkazit,
                                                                                                                                                                ref_wiseRetKeletUnit_2_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation.MezahehKupaMerkazit);
             //-------
+            ref_wiseRetKeletUnit_2_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation.UsageDetails.Clear();
             for (ai_Iterator = 0; ai_Iterator <= wiseRetKeletUnit_2_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation_Kelet.UsageDetails.Count - 1; ai_Iterator++)
             {
-                // This direction appends to UsageDetails without clearing it first. Destination
-                // row ai_Iterator matches source row ai_Iterator only when the destination's
-                // UsageDetails is empty on entry. If it already holds rows, the copied rows go
-                // after them, and the index read on the next line points at an older row. The
-                // reverse method below does clear its list first.
+                // UsageDetails is cleared before this loop, as in the reverse method below, so
+                // destination row ai_Iterator always matches source row ai_Iterator.
                 ref_wiseRetKeletUnit_2_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation.UsageDetails.AddOne();
                 // Each usage row gets the same current-withdrawal flag as the program. A program's
                 // rows are therefore never converted under mixed settings.
@@ -157,11 +155,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
             BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace.BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Kelet_Into_T_BH_OneMezahehMaavid(bH_WiseRetKeletUnit_2_MifratLebitzua_HarataFromRezefKizvaRelated_Kelet.PirteiMaavid_MezahehMaavid,
                                                                                                                                                                ref_bH_WiseRetKeletUnit_2HarataFromRezefKizvaRelated.PirteiMaavid_MezahehMaavid);
             //---------
+            ref_bH_WiseRetKeletUnit_2HarataFromRezefKizvaRelated.ManakeiHarataFromRezefKizvaDetails.Clear();
             for (ai_Iterator = 0; ai_Iterator <= bH_WiseRetKeletUnit_2_MifratLebitzua_HarataFromRezefKizvaRelated_Kelet.ManakeiHarataFromRezefKizvaDetails.Count - 1; ai_Iterator++)
             {
-                // Rows are appended without clearing ManakeiHarataFromRezefKizvaDetails first.
-                // Index ai_Iterator lines up with the source only if the destination list is empty
-                // on entry. The reverse method clears its list before its loop.
+                // ManakeiHarataFromRezefKizvaDetails is cleared before this loop, as in the
+                // reverse method, so index ai_Iterator lines up with the source.
                 ref_bH_WiseRetKeletUnit_2HarataFromRezefKizvaRelated.ManakeiHarataFromRezefKizvaDetails.AddOne();
                 // Each withheld item is copied by the per-item routine, pairing source row N with
                 // destination row N.
