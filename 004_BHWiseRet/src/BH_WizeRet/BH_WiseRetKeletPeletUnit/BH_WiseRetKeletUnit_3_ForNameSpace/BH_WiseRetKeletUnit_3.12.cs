@@ -77,11 +77,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
                 wiseRetKeletUnit_1_OneAnonaForTaxCalculation_Kelet.Aux_ProgramGeneralDetails_SourceToBePayedAsAnona,
                 ref_WiseRetKeletUnit_1_OneAnonaForTaxCalculation.Aux_ProgramGeneralDetails_SourceToBePayedAsAnona);
 
-            // The target list is not cleared here, unlike in the reverse method. Each AddOne
-            // appends, and item cnt is then filled by index. So the target's Aux_MaasikDetails
-            // must be empty on entry, or the new items land after the old ones and the wrong
-            // entries get overwritten. With an empty source list, the target list is left as it
-            // was.
+            // The target list is cleared first, as in the reverse method. Each AddOne
+            // appends, and item cnt is then filled by index, so item cnt of the target always
+            // matches item cnt of the source. With an empty source list, the cleared target
+            // stays empty.
+            ref_WiseRetKeletUnit_1_OneAnonaForTaxCalculation.Aux_MaasikDetails.Clear();
             if (wiseRetKeletUnit_1_OneAnonaForTaxCalculation_Kelet.Aux_MaasikDetails.Count > 0)
             {
                 // The bound Count - 1 with <= visits every index from 0 to Count - 1. For 3 items
