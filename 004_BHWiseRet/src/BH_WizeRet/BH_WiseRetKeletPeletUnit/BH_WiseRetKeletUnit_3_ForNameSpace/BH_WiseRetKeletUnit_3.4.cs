@@ -163,9 +163,10 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_3_ForNameSpace
             ref_BH_WiseRetKeletUnit_3_ProgramKayamUsingTagmulimHonEvent_Kelet.Lt_IsActive = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordingTo_Tlt_BH_Bool(bh_WiseRetKeletUnit_3_ProgramKayamUsingTagmulimHonEvent.Lt_IsActive);
 
 
-            // The target list is not cleared first. Data[c] matches the new entry only when the
-            // list starts empty. Otherwise the copied values land on existing entries and the
-            // appended ones stay blank.
+            // The target list is cleared first, so Data[c] matches the entry added for it at the
+            // same index.
+            ref_BH_WiseRetKeletUnit_3_ProgramKayamUsingTagmulimHonEvent_Kelet.Data.Clear();
+
             for (int c = 0; c <= bh_WiseRetKeletUnit_3_ProgramKayamUsingTagmulimHonEvent.Data.Count - 1; c++)
             {
                 // AddOne must come before the indexed access. Without it, Data[c] would be out of
