@@ -176,12 +176,12 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
    
             //-----
    
+            ref_bH_WiseRetKeletUnit_2_OneDateKizva9aShotefetForTaxCalculation.KizvaotDetails.Clear();
             if (bH_WiseRetKeletUnit_2_OneDateKizva9aShotefetForTaxCalculation_Kelet.KizvaotDetails.Count > 0)
             for (int iDateKizva = 0; iDateKizva <= bH_WiseRetKeletUnit_2_OneDateKizva9aShotefetForTaxCalculation_Kelet.KizvaotDetails.Count - 1; iDateKizva++)
             {
-                // Unlike the opposite direction, this target list is not cleared first. The index
-                // only lines up with the appended element when KizvaotDetails is empty on entry,
-                // so callers should pass a fresh record.
+                // As in the opposite direction, this target list is cleared first, so the index
+                // lines up with the appended element.
                 ref_bH_WiseRetKeletUnit_2_OneDateKizva9aShotefetForTaxCalculation.KizvaotDetails.AddOne();//DateKizva9aShotefetForTaxCalculation_Kelet is greater than 0 at least 1
                 BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_OneKizva9aShotefetForTaxCalculation_Kelet_Into_OneKizva9aShotefetForTaxCalculation(
                     bH_WiseRetKeletUnit_2_OneDateKizva9aShotefetForTaxCalculation_Kelet.KizvaotDetails[iDateKizva]
