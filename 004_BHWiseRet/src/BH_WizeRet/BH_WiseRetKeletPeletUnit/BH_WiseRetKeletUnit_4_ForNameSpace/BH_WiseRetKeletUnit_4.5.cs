@@ -106,6 +106,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_4_ForNameSpace
                ;
             // Each pass appends a target entry and fills it through the index it shares with the
             // source entry. The entries keep their source order.
+            ref_BH_WiseRetKeletUnit_2_OneDateKizva9bShotefetForTaxCalculation.KizvaotDetails.Clear();
             if  (BH_WiseRetKeletUnit_2_OneDateKizva9bShotefetForTaxCalculation_Kelet.KizvaotDetails.Count
                  > 0)
             {
