@@ -29,17 +29,17 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace
   public static void P_BH_WiseRet_Put_T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet_Into_T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik(T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet wiseRetKeletUnit_5_PresentTaasukaAndMaasik_Kelet,
                                                                                                                                          T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik ref_wiseRetKeletUnit_5_WiseRet_PresentTaasukaAndMaasik)
    {
-    // Each pass appends one empty entry and then fills the entry at the same index. The index only
-    // matches the new entry when the destination list starts empty. If it already holds entries,
-    // the source items overwrite those earlier entries and the appended entries stay blank. An
+    // Each pass appends one empty entry and then fills that new entry, which sits after any entries
+    // the destination already held. An
     // empty source runs no passes and leaves the destination untouched. For example, with a source
     // of 3 items and an empty destination, the destination ends with exactly 3 filled entries, at
     // indexes 0 to 2.
+    Int32 startInt32=ref_wiseRetKeletUnit_5_WiseRet_PresentTaasukaAndMaasik.Count;
     for(Int32 c1Int32=0;c1Int32<=wiseRetKeletUnit_5_PresentTaasukaAndMaasik_Kelet.Count-1;c1Int32++)
     {
      ref_wiseRetKeletUnit_5_WiseRet_PresentTaasukaAndMaasik.AddOne();
      BH_WiseRetKeletUnit_4.P_BH_WiseRet_Put_OnePresentTaasukaAndMaasik_Kelet_Into_OnePresentTaasukaAndMaasik(wiseRetKeletUnit_5_PresentTaasukaAndMaasik_Kelet[c1Int32],
-                                                                                                              ref_wiseRetKeletUnit_5_WiseRet_PresentTaasukaAndMaasik[c1Int32]); 
+                                                                                                              ref_wiseRetKeletUnit_5_WiseRet_PresentTaasukaAndMaasik[startInt32+c1Int32]); 
     }
    }  
   
