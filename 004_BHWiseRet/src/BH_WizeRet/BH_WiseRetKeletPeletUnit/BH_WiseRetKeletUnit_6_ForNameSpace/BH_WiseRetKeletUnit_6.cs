@@ -57,10 +57,10 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_6_ForNameSpace
             ref_bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation.S_TaxCalculationMethod = bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet.S_TaxCalculationMethod;
             ref_bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation.Aux_NumDb_AmountPatur_When_ManakPizuiimPaturAmount_IsZero = bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet.Aux_NumDb_AmountPatur_When_ManakPizuiimPaturAmount_IsZero;
 
-            // The target list is not cleared here. Each new entry is reached as
-            // MaasikimDetails[i], which is the entry AddOne just appended only if the target list
-            // is empty on entry. With an empty source nothing is added and the target list is left
-            // as it was.
+            // The target list is cleared first. Each new entry is then reached as
+            // MaasikimDetails[i], which is always the entry AddOne just appended. With an empty
+            // source the target list is left empty.
+            ref_bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation.MaasikimDetails.Clear();
             if (bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet.MaasikimDetails.Count > 0)
             {
                 for (int i=0;i< bH_WiseRetKeletUnit_6_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet.MaasikimDetails.Count; i++)
@@ -79,7 +79,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_6_ForNameSpace
 
         /// <summary>
         /// Converts one harata date record from internal to transfer form. Plain values are
-        /// assigned directly. Unlike the inbound method, it clears the target Maasikim list before
+        /// assigned directly. Like the inbound method, it clears the target Maasikim list before
         /// rebuilding it.
         /// </summary>
         public static void P_BH_WiseRet_Put_OneDateHarataFromRezefKizvaForTaxCalculation_Into_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet
@@ -141,9 +141,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_6_ForNameSpace
             ref_bH_WiseRetKeletUnit_6_One_PtorOnManakPizuiimOnKizvaAndHivun_2012.PostEventCalculatedData_ReadOnly.CopyFrom(bH_WiseRetKeletUnit_6_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet.PostEventCalculatedData_ReadOnly);
             
             ref_bH_WiseRetKeletUnit_6_One_PtorOnManakPizuiimOnKizvaAndHivun_2012.ProgramGeneralDetails.CopyFrom(bH_WiseRetKeletUnit_6_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet.ProgramGeneralDetails);
-            // Goes through this class's inbound harata converter. That converter appends Maasikim
-            // entries without clearing, so the target's OneDateHarataFromRezefKizva list needs to
-            // start empty for the entries to line up.
+            // Goes through this class's inbound harata converter. That converter clears the
+            // target's Maasikim list before appending, so the entries line up.
             P_BH_WiseRet_Put_OneDateHarataFromRezefKizvaForTaxCalculation_Kelet_Into_OneDateHarataFromRezefKizvaForTaxCalculation
                 (bH_WiseRetKeletUnit_6_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet.OneDateHarataFromRezefKizva
                  , ref_bH_WiseRetKeletUnit_6_One_PtorOnManakPizuiimOnKizvaAndHivun_2012.OneDateHarataFromRezefKizva);
