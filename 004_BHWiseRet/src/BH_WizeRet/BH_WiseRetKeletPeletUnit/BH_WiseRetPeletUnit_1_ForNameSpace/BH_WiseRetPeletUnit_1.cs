@@ -156,6 +156,7 @@ bH_WiseRetPelet_1_FullData.AuxForCalculatingKizva9aPtura.KizMehuvenetPturaMemude
 bH_WiseRetPelet_1_FullData.KizvaPturaAfterOvdanPtorFromManakAndHivunimPturim, 2);
 
 
+            bH_WiseRetPelet_1_ListOfOneDouble.AddOne();
             Ltr_Index = bH_WiseRetPelet_1_ListOfOneDouble.Count - 1;
             bH_WiseRetPelet_1_ListOfOneDouble[Ltr_Index].NumDb_Value = BH_CommonUnits_BasicGeneral.F_BH_Get_RoundOfDouble(bH_WiseRetPelet_1_FullData.KizvaHayevet, 2);
 
