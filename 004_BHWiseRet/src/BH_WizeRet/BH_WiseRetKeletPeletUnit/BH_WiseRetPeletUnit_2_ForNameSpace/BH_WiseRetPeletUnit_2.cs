@@ -194,17 +194,17 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetPeletUnit_2_ForNameSpace
 
                 ref_BH_WiseRetPelet_2_General_Tavla.NumericData.AddOne();
 
-                BH_WiseRetPeletUnit_1.P_BH_WiseRet_Put_FullDataForCalculatingKizva9aPtura_Into_NumericDataPart_Of_T_BH_Pelet_General_Tavla___________ToBeDeleted(BH_WiseRetPelet_2_FullDtaForCalculatingKizva9aPtura_AllOptions.PtorOnKizva_NoPrisa,
+                BH_WiseRetPeletUnit_1.P_BH_WiseRet_Put_FullDataForCalculatingKizva9aPtura_Into_NumericDataPart_Of_T_BH_Pelet_General_Tavla___________ToBeDeleted(BH_WiseRetPelet_2_FullDtaForCalculatingKizva9aPtura_AllOptions.PtorOnManak_YesPrisa,
                      ref_BH_WiseRetPelet_2_General_Tavla.NumericData[1].InnerList);
 
                 ref_BH_WiseRetPelet_2_General_Tavla.NumericData.AddOne();
 
-                BH_WiseRetPeletUnit_1.P_BH_WiseRet_Put_FullDataForCalculatingKizva9aPtura_Into_NumericDataPart_Of_T_BH_Pelet_General_Tavla___________ToBeDeleted(BH_WiseRetPelet_2_FullDtaForCalculatingKizva9aPtura_AllOptions.PtorOnManak_NoPrisa,
+                BH_WiseRetPeletUnit_1.P_BH_WiseRet_Put_FullDataForCalculatingKizva9aPtura_Into_NumericDataPart_Of_T_BH_Pelet_General_Tavla___________ToBeDeleted(BH_WiseRetPelet_2_FullDtaForCalculatingKizva9aPtura_AllOptions.PtorOnKizva_NoPrisa,
                      ref_BH_WiseRetPelet_2_General_Tavla.NumericData[2].InnerList);
 
                 ref_BH_WiseRetPelet_2_General_Tavla.NumericData.AddOne();
 
-                BH_WiseRetPeletUnit_1.P_BH_WiseRet_Put_FullDataForCalculatingKizva9aPtura_Into_NumericDataPart_Of_T_BH_Pelet_General_Tavla___________ToBeDeleted(BH_WiseRetPelet_2_FullDtaForCalculatingKizva9aPtura_AllOptions.PtorOnKizva_NoPrisa,
+                BH_WiseRetPeletUnit_1.P_BH_WiseRet_Put_FullDataForCalculatingKizva9aPtura_Into_NumericDataPart_Of_T_BH_Pelet_General_Tavla___________ToBeDeleted(BH_WiseRetPelet_2_FullDtaForCalculatingKizva9aPtura_AllOptions.PtorOnKizva_YesPrisa,
                      ref_BH_WiseRetPelet_2_General_Tavla.NumericData[3].InnerList);
             }
 
