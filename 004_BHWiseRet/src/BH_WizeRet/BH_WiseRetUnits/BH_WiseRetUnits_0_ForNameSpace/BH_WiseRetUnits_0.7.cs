@@ -192,7 +192,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
                             lo_CoulprogramNumber1 = ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_Company*100+ ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
                              lo_CoulprogramNumber2 = ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_Company*100+ ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
 
-                            if (lo_CoulprogramNumber1 > lo_CoulprogramNumber2)
+                            if (lo_CoulprogramNumber1 != null && lo_CoulprogramNumber2 != null &&
+                                (ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia > ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia ||
+                                 (ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia == ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia && lo_CoulprogramNumber1 > lo_CoulprogramNumber2)))
                                 {
 
                                     ref_bH_WiseRetUnits_0_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet.Swap(li_PointerInList + 1, li_PointerInList);
@@ -235,7 +237,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
                             lo_CoulprogramNumber1 = ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_Company * 100;
                              lo_CoulprogramNumber2 = ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_Company * 100;
 
-                            if (lo_CoulprogramNumber1 > lo_CoulprogramNumber2)
+                            if (lo_CoulprogramNumber1 != null && lo_CoulprogramNumber2 != null &&
+                                (ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia > ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia ||
+                                 (ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia == ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia && lo_CoulprogramNumber1 > lo_CoulprogramNumber2)))
                                 {
 
                                     ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimHonEvent_Kelet.Swap(li_PointerInList + 1, li_PointerInList);
@@ -360,7 +364,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
                         lo_CoulprogramNumber1 = ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
                         lo_CoulprogramNumber2 = ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
 
-                        if (lo_CoulprogramNumber1 > lo_CoulprogramNumber2)
+                        if (lo_CoulprogramNumber1 != null && lo_CoulprogramNumber2 != null &&
+                            (ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia > ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia ||
+                             (ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia == ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet[li_PointerInList + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia && lo_CoulprogramNumber1 > lo_CoulprogramNumber2)))
                         {
 
                             ref_bH_WiseRetUnits_0_ListOfOneUsingTagmulimKizvaEvent_Kelet.Swap(li_PointerInList + 1, li_PointerInList);

@@ -44,13 +44,11 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
                     for (int i = 0; i <= ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet.Count - 2; i++)
                     {
                         // The sort key packs three fields into one integer: master family weighted
-                        // by 1000, company by 100, then the destination flag. For example, family
-                        // 3, company 12 and flag 1 give 3000 + 1200 + 1 = 4201. The digits overlap
-                        // once a company reaches 10 or the flag exceeds 99, so company 12 can
-                        // outrank a higher family. Keep each field inside those ranges for the
-                        // ordering to hold.
-                        int liBaArichSort1 = ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
-                        int liBaArichSort2 = ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
+                        // by 100000, company by 100, then the destination flag. For example, family
+                        // 3, company 12 and flag 1 give 300000 + 1200 + 1 = 301201. Company codes
+                        // stay below 1000, so a company never outranks a higher family.
+                        int liBaArichSort1 = ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 100000 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
+                        int liBaArichSort2 = ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 100000 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOneRezefKizvaUsageOfMimushAsKizva_Kelet[i + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
                         // The comparison is strict, so entries with equal keys never swap and keep
                         // their relative order.
                         if (liBaArichSort1 > liBaArichSort2)
@@ -85,10 +83,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
 
                        
 
-                        // Weights 1000 and 100 match the other two sorts. See the overlap limits
-                        // there.
-                        int liBaArichSort1 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
-                        int liBaArichSort2 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
+                        // Weights 100000 and 100 match the other two sorts.
+                        int liBaArichSort1 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 100000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
+                        int liBaArichSort2 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 100000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
 
                         if (liBaArichSort1 > liBaArichSort2)
                         {
@@ -123,8 +120,8 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
 
                         
 
-                        int liBaArichSort1 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
-                        int liBaArichSort2 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 1000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
+                        int liBaArichSort1 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 100000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
+                        int liBaArichSort2 = ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_MasterFamilyInDetailsWhenPensia * 100000 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_Company * 100 + ref_bH_WiseRetUnits_0_ListOfOne_SimpleGuiLevelKizvaAndHivun_Tagmulim_Kelet[i + 1].ProgramGeneralDetails.Lt_IsRprogramDestinationForKupaLoMeshalemetLekizva;
 
                         if (liBaArichSort1 > liBaArichSort2)
                         {
