@@ -40,6 +40,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
                 // The first item always opens a bucket, so the loop below can compare each later
                 // item with the bucket that is currently open.
                 ref_bH_WiseRetUnits_2_ListOfMifratLebitzuaDetail.AddOne();
+                Lo_Prishot_Counter = ref_bH_WiseRetUnits_2_ListOfMifratLebitzuaDetail.Count - 1;
                 ref_bH_WiseRetUnits_2_ListOfMifratLebitzuaDetail[Lo_Prishot_Counter].NumDt_Date = ref_bH_WiseRetUnits_2_Prelimnary[Lo_Item_Counter].NumDt_Date;
                 ref_bH_WiseRetUnits_2_ListOfMifratLebitzuaDetail[Lo_Prishot_Counter].Details.AddOne().CopyFrom(ref_bH_WiseRetUnits_2_Prelimnary[Lo_Item_Counter]);
                 Lo_Item_Counter = 1;
