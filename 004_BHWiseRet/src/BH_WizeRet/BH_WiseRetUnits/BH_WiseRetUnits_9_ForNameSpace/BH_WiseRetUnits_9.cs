@@ -366,14 +366,13 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_9_ForNameSpace
             bH_WiseRetUnits_9_IsFutureAzivatAvoda = BH_WiseRetUnits_1.F_BH_WiseRet_IsIsFutureAzivatAvoda_AccordingTo_Tlt_BH_WiseRet_IsPredictionOfFuturePrisha(
                 bH_WiseRetUnits_9_Lt_IsPredictionOfFuturePrisha);
 
-            // DateTime.Today is read here as the present date, not the requested calculation date
-            // passed to this method. Runs on different days can therefore give different cash-flow
-            // demands for the same input.
+            // The requested calculation date passed to this method is read here as the present
+            // date, so the cash-flow demands do not depend on the day of the run.
             BH_CommonUnits_TazrimDemmand_7.P_BH_PutFinalDatesAndActualProprties_TazrimDemands(
                                 bH_WiseRetUnits_9_IsFutureAzivatAvoda
                                 , bH_WiseRetUnits_9_Chosen_MaasikForAzivatAvoda.NumDt_StopDate
                                 , bH_WiseRetUnits_9_PersonalDetails.NumDt_MuamadFinalPrishaDate
-                                , DateTime.Today
+                                , bH_WiseRetUnits_9_RequestedDateOfCalculationDate
                                 , bH_WiseRetUnits_9_PersonalDetails.NumDt_MuamadBirth
                                 , bH_WiseRetUnits_9_PersonalDetails.NumDt_DeathDate
 
