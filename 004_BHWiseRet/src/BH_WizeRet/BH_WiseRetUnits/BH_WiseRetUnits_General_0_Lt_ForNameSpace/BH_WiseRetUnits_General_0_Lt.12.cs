@@ -291,17 +291,15 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 
 		/// <summary>
 		/// The inverse of the main-goal conversion above. Null and any value with no case here
-		/// return 1, which is the same code the case for Lt_ChoosingRezefPizuiim returns. For
-		/// example, passing Null gives 1, and converting 1 back gives Lt_ChoosingRezefPizuiim
-		/// rather than Null.
+		/// return 11, one past the highest valid code, so converting that result back again
+		/// yields Null.
 		/// </summary>
 		public static int F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_InstructionEventMajorOption (
 			BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_InstructionEventMajorOption
 			instructionEventMajorOption)
 		{
-			// The default of 1 sits inside the valid range 0 to 10, unlike the out-of-range
-			// defaults of the other inverse conversions.
-			int functionReturnValue = 1;
+			// The default of 11 lies outside the valid range 0 to 10.
+			int functionReturnValue = 11;
 
 			switch (instructionEventMajorOption)
 			{
@@ -624,17 +622,15 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 		/// <summary>
 		/// The inverse of the per-plan conversion only. Null and any value with no case here,
 		/// including Lt_MakeHaratahOnlyAmountThatWillBePatur and Lt_ActAccordingToEachProgram,
-		/// return 3, the same code the last case returns. A per-employer choice passed through here
-		/// therefore comes back as a different per-plan value after conversion back.
+		/// return 4, one past the highest valid code, so converting that result back again yields
+		/// Null.
 		/// </summary>
 		public static int F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent_OneProgram (
 			BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent
 			mainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent)
 		{
-			// The default of 3 equals the code of
-			// Lt_MakeHaratahOnAmountLeftAfterTakingIntoAccountAmountRequirtedForMeshihatKizva
-			// below.
-			int functionReturnValue = 3;
+			// The default of 4 lies outside the 0 to 3 range used by the cases below.
+			int functionReturnValue = 4;
 
 			switch (mainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent)
 			{
