@@ -357,8 +357,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
         /// </summary>
         public static int F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type(Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type mifratLebitzua_Instruction_Not_RelatedToTozar_Type)
         {
-            // Any value without a case below, such as Null, returns 11.
-            int res = 11;
+            // Any value without a case below, such as Null, returns 12, one past the highest
+            // assigned code, so reading it back yields Null.
+            int res = 12;
             switch (mifratLebitzua_Instruction_Not_RelatedToTozar_Type)
             {
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_Program_KabalatBaalut):
