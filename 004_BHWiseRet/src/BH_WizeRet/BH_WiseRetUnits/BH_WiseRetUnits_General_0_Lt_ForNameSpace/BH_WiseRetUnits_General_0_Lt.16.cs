@@ -280,7 +280,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
             switch(mifratLebitzua_ReasonForHagashatDochShnati)
             {
                 // This label is for display only; the stored form is code 0.
-                case Tlt_BH_WiseRest_MifratLebitzua_ReasonForHagashatDochShnati.Lt_DueToPrisa: str_Return = "הגדלת מרכיב הקצבה הפטורה עקב הגדלת יתרת ההון הפטורה"; break;
+                case Tlt_BH_WiseRest_MifratLebitzua_ReasonForHagashatDochShnati.Lt_DueToPrisa: str_Return = "עקב פרישה"; break;
             }
 
 
