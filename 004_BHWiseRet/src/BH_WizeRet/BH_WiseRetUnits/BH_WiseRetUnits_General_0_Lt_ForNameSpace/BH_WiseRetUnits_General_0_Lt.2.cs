@@ -446,9 +446,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 		/// </summary>
 		public static int F_BH_WiseRet_Get_Int_AccordingTo_Tlt__BH_WiseRest_ManakPizuiimPaturNature ( Tlt_BH_WiseRest_ManakPizuiimPaturNature manakPizuiimPaturNature )
 		{
-			// The starting value 3 is the same as the code of the last option, so an option with
-			// no case here is written as that option's code.
-			int intManakPizuiimPaturNature = 3;
+			// Any option without a case below, Null included, comes back as 4, one past the
+			// highest stored code 3; the int-to-option method maps 4 back to Null.
+			int intManakPizuiimPaturNature = 4;
 			switch ( manakPizuiimPaturNature )
 			{
 				case Tlt_BH_WiseRest_ManakPizuiimPaturNature.Lt_ManakRashi:
