@@ -11,7 +11,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 		static public Int32 F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_For_T161_UserRequest (BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_YeudLekizvaOptionRequest yeudLekizvaOptionRequest)
 		{
 			// 11223344 is returned for any request not listed below, so callers can tell an
-			// unmapped value from a real code. No member is given code 4 here.
+			// unmapped value from a real code. The net-amount request is given code 4.
 			Int32 result_i = 11223344;
 			// The codes must match what the stored-code readers expect. Changing a number here
 			// changes how saved requests are read back and breaks existing stored values.
@@ -31,6 +31,10 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 
 				case Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_T161_FennoVexOption_Non_RezefPizuiinEvent_DoNotMakeYeudLekizva:
 					result_i = 3;
+					break;
+
+				case Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_T161_FennoVexOption_Only161_Non_RezefPizuiinEvent_GetRquestedNetoAmount:
+					result_i = 4;
 					break;
 
 				case Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_T161_FennoVexOption_Only161_Non_RezefPizuiinEvent_MakeYeudLekizavOnSpecificAmount:
@@ -89,8 +93,8 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
 							result_s = "אני רוצה למשוך את המקסימום האפשרי גם אם אשלם מס על החלק החייב.";
 							break;
 
-						// The net-amount request has a text here but no entry in the numeric
-						// mapping above, so converting it to a code yields 11223344.
+						// The net-amount request has a text here and code 4 in the numeric
+						// mapping above.
 						case Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_T161_FennoVexOption_Only161_Non_RezefPizuiinEvent_GetRquestedNetoAmount:
 							result_s = "במידת האפשר, ברצוני למשוך סכום נטו, גם אם אשלם מס על החלק חייב, לפי הסכום להלן (+-1% או 1000 ש'ח).";
 							break;
