@@ -445,5 +445,35 @@ namespace Tests.BHWiseRet
                 new DateTime(2027, 3, 1), future);
             Assert.Equal(120000d, (double)itra, 6);
         }
+
+        // The exempt capital left after two exemption requests of 50,000 each, in June 2026 and
+        // June 2028, when the exempt capital ceiling is 100,000 from 2026, 120,000 from 2027 and
+        // 140,000 from 2028: the 2027 rise, which no request uses, is left to the 2028 request, so
+        // 40,000 of the 140,000 is left at each request's date.
+        [Fact]
+        public void ExemptCapitalLeft_AfterRequestsThatSkipACeilingYear_KeepsThatYearsRise()
+        {
+            var future = new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet();
+            for (int i = 0; i < 3; i++)
+            {
+                var oneYear = future.AddOne();
+                oneYear.NumDt_Date = new DateTime(2026 + i, 1, 1);
+                oneYear.NumDb_ItratHonPtura_ReadOnly = 100000 + 20000 * i;
+            }
+            var requests = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet();
+            foreach (var year in new[] { 2026, 2028 })
+            {
+                var request = requests.AddOne();
+                request.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(year, 6, 1);
+                request.PostEventCalculatedData_ReadOnly.NumDb_UsedItratHonPtura = 50000;
+            }
+            var groups = new T_BH_WiseRet_ListOfOne_GroupDate_HonPatur();
+
+            CallEngine("BH_WiseRet_Event_AutoWorking_1", "P_BH_WiseRet_PtorRequestEvent_2012_Create_DetailsOf_CurrentItratHonPatur_Preliminary", future, requests, groups);
+            CallEngine("BH_WiseRet_Event_AutoWorking_1", "P_BH_WiseRet_PtorRequestEvent_2012_Create_DetailsOf_CurrentItratHonPatur_Final", groups);
+            foreach (var year in new[] { 2026, 2028 })
+                Assert.Equal(40000d, (double)CallEngine("BH_WiseRet_Event_AutoWorking_1", "F_BH_WiseRet_GetItratHonPaturAmountAtSpecificDate_From_DetailsOf_CurrentItratHonPatur",
+                    new DateTime(year, 6, 1), groups), 6);
+        }
     }
 }
