@@ -475,5 +475,33 @@ namespace Tests.BHWiseRet
                 Assert.Equal(40000d, (double)CallEngine("BH_WiseRet_Event_AutoWorking_1", "F_BH_WiseRet_GetItratHonPaturAmountAtSpecificDate_From_DetailsOf_CurrentItratHonPatur",
                     new DateTime(year, 6, 1), groups), 6);
         }
+
+        // Three withdrawals from severance continuity on one date, for the tax step: two of them
+        // from programs of the employer being left (work from 2000) and one, between them, from an
+        // earlier employer (work from 1990). Each employer is listed once under the date, and the
+        // second withdrawal of the employer being left updates that employer's entry, not the
+        // earlier employer's.
+        [Fact]
+        public void WithdrawalsOnOneDate_OfTwoEmployers_EachFillTheirOwnEmployersEntry()
+        {
+            var date = new DateTime(2027, 1, 1);
+            var rows = new T_BH_WiseRet_ListOfOneHarataFromRezefKizvaForTaxCalculation();
+            foreach (var (name, start, current) in new[] { ("A", 2000, Tlt_BH_Bool.Lt_Yes), ("B", 1990, Tlt_BH_Bool.Lt_No), ("A", 2000, Tlt_BH_Bool.Lt_Yes) })
+            {
+                var row = rows.AddOne();
+                row.NumDt_HaratahDate = date;
+                row.MezahehMaavid.S_Name = name;
+                row.NumDt_OriginalTkufatAvodaStartDate = new DateTime(start, 1, 1);
+                row.Aux_Lt_BelongToCurrentAzivatAvoda = current;
+            }
+            var result = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva();
+            result.Data.AddOne().NumDt_HarataDate = date;
+
+            CallEngine("BH_WiseRetUnits_YeudLekizva_4", "P_BH_WiseRet_Calculate_HarataFromRezefKizva_FinalStage_CreateListOfMaasikimInEachHarataDate", rows, result);
+            var employers = result.Data[0].MaasikimDetails;
+            Assert.Equal(new[] { "A", "B" }, employers.Select(e => e.PirteiMaavid_MezahehMaavid.S_Name));
+            Assert.Equal(new[] { (int)Tlt_BH_Bool.Lt_Yes, (int)Tlt_BH_Bool.Lt_No }, employers.Select(e => (int)e.Aux_Lt_BelongToCurrentAzivatAvoda));
+            Assert.Equal(new[] { 2000, 1990 }, employers.Select(e => e.DetailsOnRequestDateAndHarataDate.NumDt_OriginalTkufatAvodaStartDate.Year));
+        }
     }
 }
