@@ -24,6 +24,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
@@ -502,6 +503,24 @@ namespace Tests.BHWiseRet
             Assert.Equal(new[] { "A", "B" }, employers.Select(e => e.PirteiMaavid_MezahehMaavid.S_Name));
             Assert.Equal(new[] { (int)Tlt_BH_Bool.Lt_Yes, (int)Tlt_BH_Bool.Lt_No }, employers.Select(e => (int)e.Aux_Lt_BelongToCurrentAzivatAvoda));
             Assert.Equal(new[] { 2000, 1990 }, employers.Select(e => e.DetailsOnRequestDateAndHarataDate.NumDt_OriginalTkufatAvodaStartDate.Year));
+        }
+
+        // The exempt capital used to shift a converted pension's taxable part to exempt is the
+        // shifted amount times the conversion factor: with 27,000 of exempt capital left at a
+        // factor of 1.35, the capital allows 20,000 to be shifted, and shifting it uses all 27,000.
+        [Fact]
+        public void ShiftingAConvertedPensionToExempt_UsesTheShiftedAmountTimesTheFactorOfTheExemptCapital()
+        {
+            var manak = new T_BH_WiseRet_One_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun();
+            manak.NumDb_ItratHonPtura = 27000;
+            manak.NumDb_UsingHonPaturFactor = 1.35;
+            manak.NumDb_ManakHayavAmount_AtStart = manak.NumDb_ItratManakHayavAmount = 100000;
+            manak.DetailsAboutTax.NumDb_CurrentIteration_EffectiveTaxPercent = 35;
+            var args = new object[] { 100000d, 35000d, manak, 0d, 0d, 0d };
+            CallEngine("BH_WiseRet_Event_AutoWorking_2", "P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_OneManak_HivunKizvaMukeret", args);
+            Assert.Equal(20000, (double)args[4], 6);
+            Assert.Equal(27000, (double)args[3], 6);
+            Assert.Equal(27000, manak.NumDb_UsedHonPaturToShiftHayavToPatur, 6);
         }
     }
 }
