@@ -522,5 +522,27 @@ namespace Tests.BHWiseRet
             Assert.Equal(27000, (double)args[3], 6);
             Assert.Equal(27000, manak.NumDb_UsedHonPaturToShiftHayavToPatur, 6);
         }
+
+
+
+        // Two sources of the same pension rank are ordered by their 9A conversion factor first:
+        // 180 before 190, though the later one has the lower factor for the recognised pension.
+        // The ordering ends with that order instead of swapping the pair back and forth.
+        [Fact]
+        public void SourcesForAPension_OfTheSameRank_AreOrderedByThe9AFactorFirst()
+        {
+            var sources = new T_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar();
+            foreach (var (mezaka, mukeret) in new[] { (180d, 210d), (190d, 200d) })
+            {
+                var source = sources.AddOne();
+                source.AdditionalWhenTozarIs_Kizva.NumInt_RankForCreatingTozar = 1;
+                source.Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b = mezaka;
+                source.Mekadmim.NumDb_MekademHamaratHonLekizva_Mukeret = mukeret;
+            }
+            var sorting = System.Threading.Tasks.Task.Run(() => CallEngine("BH_WiseRet_Event_AutoWorking_2",
+                "P_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar_FinalPreparations_ToProduceRequestedKizva_Sorting", sources));
+            Assert.True(sorting.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { 180d, 190d }, sources.Select(z => z.Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b));
+        }
     }
 }
