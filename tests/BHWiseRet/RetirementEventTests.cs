@@ -377,5 +377,25 @@ namespace Tests.BHWiseRet
             Assert.Empty(azivat.Shiluv2012.A_No.PtorRequestEvent_2012.FutureItratHonPturaAndRelated);
             Assert.Empty(kelet.Reports.TfasimForNezivut.T116C_Full);
         }
+
+        // The event's cash-withdrawal instruction with "no withdrawal" chosen (option 2, the
+        // third of the screen's choices): the step that cuts the required cash has nothing to
+        // cut, and runs to its end.
+        [Fact]
+        public void CashActionInstruction_NoWithdrawal_RunsToItsEnd()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var cashAction = kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.CashAction;
+            cashAction.Lt_CashActionMajorOption = 2;
+            var errors = new T_BH_ErrorData();
+            errors.SetUp_And_SetTrue_To_IsCalculationAvailable();
+
+            RetirementCalculationTests.CallEngine("BH_WiseRet_Event_AutoWorking_9", "P_BH_WiseRet_InstructionEvent_AfterEnterData_Prepare_Lt_CashAction_Reduce_NumDb_TotalRequiredCashAmount",
+                kelet.Present.NehasimFinansiim, kelet.Present.ProgramKayam, cashAction, errors);
+
+            Assert.True(errors.IsCalculationAvailable);
+        }
     }
 }
