@@ -343,6 +343,19 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
+        public void CapitalTotal_OfTheSampleClient_CountsTheCurrentEmployersSeveranceLeftInTheFund()
+        {
+            // The sample client (no capital of its own) with 100000 of the current employer's
+            // severance left in the fund: the capital total handed to the automatic calculations
+            // counts it.
+            var (userDef, kelet, engineUserDef, details, fennoVex) = Sample(Tlt_BH_WiseRest_Meholel_ScreenPropertyName.Lt_HonAndFinance);
+            dynamic honAndFinance = ((dynamic)fennoVex).HonAndFinance;
+            honAndFinance.MimushCurrentPizuiim.Details.Data.AddOne().NumDb_TotalCurrentZvira = 100000.0;
+
+            Assert.Equal(100000.0, (double)honAndFinance.CalculateTotalValue_All_But_PizuiimPturimOverTikra(), 6);
+        }
+
+        [Fact]
         public void FutureRetirementDate_WithOneStartDateForAllPensions_MovesThatCommonDate()
         {
             // The future pensions start together ("all sources on one date", option 0) on 1 Jan 2026;
