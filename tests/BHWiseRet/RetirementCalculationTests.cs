@@ -543,6 +543,34 @@ namespace Tests.BHWiseRet
                 "P_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar_FinalPreparations_ToProduceRequestedKizva_Sorting", sources));
             Assert.True(sorting.Wait(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { 180d, 190d }, sources.Select(z => z.Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b));
+
+        // Splitting a program of an earlier employer gives the secondary program its share of the
+        // main program's severance money, and takes that share off the main: with 1,000 towards a
+        // pension and 600 in a fund that pays no pension, a secondary taking 30% and 50% leaves
+        // the main 700 and 300.
+        [Fact]
+        public void ProgramOfAnEarlierEmployerSplit_TakesTheSecondarysShareOffTheMain()
+        {
+            var atStart = new T_BH_WiseRet_ListOfOneProgramUnderPrevoiuosMaasikRezefKizvaEvent_Kelet();
+            var secondary = atStart.AddOne();
+            secondary.DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram = 10;
+            secondary.DivisionUnifyingProgramDetails.MishniProgramDetails.Aux_MishniZviraPercentFromOriginalMain.NumDb_PercentFromZviratPizuiim_Kizva = 30;
+            secondary.DivisionUnifyingProgramDetails.MishniProgramDetails.Aux_MishniZviraPercentFromOriginalMain.NumDb_PercentFromZviratPizuiim_KupaLoMeshalemetLeKizva = 50;
+
+            var programs = new T_BH_WiseRet_ListOfOneProgramUnderPrevoiuosMaasikRezefKizvaEvent_Kelet();
+            var main = programs.AddOne();
+            main.DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram = (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails;
+            main.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly = 1000;
+            main.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly = 600;
+            main.CopyTo_Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails(main.Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails);
+
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_MimushPrevoiuosPizuiimEvent_AddToListOfProgram_ProgramsMishni_SingleMaasik", atStart, programs);
+
+            Assert.Equal(2, programs.Count);
+            Assert.Equal(300d, programs[1].ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly, 6);
+            Assert.Equal(300d, programs[1].ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly, 6);
+            Assert.Equal(700d, main.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly, 6);
+            Assert.Equal(300d, main.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly, 6);
         }
     }
 }
