@@ -427,6 +427,38 @@ namespace Tests.BHWiseRet
             Assert.Equal(months, section3.Data.Single().S_TkufatHivunInMonth);
         }
 
+        // T161D's appendix 3 matches a pension's past capitalisation to its row by the paying body
+        // and the capitalisation's dates: of two capitalisations of the same paying body, of 2012
+        // and of 2018, the 2018 one fills the 2018 row, and the 2012 row is left as it was.
+        [Fact]
+        public void T161DAppendix3_MatchesAPastCapitalisationToTheRowOfItsOwnDates()
+        {
+            var payer = new T_BH_OneMezahehMaavid();
+            payer.S_Name = "Menora";
+            var appendix = new T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_3();
+            foreach (int year in new[] { 2012, 2018 })
+            {
+                var row = appendix.HivunimPturimFromPast.AddOne();
+                BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace.BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Into_T_BH_OneMezahehMaavid_Kelet(payer, row.GoremMeshalem);
+                row.NumInt_StartHivunDate_Month = row.NumInt_StoptHivunDate_Month = 1;
+                row.NumInt_StartHivunDate_Year = year;
+                row.NumInt_StoptHivunDate_Year = year + 99;
+                row.Aux_NumDb_TotalHivunAmount = 200000;
+                row.Aux_NumDb_HivunPaturAmount = 100000;
+            }
+            var hivun = new T_BH_HivunKizvaInPast();
+            hivun.NumDt_HivunDate = new DateTime(2018, 1, 1);
+            hivun.NumDt_HivunEndDate = new DateTime(2118, 1, 1);
+            hivun.NumDb_HivunAmount = 200000;
+            hivun.NumDb_HivunAmount_PartPaturFromTotalHivun = 100000;
+
+            var found = (bool)CallEngine("BH_WiseRetUnits_T161D_WiseRet_2", "F_BH_WiseRet_T161D_WiseRet_AddDetailsTo_T161_D_Update_T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_3_IsFound",
+                new DateTime(2019, 6, 1), payer, hivun, appendix);
+            Assert.True(found);
+            Assert.True(string.IsNullOrEmpty(appendix.HivunimPturimFromPast[0].S_PrishaDateFromWhichKizvaIsPayed));
+            Assert.Equal(new DateTime(2019, 6, 1).ToShortDateString(), appendix.HivunimPturimFromPast[1].S_PrishaDateFromWhichKizvaIsPayed);
+        }
+
         // The remaining exempt capital that the exemption request takes at a grant's date is the
         // one of the future exempt capital in force on that date: a grant in March 2027 takes the
         // figure dated 1 January 2027, not the later one of 2028 nor the first one of June 2026.
