@@ -3,6 +3,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0_Quatro;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16;
 using Xunit;
 
@@ -45,6 +47,18 @@ namespace Tests.BHWiseRet
             Assert.Equal("Dana", nishom.S_Name);
             Assert.Equal(0, nishom.Lt_IsMeionElion);
             Assert.Equal(0, nishom.Lt_IsAlpionElion);
+        }
+
+        [Fact]
+        public void Form161NetAmountRequest_IsWrittenIntoTheClientFileAsItsOwnCode()
+        {
+            // On form 161 the client asks to withdraw a net amount; the request is saved into the
+            // client file and must read back as the same request.
+            var request = new T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro();
+            request.Aux_Lt_YeudLekizvaOptionRequest = Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Lt_T161_FennoVexOption_Only161_Non_RezefPizuiinEvent_GetRquestedNetoAmount;
+            var kelet = new T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro_Into_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro", true, request, kelet);
+            Assert.Equal(4, kelet.Aux_Lt_YeudLekizvaOptionRequest);
         }
     }
 }
