@@ -555,8 +555,6 @@ namespace Tests.BHWiseRet
             Assert.Equal(27000, manak.NumDb_UsedHonPaturToShiftHayavToPatur, 6);
         }
 
-
-
         // Two sources of the same pension rank are ordered by their 9A conversion factor first:
         // 180 before 190, though the later one has the lower factor for the recognised pension.
         // The ordering ends with that order instead of swapping the pair back and forth.
@@ -575,6 +573,7 @@ namespace Tests.BHWiseRet
                 "P_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar_FinalPreparations_ToProduceRequestedKizva_Sorting", sources));
             Assert.True(sorting.Wait(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { 180d, 190d }, sources.Select(z => z.Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b));
+        }
 
         // Splitting a program of an earlier employer gives the secondary program its share of the
         // main program's severance money, and takes that share off the main: with 1,000 towards a
@@ -603,6 +602,39 @@ namespace Tests.BHWiseRet
             Assert.Equal(300d, programs[1].ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly, 6);
             Assert.Equal(700d, main.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly, 6);
             Assert.Equal(300d, main.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly, 6);
+        }
+
+        // The instruction step's final dates (BH_WiseRetUnits_9, as BH_WiseRetUnits_10 runs it) on
+        // the template client whose calculation date is set some months ahead and whose cash-flow
+        // demands hold one future payment: the payment can start no earlier than the first of the
+        // month after the calculation date, not after today.
+        [Fact]
+        public void InstructionStep_FuturePayment_StartsNoEarlierThanTheMonthAfterTheCalculationDate()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var args = Preliminary(userDef, kelet);
+            var wiseRet = (T_BH_WiseRet)args[7];
+            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            var month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(3);
+            wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate = month.AddDays(14);
+            var personal = new T_BH_PersonalDetails();
+            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
+            var azivat = wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            azivat.Instruction.TazrimDemands.FuturePayment.Lt_IsActive = Tlt_BH_Bool.Lt_True;
+            azivat.Instruction.TazrimDemands.FuturePayment.Data.AddOne();
+
+            CallEngine("BH_WiseRetUnits_9", "P_BH_WiseRet_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Instruction",
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, false,
+                new T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda(),
+                Tlt_BH_WiseRet_GuiSourceCall.Lt_Main, azivat.Instruction.Lt_InstructionEventMajorOption,
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Def.Lt_GuiLevel, personal,
+                azivat.MaasikForAzivatAvoda.Lt_IsPredictionOfFuturePrisha, azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda,
+                azivat.ManakPrishaMezumanAndKupaMerkazit, kelet.Events.AllEventGroupsDetails.MeshihatKsafimRelated.MeshihatKsafimMapping.Aux_MappingSource,
+                azivat.Instruction, Tlt_BH_Bool.Lt_False);
+            Assert.Equal(month.AddMonths(1), azivat.Instruction.TazrimDemands.FuturePayment.Data[0].TkufatTashlum.CalculatedMinAvailableStartDate_InThisCase);
         }
     }
 }
