@@ -184,6 +184,7 @@ namespace BH_WiseRet
 							// This is the commit step. The prepared list entry and the scratch
 							// details become the committed state that the producers and later
 							// passes read.
+							Lt_TempOneOfArr_AvailableZvirotTypeToMakeTozar.DetailsToProduceHadPeami.B_CannotMakeHarathBecauseKizvaIsTakenAfterHaratahDate=ref_bH_WiseRet_Event_AutoWorking_9_ListOfOne_AvailableZvirotTypeToMakeTozar[Lt_Index].DetailsToProduceHadPeami.B_CannotMakeHarathBecauseKizvaIsTakenAfterHaratahDate;
 							ref_bH_WiseRet_Event_AutoWorking_9_ListOfOne_AvailableZvirotTypeToMakeTozar[Lt_Index].CopyFrom(Lt_TempOneOfArr_AvailableZvirotTypeToMakeTozar);
 							Lt_Temp_TagmulimKizvaDetails.CopyFrom(Lt_Temp_TagmulimKizvaDetails2);
 							Lt_Temp_RezefKizvaDetails.CopyFrom(Lt_Temp_RezefKizvaDetails2);
