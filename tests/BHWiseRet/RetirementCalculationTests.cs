@@ -24,6 +24,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
@@ -426,6 +427,38 @@ namespace Tests.BHWiseRet
             Assert.Equal(months, section3.Data.Single().S_TkufatHivunInMonth);
         }
 
+        // T161D's appendix 3 matches a pension's past capitalisation to its row by the paying body
+        // and the capitalisation's dates: of two capitalisations of the same paying body, of 2012
+        // and of 2018, the 2018 one fills the 2018 row, and the 2012 row is left as it was.
+        [Fact]
+        public void T161DAppendix3_MatchesAPastCapitalisationToTheRowOfItsOwnDates()
+        {
+            var payer = new T_BH_OneMezahehMaavid();
+            payer.S_Name = "Menora";
+            var appendix = new T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_3();
+            foreach (int year in new[] { 2012, 2018 })
+            {
+                var row = appendix.HivunimPturimFromPast.AddOne();
+                BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace.BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Into_T_BH_OneMezahehMaavid_Kelet(payer, row.GoremMeshalem);
+                row.NumInt_StartHivunDate_Month = row.NumInt_StoptHivunDate_Month = 1;
+                row.NumInt_StartHivunDate_Year = year;
+                row.NumInt_StoptHivunDate_Year = year + 99;
+                row.Aux_NumDb_TotalHivunAmount = 200000;
+                row.Aux_NumDb_HivunPaturAmount = 100000;
+            }
+            var hivun = new T_BH_HivunKizvaInPast();
+            hivun.NumDt_HivunDate = new DateTime(2018, 1, 1);
+            hivun.NumDt_HivunEndDate = new DateTime(2118, 1, 1);
+            hivun.NumDb_HivunAmount = 200000;
+            hivun.NumDb_HivunAmount_PartPaturFromTotalHivun = 100000;
+
+            var found = (bool)CallEngine("BH_WiseRetUnits_T161D_WiseRet_2", "F_BH_WiseRet_T161D_WiseRet_AddDetailsTo_T161_D_Update_T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_3_IsFound",
+                new DateTime(2019, 6, 1), payer, hivun, appendix);
+            Assert.True(found);
+            Assert.True(string.IsNullOrEmpty(appendix.HivunimPturimFromPast[0].S_PrishaDateFromWhichKizvaIsPayed));
+            Assert.Equal(new DateTime(2019, 6, 1).ToShortDateString(), appendix.HivunimPturimFromPast[1].S_PrishaDateFromWhichKizvaIsPayed);
+        }
+
         // The remaining exempt capital that the exemption request takes at a grant's date is the
         // one of the future exempt capital in force on that date: a grant in March 2027 takes the
         // figure dated 1 January 2027, not the later one of 2028 nor the first one of June 2026.
@@ -444,6 +477,164 @@ namespace Tests.BHWiseRet
             var itra = CallEngine("BH_WiseRetUnits_Shiluv2012_1", "F_BH_WiseRet_Calculate_ItratHonPtura_From_FutureItratHonPturaAndRelated_AccordingTo_Date",
                 new DateTime(2027, 3, 1), future);
             Assert.Equal(120000d, (double)itra, 6);
+        }
+
+        // The exempt capital left after two exemption requests of 50,000 each, in June 2026 and
+        // June 2028, when the exempt capital ceiling is 100,000 from 2026, 120,000 from 2027 and
+        // 140,000 from 2028: the 2027 rise, which no request uses, is left to the 2028 request, so
+        // 40,000 of the 140,000 is left at each request's date.
+        [Fact]
+        public void ExemptCapitalLeft_AfterRequestsThatSkipACeilingYear_KeepsThatYearsRise()
+        {
+            var future = new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet();
+            for (int i = 0; i < 3; i++)
+            {
+                var oneYear = future.AddOne();
+                oneYear.NumDt_Date = new DateTime(2026 + i, 1, 1);
+                oneYear.NumDb_ItratHonPtura_ReadOnly = 100000 + 20000 * i;
+            }
+            var requests = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet();
+            foreach (var year in new[] { 2026, 2028 })
+            {
+                var request = requests.AddOne();
+                request.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(year, 6, 1);
+                request.PostEventCalculatedData_ReadOnly.NumDb_UsedItratHonPtura = 50000;
+            }
+            var groups = new T_BH_WiseRet_ListOfOne_GroupDate_HonPatur();
+
+            CallEngine("BH_WiseRet_Event_AutoWorking_1", "P_BH_WiseRet_PtorRequestEvent_2012_Create_DetailsOf_CurrentItratHonPatur_Preliminary", future, requests, groups);
+            CallEngine("BH_WiseRet_Event_AutoWorking_1", "P_BH_WiseRet_PtorRequestEvent_2012_Create_DetailsOf_CurrentItratHonPatur_Final", groups);
+            foreach (var year in new[] { 2026, 2028 })
+                Assert.Equal(40000d, (double)CallEngine("BH_WiseRet_Event_AutoWorking_1", "F_BH_WiseRet_GetItratHonPaturAmountAtSpecificDate_From_DetailsOf_CurrentItratHonPatur",
+                    new DateTime(year, 6, 1), groups), 6);
+        }
+
+        // Three withdrawals from severance continuity on one date, for the tax step: two of them
+        // from programs of the employer being left (work from 2000) and one, between them, from an
+        // earlier employer (work from 1990). Each employer is listed once under the date, and the
+        // second withdrawal of the employer being left updates that employer's entry, not the
+        // earlier employer's.
+        [Fact]
+        public void WithdrawalsOnOneDate_OfTwoEmployers_EachFillTheirOwnEmployersEntry()
+        {
+            var date = new DateTime(2027, 1, 1);
+            var rows = new T_BH_WiseRet_ListOfOneHarataFromRezefKizvaForTaxCalculation();
+            foreach (var (name, start, current) in new[] { ("A", 2000, Tlt_BH_Bool.Lt_Yes), ("B", 1990, Tlt_BH_Bool.Lt_No), ("A", 2000, Tlt_BH_Bool.Lt_Yes) })
+            {
+                var row = rows.AddOne();
+                row.NumDt_HaratahDate = date;
+                row.MezahehMaavid.S_Name = name;
+                row.NumDt_OriginalTkufatAvodaStartDate = new DateTime(start, 1, 1);
+                row.Aux_Lt_BelongToCurrentAzivatAvoda = current;
+            }
+            var result = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_AzivatAvodaEventTaxCalculationData_Pensioni_HarataFromRezefKizva();
+            result.Data.AddOne().NumDt_HarataDate = date;
+
+            CallEngine("BH_WiseRetUnits_YeudLekizva_4", "P_BH_WiseRet_Calculate_HarataFromRezefKizva_FinalStage_CreateListOfMaasikimInEachHarataDate", rows, result);
+            var employers = result.Data[0].MaasikimDetails;
+            Assert.Equal(new[] { "A", "B" }, employers.Select(e => e.PirteiMaavid_MezahehMaavid.S_Name));
+            Assert.Equal(new[] { (int)Tlt_BH_Bool.Lt_Yes, (int)Tlt_BH_Bool.Lt_No }, employers.Select(e => (int)e.Aux_Lt_BelongToCurrentAzivatAvoda));
+            Assert.Equal(new[] { 2000, 1990 }, employers.Select(e => e.DetailsOnRequestDateAndHarataDate.NumDt_OriginalTkufatAvodaStartDate.Year));
+        }
+
+        // The exempt capital used to shift a converted pension's taxable part to exempt is the
+        // shifted amount times the conversion factor: with 27,000 of exempt capital left at a
+        // factor of 1.35, the capital allows 20,000 to be shifted, and shifting it uses all 27,000.
+        [Fact]
+        public void ShiftingAConvertedPensionToExempt_UsesTheShiftedAmountTimesTheFactorOfTheExemptCapital()
+        {
+            var manak = new T_BH_WiseRet_One_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun();
+            manak.NumDb_ItratHonPtura = 27000;
+            manak.NumDb_UsingHonPaturFactor = 1.35;
+            manak.NumDb_ManakHayavAmount_AtStart = manak.NumDb_ItratManakHayavAmount = 100000;
+            manak.DetailsAboutTax.NumDb_CurrentIteration_EffectiveTaxPercent = 35;
+            var args = new object[] { 100000d, 35000d, manak, 0d, 0d, 0d };
+            CallEngine("BH_WiseRet_Event_AutoWorking_2", "P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_OneManak_HivunKizvaMukeret", args);
+            Assert.Equal(20000, (double)args[4], 6);
+            Assert.Equal(27000, (double)args[3], 6);
+            Assert.Equal(27000, manak.NumDb_UsedHonPaturToShiftHayavToPatur, 6);
+        }
+
+        // Two sources of the same pension rank are ordered by their 9A conversion factor first:
+        // 180 before 190, though the later one has the lower factor for the recognised pension.
+        // The ordering ends with that order instead of swapping the pair back and forth.
+        [Fact]
+        public void SourcesForAPension_OfTheSameRank_AreOrderedByThe9AFactorFirst()
+        {
+            var sources = new T_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar();
+            foreach (var (mezaka, mukeret) in new[] { (180d, 210d), (190d, 200d) })
+            {
+                var source = sources.AddOne();
+                source.AdditionalWhenTozarIs_Kizva.NumInt_RankForCreatingTozar = 1;
+                source.Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b = mezaka;
+                source.Mekadmim.NumDb_MekademHamaratHonLekizva_Mukeret = mukeret;
+            }
+            var sorting = System.Threading.Tasks.Task.Run(() => CallEngine("BH_WiseRet_Event_AutoWorking_2",
+                "P_BH_WiseRet_ListOfOne_AvailableZvirotTypeToMakeTozar_FinalPreparations_ToProduceRequestedKizva_Sorting", sources));
+            Assert.True(sorting.Wait(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { 180d, 190d }, sources.Select(z => z.Mekadmim.NumDb_MekademHamaratHonLekizva_9a_Mezaka_Or_9b));
+        }
+
+        // Splitting a program of an earlier employer gives the secondary program its share of the
+        // main program's severance money, and takes that share off the main: with 1,000 towards a
+        // pension and 600 in a fund that pays no pension, a secondary taking 30% and 50% leaves
+        // the main 700 and 300.
+        [Fact]
+        public void ProgramOfAnEarlierEmployerSplit_TakesTheSecondarysShareOffTheMain()
+        {
+            var atStart = new T_BH_WiseRet_ListOfOneProgramUnderPrevoiuosMaasikRezefKizvaEvent_Kelet();
+            var secondary = atStart.AddOne();
+            secondary.DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram = 10;
+            secondary.DivisionUnifyingProgramDetails.MishniProgramDetails.Aux_MishniZviraPercentFromOriginalMain.NumDb_PercentFromZviratPizuiim_Kizva = 30;
+            secondary.DivisionUnifyingProgramDetails.MishniProgramDetails.Aux_MishniZviraPercentFromOriginalMain.NumDb_PercentFromZviratPizuiim_KupaLoMeshalemetLeKizva = 50;
+
+            var programs = new T_BH_WiseRet_ListOfOneProgramUnderPrevoiuosMaasikRezefKizvaEvent_Kelet();
+            var main = programs.AddOne();
+            main.DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram = (int)Tlt_BH_Kelet_Or_MishniProgram_For_DivisionUnifyingProgramDetails.TLt_BH_Main_Or_MishniProgram_For_DivisionUnifyingProgramDetails;
+            main.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly = 1000;
+            main.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly = 600;
+            main.CopyTo_Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails(main.Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails);
+
+            CallEngine("BH_WiseRetUnits_Events_2", "P_BH_WiseRet_MimushPrevoiuosPizuiimEvent_AddToListOfProgram_ProgramsMishni_SingleMaasik", atStart, programs);
+
+            Assert.Equal(2, programs.Count);
+            Assert.Equal(300d, programs[1].ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly, 6);
+            Assert.Equal(300d, programs[1].ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly, 6);
+            Assert.Equal(700d, main.ZviraAndInstructions.NumDb_PizuiimAmount_Kizva_ReadOnly, 6);
+            Assert.Equal(300d, main.ZviraAndInstructions.NumDb_PizuiimAmount_KupaLoMeshalemetLekizva_ReadOnly, 6);
+        }
+
+        // The instruction step's final dates (BH_WiseRetUnits_9, as BH_WiseRetUnits_10 runs it) on
+        // the template client whose calculation date is set some months ahead and whose cash-flow
+        // demands hold one future payment: the payment can start no earlier than the first of the
+        // month after the calculation date, not after today.
+        [Fact]
+        public void InstructionStep_FuturePayment_StartsNoEarlierThanTheMonthAfterTheCalculationDate()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var args = Preliminary(userDef, kelet);
+            var wiseRet = (T_BH_WiseRet)args[7];
+            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            var month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(3);
+            wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate = month.AddDays(14);
+            var personal = new T_BH_PersonalDetails();
+            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
+            var azivat = wiseRet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda;
+            azivat.Instruction.TazrimDemands.FuturePayment.Lt_IsActive = Tlt_BH_Bool.Lt_True;
+            azivat.Instruction.TazrimDemands.FuturePayment.Data.AddOne();
+
+            CallEngine("BH_WiseRetUnits_9", "P_BH_WiseRet_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_Instruction",
+                Tlt_BH_WiseRest_FennoVex_MainRequiredCalculationTarget.Null, false,
+                new T_BH_WiseRet_DetailsFor_PutFinalDatesAndActualProprties_Event_AllEventGroupsDetails_PrishaRelated_AzivatAvoda(),
+                Tlt_BH_WiseRet_GuiSourceCall.Lt_Main, azivat.Instruction.Lt_InstructionEventMajorOption,
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, wiseRet.Def.Lt_GuiLevel, personal,
+                azivat.MaasikForAzivatAvoda.Lt_IsPredictionOfFuturePrisha, azivat.ChosenMaasikForAzivatAvoda_In_MainAzivatAvoda,
+                azivat.ManakPrishaMezumanAndKupaMerkazit, kelet.Events.AllEventGroupsDetails.MeshihatKsafimRelated.MeshihatKsafimMapping.Aux_MappingSource,
+                azivat.Instruction, Tlt_BH_Bool.Lt_False);
+            Assert.Equal(month.AddMonths(1), azivat.Instruction.TazrimDemands.FuturePayment.Data[0].TkufatTashlum.CalculatedMinAvailableStartDate_InThisCase);
         }
     }
 }
