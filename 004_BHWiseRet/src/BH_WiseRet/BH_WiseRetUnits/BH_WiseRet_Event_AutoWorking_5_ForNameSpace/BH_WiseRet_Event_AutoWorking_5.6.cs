@@ -83,11 +83,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
             // outcome.
             wB_IshiTazivitIsFull = false;
             
+            // Copies the chosen program's Kelet entry into the temporary event as a
+            // single-Manak event. The default path works on this copy, and the common code after
+            // the switch reads the program's interest from it.
+            BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace.BH_WiseRetKeletUnit_2.P_BH_WiseRet_Put_OneUsingTagmulimKizvaEvent_Kelet_Into_OneUsingTagmulimKizvaEvent(
+                BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
+                ref_bH_WiseRet_Event_AutoWorking_5_Kelet.Events
+                    .AllEventGroupsDetails.PrishaRelated.AzivatAvoda
+                    .Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[sourceProgramToBeUsedIndex_InKelet],
+                wTemp_T_BH_WiseRet_OneUsingTagmulimKizvaEvent);
+
             // Chooses between two paths. When the flag equals 2, the maximum available pension is
-            // checked and set directly on the Kelet. Otherwise the program data is copied into a
-            // temporary event, and the work is split by whether its main program carries a used
-            // amount. Both paths must fill the same ref outputs and the two locals declared above,
-            // because the common code after the switch reads them.
+            // checked and set directly on the Kelet. Otherwise the work on the temporary event is
+            // split by whether its main program carries a used amount. Both paths must fill the
+            // same ref outputs and the two locals declared above, because the common code after
+            // the switch reads them.
             switch ((bH_WiseRet_Event_AutoWorking_5_B_IsPensiaVatikaBahesder_Or_Takzivit==(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)2))
             {
                 case true:
@@ -116,27 +126,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
                         .Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[sourceProgramToBeUsedIndex_InKelet].PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumDb_Calculated_Pensia_PensiaVatikaBahesder_MaxPossiblePensiaAt_MimushDate 
                         = wNumDb_MaximumAvailableKizvaForTaking;
 
-                    // Copies the chosen program's Kelet entry into the temporary event, so the
-                    // common code after the switch can read the program's interest from it.
-                    BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace.BH_WiseRetKeletUnit_2.P_BH_WiseRet_Put_OneUsingTagmulimKizvaEvent_Kelet_Into_OneUsingTagmulimKizvaEvent(
-                        BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
-                        ref_bH_WiseRet_Event_AutoWorking_5_Kelet.Events
-                            .AllEventGroupsDetails.PrishaRelated.AzivatAvoda
-                            .Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[sourceProgramToBeUsedIndex_InKelet],
-                        wTemp_T_BH_WiseRet_OneUsingTagmulimKizvaEvent);
-
                     
                     break;
                 default:
-                    // Copies the chosen program's Kelet entry into the temporary event as a
-                    // single-Manak event. The calls below work on this copy.
-                    BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace.BH_WiseRetKeletUnit_2.P_BH_WiseRet_Put_OneUsingTagmulimKizvaEvent_Kelet_Into_OneUsingTagmulimKizvaEvent(
-                        BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak,
-                        ref_bH_WiseRet_Event_AutoWorking_5_Kelet.Events
-                            .AllEventGroupsDetails.PrishaRelated.AzivatAvoda
-                            .Shiluv2012.A_No.UsingTagmulimKizva2012.ProgramKayamUsingTagmulimKizva.Data[sourceProgramToBeUsedIndex_InKelet],
-                        wTemp_T_BH_WiseRet_OneUsingTagmulimKizvaEvent);
-
                     // Fills in final dates and actual properties on the temporary event. These use
                     // the last work period's stop date, the requested calculation date and the
                     // January 1st option data from AuxData.
