@@ -298,10 +298,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
         /// </summary>
         public static int F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_MainHivunOptionRequest_AdditionalDetailsForAllManakim_RezefKizvaUsageOfMimushAsKizva(Tlt_BH_WiseRest_MainHivunOptionRequest mainHivunOptionRequest)
         {
-            // Here the default 5 is also the real code for the Bruto option that starts with
-            // Mezaka. Any value in the empty list below, and any value not listed, also returns 5.
-            // Read back, these give that Bruto option, not Null.
-            int intMainHivunOptionRequest = 5;
+            // 7 is one past the highest valid code here, 6. Any value in the empty list below,
+            // and any value not listed, returns 7, which the int-to-enum method turns into Null.
+            int intMainHivunOptionRequest = 7;
 
             switch (mainHivunOptionRequest)
             {
@@ -323,7 +322,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
                 case Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_MakeRequiredHivunToGetRequiredAmount_Bruto_AndStartWithMezaka:
                     intMainHivunOptionRequest = 5;
                     break;
-                // These values fall through with no change, so they keep the default 5.
+                // These values fall through with no change, so they keep the default 7.
                 case Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_MakeMaxHivun_AndStartWithMukeret:
                 case Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_MakeHivunRequiredKizva_FromMukeretOnly:
                 case Tlt_BH_WiseRest_MainHivunOptionRequest.Lt_MakeRequiredHivunToGetRequiredAmount_Bruto_FromMukeretOnly:
