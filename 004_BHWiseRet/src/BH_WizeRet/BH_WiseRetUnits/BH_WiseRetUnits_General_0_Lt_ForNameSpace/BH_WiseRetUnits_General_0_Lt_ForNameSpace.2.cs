@@ -147,11 +147,11 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
         /// ///////////////////////////////////////////////////////////////////////////////
         public static int F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997_SingleManak(Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997 meshihaHadPeamit_ZviratTagmulimFrom2000_1997)
         {
-            // The single-manak fallback is 3, which is also the code for
-            // Lt_TakeSpecificAmount_Inheritace. Lt_Automatic and Null have no case here, so they
-            // also encode as 3. The single-manak decoder then reads that 3 back as
-            // Lt_TakeSpecificAmount_Inheritace.
-            int res = 3;
+            // The single-manak fallback is 10, as in the all-manakim encoder, which is not the
+            // code of any option. Lt_Automatic and Null have no case here, so they encode as 10.
+            // The single-manak decoder has no case for 10, so it reads that 10 back as
+            // Null.
+            int res = 10;
             // For options 0 to 8 this is the inverse of the single-manak decoder above.
             switch (meshihaHadPeamit_ZviratTagmulimFrom2000_1997)
             {
