@@ -301,8 +301,9 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace {
 		/// has no case here.
 		/// </summary>
 		public static int F_BH_WiseRet_Get_Int_AccordongTo_Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_SingleManak(Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 meshihaHadPeamit_ZviratTagmulimTil2000_1997) {
-			// Any value without a case returns 3, and this includes Null and Lt_Automatic.
-			int to_return = 3;
+			// Any value without a case returns 10, and this includes Null and Lt_Automatic. The
+			// decoder above has no case for 10, so such a value reads back as Null.
+			int to_return = 10;
 
 			switch (meshihaHadPeamit_ZviratTagmulimTil2000_1997) {
 				case Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.Lt_TakeNothing:
