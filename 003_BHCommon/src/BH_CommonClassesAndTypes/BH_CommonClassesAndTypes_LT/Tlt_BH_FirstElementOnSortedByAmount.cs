@@ -4,9 +4,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
 
     /// <summary>
     /// Sort direction: the callers' names for biggest-first and smallest-first stand for
-    /// Lt_First_Is_Biggest and Lt_First_Is_Smallest. Lt_FirstElementEqualsLowestAmount is the
-    /// member the profit-share sort (BH_WiseRetUnits_General_1_0) puts the biggest first for, as
-    /// its caller asks, so it stands for Lt_First_Is_Biggest too.
+    /// Lt_First_Is_Biggest and Lt_First_Is_Smallest.
     /// </summary>
     public enum Tlt_BH_FirstElementOnSortedByAmount
     {
@@ -25,7 +23,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT
         BH_LargestOnFirst = Lt_First_Is_Biggest,
         Lt_Greater = Lt_First_Is_Biggest,
         Lt_BiggestSortedAmount = Lt_First_Is_Biggest,
-        Lt_FirstElementEqualsLowestAmount = Lt_First_Is_Biggest,
+        Lt_FirstElementEqualsLowestAmount = Lt_First_Is_Smallest,
         Last = 16,
         Tlt_DescendingFirstElement = Lt_First_Is_Biggest,
         Tlt_BH_ThereIsNoSortingInThisCase = 18,

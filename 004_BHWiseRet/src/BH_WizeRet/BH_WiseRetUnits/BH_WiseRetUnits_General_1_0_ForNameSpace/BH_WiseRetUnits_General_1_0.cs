@@ -79,7 +79,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1_0_ForNameSpace
                         // sort, so every pass compares in the same direction.
                         if (BH_WiseRetUnits_General_1_0_Lt_FirstElementOnSortedByAmount==Tlt_BH_FirstElementOnSortedByAmount.Lt_FirstElementEqualsLowestAmount)
                         {
-                            if (bH_WiseRetUnits_General_1_0_List[int_Index+1].NumDb_ProfitShareInProgram >
+                            if (bH_WiseRetUnits_General_1_0_List[int_Index+1].NumDb_ProfitShareInProgram <
                                 bH_WiseRetUnits_General_1_0_List[int_Index].NumDb_ProfitShareInProgram)
                             {
                                 bH_WiseRetUnits_General_1_0_List.Swap(int_Index+1, int_Index);
@@ -88,7 +88,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_1_0_ForNameSpace
                         }
                         else
                         {
-                            if (bH_WiseRetUnits_General_1_0_List[int_Index + 1].NumDb_ProfitShareInProgram <
+                            if (bH_WiseRetUnits_General_1_0_List[int_Index + 1].NumDb_ProfitShareInProgram >
                                 bH_WiseRetUnits_General_1_0_List[int_Index].NumDb_ProfitShareInProgram)
                             {
                                 bH_WiseRetUnits_General_1_0_List.Swap(int_Index + 1, int_Index);
