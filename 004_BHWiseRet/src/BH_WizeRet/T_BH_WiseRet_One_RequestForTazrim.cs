@@ -2946,6 +2946,11 @@ namespace BH_WizeRet
                         case var case5 when case5 == Tlt_BH_TazrimRequest.SpecificPurpose:
                             {
                                 SpecificPurpose.BasicDetails.NumDb_RequestedAmountNeto = original.SpecificPurpose.BasicDetails.NumDb_RequestedAmountNeto;
+                                if (reset_B_IsActualTozar_Equlas_TozarRequested)
+                                {
+                                    SpecificPurpose.ResultForTozarRequest.B_IsActualTozar_Equlas_TozarRequested = false;
+                                }
+
                                 break;
                             }
 
@@ -3159,6 +3164,7 @@ namespace BH_WizeRet
                     HadPeamiRequest.ResetOnly_ResultForTozarRequest();
                     Inheritance.ResetOnly_ResultForTozarRequest();
                     Rezerva.ResetOnly_ResultForTozarRequest();
+                    SpecificPurpose.ResetOnly_ResultForTozarRequest();
                 }
 
                 /// <summary>
