@@ -116,6 +116,7 @@ namespace BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_13
             S_LeshonitName = string . Empty ;
 
             Lt_Show = 0 ;
+            Lt_ShowReportLink = 0 ;
 
 
             TargetAndConstrain_Takzir_Or_Full . Reset ( ) ;
@@ -134,6 +135,7 @@ namespace BH_WizeRet . BH_WiseRetClassesAndTypes . BH_WizeRetClassesAndTypes_13
             S_LeshonitName = source . S_LeshonitName ;
 
             Lt_Show = source . Lt_Show ;
+            Lt_ShowReportLink = source . Lt_ShowReportLink ;
             
 
             // Sub-objects are copied into the instances this object already owns, so they are

@@ -157,13 +157,14 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14
         }
 
         /// <summary>
-        /// Clears the title and sets the show and visited flags to 0, then resets every option in
+        /// Clears the title and sets the show, report-link and visited flags to 0, then resets every option in
         /// place.
         /// </summary>
         public override void Reset()
         {
             S_LeshonitName = string.Empty;
             Lt_Show = 0;
+            Lt_ShowReportLink = 0;
             Aux_HasBeenInLeshonit = 0;
             TargetAndConstrain_Takzir.Reset();
             TargetAndConstrain_Full.Reset();
