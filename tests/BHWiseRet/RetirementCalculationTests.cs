@@ -357,6 +357,24 @@ namespace Tests.BHWiseRet
             Assert.Equal(500, september.Aux_NumDb_HivunKadinHayav_Mezaka_TaxAmountOnHayav, 6);
         }
 
+        // A capitalisation's recognised exempt amount goes to its details from the highest profit
+        // share down: of 600 exempt, the detail with 80% profit takes it all, the one with 20% none.
+        [Fact]
+        public void CapitalisationsExemptAmount_GoesToTheHighestProfitShareFirst()
+        {
+            var details = new T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation();
+            var low = details.AddOne();
+            low.NumDb_ProfitShareInProgram = 0.2;
+            low.NumDb_Amount_Mukeret = 1000;
+            var high = details.AddOne();
+            high.NumDb_ProfitShareInProgram = 0.8;
+            high.NumDb_Amount_Mukeret = 1000;
+
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9aHivunKadin_UpdateDetailedPtorRequest_SplitHivunPaturInto_HivunKizvaotDetails_Mukeret", 600.0, details);
+            Assert.Equal(600, high.Aux_NumDb_Final_Amount_Mukeret_Patur, 6);
+            Assert.Equal(0, low.Aux_NumDb_Final_Amount_Mukeret_Patur, 6);
+        }
+
         // The exempt capital that the exemption request's future use offers the pensions after
         // the grant: what the request leaves at the grant's date, then at each later date of the
         // future exempt capital the rise of its maximum since the date before, so the capital to
