@@ -1,6 +1,7 @@
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0_Quatro;
@@ -59,6 +60,20 @@ namespace Tests.BHWiseRet
             var kelet = new T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro();
             Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro_Into_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro", true, request, kelet);
             Assert.Equal(4, kelet.Aux_Lt_YeudLekizvaOptionRequest);
+        }
+
+        [Fact]
+        public void AllFundsContinuousAnnuity_NoConversionOptionChosen_ReadsBackAsNoOption()
+        {
+            // On the all-funds continuous-annuity screen no conversion option has been chosen yet;
+            // saved into the client file and read back, it must not turn into the Bruto option.
+            var hivunDef = new T_BH_WiseRet_UsingTagmulimKizvaHivunDef();
+            hivunDef.Reset();
+            var kelet = new T_BH_WiseRet_UsingTagmulimKizvaHivunDef_Kelet();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaHivunDef_Into_UsingTagmulimKizvaHivunDef_Kelet", true, Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_AdditionalDetailsForAllManakim, hivunDef, kelet);
+            var readBack = new T_BH_WiseRet_UsingTagmulimKizvaHivunDef();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaHivunDef_Kelet_Into_UsingTagmulimKizvaHivunDef", true, Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_AdditionalDetailsForAllManakim, kelet, readBack);
+            Assert.Equal(Tlt_BH_WiseRest_MainHivunOptionRequest.Null, readBack.Lt_MainHivunOptionRequest);
         }
     }
 }
