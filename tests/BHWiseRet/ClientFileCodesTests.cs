@@ -75,5 +75,20 @@ namespace Tests.BHWiseRet
             Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaHivunDef_Kelet_Into_UsingTagmulimKizvaHivunDef", true, Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_AdditionalDetailsForAllManakim, kelet, readBack);
             Assert.Equal(Tlt_BH_WiseRest_MainHivunOptionRequest.Null, readBack.Lt_MainHivunOptionRequest);
         }
+
+        [Fact]
+        public void SingleFundLumpSum_NoChoiceYet_ReadsBackFromTheClientFileAsNoChoice()
+        {
+            // A single fund's one-time withdrawal with no choice made yet is saved into the client
+            // file and read back; it must not come back as "reserve a sum for inheritance".
+            var def = new T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef();
+            def.Reset();
+            var kelet = new T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaMeshihaHadPeamitDef_Into_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet", Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak, def, kelet);
+            var back = new T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet_Into_UsingTagmulimKizvaMeshihaHadPeamitDef", Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak, kelet, back);
+            Assert.Equal(Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.Null, back.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997);
+            Assert.Equal(Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997.Null, back.Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997);
+        }
     }
 }
