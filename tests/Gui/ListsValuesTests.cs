@@ -223,6 +223,26 @@ namespace Tests.Gui
                 engine.Sorted_UsageHon[0].Lt_IsDedicatedToSomthingInTheFuture);
         }
 
+        // A program's lump-sum withdrawal of its savings up to 2000: every choice offered is read by
+        // the engine's program step as the choice its text names.
+        [Fact]
+        public void ProgramLumpSumWithdrawal_EveryChoice_IsReadByTheEngineAsItsText()
+        {
+            OnWindowThread(form =>
+            {
+                var text = typeof(T_BH_WiseRet_Kelet).Assembly.GetTypes().Single(t => t.Name == "BH_WiseRetUnits_General_0_Lt")
+                    .GetMethod("F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997");
+                foreach (var item in ListsValues.SingleManak_MeshihaHadPeamit_ZviratTagmulimTil2000_1997)
+                {
+                    var kelet = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent_Kelet();
+                    kelet.Data.AddOne().MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 = item.Value;
+                    var engine = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_ProgramKayamUsingTagmulimKizvaEvent();
+                    BH_WiseRetKeletUnit_3.P_BH_WiseRet_Put_ProgramKayamUsingTagmulimKizvaEvent_Kelet_Into_ProgramKayamUsingTagmulimKizvaEvent(kelet, engine);
+                    Assert.Equal(item.Text, text.Invoke(null, new object[] { engine.Data[0].MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 }));
+                }
+            });
+        }
+
         static System.Collections.Generic.IEnumerable<MainForm2.MyTreeNode> Nodes(TreeNodeCollection nodes)
         {
             foreach (TreeNode n in nodes)
