@@ -1,6 +1,7 @@
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_16;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0_Quatro;
@@ -59,6 +60,35 @@ namespace Tests.BHWiseRet
             var kelet = new T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro();
             Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro_Into_T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro", true, request, kelet);
             Assert.Equal(4, kelet.Aux_Lt_YeudLekizvaOptionRequest);
+        }
+
+        [Fact]
+        public void AllFundsContinuousAnnuity_NoConversionOptionChosen_ReadsBackAsNoOption()
+        {
+            // On the all-funds continuous-annuity screen no conversion option has been chosen yet;
+            // saved into the client file and read back, it must not turn into the Bruto option.
+            var hivunDef = new T_BH_WiseRet_UsingTagmulimKizvaHivunDef();
+            hivunDef.Reset();
+            var kelet = new T_BH_WiseRet_UsingTagmulimKizvaHivunDef_Kelet();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaHivunDef_Into_UsingTagmulimKizvaHivunDef_Kelet", true, Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_AdditionalDetailsForAllManakim, hivunDef, kelet);
+            var readBack = new T_BH_WiseRet_UsingTagmulimKizvaHivunDef();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaHivunDef_Kelet_Into_UsingTagmulimKizvaHivunDef", true, Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_AdditionalDetailsForAllManakim, kelet, readBack);
+            Assert.Equal(Tlt_BH_WiseRest_MainHivunOptionRequest.Null, readBack.Lt_MainHivunOptionRequest);
+        }
+
+        [Fact]
+        public void SingleFundLumpSum_NoChoiceYet_ReadsBackFromTheClientFileAsNoChoice()
+        {
+            // A single fund's one-time withdrawal with no choice made yet is saved into the client
+            // file and read back; it must not come back as "reserve a sum for inheritance".
+            var def = new T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef();
+            def.Reset();
+            var kelet = new T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaMeshihaHadPeamitDef_Into_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet", Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak, def, kelet);
+            var back = new T_BH_WiseRet_UsingTagmulimKizvaMeshihaHadPeamitDef();
+            Call("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_UsingTagmulimKizvaMeshihaHadPeamitDef_Kelet_Into_UsingTagmulimKizvaMeshihaHadPeamitDef", Tlt_BH_WiseRest_AdditionalDetailsForAllManakim_Or_SingleManak.Lt_SingleManak, kelet, back);
+            Assert.Equal(Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.Null, back.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997);
+            Assert.Equal(Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997.Null, back.Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997);
         }
     }
 }
