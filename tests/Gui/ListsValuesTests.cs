@@ -255,7 +255,7 @@ namespace Tests.Gui
         [Fact]
         public void FennoVexEventTypeList_OffersTheEventCodesWithTheirTexts()
         {
-            // Step 4's radio list: the codes 0-7 that the engine reads the event type with, each
+            // The event-type screen's radio list: the codes 0-7 that the engine reads the event type with, each
             // with a text (code 3 the death event's).
             OnWindowThread(form =>
             {
