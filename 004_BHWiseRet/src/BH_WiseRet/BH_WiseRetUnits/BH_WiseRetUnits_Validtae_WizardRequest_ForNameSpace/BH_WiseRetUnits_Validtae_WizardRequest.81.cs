@@ -29,35 +29,35 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // the amount definition. The objects must exist before the calls, because the callee
             // writes into them rather than replacing them. Only the eighth hierarchy list and the
             // first amount-definition control-details object are read afterwards.
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_yM6rlRUS9k_KeletYeudLekizvaOptionRequest = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_O6RaPeIEy3 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_J8teVHXW6R = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_3ubbI0HOuk = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Dv23ZY81j7 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_1YGOON711T = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_3aPxRBYrlb = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_i8fWn79Vih = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_CmVejgrbYa = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_VqBKWGnOIm_KeletYeudLekizvaOptionRequest = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_nigq3xVU92 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_t7tVt26Gub = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_JUdbmIP4S8 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_pF5Ll6vSjE = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_rbbryHvxRq = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_jlJjWXbVIS = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_kJ10xchVqS = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_pQe2xthxP4 = new T_BH_One_KeletControlBasicDetails();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_TotalPizuiimThatCanHaveRezefKizva_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_TotalPizuiimThatCanHaveRezefKizva_Lemas_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDt_SaveInformationDate_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKizvaAmount_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKizvaAmount_Lemas_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_Lemas_ReadOnly = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_YeudLeKizvaAmountDef = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_MimushYeudLeKizva = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_TotalPizuiimThatCanHaveRezefKizva_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_TotalPizuiimThatCanHaveRezefKizva_Lemas_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDt_SaveInformationDate_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_PizuiimKizvaAmount_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_PizuiimKizvaAmount_Lemas_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_Lemas_ReadOnly = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_YeudLeKizvaAmountDef = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_MimushYeudLeKizva = new T_BH_One_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_myk9SMaKYi = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_0BzudM38As = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_fuhvHpmxW6 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_cyeL5IRjAg = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_OhHQClPQoc = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_RDvyNcw7ud = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_aYe42xLqoA = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_TpWdapTcoB = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_qPwyWi9GOv = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_306Sq65UoR = new T_BH_One_KeletControlBasicDetails();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_YeudLekizvaOptionRequest = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_Amount_Total = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_Amount_Kizva = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_Amount_KupaLoMeshalemetLekizva = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_YeudLekizvaOptionRequest_PensiaPart = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_YeudLekizvaOptionRequest = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_Amount_Total = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_Amount_Kizva = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_Amount_KupaLoMeshalemetLekizva = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_YeudLekizvaOptionRequest_PensiaPart = new T_BH_One_KeletControlBasicDetails();
             //------------------------
 
 
@@ -66,25 +66,25 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
 
-                L_HierarchyOfProprtiesNamesUntillNow_yM6rlRUS9k_KeletYeudLekizvaOptionRequest,
-                L_HierarchyOfProprtiesNamesUntillNow_O6RaPeIEy3,
-                L_HierarchyOfProprtiesNamesUntillNow_J8teVHXW6R,
-                L_HierarchyOfProprtiesNamesUntillNow_3ubbI0HOuk,
-                L_HierarchyOfProprtiesNamesUntillNow_Dv23ZY81j7,
-                L_HierarchyOfProprtiesNamesUntillNow_1YGOON711T,
-                L_HierarchyOfProprtiesNamesUntillNow_3aPxRBYrlb,
-                L_HierarchyOfProprtiesNamesUntillNow_i8fWn79Vih,
-                L_HierarchyOfProprtiesNamesUntillNow_CmVejgrbYa,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDb_TotalPizuiimThatCanHaveRezefKizva_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDb_TotalPizuiimThatCanHaveRezefKizva_Lemas_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDt_SaveInformationDate_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKizvaAmount_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKizvaAmount_Lemas_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_Lemas_ReadOnly,
+                L_HierarchyOfProprtiesNamesUntillNow_YeudLeKizvaAmountDef,
+                L_HierarchyOfProprtiesNamesUntillNow_MimushYeudLeKizva,
 
-                L_KeletControlBasicDetails_VqBKWGnOIm_KeletYeudLekizvaOptionRequest,
-                L_KeletControlBasicDetails_nigq3xVU92,
-                L_KeletControlBasicDetails_t7tVt26Gub,
-                L_KeletControlBasicDetails_JUdbmIP4S8,
-                L_KeletControlBasicDetails_pF5Ll6vSjE,
-                L_KeletControlBasicDetails_rbbryHvxRq,
-                L_KeletControlBasicDetails_jlJjWXbVIS,
-                L_KeletControlBasicDetails_kJ10xchVqS,
-                L_KeletControlBasicDetails_pQe2xthxP4
+                L_KeletControlBasicDetails_NumDb_TotalPizuiimThatCanHaveRezefKizva_ReadOnly,
+                L_KeletControlBasicDetails_NumDb_TotalPizuiimThatCanHaveRezefKizva_Lemas_ReadOnly,
+                L_KeletControlBasicDetails_NumDt_SaveInformationDate_ReadOnly,
+                L_KeletControlBasicDetails_NumDb_PizuiimKizvaAmount_ReadOnly,
+                L_KeletControlBasicDetails_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_ReadOnly,
+                L_KeletControlBasicDetails_NumDb_PizuiimKizvaAmount_Lemas_ReadOnly,
+                L_KeletControlBasicDetails_NumDb_PizuiimKupaLoMeshalemetLekizvaAmount_Lemas_ReadOnly,
+                L_KeletControlBasicDetails_YeudLeKizvaAmountDef,
+                L_KeletControlBasicDetails_MimushYeudLeKizva
 
                 );
 
@@ -94,21 +94,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // that sub-property, so the event-level call above must run first. Swapping the order
             // would hand this call an empty hierarchy.
             bH_WiseRetUnits_Validtae_WR_OneRezefKizvaEvent.YeudLeKizvaAmountDef.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
-                    L_HierarchyOfProprtiesNamesUntillNow_i8fWn79Vih,
+                    L_HierarchyOfProprtiesNamesUntillNow_YeudLeKizvaAmountDef,
 
                     bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
 
-                    L_HierarchyOfProprtiesNamesUntillNow_myk9SMaKYi,
-                    L_HierarchyOfProprtiesNamesUntillNow_0BzudM38As,
-                    L_HierarchyOfProprtiesNamesUntillNow_fuhvHpmxW6,
-                    L_HierarchyOfProprtiesNamesUntillNow_cyeL5IRjAg,
-                    L_HierarchyOfProprtiesNamesUntillNow_OhHQClPQoc,
+                    L_HierarchyOfProprtiesNamesUntillNow_Lt_YeudLekizvaOptionRequest,
+                    L_HierarchyOfProprtiesNamesUntillNow_NumDb_Amount_Total,
+                    L_HierarchyOfProprtiesNamesUntillNow_NumDb_Amount_Kizva,
+                    L_HierarchyOfProprtiesNamesUntillNow_NumDb_Amount_KupaLoMeshalemetLekizva,
+                    L_HierarchyOfProprtiesNamesUntillNow_Lt_YeudLekizvaOptionRequest_PensiaPart,
 
-                    L_KeletControlBasicDetails_RDvyNcw7ud,
-                    L_KeletControlBasicDetails_aYe42xLqoA,
-                    L_KeletControlBasicDetails_TpWdapTcoB,
-                    L_KeletControlBasicDetails_qPwyWi9GOv,
-                    L_KeletControlBasicDetails_306Sq65UoR
+                    L_KeletControlBasicDetails_Lt_YeudLekizvaOptionRequest,
+                    L_KeletControlBasicDetails_NumDb_Amount_Total,
+                    L_KeletControlBasicDetails_NumDb_Amount_Kizva,
+                    L_KeletControlBasicDetails_NumDb_Amount_KupaLoMeshalemetLekizva,
+                    L_KeletControlBasicDetails_Lt_YeudLekizvaOptionRequest_PensiaPart
 
                 );
                        
@@ -119,7 +119,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // this line; moving it earlier would read objects that are still freshly constructed
             // and unfilled. Both string arguments are passed empty, and no property value is
             // attached, as the method name states.
-            ref_bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_Lt_YeudLekizvaOptionRequest.CreateOneFrom_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed("", L_HierarchyOfProprtiesNamesUntillNow_i8fWn79Vih, L_KeletControlBasicDetails_RDvyNcw7ud, "");
+            ref_bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_Lt_YeudLekizvaOptionRequest.CreateOneFrom_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed("", L_HierarchyOfProprtiesNamesUntillNow_YeudLeKizvaAmountDef, L_KeletControlBasicDetails_Lt_YeudLekizvaOptionRequest, "");
 
 
         }
@@ -144,17 +144,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // caller's object, must match the count and order of parameters the capital-usage
             // event's call expects. That call has six hierarchy slots and six control-details
             // slots in total.
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_giSggWjQtp_TagmulimSochenim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_zP8ReeJeBZ = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_pgN7R5KyBb = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_ablFJxEZ5m = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_33eAsrtDNy = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Y96jJnjK0p_TagmulimSochenim = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_iXDwBRoscj = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_i1xO4Lr2eP = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_vUcUJyq0Hq = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_rixVNo4SUg = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_dLI8Yln57a = new T_BH_One_KeletControlBasicDetails();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_HonMimushDate_PtorExistanceLimitation = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_PostEventCalculatedData = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_ProgramGeneralDetails = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_MeshihatTagmulimHonInProgram = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Usage = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_HonMimushDate_PtorExistanceLimitation = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_PreEventCalculatedData = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_PostEventCalculatedData = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_ProgramGeneralDetails = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_MeshihatTagmulimHonInProgram = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Usage = new T_BH_One_KeletControlBasicDetails();
             //------------------------
 
 
@@ -163,19 +163,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
 
-                L_HierarchyOfProprtiesNamesUntillNow_giSggWjQtp_TagmulimSochenim,
+                L_HierarchyOfProprtiesNamesUntillNow_Lt_HonMimushDate_PtorExistanceLimitation,
                 ref_bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PreEventCalculatedData,
-                L_HierarchyOfProprtiesNamesUntillNow_zP8ReeJeBZ,
-                L_HierarchyOfProprtiesNamesUntillNow_pgN7R5KyBb,
-                L_HierarchyOfProprtiesNamesUntillNow_ablFJxEZ5m,
-                L_HierarchyOfProprtiesNamesUntillNow_33eAsrtDNy,
+                L_HierarchyOfProprtiesNamesUntillNow_PostEventCalculatedData,
+                L_HierarchyOfProprtiesNamesUntillNow_ProgramGeneralDetails,
+                L_HierarchyOfProprtiesNamesUntillNow_MeshihatTagmulimHonInProgram,
+                L_HierarchyOfProprtiesNamesUntillNow_Usage,
 
-                L_KeletControlBasicDetails_Y96jJnjK0p_TagmulimSochenim,
-                L_KeletControlBasicDetails_iXDwBRoscj,
-                L_KeletControlBasicDetails_i1xO4Lr2eP,
-                L_KeletControlBasicDetails_vUcUJyq0Hq,
-                L_KeletControlBasicDetails_rixVNo4SUg,
-                L_KeletControlBasicDetails_dLI8Yln57a
+                L_KeletControlBasicDetails_Lt_HonMimushDate_PtorExistanceLimitation,
+                L_KeletControlBasicDetails_PreEventCalculatedData,
+                L_KeletControlBasicDetails_PostEventCalculatedData,
+                L_KeletControlBasicDetails_ProgramGeneralDetails,
+                L_KeletControlBasicDetails_MeshihatTagmulimHonInProgram,
+                L_KeletControlBasicDetails_Usage
                 );
 
         }
@@ -197,17 +197,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
         {
             // In this method the caller's hierarchy takes the fifth hierarchy slot, so only five
             // hierarchy lists are created locally. All six control-details objects are local.
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_v5XiGiSgrK = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_5Ah8Y77WH5 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_GwnrxY3pzQ = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_vfJ0879tEH = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_sMK94Q1Uu3 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_7jyECchvP8 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_yLS1GnjjW7 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_cCMIiDjPhs = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_tKTCZuXMFv = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_QAeuJgFBAP = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_yHtlFkJein = new T_BH_One_KeletControlBasicDetails();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_HonMimushDate_PtorExistanceLimitation = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_PreEventCalculatedData = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_PostEventCalculatedData = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_ProgramGeneralDetails = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Usage = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_HonMimushDate_PtorExistanceLimitation = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_PreEventCalculatedData = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_PostEventCalculatedData = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_ProgramGeneralDetails = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_MeshihatTagmulimHonInProgram = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Usage = new T_BH_One_KeletControlBasicDetails();
             //------------------------
 
 
@@ -216,19 +216,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
 
-                L_HierarchyOfProprtiesNamesUntillNow_v5XiGiSgrK,
-                L_HierarchyOfProprtiesNamesUntillNow_5Ah8Y77WH5,
-                L_HierarchyOfProprtiesNamesUntillNow_GwnrxY3pzQ,
-                L_HierarchyOfProprtiesNamesUntillNow_vfJ0879tEH,
+                L_HierarchyOfProprtiesNamesUntillNow_Lt_HonMimushDate_PtorExistanceLimitation,
+                L_HierarchyOfProprtiesNamesUntillNow_PreEventCalculatedData,
+                L_HierarchyOfProprtiesNamesUntillNow_PostEventCalculatedData,
+                L_HierarchyOfProprtiesNamesUntillNow_ProgramGeneralDetails,
                 ref_bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_AmountDef,
-                L_HierarchyOfProprtiesNamesUntillNow_sMK94Q1Uu3,
+                L_HierarchyOfProprtiesNamesUntillNow_Usage,
 
-                L_KeletControlBasicDetails_7jyECchvP8,
-                L_KeletControlBasicDetails_yLS1GnjjW7,
-                L_KeletControlBasicDetails_cCMIiDjPhs,
-                L_KeletControlBasicDetails_tKTCZuXMFv,
-                L_KeletControlBasicDetails_QAeuJgFBAP,
-                L_KeletControlBasicDetails_yHtlFkJein
+                L_KeletControlBasicDetails_Lt_HonMimushDate_PtorExistanceLimitation,
+                L_KeletControlBasicDetails_PreEventCalculatedData,
+                L_KeletControlBasicDetails_PostEventCalculatedData,
+                L_KeletControlBasicDetails_ProgramGeneralDetails,
+                L_KeletControlBasicDetails_MeshihatTagmulimHonInProgram,
+                L_KeletControlBasicDetails_Usage
                 );
 
         }
@@ -251,17 +251,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
         {
             // In this method the caller's object takes the sixth control-details slot, so six
             // hierarchy lists and only five control-details objects are created locally.
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_bWuGs90ByI = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_G4YZ0yvTdA = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_YuxMYcN6uw = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_intAnYwQKE = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_jSFXrLWgu8 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Ya8yELZiTu = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_jG5nnXQpfb = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_GPLaSBaqmn = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_LXwVX21aez = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_ckZmKpw8Wn = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_APSWekrivE = new T_BH_One_KeletControlBasicDetails();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_HonMimushDate_PtorExistanceLimitation = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_PreEventCalculatedData = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_PostEventCalculatedData = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_ProgramGeneralDetails = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_MeshihatTagmulimHonInProgram = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Usage = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_HonMimushDate_PtorExistanceLimitation = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_PreEventCalculatedData = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_PostEventCalculatedData = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_ProgramGeneralDetails = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_MeshihatTagmulimHonInProgram = new T_BH_One_KeletControlBasicDetails();
             //------------------------
 
 
@@ -270,18 +270,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 
                 bH_WiseRetUnits_Validtae_WR_ValidationControlPropertis.UserIdentification,
 
-                L_HierarchyOfProprtiesNamesUntillNow_bWuGs90ByI,
-                L_HierarchyOfProprtiesNamesUntillNow_G4YZ0yvTdA,
-                L_HierarchyOfProprtiesNamesUntillNow_YuxMYcN6uw,
-                L_HierarchyOfProprtiesNamesUntillNow_intAnYwQKE,
-                L_HierarchyOfProprtiesNamesUntillNow_jSFXrLWgu8,
-                L_HierarchyOfProprtiesNamesUntillNow_Ya8yELZiTu,
+                L_HierarchyOfProprtiesNamesUntillNow_Lt_HonMimushDate_PtorExistanceLimitation,
+                L_HierarchyOfProprtiesNamesUntillNow_PreEventCalculatedData,
+                L_HierarchyOfProprtiesNamesUntillNow_PostEventCalculatedData,
+                L_HierarchyOfProprtiesNamesUntillNow_ProgramGeneralDetails,
+                L_HierarchyOfProprtiesNamesUntillNow_MeshihatTagmulimHonInProgram,
+                L_HierarchyOfProprtiesNamesUntillNow_Usage,
 
-                L_KeletControlBasicDetails_jG5nnXQpfb,
-                L_KeletControlBasicDetails_GPLaSBaqmn,
-                L_KeletControlBasicDetails_LXwVX21aez,
-                L_KeletControlBasicDetails_ckZmKpw8Wn,
-                L_KeletControlBasicDetails_APSWekrivE,
+                L_KeletControlBasicDetails_Lt_HonMimushDate_PtorExistanceLimitation,
+                L_KeletControlBasicDetails_PreEventCalculatedData,
+                L_KeletControlBasicDetails_PostEventCalculatedData,
+                L_KeletControlBasicDetails_ProgramGeneralDetails,
+                L_KeletControlBasicDetails_MeshihatTagmulimHonInProgram,
                 ref_bH_WiseRetUnits_Validtae_WR_KeletControlBasicDetails_Usage
                 );
 
