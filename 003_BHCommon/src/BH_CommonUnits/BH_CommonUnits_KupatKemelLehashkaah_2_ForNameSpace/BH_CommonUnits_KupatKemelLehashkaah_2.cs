@@ -40,7 +40,7 @@ public static class BH_CommonUnits_KupatKemelLehashkaah_2
 public static DateTime F_BH_1stDateForMeshihaHadPeamitFromKupatKemelLehashkaahPtura ( DateTime bH_CommonUnits_KupatKemelLehashkaah_2_BirthDate
                 ,DateTime bH_CommonUnits_KupatKemelLehashkaah_2_StartProgramDate)
 {
- DateTime Fend_qi8vgq = new DateTime();DateTime zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate;
+ DateTime L_1stDateForMeshihaHadPeamit = new DateTime();DateTime zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate;
 DateTime zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate;
         // AddYears keeps the month and day, but a 29 February birth date becomes 28 February in a
         // year that is not a leap year.
@@ -49,12 +49,12 @@ zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate = bH_Commo
 
         // For example, with a birth date of 1 March 1970 and a start date of 1 June 2028, the two
         // dates are 1 March 2030 and 1 June 2033.
-        Fend_qi8vgq = BH_CommonUnits_Time_1.F_BH_GetYoungestDate (
+        L_1stDateForMeshihaHadPeamit = BH_CommonUnits_Time_1.F_BH_GetYoungestDate (
                 zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate // istart
                ,zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate // sec p
                );  // alc1
 
-    return Fend_qi8vgq;  //FRetEFu4 asEnd
+    return L_1stDateForMeshihaHadPeamit;  //FRetEFu4 asEnd
 } //func391end43333
 
 
