@@ -147,10 +147,10 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             // The percentage of surplus over the requested gross amount is limited to between 10
             // and 100. The limits are held as double because the control details store their
             // bounds that way, although the field itself is an int.
-            const double xx_C_AbsoluteMaxValue_Max_Percentage = 100;
-            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired.NumDb_AbsoluteMaxValue = xx_C_AbsoluteMaxValue_Max_Percentage;
-            const double xx_C_DefaultMinValue_Min_Percentage = 10;
-            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired.NumDb_AbsoluteMinValue = xx_C_DefaultMinValue_Min_Percentage;
+            const double C_AbsoluteMaxValue_Max_Percentage = 100;
+            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired.NumDb_AbsoluteMaxValue = C_AbsoluteMaxValue_Max_Percentage;
+            const double C_DefaultMinValue_Min_Percentage = 10;
+            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired.NumDb_AbsoluteMinValue = C_DefaultMinValue_Min_Percentage;
 
             ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad";
             ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad.S_PropertyNameInErrorMessages = "הנחיות לעודף מותר כאשר מענה לחד פעמי מושג בדרך של חרטה מרצף קצבה- שיעור עודף מותר ביחס לסך צבירות פיננסיות ופנסיוניות";
@@ -158,10 +158,10 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             // The percentage of surplus measured against total financial and pension savings has a
             // much narrower range, 1 to 10. Its upper bound equals the lower bound of the previous
             // percentage, so the two ranges must not be swapped when editing either one.
-            const double xx_MaxPercentAccordingToTotalZviraOfMuamad = 10;
-            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad.NumDb_AbsoluteMaxValue = xx_MaxPercentAccordingToTotalZviraOfMuamad;
-            const double xx_MinPercentAccordingToTotalZviraOfMuamad = 1;
-            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad.NumDb_AbsoluteMinValue = xx_MinPercentAccordingToTotalZviraOfMuamad;
+            const double C_MaxPercentAccordingToTotalZviraOfMuamad = 10;
+            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad.NumDb_AbsoluteMaxValue = C_MaxPercentAccordingToTotalZviraOfMuamad;
+            const double C_MinPercentAccordingToTotalZviraOfMuamad = 1;
+            ref_KeletControlBasicDetails_NumInt_WhenHaratah_AllowedSpecificPercentOverBrutoRequired_AccordingToTotalZviraOfMuamad.NumDb_AbsoluteMinValue = C_MinPercentAccordingToTotalZviraOfMuamad;
 
             // The four method fields get only a code name and a display label, with no numeric
             // bounds; only the two percentage fields carry limits.

@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 			ref int ref_bH_WiseRetUnits_Validtae_4_GoremMetapelIndex
 		)
 		{
-			int xx_local_ErrorCount;
+			int local_BaselineErrorCount;
 			int local_ErrorCount;
 			int local_ErrorCount2;
 			int local_ErrorCount3;
@@ -66,7 +66,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 			// Baseline count of category-3 errors before any step runs. Each later step is judged
 			// only by whether it raised this count. Errors already in the collection therefore do
 			// not block the chain, because SetUp has just run on it.
-			xx_local_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
+			local_BaselineErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_4_ErrorData.ErrorData);
 			local_b = "התבקש לייצא מועמד אל הגורם המטפל.";
 			BH_WiseRetUnits_Validtae_1.P_BH_WiseRet_FennoVex_Validate_PriorExportMuamadToClient_Aux_CalculationHasBeenDone(
 				local_b,
@@ -79,7 +79,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 			// The empty then-branch is how the chain stops. When a step added a category-3 error,
 			// no later step runs and control falls through to the final procedures. Each nested
 			// else holds the next step, so reordering the steps means moving whole nested blocks.
-			if (local_ErrorCount != xx_local_ErrorCount) { }
+			if (local_ErrorCount != local_BaselineErrorCount) { }
 			else
 			{
 
@@ -292,7 +292,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 				local_One_AdditionalPropertyForValidationOf2
 			);
 
-			int xx_local_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData);
+			int local_BaselineErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData);
 			BH_WiseRetUnits_Validtae_2.P_BH_WiseRet_Validate_FennoVex_WiseRet_ManakPrishaMezumanAndKupaMerkazit_Actual_Vs_CurrentMaasik_SpesialZone_Zone_1_Manak_2_33(
 				local_One_AdditionalPropertyForValidationOf2,
 				bH_WiseRetUnits_Validtae_3_One_AdditionalPropertyForValidationOf_NumDb_Hashlamat_2_33,
@@ -302,7 +302,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 			);
 			int local_ErrorCount = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_3_ErrorData.ErrorData);
 
-			if (local_ErrorCount != xx_local_ErrorCount) { }
+			if (local_ErrorCount != local_BaselineErrorCount) { }
 			else
 			{
 				// Receives the worker-type descriptor and the stop-date descriptor built above,
