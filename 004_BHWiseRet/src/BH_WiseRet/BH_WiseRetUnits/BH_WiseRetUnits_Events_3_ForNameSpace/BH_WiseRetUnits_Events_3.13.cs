@@ -201,9 +201,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                                       T_BH_WiseRet_ListOfOneUsingTagmulimKizvaEvent_Kelet ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet)
         {
 
-            Tlt_BH_AllProgramsKizvaOption aa_k;
+            Tlt_BH_AllProgramsKizvaOption allProgramsKizvaOption;
 
-            Boolean bbb, bb;
+            Boolean isKizvaOptionFromKelet, isMainFound;
 
             T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PreEventCalculatedData pcd = new T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PreEventCalculatedData();
             T_BH_DivisionZvira_Percent m = new T_BH_DivisionZvira_Percent();
@@ -211,7 +211,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // into the main program subtracts the secondary program's share from it.
             m.SetValue(-100.0);
 
-            Int32 a, j;
+            Int32 mainIndex, j;
 
             // Iterates the starting list, while rows are appended to the output list. The two are
             // separate objects here, so appending does not lengthen this loop.
@@ -222,13 +222,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                 // secondary programs; all other entries in the starting list are skipped here.
                 if (bH_WiseRetUnits_Events_3_ListOfProgram_Kelet_AtStart[i].DivisionUnifyingProgramDetails.Aux_Lt_IsMainProgram == (int)Tlt_BH_DivisionZvira_IsMain.Lt_NoMeaning)
                 {
-                    a = 99999999;
-                    // Sentinel index: the helper is expected to overwrite a with the position of
-                    // the main program in the output list; a is used as an index only when the
+                    mainIndex = 99999999;
+                    // Sentinel index: the helper is expected to overwrite mainIndex with the position of
+                    // the main program in the output list; mainIndex is used as an index only when the
                     // helper returns true.
-                    bb = BH_WiseRetUnits_Events_1.F_BH_WiseRet_UsingTagmulimKizvaEventForAzivatAvodaEvent_DivisionUnifyingProgram_IsFoundMainAccordingToMishni_OnKeletKlasses(bH_WiseRetUnits_Events_3_ListOfProgram_Kelet_AtStart[i],
-                            ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet, ref a);
-                    if (bb)
+                    isMainFound = BH_WiseRetUnits_Events_1.F_BH_WiseRet_UsingTagmulimKizvaEventForAzivatAvodaEvent_DivisionUnifyingProgram_IsFoundMainAccordingToMishni_OnKeletKlasses(bH_WiseRetUnits_Events_3_ListOfProgram_Kelet_AtStart[i],
+                            ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet, ref mainIndex);
+                    if (isMainFound)
                     {
                         ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet.AddOne().CopyFrom(bH_WiseRetUnits_Events_3_ListOfProgram_Kelet_AtStart[i]);
                         // The row just appended is always the last one, so j indexes the new
@@ -238,7 +238,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                         // not from the main's current PreEventCalculatedData. So a main that is
                         // split several times is always cut from the same base, never from an
                         // already reduced amount.
-                        ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[j].PreEventCalculatedData.CopyFrom(ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[a].Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails);
+                        ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[j].PreEventCalculatedData.CopyFrom(ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[mainIndex].Aux_PreEventCalculatedData_For_DivisionUnifyingProgramDetails);
                         // Scales the copied data by the secondary's percentage of the original
                         // main. This must run before pcd is taken at 223, because the amount
                         // subtracted from the main is the scaled value.
@@ -257,17 +257,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
                         // split. Example: main holds 1000 and the secondary share is 30 percent,
                         // so the secondary gets 300 and the main drops to 700. Dates are left
                         // alone because the add skips them.
-                        ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[a].PreEventCalculatedData.Simple_AddIntoSelf_AllButDates(pcd);
+                        ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[mainIndex].PreEventCalculatedData.Simple_AddIntoSelf_AllButDates(pcd);
 
-                        aa_k = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_WiseRest_AllProgramsKizvaOption_For_SingleManak(ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[j].AmountDef.Lt_KizvaOption);
-                        bbb = BH_CommonUnits_General_0.F_BH_Is_Lt_KizvaOption_ComesFromTheKelt(aa_k);
+                        allProgramsKizvaOption = BH_CommonUnits_General_0_Lt.F_BH_Get_Tlt_BH_WiseRest_AllProgramsKizvaOption_For_SingleManak(ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[j].AmountDef.Lt_KizvaOption);
+                        isKizvaOptionFromKelet = BH_CommonUnits_General_0.F_BH_Is_Lt_KizvaOption_ComesFromTheKelt(allProgramsKizvaOption);
 
                         // When the kizva option does not come from the kelet, the secondary takes
                         // over the main program's capital-to-annuity factor so both parts convert
                         // on the same basis.
-                        if (!bbb)
+                        if (!isKizvaOptionFromKelet)
                         {
-                            ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[j].AmountDef.CopyFrom_MekademHamaratHonLekizva(ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[a].AmountDef);
+                            ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[j].AmountDef.CopyFrom_MekademHamaratHonLekizva(ref_bH_WiseRetUnits_Events_3_ListOfProgram_Kelet[mainIndex].AmountDef);
                         }
                     }
                 }
