@@ -116,8 +116,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         {
             // The "not found" result is 99999999, not -1. Callers must test for this value,
             // because it is a valid non-negative int and indexing with it throws.
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -235,8 +235,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -336,8 +336,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -437,8 +437,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -545,8 +545,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -657,8 +657,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         {
             // The "not found" result is 99999999, not -1, the same as in the name lookups in this
             // file.
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -775,8 +775,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_Lt_Company_And_S_MisparPolisaOrHeshbon(int data_Lt_Company, string data_S_MisparPolisaOrHeshbon)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;

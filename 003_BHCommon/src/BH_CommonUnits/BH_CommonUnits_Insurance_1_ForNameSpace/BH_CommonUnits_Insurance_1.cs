@@ -16,12 +16,12 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
     /// </summary>
     public static partial class BH_CommonUnits_Insurance_1
     {
-        public static void P_BH_AreThere_OrPossibleToHave_HafrashaOvedMaavidComponent_Insurance(string bH_CommonUnits_Insurance_1_Family_String, TLt_BH_ProgramKayamStatusTashlumim aabH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim, Tlt_BH_Bool bH_CommonUnits_Insurance_1_IsRiscZmani, Tlt_BH_ProgramType bH_CommonUnits_Insurance_1_Lt_ProgramType, T_BH_HafrashaOvedMaavid_Kelet_AllProperty_AuxiliaryPropertis ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis)
+        public static void P_BH_AreThere_OrPossibleToHave_HafrashaOvedMaavidComponent_Insurance(string bH_CommonUnits_Insurance_1_Family_String, TLt_BH_ProgramKayamStatusTashlumim bH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim, Tlt_BH_Bool bH_CommonUnits_Insurance_1_IsRiscZmani, Tlt_BH_ProgramType bH_CommonUnits_Insurance_1_Lt_ProgramType, T_BH_HafrashaOvedMaavid_Kelet_AllProperty_AuxiliaryPropertis ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis)
         {
-            Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare;
+            Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare Lt_StateOfNumbers;
 
             string bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String = BH_CommonUnits_General_0.F_BH_GetProgramTypeAndRiscZmani_String
-                (bH_CommonUnits_Insurance_1_Family_String, aabH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim,
+                (bH_CommonUnits_Insurance_1_Family_String, bH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim,
                 bH_CommonUnits_Insurance_1_IsRiscZmani, bH_CommonUnits_Insurance_1_Lt_ProgramType);
 
             bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String += " בנתונים אלה, השדה הנבדק חייב להיות אפס";
@@ -31,7 +31,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
             // re-tighten chosen fields, so any field a branch does not name stays must-be-zero.
             ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.MakeAllSpecificState(Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
 
-            aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_DoNotCare;
+            Lt_StateOfNumbers = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_DoNotCare;
             // From here on, overrides pass an empty explanation string, so relaxed fields do not
             // carry the must-be-zero text built above.
             bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String = "";
@@ -44,37 +44,37 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                 // must-be-zero. The non-risk Menahalim branch does relax them.
                 if (bH_CommonUnits_Insurance_1_Lt_ProgramType == Tlt_BH_ProgramType.Lt_Menahalim)
                 {
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidTag.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidTag.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
                 }
                 else
                 {
                     // In the term-risk case, any program type other than Menahalim relaxes only
                     // the four employee-side fields. All employer fields stay must-be-zero.
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
                 }
             }
             else
             {
                 if (bH_CommonUnits_Insurance_1_Lt_ProgramType == Tlt_BH_ProgramType.Lt_Menahalim)
                 {
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S47.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Piz.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidTag.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S47.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Piz.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidTag.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
                 }
                 else
                 {
@@ -82,19 +82,19 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                     // stays must-be-zero here.
                     if (bH_CommonUnits_Insurance_1_Lt_ProgramType == Tlt_BH_ProgramType.Lt_Prat)
                     {
-                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S45.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
                     }
                     else
                     {
                         // This is the only path that requires a non-zero value: non-risk, neither
                         // Menahalim nor Prat. Here S47 alone must not be zero and every other
                         // field stays must-be-zero.
-                        aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero;
+                        Lt_StateOfNumbers = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustNotBeZero;
 
-                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S47.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                        ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_S47.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
                     }
                 }
 
@@ -102,18 +102,18 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
                 // the recurring employee and employer fields back to must-be-zero, overriding any
                 // relaxation above. S45, S47, Piz and MaavidTag are not touched here. In the last
                 // type branch S47 therefore stays must-not-be-zero even for a one-time deposit.
-                if (aabH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim ==
+                if (bH_CommonUnits_Insurance_1_Lt_ProgramKayamStatusTashlumim ==
                     TLt_BH_ProgramKayamStatusTashlumim.Lt_HafkadaHadPeamit)
                 {
                     // The explanation string is still empty at this point. These fields get the
                     // must-be-zero state without the descriptive suffix used at the top.
-                    aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero;
+                    Lt_StateOfNumbers = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero;
 
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShelev.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
-                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShonot.MakeSpecificStateWithExplainationLine_Simple(aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_OvedShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_Seud.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShelev.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
+                    ref_bH_CommonUnits_Insurance_1_AuxiliaryPropertis.NumDb_MaavidShonot.MakeSpecificStateWithExplainationLine_Simple(Lt_StateOfNumbers, bH_CommonClassesAndTypes_BH_CommonUnits_Insurance_1_String);
                 }
 
             }
@@ -162,9 +162,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Insurance_1_ForNameSpace
 
             BH_CommonUnits_Insurance_0.P_BH_Get_KizvaResult_MustBeZero_MustNotBeZero_Or_DoNotCare_AccordingToNispahKizva_InKlasiMeoravTrom1991(bH_CommonUnits_Insurance_1_NispahKizva, ref StateOfNumbers_ForTagmulim_Oved, ref StateOfNumbers_ForTagmulim_Maavid, ref StateOfNumbers_ForTagmulim, ref StateOfNumbers_ForPizuiim);
 
-            Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare = bH_CommonUnits_Insurance_1_IsPizuiim? StateOfNumbers_ForPizuiim : StateOfNumbers_ForTagmulim;
+            Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare Lt_StateOfNumbers = bH_CommonUnits_Insurance_1_IsPizuiim? StateOfNumbers_ForPizuiim : StateOfNumbers_ForTagmulim;
 
-            return aaLt_MustBeZero_MustNotBeZero_Or_DoNotCare;
+            return Lt_StateOfNumbers;
         }
 
         /// <summary>

@@ -304,7 +304,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_0_ForNameSpace
               T_BH_ErrorData ref_bH_CommonUnits_Validate_6_0_ErrorData
             )
         {
-            int aaInt;
+            int lastErrorIndex;
             bool aa;
             T_BH_ListOfOneString aTaklitErrorStringList = new T_BH_ListOfOneString();
 
@@ -351,14 +351,14 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_0_ForNameSpace
                     // Count - 1 relies on the call above having appended at least one entry. If
                     // that call were ever skipped or appended nothing, this would point at an
                     // earlier error, or at -1 when the list is empty.
-                    aaInt = ref_bH_CommonUnits_Validate_6_0_ErrorData.ErrorData.Count - 1;
+                    lastErrorIndex = ref_bH_CommonUnits_Validate_6_0_ErrorData.ErrorData.Count - 1;
                     // Marks the error just added by
                     // P_BH_Create_SingleError_Header_And_FinalErrorText_With_ErrorWizardDetails_MislakaError,
                     // which is assumed to be the last entry of ErrorData. Adding 1000000 keeps the
                     // base code readable as value modulo 1000000 while flagging the FennoVex
                     // case. If any call that appends to ErrorData is placed between the creation
                     // and this line, the wrong error gets the offset.
-                    ref_bH_CommonUnits_Validate_6_0_ErrorData.ErrorData[aaInt].NumInt_ErrorValue = ref_bH_CommonUnits_Validate_6_0_ErrorData.ErrorData[aaInt].NumInt_ErrorValue + 1000000;
+                    ref_bH_CommonUnits_Validate_6_0_ErrorData.ErrorData[lastErrorIndex].NumInt_ErrorValue = ref_bH_CommonUnits_Validate_6_0_ErrorData.ErrorData[lastErrorIndex].NumInt_ErrorValue + 1000000;
                 }
             }
         }
