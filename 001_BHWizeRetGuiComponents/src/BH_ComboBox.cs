@@ -45,18 +45,18 @@ namespace BH_WizeRet_Gui.Components
                 if (this.DataSource != null && this.DataSource is ListItem[])
                 {
                     bool isFound = false ;
-                    for (int aa = 0; aa < (this.DataSource as ListItem[]).Length; aa++)
+                    for (int itemIndex = 0; itemIndex < (this.DataSource as ListItem[]).Length; itemIndex++)
                     {
-                        ListItem li = (this.DataSource as ListItem[])[aa];
+                        ListItem li = (this.DataSource as ListItem[])[itemIndex];
                         if (li.Value == value)
                         {
                             // While read-only, the found index is kept so that later selection
                             // changes snap back to it.
                             if (_readOnly)
                             {
-                                _readOnlyValue = aa;
+                                _readOnlyValue = itemIndex;
                             }
-                            this.SelectedIndex = aa;
+                            this.SelectedIndex = itemIndex;
                             isFound = true;
                             break; 
                         }
@@ -389,12 +389,12 @@ namespace BH_WizeRet_Gui.Components
             if (listOfStrings == null)
                 return new ListItem[0]; 
             List<ListItem> lstLList = new List<ListItem>();
-            for (int aa = 0; aa < listOfStrings.Count; aa++ )
+            for (int itemIndex = 0; itemIndex < listOfStrings.Count; itemIndex++ )
             { 
-                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString zz = listOfStrings[aa];
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString oneString = listOfStrings[itemIndex];
                 ListItem li = new ListItem();
-                li.Text = zz.S_Value;
-                li.Value = aa ;
+                li.Text = oneString.S_Value;
+                li.Value = itemIndex ;
                 lstLList.Add(li);
             }
             return lstLList.ToArray();

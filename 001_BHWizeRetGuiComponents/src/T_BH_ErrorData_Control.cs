@@ -348,26 +348,26 @@ namespace BH_WizeRet_Gui.Components
             if (index >= 0)
                 richTextBoxEx1.SelectionStart = index;
             var args = new GotoErrorClickedArgs();
-            var x0 = e.LinkText;
+            var linkText = e.LinkText;
             // Everything up to and including the first '#' is stripped from the link text. When
             // there is no '#', IndexOf returns -1 and the whole text is kept. What is left is
             // either "bh_hide:<row>" or a dotted field path such as "kelet.Name.0".
-            var x01 = x0.Substring(x0.IndexOf('#') + 1);
-            if (x01.StartsWith("bh_hide:"))
+            var linkTarget = linkText.Substring(linkText.IndexOf('#') + 1);
+            if (linkTarget.StartsWith("bh_hide:"))
             {
-                var x = x01.Split(new[] { ':' });
-                var x1 = -1;
-                if (x.Length >= 2)
-                    int.TryParse(x[1], out x1);
-                // x1 is the row index written into the link when the list was last rendered. The
+                var hideParts = linkTarget.Split(new[] { ':' });
+                var rowIndex = -1;
+                if (hideParts.Length >= 2)
+                    int.TryParse(hideParts[1], out rowIndex);
+                // rowIndex is the row index written into the link when the list was last rendered. The
                 // removal is followed by a full re-render, so the remaining links are renumbered
                 // to match the shortened list.
-                _data.ErrorData.RemoveAt(x1);
+                _data.ErrorData.RemoveAt(rowIndex);
                 SetDataToUI();
             }
             else
             {
-                args.ErrorDataPath = x01;
+                args.ErrorDataPath = linkTarget;
                 if (GotoErrorClicked != null)
                 {
                     GotoErrorClicked(this, args);
@@ -387,31 +387,31 @@ namespace BH_WizeRet_Gui.Components
         /// </summary>
         public void OpenWithWord(string rtf)
         {
-            using (RichTextBox x=new RichTextBox())
+            using (RichTextBox richTextBox=new RichTextBox())
             {
                 string newRtf = rtf;
                 string s_EnableAltarnativVizualization = "\\v ";
                 string s_DisableAltarnativVizualization = "\\v0";
-                int XX = 0;
+                int hiddenStart = 0;
                 while (true)
                 {
-                    // The search starts at XX + 1. This skips past the marker just handled, so the
+                    // The search starts at hiddenStart + 1. This skips past the marker just handled, so the
                     // loop always advances, and the shortened string is searched again from that
                     // point.
-                    XX = newRtf.IndexOf(s_EnableAltarnativVizualization, XX + 1);
-                    if (XX >= 0)
+                    hiddenStart = newRtf.IndexOf(s_EnableAltarnativVizualization, hiddenStart + 1);
+                    if (hiddenStart >= 0)
                     {
-                        int XX1 = newRtf.IndexOf(s_DisableAltarnativVizualization, XX);
-                        if (XX1 >= 0)
+                        int hiddenEnd = newRtf.IndexOf(s_DisableAltarnativVizualization, hiddenStart);
+                        if (hiddenEnd >= 0)
                         {
-                            newRtf = newRtf.Remove(XX + s_EnableAltarnativVizualization.Length, XX1 - XX - s_EnableAltarnativVizualization.Length);
+                            newRtf = newRtf.Remove(hiddenStart + s_EnableAltarnativVizualization.Length, hiddenEnd - hiddenStart - s_EnableAltarnativVizualization.Length);
                         }
                     }
                     else
                         break;
                 }
           
-                x.Rtf = newRtf;
+                richTextBox.Rtf = newRtf;
 
                 // GetTempFileName creates an empty .tmp file. The report is saved under the same
                 // name with an .rtf extension, so the association opens it in a word processor.

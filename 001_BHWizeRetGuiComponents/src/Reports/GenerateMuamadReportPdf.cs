@@ -1175,8 +1175,8 @@ namespace BH_WizeRet_Gui.Components.Reports
                 string[] ClsList = new String[h];
                 for (int i = 0; i < ClsList.Length; i++)
                 {
-                    Color ccc = ControlPaint.LightLight(Color.FromArgb(random.Next(100, 255), random.Next(100, 255), random.Next(100, 255)));
-                    ClsList[i] = ccc.R + " " + ccc.G + " " + ccc.B;
+                    Color columnColor = ControlPaint.LightLight(Color.FromArgb(random.Next(100, 255), random.Next(100, 255), random.Next(100, 255)));
+                    ClsList[i] = columnColor.R + " " + columnColor.G + " " + columnColor.B;
                 }
                 for (int i = 0; i < keletReports.Level_3_Headers.Count; i++) { keletTableRow.FillColumn(ClsList[i], i + 1); }
 
@@ -1211,8 +1211,8 @@ namespace BH_WizeRet_Gui.Components.Reports
                     string[] ClsList = new String[h];
                     for (int i = 0; i < ClsList.Length; i++)
                     {
-                        Color ccc = ControlPaint.LightLight(Color.FromArgb(random.Next(100, 255), random.Next(100, 255), random.Next(100, 255)));
-                        ClsList[i] = ccc.R + " " + ccc.G + " " + ccc.B;
+                        Color columnColor = ControlPaint.LightLight(Color.FromArgb(random.Next(100, 255), random.Next(100, 255), random.Next(100, 255)));
+                        ClsList[i] = columnColor.R + " " + columnColor.G + " " + columnColor.B;
                     }
                     for (int j = 0; j < countLevel3Headers; j++)
                     {
@@ -1254,8 +1254,8 @@ namespace BH_WizeRet_Gui.Components.Reports
                 string[] c = new String[h1];
                 for (int i = 0; i < c.Length; i++)
                 {
-                    Color ccc = ControlPaint.LightLight(Color.FromArgb(random.Next(100, 255), random.Next(100, 255), random.Next(100, 255)));
-                    c[i] = ccc.R + " " + ccc.G + " " + ccc.B;
+                    Color columnColor = ControlPaint.LightLight(Color.FromArgb(random.Next(100, 255), random.Next(100, 255), random.Next(100, 255)));
+                    c[i] = columnColor.R + " " + columnColor.G + " " + columnColor.B;
                 }
                 for (int j = 0; j < countLevel2Headers; j++)
                 {

@@ -357,18 +357,18 @@ namespace BH_WizeRet_Gui.Components.T161D
         //Initializes a single tab
         void bH_TabControlList1_TabInitializing(object sender, BH_WizeRet_Gui.Components.Base.BH_TabControlList.TabControlListEventArgs e)
         {
-            T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control abc = e.BhControl as T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control;
-            abc.LinkData(_data.Data[e.DataIndex]);
-            abc.UpdateUIFromData();
+            T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control kizvaAndHivunControl = e.BhControl as T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control;
+            kizvaAndHivunControl.LinkData(_data.Data[e.DataIndex]);
+            kizvaAndHivunControl.UpdateUIFromData();
         }
 
         //Uninitializes a single tab
         void bH_TabControlList1_TabUnInitializing(object sender, BH_WizeRet_Gui.Components.Base.BH_TabControlList.TabControlListEventArgs e)
         {
-            T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control abc = e.BhControl as T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control;
+            T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control kizvaAndHivunControl = e.BhControl as T_BH_WiseRet_One_T161D_WiseRet_KizvaAndHivun_ForT161_2023_Kelet_Control;
             // A tab writes its fields back to its item when it is torn down, so edits are kept
             // when the user switches or rebuilds tabs.
-            abc.UpdateDataFromUI();
+            kizvaAndHivunControl.UpdateDataFromUI();
         }
 
         /// <summary>

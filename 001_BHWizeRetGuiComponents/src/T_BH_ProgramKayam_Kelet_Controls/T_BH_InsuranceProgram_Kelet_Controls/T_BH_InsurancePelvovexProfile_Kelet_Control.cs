@@ -186,10 +186,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 
         private void t_BH_ListControl1_InitTabText(object sender, InitTabTextEventArgs e)
         {
-            List<int> aa = new List<int>(BH_GuiLevels.Common_SimpleGui);
+            List<int> simpleGuiLevels = new List<int>(BH_GuiLevels.Common_SimpleGui);
             // At simple GUI levels the tab title is taken from the SimpleGuiLevel copy of the
             // general data instead of General itself.
-            bool check = aa.IndexOf(BH_GuiLevels.GuiLevel) >= 0;
+            bool check = simpleGuiLevels.IndexOf(BH_GuiLevels.GuiLevel) >= 0;
             if (check)
                 e.TabText = _data.Data[e.Index].General.SimpleGuiLevel_GeneralProgramKayam.S_MisparPolisaOrHeshbon + " "
                                                                                       + _data.Data[e.Index].General.SimpleGuiLevel_GeneralProgramKayam.MezahehProgram.S_Name;
