@@ -69,19 +69,19 @@ public static void P_BH_CalculateMimushNehasimFinansiimAndDetailsForTaxCalculati
 
 
 int shapIndex_Of_CurrentItemOfKupaLoMeshalemetLikizva;
-T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults zzzBH_CommonUnits_PolisaFinansit_16_Hafsha = new T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults();
-T_BH_OneNehesMenaiot zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaCalcdDetailsNehesFinMenoiot = new T_BH_OneNehesMenaiot();
-double zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaOutMisMen_inout = 0d;
-T_BH_OnePikadonMezuman zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePikadonMezuman = new T_BH_OnePikadonMezuman();
-T_BH_OneSaveProgram zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneSaveProgram = new T_BH_OneSaveProgram();
-T_BH_OneNehesNadlan zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneNehesNadlan = new T_BH_OneNehesNadlan();
-T_BH_OneInheritance zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneInheritance = new T_BH_OneInheritance();
-T_BH_DataForMimushAsNehesFinnancy_OneTagmulimHon zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyTagmulimHon = new T_BH_DataForMimushAsNehesFinnancy_OneTagmulimHon();
-T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_MimushPrevoiuosPizuiim zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePizuiimMotzea = new T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_MimushPrevoiuosPizuiim();
-T_BH_DataForMimushAsNehesFinnancy_OneKupatGemelLehishtalmut zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneKupatGemelLehishtalmut = new T_BH_DataForMimushAsNehesFinnancy_OneKupatGemelLehishtalmut();
-T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_CurrentPizuiimAfterTax zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyPizuiim = new T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_CurrentPizuiimAfterTax();
-T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizvaHivun = new T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun();
-T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizva = new T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun();
+T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults bH_CommonUnits_PolisaFinansit_16_Hafsha = new T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults();
+T_BH_OneNehesMenaiot bH_CommonUnits_PolisaFinansit_16_Ha_shchaCalcdDetailsNehesFinMenoiot = new T_BH_OneNehesMenaiot();
+double bH_CommonUnits_PolisaFinansit_16_Ha_shchaOutMisMen_inout = 0d;
+T_BH_OnePikadonMezuman bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePikadonMezuman = new T_BH_OnePikadonMezuman();
+T_BH_OneSaveProgram bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneSaveProgram = new T_BH_OneSaveProgram();
+T_BH_OneNehesNadlan bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneNehesNadlan = new T_BH_OneNehesNadlan();
+T_BH_OneInheritance bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneInheritance = new T_BH_OneInheritance();
+T_BH_DataForMimushAsNehesFinnancy_OneTagmulimHon bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyTagmulimHon = new T_BH_DataForMimushAsNehesFinnancy_OneTagmulimHon();
+T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_MimushPrevoiuosPizuiim bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePizuiimMotzea = new T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_MimushPrevoiuosPizuiim();
+T_BH_DataForMimushAsNehesFinnancy_OneKupatGemelLehishtalmut bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneKupatGemelLehishtalmut = new T_BH_DataForMimushAsNehesFinnancy_OneKupatGemelLehishtalmut();
+T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_CurrentPizuiimAfterTax bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyPizuiim = new T_BH_DataForMimushAsNehesFinnancy_OnePizuiimInProgram_CurrentPizuiimAfterTax();
+T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizvaHivun = new T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun();
+T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizva = new T_BH_OneProgramMekadmeiHamaratHonLekizvaAndHivun();
 
 // The tax data is reset first, so a call with an inactive fund leaves only the reset state and the
 // inactive flag behind.
@@ -98,17 +98,17 @@ if (bH_CommonUnits_PolisaFinansit_16_KupatKemelLehashkaah.Lt_IsActive == Tlt_BH_
                   // Each fund item is converted into the shape of a securities asset, because the
                   // shared calculation below is run with the securities type as the calculation
                   // type.
-                  zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaCalcdDetailsNehesFinMenoiot.Put_T_BH_OneKupatKemelLehashkaah_Into_T_BH_OneNehesMenaiot (
+                  bH_CommonUnits_PolisaFinansit_16_Ha_shchaCalcdDetailsNehesFinMenoiot.Put_T_BH_OneKupatKemelLehashkaah_Into_T_BH_OneNehesMenaiot (
                          bH_CommonUnits_PolisaFinansit_16_KupatKemelLehashkaah.Data[shapIndex_Of_CurrentItemOfKupaLoMeshalemetLikizva] // istart
                   );
 
                   // The temporary result list is reused for every item. It has to be cleared first
                   // so that the results of one item do not pass into the next item's data.
-                  zzzBH_CommonUnits_PolisaFinansit_16_Hafsha.Clear ();
+                  bH_CommonUnits_PolisaFinansit_16_Hafsha.Clear ();
 
                   // This in-out amount is reset for each item, so that no value carries over from
                   // the previous item.
-                  zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaOutMisMen_inout = 0.0;
+                  bH_CommonUnits_PolisaFinansit_16_Ha_shchaOutMisMen_inout = 0.0;
 
         
             // This is the shared per-item calculation. Apart from the converted securities item,
@@ -125,22 +125,22 @@ if (bH_CommonUnits_PolisaFinansit_16_KupatKemelLehashkaah.Lt_IsActive == Tlt_BH_
                            ,bH_CommonUnits_PolisaFinansit_16_PersonalDetails // istart
                            ,bH_CommonUnits_PolisaFinansit_16_Requested_Lt_KizvaOption // istart
                            ,bH_CommonUnits_PolisaFinansit_16_MekadmeiHamaratHonLekizvaAndHivun_Of_KupaLoMeshalemtLikizva // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizvaHivun // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizva // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizvaHivun // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyMekadmeiHamaratHonKizva // istart
                            ,Tlt_BH_NehesFinancy_Type.Lt_KupatKemelLehashkaah // istart
                            ,Tlt_BH_NehesFinancy_Type.Lt_NehesMenaiot // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePikadonMezuman // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneSaveProgram // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneNehesNadlan // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaCalcdDetailsNehesFinMenoiot // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneInheritance // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyTagmulimHon // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePizuiimMotzea // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneKupatGemelLehishtalmut // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyPizuiim // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePikadonMezuman // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneSaveProgram // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneNehesNadlan // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaCalcdDetailsNehesFinMenoiot // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneInheritance // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyTagmulimHon // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOnePizuiimMotzea // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyOneKupatGemelLehishtalmut // istart
+                           ,bH_CommonUnits_PolisaFinansit_16_Ha_shchaEmptyPizuiim // istart
                            ,ref_bH_CommonUnits_PolisaFinansit_16_MimushNehesFinancy_KupatKemelLehashkaah.Data[shapIndex_Of_CurrentItemOfKupaLoMeshalemetLikizva] // istart
-                           ,zzzBH_CommonUnits_PolisaFinansit_16_Hafsha // stop
-                           ,ref zzzBH_CommonUnits_PolisaFinansit_16_Ha_shchaOutMisMen_inout // no star
+                           ,bH_CommonUnits_PolisaFinansit_16_Hafsha // stop
+                           ,ref bH_CommonUnits_PolisaFinansit_16_Ha_shchaOutMisMen_inout // no star
                 );
 
                   // The post-event data is reset before it is rebuilt from the sorted usage, so
@@ -148,13 +148,13 @@ if (bH_CommonUnits_PolisaFinansit_16_KupatKemelLehashkaah.Lt_IsActive == Tlt_BH_
                   ref_bH_CommonUnits_PolisaFinansit_16_MimushNehesFinancy_KupatKemelLehashkaah.Data[shapIndex_Of_CurrentItemOfKupaLoMeshalemetLikizva].PostEventCalculatedData.Reset ();
 
                   BH_CommonUnits_NehasimFinansiim_3.P_BH_Update_OneMimushNehesFinancy_PostUsageCalculatedData_AccordingTo_Usage (
-                         zzzBH_CommonUnits_PolisaFinansit_16_Hafsha // istart
+                         bH_CommonUnits_PolisaFinansit_16_Hafsha // istart
                          ,ref_bH_CommonUnits_PolisaFinansit_16_MimushNehesFinancy_KupatKemelLehashkaah.Data[shapIndex_Of_CurrentItemOfKupaLoMeshalemetLikizva].Sorted_Usage // star
                          ,ref_bH_CommonUnits_PolisaFinansit_16_MimushNehesFinancy_KupatKemelLehashkaah.Data[shapIndex_Of_CurrentItemOfKupaLoMeshalemetLikizva].PostEventCalculatedData // star
                          );
 
                   // One result list is added per fund item, in the same order as Data.
-                  ref_bH_CommonUnits_PolisaFinansit_16_NehesFinancyTaxCalculationData_KupatKemelLehashkaah.Data.AddToList ( zzzBH_CommonUnits_PolisaFinansit_16_Hafsha // istart
+                  ref_bH_CommonUnits_PolisaFinansit_16_NehesFinancyTaxCalculationData_KupatKemelLehashkaah.Data.AddToList ( bH_CommonUnits_PolisaFinansit_16_Hafsha // istart
                      );
 
            } //forGenerProg2

@@ -40,18 +40,18 @@ public static class BH_CommonUnits_KupatKemelLehashkaah_2
 public static DateTime F_BH_1stDateForMeshihaHadPeamitFromKupatKemelLehashkaahPtura ( DateTime bH_CommonUnits_KupatKemelLehashkaah_2_BirthDate
                 ,DateTime bH_CommonUnits_KupatKemelLehashkaah_2_StartProgramDate)
 {
- DateTime L_1stDateForMeshihaHadPeamit = new DateTime();DateTime zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate;
-DateTime zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate;
+ DateTime L_1stDateForMeshihaHadPeamit = new DateTime();DateTime bH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate;
+DateTime bH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate;
         // AddYears keeps the month and day, but a 29 February birth date becomes 28 February in a
         // year that is not a leap year.
-        zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate = bH_CommonUnits_KupatKemelLehashkaah_2_BirthDate. AddYears (60);
-zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate = bH_CommonUnits_KupatKemelLehashkaah_2_StartProgramDate. AddYears (5);
+        bH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate = bH_CommonUnits_KupatKemelLehashkaah_2_BirthDate. AddYears (60);
+bH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate = bH_CommonUnits_KupatKemelLehashkaah_2_StartProgramDate. AddYears (5);
 
         // For example, with a birth date of 1 March 1970 and a start date of 1 June 2028, the two
         // dates are 1 March 2030 and 1 June 2033.
         L_1stDateForMeshihaHadPeamit = BH_CommonUnits_Time_1.F_BH_GetYoungestDate (
-                zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate // istart
-               ,zzzBH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate // sec p
+                bH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_60_BirthDate // istart
+               ,bH_CommonUnits_KupatKemelLehashkaah_2_Ha_finsha_5_StartProgramDate // sec p
                );  // alc1
 
     return L_1stDateForMeshihaHadPeamit;  //FRetEFu4 asEnd

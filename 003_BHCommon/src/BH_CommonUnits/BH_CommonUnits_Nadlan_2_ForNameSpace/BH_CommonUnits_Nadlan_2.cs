@@ -50,9 +50,9 @@ public static void P_BH_PrepareAllKindOfIncome_Into_AnualArrays_NehasimFinansiim
  ,T_BH_ListOfOneYearTaxOnNehasimFinansiim ref_bH_CommonUnits_Nadlan_2_TaxOnNehasimFinansiim)
 {
  int shapIndex_Of_YearOfCalculationDateInTavla;
- T_BH_ListOfOneDouble zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Col_Income_Or_NotIncome = new T_BH_ListOfOneDouble();
- T_BH_ListOfOneYearIncome_Details zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent = new T_BH_ListOfOneYearIncome_Details();
- T_BH_ListOfOneYearIncome_Details zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent = new T_BH_ListOfOneYearIncome_Details();
+ T_BH_ListOfOneDouble bH_CommonUnits_Nadlan_2_Ha_finsha_Col_Income_Or_NotIncome = new T_BH_ListOfOneDouble();
+ T_BH_ListOfOneYearIncome_Details bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent = new T_BH_ListOfOneYearIncome_Details();
+ T_BH_ListOfOneYearIncome_Details bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent = new T_BH_ListOfOneYearIncome_Details();
  int shapIndex_Of_YearDiffBetween_DiraCalculationDateToFixTax;
 
 // Only an active real-estate entry contributes anything. With any other flag value the method
@@ -65,7 +65,7 @@ if (bH_CommonUnits_Nadlan_2_NehesNadlan_Lt_IsActive == Tlt_BH_Bool.Lt_True)
     {
         // Builds a yearly income list from the calculation date up to the death date, tagged as
         // fixed-tax rent, and fills it from the yearly rent details.
-        zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent = BH_CommonUnits_Income_1.F_BH_Create_Empty_T_BH_ListOfOneYearIncome_Details_ToToheletLength_And_Put (bH_CommonUnits_Nadlan_2_CalculationDate
+        bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent = BH_CommonUnits_Income_1.F_BH_Create_Empty_T_BH_ListOfOneYearIncome_Details_ToToheletLength_And_Put (bH_CommonUnits_Nadlan_2_CalculationDate
             ,bH_CommonUnits_Nadlan_2_DeathDate
             ,Tlt_BH_IncomeExactType.Lt_SeharDiraInFixTax
             ,bH_CommonUnits_Nadlan_2_AdditionalForNadlan_FixTaxRent.AnualRentDetailsForTax // istart
@@ -97,7 +97,7 @@ if (bH_CommonUnits_Nadlan_2_NehesNadlan_Lt_IsActive == Tlt_BH_Bool.Lt_True)
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_DevelopmentData_AddToExistingPizuiim_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Arnona_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Gas_ ,
-                ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent // istart
+                ,bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent // istart
                 ,ref_bH_CommonUnits_Nadlan_2_Tazrim // ostart
                 );
     } //ifStatEnd_tswb12g
@@ -106,7 +106,7 @@ if (bH_CommonUnits_Nadlan_2_NehesNadlan_Lt_IsActive == Tlt_BH_Bool.Lt_True)
     // it comes from that income type rather than from an explicit per-year amount.
     if (bH_CommonUnits_Nadlan_2_AdditionalForNadlan_Not_FixTaxRent.AnualRentDetailsForTax.Count > 0)
     {
-        zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent = BH_CommonUnits_Income_1.F_BH_Create_Empty_T_BH_ListOfOneYearIncome_Details_ToToheletLength_And_Put (bH_CommonUnits_Nadlan_2_CalculationDate
+        bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent = BH_CommonUnits_Income_1.F_BH_Create_Empty_T_BH_ListOfOneYearIncome_Details_ToToheletLength_And_Put (bH_CommonUnits_Nadlan_2_CalculationDate
             ,bH_CommonUnits_Nadlan_2_DeathDate
             ,Tlt_BH_IncomeExactType.Lt_General_Not_YegiaIshit
             ,bH_CommonUnits_Nadlan_2_AdditionalForNadlan_Not_FixTaxRent.AnualRentDetailsForTax // istart
@@ -123,7 +123,7 @@ if (bH_CommonUnits_Nadlan_2_NehesNadlan_Lt_IsActive == Tlt_BH_Bool.Lt_True)
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_DevelopmentData_AddToExistingPizuiim_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Arnona_ ,
                 ,false//bH_CommonUnits_General_0_OptionalAddToShnatonIVa_Gas_ ,
-                ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent // istart
+                ,bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent // istart
                 ,ref_bH_CommonUnits_Nadlan_2_Tazrim // ostart
                 );
     } //ifStatEnd_8u8bqc
@@ -161,10 +161,10 @@ public static void P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramI
 
 
 
-T_BH_ListOfOne_PropertyLevelInErrorWizard zzzBH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-T_BH_ListOfOne_PropertyLevelInErrorWizard zzzBH_CommonUnits_Nadlan_2_Ha_finsha_TafkidHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-T_BH_One_KeletControlBasicDetails zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Data_HighLevelOfControl = new T_BH_One_KeletControlBasicDetails();
-T_BH_One_KeletControlBasicDetails zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Reset = new T_BH_One_KeletControlBasicDetails();
+T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Nadlan_2_Ha_finsha_TafkidHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+T_BH_One_KeletControlBasicDetails bH_CommonUnits_Nadlan_2_Ha_finsha_Data_HighLevelOfControl = new T_BH_One_KeletControlBasicDetails();
+T_BH_One_KeletControlBasicDetails bH_CommonUnits_Nadlan_2_Ha_finsha_Reset = new T_BH_One_KeletControlBasicDetails();
 int shapIndex_Of_Requested_OperandIndex;
 
 
@@ -173,10 +173,10 @@ int shapIndex_Of_Requested_OperandIndex;
 ref_bH_CommonUnits_Nadlan_2_NehesNadlan.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails (
             bH_CommonUnits_Nadlan_2_HierarchyOfProprtiesNamesUntillNow // istart         //instead of mother hierarchy ,
           ,bH_CommonUnits_Nadlan_2_UserIdentification // istart
-          ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow
-          ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_TafkidHierarchyOfProprtiesNamesUntillNow
-          , zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Data_HighLevelOfControl // starto
-          , zzzBH_CommonUnits_Nadlan_2_Ha_finsha_Reset
+          ,bH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow
+          ,bH_CommonUnits_Nadlan_2_Ha_finsha_TafkidHierarchyOfProprtiesNamesUntillNow
+          , bH_CommonUnits_Nadlan_2_Ha_finsha_Data_HighLevelOfControl // starto
+          , bH_CommonUnits_Nadlan_2_Ha_finsha_Reset
      );
 
 
@@ -189,18 +189,18 @@ ref_bH_CommonUnits_Nadlan_2_NehesNadlan.GetHierarchyOfProprtiesNamesUntillNow_An
 
 // A fresh list is made for each item so that an index added for one item does not carry over to
 // the next.
-zzzBH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();    //ci
+bH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();    //ci
             // The path uses the item's index from before sorting, so a validation message points
             // at the position the user entered and not at the sorted position.
-            zzzBH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow.CopyHierarchyOfProprtiesNamesUntillNow_And_AddIndexInList ( 
-                        zzzBH_CommonUnits_Nadlan_2_Ha_finsha_TafkidHierarchyOfProprtiesNamesUntillNow //  istart
+            bH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow.CopyHierarchyOfProprtiesNamesUntillNow_And_AddIndexInList ( 
+                        bH_CommonUnits_Nadlan_2_Ha_finsha_TafkidHierarchyOfProprtiesNamesUntillNow //  istart
                         ,ref_bH_CommonUnits_Nadlan_2_NehesNadlan .Data[shapIndex_Of_Requested_OperandIndex].OriginalIndexInListPriorToSorting//  istart
                         ); // stop
 
 			BH_CommonUnits_Nadlan_1.P_BH_Get_One_AdditionalPropertyForValidationOf_SourceProgramInterest_OneNehesNadlan (
                         bH_CommonUnits_Nadlan_2_NetunimHishuviim // istart
                         ,bH_CommonUnits_Nadlan_2_UserIdentification // istart
-                        ,zzzBH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow // istart
+                        ,bH_CommonUnits_Nadlan_2_Ha_finsha_RelevantHierarchyOfProprtiesNamesUntillNow // istart
                         , ref_bH_CommonUnits_Nadlan_2_NehesNadlan .Data[shapIndex_Of_Requested_OperandIndex] // starto
 
                         );
