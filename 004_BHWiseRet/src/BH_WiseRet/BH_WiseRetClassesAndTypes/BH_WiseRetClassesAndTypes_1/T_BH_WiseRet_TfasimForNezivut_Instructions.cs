@@ -115,18 +115,18 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         {
             // Throwaway detail objects that exist only to carry the labels into the hierarchy
             // entries; the caller never sees them.
-            T_BH_One_KeletControlBasicDetails tmp = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails tmp2 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails tmp3 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_One_KeletControlBasicDetails tmp4 = new T_BH_One_KeletControlBasicDetails();
-            this.GetControlBasicDetails(userIdentification, tmp, tmp2, tmp3, tmp4);
+            T_BH_One_KeletControlBasicDetails keletControlBasicDetails_T161 = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails keletControlBasicDetails_T161A = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails keletControlBasicDetails_T161C = new T_BH_One_KeletControlBasicDetails();
+            T_BH_One_KeletControlBasicDetails keletControlBasicDetails_T116C = new T_BH_One_KeletControlBasicDetails();
+            this.GetControlBasicDetails(userIdentification, keletControlBasicDetails_T161, keletControlBasicDetails_T161A, keletControlBasicDetails_T161C, keletControlBasicDetails_T116C);
 
-            // The order of tmp to tmp4 matches the argument order of GetControlBasicDetails, so
+            // The order of keletControlBasicDetails_T161 to keletControlBasicDetails_T116C matches the argument order of GetControlBasicDetails, so
             // each form gets its own label.
-            ref_HierarchyOfProprtiesNamesUntillNow_T161.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, tmp);
-            ref_HierarchyOfProprtiesNamesUntillNow_T161A.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, tmp2);
-            ref_HierarchyOfProprtiesNamesUntillNow_T161C.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, tmp3);
-            ref_HierarchyOfProprtiesNamesUntillNow_T116C.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, tmp4);
+            ref_HierarchyOfProprtiesNamesUntillNow_T161.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_T161);
+            ref_HierarchyOfProprtiesNamesUntillNow_T161A.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_T161A);
+            ref_HierarchyOfProprtiesNamesUntillNow_T161C.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_T161C);
+            ref_HierarchyOfProprtiesNamesUntillNow_T116C.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(hierarchyOfProprtiesNamesUntillNow, keletControlBasicDetails_T116C);
         }
 
         /// <summary>
