@@ -162,11 +162,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // An epsilon test is used so a tiny leftover from floating point arithmetic is not
             // reported as an excess. For example, 0.0000001 counts as not above the ceiling, while
             // 12.5 is reported as an excess of 12.5.
-            var r1_bool = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0.0099);
+            var isPizuiimAboveCeiling = F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0.0099);
 
             // In the excess branch the excess amount and its tax are both printed. The tax line is
             // printed even when the tax is zero.
-            if (r1_bool)
+            if (isPizuiimAboveCeiling)
             {
                 ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל עולה על התקרה. קיים סכום עודף בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
 
