@@ -1,3 +1,0 @@
-namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
-{
-}
