@@ -336,8 +336,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace
         public static double F_BH_CalculteZikuiEzorMas_AccordingToAddress(DateTime bH_CommonUnits_Tax_1_CalculationDate,
                                                                         T_BH_Address_Kelet bH_CommonUnits_Tax_1_Address)
         {
-            double Result = 0.0;
-            return Result;
+            return 0.0;
         }
 
         #endregion// NekudotZikui
@@ -351,8 +350,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace
                                                                                                                                               Tlt_BH_IncomeExactType bH_CommonUnits_Tax_1_ExactType)
         {
             int IndexInList = BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties.GetIndexInList(bH_CommonUnits_Tax_1_Family, bH_CommonUnits_Tax_1_ExactType);
-            int Result = BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[IndexInList].RankForTaxCalculations;
-            return Result;
+            return BH_CommonConst_Tax_1.L_BH_AllKindOfIncome_IdentifiersAndProperties[IndexInList].RankForTaxCalculations;
         }
 
         /// <summary>
@@ -614,8 +612,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace
         {
             string S_TaxCalculationMethod = String.Empty;
             double HayavAmount = bH_CommonUnits_Tax_1_CurrentValue - bH_CommonUnits_Tax_1_NominalValue;
-            double Result = BH_CommonUnits_Tax_0.F_BH_Fill_CalculateTaxOnPizuiimPturimOverTikra_HadPeami(HayavAmount, ref S_TaxCalculationMethod);
-            return Result;
+            return BH_CommonUnits_Tax_0.F_BH_Fill_CalculateTaxOnPizuiimPturimOverTikra_HadPeami(HayavAmount, ref S_TaxCalculationMethod);
         }
 
         /// <summary>
@@ -771,8 +768,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace
         public static double F_BH_Calculate_HadPeamiNetoIn1stYear(int bH_CommonUnits_Tax_1_IndexOfCalculationDateYear,
                                                                  T_BH_ListOfOneYear_Tazrim bH_CommonUnits_Tax_1_Tazrim)
         {
-            double Result = bH_CommonUnits_Tax_1_Tazrim[bH_CommonUnits_Tax_1_IndexOfCalculationDateYear].Neto.GetHadPeami();
-            return Result;
+            return bH_CommonUnits_Tax_1_Tazrim[bH_CommonUnits_Tax_1_IndexOfCalculationDateYear].Neto.GetHadPeami();
         }
 
         /// <summary>
@@ -949,8 +945,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace
         /// </summary>
         public static bool F_BH_RequiredBrutoAmountToBeShiftedFromHayavToPatur_InOrderTo_GetExtraNetoAmount_WithoutPrisa_ShouldCalculate(bool bH_CommonUnits_Tax_1_B_ShouldCalculate)
         {
-            bool Result = bH_CommonUnits_Tax_1_B_ShouldCalculate;
-            return Result;
+            return bH_CommonUnits_Tax_1_B_ShouldCalculate;
         }
 
         /// <summary>
