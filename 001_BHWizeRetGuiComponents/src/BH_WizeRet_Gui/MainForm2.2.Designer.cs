@@ -285,8 +285,7 @@ namespace BH_WizeRet_Gui
             {
                 using (var richTextBoxEx = new RichTextBoxLinks.RichTextBoxEx())
                 {
-                    var rtf = t_BH_ErrorData_Control1.FillDisplay(richTextBoxEx, -1);
-                    e.Result = rtf;
+                    e.Result = t_BH_ErrorData_Control1.FillDisplay(richTextBoxEx, -1);
                 }
             }));
         }
