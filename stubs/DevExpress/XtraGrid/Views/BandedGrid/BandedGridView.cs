@@ -240,8 +240,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
                 for (int i = 0; i < grid.Columns.Count; i++)
                 {
                     var column = grid.Columns[i].Tag as GridColumn;
-                    object cell = column != null ? (object)BandAtLevel(column, level, levels) : null;
-                    row[i] = cell ?? (column != null ? (object)column.GetCaption() : grid.Columns[i].HeaderText);
+                    object cell = column != null ? BandAtLevel(column, level, levels) : null;
+                    row[i] = cell ?? (column != null ? column.GetCaption() : grid.Columns[i].HeaderText);
                 }
                 rows.Add(row);
             }
