@@ -365,8 +365,8 @@ public static partial class BH_WiseRet_MainUnit
                     
                     // On success the pre-calculation screen is marked as both shown and visited.
                     // This keeps it visible on later passes through show-if-visited checks.
-                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Lt_Show                  =(int)(Tlt_BH_Bool)1;
-                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Aux_HasBeenInLeshonit    =(int)(Tlt_BH_Bool)1;
+                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Lt_Show                  =(int)Tlt_BH_Bool.Lt_True;
+                    ref_bH_WiseRet_MainUnit_Kelet.FennoVex_WiseRet   .PriorToCalculation    .Aux_HasBeenInLeshonit    =(int)Tlt_BH_Bool.Lt_True;
 
                     // Setting the button only when it is not yet shown means the flash and
                     // description happen once, on first appearance, and do not repeat on every
