@@ -451,7 +451,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 						false,
 						0,
 						3, 
-						20027,
+						BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_NishomMiscellaneous_ErrorValue,
 						BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_NishomMiscellaneous_GroupHeaderString,
 						ttb_BH_1_fullNameOfMisc,
 						ttb_BH_3__MessagDetails_Lines, 

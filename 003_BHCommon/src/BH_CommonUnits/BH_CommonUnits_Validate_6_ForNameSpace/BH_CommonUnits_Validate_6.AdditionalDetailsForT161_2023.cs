@@ -114,7 +114,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                     , bH_CommonUnits_Validate_3_IsItemInList: bH_CommonUnits_Validate_6_IsItemInList
                     , bH_CommonUnits_Validate_3_ItemIndex: bH_CommonUnits_Validate_6_ItemIndex
                     , bH_CommonUnits_Validate_3_ErrorCategory: 3
-                    , bH_CommonUnits_Validate_3_ErrorValue: 20099
+                    , bH_CommonUnits_Validate_3_ErrorValue: BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_PresentKizvaMeshulemet_ErrorValue
                     , bH_CommonUnits_Validate_3_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString
                     , bH_CommonUnits_Validate_3_PropertyOfWho_Or_What: bH_CommonUnits_Validtae_6_SuffixToBeUsed
                     , bH_CommonUnits_Validate_3_ExplainationStringList: TempThreeDataInsertedForTroubleShoot
@@ -173,7 +173,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                          bH_CommonUnits_Validate_5_TestedDateNamePrefix: "",
                          bH_CommonUnits_Validate_5_TestedDateNameSufffix: bH_CommonUnits_Validtae_6_SuffixToBeUsed,
                          bH_CommonUnits_Validate_5_ErrorCategory: 3,
-                         bH_CommonUnits_Validate_5_ErrorValue: 20099,
+                         bH_CommonUnits_Validate_5_ErrorValue: BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_PresentKizvaMeshulemet_ErrorValue,
                          bH_CommonUnits_Validate_5_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
                          bH_CommonUnits_Validate_5_PropertyValue: bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart,
                          bH_CommonUnits_Validate_5_KeletControlBasicDetails_OfProperty: TempKeletControlBasicDetails_3_NumDb_KizvaMiyumazAx,
@@ -281,7 +281,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
                                 bH_CommonUnits_Validate_5_ForcedMaxValueString: "",
                                 bH_CommonUnits_Validate_5_ShouldWorkWithPreDefinedEpsilon: false,
                                 bH_CommonUnits_Validate_5_ErrorCategory: 3,
-                                bH_CommonUnits_Validate_5_ErrorValue: 20099,
+                                bH_CommonUnits_Validate_5_ErrorValue: BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_PresentKizvaMeshulemet_ErrorValue,
                                 bH_CommonUnits_Validate_5_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString,
                                 bH_CommonUnits_Validate_5_ErrorSortIndex: 0,
                                 bH_CommonUnits_Validate_5_PropertyValue: bH_CommonUnits_Validate_6_AdditionalDetailsForT161_2023.NumDb_ZviratPizuiimAmountThatCreatedKizvaAtStart,

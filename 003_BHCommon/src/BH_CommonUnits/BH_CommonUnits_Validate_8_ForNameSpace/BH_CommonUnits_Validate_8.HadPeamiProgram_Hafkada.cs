@@ -331,7 +331,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
                             bH_CommonUnits_Validate_8_ProgramIndexInList,
 
                             bH_CommonUnits_Validate_3_ErrorCategory: (int)Tlt_BH_ErrorLevel.HardError,
-                            bH_CommonUnits_Validate_3_ErrorValue: 20081,
+                            bH_CommonUnits_Validate_3_ErrorValue: BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_HadPeamiProgram_ErrorValue,
                             BH_CommonConst_ErrorCodes_1_ForNameSpace.BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_HadPeamiProgram_GroupHeaderString,
 
                             bH_CommonUnits_Validate_8_Suffix,

@@ -826,7 +826,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_12_ForNameSpace
                 // this check found the option consistent, so two errors are never reported for one
                 // choice.
                 BH_CommonUnits_Validate_4.P_BH_Validate_Lt_KizvaOption_WithRespectTo_BenZugStatus(false, 0, vSuffix, t_BH_ListOfOneString_Kizva, t_BH_ListOfOne_PropertyFullErrorWizardDetails,
-                bH_CommonUnits_Validate_12_AdditionalPropertyForValidationOf_Benzug_Lt_BenZugStatus, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, bH_CommonUnits_Validate_12_PrishaDef.Lt_KizvaOption, 20054, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AllPrograms_Lt_KizvaOption_GroupHeaderString, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
+                bH_CommonUnits_Validate_12_AdditionalPropertyForValidationOf_Benzug_Lt_BenZugStatus, bH_CommonUnits_Validate_12_HierarchyOfProprtiesNamesUntillNow, t_BH_One_KeletControlBasicDetails_Lt_PrishaDef, bH_CommonUnits_Validate_12_PrishaDef.Lt_KizvaOption, BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_AllPrograms_Lt_KizvaOption_ErrorValue, BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_AllPrograms_Lt_KizvaOption_GroupHeaderString, bH_CommonUnits_Validate_12_ValidationControlPropertis, bH_CommonUnits_Validate_12_ErrorData);
                 int nError_AferBenzugLeen = T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((int)BH_ErrorCategory.Lt_GeneralInputsErrors, bH_CommonUnits_Validate_12_ErrorData.ErrorData);
                 // ===============================================================================
 

@@ -185,7 +185,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
                 bH_CommonUnits_Validate_10_Suffix: Loc_S_Suffix,
 
                 bH_CommonUnits_Validate_10_ErrorCategory: 3,
-                bH_CommonUnits_Validate_10_ErrorValue: 20116,
+                bH_CommonUnits_Validate_10_ErrorValue: BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ProgramKayam_General_ErrorValue,
                 bH_CommonUnits_Validate_10_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ProgramKayam_General_GroupHeaderString,
 
                 bH_CommonUnits_Validate_10_General: bH_CommonUnits_Validate_17_OneInsuranceKlasiMeorav1991_1992.General,
