@@ -134,7 +134,7 @@ namespace BH_WiseRet
               , bH_WiseRetUnits_Validtae_1_ItemIndex
               , bH_WiseRetUnits_Validtae_1_Suffix
               , 3
-              , 60025
+              , BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_ErrorValue
               , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_GroupHeaderString
               , 0
               , bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_HarataOfWhathDef
@@ -285,7 +285,7 @@ namespace BH_WiseRet
                 , bH_WiseRetUnits_Validtae_1_ItemIndex
                 , bH_WiseRetUnits_Validtae_1_Suffix
                 , 3
-                , 60025
+                , BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_ErrorValue
                 , BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_MimushPrevoiuosPizuiimEvent_UnderRezefKizva_GroupHeaderString
                 , 0
                 , bH_WiseRetUnits_Validtae_1_keletControlBasicDetails_Lt_MeshihatKizvaOfWhathDef

@@ -314,7 +314,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_10_ForNameSpace
                         bH_WiseRetUnits_Validtae_10_ValidationControlPropertis.UserIdentification,
                         L_WiseRet,
                         L_HierarchyOfProprtiesNamesUntillNow_EventType);
-                    L_ErrorValue = 60059;
+                    L_ErrorValue = BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_T161D_WiseRet_EventType_ErrorValue;
                     L_EventString = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_MeholelWiseRet_EventType_T161D(bH_WiseRetUnits_Validtae_10_EventType.Lt_EventType);
                     break;
 
@@ -323,7 +323,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_10_ForNameSpace
                         bH_WiseRetUnits_Validtae_10_ValidationControlPropertis.UserIdentification,
                         L_WiseRet,
                         L_HierarchyOfProprtiesNamesUntillNow_EventType);
-                    L_ErrorValue = 60064;
+                    L_ErrorValue = BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_FennoVex_WiseRet_EventType_ErrorValue;
                     L_EventString = BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_MeholelWiseRet_EventType_FennoVex(bH_WiseRetUnits_Validtae_10_EventType.Lt_EventType_AsComeFromTheKelet);
                     break;
 
@@ -401,7 +401,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_10_ForNameSpace
                         bH_WiseRetUnits_Validtae_10_UserDef.UserIdentification,
                         L_WiseRet,
                         L_ManakimPturim_AdditionalPropertyForValidation);
-                    L_ErrorValue = 60060;
+                    L_ErrorValue = BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_T161D_WiseRet_ManakimPturim_ErrorValue;
                     break;
 
                 case Tlt_BH_WiseRest_MeholelName.Lt_FennoVex:
@@ -409,7 +409,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_10_ForNameSpace
                         bH_WiseRetUnits_Validtae_10_UserDef.UserIdentification,
                         L_WiseRet,
                         L_ManakimPturim_AdditionalPropertyForValidation);
-                    L_ErrorValue = 60065;
+                    L_ErrorValue = BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_FennoVex_WiseRet_ManakimPturim_ErrorValue;
                     break;
 
                 default:

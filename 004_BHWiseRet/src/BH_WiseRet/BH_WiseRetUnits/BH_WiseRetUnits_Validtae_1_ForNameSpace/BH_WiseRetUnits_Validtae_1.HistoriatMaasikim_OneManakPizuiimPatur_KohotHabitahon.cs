@@ -82,7 +82,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                             bH_WiseRetUnits_Validtae_1_IsItemInList,
                             bH_WiseRetUnits_Validtae_1_MaasikIndex,
                             3,
-                            20097,
+                            BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ManakPizuiimPatur_AmountAndTashlumDate_ErrorValue,
                             BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString,
                             bH_WiseRetUnits_Validtae_1_ManakPaturFromWhat,
 

@@ -78,7 +78,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 				t_BH_OneString2.S_Value = string.Concat(obj);
 				// Severity 3 with error code 60074, grouped under the exemption-request header.
 				// The message lines are the three built above.
-				P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_5_Suffix, 3, 60074, L_P_BH_Validate_WiseRet_FennoVex_WiseRet_PtorRequest_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_5_keletControlBasicDetails_Lt_MainDefinition, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_5_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_5_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_5_ErrorData);
+				P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_5_Suffix, 3, BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_FennoVex_WiseRet_PtorRequest_ErrorValue, L_P_BH_Validate_WiseRet_FennoVex_WiseRet_PtorRequest_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_5_keletControlBasicDetails_Lt_MainDefinition, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_5_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_5_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_5_ErrorData);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 					{
 						t_BH_ListOfOneString.AddOne().S_Value = " - " + t_BH_ListOfOneString2[num3].S_Value + ".";
 					}
-					P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_1_Suffix, 3, 20099, L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Data, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+					P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_1_Suffix, 3, BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_PresentKizvaMeshulemet_ErrorValue, L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Data, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 				}
 			}
 		}
@@ -212,7 +212,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 					t_BH_ListOfOneString.AddOne().S_Value = "סכום הקצבה הפטורה המרבית לתאריך החישוב הוא " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validtae_1_NumDb_KizvaMezakaPturaFrom_ItratHonPtura_AtCalculationDate, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + ".";
 					// Uses the same code and group header as the identical-pension check, and only
 					// the message text tells the two apart.
-					P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_1_Suffix, 3, 20099, L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Data, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_1_ErrorData);
+					P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(true, true, false, 0, bH_WiseRetUnits_Validtae_1_Suffix, 3, BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_PresentKizvaMeshulemet_ErrorValue, L_P_BH_Validate_PresentKizvaMeshulemet_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Data, listOfOne, t_BH_ListOfOne_PropertyFullErrorWizardDetails, bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, t_BH_ListOfOneString, bH_WiseRetUnits_Validtae_1_ValidationControlPropertis, ref_bH_WiseRetUnits_Validtae_1_ErrorData);
 				}
 			}
 		}

@@ -129,7 +129,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                  bH_WiseRetUnits_Validtae_1_Suffix,//[in]                                    
 
                                  3,//[in]
-                                 60058,//[in]
+                                 BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_T161D_WiseRet_KizvaAndHivun_ErrorValue,//[in]
 
                                  BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_KizvaAndHivun_GroupHeaderString,//[in]                                      
                                  0,// The Group Number in Error List   
@@ -214,7 +214,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                                  bH_WiseRetUnits_Validtae_1_Suffix,//[in]                                    
 
                                  3,//[in]
-                                 60058,//[in]
+                                 BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_T161D_WiseRet_KizvaAndHivun_ErrorValue,//[in]
 
                                  BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_KizvaAndHivun_GroupHeaderString,//[in]                                      
                                  0,// The Group Number in Error List   
@@ -347,7 +347,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         strSuffix,//[in]
 
                         3,//[in]
-                        60058,//[in]
+                        BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_T161D_WiseRet_KizvaAndHivun_ErrorValue,//[in]
 
                         BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_T161D_WiseRet_KizvaAndHivun_GroupHeaderString,//[in]                                      
                         0,// The Group Number in Error List   

@@ -109,7 +109,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         bH_WiseRetUnits_Validate_2_MaasikIndex,
                         bH_WiseRetUnits_Validate_2_ManakPaturFromWhat,
                         3,
-                        20097,
+                        BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_ManakPizuiimPatur_AmountAndTashlumDate_ErrorValue,
                         BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_ManakPizuiimPatur_AmountAndTashlumDate_GroupHeaderString,
                         0,
                         bH_WiseRetUnits_Validate_2_KeletControlBasicDetails_ManakPizuiimPatur_Data,

@@ -225,7 +225,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_BH_UnDefined, // Lt_UseProperty
                     bH_WiseRetUnits_Validate_2_IsItemInList, bH_WiseRetUnits_Validate_2_ItemIndex,
-                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60028,
+                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_ErrorValue,
                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_GroupHeaderString, S_Suffix1,
                     oForceDataPossibleOptionsManager_FreeText,
                     keletControlBasicDetails_YeudLeKizva, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
@@ -252,7 +252,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_BH_UdDesired,
                     bH_WiseRetUnits_Validate_2_IsItemInList, bH_WiseRetUnits_Validate_2_ItemIndex,
-                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60028,
+                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_ErrorValue,
                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_GroupHeaderString, S_Suffix1,
                     oInsertedErrorDetailsList,
                     keletControlBasicDetails_YeudLeKizva, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,
@@ -298,7 +298,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                                 BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData(
                                     Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_BH_Disable, // Lt_UseProperty
                                     bH_WiseRetUnits_Validate_2_IsItemInList, bH_WiseRetUnits_Validate_2_ItemIndex,
-                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60028,
+                                    (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_ErrorValue,
                                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_RezefKizva_MimushYeudLeKizva_GroupHeaderString, S_Suffix1,
                                     oInsertedErrorDetailsList,
                                     keletControlBasicDetails_YeudLeKizva, bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow,

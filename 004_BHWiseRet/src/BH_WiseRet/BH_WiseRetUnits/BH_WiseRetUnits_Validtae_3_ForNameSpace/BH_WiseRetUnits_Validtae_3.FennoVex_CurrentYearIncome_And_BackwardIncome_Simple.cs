@@ -98,7 +98,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                       "", // string constantMinValue,
                       true, // bool checkAllListItemsAccordingTo_IsItemInList_And_ItemIndex ,
                       3, // int errorCategory,
-                      20100, // int errorValue,
+                      BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_Present_CurrentYearIncome_ErrorValue, // int errorValue,
                       BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_PresentYearIncome_GroupHeaderString,
                       0, // double doubleValue_MustBeEqual_toSpecific,
                       bH_WiseRetUnits_Validtae_3_CurrentYearIncome.NumDb_MeyegiahIshsit_ForSimpleCase, // double doubleValue,

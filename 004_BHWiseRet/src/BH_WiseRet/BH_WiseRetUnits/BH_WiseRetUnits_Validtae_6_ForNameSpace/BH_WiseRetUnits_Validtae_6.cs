@@ -108,7 +108,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 // compare the flag with whether the list is empty. The group and single-error
                 // details must already be filled by the hierarchy call above.
                 P_BH_Validate_IndicationOfList_And_ValidList(true, bH_WiseRetUnits_Validtae_6_MaasikIndex,
-                    3, 20097, L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Lt_IsActive,
+                    3, BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_AnualHahanasaPrusaFromUser_ErrorValue, L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Lt_IsActive,
                     bH_WiseRetUnits_Validtae_6_SortedAnualHahanasaPrusaFromUser.Data.Count, bH_WiseRetUnits_Validtae_6_Suffix, 
                     bH_WiseRetUnits_Validtae_6_ValidationControlPropertis, bH_WiseRetUnits_Validtae_6_GroupKeletControlBasicDetails, 
                     bH_WiseRetUnits_Validtae_6_SingleKeletControlBasicDetails, 
@@ -143,7 +143,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                         // same group header.
                         P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData(
                             true, true, true, bH_WiseRetUnits_Validtae_6_MaasikIndex, bH_WiseRetUnits_Validtae_6_Suffix,
-                            3, 20097, L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, 0,
+                            3, BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_AnualHahanasaPrusaFromUser_ErrorValue, L_P_BH_Validate_AnualHahanasaPrusaFromUser_GroupHeaderString, 0,
                             bH_WiseRetUnits_Validtae_6_GroupKeletControlBasicDetails, 
                             bH_WiseRetUnits_Validtae_6_AddedKeletControlBasicDetailsInExplainationString,
                             bH_WiseRetUnits_Validtae_6_Additional_ListOfPropertyFullErrorWizardDetails_HistoriatMaasikim_DataAndLt_IsActive,

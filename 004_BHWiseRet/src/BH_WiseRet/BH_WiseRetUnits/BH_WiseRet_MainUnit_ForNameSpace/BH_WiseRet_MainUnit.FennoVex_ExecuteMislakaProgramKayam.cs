@@ -118,7 +118,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
                     // empty, that group stays empty.
                     if (BH_ListOfOneString.Count > 0)
                     {
-                        BH_CommonUnits_Validate_4.P_BH_Create_SingleError_Header_And_FinalErrorText_Without_ErrorWizardDetails("בעיה בקובץ מסלקה אשר נפתרה על ידי המערכת ומצריכה את התייחסותך", (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, 60003, BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_Template_GroupHeaderString, 4, BH_ListOfOneString, BH_ErrorData_PrishaProgramKayam);
+                        BH_CommonUnits_Validate_4.P_BH_Create_SingleError_Header_And_FinalErrorText_Without_ErrorWizardDetails("בעיה בקובץ מסלקה אשר נפתרה על ידי המערכת ומצריכה את התייחסותך", (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors, BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_0_ForNameSpace.BH_WiseRetConst_ErrorCodes_0.L_WiseRet_ErrorCodes_Fatal_Template_ErrorValue, BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_Template_GroupHeaderString, 4, BH_ListOfOneString, BH_ErrorData_PrishaProgramKayam);
                     }
                     // CopyFrom replaces the incoming error data, then the lists are appended in a
                     // fixed order: base, residue, clearinghouse warnings, totals. The notes keep
