@@ -65,7 +65,7 @@ namespace BH_Common
             /// <summary>
             /// Sick days accrued for each month worked. For example, 12 months give 30 days.
             /// </summary>
-            public const double L_BH_Calculate_PidionYemeiMahala_Iriah_NumberOfZviratYemeiMahalaForEachMonth = (double)2.5;
+            public const double L_BH_Calculate_PidionYemeiMahala_Iriah_NumberOfZviratYemeiMahalaForEachMonth = 2.5;
             /// <summary>
             /// Threshold of 65 percent for the sick-day usage rate. The name says this rate
             /// disables the payment.

@@ -147,7 +147,7 @@ using static BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace.BH_Commo
                // one entry per consecutive year, oldest first. Example: a period starting in year
                // Y with the oldest backward year Y-5 gives index 4, the entry for Y-1. It is taken
                // from the period's first year, not from year i.
-               int BH_CommonUnits_Tax_6_IndexOfIncomeBeforeOfFromWhichBackwardHistoryToHandle_UntillYearOfCalculation_in_CommonListOfT106s_SingleBack_VeryOld_SortedOldestFirst=(int)(BH_CommonUnits_Tax_8_IncomeT106DuringTazrimPeriod[0].NumInt_Year- BH_CommonUnits_Tax_6_BackwardIncome_Sorted1stIsOldest_Data[0].NumInt_Year-1);
+               int BH_CommonUnits_Tax_6_IndexOfIncomeBeforeOfFromWhichBackwardHistoryToHandle_UntillYearOfCalculation_in_CommonListOfT106s_SingleBack_VeryOld_SortedOldestFirst=(BH_CommonUnits_Tax_8_IncomeT106DuringTazrimPeriod[0].NumInt_Year- BH_CommonUnits_Tax_6_BackwardIncome_Sorted1stIsOldest_Data[0].NumInt_Year-1);
                // Reads position i+1 of the zakaut, income and ref lists, so the found year must
                // not be the last one.
                P_BH_CalculatePtorAccordingTo_9_5_DuringTkufa_WhenZakautAccordingTo_185_364_Days_And_PeriodIs_2Years(

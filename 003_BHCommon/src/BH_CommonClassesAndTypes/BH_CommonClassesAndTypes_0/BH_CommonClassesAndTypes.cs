@@ -368,7 +368,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
         public void SetManufacturerDefault(T_BH_TkufaDef_Kelet tkufaDef)
         {
             // Compeliting this task just copies all data members from one class to be identical
-            this.CopyFrom((T_BH_TkufaDef_Kelet)tkufaDef);
+            this.CopyFrom(tkufaDef);
         }
 
         /// <summary>

@@ -78,12 +78,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
             this.Reset();
             // Each total starts its sum from 0. Passing false leaves out whatever optional part
             // the flag controls in MakeTotalKizva.
-            double Temp_TotalKizva = data_Tagmulim.MakeTotalKizva((double)0, false);
-            double Temp_TotalKizvaFrom1997_2000 = data_Tagmulim.MakeTotalKizvaFrom1997_2000((double)0);
+            double Temp_TotalKizva = data_Tagmulim.MakeTotalKizva(0, false);
+            double Temp_TotalKizvaFrom1997_2000 = data_Tagmulim.MakeTotalKizvaFrom1997_2000(0);
             // The first argument, true, marks this as the annuity part; the non-annuity part below
             // passes false.
             Kizva.SetManufacturerDefault(true, Temp_TotalKizva,Temp_TotalKizvaFrom1997_2000);
-            double Temp_TagAfterRefornotFrom2008Total  = data_Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.MakeTotal((double)0);
+            double Temp_TagAfterRefornotFrom2008Total  = data_Tagmulim.TagKupahLoMeshalemetLeKizvafrom2008.MakeTotal(0);
             this.KupaLoMeshalemetLekizva.SetManufacturerDefault(false,Temp_TagAfterRefornotFrom2008Total,0);
         }
         #region Virtual Index 

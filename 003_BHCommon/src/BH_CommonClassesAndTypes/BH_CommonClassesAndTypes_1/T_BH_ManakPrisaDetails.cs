@@ -24,7 +24,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
         public override void Reset()
         {
             this.NumDt_PrisaDate = BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate;
-            this.NumDb_TotalManak = (double)0;
+            this.NumDb_TotalManak = 0;
             this.Lt_IncomePrusaSource = BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_IncomeExactType.Null;
         }
         #endregion
@@ -58,7 +58,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
         public override void Reset()
         {
             this.NumDt_PrisaDate = BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate;
-            this.NumDb_TotalManak = (double)0;
+            this.NumDb_TotalManak = 0;
             this.Lt_IncomePrusaSource = 0;
         }
         #endregion

@@ -26,7 +26,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1
             this.NumDt_1stNiudDate = BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate;
             this.NumDt_1stVetekDate_AccordingTo_TAARICH_HITZTARFUT_RISHON = BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate;
             this.NumDt_1stZvirotDate_AccordingTo_AllRevadimOfAllZvirot = BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate;
-            this.NumDb_TotalAmountMenuiad = (double)0;
+            this.NumDb_TotalAmountMenuiad = 0;
         }
 
         public void CopyFrom(T_BH_NiudDetails_Kelet source)

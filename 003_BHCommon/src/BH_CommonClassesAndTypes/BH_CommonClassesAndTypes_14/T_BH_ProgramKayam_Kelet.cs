@@ -205,7 +205,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14
                                 // Only periods flagged Lt_IsRezefKizva get a base amount, ten
                                 // times the given salary; for example a salary of 12000 gives
                                 // 120000.0. Other periods pass 0.
-                                MasefAmountPerProgramBeforePizuim = ((double)salAccordingToAsiron_Meion_Alpion) * ((double)10.0);
+                                MasefAmountPerProgramBeforePizuim = salAccordingToAsiron_Meion_Alpion * ((double)10.0);
                             }
 
                             for (int i = 0; i <= listOfOneProgramFamilyForSetManufacturerDefault.Count - 1; i++)

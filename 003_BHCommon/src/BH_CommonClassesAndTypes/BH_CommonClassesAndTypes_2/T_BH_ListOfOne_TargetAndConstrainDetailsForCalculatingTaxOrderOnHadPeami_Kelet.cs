@@ -49,12 +49,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
 
             if (data_PrisaDef.Lt_IsPrisaAndPrisaDirection == Tlt_BH_IsPrisaAndPrisaDirection.Lt_NoPrisa)
             {
-                AddOne().AddFullData((Int32)data_Lt_IncomeIncomeExactType,
+                AddOne().AddFullData(data_Lt_IncomeIncomeExactType,
                                  data_NumInt_UsedManakIndex,
                                  data_ManakDate.Year,
                                  data_BrutoAmount,
-                                 (Int32)data_Aux_Lt_IsHon,
-                                 (Int32)data_Aux_Lt_Is_OtherThenHon_PizuiimLemasWithoutZvira,
+                                 data_Aux_Lt_IsHon,
+                                 data_Aux_Lt_Is_OtherThenHon_PizuiimLemasWithoutZvira,
                                  data_Aux_NumDb_Amount_Hon,
                                  data_Aux_NumDb_Amount_OtherThenHon_PizuiimLemasWithoutZvira);
             }
@@ -76,12 +76,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
                         for (temp_Int = 0; temp_Int <= data_PrisaDef.NumInt_TkufatPrisaYears - 1; temp_Int++)
                         {
                             AddOne().AddFullData(
-                                (Int32)data_Lt_IncomeIncomeExactType, 
+                                data_Lt_IncomeIncomeExactType, 
                                 data_NumInt_UsedManakIndex, 
                                 data_PrisaDef.NumInt_PrisaStartYear + temp_Int, 
                                 temp_Brutto, 
-                                (Int32)data_Aux_Lt_IsHon, 
-                                (Int32)data_Aux_Lt_Is_OtherThenHon_PizuiimLemasWithoutZvira, 
+                                data_Aux_Lt_IsHon, 
+                                data_Aux_Lt_Is_OtherThenHon_PizuiimLemasWithoutZvira, 
                                 temp_NumDb_Amount_Hon,
                                 temp_NumDb_Amount_OtherThenHon_PizuiimLemasWithoutZvira);
                         }
@@ -94,12 +94,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
                         for (temp_Int = 0; temp_Int <= data_PrisaDef.NumInt_TkufatPrisaYears - 1; temp_Int++)
                         {
                             AddOne().AddFullData(
-                                (Int32)data_Lt_IncomeIncomeExactType, 
+                                data_Lt_IncomeIncomeExactType, 
                                 data_NumInt_UsedManakIndex, 
                                 data_PrisaDef.NumInt_PrisaStartYear - temp_Int, 
                                 temp_Brutto, 
-                                (Int32)data_Aux_Lt_IsHon, 
-                                (Int32)data_Aux_Lt_Is_OtherThenHon_PizuiimLemasWithoutZvira, 
+                                data_Aux_Lt_IsHon, 
+                                data_Aux_Lt_Is_OtherThenHon_PizuiimLemasWithoutZvira, 
                                 temp_NumDb_Amount_Hon,
                                 temp_NumDb_Amount_OtherThenHon_PizuiimLemasWithoutZvira);
                         }

@@ -238,11 +238,11 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
             // Reset runs first so every figure not set below is zero.
             this.Reset();
             this.NumInt_Year = currentYear;
-            this.Income.Details.NumDb_Avoda_2_2 = accSalAsSahir * (double)currentMonth - 1;
+            this.Income.Details.NumDb_Avoda_2_2 = accSalAsSahir * currentMonth - 1;
             if (this.Income.Details.NumDb_Avoda_2_2 < 0) this.Income.Details.NumDb_Avoda_2_2 = 0;
 
             this.Income.Details.NumDb_Avoda_2_1 = (totalKizvaotOmount_MeyegiaIshit + salAsAzmai) * 
-                (double)currentMonth - 1;
+                currentMonth - 1;
             if (this.Income.Details.NumDb_Avoda_2_1 < 0) this.Income.Details.NumDb_Avoda_2_1 = 0;
 
             // The summary is rebuilt from both detail lines after they have been clamped at zero.
@@ -250,7 +250,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
                 this.Income.Details.NumDb_Avoda_2_2;
             
             this.Income.Rikuz.NumDb_Not_MeyegiahIshsit = totalKizvaotOmount_Not_MeyegiaIshit *
-                (double)currentMonth - 1;
+                currentMonth - 1;
             if (this.Income.Rikuz.NumDb_Not_MeyegiahIshsit < 0) this.Income.Rikuz.NumDb_Not_MeyegiahIshsit = 0;
 
 
@@ -274,7 +274,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2
         {
             // The halved figure stays in the summary, and the same half is added to 2_1. For
             // example, 10000 leaves 5000 here and adds 5000 to 2_1.
-            this.Income.Rikuz.NumDb_Not_MeyegiahIshsit = this.Income.Rikuz.NumDb_Not_MeyegiahIshsit / (double)2;
+            this.Income.Rikuz.NumDb_Not_MeyegiahIshsit = this.Income.Rikuz.NumDb_Not_MeyegiahIshsit / 2;
             this.Income.Details.NumDb_Avoda_2_1 = this.Income.Details.NumDb_Avoda_2_1 + this.Income.Rikuz.NumDb_Not_MeyegiahIshsit;
             // The personal-effort summary is always rebuilt from 2_1 plus 2_2, so any earlier
             // value in it is replaced.

@@ -158,7 +158,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                         // Only a strictly positive current amount is copied. Zero, negative and
                         // NaN amounts are all dropped, so the copy can have fewer items than the
                         // source and the indexes no longer line up.
-                        if (source[i].NumDb_CurrentAmount > (double)(0))
+                        if (source[i].NumDb_CurrentAmount > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -193,7 +193,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentAmount > (double)(0))
+                        if (source[i].NumDb_CurrentAmount > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -270,7 +270,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current saving is kept. A zero or negative
                         // saving, or NaN, leaves the item out of the copy.
-                        if (source[i].NumDb_CurrentSave > (double)(0))
+                        if (source[i].NumDb_CurrentSave > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -305,7 +305,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentSave > (double)(0))
+                        if (source[i].NumDb_CurrentSave > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -371,7 +371,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept, so properties valued at
                         // zero are dropped from the copy.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -406,7 +406,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -468,7 +468,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept. An inheritance with no
                         // value yet is dropped from the copy.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -503,7 +503,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -578,7 +578,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -613,7 +613,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -697,7 +697,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept. Zero, negative and NaN
                         // values are dropped.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -732,7 +732,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -811,7 +811,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -846,7 +846,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -889,7 +889,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept, so severance records
                         // with zero value are dropped.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -924,7 +924,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }

@@ -4,7 +4,7 @@ namespace BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClasse
 
     public enum EBH_CommonGenericElements_PeletMonetaryInformationSummarize_ValueIn_String
     {
-        BH_Dont_Consider_Bitul = (int)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Null
+        BH_Dont_Consider_Bitul = Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Null
     }
 
     #endregion

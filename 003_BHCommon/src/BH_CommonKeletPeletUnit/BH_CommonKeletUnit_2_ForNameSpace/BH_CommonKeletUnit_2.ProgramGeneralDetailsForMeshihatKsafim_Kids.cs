@@ -390,7 +390,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
         )
         {
             // With an empty source list nothing is added and the target is left unchanged.
-            if(bH_CommonKeletPeletUnit_2_Kids_Kelet.Count > (int)0)
+            if(bH_CommonKeletPeletUnit_2_Kids_Kelet.Count > 0)
             {
                 // The bound Count-1 with <= visits the same indices as < Count. For example, 3
                 // kids give indices 0, 1 and 2.

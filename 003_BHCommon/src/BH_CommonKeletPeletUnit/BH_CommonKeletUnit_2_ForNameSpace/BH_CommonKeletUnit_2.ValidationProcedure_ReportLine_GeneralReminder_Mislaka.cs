@@ -218,7 +218,7 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_2_ForNameSpace
                         bH_CommonKeletPeletUnit_2_ZihuiKisui_Kelet.Lt_SUG_KISUI_ETZEL_YATZRAN);
             ref_BH_CommonKeletPeletUnit_2_ZihuiKisui.PirteiMevutach.CopyFrom(bH_CommonKeletPeletUnit_2_ZihuiKisui_Kelet.PirteiMevutach);
 
-            ((BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_One_Mislaka_BaseGenericClass)ref_BH_CommonKeletPeletUnit_2_ZihuiKisui.SchumeiBituahYesodi).CopyFrom(bH_CommonKeletPeletUnit_2_ZihuiKisui_Kelet.SchumeiBituahYesodi);
+            ref_BH_CommonKeletPeletUnit_2_ZihuiKisui.SchumeiBituahYesodi.CopyFrom(bH_CommonKeletPeletUnit_2_ZihuiKisui_Kelet.SchumeiBituahYesodi);
             BH_CommonKeletPeletUnit.BH_CommonKeletUnit_1_ForNameSpace.BH_CommonKeletUnit_1.P_BH_Put_T_BH_Mislaka_SchumeiBituahYesodi_InZihuiKisui_Kelet_Into_T_BH_Mislaka_SchumeiBituahYesodi_InZihuiKisui
                     (bH_CommonKeletPeletUnit_2_ZihuiKisui_Kelet.SchumeiBituahYesodi, ref_BH_CommonKeletPeletUnit_2_ZihuiKisui.SchumeiBituahYesodi);
 

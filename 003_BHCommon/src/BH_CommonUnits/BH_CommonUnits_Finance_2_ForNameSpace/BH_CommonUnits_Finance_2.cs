@@ -73,7 +73,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace
 			// throws DivideByZeroException at the integer division.
 			GsumMonth = bH_CommonUnits_Finance_2_UpdatePerYear;
 
-			nTimesOfUpdatePerYear = (int)12 / GsumMonth;
+			nTimesOfUpdatePerYear = 12 / GsumMonth;
 
 			// Galom adds only HadbakatInflationWhenUpdate percent of the inflation built up over
 			// one update interval. For example, 0.5% monthly over 3 months gives 1.5075%, and at
@@ -83,7 +83,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace
 
 			// Generation always runs in whole years. A partial last year counts as a full one, and
 			// its unused tail of Gsum months is trimmed afterwards.
-			nGalums = (int)bH_CommonUnits_Finance_2_NumberOfMonth / 12;
+			nGalums = bH_CommonUnits_Finance_2_NumberOfMonth / 12;
 
 			Stop = bH_CommonUnits_Finance_2_NumberOfMonth - nGalums * 12;
 			if (Stop > 0)
@@ -213,7 +213,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace
 
 			StartTikra = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace.BH_CommonUnits_General_0_0.F_BH_Get_Tikra(bH_CommonUnits_Finance_2_StartDate, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Tikra.Lt_Madad);
 
-			GsumMonth = (int)12 / bH_CommonUnits_Finance_2_UpdatePerYear;
+			GsumMonth = 12 / bH_CommonUnits_Finance_2_UpdatePerYear;
 
 			Galom1 = 1;
 			// The first block is 1, because no index change has been applied yet.

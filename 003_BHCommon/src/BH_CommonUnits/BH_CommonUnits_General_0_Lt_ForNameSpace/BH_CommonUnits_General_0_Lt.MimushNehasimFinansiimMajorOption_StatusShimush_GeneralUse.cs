@@ -16,18 +16,18 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef.Null;
 			switch (mimushNehesFinancy_AmountDef)
 			{
-				case (int)0:
+				case 0:
 					// 0 to 2 mean the same in this table and in both encoders. Only the meaning of
 					// 3 depends on which encoder wrote the value.
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef.Lt_SpecificAmount;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef.Lt_SpecificPercent;
 					break;
-				case (int)2:
+				case 2:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef.Lt_RestOfTheMoneyIfLeft;
 					break;
-				case (int)3:
+				case 3:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehesFinancy_AmountDef.Lt_OptionForMimushPrevoiuosPizuiim_OnlyAmountThatDoesNotRequiresTaxOnProfit;
 					break;
 				default:
@@ -119,16 +119,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehasimFinansiimMajorOption type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehasimFinansiimMajorOption.Null;
 			switch (mimushNehasimFinansiimMajorOption)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehasimFinansiimMajorOption.Lt_DoNotUse_AllStayInReserve;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehasimFinansiimMajorOption.Lt_CentralDesicion;
 					break;
-				case (int)2:
+				case 2:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehasimFinansiimMajorOption.Lt_SpecificDesicion;
 					break;
-				case (int)3:
+				case 3:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushNehasimFinansiimMajorOption.Lt_Automatic;
 					break;
 				default:
@@ -190,19 +190,19 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Null;
 			switch (statusSimush)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Lt_SelfUse;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Lt_PrivateRented;
 					break;
-				case (int)2:
+				case 2:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Lt_ComertialRented;
 					break;
-				case (int)3:
+				case 3:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Lt_Mushaal;
 					break;
-                case (int)4:
+                case 4:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_StatusShimush.Lt_NotUseAtPresent;
 					break;
 				default:
@@ -277,16 +277,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Null;
 			switch (mimushDateOption)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_Immediately;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
-				case (int)2:
+				case 2:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_SpecificAge_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
-				case (int)3:
+				case 3:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_FewYearsFromRequestedDateOfCalculationDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
 				default:
@@ -337,19 +337,19 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Null;
 			switch (mimushDateOption)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_Today_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_SpecificDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
-				case (int)2:
+				case 2:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_SpecificAge_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
-				case (int)3:
+				case 3:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_FewYearsFromRequestedDateOfCalculationDate_AndIfNot1stDayOfMonth_Then_1stDayOfNextMonth;
 					break;
-				case (int)4:
+				case 4:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_MimushDateOption.Lt_JustBeforeDeathDate;
 					break;
 				default:
@@ -399,10 +399,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUse_DoNotUse type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUse_DoNotUse.Null;
 			switch (generalUse_DoNotUse)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUse_DoNotUse.Lt_Use;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUse_DoNotUse.Lt_DoNotUse;
 					break;
 				default:
@@ -473,10 +473,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUpdate_DoNotUpdate type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUpdate_DoNotUpdate.Null;
 			switch (generalUpdate_DoNotUpdate)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUpdate_DoNotUpdate.Lt_Update;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_GeneralUpdate_DoNotUpdate.Lt_DoNotUpdate;
 					break;
 				default:
@@ -528,46 +528,46 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Null;
 			switch (nehesFinancy_Type)
 			{
-				case (int)0:
+				case 0:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_PikadonMezuman;
 					break;
-				case (int)1:
+				case 1:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_SaveProgram;
 					break;
-				case (int)2:
+				case 2:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_NehesNadlan;
 					break;
-				case (int)3:
+				case 3:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_NehesMenaiot;
 					break;
-				case (int)4:
+				case 4:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_PolisaFinansit;
 					break;
-				case (int)5:
+				case 5:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_KupatKemelLehashkaah;
 					break;
-				case (int)6:
+				case 6:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_PizuiimPturimOverTikra;
 					break;
-				case (int)7:
+				case 7:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_Inheritance;
 					break;
-				case (int)8:
+				case 8:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_TagmulimHon;
 					break;
-				case (int)9:
+				case 9:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_PizuiimHon;
 					break;
-				case (int)10:
+				case 10:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_PizuiimKupaLoMeshalemetLekizva;
 					break;
-                case (int)11:
+                case 11:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_PizuiimKizva;
 					break;
-                case (int)12:
+                case 12:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_KupatGemelLehishtalmut;
 					break;
-				case (int)13:
+				case 13:
 					type = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_NehesFinancy_Type.Lt_CurrentPizuiimAfterTax;
 					break;
 				default:

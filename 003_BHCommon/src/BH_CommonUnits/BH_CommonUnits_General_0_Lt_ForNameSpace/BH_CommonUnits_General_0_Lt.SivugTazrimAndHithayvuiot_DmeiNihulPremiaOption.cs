@@ -19,16 +19,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (sivugTazrimAndHithayvuiot)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_HadPeami_Mashkanta:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_HadPeami_HalvaahIskit:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_HadPeami_HalvaahPratit:
-                    retInt = (int)2;
+                    retInt = 2;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_HadPeami_Other:
-                    retInt = (int)3;
+                    retInt = 3;
                     break;
             }
             return retInt;
@@ -123,25 +123,25 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (sivugTazrimAndHithayvuiot)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_Mashkanta:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_HalvaahIskit:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_HalvaahPratit:
-                    retInt = (int)2;
+                    retInt = 2;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_Mezonot:
-                    retInt = (int)3;
+                    retInt = 3;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_ParentSupport:
-                    retInt = (int)4;
+                    retInt = 4;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_KidsSupport:
-                    retInt = (int)5;
+                    retInt = 5;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Hithayvuiot_Periodical_Other:
-                    retInt = (int)6;
+                    retInt = 6;
                     break;
             }
             return retInt;
@@ -223,13 +223,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (sivugTazrimAndHithayvuiot)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_HadPeami_BuyDira:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_HadPeami_BuyCar:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_HadPeami_Other:
-                    retInt = (int)2;
+                    retInt = 2;
                     break;
             }
             return retInt;
@@ -310,25 +310,25 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (sivugTazrimAndHithayvuiot)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_TayarutPnim:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_TayarutHutz:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_ParentSupport:
-                    retInt = (int)2;
+                    retInt = 2;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_KidsSupport:
-                    retInt = (int)3;
+                    retInt = 3;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_BuyCar:
-                    retInt = (int)4;
+                    retInt = 4;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_ShiputzDira:
-                    retInt = (int)5;
+                    retInt = 5;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Tazrim_Periodical_Other:
-                    retInt = (int)6;
+                    retInt = 6;
                     break;
             }
             return retInt;
@@ -403,10 +403,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (sivugTazrimAndHithayvuiot)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Benzug_NetPersonalGlobalSources_HadPeami_Pensioni:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Benzug_NetPersonalGlobalSources_HadPeami_Other:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
             }
             return retInt;
@@ -468,10 +468,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (sivugTazrimAndHithayvuiot)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Benzug_NetPersonalGlobalSources_Periodical_Pensioni:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_SivugTazrimAndHithayvuiot.Lt_Benzug_NetPersonalGlobalSources_Periodical_Other:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
             }
             return retInt;
@@ -542,16 +542,16 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_Lt_ForNameSpace
             switch (dmeiNihulPremiaOption)
             {
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_DmeiNihulPremiaOption.Lt_Kavua:
-                    retInt = (int)0;
+                    retInt = 0;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_DmeiNihulPremiaOption.Lt_Yored:
-                    retInt = (int)1;
+                    retInt = 1;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_DmeiNihulPremiaOption.Lt_AuxInternal_YoredPizuiimKavuaTagmulim:
-                    retInt = (int)2;
+                    retInt = 2;
                     break;
                 case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_DmeiNihulPremiaOption.Lt_AuxInternal_YoredTagmulimKavuaPizuiim:
-                    retInt = (int)3;
+                    retInt = 3;
                     break;
             }
             return retInt;

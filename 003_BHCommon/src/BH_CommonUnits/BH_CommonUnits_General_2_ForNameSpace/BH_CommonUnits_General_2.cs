@@ -1058,11 +1058,11 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace
                 // The (long) cast and the long literals keep the product out of int range; the
                 // prefix needs twelve digits. Example: master family 3, company 7, account "12345"
                 // gives 300000000000 + 70000000000 + 12345 = 370000012345.
-                R_UniqueOr_0 = (long)100000000000 * v_Int_MasterFamilyInDetailsWhenPensia + 10000000000 * v_Int + lastDigits;
+                R_UniqueOr_0 = 100000000000 * v_Int_MasterFamilyInDetailsWhenPensia + 10000000000 * v_Int + lastDigits;
             }
             else
             {
-                R_UniqueOr_0 = (long)100000000000 * v_Int_MasterFamilyInDetailsWhenPensia + 10000000000 * v_Int;
+                R_UniqueOr_0 = 100000000000 * v_Int_MasterFamilyInDetailsWhenPensia + 10000000000 * v_Int;
             }
 
 

@@ -326,7 +326,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace
                                                                                                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ListOfOne_GeneralProgramKayam_Kelet ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam)
         {
             // Only the value 1 counts as active; any other byte value adds nothing.
-            if (bH_CommonUnits_Insurance_0_Pensia_MesubsedetPost1995.Lt_IsActive == (byte)1)
+            if (bH_CommonUnits_Insurance_0_Pensia_MesubsedetPost1995.Lt_IsActive == 1)
             {
                 for (int i = 0; i <= (bH_CommonUnits_Insurance_0_Pensia_MesubsedetPost1995.Data.Count - 1); i++)
                  ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam.AddOne().CopyFrom(bH_CommonUnits_Insurance_0_Pensia_MesubsedetPost1995.Data[i].General);
@@ -339,7 +339,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace
         public static void P_BH_Create_ListOfOne_GeneralProgramKayam_Kelet_Pensia_KlalitPost1995(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12.T_BH_PensiaKlalitPost1995_Kelet bH_CommonUnits_Insurance_0_Pensia_KlalitPost1995,
                                                                                                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ListOfOne_GeneralProgramKayam_Kelet ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam)
         {
-            if (bH_CommonUnits_Insurance_0_Pensia_KlalitPost1995.Lt_IsActive == (byte)1)
+            if (bH_CommonUnits_Insurance_0_Pensia_KlalitPost1995.Lt_IsActive == 1)
             {
                 for (int i = 0; i <= (bH_CommonUnits_Insurance_0_Pensia_KlalitPost1995.Data.Count - 1); i++)
                     ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam.AddOne().CopyFrom(bH_CommonUnits_Insurance_0_Pensia_KlalitPost1995.Data[i].General);
@@ -352,7 +352,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace
         public static void P_BH_Create_ListOfOne_GeneralProgramKayam_Kelet_Pensia_VatikaBahesder(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12.T_BH_PensiaVatikaBahesder_Kelet bH_CommonUnits_Insurance_0_Pensia_VatikaBahesder,
                                                                                             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ListOfOne_GeneralProgramKayam_Kelet ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam)
         {
-            if (bH_CommonUnits_Insurance_0_Pensia_VatikaBahesder.Lt_IsActive == (byte)1)
+            if (bH_CommonUnits_Insurance_0_Pensia_VatikaBahesder.Lt_IsActive == 1)
             {
                 for (int i = 0; i <= (bH_CommonUnits_Insurance_0_Pensia_VatikaBahesder.Data.Count - 1); i++)
                     ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam.AddOne().CopyFrom(bH_CommonUnits_Insurance_0_Pensia_VatikaBahesder.Data[i].General);
@@ -365,7 +365,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace
         public static void P_BH_Create_ListOfOne_GeneralProgramKayam_Kelet_Pensia_VatikaMeuzenet(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12.T_BH_PensiaVatikaMeuzenet_Kelet bH_CommonUnits_Insurance_0_Pensia_VatikaMeuzenet,
                                                                                                 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ListOfOne_GeneralProgramKayam_Kelet ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam)
         {
-            if (bH_CommonUnits_Insurance_0_Pensia_VatikaMeuzenet.Lt_IsActive == (byte)1)
+            if (bH_CommonUnits_Insurance_0_Pensia_VatikaMeuzenet.Lt_IsActive == 1)
             {
                 for (int i = 0; i <= (bH_CommonUnits_Insurance_0_Pensia_VatikaMeuzenet.Data.Count - 1); i++)
                     ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam.AddOne().CopyFrom(bH_CommonUnits_Insurance_0_Pensia_VatikaMeuzenet.Data[i].General);
@@ -378,7 +378,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pensia_0_ForNameSpace
         public static void P_BH_Create_ListOfOne_GeneralProgramKayam_Kelet_Pensia_Takzivit(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_12.T_BH_PensiaTakzivit_Kelet bH_CommonUnits_Insurance_0_Pensia_Takzivit,
                                                                                             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ListOfOne_GeneralProgramKayam_Kelet ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam)
         {
-            if (bH_CommonUnits_Insurance_0_Pensia_Takzivit.Lt_IsActive == (byte)1)
+            if (bH_CommonUnits_Insurance_0_Pensia_Takzivit.Lt_IsActive == 1)
             {
                 for (int i = 0; i <= (bH_CommonUnits_Insurance_0_Pensia_Takzivit.Data.Count - 1); i++)
                     ref_bH_CommonUnits_Insurance_0_ListOfOne_GeneralProgramKayam.AddOne().CopyFrom(bH_CommonUnits_Insurance_0_Pensia_Takzivit.Data[i].General);

@@ -166,7 +166,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_1_ForNameSpace
 
 
 			string BH_CommonUnits_PizuiimLemas_String_NetAmount;
-			if (bH_CommonUnits_Pizuiim_1_AmountOfNetSaveFromTotalZvira > ((double)0))
+			if (bH_CommonUnits_Pizuiim_1_AmountOfNetSaveFromTotalZvira > 0)
 			{
 				//*11*
 				BH_CommonUnits_PizuiimLemas_String_NetAmount = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_CommonUnits_Pizuiim_1_AmountOfNetSaveFromTotalZvira, bH_CommonUnits_Pizuiim_1_RequiredPrecision, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word);

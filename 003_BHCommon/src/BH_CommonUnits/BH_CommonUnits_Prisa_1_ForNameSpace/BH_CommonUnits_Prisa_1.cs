@@ -91,7 +91,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Prisa_1_ForNameSpace {
 				// The whole amount is split evenly over the years. shnotPrisa of zero gives an
 				// infinite or NaN yearly amount and an empty year list. Example: 90000 over 3
 				// years gives 30000 per year.
-				annualAmount		= bH_CommonUnits_Prisa_1_ManakHayavToHavePrisa / ( double ) shnotPrisa ;
+				annualAmount		= bH_CommonUnits_Prisa_1_ManakHayavToHavePrisa / shnotPrisa ;
 
 				if ( bH_CommonUnits_Prisa_1_PrisaDirection == Tlt_BH_IsPrisaAndPrisaDirection.Lt_Forward ) {
 					firstYear		= bH_CommonUnits_Prisa_1_NumInt_Actual_1stShnatPrisa ;

@@ -46,18 +46,18 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 			// this twice adds the sentence twice. The Hebrew sentence says the money comes from
 			// the given source, will be moved ahead of the given withdrawal, and carries the
 			// temporary number for identification.
-			ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_GeneralDescription = ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_GeneralDescription + " מדובר בכספים שמקורם ב" + bH_CommonUnits_ProgramKayam_0_MoneySource + " אשר יועברו לקראת משיכת " + bH_CommonUnits_ProgramKayam_0_KupaLoMeshalemetLekizva_Or_Anona + ". לצרכי זיהוי לתוכנית מספר זמני " + ((System.Int32)(bH_CommonUnits_ProgramKayam_0_TemporaryPolisaNumber)).ToString()   ;
+			ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_GeneralDescription = ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_GeneralDescription + " מדובר בכספים שמקורם ב" + bH_CommonUnits_ProgramKayam_0_MoneySource + " אשר יועברו לקראת משיכת " + bH_CommonUnits_ProgramKayam_0_KupaLoMeshalemetLekizva_Or_Anona + ". לצרכי זיהוי לתוכנית מספר זמני " + bH_CommonUnits_ProgramKayam_0_TemporaryPolisaNumber.ToString()   ;
 			
 			// The flag decides only what the policy-number field shows: the number with the Hebrew
 			// "temporary number -" prefix, or the bare number. For example, 17 gives "מספר זמני -
 			// 17" or "17". The description always gets the bare number.
 			if ( bH_CommonUnits_ProgramKayam_0_Include_TmpString_In_S_MisparPolisaOrHeshbon_ReadOnly == true )
 			{
-				ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_MisparPolisaOrHeshbon_ReadOnly = "מספר זמני - " + ((System.Int32)(bH_CommonUnits_ProgramKayam_0_TemporaryPolisaNumber)).ToString()  ;
+				ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_MisparPolisaOrHeshbon_ReadOnly = "מספר זמני - " + bH_CommonUnits_ProgramKayam_0_TemporaryPolisaNumber.ToString()  ;
 			}
 			else
 			{
-				ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_MisparPolisaOrHeshbon_ReadOnly = ((System.Int32)(bH_CommonUnits_ProgramKayam_0_TemporaryPolisaNumber)).ToString()  ;
+				ref_bH_CommonUnits_ProgramKayam_0_ProgramGeneralDetails_S_MisparPolisaOrHeshbon_ReadOnly = bH_CommonUnits_ProgramKayam_0_TemporaryPolisaNumber.ToString()  ;
 			}
 			
 		}   //   P_BH_AddTemporaryPolisaNumberToProgramWhichIsDestinyForKupaLoMeshalemetLekizva_Or_Anona
@@ -81,7 +81,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_0_ForNameSpace
 			
 			// For example, name "X" and file 123 give "X עם מספר תיק ניכויים 123", that is, the
 			// name followed by "with deductions file number 123".
-			String L_S_KupaMerkazit_Name_TikNikuiim_String = bH_CommonUnits_ProgramKayam_0_S_KupaName + " עם מספר תיק ניכויים " + ((System.Int32)(bH_CommonUnits_ProgramKayam_0_TikNikuiim_NumInt_Number)).ToString() ;
+			String L_S_KupaMerkazit_Name_TikNikuiim_String = bH_CommonUnits_ProgramKayam_0_S_KupaName + " עם מספר תיק ניכויים " + bH_CommonUnits_ProgramKayam_0_TikNikuiim_NumInt_Number.ToString() ;
 
 			return L_S_KupaMerkazit_Name_TikNikuiim_String;
 

@@ -109,7 +109,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 
                 // Only a positive employer amount in the chosen row counts. A zero or negative
                 // value leaves the result false, so the overlap test is never reached.
-                if (Sorted_SalAndHafrashot_OneRowOfTavla.HafrashaOvedMaavid.NumDb_MaavidTag > (double)0)
+                if (Sorted_SalAndHafrashot_OneRowOfTavla.HafrashaOvedMaavid.NumDb_MaavidTag > 0)
                     B_Result = BH_CommonUnits_Time_1.F_BH_IsAnyKindOfOverlappingBetween2TkufotAccordingToDates
                        (
                        bH_CommonUnits_ProgramKayam_2_SpecificPeriod_StartDate,
@@ -144,7 +144,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_2_ForNameSpace
 
             if (bH_CommonUnits_ProgramKayam_2_ProgramGeneral.Lt_ProgramTypeWhenStarted == Tlt_BH_ProgramType.Lt_Menahalim)
                 {
-                if (bH_CommonUnits_ProgramKayam_2_ProgramHadPeami.HafrashaOvedMaavid.NumDb_MaavidTag > (double)0)
+                if (bH_CommonUnits_ProgramKayam_2_ProgramHadPeami.HafrashaOvedMaavid.NumDb_MaavidTag > 0)
                     {
                     // The program start must fall inside the employment period of this employer.
                     // Otherwise the one-time deposit is not linked to that employer, and the

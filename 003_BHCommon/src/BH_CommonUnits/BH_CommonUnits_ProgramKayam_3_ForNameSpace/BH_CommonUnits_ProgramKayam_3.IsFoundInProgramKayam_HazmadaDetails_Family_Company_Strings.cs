@@ -253,7 +253,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_3_ForNameSpace
                     // build up across periods and are never overwritten.
                     ref_bH_CommonUnits_ProgramKayam_3_ListOfOneYearTagmulimAndPremiaNominalit[
                         BH_CommonUnits_ProgramKayam_3_Year_Index].Tagmulim.SimpleAdditionIntoFirst(
-                            (double)0,
+                            0,
                             BH_CommonUnits_ProgramKayam_3_ListOfOneSalAndHafrashot_SchumHafrashaPlusMaavidPremiotInFormatOfPidionTagmulim
                                 [BH_CommonUnits_ProgramKayam_3_Year_Index],
                             ref_bH_CommonUnits_ProgramKayam_3_ListOfOneYearTagmulimAndPremiaNominalit[

@@ -74,7 +74,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 				// Pairs are visited only as i < j, so each unordered pair of pensions is reported
 				// once. Three pensions starting in the same year give three lines: (0,1), (0,2)
 				// and (1,2).
-				for (currI = (int)(0); (currI) <= (int)((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1)); currI++)
+				for (currI = 0; (currI) <= ((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1)); currI++)
 				{
 					L_BL_Is_FuturePayment_KizvaAt_currI = BH_CommonUnits_Kizva_0.F_BH_Is_FuturePayment_Kizva(bH_CommonUnits_Validate_4_FuturePayment.Data[currI]);
 
@@ -82,9 +82,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 					{
 						// The last index has no later entry to pair with. The inner loop bound
 						// already gives it no iterations.
-						if ((currI) <= ((int)((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (2))))
+						if ((currI) <= ((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (2)))
 						{
-							for (currIplus = (int)((currI) + (1)); (currIplus) <= (int)((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1)); currIplus++)
+							for (currIplus = ((currI) + (1)); (currIplus) <= ((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1)); currIplus++)
 							{
 								L_BL_Is_FuturePayment_KizvaAt_currIplus = BH_CommonUnits_Kizva_0.F_BH_Is_FuturePayment_Kizva(bH_CommonUnits_Validate_4_FuturePayment.Data[currIplus]);
 
@@ -199,7 +199,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 
 				// Every entry that is not a pension is ignored, and each offending pension adds
 				// one line. The error is raised once for all of them.
-				for (currentI = (int)(0); (currentI) <= (int)((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1)); currentI++)
+				for (currentI = 0; (currentI) <= ((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1)); currentI++)
 				{
 					L_BL_Is_FuturePayment_KizvaAt_currentI = BH_CommonUnits_Kizva_0.F_BH_Is_FuturePayment_Kizva(bH_CommonUnits_Validate_4_FuturePayment.Data[currentI]);
 
@@ -303,13 +303,13 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 				// This is a full cross product and not the i < j scheme of the single-list check.
 				// Every demand pension is paired with every commitment pension, so 2 and 3
 				// pensions give up to 6 lines. Pairs inside one list are not examined here.
-				for (currIndx_TazrimDemands_FuturePayment = (int)(0); (currIndx_TazrimDemands_FuturePayment) <= (int)((bH_CommonUnits_Validate_4_TazrimDemands_FuturePayment.Data.Count) - (1)); currIndx_TazrimDemands_FuturePayment++)
+				for (currIndx_TazrimDemands_FuturePayment = 0; (currIndx_TazrimDemands_FuturePayment) <= ((bH_CommonUnits_Validate_4_TazrimDemands_FuturePayment.Data.Count) - (1)); currIndx_TazrimDemands_FuturePayment++)
 				{
 					L_BL_Is_XXX_FuturePayment_KizvaItemIndx = BH_CommonUnits_Kizva_0.F_BH_Is_FuturePayment_Kizva(bH_CommonUnits_Validate_4_TazrimDemands_FuturePayment.Data[currIndx_TazrimDemands_FuturePayment]);
 
 					if (L_BL_Is_XXX_FuturePayment_KizvaItemIndx == true)
 					{
-						for (currIndx_HithayvuiotHodshiot = (int)(0); (currIndx_HithayvuiotHodshiot) <= (int)((bH_CommonUnits_Validate_4_HithayvuiotHodshiot_FuturePayment.Data.Count) - (1)); currIndx_HithayvuiotHodshiot++)
+						for (currIndx_HithayvuiotHodshiot = 0; (currIndx_HithayvuiotHodshiot) <= ((bH_CommonUnits_Validate_4_HithayvuiotHodshiot_FuturePayment.Data.Count) - (1)); currIndx_HithayvuiotHodshiot++)
 						{
 							L_BL_Is_YYY_FuturePayment_KizvaItemIndx = BH_CommonUnits_Kizva_0.F_BH_Is_FuturePayment_Kizva(bH_CommonUnits_Validate_4_HithayvuiotHodshiot_FuturePayment.Data[currIndx_HithayvuiotHodshiot]);
 
@@ -414,7 +414,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 
 				// The loop condition stops at the first clash, so at most one pension is reported
 				// and at most one error is written. Later clashing pensions are not listed.
-				for (currIndx = (int)(0); (false == L_BL_There_Is_A_CurrIndex_Kizva_StartingToBeGranted_At_Other_Than_Janury_1st) && ((currIndx) <= (int)((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1))); currIndx++)
+				for (currIndx = 0; (false == L_BL_There_Is_A_CurrIndex_Kizva_StartingToBeGranted_At_Other_Than_Janury_1st) && ((currIndx) <= ((bH_CommonUnits_Validate_4_FuturePayment.Data.Count) - (1))); currIndx++)
 				{
 					L_BL_Is_FuturePayment_KizvaAt_CurrIndex = BH_CommonUnits_Kizva_0.F_BH_Is_FuturePayment_Kizva(bH_CommonUnits_Validate_4_FuturePayment.Data[currIndx]);
 

@@ -127,7 +127,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace {
                     bool b_IsOk = false;
                     // The start value is only a filler for the ref parameter and is never read
                     // after the call.
-                    int i_ForBHISOKOut = (int)99999999;
+                    int i_ForBHISOKOut = 99999999;
                     BH_CommonUnits_Conversion_0.P_BH_ConvertStringToInteger(
                         bH_CommonUnits_Validate_6_PirteiOved.S_MPR_MAASIK_BE_YATZRAN,
                         ref  i_ForBHISOKOut, ref  b_IsOk);
@@ -156,7 +156,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace {
                     // Reset both ref values so the result of the employer-number conversion cannot
                     // carry into the policyholder-number check.
                     b_IsOk = false;
-                    i_ForBHISOKOut = (int)99999999;
+                    i_ForBHISOKOut = 99999999;
                     BH_CommonUnits_Conversion_0.P_BH_ConvertStringToInteger(
                         bH_CommonUnits_Validate_6_PirteiOved.S_MISPAR_BAAL_POLISA_SHEEINO_MEVUTAH,
                         ref  i_ForBHISOKOut, ref  b_IsOk);

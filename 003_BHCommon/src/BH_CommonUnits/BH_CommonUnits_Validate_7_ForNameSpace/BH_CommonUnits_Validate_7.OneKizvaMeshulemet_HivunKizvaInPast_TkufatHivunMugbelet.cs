@@ -136,7 +136,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 			// Integer division drops the remaining months. For example, 131 full months gives 10
 			// whole years, so a period of 11 years is rejected even though it is shorter than 131
 			// months.
-			Li_KizvaPeriodInYears_Whole = (int)(Li_KizvaPeriodInYears / 12);
+			Li_KizvaPeriodInYears_Whole = (Li_KizvaPeriodInYears / 12);
 			// The limited period may not be longer than the whole years left until the death date.
 			// Equal is allowed. When this check fails, the checks by annuity source are skipped
 			// for this entry.

@@ -419,7 +419,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
                     //
                     // ==================================================>>
                     //
-                    bH_CommonUnits_Validate_7_keletControlBasicDetails_UsageDate.NumDb_AbsoluteMaxValue =(double) BH_CommonUnits_Time_3.F_BH_GetNumberOfTkufotBetweenDates_AccordingTo_Tlt_BH_TadirutTashlumim(
+                    bH_CommonUnits_Validate_7_keletControlBasicDetails_UsageDate.NumDb_AbsoluteMaxValue = BH_CommonUnits_Time_3.F_BH_GetNumberOfTkufotBetweenDates_AccordingTo_Tlt_BH_TadirutTashlumim(
                         bH_CommonUnits_Validate_7_AnonaDetails.Lt_Tadirut,
                         bH_CommonUnits_Validate_7_One_AdditionalPropertyForValidationOf_UsageDate.PropertyValueToBeUsed.NumDt_Value,
                         bH_CommonUnits_Validate_7_DeathDate.AddMonths(-1),
