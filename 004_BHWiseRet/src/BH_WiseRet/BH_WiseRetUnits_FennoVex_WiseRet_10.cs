@@ -133,7 +133,7 @@ namespace BH_WiseRet
                                                                                                                                                               ref_bH_WiseRetUnits_FennoVex_WiseRet_10_FennoVex_FutureKizvaotAndHivunim.Details.ProgramKayamUsingTagmulimKizva,
                                                                                                                                                               ref_bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.FennoVex_WiseRet.FutureKizvaotAndHivunim.AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012,
                                                                                                                                                               ref_bH_WiseRetUnits_FennoVex_WiseRet_10_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.SimpleGuiLevel_TagmulimAndKizvaEvent_2012);
-                ((T_OneBaseGenericClass)funcLocal_T_BH_FormIdentification_BreakDownInfoGeneration).Reset();
+                funcLocal_T_BH_FormIdentification_BreakDownInfoGeneration.Reset();
                 // Despite its name, this local holds only the result of the automatic-target check
                 // on Lt_MainRequiredCalculationTarget. Nothing here derives it from dates.
                 funcLocal_bool_NehugimType_1993_2000 =

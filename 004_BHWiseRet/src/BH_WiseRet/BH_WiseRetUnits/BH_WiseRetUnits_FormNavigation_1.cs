@@ -41,7 +41,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 // and nothing in this method reads it afterwards. It is still built on every call,
                 // whichever branch is taken.
                 BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString LOOS_BH_OverflowReasonNotUsedJustReqiredByTheFunction = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
-                ((BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)ref_bH_WiseRetUnits_FormNavigation_1_ReturnFormIdentification).Reset();
+                ref_bH_WiseRetUnits_FormNavigation_1_ReturnFormIdentification.Reset();
                 // The target was reset just above, before this test. Every outcome therefore
                 // starts from the same cleared state, and no flag, code or hierarchy from a
                 // previous navigation survives into it. If the reset were moved below this test,

@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                   // AddOne appends at the end, so Count - 1 is the index of the item just created.
                   // Every assignment below writes through this index, so no other item may be
                   // appended between AddOne and the last assignment.
-                  NumIn__AmountOfNewItems = ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua).Count - 1;
+                  NumIn__AmountOfNewItems = ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua.Count - 1;
                   ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].NumDt_Date = bH_WiseRetUnits_MifratLebitzua_3_EventDate;
                   ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].Lt_MasterSection = Tlt_BH_WiseRest_MifratLebitzua_MasterSection.Lt_Instruction_Not_RelatedToTozar;
                   ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].Lt_MasterSubject = Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_PtorRequest;
@@ -67,7 +67,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
               int NumIn__AmountOfNewItems = default(int);
               // Count - 1 points at the item AddOne just appended. Keep AddOne as the first step,
               // or the assignments below will overwrite an older item.
-              NumIn__AmountOfNewItems = ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua).Count - 1;
+              NumIn__AmountOfNewItems = ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua.Count - 1;
               ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].NumDt_Date = bH_WiseRetUnits_MifratLebitzua_1_NumDt_HarataDate;
               ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].Lt_MasterSection = Tlt_BH_WiseRest_MifratLebitzua_MasterSection.Lt_Instruction_Not_RelatedToTozar;
               ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].Lt_MasterSubject = bH_WiseRetUnits_MifratLebitzua_1_HarataFromRezefKizva_FromWho;
@@ -108,7 +108,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
               // line keeps its own snapshot.
               LTD_Source_And_Destination.SourceProgramDetails.CopyFrom(bH_WiseRetUnits_MifratLebitzua_1_OneMaanakHarataFromRezefKizva_ForMifratLebizua.ProgramDetails);
               LTD_Source_And_Destination.Lt_Source = Tlt_BH_MifratLebitzua_TozarSource.Lt_StandartWhitoutPatur;
-              ((T_BH_List<T_BH_OneReportLine> )ref_bH_WiseRetUnits_MifratLebitzua_1_TozarimDetails).AddOne().EnterLine_SimpleBlackWithDateWithNumber_And_Aux_Source_And_Destination(STR_Maasik_line, NumDt_Date, Tlt_BH_Bool.Lt_True, LTD_Source_And_Destination, 1);
+              ref_bH_WiseRetUnits_MifratLebitzua_1_TozarimDetails.AddOne().EnterLine_SimpleBlackWithDateWithNumber_And_Aux_Source_And_Destination(STR_Maasik_line, NumDt_Date, Tlt_BH_Bool.Lt_True, LTD_Source_And_Destination, 1);
             }
 
           /// <summary>
@@ -120,7 +120,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
               ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua.AddOne();
               int NumIn__AmountOfNewItems = default(int);
               // Count - 1 is the index of the item just added by AddOne.
-              NumIn__AmountOfNewItems = ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua).Count - 1;
+              NumIn__AmountOfNewItems = ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua.Count - 1;
               ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].NumDt_Date = bH_WiseRetUnits_MifratLebitzua_1_NumDt_RequestedDateOfCalculationDate;
               ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].Lt_MasterSection = Tlt_BH_WiseRest_MifratLebitzua_MasterSection.Lt_InstructionRelatedToTozar;
               ((List<T_BH_WiseRet_OneItemOfMifratLebitzua> )ref_bH_WiseRetUnits_MifratLebitzua_1_ListOfOneItemOfMifratLebitzua)[NumIn__AmountOfNewItems].Lt_MasterSubject = bH_WiseRetUnits_MifratLebitzua_1_MasterSubject;

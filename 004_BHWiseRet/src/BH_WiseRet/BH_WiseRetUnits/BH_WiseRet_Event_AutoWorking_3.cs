@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 //==============================================================================================================================================
 
                 // 1, Start
-                ((List<BH_CommonClassesAndTypes_0.T_BH_One_ActualZvirotTypeThatMakeTozar_AdditionalWhenTozarIs_Kizva>)BH_WiseRet_Event_AutoWorking_3_ThisTozar_KizvaDetails_CurrentIteration_FirstMonth_Like_AllOthers).Clear();
+                BH_WiseRet_Event_AutoWorking_3_ThisTozar_KizvaDetails_CurrentIteration_FirstMonth_Like_AllOthers.Clear();
 
                 // Builds the year-by-year details of the added pension, from the request start
                 // date until the death date, as income of type Meyegiahishit with the current
@@ -126,7 +126,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 // Adds the added gross pension to every forward tax form. Entry i of the
                 // income-detail list is read together with tax form i, so both lists must be the
                 // same length and in the same year order.
-                for (bH_CountByRef = 0; bH_CountByRef <= ((List<BH_CommonClassesAndTypes_2.T_BH_OneTofes106>)ref_bH_WiseRet_Event_AutoWorking_3_ForwardIncomeT106_PartialSolution).Count - 1; ++bH_CountByRef)
+                for (bH_CountByRef = 0; bH_CountByRef <= ref_bH_WiseRet_Event_AutoWorking_3_ForwardIncomeT106_PartialSolution.Count - 1; ++bH_CountByRef)
                 {
                     // Yearly gross for that form equals the monthly increase times the number of
                     // payments in that year. For example, 1,000 times 12 is 12,000, and a first
@@ -150,7 +150,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 // 3, Add Same Income ToTozar
                 //
 
-                for (bH_CountByRef = 0; bH_CountByRef <= ((List<BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_One_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka>)bH_WiseRet_Event_AutoWorking_3_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax).Count - 1; bH_CountByRef++)
+                for (bH_CountByRef = 0; bH_CountByRef <= bH_WiseRet_Event_AutoWorking_3_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax.Count - 1; bH_CountByRef++)
                 {
                     bH_Tlt_TargetIncome = BH_CommonClassesAndTypes_LT.Tlt_BH_IncomeExactType.Undefined;
 
@@ -161,7 +161,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                             // When the yearly amounts that are due span at most one year,
                             // including none, they go under the A1 income type. Otherwise they go
                             // under A2.
-                            bH_BoolReturnValue = ((List<BH_CommonClassesAndTypes_Basic_0_Pair.T_BH_OneYearAmount_Or_PercentPair>)((List<BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_One_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka>)bH_WiseRet_Event_AutoWorking_3_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax)[bH_CountByRef].BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit.CurrentIterationAnualHayav_From_AtHadPeamiDate).Count <= 1;
+                            bH_BoolReturnValue = (((List<BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_One_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka>)bH_WiseRet_Event_AutoWorking_3_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax)[bH_CountByRef].BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit.CurrentIterationAnualHayav_From_AtHadPeamiDate).Count <= 1;
 
                             if (bH_BoolReturnValue)
                             {
@@ -203,7 +203,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                         case BH_CommonClassesAndTypes_LT.Tlt_BH_T_BH_One_HadPeami_For_AnualIncrease_SpecialStatus.CasherEthemHadPeami:
                         case BH_CommonClassesAndTypes_LT.Tlt_BH_T_BH_One_HadPeami_For_AnualIncrease_SpecialStatus.CasherNotEthemHadPeami:
                         case BH_CommonClassesAndTypes_LT.Tlt_BH_T_BH_One_HadPeami_For_AnualIncrease_SpecialStatus.CasherNotEthemHadPeami_WithHishuvTofesMilu_ToFindOutHadPeami:
-                            for (bH_InnerCountByRef = 0; bH_InnerCountByRef <= ((List<BH_CommonClassesAndTypes_Basic_0_Pair.T_BH_OneYearAmount_Or_PercentPair>)((List<BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_One_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka>)bH_WiseRet_Event_AutoWorking_3_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax)[bH_CountByRef].BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit.CurrentIterationAnualHayav_From_AtHadPeamiDate).Count - 1; bH_InnerCountByRef++)
+                            for (bH_InnerCountByRef = 0; bH_InnerCountByRef <= (((List<BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_One_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka>)bH_WiseRet_Event_AutoWorking_3_ListOfOne_UsedZviraMeyegiaIshitForIncreaseKizva_WithSpecialTreatment_ToCreateKizvaMezaka_BrutoAmountUsedToPayTax)[bH_CountByRef].BrutoAmountUsedToPayTaxOn_TotalIncomeMeyegiaIshit.CurrentIterationAnualHayav_From_AtHadPeamiDate).Count - 1; bH_InnerCountByRef++)
                             {
                                 // Turns a calendar year into an offset from the first forward
                                 // form. For example, year 2031 with a first form year of 2028 is

@@ -330,7 +330,7 @@ namespace BH_WiseRet.BH_WiseRetUnits
                     ref_bH_WiseRet_MainEvents_Execute_Kelet.Def.CalculationDateSetUp);
                 }
 
-                ((T_OneBaseGenericClass)ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification).Reset();
+                ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification.Reset();
                 // Together with the Reset cast on the line above, this means the simplified screen
                 // always hands back a form identification that is reset and marked not relevant,
                 // whether or not validation allowed the calculation. This screen never reports a

@@ -49,7 +49,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
                 // When indexation is included, the current amount is lowered by hivunPercent. For
                 // example, 3000 at 5 percent gives 2850. A percent above 100 makes the amount
                 // negative.
-                NumDb_KizvaShotefetAtCalculationDate = NumDb_KizvaShotefetAtCalculationDate * ((double)1 - ((double)hivunPercent * (double)0.01));
+                NumDb_KizvaShotefetAtCalculationDate = NumDb_KizvaShotefetAtCalculationDate * (1 - (hivunPercent * (double)0.01));
             }
             Mezaheh_GoremMeshalem.SetManufacturerDefault_KizvaMeshulemet(kizvaIndex);
             // Must run after the start date and starting amount are set, because both are passed

@@ -337,8 +337,8 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             // Nested objects are reset in place, not recreated, keeping the single-instance rule
             // of their getters.
             Aux_DetailsAboutUsingOptionOfPtorInHarataFromRezefKizva.Reset();
-            ((T_OneBaseGenericClass)MeshihatKizvaDate).Reset();
-            ((T_OneBaseGenericClass)HaratahDate).Reset();            
+            MeshihatKizvaDate.Reset();
+            HaratahDate.Reset();            
         }
         public void CopyFrom(T_BH_WiseRet_PrevoiuosPizuiim_UnderRezefKizva_ZviraAndInstructions source)
         {

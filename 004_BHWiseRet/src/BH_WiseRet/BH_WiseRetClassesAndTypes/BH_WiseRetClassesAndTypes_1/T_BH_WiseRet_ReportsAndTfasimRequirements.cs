@@ -68,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         {
             // Sets the stored flag to false together with the three parts, so the flag and the
             // parts agree after this call.
-            B_IsAnyTofesOrReport=(Tlt_BH_Bool)Tlt_BH_Bool.Lt_False;
+            B_IsAnyTofesOrReport=Tlt_BH_Bool.Lt_False;
             MuamadReport.SetNoReport();
             TfasimForNezivut.SetNoTofes();
             TfasimForYazranim.SetNoTofes();

@@ -90,7 +90,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         /// </summary>
         public void Set_Lt_Existance()
         {
-            Lt_Existance = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_True;
+            Lt_Existance = Tlt_BH_Bool.Enum_True;
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         /// </summary>
         public void ReSet_Lt_Existance()
         {
-            Lt_Existance = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_False;
+            Lt_Existance = Tlt_BH_Bool.Enum_False;
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         /// </summary>
         public void Set_Lt_Show()
         {
-            Lt_Show = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_True;
+            Lt_Show = Tlt_BH_Bool.Enum_True;
         }
 
         public void Set_Aux_HasBeenInLeshonit()
         {
-            Aux_HasBeenInLeshonit = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_True;
+            Aux_HasBeenInLeshonit = Tlt_BH_Bool.Enum_True;
         }
 
     #endregion public methods
@@ -129,21 +129,21 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         {
             S_HelpString = string.Empty;
             S_LeshonitName = string.Empty;
-            Lt_Show = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_Unknown; 
-            Lt_Existance = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_Unknown;
-            Aux_HasBeenInLeshonit = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_Unknown;
+            Lt_Show = Tlt_BH_Bool.Enum_Unknown; 
+            Lt_Existance = Tlt_BH_Bool.Enum_Unknown;
+            Aux_HasBeenInLeshonit = Tlt_BH_Bool.Enum_Unknown;
             // This is deliberately False, not Unknown, unlike the flags above it.
-            Lt_Show_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5 = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_False; 
+            Lt_Show_DetailsRequiredForTkufatPtorMasNehehOnHahanasahAccordingTo_9_5 = Tlt_BH_Bool.Enum_False; 
             // Both dates use the shared default date instead of DateTime.MinValue, so code that
             // tests for "no date" must compare against that constant.
             NumDt_Birth = BH_CommonConst_0.L_BH_DefaultDate;
-            Lt_Sex = (Tlt_BH_Sex)Tlt_BH_Sex.Enum_Unknown;
+            Lt_Sex = Tlt_BH_Sex.Enum_Unknown;
             S_PkidShuma = string.Empty;
-            Lt_ThisTofes161_IsMekori = (Tlt_BH_Bool)Tlt_BH_Bool.Enum_Unknown;
+            Lt_ThisTofes161_IsMekori = Tlt_BH_Bool.Enum_Unknown;
             NumDt_OriginalTofesDate = BH_CommonConst_0.L_BH_DefaultDate;
-            NumDb_AnualZikui = (double) 0;
-            NumDb_NekudotZikuiFromKelet = (double) 0;
-            Aux_Calculated_DeathDate = (DateTime) BH_CommonConst_0.L_BH_DefaultDate;
+            NumDb_AnualZikui = 0;
+            NumDb_NekudotZikuiFromKelet = 0;
+            Aux_Calculated_DeathDate = BH_CommonConst_0.L_BH_DefaultDate;
 
             // The nested objects are reset in place rather than replaced, so any reference a
             // caller holds to them stays valid and sees the cleared values.
@@ -247,18 +247,18 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             // just below one step of 0.01 at that precision, so a value such as 0.005 counts as
             // zero, while 0.01 does not.
             ref_KeletControlBasicDetails_NumDb_AnualZikui.NumDb_AbsoluteMaxValue = 50000;
-            ref_KeletControlBasicDetails_NumDb_AnualZikui.NumDb_AbsoluteMinValue = (double) 0;
+            ref_KeletControlBasicDetails_NumDb_AnualZikui.NumDb_AbsoluteMinValue = 0;
             ref_KeletControlBasicDetails_NumDb_AnualZikui.NumInt_RequiredPrecision = 2;
-            ref_KeletControlBasicDetails_NumDb_AnualZikui.NumDb_RequiredEpsilonForChkingZeroValues = (double) 0.0099;
+            ref_KeletControlBasicDetails_NumDb_AnualZikui.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
 
             ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.S_PropertyNameInErrorMessages = "נקודות זיכוי";
             ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = "NumDb_NekudotZikuiFromKelet";
             // Allowed range is 0 to 25.25 credit points with two decimal places. The same 0.0099
             // epsilon means anything under 0.01 is treated as zero.
             ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.NumDb_AbsoluteMaxValue = 25.25;
-            ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.NumDb_AbsoluteMinValue = (double) 0;
+            ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.NumDb_AbsoluteMinValue = 0;
             ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.NumInt_RequiredPrecision = 2;
-            ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.NumDb_RequiredEpsilonForChkingZeroValues = (double) 0.0099;
+            ref_KeletControlBasicDetails_NumDb_NekudotZikuiFromKelet.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
 
             // The nested objects only get a label and a wizard name here. Their own fields get
             // their limits from their own classes.

@@ -51,8 +51,8 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
                 // With an unlisted wizard kind, the flag keeps its previous value. The
                 // floating-point division by zero here yields infinity and throws nothing.
                 default:
-                    double d = (double)1;
-                    double e = (double)0;
+                    double d = 1;
+                    double e = 0;
                     double f = d / e;
                     break;
             }

@@ -104,7 +104,7 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
         {
             this.S_GeneralHeader = string.Empty;
             this.NumDb_TotalZvira = 0;
-            ((List<T_BH_OneMimushNehesFinancy_Usage>)this.Sorted_Usage).Clear();
+            this.Sorted_Usage.Clear();
             this.S_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_SpecificPurpose = string.Empty;
             this.S_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_SpecificPurpose = string.Empty;
             this.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 = Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.Null;

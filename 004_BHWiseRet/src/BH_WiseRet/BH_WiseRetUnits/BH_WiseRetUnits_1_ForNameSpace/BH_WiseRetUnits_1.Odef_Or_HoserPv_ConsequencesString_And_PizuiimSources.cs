@@ -55,7 +55,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
             // passed in is 15 years. The span is based on the system clock, so the result depends
             // on the day the text is produced.
             double BH_WiseRetUnits_1_Temp_PvFromCalculationYearWithPrishaPvNeededToProduceOriginalPensyaFCAmountMonthlyAtEndOfPeriodOfEveryMonth =
-              BH_CommonUnits_Finance_1.F_BH_CalculateAGivenFin(BH_WiseRetPelet_2_NumDb_Odef_Or_HoserPv, (double)(BH_WiseRetUnits_1_CalculationYear - System.DateTime.Today.Year), BH_WiseRetUnits_1_NumDb_AnualInterest, Tlt_TimeStampTiming.Lt_BeforeNextMonthTimeStamp);
+              BH_CommonUnits_Finance_1.F_BH_CalculateAGivenFin(BH_WiseRetPelet_2_NumDb_Odef_Or_HoserPv, (BH_WiseRetUnits_1_CalculationYear - System.DateTime.Today.Year), BH_WiseRetUnits_1_NumDb_AnualInterest, Tlt_TimeStampTiming.Lt_BeforeNextMonthTimeStamp);
 
             #endregion Variable Initialization
 

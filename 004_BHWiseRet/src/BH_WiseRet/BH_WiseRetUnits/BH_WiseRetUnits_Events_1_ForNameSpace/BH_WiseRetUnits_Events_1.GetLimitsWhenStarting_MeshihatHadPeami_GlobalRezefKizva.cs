@@ -250,9 +250,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                     // The up-to-five-years values are zeroed after being moved, so a second call
                     // cannot apply them again; at that point the main percentages are already set
                     // and the flag above is false.
-                    ref_bH_WiseRetUnits_Events_1_UsingTagmulimKizvaHivunDef.NumDb_Hivun_MukeretPercent_UpTo_25Percent_To_5years = (double)0;
+                    ref_bH_WiseRetUnits_Events_1_UsingTagmulimKizvaHivunDef.NumDb_Hivun_MukeretPercent_UpTo_25Percent_To_5years = 0;
 
-                    ref_bH_WiseRetUnits_Events_1_UsingTagmulimKizvaHivunDef.NumDb_Hivun_MezakaPercent_UpTo_25Percent_To_5years = (double)0;
+                    ref_bH_WiseRetUnits_Events_1_UsingTagmulimKizvaHivunDef.NumDb_Hivun_MezakaPercent_UpTo_25Percent_To_5years = 0;
 
                     // The capitalization is then treated as yearly over the program's read-only
                     // five-year period.

@@ -71,7 +71,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         {
             ref_bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_SourcesTaxPayment.NumDb_TotalPayment_ReadOnly = bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_NumDb_PreliminaryTaxPaymentMezuman + bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_NumDb_PreliminaryTaxPaymentHadPeamiRequest_B_IsAmountToPayTheTax_ReadOnly + bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_NumDb_PreliminaryTaxPaymentHadPeamiRequest_TaxCompensation_ReadOnly;
 
-            for (int i = 0; i <= ((List<T_BH_WiseRet_OnePizuiimSourceForTaxPayment>)ref_bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources).Count - 1; i++)
+            for (int i = 0; i <= ref_bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources.Count - 1; i++)
             {
                 // Sources whose tax is 0.0099 or less add nothing to the total, keep their
                 // remaining amount and get no tax text. Their detail line then gets only the
@@ -104,7 +104,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         /// </summary>
         public static void P_BH_WiseRet_PutFinalValuesInto_ItratPizuiimAmount_AfterTax(T_BH_WiseRet_MimushCurrentPizuiimEvent_SourcesTaxPayment ref_bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_SourcesTaxPayment)
         {
-            for (int i = 0; i <= ((List<T_BH_WiseRet_OnePizuiimSourceForTaxPayment>)ref_bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources).Count - 1; i++)
+            for (int i = 0; i <= ref_bH_WiseRetUnits_Events_1_MimushCurrentPizuiimEvent_SourcesTaxPayment.Sources.Count - 1; i++)
             {
                 // Only the combined remaining amount is copied for sources flagged true. For the
                 // other sources the annuity component keeps its start value and the tax is taken

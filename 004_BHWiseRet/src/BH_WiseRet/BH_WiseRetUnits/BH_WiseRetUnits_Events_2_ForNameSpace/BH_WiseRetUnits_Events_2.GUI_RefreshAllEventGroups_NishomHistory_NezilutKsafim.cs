@@ -257,7 +257,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         // "Present.NehasimFinansiim.PikadonMezuman.Lt_IsActive" - [READ ONLY]
                         // Boolean"Y/C"
                         // Y - Yes; C - No
-                        if (((Tlt_BH_Bool) (Tlt_BH_Bool.Lt_YES)) == ((Tlt_BH_Bool) (bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.PikadonMezuman.Lt_IsActive)))
+                        if (Tlt_BH_Bool.Lt_YES == bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.PikadonMezuman.Lt_IsActive)
                         {                         
                             // The Pikdonot event follows PikadonMezuman being active.
                             min_IsEventMarkAtLeastOne_NezilutNativeEvents = true;
@@ -273,7 +273,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         // "Present.NehasimFinansiim.SaveProgram.Lt_IsActive" - [READ ONLY]
                         // Boolean"Y/C"
                         // Y - Yes; C - No
-                        if (((Tlt_BH_Bool) (Tlt_BH_Bool.Lt_YES)) == ((Tlt_BH_Bool) (bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.SaveProgram.Lt_IsActive)))
+                        if (Tlt_BH_Bool.Lt_YES == bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.SaveProgram.Lt_IsActive)
                         {                         
                             // The SavePrograms event follows SaveProgram being active.
                             min_IsEventMarkAtLeastOne_NezilutNativeEvents = true;
@@ -289,7 +289,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         // "Present.NehasimFinansiim.NehesMenaiot.Lt_IsActive" - [READ ONLY]
                         // Boolean"Y/C"
                         // Y - Yes; C - No
-                        if (((Tlt_BH_Bool) (Tlt_BH_Bool.Lt_YES)) == ((Tlt_BH_Bool) (bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.NehesMenaiot.Lt_IsActive)))
+                        if (Tlt_BH_Bool.Lt_YES == bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.NehesMenaiot.Lt_IsActive)
                         {                         
                             // The Menayot event follows NehesMenaiot being active.
                             min_IsEventMarkAtLeastOne_NezilutNativeEvents = true;
@@ -305,7 +305,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         // "Present.NehasimFinansiim.NehesNadlan.Lt_IsActive" - [READ ONLY]
                         // Boolean"Y/C"
                         // Y - Yes; C - No
-                        if (((Tlt_BH_Bool) (Tlt_BH_Bool.Lt_YES)) == ((Tlt_BH_Bool) (bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.NehesNadlan.Lt_IsActive)))
+                        if (Tlt_BH_Bool.Lt_YES == bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.NehesNadlan.Lt_IsActive)
                         {                         
                             // The Nadlan event follows NehesNadlan being active.
                             min_IsEventMarkAtLeastOne_NezilutNativeEvents = true;
@@ -321,7 +321,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
                         // "Present.NehasimFinansiim.Inheritance.Lt_IsActive" - [READ ONLY]
                         // Boolean"Y/C"
                         // Y - Yes; C - No
-                        if (((Tlt_BH_Bool) (Tlt_BH_Bool.Lt_YES)) == ((Tlt_BH_Bool) (bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.Inheritance.Lt_IsActive)))
+                        if (Tlt_BH_Bool.Lt_YES == bH_WiseRetUnits_Events_2_WiseRet.Present.NehasimFinansiim.Inheritance.Lt_IsActive)
                         {                         
                             // The YerushotLekabel event follows Inheritance being active.
                             min_IsEventMarkAtLeastOne_NezilutNativeEvents = true;

@@ -109,7 +109,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
 								// second part is general and it makes - ProgramKayam_OneProgramGeneralDetails, PreEventCalculatedData
 								,false // bIsTheRowHeaderChanged;
-								,(Tlt_BH_AllProgramsKizvaOption)bH_WiseRetUnits_Events_2_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Lt_KizvaOption // bIfTheRowHeaderChanged__lt_b_IsKizvaReallyChanged  // if bIsTheRowHeaderChanged == false then not relevant
+								,bH_WiseRetUnits_Events_2_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Lt_KizvaOption // bIfTheRowHeaderChanged__lt_b_IsKizvaReallyChanged  // if bIsTheRowHeaderChanged == false then not relevant
 								,Tlt_BH_WiseRest_SourceOfProgramKayamRezefKizvaUsageOfmimushAsKizva.Lt_CurrentAzivatAvoda // Tlt_BH_WiseRest_SourceOfProgramKayamRezefKizvaUsageOfmimushAsKizva lt_SourceOfKayamAndRezefKizvaUsageOfmimushAsKizva
 								,lt_B_IsMayumLehaguiAccordingToAmount
 								,bH_WiseRetUnits_Events_2_Kizva_S_GeneralDescription
@@ -201,7 +201,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
 									// second part is general and it makes - ProgramKayam_OneProgramGeneralDetails, PreEventCalculatedData
 									,false // bIsTheRowHeaderChanged;
-									,(Tlt_BH_AllProgramsKizvaOption)bH_WiseRetUnits_Events_2_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Lt_KizvaOption // bIfTheRowHeaderChanged__lt_b_IsKizvaReallyChanged  // if bIsTheRowHeaderChanged == false then not relevant
+									,bH_WiseRetUnits_Events_2_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Lt_KizvaOption // bIfTheRowHeaderChanged__lt_b_IsKizvaReallyChanged  // if bIsTheRowHeaderChanged == false then not relevant
 									,Tlt_BH_WiseRest_SourceOfProgramKayamRezefKizvaUsageOfmimushAsKizva.Lt_CurrentAzivatAvoda // Tlt_BH_WiseRest_SourceOfProgramKayamRezefKizvaUsageOfmimushAsKizva lt_SourceOfKayamAndRezefKizvaUsageOfmimushAsKizva
 									,lt_B_IsMayumLehaguiAccordingToAmount
 									,bH_WiseRetUnits_Events_2_Kizva_S_GeneralDescription
@@ -270,7 +270,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 
 									// second part is general and it makes - ProgramKayam_OneProgramGeneralDetails, PreEventCalculatedData
 									,false // bIsTheRowHeaderChanged;
-									,(Tlt_BH_AllProgramsKizvaOption)bH_WiseRetUnits_Events_2_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Lt_KizvaOption // bIfTheRowHeaderChanged__lt_b_IsKizvaReallyChanged  // if bIsTheRowHeaderChanged == false then not relevant
+									,bH_WiseRetUnits_Events_2_Instruction_ProgramMekadmeiHamaratHonLekizvaAndHivun_Lt_KizvaOption // bIfTheRowHeaderChanged__lt_b_IsKizvaReallyChanged  // if bIsTheRowHeaderChanged == false then not relevant
 									,Tlt_BH_WiseRest_SourceOfProgramKayamRezefKizvaUsageOfmimushAsKizva.Lt_CurrentAzivatAvoda // Tlt_BH_WiseRest_SourceOfProgramKayamRezefKizvaUsageOfmimushAsKizva lt_SourceOfKayamAndRezefKizvaUsageOfmimushAsKizva
 									,lt_B_IsMayumLehaguiAccordingToAmount
 									,bH_WiseRetUnits_Events_2_KupaLoMeshalemetLekizva_S_GeneralDescription

@@ -400,7 +400,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                 // The total is reset to zero, so no value from an earlier run remains when there
                 // are no sources.
                 ref_bH_WiseRetUnits_Events_1_Inheritance.NumDb_Total = 0;
-                ((List<T_BH_OneString>) ref_bH_WiseRetUnits_Events_1_Inheritance.SourcesDetailsToPelet).Clear();
+                ref_bH_WiseRetUnits_Events_1_Inheritance.SourcesDetailsToPelet.Clear();
                 // A fixed message stating that no inheritance is expected replaces any earlier
                 // text. The goal note below is still added to it.
                 ref_bH_WiseRetUnits_Events_1_Inheritance.S_Total = "לא צפויה הורשה לדורות הבאים.";

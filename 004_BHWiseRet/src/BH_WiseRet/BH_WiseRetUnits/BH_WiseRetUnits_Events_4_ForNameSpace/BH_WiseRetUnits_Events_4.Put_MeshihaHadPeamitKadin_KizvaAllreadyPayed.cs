@@ -25,7 +25,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 			// may change it.
 			ref_bH_WiseRetUnits_Events_4_Lt_UsingTagmulimHonEventMajorOption = Tlt_BH_DoNot_CentralDesicion_SpecificDesicion_Automatic.Tlt_BH_Automatic;
 			{
-				bool MB_IsActive = (bool)(bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Lt_IsActive == Tlt_BH_Bool.Tlt_BH_Bool_Yes);
+				bool MB_IsActive = (bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Lt_IsActive == Tlt_BH_Bool.Tlt_BH_Bool_Yes);
 				if (MB_IsActive == true)
 				{
 					for (int MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim = 0; MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim <= bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Data.Count - 1; MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim++)
@@ -33,7 +33,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 						{
 							// Only withdrawals with a positive current lump-sum amount get an
 							// entry; zero or negative amounts add nothing.
-							MB_IsActive = (bool)(bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Data[MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim].NumDb_TagmulimHon_CurrentAmount > 0);
+							MB_IsActive = (bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Data[MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim].NumDb_TagmulimHon_CurrentAmount > 0);
 							if (MB_IsActive == true)
 							{
 								// Unlike the annuity method, no matching of identical programs is
@@ -51,7 +51,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 					
 					// The list is marked active whenever it holds any entry, including entries it
 					// held before this call; it is never set back to No here.
-					MB_IsActive = (bool)(ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimHon.Data.Count > 0);
+					MB_IsActive = (ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimHon.Data.Count > 0);
 					if (MB_IsActive == true)
 					{
 						ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimHon.Lt_IsActive = Tlt_BH_Bool.Tlt_BH_Bool_Yes;
@@ -78,7 +78,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 					{
 						// Annuity entries are taken only from withdrawals whose Lt_Show_Kizva flag
 						// is Yes, whatever their amount.
-						MB_IsActive = (bool)(bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Data[MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim].Lt_Show_Kizva == Tlt_BH_Bool.Tlt_BH_Bool_Yes);
+						MB_IsActive = (bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Data[MI_IndexToProgramKayamMeshihaHadPeamitKadin_Tagmulim].Lt_Show_Kizva == Tlt_BH_Bool.Tlt_BH_Bool_Yes);
 						if (MB_IsActive == true)
 						{
 							int MI_IndexToProgramKayamUsingTagmulimKizva, arr_TemporaryCounter;
@@ -120,7 +120,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 					
 					// As above, entries already present before this call also make the list
 					// active.
-					MB_IsActive = (bool)(ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimKizva.Data.Count > 0);
+					MB_IsActive = (ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimKizva.Data.Count > 0);
 					if (MB_IsActive == true)
 					{
 						ref_bH_WiseRetUnits_Events_4_ProgramKayamUsingTagmulimKizva.Lt_IsActive = Tlt_BH_Bool.Tlt_BH_Bool_Yes;
@@ -144,14 +144,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 		public static void P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9bShotefet_KizvaAllreadyPayed(BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_InstructionEventMajorOption bH_WiseRetUnits_Events_4_InstructionEventMajorOption, DateTime bH_WiseRetUnits_Events_4_CalculationDate, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_NetunimHishuviim_Kelet bH_WiseRetUnits_Events_4_NetunimHishuviim, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_KizvaAllreadyPayed bH_WiseRetUnits_Events_4_KizvaAllreadyPayed, BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_ListOfOneKizva9bShotefetForTaxCalculation ref_bH_WiseRetUnits_Events_4_ListOfOneKizva9bShotefetForTaxCalculation)
 		{
 			// Nothing is appended to the 9b list unless the already-paid list is flagged active.
-			bool MB_IsActive = (bool)(bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Lt_isActive == Tlt_BH_Bool.Tlt_BH_Bool_Yes);
+			bool MB_IsActive = (bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Lt_isActive == Tlt_BH_Bool.Tlt_BH_Bool_Yes);
 			if (MB_IsActive == true)
 			{
 				for (int MI_IndexToOneKizvaAllreadyPayed = 0; MI_IndexToOneKizvaAllreadyPayed <= bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data.Count - 1; MI_IndexToOneKizvaAllreadyPayed++)
 				{
 					// Only already-paid pensions of type PensiaHatzavitMehasechem feed the 9b
 					// list; every other type is skipped here.
-					MB_IsActive = (bool)(bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType == Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_PensiaHatzavitMehasechem);
+					MB_IsActive = (bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType == Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_PensiaHatzavitMehasechem);
 					if (MB_IsActive == true)
 					{
 						BH_WiseRetUnits_Events_3.P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9bShotefet_KizvaAllreadyPayed_OneKizva(bH_WiseRetUnits_Events_4_InstructionEventMajorOption, bH_WiseRetUnits_Events_4_CalculationDate, bH_WiseRetUnits_Events_4_NetunimHishuviim, bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed], ref_bH_WiseRetUnits_Events_4_ListOfOneKizva9bShotefetForTaxCalculation);
@@ -174,7 +174,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
 				// Selection is by exclusion: only entries whose type is one of the four
 				// KrenPensyaTgmlit kinds make this false, and only those entries are passed on
 				// below, so a new type lands outside this list unless added here.
-				bool MB_IsActive = (bool)(bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitNifratetMotnit && bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitHatzavitMotnit && bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitRegila && bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitHatavatKizbaBituah);
+				bool MB_IsActive = (bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitNifratetMotnit && bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitHatzavitMotnit && bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitRegila && bH_WiseRetUnits_Events_4_KizvaAllreadyPayed.Data[MI_IndexToOneKizvaAllreadyPayed].Lt_KizvaType != Tlt_BH_KizvaMeshulemetType.Tlt_BH_KizvaMeshulemetType_KrenPensyaTgmlitHatavatKizbaBituah);
 				// The branch runs on false, the inverse of the other methods in this file; with an
 				// empty Data list nothing is appended.
 				if (MB_IsActive == false)

@@ -119,10 +119,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace {
                         bH_WiseRetUnits_Events_4_ProgramPossibilityForTagmulimAndKizva_OneProgram.SimpleZvirotTagmulim.NumDb_TotalTagHon, 0.00999999)) {
                 // Capital is shown only when its total exceeds just under one cent. A total of
                 // 0.005 counts as nothing and leaves the flag false.
-                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Hon = (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True;
+                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Hon = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True;
 
             } else {
-                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Hon = (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False;
+                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Hon = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False;
 
             }
 
@@ -144,10 +144,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace {
                 bH_WiseRetUnits_Events_4_ProgramPossibilityForTagmulimAndKizva_OneProgram.SimpleZvirotTagmulim.NumDb_TotalTagKizva_Till1997_2000, 0.00999999)) {
                 // Uses the same near-one-cent threshold as the capital part, applied to the
                 // annuity total up to 1997/2000.
-                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Kizva = (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True;
+                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Kizva = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_True;
 
             } else {
-                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Kizva = (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False;
+                ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Kizva = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Lt_False;
 
             }
 
@@ -172,7 +172,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace {
 
 
             if (ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Hon ==
-                (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool
                     .Lt_True) {
 
                 // This suffix is built only when capital is shown. In case 2 it therefore stays
@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace {
             }
 
             if (ref_bH_WiseRetUnits_Events_4_ProgramKayamMeshihaHadPeamitKadin_Tagmulim_OneProgram.Lt_Show_Kizva ==
-                (BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool)BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool
                     .Lt_True) {
                 bH_WiseRetUnits_Events_4_Number += 2;
             }

@@ -44,7 +44,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 	       T_BH_ProgramGeneralDetailsForMeshihatKsafim LocProgramGeneralDetailsForMeshihatKsafim = new T_BH_ProgramGeneralDetailsForMeshihatKsafim();
 		   T_BH_OneTkufa_Kelet LocOneTkufa = new T_BH_OneTkufa_Kelet();
 	       //
-	       ref_bH_WiseRetUnits_Events_5_ProgramKayamUsingTagmulimKizva.Lt_IsActive = (Tlt_BH_Bool) Tlt_BH_Bool.Yes;
+	       ref_bH_WiseRetUnits_Events_5_ProgramKayamUsingTagmulimKizva.Lt_IsActive = Tlt_BH_Bool.Yes;
 	       //
            if (bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Lt_IsActive)
                {
@@ -89,7 +89,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 		       //
 		       if (ref_bH_WiseRetUnits_Events_5_ProgramKayamUsingTagmulimKizva.Data.Count > 0)
                {
-               ref_bH_WiseRetUnits_Events_5_ProgramKayamUsingTagmulimKizva.Lt_IsActive = (Tlt_BH_Bool) Tlt_BH_Bool.WasEvaluated_Yes;
+               ref_bH_WiseRetUnits_Events_5_ProgramKayamUsingTagmulimKizva.Lt_IsActive = Tlt_BH_Bool.WasEvaluated_Yes;
                }
 		       }
 		   }
@@ -104,7 +104,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
            {
 	       Int32 LocDataCount;
 	       //
-	       ref_bH_WiseRetUnits_Events_5_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Lt_IsActive = (Tlt_BH_Bool) Tlt_BH_Bool.Yes;
+	       ref_bH_WiseRetUnits_Events_5_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Lt_IsActive = Tlt_BH_Bool.Yes;
 	       //
            if (bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Lt_IsActive)
                {
@@ -112,7 +112,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
                   {
                   // Only programs already evaluated as possibly paying a one-time withdrawal are
                   // listed. Programs with a plain Yes or No are skipped.
-                  if (bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Data[i].Lt_MeshihaHadPeamitKadin_Tagmulim_MightBePayed == (Tlt_BH_Bool) Tlt_BH_Bool.WasEvaluated_Yes)
+                  if (bH_WiseRetUnits_Events_5_ProgramPossibilityForTagmulimAndKizva.Data[i].Lt_MeshihaHadPeamitKadin_Tagmulim_MightBePayed == Tlt_BH_Bool.WasEvaluated_Yes)
 			          {
 			          // The two old-fund families are left out even when a withdrawal might be
 			          // paid.
@@ -121,7 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 			              {
                           // The result is flagged as evaluated only once a qualifying program is
                           // found. With none, it stays at plain Yes and gets no entries.
-                          ref_bH_WiseRetUnits_Events_5_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Lt_IsActive = (Tlt_BH_Bool) Tlt_BH_Bool.WasEvaluated_Yes;
+                          ref_bH_WiseRetUnits_Events_5_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Lt_IsActive = Tlt_BH_Bool.WasEvaluated_Yes;
                           //
                           ref_bH_WiseRetUnits_Events_5_ProgramKayamMeshihaHadPeamitKadin_Tagmulim.Data.AddOne();
                           // AddOne appends at the end, so the new entry is the last index. It is
@@ -159,16 +159,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
 		   //
 		   bH_WiseRetUnits_Events_5_AzivatAvodaEvent.GetSubOption (bH_WiseRetUnits_Events_5_NushatShiluvOption, bH_WiseRetUnits_Events_5_PtorOnKizva_Or_PtorOnManak, bH_WiseRetUnits_Events_5_AzivatAvodaEvent, Loc_AzivatAvodaEvent_SubOption);
            //
-		   LocSimpleGuiLevelKerenHishtalmutEvent.Lt_Show = (Tlt_BH_Bool) Tlt_BH_Bool.Yes;
-		   LocSimpleGuiLevelKerenHishtalmutEvent.Details.Lt_IsActive = (Tlt_BH_Bool) Tlt_BH_Bool.Yes;
+		   LocSimpleGuiLevelKerenHishtalmutEvent.Lt_Show = Tlt_BH_Bool.Yes;
+		   LocSimpleGuiLevelKerenHishtalmutEvent.Details.Lt_IsActive = Tlt_BH_Bool.Yes;
 		   // Lt_Show and Details are first set to Yes and then moved to the do-not-show state.
 		   // Only when some fund has a balance are they raised to WasEvaluated_Yes and filled.
 		   LocSimpleGuiLevelKerenHishtalmutEvent.Set_LtShowTo_DoNotShowState();
 		   //
 		   if (bH_WiseRetUnits_Events_15_IsAnyKupaWithZvira_SimpleGuiLevel)
               {
-              LocSimpleGuiLevelKerenHishtalmutEvent.Lt_Show = (Tlt_BH_Bool) Tlt_BH_Bool.WasEvaluated_Yes;
-              LocSimpleGuiLevelKerenHishtalmutEvent.Details.Lt_IsActive = (Tlt_BH_Bool) Tlt_BH_Bool.WasEvaluated_Yes;
+              LocSimpleGuiLevelKerenHishtalmutEvent.Lt_Show = Tlt_BH_Bool.WasEvaluated_Yes;
+              LocSimpleGuiLevelKerenHishtalmutEvent.Details.Lt_IsActive = Tlt_BH_Bool.WasEvaluated_Yes;
               BH_WiseRetUnits_Events_2.P_BH_WiseRet_PutProgramKayam_KupatGemal_Lehishtalmut_Into_SimpleGuiLevel_KerenHishtalmutEvent (bH_WiseRetUnits_Events_5_NumDt_RequestedDateOfCalculationDate, 
 		                                                                bH_WiseRetUnits_Events_5_AzivatAvodaEvent.Instruction.PrishaDef.Lt_KizvaOption,
 		                                                                bH_WiseRetUnits_Events_5_ProgramKayam_KupatGemal_Lehishtalmut, 

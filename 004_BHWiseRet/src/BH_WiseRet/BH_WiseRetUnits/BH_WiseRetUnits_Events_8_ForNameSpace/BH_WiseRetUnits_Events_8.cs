@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_8_ForNameSpace
                                                                                                                         ,BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEvent.PostEventCalculatedData
                                                                                                                         ,BH_CommonClassesAndTypes_3_T_BH_ProgramPidionPizuiimDetailsAndAmountInRezefKizva);
 
-            ((List<T_BH_WiseRet_OneT161_Section8_TashlumAndZviratZehuiot_Pelet>)ref_bH_WiseRetUnits_Events_8_Aux_ChosenMaasikForAzivatAvoda_Kelet.Aux_T161_Section8_TashlumAndZviratZehuiot_ManakeiPizuiim_OnlyForLastMaasik_OnlyPensioni).Clear();
+            ref_bH_WiseRetUnits_Events_8_Aux_ChosenMaasikForAzivatAvoda_Kelet.Aux_T161_Section8_TashlumAndZviratZehuiot_ManakeiPizuiim_OnlyForLastMaasik_OnlyPensioni.Clear();
 
             // The T161 list was cleared just above so that it holds only the rows built here from
             // the pidion details of the pre-event step. The cast throws InvalidCastException if

@@ -208,7 +208,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 bH_WiseRetUnits_FennoVex_1_HowToText_1_14_3 = "";
                 //pensia
                 IsMekorotBenZugMoreThenEpsilon = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(
-                    (double)bH_WiseRetUnits_FennoVex_1_MekorotBenZug.NumDb_PensiaNeto,
+                    bH_WiseRetUnits_FennoVex_1_MekorotBenZug.NumDb_PensiaNeto,
                     0.00999999);
                 if (IsMekorotBenZugMoreThenEpsilon)
                 {
@@ -263,7 +263,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                                 " "
                                 + bH_WiseRetUnits_FennoVex_1_HowToText_1_14_3
                                 + " פנסיה בסך "
-                            + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((Double)bH_WiseRetUnits_FennoVex_1_MekorotBenZug.NumDb_PensiaNeto,
+                            + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_1_MekorotBenZug.NumDb_PensiaNeto,
                                 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.KameotAfterZero)
                             + " ש'ח.";
                             break;
@@ -305,7 +305,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                                 " "
                                 + bH_WiseRetUnits_FennoVex_1_HowToText_1_14_3
                                 + " פנסיה בסך "
-                                + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((Double)bH_WiseRetUnits_FennoVex_1_MekorotBenZug.NumDb_PensiaNeto,
+                                + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_1_MekorotBenZug.NumDb_PensiaNeto,
                                 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.KameotAfterZero)
                                 + " ש'ח.";
                             

@@ -40,7 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                 // and as dedicated to the exempt severance above the ceiling for form 161.
                 ref_bH_WiseRetUnits_FennoVex_1_HonAndFinance_Final_PizuiimPturimOverTikra.Details.Data[i].Usage.Set_GeneralRezerva_Lt_RestOfTheMoneyIfLeft();
                 ref_bH_WiseRetUnits_FennoVex_1_HonAndFinance_Final_PizuiimPturimOverTikra.Details.Data[i].Usage.Lt_IsDedicatedToSomthingInTheFuture
-                     = (int)(BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_IsDedicatedToSomthingInTheFuture_For_FennoVex(Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_TofesChishuvNetoMeufTakra161_Piturin_Pturimot));
+                     = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_IsDedicatedToSomthingInTheFuture_For_FennoVex(Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_TofesChishuvNetoMeufTakra161_Piturin_Pturimot);
 
                 // Option 1 goes with an explicit date, so the usage date is the requested
                 // calculation date for every entry.

@@ -188,7 +188,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             //Calcualte amount of kizva according to program's total
             l_Double_TagmulimThatCreateKizvaRatio = ref_bH_WiseRetUnits_FennoVex_2_OneProgramsDetails_Kelet.LimitationOf2012.NumDb_TotalTashlumimPturim_Till2012 == 0 ? 0 : ref_bH_WiseRetUnits_FennoVex_2_OneProgramsDetails_Kelet.LimitationOf2012.NumDb_TotalPidionTagmulimThatCreateKizva_Mukeret_Till2012 / ref_bH_WiseRetUnits_FennoVex_2_OneProgramsDetails_Kelet.LimitationOf2012.NumDb_TotalTashlumimPturim_Till2012;
 
-            ((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0_Pair.T_BH_One_PairOfAmountWithIndex>)(ref_bH_WiseRetUnits_FennoVex_2_PidionKizvaMukeret_To_TashlumimPturim_Ratio)).AddOne().SetValues
+            ref_bH_WiseRetUnits_FennoVex_2_PidionKizvaMukeret_To_TashlumimPturim_Ratio.AddOne().SetValues
             (
 
               bH_WiseRetUnits_FennoVex_2_ProgramIndexInList,

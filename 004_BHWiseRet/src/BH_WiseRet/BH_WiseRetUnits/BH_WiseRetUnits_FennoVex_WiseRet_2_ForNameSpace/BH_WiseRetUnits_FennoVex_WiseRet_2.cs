@@ -103,7 +103,7 @@ T_BH_WiseRet_ListOfOne_T161D_WiseRet_KizvaAndHivun
                 FennoVex_WiseRet_Temp_NumDt_LastDateOfinterestForNextIteration = BH_CommonConst_0.L_BH_FutureMaxDate;
 
                 for (int FennoVex_Temp_NumInt = 0;
-                     FennoVex_Temp_NumInt <= (int)bH_WiseRetUnits_T161D_WiseRet_2_KizvaotAndHivunim_Data.Count - 1;
+                     FennoVex_Temp_NumInt <= bH_WiseRetUnits_T161D_WiseRet_2_KizvaotAndHivunim_Data.Count - 1;
                      FennoVex_Temp_NumInt++) {
 
                     BH_WiseRetUnits_MeholelWiseRetCommon_1.P_BH_WiseRet_MeholelWiseRetCommon_PutData_Into_T_BH_WiseRet_Kelet_AfterHakamtNishomRelated_Present_KizvaMeshulemet_Zikna_And_Past_BackwardIncome_KizvaMeshulemetPart_SingleKizva(

@@ -169,7 +169,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
 
             // Data is cast to a List on each access. The cast throws if Data holds a different
             // collection type. An empty list leaves both targets reset and inactive.
-            for(int I=0; I<((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.Data).Count ; I++)
+            for(int I=0; I<BH_WiseRetUnits_FennoVex_WiseRet_4_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.Data.Count ; I++)
                 BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameSpace.BH_WiseRetUnits_FennoVex_WiseRet_3.P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecuteSourcesTaxPayment_PutDataInto_HonAndFinance_Actual_PrevoiuosPizuiim_Not_UnderRezefKizva_SingleProgram(
                     BH_WiseRetUnits_FennoVex_WiseRet_4_Instruction_PrishaDef_Lt_KizvaOption ,
                     ((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet.Data)[I],
@@ -179,9 +179,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             // Each target becomes active only if it received at least one record. The two checks
             // are independent, so one can be active while the other stays inactive. Neither is
             // ever lowered to BH_No here.
-            if (((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_OneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet>)ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Kelet.Details.Data).Count > 0)
+            if (ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Kelet.Details.Data.Count > 0)
                 ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_Till2008_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.BH_Yes;
-            if (((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_OneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet>)ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008_Kelet.Details.Data).Count > 0)
+            if (ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008_Kelet.Details.Data.Count > 0)
                 ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_PrevoiuosPizuiim_Not_UnderRezefKizva_From2008_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.BH_Yes ;
         }
 
@@ -206,9 +206,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             // Clears the output before the loop so that a repeated call rebuilds it instead of
             // appending to the previous result.
             ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Reset() ;
-            for (int I = 0; I < ((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data).Count; I++)
+            for (int I = 0; I < BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data.Count; I++)
             {
-                if (((List<BH_CommonClassesAndTypes_8.T_BH_OneMimushNehesFinancy_Usage_Kelet>)((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageHon).Count > 0)
+                if ((((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageHon).Count > 0)
                 {
                     Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.CopyFrom(((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I]);
                     // The false argument marks the usage list this pass keeps. The three flags
@@ -227,7 +227,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                         ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
                         );
                 }
-                if (((List<BH_CommonClassesAndTypes_8.T_BH_OneMimushNehesFinancy_Usage_Kelet>)((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageKizva).Count > 0)
+                if ((((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageKizva).Count > 0)
                 {
                     Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.CopyFrom(((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I]);
                     // Keeps only the pension usages. The false is in the second position, matching
@@ -241,7 +241,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
                         ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet
                         );
                 }
-                if (((List<BH_CommonClassesAndTypes_8.T_BH_OneMimushNehesFinancy_Usage_Kelet>)((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageKupaLoMeshalemetLekizva).Count > 0)
+                if ((((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I].UsageKupaLoMeshalemetLekizva).Count > 0)
                 {
                     Local_Temp_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.CopyFrom(((List<BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)BH_WiseRetUnits_FennoVex_WiseRet_4_AzivatAvoda_aProgramMimushCurrentPizuiim_Kelet.Data)[I]);
                     // Keeps only the UsageKupaLoMeshalemetLekizva usages. The false is in the
@@ -260,7 +260,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_4_ForNameS
             // Raises Lt_IsActive only when at least one pass added a record. This method never
             // sets it back to BH_No. With empty input, or programs whose three usage lists are all
             // empty, the flag is left as it was after Reset.
-            if (((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_FennoVex_OneProgramKayamPrevoiuosPizuiim_Not_UnderRezefKizva_Kelet>)ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Data).Count > 0)
+            if (ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Data.Count > 0)
                 ref_BH_WiseRetUnits_FennoVex_WiseRet_4_HonAndFinance_Final_MimushCurrentPizuiim_Kelet.Details.Lt_IsActive = (int)Tlt_BH_Bool.BH_Yes;
         }
     }

@@ -316,7 +316,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
                 bH_WiseRetUnits_FennoVex_WiseRet_7_ManakPrishaMezumanAndKupaMerkazit_Kelet.Details,
                 ref_bH_WiseRetUnits_FennoVex_WiseRet_7_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.ManakPrishaMezumanAndKupaMerkazit);
 
-            ((CommonTypesBaseOne.T_OneBaseGenericClass)bH_WiseRetUnits_FennoVex_WiseRet_7_FormIdentification).Reset();
+            bH_WiseRetUnits_FennoVex_WiseRet_7_FormIdentification.Reset();
             // Both the result holder and the form identification start clean, so nothing from an
             // earlier run affects the first event.
             bH_WiseRetUnits_FennoVex_WiseRet_7_WiseRet.Reset();
@@ -352,7 +352,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_7_ForNameS
                 // The same holder objects are reused for the instruction event, so they are reset
                 // again to drop what the first event left in them.
                 bH_WiseRetUnits_FennoVex_WiseRet_7_WiseRet.Reset();
-                ((CommonTypesBaseOne.T_OneBaseGenericClass)bH_WiseRetUnits_FennoVex_WiseRet_7_FormIdentification).Reset();
+                bH_WiseRetUnits_FennoVex_WiseRet_7_FormIdentification.Reset();
 
                 switch (bH_WiseRetUnits_FennoVex_WiseRet_7_EventType.Lt_EventType)
                 {

@@ -79,9 +79,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_ManakPiz_1_ForNameSpace
                     ActualGlobalMizuiPtorPeriod = (100 * MisraD) / BH_WiseRetUnits_ManakPiz_1_GlobalTikratPtor_9_7_A;
                     // Caps the year at what is still left on the axis. With 10% requested and 8%
                     // left, the year gets 8%.
-                    ref_BH_WiseRetUnits_ManakPiz_1_ActualGlobalMizuiPtorInTkufatAvoda[(int)YearN].NumDb_Value = Math.Min(ActualGlobalMizuiPtorPeriod, ref_BH_WiseRetUnits_ManakPiz_1_GlobalItratMizuiPtorAxis.Data[indexIn_GlobalItratMizuiPtorAxis].NumDb_ItratMizuiPercent);
+                    ref_BH_WiseRetUnits_ManakPiz_1_ActualGlobalMizuiPtorInTkufatAvoda[YearN].NumDb_Value = Math.Min(ActualGlobalMizuiPtorPeriod, ref_BH_WiseRetUnits_ManakPiz_1_GlobalItratMizuiPtorAxis.Data[indexIn_GlobalItratMizuiPtorAxis].NumDb_ItratMizuiPercent);
                     // Converts the capped percentage back to an amount. 8% of 36500 gives 2920.
-                    ResList[YearN].NumDb_Value = (ref_BH_WiseRetUnits_ManakPiz_1_ActualGlobalMizuiPtorInTkufatAvoda[(int)YearN].NumDb_Value * 0.01) * BH_WiseRetUnits_ManakPiz_1_GlobalTikratPtor_9_7_A;
+                    ResList[YearN].NumDb_Value = (ref_BH_WiseRetUnits_ManakPiz_1_ActualGlobalMizuiPtorInTkufatAvoda[YearN].NumDb_Value * 0.01) * BH_WiseRetUnits_ManakPiz_1_GlobalTikratPtor_9_7_A;
                     // Subtracts after capping, so a non-negative remainder stays non-negative.
                     // Later callers sharing this axis see only what is left.
                     ref_BH_WiseRetUnits_ManakPiz_1_GlobalItratMizuiPtorAxis.Data[indexIn_GlobalItratMizuiPtorAxis].NumDb_ItratMizuiPercent = ref_BH_WiseRetUnits_ManakPiz_1_GlobalItratMizuiPtorAxis.Data[indexIn_GlobalItratMizuiPtorAxis].NumDb_ItratMizuiPercent - ref_BH_WiseRetUnits_ManakPiz_1_ActualGlobalMizuiPtorInTkufatAvoda[YearN].NumDb_Value;

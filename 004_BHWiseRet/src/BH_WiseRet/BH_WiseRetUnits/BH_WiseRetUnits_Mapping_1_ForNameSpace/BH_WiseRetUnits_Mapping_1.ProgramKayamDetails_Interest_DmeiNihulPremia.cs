@@ -269,11 +269,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Mapping_1_ForNameSpace
                                 &&
                                 BH_CommonUnits_General_2
                                     .F_BH_AreTheseNumbersToBeConsiderEqual(
-                                        (double)
+                                        
                                         bH_WiseRetUnits_Mapping_1_DmeiNihulPremia
                                             .Pizuim.Numint_MaslulYoredTkufatYeridaInYears
                                         ,
-                                        (double)
+                                        
                                         bH_WiseRetUnits_Mapping_1_DmeiNihulPremia
                                             .Tagmulim.Numint_MaslulYoredTkufatYeridaInYears
                                         ,

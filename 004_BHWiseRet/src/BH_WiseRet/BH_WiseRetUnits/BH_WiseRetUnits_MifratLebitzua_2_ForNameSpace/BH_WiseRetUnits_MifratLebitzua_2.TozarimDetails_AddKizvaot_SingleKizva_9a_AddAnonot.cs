@@ -86,7 +86,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                       + "].";
     //**************************************
     if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_IsOriginalSourceIsKupaLoMeshalemetLeKizva ==
-        (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
+        Tlt_BH_Bool.Lt_True)
       {
       // T_BH_SimpleGuiLevel_GeneralProgramKayam
       BH_CommonUnits_ProgramKayam_0.P_BH_Put_ProgramGeneralDetailsForMeshihatKsafim_Into_SimpleGuiLevel_GeneralProgramKayam(bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.ProgramGeneralDetails_Of_SourceProgramInCaseOfKupaLoMeshalemetLekizva,
@@ -109,7 +109,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                                                                                                                     bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.NehesFinansiIdentifiers_SourceToBePayedAsKizvaMukeret);
       }
     else if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_MoneySpecificSource ==
-             (Tlt_BH_MoneySpecificSource)Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
+             Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
       {
       // A financial-asset source uses the same builder with the placeholder program left empty. It
       // relies on the asset identifiers instead.
@@ -166,7 +166,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
         // Both branches build the same tax text. They differ only in the heading: "financial asset
         // redemption" versus "redemption of benefits as pension".
         if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_MoneySpecificSource ==
-            (Tlt_BH_MoneySpecificSource)Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
+            Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
           {
           S_Total_Explain_Mukeret = "פדיון נכס פיננסי";
           S_Explain_RegularTax = BH_WiseRetUnits_1.F_BH_WiseRet_GetKizva_PidionAmount_Kizva_Mekadem_Maslul_ForMifratLebizua("מוכרת",
@@ -233,7 +233,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
       // The warning is built before the family check, so it shows even when the family check
       // blanks the continuity tax text.
       if (bH_WiseRetUnits_MifratLebitzua_2_OneKizva9aShotefetForTaxCalculation.Lt_RezefKizvaUsageOfmimushAsKizvaImmediately_IsPizuiimLemasGreaterThenPiziim == 
-          (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
+          Tlt_BH_Bool.Lt_True)
         {
         S_Explain_PizuiimLemasGreater = @" במקרה הנדון סכום הפיצויים למס היה גבוה מסכום הפיצויים בפועל. " +
                                         @"להקטנה מלאה של סכום הפיצויים למס יש לבצע את משיכת הקצבה לפני ההתחשבנות עם מס הכנסה על הפיצויים.";
@@ -339,7 +339,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     // HashvaatAnona
     //
     if (bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_MoneySpecificSource == 
-        (Tlt_BH_MoneySpecificSource)Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
+        Tlt_BH_MoneySpecificSource.Lt_NehasimFinansim)
       S_Assignment_To = "נכס פיננסי [" + BH_CommonUnits_NehasimFinansiim_2.F_BH_Prepare_NehesFinansiIdentifiers_String(bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Aux_NehesFinansiIdentifiers_SourceToBePayedAsAnona) + "]";
     else
       S_Assignment_To = "נכס פנסיוני [" + BH_CommonUnits_ProgramKayam_3.F_BH_Prepare_Family_Company_PolisaNUmber_String_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim(bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Aux_ProgramGeneralDetails_SourceToBePayedAsAnona) + "]";
@@ -359,7 +359,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     // HazmadaRequested
     if (
         bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_IsAmmountDerivedUsingRibitOnly ==
-        (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True
+        Tlt_BH_Bool.Lt_True
        )
       S_Explain_Anona_Rabitonly = "שיטת הצמדת האנונה - [נבחרה חלופה בה סכום האנונה נקבע לפי הריבית התקופתית בתוכנית. ההצמדה נגזרת מתנאי התוכנית].";
     else
@@ -371,7 +371,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
     //
     if (
         bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_IsAnonaPayedFromExternalProgram ==
-        (Tlt_BH_Bool)Tlt_BH_Bool.Lt_False
+        Tlt_BH_Bool.Lt_False
        )
       {
       // For an annuity paid by the plan itself, a compensation source lists the compensation
@@ -388,7 +388,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
       {
         // 1 - mehshev niud
       if (bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Lt_IsAnonaPayedFromExternalSpecificProgram_AfterNiud ==
-          (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
+          Tlt_BH_Bool.Lt_True)
         S_Explain_Anona_Hashvaat = BH_CommonUnits_Anona_1.F_BH_CreateAmountThatShouldBeTransfared_ByNiud_ToExternalAnonaProgram_String
                             (S_Assignment_To,
                             bH_WiseRetUnits_MifratLebitzua_3_OneAnonaForTaxCalculation.Aux_AmountsThatCreateTheAnona.NumDb_TotalAmountRequiredAtStartAnonaDate_PartThatMeshihaFromIt_Pay_Tax,

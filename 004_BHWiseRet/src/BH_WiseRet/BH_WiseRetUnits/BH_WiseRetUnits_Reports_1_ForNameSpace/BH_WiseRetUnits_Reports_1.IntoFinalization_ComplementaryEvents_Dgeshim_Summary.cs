@@ -48,18 +48,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // Short alias for the Details list. Every line below is appended in order, so the
             // header has to be added first to stay on top.
             var r = ref_bH_WiseRetUnits_Events_1_Finalization_ComplementaryEvents.Details;
-            ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן פעילויות משלימות לביצוע");
-            ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.",
+            r.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן פעילויות משלימות לביצוע");
+            r.AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.",
                                                                                                                                                   Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet("מבחינת היועץ, הפעילות הצפויה בהמשך כוללת מעקב אחר הגעת האישורים המתאימים מנציבות מס הכנסה.",
+            r.AddOne().EnterLine_SimpleBlackWithBullet("מבחינת היועץ, הפעילות הצפויה בהמשך כוללת מעקב אחר הגעת האישורים המתאימים מנציבות מס הכנסה.",
                                                                                                                                                   Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet("מבחינת המועמד לייעוץ, הפעילות הצפויה בהמשך היא מציאת מעסיק המשך.",
+            r.AddOne().EnterLine_SimpleBlackWithBullet("מבחינת המועמד לייעוץ, הפעילות הצפויה בהמשך היא מציאת מעסיק המשך.",
                                                                                                                                                   Tlt_BH_BulletType.RegularBullet, 0);
             // The reminder to pay the tax authorities appears only for a strictly positive amount.
             // Zero or a negative value adds no line, so the section ends after the three fixed
             // bullets.
             if (bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly > 0)
-                ((T_BH_List<T_BH_OneReportLine>)r).AddOne().EnterLine_SimpleBlackWithBullet(
+                r.AddOne().EnterLine_SimpleBlackWithBullet(
                     "לא לשכוח להעביר לרשויות המס סכום בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Events_1_NumDb_TaxToPayOnManakPizuiimHayavInRezefPizuiim_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.",
                     Tlt_BH_BulletType.RegularBullet, 0);
 
@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         {
             // The preliminary flag is set so the notice line added next is shown.
             ref_bH_WiseRetUnits_Events_1_Finalization_TfasimForYazranim.Lt_IsPreliminaryDetails = Tlt_BH_Bool.True;
-            ((T_BH_List<T_BH_OneString>)ref_bH_WiseRetUnits_Events_1_Finalization_TfasimForYazranim.PreliminaryDetails).AddOne().S_Value = "מערכת יצירת הטפסים ליצרנים עדיין איננה פעילה.";
+            ref_bH_WiseRetUnits_Events_1_Finalization_TfasimForYazranim.PreliminaryDetails.AddOne().S_Value = "מערכת יצירת הטפסים ליצרנים עדיין איננה פעילה.";
             // Main and footer are set to False so only the preliminary notice appears in this
             // section.
             ref_bH_WiseRetUnits_Events_1_Finalization_TfasimForYazranim.Lt_IsMain = Tlt_BH_Bool.False;
@@ -94,12 +94,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         T_BH_WiseRet_Finalization_Information ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz
       )
         {
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן דגשים רלוונטים ליועץ");
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("עליך להקפיד על משלוח הטפסים המתאימים ולעקוב אחר אישורם בנציבות מס הכנסה.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("המערכת עוקבת אחר פעילויות עתידיות לביצוע ותתריע בפניך על אישורים למיניהם אותם יש לקבל ועדיין לא התקבלו.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("לצורך ביצוע המעקב, פתח את קובץ המועמד ובצע אירוע 'דאגה ללקוח'.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details).AddOne().EnterLine_SimpleBlackWithBullet("בגרסאות עתידיות, מנגנון המעקב והדיווח צפוי להיות אוטומטי.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן דגשים רלוונטים ליועץ");
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details.AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details.AddOne().EnterLine_SimpleBlackWithBullet("עליך להקפיד על משלוח הטפסים המתאימים ולעקוב אחר אישורם בנציבות מס הכנסה.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details.AddOne().EnterLine_SimpleBlackWithBullet("המערכת עוקבת אחר פעילויות עתידיות לביצוע ותתריע בפניך על אישורים למיניהם אותם יש לקבל ועדיין לא התקבלו.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details.AddOne().EnterLine_SimpleBlackWithBullet("לצורך ביצוע המעקב, פתח את קובץ המועמד ובצע אירוע 'דאגה ללקוח'.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToYoetz.Details.AddOne().EnterLine_SimpleBlackWithBullet("בגרסאות עתידיות, מנגנון המעקב והדיווח צפוי להיות אוטומטי.", Tlt_BH_BulletType.RegularBullet, 0);
 
         }
 
@@ -112,11 +112,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
         T_BH_WiseRet_Finalization_Information ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad
       )
         {
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן דגשים רלוונטים לנועץ");
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("מדובר בהחלטות ופעילויות שהשלכותיהן תבואנה לידי ביטוי בעתיד, אפילו בעוד עשרות שנים.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("בעת ביצוע/מימוש פעולה אשר בוצעה במסגרת הרצפים, ייתכן ותידרש להציג אישור הנציבות לפעולה שבוצעה.", Tlt_BH_BulletType.RegularBullet, 0);
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details).AddOne().EnterLine_SimpleBlackWithBullet("לכן, מומלץ מאד לשמור עותק של כל בקשה המופנית לנציבות מס הכנסה וכמובן כל אישור המתקבל כתוצאה מבקשה זו.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue, "להלן דגשים רלוונטים לנועץ");
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details.AddOne().EnterLine_SimpleBlackWithBullet("עזיבת העבודה כוללת רצפים.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details.AddOne().EnterLine_SimpleBlackWithBullet("מדובר בהחלטות ופעילויות שהשלכותיהן תבואנה לידי ביטוי בעתיד, אפילו בעוד עשרות שנים.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details.AddOne().EnterLine_SimpleBlackWithBullet("בעת ביצוע/מימוש פעולה אשר בוצעה במסגרת הרצפים, ייתכן ותידרש להציג אישור הנציבות לפעולה שבוצעה.", Tlt_BH_BulletType.RegularBullet, 0);
+            ref_bH_WiseRetUnits_Events_1_Finalization_DgeshimToMuamad.Details.AddOne().EnterLine_SimpleBlackWithBullet("לכן, מומלץ מאד לשמור עותק של כל בקשה המופנית לנציבות מס הכנסה וכמובן כל אישור המתקבל כתוצאה מבקשה זו.", Tlt_BH_BulletType.RegularBullet, 0);
         }
         /// <summary>
         /// Fills the follow-up actions section for a leaving event outcome with a single header
@@ -128,7 +128,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             T_BH_WiseRet_Finalization_Information ref_bH_WiseRetUnits_Events_1_Finalization_ComplementaryEvents
          )
         {
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Events_1_Finalization_ComplementaryEvents.Details).AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue,
+            ref_bH_WiseRetUnits_Events_1_Finalization_ComplementaryEvents.Details.AddOne().EnterLine_Header_Bold_UnderLIne_WithColor(Tlt_BH_PositionInLine.CenterInLine, Tlt_BH_Colour.Blue,
             "אין צורך בפעילויות משלימות מעבר למה שפורט עד כה.");
         }
 
@@ -143,21 +143,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
           Tlt_BH_Bool bH_WiseRetUnits_Reports_1_Lt_IsUnderRezefPizuiim_ReadOnly,
           T_BH_WiseRet_Finalization_Information ref_bH_WiseRetUnits_Reports_1_Finalization_Summary)
         {
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne();
+            ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne();
             // True means this choice continues a chain from earlier work periods, and the wording
             // says so. Any other value gets the short sentence.
             if (bH_WiseRetUnits_Reports_1_Lt_IsUnderRezefPizuiim_ReadOnly == Tlt_BH_Bool.True)
             {
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("בחרת ברצף פיצויים, אשר ממשיך שרשרת רצף פיצויים של תקופות עבודה קודמות בהן נבחר רצף פיצויים.");
+                ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("בחרת ברצף פיצויים, אשר ממשיך שרשרת רצף פיצויים של תקופות עבודה קודמות בהן נבחר רצף פיצויים.");
             }
             else
             {
 
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("בחרת ברצף פיצויים.");
+                ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("בחרת ברצף פיצויים.");
 
             }
 
-            ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("כידוע, קיימת תקרה לסכום פיצויים אותם ניתן להחיל ברצף הפיצויים.");
+            ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("כידוע, קיימת תקרה לסכום פיצויים אותם ניתן להחיל ברצף הפיצויים.");
 
             // An epsilon test is used so a tiny leftover from floating point arithmetic is not
             // reported as an excess. For example, 0.0000001 counts as not above the ceiling, while
@@ -168,21 +168,21 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             // printed even when the tax is zero.
             if (isPizuiimAboveCeiling)
             {
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל עולה על התקרה. קיים סכום עודף בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
+                ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל עולה על התקרה. קיים סכום עודף בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_PizuiimPart_Above_MaximumForRezefPizuiimWithNoTax_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
 
 
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("סכום המס אשר חושב לסכום עודף זה הוא בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_TaxToPayOnManakPizuiimHayav_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
+                ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("סכום המס אשר חושב לסכום עודף זה הוא בסך " + F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_NumDb_TaxToPayOnManakPizuiimHayav_ReadOnly, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_Zero_Word) + " ש'ח.");
                 // The instruction to transfer the tax is added only for a strictly positive tax.
                 // This is a plain comparison, not the epsilon test used for the excess above.
                 if (bH_WiseRetUnits_Reports_1_NumDb_TaxToPayOnManakPizuiimHayav_ReadOnly > 0)
                 {
-                    ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("יש להעבירו בהקדם לרשויות המס כמפורט בפרק הפעילויות במפרט לביצוע.");
+                    ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("יש להעבירו בהקדם לרשויות המס כמפורט בפרק הפעילויות במפרט לביצוע.");
 
                 }
             }
             else
             {
-                ((T_BH_List<T_BH_OneReportLine>)ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details).AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל איננו עולה על התקרה.");
+                ref_bH_WiseRetUnits_Reports_1_Finalization_Summary.Details.AddOne().EnterLine_SimpleBlack("במקרה הנדון, סכום הפיצויים בפועל איננו עולה על התקרה.");
 
             }
         }
@@ -218,7 +218,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
 
             // The output report data takes its contents from the input through CopyFrom.
             ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiimForReport.CopyFrom(bH_WiseRetUnits_Reports_1_NehasimFinansiimForReport);
-            ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+            ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
             // Numbering starts at 1 for the copied listing lines.
             IY_LineNumberPele = 1;
             // Set to -1 together with the single AddOne above, so the first increment points at
@@ -226,10 +226,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             IY_FinansiyimSectionHeaderPele = -1;
             // Copies every input line in order. An empty input leaves the output with one blank
             // slot.
-            for (II = 0; II <= ((List<T_BH_OneReportLine>)bH_WiseRetUnits_Reports_1_NehasimFinansiim).Count - 1; II++)
+            for (II = 0; II <= bH_WiseRetUnits_Reports_1_NehasimFinansiim.Count - 1; II++)
             {
 
-                ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+                ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
                 // Stays in step with the AddOne above, so the write lands on the slot that was
                 // empty before it.
                 IY_FinansiyimSectionHeaderPele += 1;
@@ -244,26 +244,26 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // Numbering restarts at 1 for the asset section, separately from the copied
                 // listing.
                 IY_LineNumberPele = 1;
-                for (int IY_Counter4 = 0; IY_Counter4 <= ((List<T_BH_OneNehesFinansiForReport_Kelet>)bH_WiseRetUnits_Reports_1_NehasimFinansiimForReport.Data).Count - 1; ++IY_Counter4)
+                for (int IY_Counter4 = 0; IY_Counter4 <= bH_WiseRetUnits_Reports_1_NehasimFinansiimForReport.Data.Count - 1; ++IY_Counter4)
                 {
                     // Text for one asset line, with its amount and amount header.
                     IY_BH_SFinansiyimSectionHeaderTxt = ((List<T_BH_OneNehesFinansiForReport_Kelet>)bH_WiseRetUnits_Reports_1_NehasimFinansiimForReport.Data)[IY_Counter4].ComposeLineWithAmountAndAmountHeader(false);
                     // Fills the reused line object as a bullet line for this asset.
                     YH_FinalResult.EnterLine_SimpleBlackWithBullet(IY_BH_SFinansiyimSectionHeaderTxt, Tlt_BH_BulletType.RegularBullet, 0);
 
-                    ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+                    ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
                     // Points at the slot added before the newest one, which receives this asset
                     // line.
                     IY_FinansiyimSectionHeaderPele += 1;
                     // Puts the asset bullet into its output slot.
                     P_BH_Put_OneReportLine_Into_OneReportLine_Pelet(ref IY_LineNumberPele, YH_FinalResult, ((List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim)[IY_FinansiyimSectionHeaderPele]);
 
-                    ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+                    ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
                     // Moves the index onto the newest slot without writing to it, which leaves one
                     // blank line after each asset. Two assets give asset, blank, asset, blank.
                     IY_FinansiyimSectionHeaderPele += 1;
                 }
-                ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+                ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
                 // Adds one more blank line between the last asset and the closing header.
                 IY_FinansiyimSectionHeaderPele += 1;
 
@@ -273,7 +273,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // above.
                 YH_FinalResult.EnterLine_Header_Bold_WithColor(Tlt_BH_PositionInLine.RightInLine, Tlt_BH_Colour.Blue, BH_SFinansiyimSectionHeader);
 
-                ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+                ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
                 // Points at the slot for the closing header.
                 IY_FinansiyimSectionHeaderPele += 1;
                 // Puts the closing header into its output slot.
@@ -284,7 +284,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 // Fills the reused line object as a plain black line for the total.
                 YH_FinalResult.EnterLine_SimpleBlack(IY_BH_SFinansiyimSectionHeaderTxt);
 
-                ((T_BH_List<T_BH_OneReportLine_Pelet>)ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim).AddOne();
+                ref_bH_WiseRetUnits_Reports_1_DataGolmi_SourcesPage_NehasimFinansiim.AddOne();
                 // Points at the slot for the total line.
                 IY_FinansiyimSectionHeaderPele += 1;
                 // Puts the total line into its output slot. One blank slot stays after it because

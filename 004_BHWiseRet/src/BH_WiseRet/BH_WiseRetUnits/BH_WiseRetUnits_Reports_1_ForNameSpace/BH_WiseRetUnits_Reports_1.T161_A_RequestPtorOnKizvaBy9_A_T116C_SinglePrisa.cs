@@ -47,9 +47,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 }
 
                 // Amounts are shown with no decimals, and a zero amount is left blank on the form.
-                bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].S_TotalManak = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].Aux_NumDb_TotalManak, 0, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
-                bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].S_ManakPatur = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].Aux_NumDb_ManakPatur, 0, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
-                bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].S_ManakHayav = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].Aux_NumDb_ManakHayav, 0, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].S_TotalManak = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].Aux_NumDb_TotalManak, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].S_ManakPatur = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].Aux_NumDb_ManakPatur, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].S_ManakHayav = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnManakMeshulamBy_9_7_A_Data[i].Aux_NumDb_ManakHayav, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
             }
 
         }
@@ -83,7 +83,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             {
                 // Shows the amount derived from the total taxable amount as a whole number, with
                 // zero left blank.
-                bH_WiseRetUnits_Reports_1_PirteiHahnasah[i].S_TotalAmountNifras = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_PirteiHahnasah[i].Aux_NumDb_TotalAmountNifras_FromTotalAmountHayav, 0, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_PirteiHahnasah[i].S_TotalAmountNifras = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_PirteiHahnasah[i].Aux_NumDb_TotalAmountNifras_FromTotalAmountHayav, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
             }
         }
 
@@ -205,17 +205,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
             for (int i = 0; i <= bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data.Count - 1; i++)
             {
                 //S_MonthlyKizvaAmount
-                bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].S_MonthlyKizvaAmount = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].Aux_NumDb_MonthlyKizvaAmount, 2, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].S_MonthlyKizvaAmount = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].Aux_NumDb_MonthlyKizvaAmount, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
 
 
                 //S_KizvaPturaAmountRequest
-                bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].S_KizvaPturaAmountRequest = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].Aux_NumDb_KizvaPturaAmountRequest, 0, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].S_KizvaPturaAmountRequest = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].Aux_NumDb_KizvaPturaAmountRequest, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
 
 
                 //S_KizvaPturaPercentRequest
                 ldb_Temp2 = 100 * bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].Aux_NumDb_KizvaPturaAmountRequest / bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].Aux_NumDb_MonthlyKizvaAmount;
 
-                bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].S_KizvaPturaPercentRequest = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ldb_Temp2, 3, (Tlt_BH_Pelet_HowToDisplayZeroValueAsString)Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
+                bH_WiseRetUnits_Reports_1_RequestPtorOnKizvaBy9_A_Data[i].S_KizvaPturaPercentRequest = BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ldb_Temp2, 3, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.ZeroValueWillAppearAsAnEmptyString);
 
             }
         }

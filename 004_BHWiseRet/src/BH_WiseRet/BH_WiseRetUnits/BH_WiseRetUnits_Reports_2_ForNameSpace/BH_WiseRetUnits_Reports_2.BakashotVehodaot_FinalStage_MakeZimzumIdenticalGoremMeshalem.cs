@@ -35,11 +35,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
             // With zero or one entry there is nothing to merge, and the list is left exactly as
             // given. Without this guard the loop below would still run and produce the same
             // content, only through a needless copy.
-            boo_isListContainsOneOrZeroDocumentsOnly = ((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data).Count <= 1;
+            boo_isListContainsOneOrZeroDocumentsOnly = ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data.Count <= 1;
 
             if (!boo_isListContainsOneOrZeroDocumentsOnly)
             {
-                while (((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data).Count > 0)
+                while (ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data.Count > 0)
                 {
                     // The first remaining entry is copied into the result and becomes the survivor
                     // for its payer group. Because entries are always taken from the front, the
@@ -47,8 +47,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                     bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data_Parsed.AddOne().CopyFrom(((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data)[0]);
                     // This is the index of the survivor just added, and it stays fixed while the
                     // inner loops merge matches into it.
-                    int_Result = ((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data_Parsed).Count - 1;
-                    ((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data).RemoveAt(0);
+                    int_Result = bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data_Parsed.Count - 1;
+                    ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data.RemoveAt(0);
 
                     boo_PassedPrimaryStandardsTest = true;
 
@@ -62,7 +62,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                         // The bound is read again on every iteration because RemoveAt below
                         // shortens the list during the scan.
-                        while (int_secondStageGoremLoopCounter <= ((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data).Count - 1)
+                        while (int_secondStageGoremLoopCounter <= ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data.Count - 1)
                         {
                             // Identity is decided by the comparison in the Reports_1 unit, always
                             // between the survivor and a candidate that is still in the source
@@ -81,7 +81,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                                 );
 
 
-                                ((List<T_BH_WiseRet_OneT161A_Section4_3_PtorOnKizvaBy9_A_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data).RemoveAt(int_secondStageGoremLoopCounter);
+                                ref_bH_WiseRetUnits_Reports_2_RequestPtorOnKizvaBy9_A_Data.RemoveAt(int_secondStageGoremLoopCounter);
 
                                 boo_PassedPrimaryStandardsTest = true;
 
@@ -114,7 +114,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
         public static void P_BH_WiseRet_CreateReports_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnHivunKizva_SpreadRequestedHivunPaturAmongAllHivunim(T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012 bH_WiseRetUnits_Reports_2_DetailedPtorRequestData,
             T_BH_WiseRet_ListOfOneT161A_Section4_4_PtorOnHivunKizva_Pelet ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva_Data)
         {
-            for (int int_outerLoopCounter = 0; int_outerLoopCounter <= ((List<T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012>)bH_WiseRetUnits_Reports_2_DetailedPtorRequestData).Count - 1; int_outerLoopCounter = int_outerLoopCounter + 1)
+            for (int int_outerLoopCounter = 0; int_outerLoopCounter <= bH_WiseRetUnits_Reports_2_DetailedPtorRequestData.Count - 1; int_outerLoopCounter = int_outerLoopCounter + 1)
             {
                 // The sum has to exceed 0.0099, so totals that round to zero at two decimal places
                 // are not passed on. For example, 0.004 plus 0.005 gives 0.009 and is skipped,
@@ -158,15 +158,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
             int int_Result, int_secondStageGoremLoopCounter;
 
-            boo_isListContainsOneOrZeroDocumentsOnly = ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva).Count <= 1;
+            boo_isListContainsOneOrZeroDocumentsOnly = ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva.Count <= 1;
 
             if (!boo_isListContainsOneOrZeroDocumentsOnly)
             {
-                while (((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva).Count > 0)
+                while (ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva.Count > 0)
                 {
                     bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva_Parsed.AddOne().CopyFrom(((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva)[0]);
-                    int_Result = ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva_Parsed).Count - 1;
-                    ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva).RemoveAt(0);
+                    int_Result = bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva_Parsed.Count - 1;
+                    ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva.RemoveAt(0);
 
                     boo_PassedPrimaryStandardsTest = true;
 
@@ -176,7 +176,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                         int_secondStageGoremLoopCounter = 0;
 
-                        while (int_secondStageGoremLoopCounter <= ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva).Count - 1)
+                        while (int_secondStageGoremLoopCounter <= ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva.Count - 1)
                         {
                             boo_found = BH_WiseRetUnits_Reports_1.F_BH_WiseRet_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestPtorOnHivunKizva_AreBothGoremMeshalemIdentical
                             (   ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva_Parsed)[int_Result],
@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                                         ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva)[int_secondStageGoremLoopCounter]
                                 );
 
-                                ((List<T_BH_WiseRet_OneT161A_Section4_4_PtorOnHivunKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva).RemoveAt(int_secondStageGoremLoopCounter);
+                                ref_bH_WiseRetUnits_Reports_2_RequestPtorOnHivunKizva.RemoveAt(int_secondStageGoremLoopCounter);
 
                                 boo_PassedPrimaryStandardsTest = true;
 
@@ -226,15 +226,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
             bH_WiseRetUnits_Reports_2_RequestRezefPizuiim_Parsed =
                 new T_BH_WiseRet_ListOfOneT161A_Section4_5_1_RezefPizuiim_Pelet();
 
-            boo_isListContainsOneOrZeroDocumentsOnly = ((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim).Count <= 1;
+            boo_isListContainsOneOrZeroDocumentsOnly = ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim.Count <= 1;
 
             if (!boo_isListContainsOneOrZeroDocumentsOnly)
             {
-                while (((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim).Count > 0)
+                while (ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim.Count > 0)
                 {
                     bH_WiseRetUnits_Reports_2_RequestRezefPizuiim_Parsed.AddOne().CopyFrom(((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim)[0]);
-                    int_Result = ((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)bH_WiseRetUnits_Reports_2_RequestRezefPizuiim_Parsed).Count - 1;
-                    ((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim).RemoveAt(0);
+                    int_Result = bH_WiseRetUnits_Reports_2_RequestRezefPizuiim_Parsed.Count - 1;
+                    ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim.RemoveAt(0);
 
                     boo_PassedPrimaryStandardsTest = true;
 
@@ -244,7 +244,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                         int_secondStageGoremLoopCounter = 0;
 
-                        while (int_secondStageGoremLoopCounter <= ((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim).Count - 1)
+                        while (int_secondStageGoremLoopCounter <= ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim.Count - 1)
                         {
                             boo_found = BH_WiseRetUnits_Reports_1.F_BH_WiseRet_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestRezefPizuiim_AreBothGoremMeshalemIdentical
                             (   ((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)bH_WiseRetUnits_Reports_2_RequestRezefPizuiim_Parsed)[int_Result],
@@ -260,7 +260,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                                 );
 
 
-                                ((List<T_BH_WiseRet_OneT161A_Section4_5_1_RezefPizuiim_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim).RemoveAt(int_secondStageGoremLoopCounter);
+                                ref_bH_WiseRetUnits_Reports_2_RequestRezefPizuiim.RemoveAt(int_secondStageGoremLoopCounter);
 
                                 boo_PassedPrimaryStandardsTest = true;
 
@@ -294,15 +294,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
             bH_WiseRetUnits_Reports_2_RequestRezefKizva_Parsed =
                 new T_BH_WiseRet_ListOfOneT161A_Section4_5_2_RezefKizva_Pelet();
 
-            boo_isListContainsOneOrZeroDocumentsOnly = ((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva).Count <= 1;
+            boo_isListContainsOneOrZeroDocumentsOnly = ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva.Count <= 1;
 
             if (!boo_isListContainsOneOrZeroDocumentsOnly)
             {
-                while (((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva).Count > 0)
+                while (ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva.Count > 0)
                 {
                     bH_WiseRetUnits_Reports_2_RequestRezefKizva_Parsed.AddOne().CopyFrom(((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva)[0]);
-                    int_Result = ((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)bH_WiseRetUnits_Reports_2_RequestRezefKizva_Parsed).Count - 1;
-                    ((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva).RemoveAt(0);
+                    int_Result = bH_WiseRetUnits_Reports_2_RequestRezefKizva_Parsed.Count - 1;
+                    ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva.RemoveAt(0);
 
                     boo_PassedPrimaryStandardsTest = true;
 
@@ -312,7 +312,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                         int_secondStageGoremLoopCounter = 0;
 
-                        while (int_secondStageGoremLoopCounter <= ((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva).Count - 1)
+                        while (int_secondStageGoremLoopCounter <= ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva.Count - 1)
                         {
                             boo_found = BH_WiseRetUnits_Reports_1.F_BH_WiseRet_161_A_BakashotVehodaotAlpiPkudatMasHahnasah_RequestRezefKizva_AreBothGoremMeshalemIdentical
                             (   ((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)bH_WiseRetUnits_Reports_2_RequestRezefKizva_Parsed)[int_Result],
@@ -328,7 +328,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                                 );
 
 
-                                ((List<T_BH_WiseRet_OneT161A_Section4_5_2_RezefKizva_Pelet>)ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva).RemoveAt(int_secondStageGoremLoopCounter);
+                                ref_bH_WiseRetUnits_Reports_2_RequestRezefKizva.RemoveAt(int_secondStageGoremLoopCounter);
 
                                 boo_PassedPrimaryStandardsTest = true;
 

@@ -47,7 +47,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
             )
             {
 
-                for (Int32 ii = 0; ii <= (Int32)bH_WiseRetUnits_Reports_2_PtorRequestEvent_2012.DetailedPtorRequest.Data.Count - 1; ii++)
+                for (Int32 ii = 0; ii <= bH_WiseRetUnits_Reports_2_PtorRequestEvent_2012.DetailedPtorRequest.Data.Count - 1; ii++)
                 {
                     // Grants for which the compare returns Lt_New are skipped here and are handled
                     // by the LateManakLeshiurin method below, which tests the same date pair with
@@ -85,7 +85,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
                             // changes the list between the add and the fill call.
                             ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.AddOne();
 
-                            Int32 _ii = (Int32)ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
+                            Int32 _ii = ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
 
                             // The flags differ between branches: this part sets both flags to Yes
                             // and uses its own nature value. The KohotBitahon part sets
@@ -129,7 +129,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                             ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.AddOne();
 
-                            Int32 _ii = (Int32)ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
+                            Int32 _ii = ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
 
                             ManakPizuiimPaturAmountAndTashlumDate.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_No;
                             ManakPizuiimPaturAmountAndTashlumDate.Lt_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 = Tlt_BH_Bool.Lt_Yes;
@@ -164,7 +164,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                             ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.AddOne();
 
-                            Int32 _ii = (Int32)ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
+                            Int32 _ii = ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
 
                             ManakPizuiimPaturAmountAndTashlumDate.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_Yes;
                             ManakPizuiimPaturAmountAndTashlumDate.Lt_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 = Tlt_BH_Bool.Lt_No;
@@ -200,7 +200,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                             ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.AddOne();
 
-                            Int32 _ii = (Int32)ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
+                            Int32 _ii = ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
 
                             ManakPizuiimPaturAmountAndTashlumDate.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_Yes;
                             ManakPizuiimPaturAmountAndTashlumDate.Lt_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 = Tlt_BH_Bool.Lt_Yes;
@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
             // fields first.
             T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate ManakPizuiimPaturAmountAndTashlumDate = new T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate();
 
-            for (Int32 ii = 0; ii <= (Int32)bH_WiseRetUnits_Reports_2_PtorRequestEvent_2012.DetailedPtorRequest.Data.Count - 1; ii++)
+            for (Int32 ii = 0; ii <= bH_WiseRetUnits_Reports_2_PtorRequestEvent_2012.DetailedPtorRequest.Data.Count - 1; ii++)
             {
                 if
                 (
@@ -291,7 +291,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_2_ForNameSpace
 
                         // This index relies on AddOne appending the new entry at the end of the
                         // list.
-                        Int32 _ii = (Int32)ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
+                        Int32 _ii = ref_bH_WiseRetUnits_Reports_2_Local_Nispah_KibuaZehuiot_2_AllManakimPturimFromPast.Count - 1;
 
                         ManakPizuiimPaturAmountAndTashlumDate.Lt_IsManakKohotHabitahon = Tlt_BH_Bool.Lt_Yes;
                         ManakPizuiimPaturAmountAndTashlumDate.Lt_IsPrishaBecaueseOfNehutYezivaOfMoreThen75 = Tlt_BH_Bool.Lt_Yes;

@@ -261,7 +261,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
             // The casts to List assume the stored collections are List instances. Any other type
             // throws InvalidCastException. An empty list writes the fixed "no severance paid" line
             // instead of a total.
-            if (((List<T_BH_WiseRet_OneT161_Section8_TashlumAndZviratZehuiot_Pelet>)bH_WiseRetUnits_Reports_1_T161_2023_Main.PerutMaanakim.TashlumAndZviratZehuiot).Count > 0)
+            if (bH_WiseRetUnits_Reports_1_T161_2023_Main.PerutMaanakim.TashlumAndZviratZehuiot.Count > 0)
             {
 
                 // The total is A_9 as summed when the main form was created, shown in whole units.
@@ -289,7 +289,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 
             // This line appears only when A_10 has rows. Its amount is the A_10 total including
             // profits.
-            if (((List<T_BH_WiseRet_One_T161_2023_Section_A_10_HafkadotMaasikLepizuiimWithTaxLaoved_Pelet>)bH_WiseRetUnits_Reports_1_T161_2023_Main.HafkadotMaasikLepizuiimWithTaxLaoved.Data).Count > 0)
+            if (bH_WiseRetUnits_Reports_1_T161_2023_Main.HafkadotMaasikLepizuiimWithTaxLaoved.Data.Count > 0)
             {
                 Local_Str = "בנוסף, " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Reports_1_T161_2023_Main.HafkadotMaasikLepizuiimWithTaxLaoved.NumDb_TotalSection_A_10_TotalIncludeProfitAmount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_BH_ClearAllString) + " ש'ח פיצויים מעל תקרה (כולל רווחים) אשר חויבו במס במועד ההפרשות.";
 
@@ -305,7 +305,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
 
 
 
-            if (((List<T_BH_WiseRet_One_T161_2023_Section_A_11_KizvaTeremPrishaBeginTkufatHaavodah_Pelet>)bH_WiseRetUnits_Reports_1_T161_2023_Main.KizvaTeremPrishaBeginTkufatHaavodah.Data).Count > 0)
+            if (bH_WiseRetUnits_Reports_1_T161_2023_Main.KizvaTeremPrishaBeginTkufatHaavodah.Data.Count > 0)
             {
                 // With several A_11 rows, only the oldest date is shown. The kizva amount is
                 // summed across all rows, and the severance sources come from the A_11 section
@@ -343,7 +343,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
             }
 
 
-            if (((List<T_BH_WiseRet_OneT161_Section9_TaslumManakLeshiurin_Pelet>)bH_WiseRetUnits_Reports_1_T161_2023_Main.TaslumManakLeshiurin.TaslumManakLeshiurin).Count > 0)
+            if (bH_WiseRetUnits_Reports_1_T161_2023_Main.TaslumManakLeshiurin.TaslumManakLeshiurin.Count > 0)
             {
 
                 // As with A_11, the instalment grants are totalled over all rows but dated by the

@@ -140,7 +140,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace {
             // Now I need to transform PirteiHahnasah (T116C format) into Sources (T116C format).
             // --------------------------------------------------
 
-            for(Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources=0; Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources<=(int)(bH_WiseRetUnits_Reports_5_Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources.Count - 1);Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources++) {
+            for(Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources=0; Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources<=(bH_WiseRetUnits_Reports_5_Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources.Count - 1);Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources++) {
                  // A source is kept only if its amount due is above 0.0099. For example, 0.005 is
                  // dropped, while 0.01 is kept. Zero and negative amounts never reach Sources.
                  Lt_IsNumber = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(bH_WiseRetUnits_Reports_5_Aux_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources[Ind_pk_00_ManakeiPizuiimOrHivunimDetailsDetails_For_T116C_Sources].Aux_NumDb_TotalAmountNifras_FromTotalAmountHayav, 0.0099);
@@ -244,7 +244,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_5_ForNameSpace {
             Aux_MezumanLoMuslam_X11 = 0;
             Aux_AmountKupaMerkazit_X11 = 0;
 
-            for(Ind_00_KupotMerkaziotAdded=0; Ind_00_KupotMerkaziotAdded<=(int)(bH_WiseRetUnits_Reports_5_MifratLebitzuaSource.Count - 1);Ind_00_KupotMerkaziotAdded++) {
+            for(Ind_00_KupotMerkaziotAdded=0; Ind_00_KupotMerkaziotAdded<=(bH_WiseRetUnits_Reports_5_MifratLebitzuaSource.Count - 1);Ind_00_KupotMerkaziotAdded++) {
                 if(bH_WiseRetUnits_Reports_5_MifratLebitzuaSource[Ind_00_KupotMerkaziotAdded].Lt_MasterSubject == Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Pizuiim) {
                     if(bH_WiseRetUnits_Reports_5_MifratLebitzuaSource[Ind_00_KupotMerkaziotAdded].Lt_MasterSection == Tlt_BH_WiseRest_MifratLebitzua_MasterSection.Lt_InstructionRelatedToTozar) {
                         switch (bH_WiseRetUnits_Reports_5_MifratLebitzuaSource[Ind_00_KupotMerkaziotAdded].InstructionRelatedToTozar.Lt_TozarSource) {

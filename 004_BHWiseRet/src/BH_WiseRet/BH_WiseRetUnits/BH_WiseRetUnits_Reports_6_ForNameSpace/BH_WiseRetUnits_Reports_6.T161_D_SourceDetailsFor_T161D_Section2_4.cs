@@ -93,14 +93,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
                         // eligibility date of 1 March gives an end of 28 or 29 February. It starts
                         // at the chosen employer's total-service start date, not at the remaining
                         // employer's.
-                        bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Aux_TotalTkufatAvodaIncludingRezefPizuiim_Neto = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_CalculateProximationPeriodInYears(bH_WiseRetUnits_Reports_6_SubOption_PtorRequestEvent_2012_GilZakautDateAndRelated.NumDt_GilZakautDate_ReadOnly.AddDays(((double) -1)), bH_WiseRetUnits_Reports_6_Chosen_PresentTaasukaAndMaasik.Aux_TotalTkufatAvodaIncludingRezefPizuiim.NumDt_StartDate);
+                        bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Aux_TotalTkufatAvodaIncludingRezefPizuiim_Neto = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_CalculateProximationPeriodInYears(bH_WiseRetUnits_Reports_6_SubOption_PtorRequestEvent_2012_GilZakautDateAndRelated.NumDt_GilZakautDate_ReadOnly.AddDays((-1)), bH_WiseRetUnits_Reports_6_Chosen_PresentTaasukaAndMaasik.Aux_TotalTkufatAvodaIncludingRezefPizuiim.NumDt_StartDate);
                         BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace.BH_CommonUnits_Time_3.F_BH_IdentifyIfOverlappingBetweenPeriodsAndItsType_ByTkufot(BH_WiseRetUnits_Reports_6_T161DSection24_SearchTkufa, BH_WiseRetUnits_Reports_6_T161DSection24_TkufaForSearch, ref BH_WiseRetUnits_Reports_6_Is_BH_WiseRetUnits_Reports_6_T161DSection24_TkufaForSearch_StartAndEndDatesAreTheSame, bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.TkufaPriorToGilZakaut);
                         // When the overlap ends on the eligibility date itself, that day is pulled
                         // back by one. This keeps the period strictly before the eligibility age,
                         // matching the day-before end used for service length.
                         if (BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_0_0_ForNameSpace.BH_CommonUnits_Time_0_0_0.F_BH_IsSameDate(BH_WiseRetUnits_Reports_6_T161DSection24_TkufaForSearch.NumDt_StopDate, bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.TkufaPriorToGilZakaut.NumDt_StopDate))
                         {
-                            bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.TkufaPriorToGilZakaut.NumDt_StopDate = bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.TkufaPriorToGilZakaut.NumDt_StopDate.AddDays(((double) -1));
+                            bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.TkufaPriorToGilZakaut.NumDt_StopDate = bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.TkufaPriorToGilZakaut.NumDt_StopDate.AddDays((-1));
                         }
                     }
                 }

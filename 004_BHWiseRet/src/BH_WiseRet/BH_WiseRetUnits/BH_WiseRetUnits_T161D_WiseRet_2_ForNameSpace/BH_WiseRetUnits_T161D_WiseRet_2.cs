@@ -544,7 +544,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_2_ForNameSpac
 
 
                     ref_bH_WiseRetUnits_T161D_WiseRet_2_UnAbleToMake_NumInt_EatimatedFutureMaanak_Patur_String = "התבקש לשריין בתאריך  " + ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumDt_EatimatedFutureTashlumDate.ToShortDateString() +
-                    " הון פטור עבור מענק פיצויים בסך של " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((double)ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak, 0,
+                    " הון פטור עבור מענק פיצויים בסך של " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak, 0,
                     BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZeroNoDecimalDigits) +
                     " ש'ח. במקרה הנדון התקבל מענק פטור בשל תקופת עבודה החופפת לתקופת העבודה הנוכחית. בשל כך, ללא קשר להון הפטור מתאפשר מענק פטור בסך של " +
                     BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(EstimatedTkufatAvodaPriorToGilZakautBasedManakPaturAmount, 0,
@@ -585,14 +585,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_2_ForNameSpac
                     // used counts as not met and produces the shortfall message below.
                     ref_bH_WiseRetUnits_T161D_WiseRet_2_Is_UnAbleToMake_NumInt_EatimatedFutureMaanak_Patur = BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace.BH_CommonUnits_General_2.F_BH_Does_1st_LessThen_2nd(
                         AmountOfUsedHonPturInItratHonPtura,
-                        (double)ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak,
+                        ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak,
                           0.00999999);
 
 
                     if (ref_bH_WiseRetUnits_T161D_WiseRet_2_Is_UnAbleToMake_NumInt_EatimatedFutureMaanak_Patur)
                     {
                         ref_bH_WiseRetUnits_T161D_WiseRet_2_UnAbleToMake_NumInt_EatimatedFutureMaanak_Patur_String = "התבקש לשריין בתאריך  " + ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumDt_EatimatedFutureTashlumDate.ToShortDateString() +
-                        " הון פטור עבור מענק פיצויים בסך של " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((double)ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak, 0,
+                        " הון פטור עבור מענק פיצויים בסך של " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak, 0,
                         BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZeroNoDecimalDigits) +
                         " ש'ח. עקב חוסר בהון פטור מתאפשר מענק פטור בסך של " +
                         BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(AmountOfUsedHonPturInItratHonPtura, 0,
@@ -605,7 +605,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_2_ForNameSpac
 
                         ref_bH_WiseRetUnits_T161D_WiseRet_2_HonPaturStatus_PriorToFutureHivunimPturim.AddOne().EnterLine_SimpleBlackWithBullet(
 
-                            "לצורך קבלת מענק פיצויים פטור בסך " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision((double)ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak, 0,
+                            "לצורך קבלת מענק פיצויים פטור בסך " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumInt_EatimatedFutureMaanak, 0,
                             BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_Lt.Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZeroNoDecimalDigits) +
                             " ש'ח שוריין לתאריך " + ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.NumDt_EatimatedFutureTashlumDate.ToShortDateString() +
                             " הון פטור בסכום של " + BH_Common.BH_CommonUnits.BH_CommonUnits_BasicGeneral_ForNameSpace.BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(ref_bH_WiseRetUnits_T161D_WiseRet_2_FutureManakimPturim.Aux_NumDb_UsedItratHonPtura, 0,

@@ -178,9 +178,9 @@ T_BH_ListOfOneString																		L_BH_WiseRetUnits_Validtae_1_ListOf_System
 	if(bH_WiseRetUnits_Validtae_1_UsingTagmulimKizva_MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 == Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.Lt_Automatic)
 	{ //Begin  : 
 		
-		((System.Collections.Generic.List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).Clear();
-		((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
-		((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_FinalString;
+		L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.Clear();
+		L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
+		L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_FinalString;
 
 
 		// An automatic choice is reported as UdDesired. Its text is the major option string
@@ -233,9 +233,9 @@ T_BH_ListOfOneString																		L_BH_WiseRetUnits_Validtae_1_ListOf_System
 	if(bH_WiseRetUnits_Validtae_1_UsingTagmulimKizva_MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997 == Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997.Lt_Automatic)
 	{ //Begin  : 
 
-		((System.Collections.Generic.List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).Clear();
-		((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
-		((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_FinalString;
+		L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.Clear();
+		L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
+		L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_FinalString;
 
 		// This is the UdDesired error for an automatic after-cutoff choice. Its text uses the
 		// after-cutoff description.
@@ -280,11 +280,11 @@ T_BH_ListOfOneString																		L_BH_WiseRetUnits_Validtae_1_ListOf_System
 			if(!L_BH_WiseRetUnits_Validtae_1_Does_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_CanBeUsedAt_OtherThen_ExpertSystem_LifePlanning) // Scenarion
 			{ //Begin  : 
 
-				((System.Collections.Generic.List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).Clear();
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_FinalString;
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = "נעשה עתה שימוש במערכת בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification.Lt_GuiLevel)+">.";
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = "החלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_0.S_PropertyNameInErrorMessages + "] אפשרית רק תוך שימוש בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(Tlt_BH_GuiLevels.Lt_ExpertSystem_LifePlanning) + "> ומעלה.";
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.Clear();
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_FinalString;
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = "נעשה עתה שימוש במערכת בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification.Lt_GuiLevel)+">.";
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = "החלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_0.S_PropertyNameInErrorMessages + "] אפשרית רק תוך שימוש בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(Tlt_BH_GuiLevels.Lt_ExpertSystem_LifePlanning) + "> ומעלה.";
 
 				// This is reported as a Disable kind of error, against the before-cutoff selector.
 				BH_CommonUnits_Validate_3.P_BH_Add_UnDefined_Or_UnDesired_Lt_Or_Disable_Or_Force_Property_Into_T_BH_ErrorData									(
@@ -310,11 +310,11 @@ T_BH_ListOfOneString																		L_BH_WiseRetUnits_Validtae_1_ListOf_System
 			if(!L_BH_WiseRetUnits_Validtae_1_Does_Lt_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997_CanBeUsedAt_OtherThen_ExpertSystem_LifePlanning) // Scenarion
 			{ //Begin  : 
 
-				((System.Collections.Generic.List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).Clear();
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_FinalString;
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = "נעשה עתה שימוש במערכת בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification.Lt_GuiLevel)+">.";
-				((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = "החלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_1.S_PropertyNameInErrorMessages + "] אפשרית רק תוך שימוש בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(Tlt_BH_GuiLevels.Lt_ExpertSystem_LifePlanning) + "> ומעלה.";
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.Clear();
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value =  ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_FinalString;
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = "נעשה עתה שימוש במערכת בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(bH_WiseRetUnits_Validtae_1_ValidationControlPropertis.UserIdentification.Lt_GuiLevel)+">.";
+				L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = "החלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_1.S_PropertyNameInErrorMessages + "] אפשרית רק תוך שימוש בגרסת <" + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_GuiLevels(Tlt_BH_GuiLevels.Lt_ExpertSystem_LifePlanning) + "> ומעלה.";
 
 				// This is the same Disable error, reported against the after-cutoff selector
 				// instead.
@@ -367,15 +367,15 @@ T_BH_ListOfOneString																		L_BH_WiseRetUnits_Validtae_1_ListOf_System
 					// The error itself is attached to the after-cutoff selector, so the message
 					// marks both selectors together.
 					L_BH_WiseRetUnits_Validtae_1_ListOfV_KeletControlBasicDetailsMSM_0.LoadIntoList_1_Item(true,L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_0);
-					((System.Collections.Generic.List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).Clear();
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_FinalString;
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_FinalString;
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = "החלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_1.S_PropertyNameInErrorMessages + "] היא מסוג <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_TazrimRequest	(L_BH_WiseRetUnits_Validtae_1_BasicTazrimRequest_1)+"> בעוד שהחלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_0.S_PropertyNameInErrorMessages + "] היא מסוג <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_TazrimRequest	(L_BH_WiseRetUnits_Validtae_1_BasicTazrimRequest_0)+">.";
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne();
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value ="כאשר מגדירים משיכה כדין ושלא כדין, חובה שתהיה זהות בסוגי המשיכות."; 
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne();
-					((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>) L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText).AddOne().S_Value = "שים לב! במידת הצורך פצל את התוכנית לשניים ואז בצע משיכה של כל חלק בנפרד."; 
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.Clear();
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_Lt_TagmulimKizvaEventMajorOption_FinalOptionString;
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997_FinalString;
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = ref_bH_WiseRetUnits_Validtae_1_Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997_FinalString;
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = "החלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_1.S_PropertyNameInErrorMessages + "] היא מסוג <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_TazrimRequest	(L_BH_WiseRetUnits_Validtae_1_BasicTazrimRequest_1)+"> בעוד שהחלופה שנבחרה לבורר [" + L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNidreshMatzav_0.S_PropertyNameInErrorMessages + "] היא מסוג <" + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_TazrimRequest	(L_BH_WiseRetUnits_Validtae_1_BasicTazrimRequest_0)+">.";
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne();
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value ="כאשר מגדירים משיכה כדין ושלא כדין, חובה שתהיה זהות בסוגי המשיכות."; 
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne();
+					L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText.AddOne().S_Value = "שים לב! במידת הצורך פצל את התוכנית לשניים ואז בצע משיכה של כל חלק בנפרד."; 
 							
 					// Unlike the other checks, this builds the header and a single error directly
 					// from the assembled text lines. The text starts with the major option string

@@ -175,7 +175,7 @@ T_BH_ErrorData ref_bH_WiseRetUnits_Validtae_1_ErrorData)
                          true, false,
                          bH_WiseRetUnits_Validtae_1_IsFutureAzivatAvoda,
                          string_Suffix,
-                         (int)bH_WiseRetUnits_Validtae_1_ProgramIndex,
+                         bH_WiseRetUnits_Validtae_1_ProgramIndex,
                         bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow_Present_NehasimFinansiim,
                             bH_WiseRetUnits_Validtae_1_ExternalAnonaProgram,
                             bH_WiseRetUnits_Validate_1_ExternalKizvaProgram_ForKizvaMukeret,

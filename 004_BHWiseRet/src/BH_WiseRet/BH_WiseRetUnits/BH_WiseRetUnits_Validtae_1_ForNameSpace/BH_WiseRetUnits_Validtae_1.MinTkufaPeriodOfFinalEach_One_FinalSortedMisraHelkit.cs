@@ -308,7 +308,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // period (index 2) reads entries 4 and 5. This only holds while
                     // NumOfMaryTechnicalDetails ends at 2 for every period, because it is reset
                     // and counted up again on each failure.
-                    bH_WiseRetUnits_Validtae_1_Counter_2 = (Int32)MaryIschul_Index * bH_WiseRetUnits_Validtae_1_NumOfMaryTechnicalDetails;
+                    bH_WiseRetUnits_Validtae_1_Counter_2 = MaryIschul_Index * bH_WiseRetUnits_Validtae_1_NumOfMaryTechnicalDetails;
 
 
                     for (bH_WiseRetUnits_Validtae_1_Counter = 0; bH_WiseRetUnits_Validtae_1_Counter <= bH_WiseRetUnits_Validtae_1_NumOfMaryTechnicalDetails - 1; bH_WiseRetUnits_Validtae_1_Counter++)

@@ -82,7 +82,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     // The scan stops as soon as isISSU turns true, so only the first matching
                     // entry in Sorted_Data counts. If Sorted_Data is empty, the loop never runs,
                     // and every plan with a positive amount is reported as missing.
-                    for (int isitInTheLazaInTheRequestListIndex = 0; isISSU == false && isitInTheLazaInTheRequestListIndex <= (int)(bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikim.Sorted_BeginRezefKizvaDetails.Sorted_Data.Count - 1); isitInTheLazaInTheRequestListIndex++)
+                    for (int isitInTheLazaInTheRequestListIndex = 0; isISSU == false && isitInTheLazaInTheRequestListIndex <= (bH_WiseRetUnits_Validtae_1_OneTkufaOfHistoriatMaasikim.Sorted_BeginRezefKizvaDetails.Sorted_Data.Count - 1); isitInTheLazaInTheRequestListIndex++)
                     {
                         // Matching goes by company together with policy or account number, through
                         // F_BH_AreProgramsConsiderToBeIdentical, not by object identity. Whatever

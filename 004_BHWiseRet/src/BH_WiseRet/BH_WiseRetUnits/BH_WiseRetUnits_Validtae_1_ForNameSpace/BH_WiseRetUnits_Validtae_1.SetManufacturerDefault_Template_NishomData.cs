@@ -259,7 +259,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 				suffix,
 				false, false, "", false, false, "", "",
 				true, 3, 60003, BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_Template_GroupHeaderString, 0,
-				(double)bH_WiseRetUnits_Validtae_1_NishomData.NumInt_NumberOfKids,
+				bH_WiseRetUnits_Validtae_1_NishomData.NumInt_NumberOfKids,
 				BH_WiseRetUnits_Validtae_1_BasicControlsDetails_NumInt_NumberOfKids,
 				bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow, ValidatedBefore, BH_ListOfOne_PropertyFullErrorWizardDetails, BH_ListOfOneString_FinalErrorText,
 				ref_bH_WiseRetUnits_Validtae_1_ErrorData

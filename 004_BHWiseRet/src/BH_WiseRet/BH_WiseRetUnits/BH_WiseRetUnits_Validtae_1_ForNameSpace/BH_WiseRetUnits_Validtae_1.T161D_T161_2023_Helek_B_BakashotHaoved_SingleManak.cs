@@ -243,7 +243,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace {
                                 BH_CommonUnits_Validate_5.P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue(
                                     true, true, manakIndex, "", forSingleFile_Suffix, false, false, "", false, false, "", "", true,
                                     3, bH_WiseRetUnits_Validtae_1_ErrorValue,
-                                    bH_WiseRetUnits_Validtae_1_GroupHeaderString, 0, (double)bH_WiseRetUnits_Validtae_1_SingleManak.GoremMeshalem.TikNikuiim.NumInt_Number,
+                                    bH_WiseRetUnits_Validtae_1_GroupHeaderString, 0, bH_WiseRetUnits_Validtae_1_SingleManak.GoremMeshalem.TikNikuiim.NumInt_Number,
                                     keletControlBasicDetails_PayingIdentificationPolicyNum,
                                     bH_WiseRetUnits_Validtae_1_HierarchyOfProprtiesNamesUntillNow,
                                     rangeValidation_listOfKeletControlBasicDetails,

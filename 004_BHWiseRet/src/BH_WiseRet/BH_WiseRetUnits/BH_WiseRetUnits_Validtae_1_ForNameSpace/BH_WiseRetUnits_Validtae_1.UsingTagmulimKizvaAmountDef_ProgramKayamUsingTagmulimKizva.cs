@@ -178,7 +178,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     60032,
                     BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012_GroupHeaderString,
                     bH_WiseRetUnits_Validtae_1_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva.Lt_IsActive,
-                    ((List<BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_OneUsingTagmulimKizvaEvent>)
+                    (
                         (bH_WiseRetUnits_Validtae_1_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva.Data)).Count,
                     bH_WiseRetUnits_Validtae_1_PropertyNameInErrorMessages_Local_PropertyNameString,
                     bH_WiseRetUnits_Validtae_1_ValidationControlPropertis,
@@ -338,7 +338,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         for (
                             index_ProgramKayamUsingTagmulimKizvaDetails = 0;
                             index_ProgramKayamUsingTagmulimKizvaDetails <
-                            ((List<BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_OneUsingTagmulimKizvaEvent>)(bH_WiseRetUnits_Validtae_1_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva.Data)).Count;
+                            bH_WiseRetUnits_Validtae_1_UsingTagmulimKizvaEvent_2012.ProgramKayamUsingTagmulimKizva.Data.Count;
                             index_ProgramKayamUsingTagmulimKizvaDetails++)
                         {
                             //is one line active enough

@@ -48,7 +48,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // list from earlier validators raise both counts equally, so they do not block stage
             // two. Example: 4 errors before, 4 after, so stage two runs. 4 before and 5 after
             // means a selector is Null, so stage two is skipped.
-            bH_WiseRetUnits_Validate_1_Current_CountOf_Tagmulim_HivunDef_AfterPropertiesValidations = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((byte)3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+            bH_WiseRetUnits_Validate_1_Current_CountOf_Tagmulim_HivunDef_AfterPropertiesValidations = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
             // Stage one starts here. A selector left at Null is reported as undefined
             // (Tlt_UnDefined). The three Null checks are independent, so up to three errors can be
@@ -71,8 +71,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_UnDefined,
                     bH_WiseRetUnits_Validtae_1_IsItemInList,
                     bH_WiseRetUnits_Validtae_1_ItemIndex,
-                    (byte)3,
-                    (ushort)60034,
+                    3,
+                    60034,
                     BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                     bH_WiseRetUnits_Validate_1_Suffix,
                     bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_ForProperties_SpecificErrorDescriptionList,
@@ -101,8 +101,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_UnDefined,
                     bH_WiseRetUnits_Validtae_1_IsItemInList,
                     bH_WiseRetUnits_Validtae_1_ItemIndex,
-                    (byte)3,
-                    (ushort)60034,
+                    3,
+                    60034,
                     BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                     bH_WiseRetUnits_Validate_1_Suffix,
                     bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_ForProperties_SpecificErrorDescriptionList,
@@ -130,8 +130,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_UnDefined,
                     bH_WiseRetUnits_Validtae_1_IsItemInList,
                     bH_WiseRetUnits_Validtae_1_ItemIndex,
-                    (byte)3,
-                    (ushort)60034,
+                    3,
+                    60034,
                     BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                     bH_WiseRetUnits_Validate_1_Suffix,
                     bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_ForProperties_SpecificErrorDescriptionList,
@@ -147,7 +147,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // Recount after the Null checks. This must come after all three of them, or a Null
             // selector added by the last check would be missed and stage two would run on
             // undefined values.
-            bH_WiseRetUnits_Validate_1_Current_TagmulimKizvaDefinitionOnToString_HivunDef = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors((byte)3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
+            bH_WiseRetUnits_Validate_1_Current_TagmulimKizvaDefinitionOnToString_HivunDef = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(3, ref_bH_WiseRetUnits_Validtae_1_ErrorData.ErrorData);
 
             // Stage two runs only when stage one added no errors. Its comparisons against specific
             // enum values, such as Lt_DoNotMakeHivun, have no meaning while a selector is still
@@ -206,12 +206,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                             true,
                             true,
                             false,
-                            (byte)0,
+                            0,
                             bH_WiseRetUnits_Validate_1_Suffix,
-                            (byte)3,
-                            (ushort)60034,
+                            3,
+                            60034,
                             BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
-                            (byte)0,
+                            0,
                             bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_PensiatMinimumDefinitionForHivunLimits,
                             bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_ListOf_ErrorProperties_Clone,
                             bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_TagmulimKizvaRangDef,
@@ -279,8 +279,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_Disable,
                             bH_WiseRetUnits_Validtae_1_IsItemInList,
                             bH_WiseRetUnits_Validtae_1_ItemIndex,
-                            (byte)3,
-                            (ushort)60034,
+                            3,
+                            60034,
                             BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                             bH_WiseRetUnits_Validate_1_Suffix,
                             bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_ErrorNecessaryData_ToList,
@@ -343,8 +343,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_UnDefined_Or_UdDesired_Or_Disable_Or_Force.Tlt_Disable,
                             bH_WiseRetUnits_Validtae_1_IsItemInList,
                             bH_WiseRetUnits_Validtae_1_ItemIndex,
-                            (byte)3,
-                            (ushort)60034,
+                            3,
+                            60034,
                             BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                             bH_WiseRetUnits_Validate_1_Suffix,
                             bH_WiseRetUnits_Validate_1_Temp_CreateWizardsFor_NoItemsInList_ErrorNecessaryData_ToList,
@@ -389,8 +389,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     bH_WiseRetUnits_Validtae_1_ItemIndex,
                     "",
                     bH_WiseRetUnits_Validate_1_Suffix,
-                    (byte)3,
-                    (ushort)60034,
+                    3,
+                    60034,
                     BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                     bH_WiseRetUnits_Validtae_1_NumDb_Hivun_MukeretPercent_UpTo_25Percent_To_5years,
                     bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDb_Hivun_MukeretPercent_UpTo_25Percent_To_5years,
@@ -423,8 +423,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     bH_WiseRetUnits_Validtae_1_ItemIndex,
                     "",
                     bH_WiseRetUnits_Validate_1_Suffix,
-                    (byte)3,
-                    (ushort)60034,
+                    3,
+                    60034,
                     BH_WizeRet.BH_WiseRetConst.BH_WiseRetConst_ErrorCodes_1_ForNameSpace.BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_UsingTagmulimKizva2012HivunDef_GroupHeaderString,
                     bH_WiseRetUnits_Validtae_1_NumDb_Hivun_MezakaPercent_UpTo_25Percent_To_5years,
                     bH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_NumDb_Hivun_MezakaPercent_UpTo_25Percent_To_5years,

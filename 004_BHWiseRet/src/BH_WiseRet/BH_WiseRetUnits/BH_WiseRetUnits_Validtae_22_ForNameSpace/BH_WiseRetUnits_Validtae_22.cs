@@ -122,7 +122,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_22_ForNameSpace
             // Wraps up the error data collected by every step above, so it must stay after them.
             P_BH_FinaleValidationProcedures(0, bH_WiseRetUnits_Validtae_22_Validate_Lt_AddHierarchyOfProprtiesNamesUntillNow_To_S_PropertyNameInErrorMessages, ref_bH_WiseRetUnits_Validtae_22_Validate_ErrorData);
 
-            ((T_OneBaseGenericClass)ref_bH_WiseRetUnits_Validate_22_ReturnFormIdentification).Reset();
+            ref_bH_WiseRetUnits_Validate_22_ReturnFormIdentification.Reset();
             // The form identification is reset and marked not relevant whether or not validation
             // ran or found errors.
             ref_bH_WiseRetUnits_Validate_22_ReturnFormIdentification.B_IsRelevant = false;

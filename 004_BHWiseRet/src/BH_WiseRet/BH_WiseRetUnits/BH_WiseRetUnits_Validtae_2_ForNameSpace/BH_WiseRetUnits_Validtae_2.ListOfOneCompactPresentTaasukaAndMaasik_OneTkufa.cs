@@ -51,13 +51,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 			double vL_Ribitch;
 			double vL_AmountWitoutRibitch;
 
-			if (ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.Aux_DoNotChk_RezefKizva_And_RezefKizvaDetails == (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
-				if (ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.BeginRezefKizva.Lt_IsRequest == (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
-					if (ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.Sorted_BeginRezefKizvaDetails.Lt_IsKnownDetails == (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True)
+			if (ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.Aux_DoNotChk_RezefKizva_And_RezefKizvaDetails == Tlt_BH_Bool.Lt_True)
+				if (ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.BeginRezefKizva.Lt_IsRequest == Tlt_BH_Bool.Lt_True)
+					if (ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.Sorted_BeginRezefKizvaDetails.Lt_IsKnownDetails == Tlt_BH_Bool.Lt_True)
 					{
 						// The period is marked as updated before the amounts are calculated, so it
 						// carries the mark even if a later stage adds nothing.
-						ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.Aux_RezefKizva_And_RezefKizvaDetails_BeenUpdated = (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True;
+						ref_bH_WiseRetUnits_Validate_2_OneTkufaOfHistoriatMaasikim.Aux_RezefKizva_And_RezefKizvaDetails_BeenUpdated = Tlt_BH_Bool.Lt_True;
 
 						// The three amounts start at zero because the preliminary stage receives
 						// them by ref and builds on them. The final stage then writes them to the

@@ -90,7 +90,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 // them.
                 BH_WiseRetUnits_Validtae_WizardRequest.P_BH_WiseRet_GetWizardVariables_Regarding_T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PostEventCalculatedData_2ndRequest
                 (
-                    (T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva, //In
+                    bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva, //In
                     bH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNow_OneProgram_UsingTagmulimKizva, //In
                     bH_WiseRetUnits_Validate_2_ValidationControlPropertis,
 
@@ -101,7 +101,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
                 // A zero or negative until-2000 amount skips this check entirely, so an empty
                 // field never produces this error.
-                if (((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva)
+                if (bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva
                     .MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997 > 0d)
                 {
 
@@ -112,8 +112,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     // would reverse which case raises the error.
                     L_NumberCompareType =
                             BH_CommonUnits_General_1.F_BH_CompareNumbers(
-                                ((T_BH_WiseRet_OneUsingTagmulimKizvaEvent) bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva).PostEventCalculatedData.NumDb_HadPeamiAtMimushDate_Kadin_ReadOnly,
-                                ((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva)
+                                bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva.PostEventCalculatedData.NumDb_HadPeamiAtMimushDate_Kadin_ReadOnly,
+                                bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva
                                 .MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997,
                                 0.0099
                             );
@@ -127,7 +127,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         // selector line below.
                         L_Str =
                             BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimTil2000_1997(
-                                ((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva).MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997
+                                bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva.MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimTil2000_1997
                             );
 
                         L_Str_2 =
@@ -149,7 +149,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                             L_Str_2;
 
                         L_ListOfOneStringForErrorMeesages.AddOne().S_Value =
-                            "לשדה [ " + bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] נקלט נקלט ערך < " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva).MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZiqatBeginningAndEndForBetterReading_V1) + " >.";
+                            "לשדה [ " + bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] נקלט נקלט ערך < " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva.MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimTil2000_1997, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZiqatBeginningAndEndForBetterReading_V1) + " >.";
 
                         L_ListOfOneStringForErrorMeesages.AddOne().S_Value =
                             "סכום המשיכה בפועל כפי שמופיע בשדה [ " + L_PropertyValueToBeUsed_Lt_UsingTagmulimKizvaEventMajorOption_Lt_IsActive_Data_Lt_MainAmountOptionRequest.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] הוא < " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(L_PropertyValueToBeUsed_Lt_UsingTagmulimKizvaEventMajorOption_Lt_IsActive_Data_Lt_MainAmountOptionRequest.PropertyValueToBeUsed.NumDb_Value, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZiqatBeginningAndEndForBetterReading_V1) + " > בלבד.";
@@ -223,7 +223,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                 
                 // Same guard for the after-2000 amount. It runs whether or not the until-2000
                 // block raised an error.
-                if (((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva)
+                if (bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva
                     .MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997 > 0d)
                 {
                     // Same comparison as the until-2000 side, but against the after-2000
@@ -232,8 +232,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     // report opposite cases.
                     L_NumberCompareType =
                             BH_CommonUnits_General_1.F_BH_CompareNumbers(
-                                ((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva).PostEventCalculatedData.NumDb_HadPeamiAtMimushDate_SheloKadin_ReadOnly,
-                                ((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva)
+                                bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva.PostEventCalculatedData.NumDb_HadPeamiAtMimushDate_SheloKadin_ReadOnly,
+                                bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva
                                 .MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997,
                                 0.0099
                             );
@@ -245,7 +245,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                         // selector line. Keep that in mind when editing either block.
                         L_Str_2 =
                             BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_MeshihaHadPeamit_ZviratTagmulimFrom2000_1997(
-                                ((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva).MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997
+                                bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva.MeshihaHadPeamitDef.Lt_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997
                             );
 
                         L_Str =
@@ -262,7 +262,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                             L_Str;
 
                         L_ListOfOneStringForErrorMeesages.AddOne().S_Value =
-                            "לשדה [ " + bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] נקלט נקלט ערך < " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(((T_BH_WiseRet_OneUsingTagmulimKizvaEvent)bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva).MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZiqatBeginningAndEndForBetterReading_V1) + " >.";
+                            "לשדה [ " + bH_WiseRetUnits_Validate_2_One_AdditionalPropertyForValidationOf_NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] נקלט נקלט ערך < " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_Validate_2_OneProgram_UsingTagmulimKizva.MeshihaHadPeamitDef.NumDb_MeshihaHadPeamit_ZviratTagmulimAfter2000_1997, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZiqatBeginningAndEndForBetterReading_V1) + " >.";
 
                         L_ListOfOneStringForErrorMeesages.AddOne().S_Value =
                             "סכום המשיכה בפועל כפי שמופיע בשדה [ " + L_PropertyValueToBeUsed_Lt_UsingTagmulimKizvaEventMajorOption_NumDb_LimitOfMeshihaHadPeami_At_AteYekuutEshrayPeamitLPeamit.RelevantPropertiesFullErrorWizardDetails[0].S_PropertyNameInErrorMessages + " ] הוא < " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(L_PropertyValueToBeUsed_Lt_UsingTagmulimKizvaEventMajorOption_NumDb_LimitOfMeshihaHadPeami_At_AteYekuutEshrayPeamitLPeamit.PropertyValueToBeUsed.NumDb_Value, 2, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_ZiqatBeginningAndEndForBetterReading_V1) + " > בלבד.";

@@ -65,11 +65,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
             // CLEARING
             {
-                ((List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).Clear();
+                bH_WiseRetUnits_Validtae_2_ErrorText.Clear();
 
-                ((List<T_BH_One_KeletControlBasicDetails>)bH_WiseRetUnits_Validtae_2_KeletControlBasicDetailsList_Temp).Clear();
+                bH_WiseRetUnits_Validtae_2_KeletControlBasicDetailsList_Temp.Clear();
 
-                ((List<T_BH_One_PropertyFullErrorWizardDetails>)bH_WiseRetUnits_Validtae_2_PropertiesFullErrorWizardDetailsList_Temp).Clear();
+                bH_WiseRetUnits_Validtae_2_PropertiesFullErrorWizardDetailsList_Temp.Clear();
 
                 // The one extra validation property passed in is seeded into the wizard details
                 // list before any check runs. It therefore reaches the error data whenever an
@@ -86,10 +86,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                    " נבחרה חלופה " + "<" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_T161_UserClassification(bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_UserClassification) + ">.";
 
 
-            ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+            bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                 bH_WiseRetUnits_Validtae_2_Lt_EventType_String;
 
-            ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+            bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                 bH_WiseRetUnits_Validtae_1_ErrorMessage;
 
 
@@ -112,10 +112,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     {
                         bH_WiseRetUnits_Validtae_1_ThereIsSomeError = true;
 
-                        ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+                        bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                             "כאשר מתפעל המערכת הוא המעסיק או מי מטעמו, אין להזין נתון כלשהו או לקבוע קביעות שונות בשם העובד.";
 
-                        ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+                        bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                             "יש לבטל את הסימון בבורר [" + bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_Lt_OvedHeevir_Section_B.S_PropertyNameInErrorMessages + "].";
 
 
@@ -150,12 +150,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
                     {
                         bH_WiseRetUnits_Validtae_1_ThereIsSomeError = true;
 
-                        ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+                        bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                             "כאשר מתפעל המערכת הוא העובד, יש להזין נתונים לקבוע קביעות שונות בשם העובד.";
 
 
                         // ENOUGH
-                        ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+                        bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                             "בראש ובראשונה, יש להעביר את בורר [לחלופה " +
                                 "<" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_T161_OvedHeevir_Section_B(Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_GoToSikum) + ">" +
                                 " או לחלופה " + "<" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_T161_OvedHeevir_Section_B(Tlt_BH_WiseRet_T161_OvedHeevir_Section_B.Lt_CalculatedByTheSystem_Stay) + ">.";
@@ -283,16 +283,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             bH_WiseRetUnits_Validtae_1_ErrorMessage = "לבורר [" + bH_WiseRetUnits_Validtae_2_KeletControlBasicDetails_Lt_UserClassification.S_PropertyNameInErrorMessages + "]" +
                    " נבחרה חלופה " + "<" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_T161_UserClassification(bH_WiseRetUnits_Validtae_2_T161_2023_UserInstructiona.Lt_UserClassification) + ">.";
 
-            ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+            bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                 bH_WiseRetUnits_Validtae_2_Lt_EventType_String;
 
-            ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+            bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                 bH_WiseRetUnits_Validtae_1_ErrorMessage;
 
-            ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+            bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                 "כאשר מתפעל המערכת הוא העובד, החישוב אפשרי רק לאחר שהמעסיק הזין את כל הפרטים הרלוונטיים..";
 
-            ((T_BH_List<T_BH_OneString>)bH_WiseRetUnits_Validtae_2_ErrorText).AddOne().S_Value =
+            bH_WiseRetUnits_Validtae_2_ErrorText.AddOne().S_Value =
                 "יש להשלים את כל הפרטים הרלוונטיים עד למסך מענק מזומן כולל, גם אם לא משולם מענק מזומן.";
 
             {

@@ -133,8 +133,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
                         60073,
                         BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_FennoVex_WiseRet_PensiaNetoBenzug_GroupHeaderString,
 
-                        (int)0,
-                        (double)bH_WiseRetUnits_Validtae_3_MekorotBenZug.NumDb_PensiaNeto,
+                        0,
+                        bH_WiseRetUnits_Validtae_3_MekorotBenZug.NumDb_PensiaNeto,
 
                         L_KeletControlBasicDetails_MekorotBenZug_VetekBituahLeumi,
                         bH_WiseRetUnits_Validtae_3_HierarchyOfProprtiesNamesUntillNow_MekorotBenZug,

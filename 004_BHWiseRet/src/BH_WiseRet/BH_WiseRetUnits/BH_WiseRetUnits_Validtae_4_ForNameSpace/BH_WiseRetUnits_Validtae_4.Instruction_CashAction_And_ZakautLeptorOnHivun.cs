@@ -182,7 +182,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                 // The first condition line records which option was chosen. Every option-specific
                 // check receives the list already holding it, so their messages start from that
                 // context.
-                T_BH_OneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_Error_ConditionsAndAddSubValues_One = ((T_BH_List<T_BH_OneString>)L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_Error_ConditionsAndAddSubValues).AddOne();
+                T_BH_OneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_Error_ConditionsAndAddSubValues_One = L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_Error_ConditionsAndAddSubValues.AddOne();
 
                 L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_Error_ConditionsAndAddSubValues_One.S_Value = "לבורר [" + L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_KeletControlBasicDetails_Lt_CashActionMajorOption.S_PropertyNameInErrorMessages + "] נבחרה חלופה <" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(bH_WiseRetUnits_Validtae_4_CashAction.Lt_CashActionMajorOption) + ">.";
 
@@ -340,11 +340,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 			else if (bH_WiseRetUnits_Validtae_4_Is_EventUsages_NumDb_TotalPvOf_EventUsages
 				&& (bH_WiseRetUnits_Validtae_4_CashAction.Lt_CashActionMajorOption == Tlt_BH_WiseRet_Instruction_CashActionMajorOption.Lt_SpecificDesicion))
 			{
-                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions_One = ((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions).AddOne();
+                BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions_One = L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions.AddOne();
 
                 L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions_One.S_Value = "לבורר [" + bH_WiseRetUnits_Validtae_4_KeletControlBasicDetails_Lt_CashActionMajorOption.S_PropertyNameInErrorMessages + "] נבחרה חלופה <" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(bH_WiseRetUnits_Validtae_4_CashAction.Lt_CashActionMajorOption) + ">.";
 
-				BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions_Two = ((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions).AddOne();
+				BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions_Two = L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions.AddOne();
 
                 L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ErrorAdditionalPropertyForErrorWizard_ConditionsAndResultOfConditions_Two.S_Value = "כאשר מוגדרות בקשות למשיכות ושריונים של כספים, בורר [" + bH_WiseRetUnits_Validtae_4_KeletControlBasicDetails_Lt_CashActionMajorOption.S_PropertyNameInErrorMessages + "] חייב להיות בחלופה אחרת מאשר חלופה <" + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_Get_StringOf_Tlt_BH_WiseRet_Instruction_CashActionMajorOption(Tlt_BH_WiseRet_Instruction_CashActionMajorOption.Lt_SpecificDesicion) + ">.";
 

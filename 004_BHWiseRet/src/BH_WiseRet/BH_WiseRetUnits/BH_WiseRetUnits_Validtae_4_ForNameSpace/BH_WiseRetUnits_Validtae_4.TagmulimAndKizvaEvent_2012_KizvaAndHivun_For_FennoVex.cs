@@ -320,7 +320,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                                                                                                                                 L_One_KeletControlBasicDetails_HeaderHelp_Halanim_CurrenT,
                                                                                                                                 L_One_KeletControlBasicDetails_HeaderHelp_MisraHelkit_CurrenT);
 
-            ((T_OneBaseGenericClass)L_PropertyValueToBeUsed).Reset();
+            L_PropertyValueToBeUsed.Reset();
             // The value holder is reset to base defaults before the date is set. As a result, only
             // NumDt_Value carries meaning when the stop date is wrapped.
             L_PropertyValueToBeUsed.NumDt_Value = bH_WiseRetUnits_Validate_4_OnePresentTaasukaAndMaasik.NumDt_StopDate_FromKelet;

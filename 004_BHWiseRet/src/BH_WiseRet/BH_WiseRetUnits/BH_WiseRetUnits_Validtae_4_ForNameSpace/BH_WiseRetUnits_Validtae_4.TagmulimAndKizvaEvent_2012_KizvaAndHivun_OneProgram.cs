@@ -102,7 +102,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
                bH_WiseRetUnits_Validtae_4_IsItemInList, bH_WiseRetUnits_Validtae_4_ItemIndex, "", L_SuffixForErrorsAssignment,
                false, false, "", false, false, "", "",
                true, 3, 60037, BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_SimpleGuiLevel_TagmulimAndKizvaEvent_2012_MeshihatKizva_GroupHeaderString,
-               0, (double)bH_WiseRetUnits_Validtae_4_One_SimpleGuiLevelKizvaAndHivun.NumInt_HivunPeriod_UpTo5Years, L_One_KeletControlBasicDetails_NumInt_HivunPeriod,
+               0, bH_WiseRetUnits_Validtae_4_One_SimpleGuiLevelKizvaAndHivun.NumInt_HivunPeriod_UpTo5Years, L_One_KeletControlBasicDetails_NumInt_HivunPeriod,
                bH_WiseRetUnits_Validtae_4_HierarchyOfProprtiesNamesUntillNow, L_LocalErrorDetails_GroupHeader_ControlBasicDetails, L_LocalErrorDetails_KizvaMezaka,
                L_LocalErrorDetails_GroupHeader_ExtraParams_GroupHeaderString,
                ref_bH_WiseRetUnits_Validtae_4_ErrorData);

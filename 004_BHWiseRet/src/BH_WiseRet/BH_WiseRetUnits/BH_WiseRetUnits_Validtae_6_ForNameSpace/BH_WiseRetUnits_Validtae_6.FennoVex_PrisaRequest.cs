@@ -285,7 +285,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
 
 
                 PrisaWarningsInSingleCountBKAD =
-                  (int)T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
+                  T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
                         3,
                         ref_bH_WiseRetUnits_Validtae_6_ErrorData.ErrorData);
 
@@ -365,7 +365,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 }
                 // -------------------------------------------------------------------------------------------------------
                 PrisaWarningsInSingleCountAKOD =
-                (int)T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
+                T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
                           3,
                           ref_bH_WiseRetUnits_Validtae_6_ErrorData.ErrorData);
 
@@ -572,7 +572,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                     // category-3 entry, it differs from the first count. That includes the
                     // both-ways refusal, the empty-backward refusal and any past-income entry.
                     PrisaWarningsInSingleCountAKOD =
-                      (int)T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
+                      T_BH_ErrorData.SpecificCategory_CountNumberOfErrors(
                             3,
                             ref_bH_WiseRetUnits_Validtae_6_ErrorData.ErrorData);
 

@@ -255,11 +255,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
 
                 BHWCET.BH_WizeRetClassesAndTypes_main.T_BH_WiseRet T_BH_WiseRet_Wizard = new BHWCET.BH_WizeRetClassesAndTypes_main.T_BH_WiseRet();
 
-                ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "נעשה ניסיון לטעון קובץ מסלקה.";
-                ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "" + "תעודת הזהות, כולל ספרת ביקורת, הקלוטה במערכת עבור המועמד המחושב עתה היא < " + bH_WiseRetUnits_Validtae_6_TeudatZehut_KnownFromMainDetauls.NumInt_Number.ToString() + ">. תעודת זהות הקיימת בקובץ המסלקה שבו רוצים להשתמש היא < " + bH_WiseRetUnits_Validtae_6_TeudatZehut_UnderQuestionFromMislaka.NumInt_Number.ToString() + ">.";
-                ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "במצב זה, לא ניתן להמשיך בקליטת קובץ המסלקה.";
-                ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "אם ברצונך בכל זאת לקלוט את קובץ המסלקה, שנה את מספר תעודת הזהות של המועמד הפעיל לפי מספר תעודת הזהות המופיע בקובץ המסלקה.";
-                ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "והיה והיא תעודת זהות תקינה, כולל ספרת ביקורת, הקליטה תבוצע.";
+                BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "נעשה ניסיון לטעון קובץ מסלקה.";
+                BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "" + "תעודת הזהות, כולל ספרת ביקורת, הקלוטה במערכת עבור המועמד המחושב עתה היא < " + bH_WiseRetUnits_Validtae_6_TeudatZehut_KnownFromMainDetauls.NumInt_Number.ToString() + ">. תעודת זהות הקיימת בקובץ המסלקה שבו רוצים להשתמש היא < " + bH_WiseRetUnits_Validtae_6_TeudatZehut_UnderQuestionFromMislaka.NumInt_Number.ToString() + ">.";
+                BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "במצב זה, לא ניתן להמשיך בקליטת קובץ המסלקה.";
+                BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "אם ברצונך בכל זאת לקלוט את קובץ המסלקה, שנה את מספר תעודת הזהות של המועמד הפעיל לפי מספר תעודת הזהות המופיע בקובץ המסלקה.";
+                BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "והיה והיא תעודת זהות תקינה, כולל ספרת ביקורת, הקליטה תבוצע.";
 
                 // A user-definition object is built from the GUI operation mode and level. It
                 // supplies the user identification used to locate the ID field in the wizard and
@@ -359,10 +359,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             
             #endregion Declarations
             
-            ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "נעשה ניסיון לטעון קובץ מסלקה.";
-            ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "בקובץ המסלקה קיימות בעיות אשר לא מאפשרות את טעינת הקובץ.";
-            ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "במערכת שבה נעשה שימוש אין יכולת לטפל בבעיות אלה.";
-            ((BHLSTa.T_BH_List<BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_ListOfOneString_OtherInformationRelevantToError).AddOne().S_Value = "פנה קבלת סיוע ובמידת האפשר תוך העברת תצלום מסך בצירוף הקוד <CreateErrorMessageAfter_Set_HakamtNishomRelated_Template_Past_OneDetailedHistoriaTaasukatit_InStatus_LoOved_FromAge18_TillPresentStartDate>.";
+            BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "נעשה ניסיון לטעון קובץ מסלקה.";
+            BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "בקובץ המסלקה קיימות בעיות אשר לא מאפשרות את טעינת הקובץ.";
+            BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "במערכת שבה נעשה שימוש אין יכולת לטפל בבעיות אלה.";
+            BH_ListOfOneString_OtherInformationRelevantToError.AddOne().S_Value = "פנה קבלת סיוע ובמידת האפשר תוך העברת תצלום מסך בצירוף הקוד <CreateErrorMessageAfter_Set_HakamtNishomRelated_Template_Past_OneDetailedHistoriaTaasukatit_InStatus_LoOved_FromAge18_TillPresentStartDate>.";
 
             // A user definition is still built here. Its naming mode is needed by the final step
             // even though this message points at no property.

@@ -34,19 +34,19 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             T_BH_WiseRet_GlobalItratMizuiPtorAxis localGlobalItratMizuiPtorAxis = new T_BH_WiseRet_GlobalItratMizuiPtorAxis();
             // The double negation means the loop runs only when Lt_IsActive equals BH_1True. Any
             // other value skips the whole history.
-            if (!(bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Lt_IsActive != (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True))
+            if (!(bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Lt_IsActive != Tlt_BH_Bool.Lt_True))
             {
-                for (int l = 0; l <= ((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data).Count - 1; l++)
+                for (int l = 0; l <= bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data.Count - 1; l++)
                 {
                     // Periods whose amount-and-date list is not active are skipped, and their
                     // entries keep their current amounts.
-                    if (!(((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Lt_IsActive != (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True))
+                    if (!(((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Lt_IsActive != Tlt_BH_Bool.Lt_True))
                     {
                         // Only entry 0 of the sorted list is checked and filled, so later entries
                         // flagged the same way in this period stay as they are. An active list is
                         // taken to hold at least one entry; an empty one throws
                         // ArgumentOutOfRangeException here.
-                        if (!(((System.Collections.Generic.List<T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate>)((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Data)[0].Aux_DoNotChk_NumDb_Amount != (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True))
+                        if (!(((System.Collections.Generic.List<T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate>)((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Data)[0].Aux_DoNotChk_NumDb_Amount != Tlt_BH_Bool.Lt_True))
                         {
                             // These ref flags start as false for each period. They are only passed
                             // through to the build call and are not read afterwards.
@@ -61,7 +61,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                             // The axis object is reused across periods, so it is set inactive
                             // before each calculation rather than keeping the state from the
                             // previous period.
-                            localGlobalItratMizuiPtorAxis.Lt_IsActive = (Tlt_BH_Bool)Tlt_BH_Bool.Lt_False;
+                            localGlobalItratMizuiPtorAxis.Lt_IsActive = Tlt_BH_Bool.Lt_False;
                             // These ref outputs are required by the calculation's signature. Their
                             // values are discarded after each period.
                             double localNumDb_Price_AxisPtor_CalcEssenceIgulAuxRib = 0;
@@ -77,7 +77,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
                             };
                             ((System.Collections.Generic.List<T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate>)((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Data)[0].NumDb_Amount = BH_WiseRetUnits_ManakPiz_4.F_BH_WiseRet_Preparare_And_CalculateManakPizuiimPatur(
                                 T_BH_WiseRet_DateKovea_And_LT_Sibah_For_CalculateManakPizuiim, 99999999, localT161_Section7_MisraHelkit, bH_WiseRetUnits_ManakPiz_7_NohalNezivut_Lt_Allow150PercentPtorToSahirRagil, bH_WiseRetUnits_Validtae_7_NohalNezivut_Lt_Allow150PercentPtorTo_LtBaalShlita_And_LtKarov, localKirvaShlitaBaalut, ref localNumDb_Price_AxisPtor_CalcEssenceIgulAuxRib, ref localNumDb_Price_AxisPtor_CalcEssenceIgulAuxMono, ref localNumDb_Price_ItratMizuiPtor_CalcEssencePartial, localGlobalItratMizuiPtorAxis);
-                            ((System.Collections.Generic.List<T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate>)((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Data)[0].Aux_NumDb_Amount_HadBeenUpdated = (Tlt_BH_Bool)Tlt_BH_Bool.Lt_True;
+                            ((System.Collections.Generic.List<T_BH_WiseRet_OneManakPizuiimPatur_AmountAndTashlumDate>)((System.Collections.Generic.List<T_BH_WiseRet_OneTkufaOfHistoriatMaasikim>)bH_WiseRetUnits_Validtae_7_HistoriatMaasikim.Data)[l].SortedManakPizuiimPatur_AmountAndTashlumDate.Data)[0].Aux_NumDb_Amount_HadBeenUpdated = Tlt_BH_Bool.Lt_True;
                         }
                     }
                 }

@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_CurrentMaasik(bH_WiseRetUnits_Validtae_WR_UserIdentification, bH_WiseRetUnits_Validtae_WR_WiseRet, CurrentMaasik_AdditionalPropertyForValidationOf);
 
             bH_WiseRetUnits_Validtae_WR_WiseRet.FennoVex_WiseRet.CurrentMaasik.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
-                (((List<T_BH_One_PropertyFullErrorWizardDetails>)CurrentMaasik_AdditionalPropertyForValidationOf.RelevantPropertiesFullErrorWizardDetails).ToArray())[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow,
+                (CurrentMaasik_AdditionalPropertyForValidationOf.RelevantPropertiesFullErrorWizardDetails.ToArray())[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow,
                 bH_WiseRetUnits_Validtae_WR_UserIdentification,
                 HierarchyPropertyName_CurrentMaasik,
                 CurrentMaasik_KeletControlBasicDetails);

@@ -225,7 +225,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // call left that list empty. That call must therefore add at least one entry before
             // this line runs.
             BH_WiseRetUnits_Validtae_8.FennoVex_WiseRet.CurrentMaasik.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
-                (((List<T_BH_One_PropertyFullErrorWizardDetails>)BH_WiseRetUnits_Validtae_0_AdditionalPropertyForValidationOf_ValidationProcedure.RelevantPropertiesFullErrorWizardDetails).ToArray())[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow,
+                (BH_WiseRetUnits_Validtae_0_AdditionalPropertyForValidationOf_ValidationProcedure.RelevantPropertiesFullErrorWizardDetails.ToArray())[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow,
                 BH_WiseRetUnits_Validtae_WR_UserDef.UserIdentification,
 
                 BH_WiseRetUnits_Validtae_15_PropertiesLevelInErrorWizard,

@@ -152,7 +152,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_16_ForNameSpace
                                bH_ListOfOneReportLineWithHadPeami ,
                                ref_bH_WiseRetUnits_WebWiseRet_16_Nehasim_ValuesAtPrishaDate.MaxHadPeamiOption_KizvaAmoumt_HadPeamiAmoumt_NpvAmoumt );
 
-       ((T_BH_List<T_BH_OneReportLine>) bH_ListOfOneReportLineCombinedForMaximumTozarim).AddOne();
+       bH_ListOfOneReportLineCombinedForMaximumTozarim.AddOne();
        // AddOne before this call adds one entry that separates the right-position block from the
        // left-position block in the combined report.
        bH_ListOfOneReportLineCombinedForMaximumTozarim.AddListToList ( bH_ListOfOneReportLineWithHadPeami);
@@ -170,9 +170,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_16_ForNameSpace
    {
      // The extra lines from the other-event-types step are appended only when there are some, so
      // an empty list adds no separator entry.
-     if  (  ((List<T_BH_OneReportLine>) ListOfMaxTozar).Count>0)
+     if  (  ListOfMaxTozar.Count>0)
      {
-       ((T_BH_List<T_BH_OneReportLine>) bH_ListOfOneReportLineCombinedForMaximumTozarim).AddOne();
+       bH_ListOfOneReportLineCombinedForMaximumTozarim.AddOne();
        bH_ListOfOneReportLineCombinedForMaximumTozarim.AddListToList (ListOfMaxTozar);
      }
 

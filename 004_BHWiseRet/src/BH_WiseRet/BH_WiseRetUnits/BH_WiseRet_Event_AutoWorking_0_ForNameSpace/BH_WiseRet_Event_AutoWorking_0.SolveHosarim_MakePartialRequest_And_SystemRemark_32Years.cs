@@ -92,7 +92,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_0_ForNameSpace
                     // leaves the factor at 1, so the amount is multiplied by 1. A priority above
                     // 10 gives a factor above 1 and raises the amount.
                     for (int ii = 0 ; ii <= bH_WiseRet_Event_AutoWorking_0_PartialSolutionIterationNumber - 1; ii += 1)
-                    {   multiplicativeFactor *= (double)ref_bH_WiseRet_Event_AutoWorking_0_ListOfOne_RequestForTazrim[RequestInd].Int_Lt_Priority_Value * 0.1;
+                    {   multiplicativeFactor *= ref_bH_WiseRet_Event_AutoWorking_0_ListOfOne_RequestForTazrim[RequestInd].Int_Lt_Priority_Value * 0.1;
                     }
                     // The scaling goes through the request's own method, so this loop does not
                     // hold the amount or its rounding.

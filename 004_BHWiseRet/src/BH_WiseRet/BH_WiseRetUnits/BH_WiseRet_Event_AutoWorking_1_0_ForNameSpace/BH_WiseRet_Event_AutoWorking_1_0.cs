@@ -195,7 +195,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpa
 			{
 				int TempL_NumInt_ItemIndede ;
 
-				( (T_BH_List<T_BH_One_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet>)( ref_bH_WiseRet_Event_AutoWorking_1_0_ListOfOne_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet ) ).AddOne () ;
+				ref_bH_WiseRet_Event_AutoWorking_1_0_ListOfOne_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.AddOne () ;
                 // AddOne appends at the end, so the new item is always at Count - 1. The fields
                 // below fill that fresh item and no earlier one.
                 TempL_NumInt_ItemIndede = ref_bH_WiseRet_Event_AutoWorking_1_0_ListOfOne_TargetAndConstrainDetailsForCalculatingTaxOrderOnHadPeami_Takzir_Kelet.Count - 1 ;
@@ -690,9 +690,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpa
 					}
 				}
 
-				( (T_BH_List<T_BH_OneString>)( ref_bH_WiseRet_Event_AutoWorking_1_0_Using_HonPatur_AdditionalString ) ).AddOne ().S_Value = BH_WiseRet_Event_AutoWorking_1_0_Lt_CalculationPhase_String ;
-				( (T_BH_List<T_BH_OneString>)( ref_bH_WiseRet_Event_AutoWorking_1_0_Using_HonPatur_AdditionalString ) ).AddOne ().S_Value = TempL_S_String ;
-				( (T_BH_List<T_BH_OneString>)( ref_bH_WiseRet_Event_AutoWorking_1_0_Using_HonPatur_AdditionalString ) ).AddOne ().S_Value = TempL_S2_String ;
+				ref_bH_WiseRet_Event_AutoWorking_1_0_Using_HonPatur_AdditionalString.AddOne ().S_Value = BH_WiseRet_Event_AutoWorking_1_0_Lt_CalculationPhase_String ;
+				ref_bH_WiseRet_Event_AutoWorking_1_0_Using_HonPatur_AdditionalString.AddOne ().S_Value = TempL_S_String ;
+				ref_bH_WiseRet_Event_AutoWorking_1_0_Using_HonPatur_AdditionalString.AddOne ().S_Value = TempL_S2_String ;
 
 				return ;
 			}
@@ -847,16 +847,16 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpa
 					switch ( BH_WiseRet_Event_AutoWorking_1_0_ActualUsedHonPaturForKizvaMezakaDates )
 					{
 						case Tlt_BH_WiseRet_ActualUsedHonPaturDates.Lt_ForKizvaMezakaDates_AtTheDateThatKizvaResultIsCalculated :
-							( (T_BH_List<T_BH_OneDateTime>)( TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka ) ).AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_AtTheDateThatKizvaResultIsCalculated_DateVlaue ;
+							TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka.AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_AtTheDateThatKizvaResultIsCalculated_DateVlaue ;
 							break ;
 
 						case Tlt_BH_WiseRet_ActualUsedHonPaturDates.Lt_ForKizvaMezakaDates_FromUsingUnUsedItratHonPturaInTheFuture :
-							( (T_BH_List<T_BH_OneDateTime>)( TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka ) ).AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_FromUsingUnUsedItratHonPturaInTheFuture_DateVlaue ;
+							TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka.AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_FromUsingUnUsedItratHonPturaInTheFuture_DateVlaue ;
 							break ;
 
 						case Tlt_BH_WiseRet_ActualUsedHonPaturDates.Lt_ForKizvaMezakaDates_AtTheDateThatKizvaResultIsCalculated_And_FromUsingUnUsedItratHonPturaInTheFuture :
-							( (T_BH_List<T_BH_OneDateTime>)( TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka ) ).AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_AtTheDateThatKizvaResultIsCalculated_DateVlaue ;
-							( (T_BH_List<T_BH_OneDateTime>)( TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka ) ).AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_FromUsingUnUsedItratHonPturaInTheFuture_DateVlaue ;
+							TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka.AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_AtTheDateThatKizvaResultIsCalculated_DateVlaue ;
+							TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka.AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_One_UsedHonPaturDetails.AdditionalSetailsForKizvaMezaka.NumDt_ActualUsedHonPatur_FromUsingUnUsedItratHonPturaInTheFuture_DateVlaue ;
 							break ;
 
 						case Tlt_BH_WiseRet_ActualUsedHonPaturDates.Lt_ForOtherThenKizvaMezaka :
@@ -870,9 +870,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpa
 					// before the check, because the request date often equals the first kizva
 					// mezaka date, which is itself required above.
 					BH_WiseRet_Event_AutoWorking_1_0_FutureItratHonPturaAndRelated.GetDates (TempL_List_1_ListOfDates) ;
-					(  (T_BH_List<T_BH_OneDateTime>)( TempL_List_1_ListOfDates ) ).AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_1stDateThatKizvaMezakaExist ;
+					TempL_List_1_ListOfDates.AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_1stDateThatKizvaMezakaExist ;
 
-					(  (T_BH_List<T_BH_OneDateTime>)( TempL_List_1_ListOfDates ) ).AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_KizvaRequest_BasicDetails_NumDt_StartDate ;
+					TempL_List_1_ListOfDates.AddOne ().NumDt_Value = BH_WiseRet_Event_AutoWorking_1_0_KizvaRequest_BasicDetails_NumDt_StartDate ;
 
 					TempL_List_1_ListOfDates.DeleteIdenticalItems () ;
 					// A warning block is written only when at least one actual usage date is
@@ -892,35 +892,35 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_0_ForNameSpa
 						else if ( TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka.Count == 1 )
 						{
 							TempL_S_String = "שים לב! תאריך הפעלת ההון הפטור איננו מתאים לתאריך רלוונטי כלשהו ויש לבחון לעומק את נושא הפעלת ההון הפטור ותוצאותיו." ;
-							 ((T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "הון פטור הופעל בתאריך " + TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka [0].NumDt_Value.ToShortDateString () + "." ;
+							 TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "הון פטור הופעל בתאריך " + TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka [0].NumDt_Value.ToShortDateString () + "." ;
 						}
 						else
 						{
 							TempL_S_String = "שים לב! תאריך אחד או יותר של הפעלת ההון הפטור איננו מתאים לתאריך רלוונטי כלשהו ויש לבחון לעומק את נושא הפעלת ההון הפטור ותוצאותיו." ;
-							 ((T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "הון פטור הופעל בתאריכים אלה:" ;
+							 TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "הון פטור הופעל בתאריכים אלה:" ;
 
 							for ( TempL_NumInt_TempForLoop = 0 ;  TempL_NumInt_TempForLoop  <=  TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka.Count - 1 ;  TempL_NumInt_TempForLoop++ )
-							{ ( (T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = " - "  +  TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka [TempL_NumInt_TempForLoop].NumDt_Value.ToShortDateString ()  +  "." ; }
+							{ TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = " - "  +  TempL_List_2_ListOfActualUsedHonPaturFor_KizvaMezaka [TempL_NumInt_TempForLoop].NumDt_Value.ToShortDateString ()  +  "." ; }
 						}
 
-						 ((T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "להלן רשימת התאריכים הרלוונטיים:" ;
-						 ((T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = " - תאריך דרישה לקצבה : "  +  BH_WiseRet_Event_AutoWorking_1_0_KizvaRequest_BasicDetails_NumDt_StartDate.ToShortDateString ()  +  "." ;
-						 ((T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = " - התאריך המוקדם ביותר בו משולמת קצבה מזכה : "  +  BH_WiseRet_Event_AutoWorking_1_0_1stDateThatKizvaMezakaExist.ToShortDateString ()  +  "." ;
+						 TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "להלן רשימת התאריכים הרלוונטיים:" ;
+						 TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = " - תאריך דרישה לקצבה : "  +  BH_WiseRet_Event_AutoWorking_1_0_KizvaRequest_BasicDetails_NumDt_StartDate.ToShortDateString ()  +  "." ;
+						 TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = " - התאריך המוקדם ביותר בו משולמת קצבה מזכה : "  +  BH_WiseRet_Event_AutoWorking_1_0_1stDateThatKizvaMezakaExist.ToShortDateString ()  +  "." ;
 
 						// All future exempt-capital dates are listed here, including any removed
 						// as duplicates from the comparison list, because this loop reads the
 						// source list and not the deduplicated one.
 						for ( TempL_NumInt_TempForLoop = 0 ;  TempL_NumInt_TempForLoop  <=  BH_WiseRet_Event_AutoWorking_1_0_FutureItratHonPturaAndRelated.Count - 1 ;  TempL_NumInt_TempForLoop++ )
-						{ ( (T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = " - תאריך סכום/שינוי סכום הון פטור : "  +  BH_WiseRet_Event_AutoWorking_1_0_FutureItratHonPturaAndRelated [TempL_NumInt_TempForLoop].NumDt_Date.ToShortDateString ()  +  "." ; }
+						{ TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = " - תאריך סכום/שינוי סכום הון פטור : "  +  BH_WiseRet_Event_AutoWorking_1_0_FutureItratHonPturaAndRelated [TempL_NumInt_TempForLoop].NumDt_Date.ToShortDateString ()  +  "." ; }
 
-						( (T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "להלן מצב הבוררים הרלוונטיים לשימוש בהון הפטור:" ;
-						( (T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "לבורר [הנחיות מומחה/הגדרות למטרה, דרישות והון פטור/שימוש בהון פטור בשלב מילוי הדרישות] נבחרה חלופה <"  +  BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_UsingHonPatur (BH_WiseRet_Event_AutoWorking_1_0_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur.Lt_UsingHonPatur_Demmands)  +  ">." ;
-						( (T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "לבורר [הנחיות מומחה/הגדרות למטרה, דרישות והון פטור/שימוש בהון פטור בשלב הגדלת המטרה] נבחרה חלופה <"  +  BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_UsingHonPatur (BH_WiseRet_Event_AutoWorking_1_0_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur.Lt_UsingHonPatur_Target)  +  ">." ;
-						( (T_BH_List<T_BH_OneString>)( TempL_X_Errors_Or_Reports_ListString ) ).AddOne ().S_Value = "לבורר [הנחיות מומחה/הגדרות למטרה, דרישות והון פטור/שימוש בהון פטור לא מנוצל] נבחרה חלופה <"  + BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_Using_UnUsed_HonPatur (BH_WiseRet_Event_AutoWorking_1_0_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur.Lt_UsingHonPatur_UnUsedHonPatur)  +  ">." ;
+						TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "להלן מצב הבוררים הרלוונטיים לשימוש בהון הפטור:" ;
+						TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "לבורר [הנחיות מומחה/הגדרות למטרה, דרישות והון פטור/שימוש בהון פטור בשלב מילוי הדרישות] נבחרה חלופה <"  +  BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_UsingHonPatur (BH_WiseRet_Event_AutoWorking_1_0_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur.Lt_UsingHonPatur_Demmands)  +  ">." ;
+						TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "לבורר [הנחיות מומחה/הגדרות למטרה, דרישות והון פטור/שימוש בהון פטור בשלב הגדלת המטרה] נבחרה חלופה <"  +  BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_UsingHonPatur (BH_WiseRet_Event_AutoWorking_1_0_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur.Lt_UsingHonPatur_Target)  +  ">." ;
+						TempL_X_Errors_Or_Reports_ListString.AddOne ().S_Value = "לבורר [הנחיות מומחה/הגדרות למטרה, דרישות והון פטור/שימוש בהון פטור לא מנוצל] נבחרה חלופה <"  + BH_WiseRetUnits_General_0_Lt_ForNameSpace.BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRet_Using_UnUsed_HonPatur (BH_WiseRet_Event_AutoWorking_1_0_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur.Lt_UsingHonPatur_UnUsedHonPatur)  +  ">." ;
 						
-						( (T_BH_List<T_BH_OneReportLine>)( ref_bH_WiseRet_Event_AutoWorking_1_0_Details )  ).AddOne ().EnterLine_SimpleWithColourkWithBullet_And_Bold (TempL_S_String , Tlt_BH_BulletType.Lt_Bullet , Tlt_BH_Bool.Lt_True , Tlt_BH_Colour.Lt_Red , 4);
+						ref_bH_WiseRet_Event_AutoWorking_1_0_Details.AddOne ().EnterLine_SimpleWithColourkWithBullet_And_Bold (TempL_S_String , Tlt_BH_BulletType.Lt_Bullet , Tlt_BH_Bool.Lt_True , Tlt_BH_Colour.Lt_Red , 4);
 						for ( TempL_NumInt_TempForLoop = 0 ;  TempL_NumInt_TempForLoop  <=  TempL_X_Errors_Or_Reports_ListString.Count - 1 ;  TempL_NumInt_TempForLoop++ )
-						{ ( (T_BH_List<T_BH_OneReportLine>)( ref_bH_WiseRet_Event_AutoWorking_1_0_Details )  ).AddOne ().EnterLine_SimpleWithColourkWithBullet_And_Bold (TempL_X_Errors_Or_Reports_ListString [TempL_NumInt_TempForLoop].S_Value , Tlt_BH_BulletType.Lt_Bullet , Tlt_BH_Bool.Lt_False , Tlt_BH_Colour.Lt_NoColour , 5); }
+						{ ref_bH_WiseRet_Event_AutoWorking_1_0_Details.AddOne ().EnterLine_SimpleWithColourkWithBullet_And_Bold (TempL_X_Errors_Or_Reports_ListString [TempL_NumInt_TempForLoop].S_Value , Tlt_BH_BulletType.Lt_Bullet , Tlt_BH_Bool.Lt_False , Tlt_BH_Colour.Lt_NoColour , 5); }
 					}
 				}
 

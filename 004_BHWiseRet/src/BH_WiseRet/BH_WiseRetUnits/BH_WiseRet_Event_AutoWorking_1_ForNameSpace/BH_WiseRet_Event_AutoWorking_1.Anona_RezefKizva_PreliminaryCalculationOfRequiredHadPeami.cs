@@ -158,7 +158,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             double bH_WiseRet_Event_AutoWorking_1_NumDb_TaxReduction_DueTo_ManakAmountShiftetFromHayavToPatur_InCaseThatMaanakIsYegiaIshit, T_BH_ListOne_QuadOf_PaidTaxAmount_And_Interest_And_Index_And_TaxPercentOnProfit bH_WiseRet_Event_AutoWorking_1_ProgramsThatPaysTax_QuadOf_PaidTaxAmount_And_Interest_And_Index_And_TaxPercentOnProfit,
             T_BH_WiseRet_ListOfOnePizuiimSourceForTaxPayment_Kelet ref_bH_WiseRet_Event_AutoWorking_1_SourcesTaxPayment, ref int ref_bH_WiseRet_Event_AutoWorking_1_Lt_TaxSourceMajorOption)
         {
-            ref_bH_WiseRet_Event_AutoWorking_1_Lt_TaxSourceMajorOption = (int)BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_General_Central_Or_Specific(Tlt_BH_General_Central_Or_Specific.Lt_Specific_2);
+            ref_bH_WiseRet_Event_AutoWorking_1_Lt_TaxSourceMajorOption = BH_CommonUnits_General_0_Lt.F_BH_Get_Int_AccordongTo_Tlt_BH_General_Central_Or_Specific(Tlt_BH_General_Central_Or_Specific.Lt_Specific_2);
 
             var remainingChok = bH_WiseRet_Event_AutoWorking_1_NumDb_TaxReduction_DueTo_ManakAmountShiftetFromHayavToPatur_InCaseThatMaanakIsYegiaIshit;
             var loop = true;

@@ -191,7 +191,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
                     ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_Kelet.RemoveUsageFrom_T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet_And_From_T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults_And_MakeOneUsage_Lt_RestOfTheMoneyIfLeft(
 
-                        (Int32)0,
+                        0,
                         Int32_UsageIndex,
                         ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_Kelet.UsageKizva,
                         ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_Kelet.UsageKizva_DetailsForTaxCalculationsResult);
@@ -204,7 +204,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
                     ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_Kelet.RemoveUsageFrom_T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet_And_From_T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults_And_MakeOneUsage_Lt_RestOfTheMoneyIfLeft(
 
-                        (Int32)0,
+                        0,
                         Int32_UsageIndex,
                         ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_Kelet.UsageKupaLoMeshalemetLekizva,
                         ref_bH_WiseRet_Event_AutoWorking_2_OneProgram_Kelet.UsageKupaLoMeshalemetLekizva_DetailsForTaxCalculationsResult);

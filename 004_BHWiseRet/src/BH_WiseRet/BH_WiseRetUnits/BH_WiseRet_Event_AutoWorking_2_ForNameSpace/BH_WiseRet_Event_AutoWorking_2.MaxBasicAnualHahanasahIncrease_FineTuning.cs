@@ -48,7 +48,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 		T_BH_ListOfOneDouble temp_ListOf_Double_NetoAmountRequiredToPayTax_AllYears		= new T_BH_ListOfOneDouble();
 		T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami temp_ListOf_TkufatAvodaOverGilZakaut_And_32Years_WithOverlappingItems_ForForecastingNOToAmount_ToBe_Created = new T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami();
 
-		ret_BH_WiseRet_Event_AutoWorking_2_NumDb_MaxKizvaIncreaseApplyingToAllYears_FineTunning = (double)0;
+		ret_BH_WiseRet_Event_AutoWorking_2_NumDb_MaxKizvaIncreaseApplyingToAllYears_FineTunning = 0;
 
 		T_BH_ListOf_One_HadPeami_For_AnualIncrease tempListOf_One_HadPeami =
 																				new T_BH_ListOf_One_HadPeami_For_AnualIncrease();
@@ -68,8 +68,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 				listOf_ListOf_Double_Maasik_For_One_MerkivForThisYear[k].InnerList.AddOne();
 				listOf_ListOf_Double_Maasik_For_One_MerkivForUpToAndNOTIncludingThisYear[k].InnerList.AddOne();
 
-				listOf_ListOf_Double_Maasik_For_One_MerkivForThisYear[k].InnerList[j].NumDb_Value = (double)0 + tempListOf_One_HadPeami[k].Details[j].AllIncome_UntillThisIncome_Including_ThisIncome.NumDb_AnualIncome;
-				listOf_ListOf_Double_Maasik_For_One_MerkivForUpToAndNOTIncludingThisYear[k].InnerList[j].NumDb_Value = (double)0 + tempListOf_One_HadPeami[k].Details[j].AllIncome_UntillThisIncome_NotIncluding_ThisIncome.NumDb_AnualIncome;
+				listOf_ListOf_Double_Maasik_For_One_MerkivForThisYear[k].InnerList[j].NumDb_Value = 0 + tempListOf_One_HadPeami[k].Details[j].AllIncome_UntillThisIncome_Including_ThisIncome.NumDb_AnualIncome;
+				listOf_ListOf_Double_Maasik_For_One_MerkivForUpToAndNOTIncludingThisYear[k].InnerList[j].NumDb_Value = 0 + tempListOf_One_HadPeami[k].Details[j].AllIncome_UntillThisIncome_NotIncluding_ThisIncome.NumDb_AnualIncome;
 				}
 			}
 

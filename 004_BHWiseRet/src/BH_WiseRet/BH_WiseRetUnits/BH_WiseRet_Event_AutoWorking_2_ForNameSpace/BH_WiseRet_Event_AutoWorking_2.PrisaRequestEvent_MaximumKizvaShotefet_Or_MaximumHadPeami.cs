@@ -36,14 +36,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
             var LocalDecisionForPrisaBackward = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(ref_bH_WiseRet_Event_AutoWorking_2_Prisot.GlobalPrisaRequestDef.AuxiliaryDetails_BackwardPrisa.NumDb_ManakHayavThatCanHavePrisa, 0.0099);
 
-            var LocalEncodeDecision = (int)0;
+            var LocalEncodeDecision = 0;
             if (LocalDecisionForPrisaForward == true)
             {
                 LocalEncodeDecision = LocalEncodeDecision + 1;
             }
             if (LocalDecisionForPrisaBackward == true)
             {
-                LocalEncodeDecision = LocalEncodeDecision + (int)2;
+                LocalEncodeDecision = LocalEncodeDecision + 2;
             }
 
             // Central decision is the default; only case 0 replaces it with DoNot, so cases 1 to 3

@@ -139,7 +139,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             //BH_BN_GDI_1_L_1_BH_CommonUnits_General_0_FinishedCases
 
              //BH_G_0_If_1_Start
-            if ((int)bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram.Aux_Lt_ShowUsageHon == 1)
+            if (bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram.Aux_Lt_ShowUsageHon == 1)
             {
                 // The Hon block runs only when the flag casts to exactly 1. It is the only part
                 // whose money source comes from the program's Aux_Lt_PizuiimSource, converted
@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             //BH_G_0_If_1_Finish
 
             //BH_G_0_If_2_Start
-            if ((int)bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram.Aux_Lt_ShowUsageKupaLoMeshalemetLekizva == 1)
+            if (bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram.Aux_Lt_ShowUsageKupaLoMeshalemetLekizva == 1)
             {
                 // The non-annuity fund part always passes Keren_Hishtalmut as both money source
                 // and fund type. The program's own payout source does not change this.
@@ -206,7 +206,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             //BH_G_0_If_2_Finish
 
             //BH_G_0_If_3_Start
-            if ((int)bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram.Aux_Lt_ShowUsageKizva == 1)
+            if (bH_WiseRet_Event_AutoWorking_3_MimushCurrentPizuiim_SingleProgram.Aux_Lt_ShowUsageKizva == 1)
             {
                 // The annuity part always passes Keren_Pensia as both money source and fund type.
                 // The program's own payout source does not change this.

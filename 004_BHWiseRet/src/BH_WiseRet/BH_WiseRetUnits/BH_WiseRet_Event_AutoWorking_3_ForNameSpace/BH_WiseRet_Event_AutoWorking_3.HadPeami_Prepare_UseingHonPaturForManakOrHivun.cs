@@ -71,7 +71,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
 
                     // Every used entry appends its request's start-event date. An empty usage-date
                     // list therefore means no entry used the allowance.
-                    ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate.AddOne().NumDt_Value = ((T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet)ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest]).PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
+                    ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate.AddOne().NumDt_Value = ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
 
                     if (B_NeedToSet_ForListOf_HonPaturUsageDate___NumDt_StartEventDate)
                     {
@@ -79,7 +79,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                     }
 
                     BH_WiseRet_Event_AutoWorking_2.P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_SetPtorRequest_SingleItem(bH_WiseRet_Event_AutoWorking_3_UseingHonPaturForManakOrHivun[i_Iteration],
-                                                                                                                                                                                        ((T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet)ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest]).Request,
+                                                                                                                                                                                        ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].Request,
                                                                                                                                                                                         ref B_SetToThisHonPaturTheStandAlone_MaanakHayavAmount,
                                                                                                                                                                                         ref B_IsUsedUp_BecauseNoMoreAvailableManakHayavAmount,
                                                                                                                                                                                         ref NumDb_SetToThisHonPaturTheStandAlone_MaanakHayavAmount,
@@ -89,9 +89,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                     // this pass. The comparison is by calendar date, so two times on the same day
                     // count as the same date.
                     if (BH_CommonUnits_Time_0_0_0.F_BH_Is_Not_SameDate(ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate[0].NumDt_Value,
-                                                                       ((T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet)ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest]).PreEventCalculatedData_ReadOnly.NumDt_StartEventDate))
+                                                                       ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate))
                     {
-                       ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate.AddOne().NumDt_Value = ((T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet)ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest]).PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
+                       ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate.AddOne().NumDt_Value = ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
                     }
             }            
 

@@ -154,10 +154,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
                                                                                    yearsCountInMaximumTkufatZihuyInYears,
                                                                                    maxHivunPercent_InPecent,
                                                                                    bH_WiseRet_Event_AutoWorking_4_AllProgram[progIndex_InKelet].HivunDef.NumDb_MekademHivun_Mezaka, // mekademHivun_Mezaka
-                                                                                   (double)0,    // mekademHivun_Mukeret
+                                                                                   0,    // mekademHivun_Mukeret
                                                                                    bH_WiseRet_Event_AutoWorking_4_AllProgram[progIndex_InKelet].HivunDef.NumDb_5_YearsPeriod_MekademHivun_Mezaka, // period_In_1_Years_Before_Now_Bishvil_Mekadem_Hivun
-                                                                                   (double)0,    // period_In_1_Years_Mukeret
-                                                                                   (double)0,
+                                                                                   0,    // period_In_1_Years_Mukeret
+                                                                                   0,
                                                                                    OneMezahehMaavid_Kelet_Empty_PreEvent,
                                                                                    OneTkufaKelet_Empty,
                                                                                    listOfOneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva, // listOfOneTkufatAvodaPrevoiuosPizuiim_Not_UnderRezefKizva
@@ -242,7 +242,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
                                                                                      progIndex_InKelet,
                                                                                      99999999, // fromTkufaUsingRatz
                                                                                      99999999, // toTkufaUsingRatz
-                                                                                     (double)0,
+                                                                                     0,
                                                                                      bH_WiseRet_Event_AutoWorking_4_AllProgram[progIndex_InKelet].PreEventCalculatedData.NumDb_ZviratTagmulim_AmountAfter2000_1997_Kizva_PartToBeKizvaMukeret_ReadOnly + bH_WiseRet_Event_AutoWorking_4_AllProgram[progIndex_InKelet].PreEventCalculatedData.NumDb_ZviratTagmulim_KupaLoMeshalemetLeKizva_PartToBeKizvaMukeret_ReadOnly, // _0_FirstZviratType_AmountBeforeSplit_Mezaka
                                                                                      bH_WiseRet_Event_AutoWorking_4_AllProgram[progIndex_InKelet].PreEventCalculatedData.NumDb_NominalPremia_PartFromTotalThatCreateKizvaMukeret_ReadOnly, // _0_FirstZviratType_AmountBeforeSplitAndAfterSplit_Mukeret
                                                                                      bH_WiseRet_Event_AutoWorking_4_AllProgram[progIndex_InKelet].AmountDef.NumDb_MekademHamaratHonLekizva_Mezaka, // _0_SecondZviratType_AmountBeforeSplit_Mezaka

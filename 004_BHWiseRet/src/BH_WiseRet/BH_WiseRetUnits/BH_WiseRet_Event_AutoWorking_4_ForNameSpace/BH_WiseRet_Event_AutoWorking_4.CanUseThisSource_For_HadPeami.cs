@@ -266,7 +266,7 @@ BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace.BH_WiseRet_MainEvents
 				Tlt_BH_Bool.Lt_True,
 				false,
 				Tlt_BH_WiseRet_InitiationOfValidation.Lt_ByAutoOperation_Or_UntilStopFlag,
-				(int) 0,
+				0,
 				true,
 				Tlt_BH_WiseRest_NushatShiluvOption.Lt_From2012,
 				Tlt_BH_WiseRest_PtorOnKizva_Or_PtorOnManak.Lt_PtorOnManak_NoPrisa,

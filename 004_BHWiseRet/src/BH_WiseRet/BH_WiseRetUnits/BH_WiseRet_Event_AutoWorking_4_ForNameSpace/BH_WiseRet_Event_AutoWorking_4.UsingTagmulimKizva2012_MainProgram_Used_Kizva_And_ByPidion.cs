@@ -44,8 +44,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_4_ForNameSpace
       /// </summary>
       enum EN_BH_MainProgramDivision
       {
-         EN_Lt_ZviraNormalit = (int)Tlt_BH_MainProgramDivision.Use_CurrentPercentDivision,
-         EN_Lt_TagmulimKizva2000 = (int)Tlt_BH_MainProgramDivision.ExecuteDivisionUnifyingProgramRequestForMainProgramDivision
+         EN_Lt_ZviraNormalit = Tlt_BH_MainProgramDivision.Use_CurrentPercentDivision,
+         EN_Lt_TagmulimKizva2000 = Tlt_BH_MainProgramDivision.ExecuteDivisionUnifyingProgramRequestForMainProgramDivision
       }
 
       /// <summary>

@@ -68,7 +68,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
             // found index still appears in the future annual investments, and removes it from the
             // holdings only when it does not. At most one item is removed per call.
             switch (
-                    (TLt_BH_KupatGemelInsurancePensia_Family)bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction.ProgramGeneralDetails.FullFamilyDefinition.Family)
+                    bH_WiseRet_Event_AutoWorking_5_One_SourceDetailsForCashAction.ProgramGeneralDetails.FullFamilyDefinition.Family)
             {
                 case TLt_BH_KupatGemelInsurancePensia_Family.TLt_BH_Insurance_KlasaAliyonaMeoravetBeitHashkaot:
                     // The company and policy number passed to the check are read from the holding

@@ -41,7 +41,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                                                                                                                                                                     ,   T_BH_WiseRet_ListOfOne_ActualZvirotTypeThatMakeTozar                                    ref_bH_WiseRet_Event_AutoWorking_6_UsedZvirotToMakeTozar
                                                                                                                                                                                                     ,   ref double                                                                              ref_bH_WiseRet_Event_AutoWorking_6_NumDb_Total_ActualHadPeamiProduce_Bruto_UsedToCreateTozar_FromAllSources)
         { 
-            var                                         NumInt_IndexToUpdate                                                                                = (int)-1;
+            var                                         NumInt_IndexToUpdate                                                                                = -1;
             var                                         One_AvailableZvirotTypeToMakeTozar                                                                  = new T_BH_WiseRet_One_AvailableZvirotTypeToMakeTozar();
             var                                         ListOfOneString_Error                                                                               = new T_BH_ListOfOneString();
             var                                         Tlt_IncomeExactType                                                                                 = new Tlt_BH_IncomeExactType();
@@ -90,7 +90,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                 Tlt_IncomeExactType                                 = Tlt_BH_IncomeExactType.Nothing;
                 // The taxable amount starts at zero, so only the 9b case gives it a value. The
                 // other natures pass zero.
-                NumDb_HayevetDeductableOrNonDeductable              = (double)0; 
+                NumDb_HayevetDeductableOrNonDeductable              = 0; 
                  
                 switch(Tlt_BH_Kizva9a_Nature) 
                 { 
@@ -131,7 +131,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                                     ,   Tlt_IncomeExactType 
                                                                     ,       bH_WiseRet_Event_AutoWorking_6_One_CurrentPizuiimProgramAvailableForAnyUse.PostUsage.NumDb_TozarAmountInUsage_Kizva9bPart_InCaseTozarIsKizva
                                                                     ,       NumDb_HayevetDeductableOrNonDeductable
-                                                                    ,       (double)0 
+                                                                    ,       0 
                                                                     ,       bH_WiseRet_Event_AutoWorking_6_One_CurrentPizuiimProgramAvailableForAnyUse.PostUsage.NumDb_TozarAmountInUsage_KizvaKukeret_InCaseTozarIsKizva
 
                                                                     ,   bH_WiseRet_Event_AutoWorking_6_ForwardIncomeT106_PartialSolution                                                                    
@@ -206,7 +206,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                 Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_MimushCurrentPizuiimEvent_Kizva_From2008;
 
                         ref_bH_WiseRet_Event_AutoWorking_6_UsedZvirotToMakeTozar[NumInt_IndexToUpdate].AdditionalWhenTozarIs_HadPeami.DetailsToProduceHadPeami_From_RezefKizva.NumDb_RequestHadPeami_Kizva_BrutoByImmediatePidion =
-                                                (double)0;
+                                                0;
                     break;
 
                     // A fund that does not pay a pension gets its own product type and its own
@@ -220,7 +220,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                 Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_MimushCurrentPizuiimEvent_KupaLoMeshalemetLekizva_From2008;
 
                         ref_bH_WiseRet_Event_AutoWorking_6_UsedZvirotToMakeTozar[NumInt_IndexToUpdate].AdditionalWhenTozarIs_HadPeami.DetailsToProduceHadPeami_From_RezefKizva.NumDb_RequestHadPeami_KupaLoMeshalemetLekizva_BrutoByImmediatePidion =
-                                                (double)0;
+                                                0;
                     break;
 
                     default:

@@ -335,7 +335,7 @@ internal static partial class BH_WiseRet_Event_AutoWorking_7 {
             // reads that item back by the same index, so the Brutto list must start empty.
             for (int bH_WiseRet_Event_AutoWorking_7_NumInt_Index = 0;
                  bH_WiseRet_Event_AutoWorking_7_NumInt_Index <=
-                     ((List<T_BH_OneDouble>)
+                     (
                          BH_WiseRet_Event_AutoWorking_7_ListOfOneOd_Eigyt_NecesarryNetoToObtainTaxForBrutoBoundryConclusionYeilding1AginotZero)
                          .Count - 1;
                  ++bH_WiseRet_Event_AutoWorking_7_NumInt_Index) {
@@ -399,7 +399,7 @@ internal static partial class BH_WiseRet_Event_AutoWorking_7 {
             // NumDb_UsingHonPaturFactor, and a zero factor there gives Infinity.
             double bH_WiseRet_Event_AutoWorking_7_Eka_AverageBruto =
                     bH_WiseRet_Event_AutoWorking_7_ListOfOneBrutoAgudalFromManakat106 /
-                    ((List<T_BH_OneDouble>)
+                    (
                         BH_WiseRet_Event_AutoWorking_7_ListOfOneOd_Eigyt_NecesarryNetoToObtainTaxForBrutoBoundryConclusionYeilding1AginotZero)
                     .Count,
 

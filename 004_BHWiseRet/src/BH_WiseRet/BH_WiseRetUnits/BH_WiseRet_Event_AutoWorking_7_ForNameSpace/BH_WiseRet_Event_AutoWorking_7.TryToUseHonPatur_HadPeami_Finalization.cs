@@ -38,14 +38,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             {
                 // The loop bound is taken once from the list count. An empty list gives -1, so the
                 // totals loop does not run.
-                var withBlock = (T_BH_ListOf_One_ManakTaxReductionPreliminaryDetails_For_AllUsedManakimNeyegiaIshit_ToCreateHadPeami)ref_BH_WiseRet_Event_AutoWorking_5_AllUsedManakimNeyegiaIshit;
+                var withBlock = ref_BH_WiseRet_Event_AutoWorking_5_AllUsedManakimNeyegiaIshit;
                 loopTo = withBlock.Count - 1;
             }
 
             // 2025_06_20 Calculate TotalUsedHonPatur and ExtraNetoFromTaxReduction
             for (int P00002_NumInt_Index = 0, loopTo1 = loopTo; P00002_NumInt_Index <= loopTo1; P00002_NumInt_Index++)
             {
-                var withBlock1 = (T_BH_ListOf_One_ManakTaxReductionPreliminaryDetails_For_AllUsedManakimNeyegiaIshit_ToCreateHadPeami)ref_BH_WiseRet_Event_AutoWorking_5_AllUsedManakimNeyegiaIshit;
+                var withBlock1 = ref_BH_WiseRet_Event_AutoWorking_5_AllUsedManakimNeyegiaIshit;
                 // The four totals are filled before the two flags because the flags read
                 // NumDb_TotalUsedHonPatur and NumDb_ExtraNetoFromTaxReduction. Reversing the order
                 // would test values that are stale or still zero.

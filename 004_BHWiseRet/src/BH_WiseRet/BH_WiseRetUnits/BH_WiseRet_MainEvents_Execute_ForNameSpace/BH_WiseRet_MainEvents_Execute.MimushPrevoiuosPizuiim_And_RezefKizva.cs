@@ -336,7 +336,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
                 }
 
                 #region Initialization
-                ((T_OneBaseGenericClass)ref_BH_WiseRet_MainEvents_Execute_ReturnFormIdentification).Reset();
+                ref_BH_WiseRet_MainEvents_Execute_ReturnFormIdentification.Reset();
                 // This runs whether or not the calculation was available. Together with the Reset
                 // cast just above, the caller always gets its form identification back cleared and
                 // marked not relevant. Anything validation or the after-calculation check wrote

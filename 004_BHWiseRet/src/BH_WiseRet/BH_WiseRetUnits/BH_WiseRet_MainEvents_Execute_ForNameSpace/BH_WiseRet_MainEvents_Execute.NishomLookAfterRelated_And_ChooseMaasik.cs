@@ -194,7 +194,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
             BH_WiseRetUnits_Events_1.P_BH_WiseRet_PostToEvent_PrishaRelated_AzivatAvoda_Preparations_RetreiveClasses(l_Dt_PriorEventClassesToBeSaved, l_Dt_BH_WiseRet, ref_bH_WiseRet_MainEvents_Execute_Kelet.Def.CalculationDateSetUp); //1
          }//BeginIf: If ref_bH_WiseRet_MainEvents_Execute_ErrorData.IsCalculationAvailable//EndIf
          //Reset Class T_OneBaseGenericClass
-         ((T_OneBaseGenericClass)ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification).Reset();
+         ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification.Reset();
          // The returned form identification is always reset and marked not relevant, even when
          // validation stopped the calculation, so this handler never returns a form to open.
          ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification.B_IsRelevant = false; 

@@ -355,7 +355,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
                     BH_WiseRet_MainEvents_Execute_Kelet.Def.CalculationDateSetUp
                 );
             }
-            ((BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)BH_WiseRet_MainEvents_Execute_ReturnFormIdentification).Reset();
+            BH_WiseRet_MainEvents_Execute_ReturnFormIdentification.Reset();
             // This runs on every path, after the Reset, including after a failed validation. The
             // caller therefore always gets back a form identification marked not relevant,
             // whatever validation set on it.

@@ -413,7 +413,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainEvents_Execute_ForNameSpace
             );
          }
 
-         ((T_OneBaseGenericClass)ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification).Reset();
+         ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification.Reset();
          // Set after the reset, so the form is always marked not relevant when this method
          // returns, whatever the reset leaves in that field.
          ref_bH_WiseRet_MainEvents_Execute_ReturnFormIdentification.B_IsRelevant = false;

@@ -93,7 +93,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace
         public static void P_BH_WiseRet_PreImportMislakaData_Call(T_BH_WiseRet_UserDef_Kelet bH_WiseRet_MainUnit_UserDef_Kelet, T_BH_WiseRet_Kelet ref_bH_WiseRet_Kelet, T_BH_ErrorData ref_bH_WiseRet_MainUnit_ErrorData, T_BH_FormIdentification ref_bH_WiseRet_MainUnit_ReturnFormIdentification
             )
         {
-            ((T_OneBaseGenericClass)ref_bH_WiseRet_MainUnit_ErrorData).Reset();
+            ref_bH_WiseRet_MainUnit_ErrorData.Reset();
             ref_bH_WiseRet_MainUnit_ErrorData.SetUp();
         }
 

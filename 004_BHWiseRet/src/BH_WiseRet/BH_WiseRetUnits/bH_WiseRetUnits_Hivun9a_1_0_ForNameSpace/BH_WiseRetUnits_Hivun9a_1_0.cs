@@ -84,7 +84,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Hivun9a_1_0_ForNameSpace
                 // AddDays works on calendar days, so the window end crosses month and year
                 // boundaries without special handling.
                 bH_WiseRetUnits_Hivun9a_1_0_SecondEffectiveDate =
-                    bH_WiseRetUnits_Hivun9a_1_0_PtorOnKizvaMezaka_ZakautDate.AddDays((Double)(90));
+                    bH_WiseRetUnits_Hivun9a_1_0_PtorOnKizvaMezaka_ZakautDate.AddDays(90);
 
                 ref_bH_WiseRetUnits_Hivun9a_1_0_AdditionalErrorStringList.AddOne().S_Value
                     = "במקרה הנדון, הקצבה (או המאוחרת מבין סדרת קצבאות, לפי העניין) " +
@@ -145,7 +145,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Hivun9a_1_0_ForNameSpace
                 // When the pension started on or after eligibility, there is no lower bound, and
                 // the last date is 90 days after the pension start date.
                 bH_WiseRetUnits_Hivun9a_1_0_SecondEffectiveDate =
-                    bH_WiseRetUnits_Hivun9a_1_0_KizvaStartDate.AddDays((Double)(90));
+                    bH_WiseRetUnits_Hivun9a_1_0_KizvaStartDate.AddDays(90);
 
                 ref_bH_WiseRetUnits_Hivun9a_1_0_AdditionalErrorStringList.AddOne().S_Value
                     = "במקרה הנדון, הקצבה החלה להשתלם בתאריך " +

@@ -406,7 +406,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace
 
 
             /// Main 0          Reset: ref_bH_WiseRetUnits_Events_2_AuxiliaryDetails_ForwardPrisa
-            ((T_OneBaseGenericClass)ref_bH_WiseRetUnits_Events_2_AuxiliaryDetails_ForwardPrisa).Reset();
+            ref_bH_WiseRetUnits_Events_2_AuxiliaryDetails_ForwardPrisa.Reset();
 
 
             // is2 marks that the details were rebuilt from the determining year. The general
@@ -706,7 +706,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace
 
 
                 /// Main
-                ((T_OneBaseGenericClass)bH_WiseRetUnits_Prisa_2_AnualZikuiBeginNekudotZikuiToBeUsedOnWhichKindOfIncome).Reset();
+                bH_WiseRetUnits_Prisa_2_AnualZikuiBeginNekudotZikuiToBeUsedOnWhichKindOfIncome.Reset();
                 bH_WiseRetUnits_Prisa_2_AnualZikuiBeginNekudotZikuiToBeUsedOnWhichKindOfIncome.CopyFrom(bH_WiseRetUnits_Prisa_2_Tofes106.AnualZikuiBeginNekudotZikuiToBeUsedOnWhichKindOfIncome);
 
                 Local_AnualTaxOn_AnualHahanasaPrusa_SingleYear_IfIncomeWasNlo_MeyegiahIshit = 0.0;
@@ -760,7 +760,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_ForNameSpace
                             if (bH_WiseRetUnits_Prisa_2_EachManakOrHivunDetails[intOneManakPrisaIndex].PrisatManakHayavData[YearPrisaDetailIndex].NumDb_AmountParus > 0.00)
                                 {
                                     /// Main
-                                    ((T_OneBaseGenericClass)Local_AnualHahanasaPrusaDetail).Reset();
+                                    Local_AnualHahanasaPrusaDetail.Reset();
 
 
                                     BH_WiseRet.BH_WiseRetUnits.bH_WiseRetUnits_Prisa_2_0_ForNameSpace.BH_WiseRetUnits_Prisa_2_0.P_BH_WiseRet_CalculateSpecificYear_AnualHahanasaPrusaDetail

@@ -209,7 +209,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_20_ForNameSpac
             // InvalidCastException. The ref argument below writes straight into the
             // Aux_B_IsAnyZvira_HahnasahMeyegiaIshit_HayevetInCaseOfKizva field of that same last
             // entry.
-            int Get_IndexOfLast_UsedZvirotToMakeTozar = ((List<T_BH_WiseRet_One_ActualZvirotTypeThatMakeTozar>)ref_bH_WiseRet_Event_AutoWorking_20_ListOfOneRequestForTazrim_PartialSolution[kizvaRequestIndexIn_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar).Count - 1;
+            int Get_IndexOfLast_UsedZvirotToMakeTozar = ref_bH_WiseRet_Event_AutoWorking_20_ListOfOneRequestForTazrim_PartialSolution[kizvaRequestIndexIn_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar.Count - 1;
 
             ((List<T_BH_WiseRet_One_ActualZvirotTypeThatMakeTozar>)ref_bH_WiseRet_Event_AutoWorking_20_ListOfOneRequestForTazrim_PartialSolution[kizvaRequestIndexIn_PartialSolution].KizvaRequest.ResultForTozarRequest.UsedZvirotToMakeTozar)[Get_IndexOfLast_UsedZvirotToMakeTozar].Aux_B_IsZvira_HahnasahMeyegiaIshit =
                 BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace.BH_WiseRet_Event_AutoWorking_2.F_BH_WiseRet_IsZvirotWhichAreHahnasahMeyegiaIshit_TazrimRequestKizva_AllZvirot_SingleZvira(

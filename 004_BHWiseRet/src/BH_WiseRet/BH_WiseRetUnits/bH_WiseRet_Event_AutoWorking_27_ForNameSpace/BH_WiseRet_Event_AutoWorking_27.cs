@@ -683,7 +683,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_27_ForNameSpac
                                     i=0;    
                                     // Also stops when no item is marked as able to use the exempt
                                     // capital, or when the calculation becomes unavailable.
-                                    while (i <= ((List<T_BH_WiseRet_One_HayavThatCanUnUsedHonPaturDetails>)ref_bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails.HayavThatCanUnUsedHonPatur_InDatesThatThereIsUnUsedHonPaturDetails).Count-1
+                                    while (i <= ref_bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails.HayavThatCanUnUsedHonPatur_InDatesThatThereIsUnUsedHonPaturDetails.Count-1
                                            &&
                                            ref_bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails.B_IsAnyHayavThatCanUseUnUsedHonPatur_InDatesThatThereIsUnUsedHonPatur == Tlt_BH_Bool.Lt_True
                                            &&
@@ -760,7 +760,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_27_ForNameSpac
                                     // Same list order and exit conditions as above, without the
                                     // success check.
                                     i=0;    
-                                    while (i <= ((List<T_BH_WiseRet_One_HayavThatCanUnUsedHonPaturDetails>)ref_bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails.HayavThatCanUnUsedHonPatur_InDatesThatThereIsUnUsedHonPaturDetails).Count-1
+                                    while (i <= ref_bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails.HayavThatCanUnUsedHonPatur_InDatesThatThereIsUnUsedHonPaturDetails.Count-1
                                            &&
                                            ref_bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails.B_IsAnyHayavThatCanUseUnUsedHonPatur_InDatesThatThereIsUnUsedHonPatur == Tlt_BH_Bool.Lt_True
                                            &&

@@ -381,7 +381,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
 
             //add a message with the variable 
 
-            BH_CommonClassesAndTypes_Basic_0_OneString = ((BH_Common.BH_CommonList.BH_CommonList_BaseList.T_BH_List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0.T_BH_OneString>)BH_CommonClassesAndTypes_Basic_1_ListOfOneString_Modified).AddOne();
+            BH_CommonClassesAndTypes_Basic_0_OneString = BH_CommonClassesAndTypes_Basic_1_ListOfOneString_Modified.AddOne();
 
             // Records which event-type option was chosen. The message goes into the modified
             // string list that is then passed to the preliminary step.

@@ -209,13 +209,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_ForNameSpace
                     // totals of 12000 and 9000 with amountOfPayments 12 give 250 per payment.
                     // amountOfPayments comes from the preparation step, and if it is 0 the three
                     // divisions produce Infinity or NaN, not an exception.
-                    double K17minusK16divJ17 = (B_17_TaxToPayForThisYearIfNecessary - B_16_NetTaxToPayForThisYear) / (double)amountOfPayments;
+                    double K17minusK16divJ17 = (B_17_TaxToPayForThisYearIfNecessary - B_16_NetTaxToPayForThisYear) / amountOfPayments;
                     // Per-payment change in the ThisYearPikadon value across the reruns. It uses
                     // the same amountOfPayments divisor as the line above, so all three
                     // per-payment figures are on the same scale.
-                    double C36devJ17 = (B_34_ThisYearIncome - B_35_ThisYearPikadon) / (double)amountOfPayments;
+                    double C36devJ17 = (B_34_ThisYearIncome - B_35_ThisYearPikadon) / amountOfPayments;
                     double cur_T_358_4_YearlyPikadonMinushIncome_BeforeInterest =
-                        (B_15_ThisYearHafhatat_Mas_AtRor - B_14_ThisYearPizuiim) / (double)amountOfPayments;
+                        (B_15_ThisYearHafhatat_Mas_AtRor - B_14_ThisYearPizuiim) / amountOfPayments;
                     double X4 = BH_WiseRet_Event_AutoWorking_2.F_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_Get_RequestedAmountNeto_ToBeUsed_AccordingTo_CalculationPhase(
                                         bH_WiseRet_Event_AutoWorking_9_Lt_CalculationPhase,
                                         ref_bH_WiseRet_Event_AutoWorking_9_CurrentRequestForTazrimOfKizvaRequest);

@@ -312,7 +312,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainMeholelWiseRetCommon_UpperEx
                 BH_WiseRetUnits_Mislaka_4.P_BH_WiseRet_MeholelWiseRetCommon_ExecuteMislakaProgramKayam_ChkAndFixTemplateProblems(PairDate_KnisaLearezLandi_Toarit, ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template,
                                           ref_MainFennoVex_WiseRet_UpperExecute_AdditionalStringList_TemplateFixedProblems);
 
-                ((List<T_BH_WiseRet_OneCompactPresentTaasukaAndMaasik_Kelet>)ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template.Present.PresentTaasukaAndMaasik).Clear();
+                ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template.Present.PresentTaasukaAndMaasik.Clear();
                 // The template is marked as having known present-employment details. This matches
                 // the single row added on the next line.
                 ref_MainFennoVex_WiseRet_UpperExecute_Kelet.Events.AllEventGroupsDetails.HakamtNishomRelated.Template.Present.Lt_IsKnownDetailsPresentTaasukaAndMaasik = 1;

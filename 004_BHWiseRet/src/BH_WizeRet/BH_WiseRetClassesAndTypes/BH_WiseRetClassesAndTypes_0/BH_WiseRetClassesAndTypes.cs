@@ -45,8 +45,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
        {
            // The dates reset to the shared L_BH_DefaultDate rather than DateTime.MinValue. Code
            // that checks for an unset date should compare against that constant.
-           NumDt_StartKizvaDate_MinDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-           NumDt_MeshihahHadPeamitDate_MinDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+           NumDt_StartKizvaDate_MinDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+           NumDt_MeshihahHadPeamitDate_MinDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
            // This assigns the enum's zero value, which need not be a named member of
            // Tlt_BH_SimleMuketet_Or_Mezaka.
            Lt_KizvaTypeToStartHivun = 0;
@@ -153,7 +153,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
           
 
           Lt_SibatHaprisha = BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_SibatHaprisha.Null;
-          NumDt_DateKovea = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_DateKovea = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
       
 
        } //public override void Reset()
@@ -511,15 +511,15 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
 
             this.B_CalculatePoreshKohotHabitahonGilMekadem_Actual_AccordingToClosestValue = false;
 
-           this.NumDt_2012_01_01 = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_GilZakautDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_RequestedDateOfCalculationDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_KizvaStartDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_HivunDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_ManakPaturDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_HivunEndDate_ForReturnFullAmountOfKizva = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_BirthDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
-                    this.NumDt_GilMekademDate = (DateTime)BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+           this.NumDt_2012_01_01 = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_GilZakautDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_RequestedDateOfCalculationDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_KizvaStartDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_HivunDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_ManakPaturDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_HivunEndDate_ForReturnFullAmountOfKizva = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_BirthDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
+                    this.NumDt_GilMekademDate = BH_CommonConst.BH_CommonConst_0.L_BH_DefaultDate;
 
 
 

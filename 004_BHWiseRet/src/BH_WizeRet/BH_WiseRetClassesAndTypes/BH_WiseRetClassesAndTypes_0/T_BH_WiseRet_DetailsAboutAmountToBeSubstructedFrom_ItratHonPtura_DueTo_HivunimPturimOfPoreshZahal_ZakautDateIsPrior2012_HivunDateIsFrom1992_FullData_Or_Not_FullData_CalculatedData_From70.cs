@@ -31,7 +31,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDb_ShiurHivunLehafhata_Calculated = 0.0;
             NumDb_ShiurHivunLehafhata_Actual = 0.0;
 
-            NumDb_CurrentHonPaturLehafhata = (double)0.0;
+            NumDb_CurrentHonPaturLehafhata = 0.0;
         }
 
 
@@ -148,7 +148,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDb_ShiurHivunLahafhata_Calculated = 0.0;
             NumDb_ShiurHivunLahafhata_Actual = 0.0;
 
-            NumDb_CurrentHonPaturLahafhata = (double)0.0;
+            NumDb_CurrentHonPaturLahafhata = 0.0;
         }
 
 

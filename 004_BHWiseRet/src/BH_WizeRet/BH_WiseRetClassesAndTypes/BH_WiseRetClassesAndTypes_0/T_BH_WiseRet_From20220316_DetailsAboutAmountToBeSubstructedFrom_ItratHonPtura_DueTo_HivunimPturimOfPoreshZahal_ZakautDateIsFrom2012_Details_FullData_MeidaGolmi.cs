@@ -90,36 +90,36 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDt_GilZakautDate = BH_CommonConst_0.L_BH_DefaultDate;
             NumDt_GilMekademDate = BH_CommonConst_0.L_BH_DefaultDate;
 
-            NumDb_NominalHivunPaturAmount = (double)0.0;
+            NumDb_NominalHivunPaturAmount = 0.0;
 
-            NumDb_HivunPaturAmount_PlusHazmadaTo_Janury1st_Of_GilZakautDate = (double)0.0;
+            NumDb_HivunPaturAmount_PlusHazmadaTo_Janury1st_Of_GilZakautDate = 0.0;
 
-            NumDb_TkufatHivunToBeUsed_ForReturnFullPtor = (double)0.0;
+            NumDb_TkufatHivunToBeUsed_ForReturnFullPtor = 0.0;
 
-            NumDb_TkufaHofefet = (double)0.0;
+            NumDb_TkufaHofefet = 0.0;
 
-            NumDb_KizvaMegulemet_At_HivunDate = (double)0.0;
+            NumDb_KizvaMegulemet_At_HivunDate = 0.0;
 
-            NumDb_KizvaLehafahata_At_HivunDate = (double)0.0;
+            NumDb_KizvaLehafahata_At_HivunDate = 0.0;
 
-            NumDb_TikratKizvaMezaka_At_HivunDate = (double)0.0;
+            NumDb_TikratKizvaMezaka_At_HivunDate = 0.0;
 
-            NumDb_TikratKizvaMezaka_At_GilZakautDate = (double)0.0;
+            NumDb_TikratKizvaMezaka_At_GilZakautDate = 0.0;
 
-            NumDb_MaxHonPatur_At_GilZakautDate = (double)0.0;
-
-
-            NumDb_MaxShiurPtor_At_NumDt_GilZakautDate = (double)0.0;
-
-            NumDb_AgeAtHivunDate = (double)0.0;
-
-            NumDb_GilMekadem = (double)0.0;
-
-            NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1 = (double)0.0;
-            NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1 = (double)0.0;
+            NumDb_MaxHonPatur_At_GilZakautDate = 0.0;
 
 
-            NumDb_HonPaturFactorForMaanak_1_35 = (double)0.0;
+            NumDb_MaxShiurPtor_At_NumDt_GilZakautDate = 0.0;
+
+            NumDb_AgeAtHivunDate = 0.0;
+
+            NumDb_GilMekadem = 0.0;
+
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1 = 0.0;
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1 = 0.0;
+
+
+            NumDb_HonPaturFactorForMaanak_1_35 = 0.0;
 
             B_IsUnder_Takanot1970 = Tlt_BH_Bool.False;
         }
@@ -252,30 +252,30 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
             NumDt_GilZakautDate = BH_CommonConst_0.L_BH_DefaultDate;
             NumDt_GilMekademDate = BH_CommonConst_0.L_BH_DefaultDate;
 
-            NumDb_KizvaLehafahata_At_NumDt_GilZakautDate_Mikdami = (double)0.0;
+            NumDb_KizvaLehafahata_At_NumDt_GilZakautDate_Mikdami = 0.0;
 
-            NumDb_KizvaLehafahata_At_NumDt_GilZakautDate_Actual = (double)0.0;
+            NumDb_KizvaLehafahata_At_NumDt_GilZakautDate_Actual = 0.0;
 
-            NumDb_TkufaHofefet = (double)0.0;
+            NumDb_TkufaHofefet = 0.0;
 
-            NumDb_NumberOfMonthInTkufaHofefet = (double)0.0;
+            NumDb_NumberOfMonthInTkufaHofefet = 0.0;
 
-            NumDb_TikratKizvaMezaka_At_GilZakautDate = (double)0.0;
+            NumDb_TikratKizvaMezaka_At_GilZakautDate = 0.0;
 
-            NumDb_MaxHonPatur_At_GilZakautDate = (double)0.0;
-
-
-            NumDb_MaxShiurPtor_At_NumDt_GilZakautDate = (double)0.0;
-
-            NumDb_AgeAtHivunDate = (double)0.0;
-
-            NumDb_GilMekadem = (double)0.0;
-
-            NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1 = (double)0.0;
-            NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1 = (double)0.0;
+            NumDb_MaxHonPatur_At_GilZakautDate = 0.0;
 
 
-            NumDb_HonPaturFactorForMaanak_1_35 = (double)0.0;
+            NumDb_MaxShiurPtor_At_NumDt_GilZakautDate = 0.0;
+
+            NumDb_AgeAtHivunDate = 0.0;
+
+            NumDb_GilMekadem = 0.0;
+
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_PriorTo_2012_1_1 = 0.0;
+            NumDb_PastManakPaturWithInLast32YearsWithHazmada_From_2012_1_1 = 0.0;
+
+
+            NumDb_HonPaturFactorForMaanak_1_35 = 0.0;
 
             B_IsUnder_Takanot1970 = Tlt_BH_Bool.False;
         }

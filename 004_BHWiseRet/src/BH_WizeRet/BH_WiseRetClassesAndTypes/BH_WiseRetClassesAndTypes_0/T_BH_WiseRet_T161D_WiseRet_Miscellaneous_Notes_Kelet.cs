@@ -60,7 +60,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0
 			S_LeshonitName = string.Empty;
 			Lt_Show = 0;
 
-			((List<T_BH_OneString>)Notes).Clear();
+			Notes.Clear();
 		}//end public void Reset()
 		//---------------------------------------------------------------------------------------------
 

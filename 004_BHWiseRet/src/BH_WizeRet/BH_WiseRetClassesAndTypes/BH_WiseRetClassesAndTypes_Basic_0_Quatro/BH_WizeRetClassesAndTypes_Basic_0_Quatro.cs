@@ -36,7 +36,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0
       {
       S_String_ReadOnly = @"";
 
-      Lt_ChkBox = (int)0;
+      Lt_ChkBox = 0;
       NumDb_Amount    = 0;
 
       Aux_Lt_YeudLekizvaOptionRequest = 0;
@@ -139,7 +139,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0
       // Reset leaves both the checkbox and the request option Null rather than false or a default
       // option, so a reset row differs from one created by SetNewItemValue.
       Lt_ChkBox = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Null;
-      NumDb_Amount    = (double)0.0;
+      NumDb_Amount    = 0.0;
 
       Aux_Lt_YeudLekizvaOptionRequest = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_YeudLekizvaOptionRequest.Null;
       }        
@@ -155,7 +155,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_Basic_0
       
       // New rows start checked, unlike Reset, which leaves the checkbox in its Null state.
       Lt_ChkBox = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True;
-      NumDb_Amount    = (double)0;
+      NumDb_Amount    = 0;
 
       Aux_Lt_YeudLekizvaOptionRequest = data_Aux_Lt_YeudLekizvaOptionRequest;
       

@@ -402,7 +402,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_14
 
             CurrentMaasik.Reset();
 
-            ((T_OneBaseGenericClass)ProgramKayam).Reset();
+            ProgramKayam.Reset();
 
             RezefKizva.Reset();
 

@@ -430,7 +430,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_16
          }
 
          // Past.BackwardIncome
-         BackwardIncome.SetManufacturerDefault(2000, (double)salAccordingToAsiron_Meion_Alpion,
+         BackwardIncome.SetManufacturerDefault(2000, salAccordingToAsiron_Meion_Alpion,
             isWorkingYearsFrom2000_presentMaasikim,
             isWorkingYearsFrom2000_presentAzmai, isWorkingYearsFrom2000_pastMaasikim,
             isWorkingYearsFrom2000_pastAzmai, isWorkingYearsFrom2000_pastOther,

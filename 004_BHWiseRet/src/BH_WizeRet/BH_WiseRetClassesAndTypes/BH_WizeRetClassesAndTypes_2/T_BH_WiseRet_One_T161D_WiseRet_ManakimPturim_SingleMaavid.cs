@@ -33,7 +33,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
             ref_OneDetailedHistoriaTaasukatit.Lt_NishomStatusMas = 0;
             // The unpaid-leave count is a flag-like 1 only when the total is strictly positive;
             // zero or a negative total leaves the reset value.
-            if (NumDb_TotalHalatInYears > (double)0)
+            if (NumDb_TotalHalatInYears > 0)
                 ref_OneDetailedHistoriaTaasukatit.NumInt_NumberOfHalat = 1;
             // With at least one grant the record counts exactly one grant and a nominal amount of
             // 1.0, whatever the number or size of the grants.
@@ -179,10 +179,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2
         public override void Reset()
         {
             this.OriginalIndexInListPriorToSorting = 0;
-            this.NumDb_TotalHalatInYears = (double)0;
+            this.NumDb_TotalHalatInYears = 0;
             this.Lt_IsRezefPizuiim = Tlt_BH_Bool.eLt_0_Base;
             this.Lt_IsManakAvtalaLeazmai = Tlt_BH_Bool.eLt_0_Base;
-            this.Aux_NumDb_LastSal = (double)0;
+            this.Aux_NumDb_LastSal = 0;
             this.MezahehMaavid.Reset();
             this.TkufatAvoda.Reset();
             this.Manakim.Clear();

@@ -463,7 +463,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
                     // Dividing by Data.Count is reached only with two or more rows, so there is no
                     // division by zero here; with 100 and 4 rows each row gets 25 and the last
                     // row's remainder is also 25.
-                    each = total_RequestAmount / (double)Data.Count;
+                    each = total_RequestAmount / Data.Count;
                     // Stops one short of the last row, which is filled separately below with the
                     // remainder.
                     for (i = 0; i <= Data.Count - 2; i++)

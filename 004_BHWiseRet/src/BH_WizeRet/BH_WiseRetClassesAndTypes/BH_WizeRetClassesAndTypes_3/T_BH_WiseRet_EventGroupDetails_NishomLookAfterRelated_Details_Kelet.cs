@@ -72,8 +72,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 
         override public void            Reset()
         {
-			((List<T_BH_One_GeneralReminder_Kelet>)GeneralReminder).Clear( );
-			((List<T_BH_OneReportLine_Pelet>)Aux_GeneralReminder_ForPrint).Clear( );
+			GeneralReminder.Clear( );
+			Aux_GeneralReminder_ForPrint.Clear( );
 			// The five items are fields created with the instance and never reassigned, so Reset
 			// always reaches a live object; each one resets its own state in place.
 			ConfermationToReceiveFromNezivut.Reset( );

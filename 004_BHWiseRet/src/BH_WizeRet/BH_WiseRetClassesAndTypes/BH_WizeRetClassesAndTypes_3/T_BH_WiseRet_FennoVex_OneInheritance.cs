@@ -160,7 +160,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             NumDt_NezilutDate = BH_CommonConst_0.L_BH_DefaultDate;
             Aux_DoNotMakeValidationOf_Usage = false;
 
-            ((T_OneBaseGenericClass)Usage).Reset();
+            Usage.Reset();
             // The inner objects are created once with the instance and only reset here, so
             // references handed out by the Usage and MimushNehasimFinansiimFromMainProgram
             // properties stay valid.

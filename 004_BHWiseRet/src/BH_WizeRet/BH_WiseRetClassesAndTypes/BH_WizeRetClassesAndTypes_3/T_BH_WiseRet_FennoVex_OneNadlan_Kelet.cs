@@ -164,7 +164,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             NumDb_MonthlyRent = 0;
             Lt_StatusShimush = 0;
 
-            ((T_OneBaseGenericClass)Usage).Reset();
+            Usage.Reset();
             MimushNehasimFinansiimFromMainProgram.Reset();
         }
         #endregion

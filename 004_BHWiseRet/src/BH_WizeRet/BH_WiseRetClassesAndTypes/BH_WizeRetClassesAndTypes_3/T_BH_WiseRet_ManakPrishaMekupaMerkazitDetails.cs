@@ -21,7 +21,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
        public override void Reset()
        {
            Lt_IsActive = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.BH_False;
-           ((List<T_BH_WiseRet_OneManakPrishaMekupaMerkazitDetails>)Data).Clear();
+           Data.Clear();
        }
        public void CopyFrom(T_BH_WiseRet_ManakPrishaMekupaMerkazitDetails source)
        {

@@ -281,21 +281,21 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
         /// </summary>
         public void Put_Headers_Into_T_BH_ListOfOneString(BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString ref_Headers)
         {
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_Identification_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_Interest_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_DmeiNihulPremia_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_Sikun_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_TotalZvira_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_ZviraTagmulim_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_ZviraPizuiimKodmim_Not_UnderRezefKizva_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_ZviraPizuiim_CurrentMaasik_Plus_Rezafim_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_SourcesThatPayOnlyKizva_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_SourcesBenZug_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_OtherSources_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_MekadmeiHamaratHonLekizvaAndKizvaot_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_HivunOptions_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_AnalisatNezilutForMeshihotHadPeamiot_Header;
-            ((T_BH_List<T_BH_OneString>)ref_Headers).AddOne().S_Value = S_TaxPossibleMethodsOnMeshiotHadPeamiot_Hivunim_And_KizvaotHayavot_Header;
+            ref_Headers.AddOne().S_Value = S_Identification_Header;
+            ref_Headers.AddOne().S_Value = S_Interest_Header;
+            ref_Headers.AddOne().S_Value = S_DmeiNihulPremia_Header;
+            ref_Headers.AddOne().S_Value = S_Sikun_Header;
+            ref_Headers.AddOne().S_Value = S_TotalZvira_Header;
+            ref_Headers.AddOne().S_Value = S_ZviraTagmulim_Header;
+            ref_Headers.AddOne().S_Value = S_ZviraPizuiimKodmim_Not_UnderRezefKizva_Header;
+            ref_Headers.AddOne().S_Value = S_ZviraPizuiim_CurrentMaasik_Plus_Rezafim_Header;
+            ref_Headers.AddOne().S_Value = S_SourcesThatPayOnlyKizva_Header;
+            ref_Headers.AddOne().S_Value = S_SourcesBenZug_Header;
+            ref_Headers.AddOne().S_Value = S_OtherSources_Header;
+            ref_Headers.AddOne().S_Value = S_MekadmeiHamaratHonLekizvaAndKizvaot_Header;
+            ref_Headers.AddOne().S_Value = S_HivunOptions_Header;
+            ref_Headers.AddOne().S_Value = S_AnalisatNezilutForMeshihotHadPeamiot_Header;
+            ref_Headers.AddOne().S_Value = S_TaxPossibleMethodsOnMeshiotHadPeamiot_Hivunim_And_KizvaotHayavot_Header;
         }
 
         /// <summary>
@@ -321,8 +321,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             S_AnalisatNezilutForMeshihotHadPeamiot_Header = String.Empty;
             S_TaxPossibleMethodsOnMeshiotHadPeamiot_Hivunim_And_KizvaotHayavot_Header = String.Empty;
 
-            ((T_OneBaseGenericClass)ProgramGeneralDetails).Reset();
-            ((T_OneBaseGenericClass)NehesFinansiIdentifiers).Reset();
+            ProgramGeneralDetails.Reset();
+            NehesFinansiIdentifiers.Reset();
             // The two identifier objects above are reset through the base type. The sections below
             // are reset directly, in the same order as AddByRef.
             General.Reset();
@@ -341,8 +341,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
             AnalisatNezilutForMeshihotHadPeamiot.Reset();
             TaxPossibleMethodsOnMeshiotHadPeamiot_Hivunim_And_Kizvaot_And_OtherIncome.Reset();
             
-            ((List<T_BH_WiseRet_One_MappingSource_Components>)ComponentsOrder).Clear();
-            ((List<T_BH_One_PropertyFullErrorWizardDetails>)Additional_ListOfPropertyFullErrorWizardDetails).Clear();
+            ComponentsOrder.Clear();
+            Additional_ListOfPropertyFullErrorWizardDetails.Clear();
         }
 
         /// <summary>

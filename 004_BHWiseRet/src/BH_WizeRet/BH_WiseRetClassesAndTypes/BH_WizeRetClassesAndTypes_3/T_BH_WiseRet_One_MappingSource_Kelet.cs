@@ -195,7 +195,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
     {
       // Stays 0 when the component matches no case, because the switch has no default. A real item
       // value of 0 and an unlisted component therefore give the same result.
-      double c = (double)0;
+      double c = 0;
 
       switch (component)
       {

@@ -379,10 +379,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3 {
 			ItratZvirot_KizvaMukeret.Reset();
 
 			// ***********************************************
-			((List<T_BH_OneInteger>)ComponentsOrder).Clear();
+			ComponentsOrder.Clear();
 
 			// ***********************************************
-			((List<T_BH_One_PropertyFullErrorWizardDetails>)Additional_ListOfPropertyFullErrorWizardDetails).Clear();
+			Additional_ListOfPropertyFullErrorWizardDetails.Clear();
 
 		}
 	}

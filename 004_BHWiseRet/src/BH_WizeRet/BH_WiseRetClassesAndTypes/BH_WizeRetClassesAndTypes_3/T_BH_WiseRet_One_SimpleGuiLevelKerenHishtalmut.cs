@@ -48,7 +48,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		public void	SetMeshihahKizvaMukeret_SpecificDate			(bool isImmediately,
 																										DateTime startDate)
 		{
-			Usage						.Set_KizvaMukeretForPersonaUse_SpecificDateBySpecificDateOption_Lt_RestOfTheMoneyIfLeft	((Tlt_BH_IsDedicatedToSomthingInTheFuture)	Tlt_BH_IsDedicatedToSomthingInTheFuture		.TGermAhuzKizvaMukeretLepatorLSchar		, isImmediately, startDate);
+			Usage						.Set_KizvaMukeretForPersonaUse_SpecificDateBySpecificDateOption_Lt_RestOfTheMoneyIfLeft	(	Tlt_BH_IsDedicatedToSomthingInTheFuture		.TGermAhuzKizvaMukeretLepatorLSchar		, isImmediately, startDate);
 		}
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
 		public void	SetMeshihahHadPeaami_SpecificDate				(bool isImmediately,
 																										DateTime startDate)
 		{
-			Usage						.Set_HadPeamiForPersonaUse_SpecificDateBySpecificDateOption_Lt_RestOfTheMoneyIfLeft			((Tlt_BH_IsDedicatedToSomthingInTheFuture)	Tlt_BH_IsDedicatedToSomthingInTheFuture		.TGermLaHadDvarPeamiZvira				, isImmediately, startDate);
+			Usage						.Set_HadPeamiForPersonaUse_SpecificDateBySpecificDateOption_Lt_RestOfTheMoneyIfLeft			(	Tlt_BH_IsDedicatedToSomthingInTheFuture		.TGermLaHadDvarPeamiZvira				, isImmediately, startDate);
 		}
 
 		/// <summary>

@@ -115,8 +115,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
           Lt_PresentTaasukaAndMaasik_IsAzmayAlso_AsBoolean = (int)ENUM_Nihul_PresentTaasukaAndMaasik_IsAzmayAlso_AsBoolean_Number.No;
           // Dates use the shared default date instead of DateTime.MinValue so that "not set" can
           // be told apart from a real date.
-          NumDt_PresentTaasukaAndMaasik_StartDateOf1stMaasik_OrDateFromWhich_NotOved_IfNoMaasikim = (DateTime)BH_CommonConst_0.L_BH_DefaultDate;
-          NumDt_PresentTaasukaAndMaasik_StartDateOfAzmai = (DateTime)BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_PresentTaasukaAndMaasik_StartDateOf1stMaasik_OrDateFromWhich_NotOved_IfNoMaasikim = BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_PresentTaasukaAndMaasik_StartDateOfAzmai = BH_CommonConst_0.L_BH_DefaultDate;
           // Note this uses the user-declaration enum, while SetManufacturerDefault sets the same
           // field from the plain IsKnown enum; both are stored as int.
           Lt_IsKnownDetailsPresentTaasukaAndMaasik = (int)ENUM_BH_IsKnown_AsUserDeclaration_Number.Not;
@@ -134,10 +134,10 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
           NumInt_NumberOfKizvaot9B_Meshulamot = 0;
           NumInt_NumberOfKizvaotNehut_Meshulamot = 0;
           NumInt_NumberOfKizvaotSherim_Meshulamot = 0;
-          NumDt_Kizvaot9A_MeshulamotStartDate = (DateTime)BH_CommonConst_0.L_BH_DefaultDate;
-          NumDt_Kizvaot9B_MeshulamotStartDate = (DateTime)BH_CommonConst_0.L_BH_DefaultDate;
-          NumDt_KizvaotNehut_MeshulamotStartDate = (DateTime)BH_CommonConst_0.L_BH_DefaultDate;
-          NumDt_KizvaotSherim_MeshulamotStartDate = (DateTime)BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_Kizvaot9A_MeshulamotStartDate = BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_Kizvaot9B_MeshulamotStartDate = BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_KizvaotNehut_MeshulamotStartDate = BH_CommonConst_0.L_BH_DefaultDate;
+          NumDt_KizvaotSherim_MeshulamotStartDate = BH_CommonConst_0.L_BH_DefaultDate;
 
           NumInt_Hithayvuiot_NumberOfHodshiot = 0;
           NumInt_Hithayvuiot_NumberOfHadPeami = 0;

@@ -117,7 +117,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
 
         public override void Reset()
         {
-            OriginalIndexInListPriorToSorting = (int)0;
+            OriginalIndexInListPriorToSorting = 0;
 
             // Reset sets the tax status and the Tlt_BH_Bool flag below to the enum value 0,
             // whatever that member is named.
@@ -357,7 +357,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
         {
             // After Reset the usage option is 0 and the status text is empty, not null, so readers
             // can use the text without a null check.
-            Lt_UsageOption = (int)0;
+            Lt_UsageOption = 0;
             S_DetailsAndStatusShimush_ReadOnly = string.Empty;
 
             NadlanDetails.Reset();

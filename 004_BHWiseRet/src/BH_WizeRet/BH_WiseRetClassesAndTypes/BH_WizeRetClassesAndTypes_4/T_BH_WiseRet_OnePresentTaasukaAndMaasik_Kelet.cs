@@ -51,15 +51,15 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
             Aux_IsSpecialNaasikFor_T161D_WiseRet_FutureManakimPturim = 0;
             Aux_T161D_WiseRet_FutureManakimPturim.Reset();
 
-            ((T_OneBaseGenericClass)KirvaShlitaBaalut).Reset();
+            KirvaShlitaBaalut.Reset();
             PirteiMaavid.Reset();
             LastSal.Reset();
             KizvaFromMaasik.Reset();
             TkufaLoRezifa_MisraHelkit_SalReduction.Reset();
             Halat.Reset();
-            ((List<T_BH_OneReportLine_Pelet>)PreliminaryInformation).Clear();
+            PreliminaryInformation.Clear();
             SpesialZone.Reset();
-            ((T_OneBaseGenericClass)ExplainationTab).Reset();
+            ExplainationTab.Reset();
         }
 
         /// <summary>

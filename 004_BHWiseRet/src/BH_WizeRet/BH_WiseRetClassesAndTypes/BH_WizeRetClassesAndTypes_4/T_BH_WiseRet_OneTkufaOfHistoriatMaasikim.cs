@@ -266,21 +266,21 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
             Aux_RezefKizva_And_RezefKizvaDetails_BeenUpdated = Tlt_BH_Bool.Null;
             Aux_Lt_Update_NumDb_NominalAmountInRezefKizva = Tlt_BH_Bool.Null;
             Aux_IndexInListAfterSorting = 0;
-            ((T_OneBaseGenericClass)Tkufa).Reset();
-            ((T_OneBaseGenericClass)KirvaShlitaBaalut).Reset();
-            ((T_OneBaseGenericClass)MezahehMaavid).Reset();
-            ((T_OneBaseGenericClass)BeginRezefKizva).Reset();
+            Tkufa.Reset();
+            KirvaShlitaBaalut.Reset();
+            MezahehMaavid.Reset();
+            BeginRezefKizva.Reset();
             Sorted_BeginRezefKizvaDetails.Reset();
             Sorted_EndRezefKizvaDetails.Reset();
-            ((T_OneBaseGenericClass)BeginRezefPizuiim).Reset();
+            BeginRezefPizuiim.Reset();
             EndRezefPizuiim.Reset();
-            ((T_OneBaseGenericClass)NewMezahehMaavid).Reset();
+            NewMezahehMaavid.Reset();
             SortedMisraHelkit.Reset();
             SortedHalat.Reset();
             SortedMisraHelkitAsCameFromTheKelet_ToBeUsedForValidation.Reset();
             SortedHalatAsCameFromTheKelet_ToBeUsedForValidation.Reset();
             SortedManakPizuiimPatur_AmountAndTashlumDate.Reset();
-            ((T_OneBaseGenericClass)SortedAnualHahanasaPrusaFromUser).Reset();
+            SortedAnualHahanasaPrusaFromUser.Reset();
             Aux_RelationToRezefMaasikimOrHevraShluvaChain.Reset();
         }
 
@@ -366,8 +366,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4
             // The last full-time salary must lie between 1 and 500000 inclusive, with two decimal
             // places. For example, 0.5 and 500000.01 are out of range, while 12345.67 is accepted.
             ref_KeletControlBasicDetails_NumDb_LastSal.NumInt_RequiredPrecision = 2;
-            ref_KeletControlBasicDetails_NumDb_LastSal.NumDb_AbsoluteMaxValue = (double)500000;
-            ref_KeletControlBasicDetails_NumDb_LastSal.NumDb_AbsoluteMinValue = (double)1;
+            ref_KeletControlBasicDetails_NumDb_LastSal.NumDb_AbsoluteMaxValue = 500000;
+            ref_KeletControlBasicDetails_NumDb_LastSal.NumDb_AbsoluteMinValue = 1;
 
             ref_KeletControlBasicDetails_NumDt_FoundNewMaavidDate.S_PropertyNameInErrorMessages = "תאריך מציאת מעסיק המשך";
             ref_KeletControlBasicDetails_NumDt_FoundNewMaavidDate.PropertiesForErrorWizard.S_PropertyNameForErrorWizard = nameof(this.NumDt_FoundNewMaavidDate);

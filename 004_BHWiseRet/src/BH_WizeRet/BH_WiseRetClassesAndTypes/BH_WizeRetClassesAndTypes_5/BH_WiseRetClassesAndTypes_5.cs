@@ -120,11 +120,11 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
             Lt_GuiLevel = 0;
             Lt_SourceOf_RequestedKizvaOptionForMimushNehesFinancyAsKizva = 0;
             Lt_RequestedKizvaOptionForMimushNehesFinancyAsKizva = 0;
-            ((BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)NetunimHishuviim).Reset();
+            NetunimHishuviim.Reset();
             CalculationDateSetUp.Reset();
-            ((BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)DestinationForKupaLoMeshalemetLekizva).Reset();
-            ((BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)Anona).Reset();
-            ((BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)Progress).Reset();
+            DestinationForKupaLoMeshalemetLekizva.Reset();
+            Anona.Reset();
+            Progress.Reset();
             }
 
         /// <summary>

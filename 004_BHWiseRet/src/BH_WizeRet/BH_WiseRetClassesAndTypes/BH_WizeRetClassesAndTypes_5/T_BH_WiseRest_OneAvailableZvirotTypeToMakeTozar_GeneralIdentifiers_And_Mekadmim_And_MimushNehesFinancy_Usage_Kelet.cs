@@ -43,7 +43,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
 
             GeneralIdentifiers.Reset();
             Mekadmim.Reset();
-            ((BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BaseOne.T_OneBaseGenericClass)Usage).Reset();
+            Usage.Reset();
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5
             NumDb_Hayav = 0.0;
             Aux_NumDb_TotalPizuiimLemas = 0.0;
             S_TaxCalculationMethod = String.Empty;
-            ((List<T_BH_WiseRet_OnePizuiimForTaxCalculation>)ManakeiPizuiimDetails).Clear();
+            ManakeiPizuiimDetails.Clear();
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7
             {
                 // The family is compared as a raw integer here, so renumbering the family enum
                 // changes which entries this branch catches.
-                if ((Int32)Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family == 13 || (Int32)Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family == 14 || (Int32)Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family == 15)
+                if (Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family == 13 || Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family == 14 || Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family == 15)
                 {
                     b1 = false;
                 }
@@ -96,7 +96,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7
         {
             for (Int32 i1 = 0; i1 <= Data.Count - 1; i1++)
             {
-                if ((Int32)Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family != 13 && (Int32)Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family != 14 && (Int32)Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family != 15)
+                if (Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family != 13 && Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family != 14 && Data[i1].ProgramGeneralDetails.FullFamilyDefinition.Family != 15)
                 {
                     Data[i1].NumInt_HivunPeriod = 0;
                     Data[i1].KizvaMezaka.Put_Zero_Into_NumDb_KizvaMegulemetAmount_And_NumDb_AmountHivun_AccordingToRequiredTkufatHivun_ReadOnly();

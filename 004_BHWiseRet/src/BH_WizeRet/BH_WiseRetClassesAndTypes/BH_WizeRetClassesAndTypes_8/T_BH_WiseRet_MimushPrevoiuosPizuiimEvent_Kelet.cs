@@ -49,8 +49,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
 
 
 
-        public void Reset_Lt_GuiSourceCall() { Lt_GuiSourceCall = (int)0; }
-        public void Set_Lt_GuiSourceCall() { Lt_GuiSourceCall = (int)1; }
+        public void Reset_Lt_GuiSourceCall() { Lt_GuiSourceCall = 0; }
+        public void Set_Lt_GuiSourceCall() { Lt_GuiSourceCall = 1; }
 
 
         /// <summary>
@@ -70,9 +70,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         {
             // Only the exact value 1 counts as pending. The flag is zeroed before the global is
             // pushed to DoNot, so a second call does nothing.
-            if (Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot == (int)1)
+            if (Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot == 1)
             {
-                Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot = (int)0;
+                Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot = 0;
                 GlobalMimushPrevoiuosPizuiim_Not_UnderRezefKizva.Set_To_DoNot();
             }
         }
@@ -82,9 +82,9 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         {
             // Same one-shot rule as the branch without continuity, here for the global covering
             // all Maasikim.
-            if (Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot == (int)1)
+            if (Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot == 1)
             {
-                Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot = (int)0;
+                Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot = 0;
                 GlobalAllMaasikimMimushPrevoiuosPizuiim_UnderRezefKizva.Set_To_DoNot();
             }
         }
@@ -95,12 +95,12 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         /// </summary>
         public void SetToStartCalculationCondition_False_In_Aux_Lt_HadBeenInThisScreen_And_True_In_Lt_StopFlag()
         {
-            Aux_Lt_HadBeenInThisScreen = (int)0;
-            Lt_StopFlag = (int)1;
+            Aux_Lt_HadBeenInThisScreen = 0;
+            Lt_StopFlag = 1;
         }
 
-        public void Set_True_In_Lt_StopFlag() { Lt_StopFlag = (int)1; }
-        public void ReSet_False_In_Lt_StopFlag() { Lt_StopFlag = (int)0; }
+        public void Set_True_In_Lt_StopFlag() { Lt_StopFlag = 1; }
+        public void ReSet_False_In_Lt_StopFlag() { Lt_StopFlag = 0; }
 
         /// <summary>
         /// The three show flags always move together here, so Lt_Show never disagrees with the two
@@ -108,15 +108,15 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         /// </summary>
         public void Set_LtShowTo_DoNotShowState()
         {
-            Lt_Show = (int)0;
-            Lt_Show_UnderRezefKizva = (int)0;
-            Lt_Show_Not_UnderRezefKizva = (int)0;
+            Lt_Show = 0;
+            Lt_Show_UnderRezefKizva = 0;
+            Lt_Show_Not_UnderRezefKizva = 0;
         }
         public void Set_LtShowTo_ShowState()
         {
-            Lt_Show = (int)1;
-            Lt_Show_UnderRezefKizva = (int)1;
-            Lt_Show_Not_UnderRezefKizva = (int)1;
+            Lt_Show = 1;
+            Lt_Show_UnderRezefKizva = 1;
+            Lt_Show_Not_UnderRezefKizva = 1;
         }
 
         /// <summary>
@@ -126,16 +126,16 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         /// </summary>
         public override void Reset()
         {
-            Lt_GuiSourceCall = (int)0;
-            Aux_Lt_HadBeenInThisScreen = (int)0;
-            Lt_StopFlag = (int)0;
-            Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot = (int)0;
-            Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot = (int)0;
-            Lt_Show = (int)0;
-            Lt_Show_UnderRezefKizva = (int)0;
-            Lt_Show_Not_UnderRezefKizva = (int)0;
-            Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_MajorOption = (int)0;
-            Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorOption = (int)0;
+            Lt_GuiSourceCall = 0;
+            Aux_Lt_HadBeenInThisScreen = 0;
+            Lt_StopFlag = 0;
+            Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_SetGlobal_To_DoNot = 0;
+            Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_SetGlobal_To_DoNot = 0;
+            Lt_Show = 0;
+            Lt_Show_UnderRezefKizva = 0;
+            Lt_Show_Not_UnderRezefKizva = 0;
+            Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_MajorOption = 0;
+            Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorOption = 0;
             Aux_Local_Not_UnderRezefKizva_IsMisMatchInPrograms_AndOr_In_DetailedPrevoiuosPizuiim = false;
             Aux_Local_UnderRezefKizva_IsMisMatchInMaasikim_AndOr_In_Programs = false;
             ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva.Reset();

@@ -139,7 +139,7 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
             PreEventCalculatedData_ReadOnly.Reset();
             PostEventCalculatedData_ReadOnly.Reset();
             Request.Reset();
-            ((T_OneBaseGenericClass)ProgramGeneralDetails).Reset();
+            ProgramGeneralDetails.Reset();
             OneDateHarataFromRezefKizva.Reset();
         }
 

@@ -198,8 +198,8 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
             // relied on to derive from List<T> of the matching element type; if either stops doing
             // so, Reset throws InvalidCastException on every call.
             PreEventCalculatedData.Reset();
-            ((List<T_BH_WiseRet_From20220316_One_DetailsAboutAmountToBeSubstructedFrom_ItratHonPtura_DueTo_HivunimPturimOfPoreshZahal>)From20220316_DetailsAboutAmountToBeSubstructedFrom_ItratHonPtura_DueTo_HivunimPturimOfPoreshZahal).Clear();
-            ((List<T_BH_WiseRet_One_ItratHonPturaAndRelated_Kelet>)FutureItratHonPturaAndRelated).Clear();
+            From20220316_DetailsAboutAmountToBeSubstructedFrom_ItratHonPtura_DueTo_HivunimPturimOfPoreshZahal.Clear();
+            FutureItratHonPturaAndRelated.Clear();
 
             Aux_IsKizvaMezaka = Tlt_BH_Bool.P_Initial;
             Aux_1stKizvaMezakaStart_StartDate = BH_CommonConst_0.L_BH_DefaultDate;

@@ -102,13 +102,13 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             // list type changes, the cast throws InvalidCastException at run time, not at compile
             // time.
             Main.Reset();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0.T_BH_WiseRet_T161A_OneNispah_Section2_2>)Nispah_Section2_2).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_0.T_BH_WiseRet_T161A_OneNispah_Section3>)Nispah_Section3).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_1>)Nispah_Section4_1).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_3>)Nispah_Section4_3).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_4>)Nispah_Section4_4).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_3.T_BH_WiseRet_T161A_OneNispah_Section4_5_1>)Nispah_Section4_5_1).Clear();
-            ((List<BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_5.T_BH_WiseRet_T161A_OneNispah_Section4_5_2>)Nispah_Section4_5_2).Clear();
+            Nispah_Section2_2.Clear();
+            Nispah_Section3.Clear();
+            Nispah_Section4_1.Clear();
+            Nispah_Section4_3.Clear();
+            Nispah_Section4_4.Clear();
+            Nispah_Section4_5_1.Clear();
+            Nispah_Section4_5_2.Clear();
         }
         /// <summary>
         /// Replaces this holder's contents with those of source. Reset runs first, so the lists'
@@ -187,7 +187,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             // type. The second is cleared through the non-generic IList, which works for any list
             // that implements IList.
             Main.Reset();
-            ((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_T161C_OneNispah_Section_2>)Nispah_Section2).Clear();
+            Nispah_Section2.Clear();
             ((System.Collections.IList)Nispah_Section3).Clear();
         }
         /// <summary>
@@ -287,13 +287,13 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             // Each list is emptied through a cast to List<T>. That cast succeeds only while the
             // list type derives from that exact List<T>, and otherwise throws at run time.
             Main.Reset();
-            ((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_2>)Nispah_KibuaZehuiot_2_From20141005).Clear();
-            ((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_3>)Nispah_KibuaZehuiot_3_From20141005).Clear();
-            ((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_5>)Nispah_KibuaZehuiot_5_From20141005).Clear();
-            ((List<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_T161D_OneNispah_KibuaZehuiot_7>)Nispah_KibuaZehuiot_7_From20141005).Clear();
+            Nispah_KibuaZehuiot_2_From20141005.Clear();
+            Nispah_KibuaZehuiot_3_From20141005.Clear();
+            Nispah_KibuaZehuiot_5_From20141005.Clear();
+            Nispah_KibuaZehuiot_7_From20141005.Clear();
             // This part is not a list, so it resets itself instead of being cleared.
             Nispah_OutputOfRashutHamisim.Reset();
-            ((List<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_OneReportLine_Pelet>)AdditionalDetailPage).Clear();
+            AdditionalDetailPage.Clear();
         }
         /// <summary>
         /// Replaces this holder's contents with those of source, starting from a full Reset. A null

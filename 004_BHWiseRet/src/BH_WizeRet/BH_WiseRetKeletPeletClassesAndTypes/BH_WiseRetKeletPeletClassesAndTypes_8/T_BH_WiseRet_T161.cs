@@ -98,7 +98,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             LastSal.Reset();
             SortedMisraHelkit.Reset();
             SortedHalat.Reset();
-            ((T_OneBaseGenericClass)KirvaShlitaBaalut).Reset();
+            KirvaShlitaBaalut.Reset();
             SortedTaslumManakLeshiurin.Reset();
         }
         /// <summary>

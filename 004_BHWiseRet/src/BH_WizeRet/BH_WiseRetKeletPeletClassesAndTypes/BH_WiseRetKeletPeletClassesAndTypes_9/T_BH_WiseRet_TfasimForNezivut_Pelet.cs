@@ -84,7 +84,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             T161A_Full.Reset();
             T161C_Full.Reset();
             T161D_Full.Reset();
-            ((List<T_BH_WiseRet_OneT116C_Full_Pelet>)T116C_Full).Clear();
+            T116C_Full.Clear();
         }
 
         /// <summary>

@@ -134,10 +134,10 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletCla
             Tazrim.Reset();
             Prisa.Reset();
             AllKindOfPtorimOnKizvaot9a.Reset();
-            ((T_OneBaseGenericClass)PaturHayavNet_WithNpv_And_TaxPv).Reset();
+            PaturHayavNet_WithNpv_And_TaxPv.Reset();
             PeriodIncome.Reset();
-            ((T_OneBaseGenericClass)DetailedResultOfPrisha).Reset();
-            ((T_OneBaseGenericClass)TakzirResultOfPrisha).Reset();
+            DetailedResultOfPrisha.Reset();
+            TakzirResultOfPrisha.Reset();
         }
 
         private T_BH_WiseRet_Pelet_Tazrim m_Tazrim = new T_BH_WiseRet_Pelet_Tazrim();

@@ -72,7 +72,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
             // The program details of a tax payment are always converted this way, whatever the
             // other fields hold.
             BH_CommonKeletUnit_2.P_BH_Put_SimpleGuiLevel_GeneralProgramKayam_Kelet_Into_SimpleGuiLevel_GeneralProgramKayam(
-               (Boolean) false, default(TLt_BH_KupatGemelInsurancePensia_Family),
+               false, default(TLt_BH_KupatGemelInsurancePensia_Family),
                 bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_TaxPayment_Kelet.ProgramDetails,
                 ref_bH_WiseRetKeletUnit_2_OneItemOfMifratLebitzua_Instruction_Not_RelatedToTozar_TaxPayment.ProgramDetails);
 
@@ -256,7 +256,7 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_1_ForNameSpace
             // conversion, so program details of a pension stream withdrawal are converted the same
             // way.
             BH_CommonKeletUnit_2.P_BH_Put_SimpleGuiLevel_GeneralProgramKayam_Kelet_Into_SimpleGuiLevel_GeneralProgramKayam(
-               (Boolean) false, default(TLt_BH_KupatGemelInsurancePensia_Family),
+               false, default(TLt_BH_KupatGemelInsurancePensia_Family),
                 bH_WiseRetKeletUnit_2_OneMaanakHarataFromRezefKizva_ForMifratLebizua_Kelet.ProgramDetails,
                 ref_bH_WiseRetKeletUnit_2_OneMaanakHarataFromRezefKizva_ForMifratLebizua.ProgramDetails);
 

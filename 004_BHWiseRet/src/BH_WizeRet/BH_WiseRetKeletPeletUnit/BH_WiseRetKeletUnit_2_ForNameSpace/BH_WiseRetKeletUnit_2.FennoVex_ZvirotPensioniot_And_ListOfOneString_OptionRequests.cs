@@ -118,11 +118,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
                bool bH_WiseRetKeletUnit_2_Is_T161Only,
                T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest_Kelet, T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro ref_bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest)
         {
-            ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro>)ref_bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest).Clear();
+            ref_bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest.Clear();
             // The destination is emptied first, so after the loop it holds as many items as the
             // source, in the same order. An empty source leaves it empty, because 0 <= -1 is false
             // and the loop never runs.
-            for (int intCounter = 0; intCounter <= ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro>)bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest_Kelet).Count - 1; intCounter++)
+            for (int intCounter = 0; intCounter <= bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest_Kelet.Count - 1; intCounter++)
             {
                 // AddOne must add exactly one item at the end of the list. The copy below writes
                 // into index intCounter, and that index matches the source item only while each
@@ -147,8 +147,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
             bool bH_WiseRetKeletUnit_2_Is_T161Only,
             T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest, T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro ref_bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest_Kelet)
         {
-            ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Kelet_Quatro>)ref_bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest_Kelet).Clear();
-            for (int intCounter = 0; intCounter <= ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_WiseRest_YeudLekizvaOptionRequest_NumDb_Amount_Quatro>)bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest).Count - 1; intCounter++)
+            ref_bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest_Kelet.Clear();
+            for (int intCounter = 0; intCounter <= bH_WiseRetKeletUnit_2_YeudLekizvaOptionRequest.Count - 1; intCounter++)
             {
                 // Each pass adds one item and then fills it at the same index, as in the opposite
                 // direction.
@@ -169,10 +169,10 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio_Into_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Trio(
               T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio bH_WiseRetKeletUnit_2_PtorRequest_Kelet, T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Trio ref_bH_WiseRetKeletUnit_2_PtorRequest)
         {
-            ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Trio>)ref_bH_WiseRetKeletUnit_2_PtorRequest).Clear();
+            ref_bH_WiseRetKeletUnit_2_PtorRequest.Clear();
             // Clearing first keeps indexes aligned with the source. A source with no items leaves
             // the destination empty.
-            for (int intCounter = 0; intCounter <= ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio>)bH_WiseRetKeletUnit_2_PtorRequest_Kelet).Count - 1; intCounter++)
+            for (int intCounter = 0; intCounter <= bH_WiseRetKeletUnit_2_PtorRequest_Kelet.Count - 1; intCounter++)
             {
                 ref_bH_WiseRetKeletUnit_2_PtorRequest.AddOne();
 
@@ -189,8 +189,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Trio_Into_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio(
               T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Trio bH_WiseRetKeletUnit_2_PtorRequest, T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio ref_bH_WiseRetKeletUnit_2_PtorRequest_Kelet)
         {
-            ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Kelet_Trio>)ref_bH_WiseRetKeletUnit_2_PtorRequest_Kelet).Clear();
-            for (int intCounter = 0; intCounter <= ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PtorOptionRequest_Trio>)bH_WiseRetKeletUnit_2_PtorRequest).Count - 1; intCounter++)
+            ref_bH_WiseRetKeletUnit_2_PtorRequest_Kelet.Clear();
+            for (int intCounter = 0; intCounter <= bH_WiseRetKeletUnit_2_PtorRequest.Count - 1; intCounter++)
             {
                 ref_bH_WiseRetKeletUnit_2_PtorRequest_Kelet.AddOne();
 
@@ -207,8 +207,8 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
         public static void P_BH_WiseRet_Put_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Kelet_Trio_Into_T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Trio(
               T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Kelet_Trio bH_WiseRetKeletUnit_2_PrisaRequest_Kelet, T_BH_ListOfOneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Trio ref_bH_WiseRetKeletUnit_2_PrisaRequest)
         {
-            ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Trio>)ref_bH_WiseRetKeletUnit_2_PrisaRequest).Clear();
-            for (int intCounter = 0; intCounter <= ((List<T_BH_WiseRet_OneString_Tlt_BH_Bool_Tlt_BH_FennoVex_WiseRest_PrisaOptionRequest_Kelet_Trio>)bH_WiseRetKeletUnit_2_PrisaRequest_Kelet).Count - 1; intCounter++)
+            ref_bH_WiseRetKeletUnit_2_PrisaRequest.Clear();
+            for (int intCounter = 0; intCounter <= bH_WiseRetKeletUnit_2_PrisaRequest_Kelet.Count - 1; intCounter++)
             {
                 // The new item must land at index intCounter for the copy below to fill the right
                 // entry.

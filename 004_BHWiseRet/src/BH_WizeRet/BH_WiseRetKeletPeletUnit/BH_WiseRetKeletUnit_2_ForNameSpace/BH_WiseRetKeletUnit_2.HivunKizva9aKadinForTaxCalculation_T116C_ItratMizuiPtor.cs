@@ -230,11 +230,11 @@ namespace BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_2_ForNameSpace
                                         (wiseRetKeletUnit_2_OneHivunKizva9aKadinForTaxCalculation.ProgramGeneralDetails
                                         , ref_WiseRetKeletUnit_1_OneHivunKizva9aKadinForTaxCalculation_Kelet.ProgramGeneralDetails);      //15/10/2019;
 
-            ((List<T_BH_WiseRet_OneHivunKizva9aKadinSource_For_T116C_Kelet>)ref_WiseRetKeletUnit_1_OneHivunKizva9aKadinForTaxCalculation_Kelet.Sources).Clear(); //17/10/2019
+            ref_WiseRetKeletUnit_1_OneHivunKizva9aKadinForTaxCalculation_Kelet.Sources.Clear(); //17/10/2019
             // Both Sources lists are cast to List, so this throws InvalidCastException if either
             // is held as another collection type. The target is cleared just above, so after the
             // loop the exchange list matches the internal list one for one, in the same order.
-            for (int i = 0; i <= ((List<T_BH_WiseRet_OneHivunKizva9aKadinSource_For_T116C>)wiseRetKeletUnit_2_OneHivunKizva9aKadinForTaxCalculation.Sources).Count - 1; i++)
+            for (int i = 0; i <= wiseRetKeletUnit_2_OneHivunKizva9aKadinForTaxCalculation.Sources.Count - 1; i++)
             {
                 // The entry is appended before the copy because the copy routine fills an existing
                 // object at index i and does not create one.

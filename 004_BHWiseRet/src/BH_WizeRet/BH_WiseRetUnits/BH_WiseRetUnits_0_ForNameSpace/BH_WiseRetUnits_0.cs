@@ -197,8 +197,8 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_0_ForNameSpace
                     B_ToReturn = true;
                     break;
             }
-            ((T_BH_List<T_BH_One_GuiLevels>)ref_bH_WiseRetUnits_0_GuiLevelsThatAllowsCalculationOf_FuturePrisha).AddOne().Lt_Value = Tlt_BH_GuiLevels.Lt_Level8;
-            ((T_BH_List<T_BH_One_GuiLevels>)ref_bH_WiseRetUnits_0_GuiLevelsThatAllowsCalculationOf_FuturePrisha).AddOne().Lt_Value = Tlt_BH_GuiLevels.Lt_Level9;
+            ref_bH_WiseRetUnits_0_GuiLevelsThatAllowsCalculationOf_FuturePrisha.AddOne().Lt_Value = Tlt_BH_GuiLevels.Lt_Level8;
+            ref_bH_WiseRetUnits_0_GuiLevelsThatAllowsCalculationOf_FuturePrisha.AddOne().Lt_Value = Tlt_BH_GuiLevels.Lt_Level9;
             return B_ToReturn;
         }
 

@@ -330,7 +330,7 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_2_ForNameSpace
 			while (
 					(Is_Found == false)
 					&&
-					(Aux_IndexInList <= ((List<T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet>)bH_WiseRetUnits_2_List).Count - 1) 
+					(Aux_IndexInList <= bH_WiseRetUnits_2_List.Count - 1) 
 				  )
 			{
 

@@ -16,123 +16,123 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
             switch (mifratLebitzua_MasterSubject)
             {
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Pizuiim):
-                    res = (int)0;
+                    res = 0;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Hivunim_9a_Kadin):
-                    res = (int)1;
+                    res = 1;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Kizva):
-                    res = (int)2;
+                    res = 2;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Anona):
-                    res = (int)3;
+                    res = 3;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Tagmulim_Kadin):
-                    res = (int)4;
+                    res = 4;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Tagmulim_Hivunim_9a_SheloKadin):
-                    res = (int)5;
+                    res = 5;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_KerenHishtalmut_Kadin):
-                    res = (int)6;
+                    res = 6;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_KerenHishtalmut_SheloKadin):
-                    res = (int)7;
+                    res = 7;
                     break;
 
                 // These two previous-severance cases differ only by whether the money sits under
                 // pension continuity. Each keeps its own code so the two are never merged.
                 case Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_MimushPrevoiuosPizuiim_Not_UnderRezefKizva:
-                    res = (int)8;
+                    res = 8;
                     break;
 
                 case Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_MimushPrevoiuosPizuiim_UnderRezefKizva:
-                    res = (int)9;
+                    res = 9;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_PikadonMezuman):
-                    res = (int)10;
+                    res = 10;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_SaveProgram):
-                    res = (int)11;
+                    res = 11;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_NehesNadlan):
-                    res = (int)12;
+                    res = 12;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_NehesMenaiot):
-                    res = (int)13;
+                    res = 13;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_PolisaFinansit):
-                    res = (int)14;
+                    res = 14;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_KupatKemelLehashkaah):
-                    res = (int)15;
+                    res = 15;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_PizuiimOverTikra):
-                    res = (int)16;
+                    res = 16;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NehasimFinansim_Inheritance):
-                    res = (int)17;
+                    res = 17;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Shonot):
-                    res = (int)18;
+                    res = 18;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_PtorRequest):
-                    res = (int)19;
+                    res = 19;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_TaxPayment):
-                    res = (int)20;
+                    res = 20;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_HarataFromRezefKizva_CurrentAziva):
-                    res = (int)21;
+                    res = 21;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_HarataFromRezefKizva_PrevoiuosPizuiim):
-                    res = (int)22;
+                    res = 22;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_HefresheiTelnofen):
-                    res = (int)23;
+                    res = 23;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_PidionHufsha):
-                    res = (int)24;
+                    res = 24;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_HefresheiKizva):
-                    res = (int)25;
+                    res = 25;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_TelnofenDira):
-                    res = (int)26;
+                    res = 26;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_FutureIncome):
-                    res = (int)27;
+                    res = 27;
                     break;
 
                 // Lt_NotRelevant is a real subject with its own code, 28. It is separate from the
                 // 29 fallback used for unrecognised values.
                 case (Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_NotRelevant):
-                    res = (int)28;
+                    res = 28;
                     break;
 
                 default:
@@ -363,51 +363,51 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_General_0_Lt_ForNameSpace
             switch (mifratLebitzua_Instruction_Not_RelatedToTozar_Type)
             {
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_Program_KabalatBaalut):
-                    res = (int)0;
+                    res = 0;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_OpenNewPensioniProgram_And_MoneyTransfareFrom_ExistingPensioni):
-                    res = (int)1;
+                    res = 1;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_OpenNewPensioniProgram_And_MoneyTransfareFrom_Mezuman):
-                    res = (int)2;
+                    res = 2;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_OpenNewPensioniProgram_And_MoneyTransfareFrom_KupaMerkazit):
-                    res = (int)3;
+                    res = 3;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_OpenNewPensioniProgram_And_MoneyTransfareFrom_NehesFinansi):
-                    res = (int)4;
+                    res = 4;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_RezefKizvaRequestWithFutureMimush):
-                    res = (int)5;
+                    res = 5;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_RezefKizvaRequestWithImmediateMimush):
-                    res = (int)6;
+                    res = 6;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_PrisaRequest):
-                    res = (int)7;
+                    res = 7;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_RezefPizuiim):
-                    res = (int)8;
+                    res = 8;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_PtorRequest):
-                    res = (int)9;
+                    res = 9;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_TaxPayment):
-                    res = (int)10;
+                    res = 10;
                     break;
 
                 case (Tlt_BH_WiseRest_MifratLebitzua_Instruction_Not_RelatedToTozar_Type.Lt_HarataFromRezefKizva):
-                    res = (int)11;
+                    res = 11;
                     break;
 
                 default:
