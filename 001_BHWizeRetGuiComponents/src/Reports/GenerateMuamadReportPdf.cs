@@ -1568,7 +1568,7 @@ namespace BH_WizeRet_Gui.Components.Reports
                 f.Controls.Add(theControl);
                 theControl.LinkData(chartData,null,null);
                 theControl.UpdateUIFromData();
-                var theBitmap = (Bitmap)theControl.getChartAsBitmap();
+                var theBitmap = theControl.getChartAsBitmap();
                 theDoc.AddImageBitmap(theBitmap,false);
             }
         }

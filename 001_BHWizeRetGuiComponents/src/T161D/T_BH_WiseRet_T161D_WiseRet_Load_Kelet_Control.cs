@@ -175,7 +175,7 @@ namespace BH_WizeRet_Gui.Components.T161D
                 // Subscribed before the modal dialog opens, so a selection made in the dialog
                 // reaches Form_OnSelectedMuamad before the using block disposes the dialog.
                 c.OnSelectedMuamad += Form_OnSelectedMuamad;
-                c.ShowDialogMuamadim(this, ((MainForm2)form).GetUserDef());
+                c.ShowDialogMuamadim(this, form.GetUserDef());
             }
         }
         private void Form_OnSelectedMuamad(object sender, BH_WizeRet_Gui.Management.MuamadSelectForm.SelectedMuamadEventArgs e)
@@ -213,13 +213,13 @@ namespace BH_WizeRet_Gui.Components.T161D
         private void bH_ButtonWeb1_Click_1(object sender, EventArgs e)
         {
             var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
-            ((MainForm2)form).Muamad_Save();
+            form.Muamad_Save();
         }
 
         private void bH_ButtonWeb2_Click(object sender, EventArgs e)
         {
             var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
-            ((MainForm2)form).Muamad_Delete();
+            form.Muamad_Delete();
         }
 
         private void bH_ButtonWeb3_Click(object sender, EventArgs e)
@@ -231,7 +231,7 @@ namespace BH_WizeRet_Gui.Components.T161D
             else throw new Exception("gui mode not assigned");
 
             var form = Application.OpenForms.OfType<MainForm2>().FirstOrDefault();
-            ((MainForm2)form).SendMuamadToTorvora();
+            form.SendMuamadToTorvora();
 
 
 

@@ -44,7 +44,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_Present_Kelet_Controls.Nehasim_Finansim
         protected override void GetDataFromUI()
         {
 
-            _data.Lt_CalculateOption = (int)Lt_CalculateOption.SelectedBhValue;
+            _data.Lt_CalculateOption = Lt_CalculateOption.SelectedBhValue;
 
 
         }

@@ -307,7 +307,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
-			this._data.SilukOneProgramKayam_Instructions.Lt_SilukFlag = (Int32)T_SharedLists.SilukProgramKayamFlag.Siluk;
+			this._data.SilukOneProgramKayam_Instructions.Lt_SilukFlag = T_SharedLists.SilukProgramKayamFlag.Siluk;
 			// Nothing here copies the UI into _data first, so the settlement date used is whatever
 			// _data already holds.
 			MainCallerModule.Instance.P_BH_WiseRet_Siluk_One_ProgramKayam_Call();
@@ -335,7 +335,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
 		/// </summary>
 		private void button1_Click_1(object sender, EventArgs e)
 		{
-			this._data.ChangeMisparPolisaOneProgramKayam_Instructions.Lt_ChangeMisparPolisaFlag = (Int32)T_SharedLists.ChangeMisparPolisaOneProgramKayamFlag.ChangeMisparPolisa;
+			this._data.ChangeMisparPolisaOneProgramKayam_Instructions.Lt_ChangeMisparPolisaFlag = T_SharedLists.ChangeMisparPolisaOneProgramKayamFlag.ChangeMisparPolisa;
 			MainCallerModule.Instance.P_BH_WiseRet_ChangeMisparPolisa_And_Company_One_ProgramKayam_Call();
 		}
 

@@ -96,7 +96,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.SharedContr
             // disabled; that child is the docked vertical group holding the field rows, so a row
             // hidden by ShowHideByZone is also disabled and stops keeping the box shown. With no
             // child controls the parent.Controls[0] lookup throws.
-            bool show = !Array.TrueForAll(((Control)parent.Controls[0]).Controls.Cast<Control>().ToArray(),
+            bool show = !Array.TrueForAll(parent.Controls[0].Controls.Cast<Control>().ToArray(),
                                             c => !c.Enabled);
             Internal_ShowEnableControl(parent, show);
         }

@@ -85,7 +85,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 
             // The checkbox and the list are written back separately; both must run or the model
             // keeps stale list items.
-            _data.Lt_IsActive = (int) Lt_IsActive.SelectedBhValue;
+            _data.Lt_IsActive = Lt_IsActive.SelectedBhValue;
             t_BH_ListControl1.UpdateDataFromUI();
         }
 
@@ -126,7 +126,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
                 DialogResult.OK)
             {
                 MainCallerModule.Instance.UpdateDataFromUI();
-                ((List<T_BH_OneInsuranceKlasiGimlaTrom1991_Kelet>) _data.Data).Clear();
+                _data.Data.Clear();
                 // With no policies left the section is marked inactive; the same rule applies
                 // after a single delete empties the list.
                 _data.Lt_IsActive = 0;
@@ -152,8 +152,8 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
                     DialogResult.OK)
                 {
                     MainCallerModule.Instance.UpdateDataFromUI();
-                    ((List<T_BH_OneInsuranceKlasiGimlaTrom1991_Kelet>) _data.Data).RemoveAt(selectedIndex);
-                    if (((List<T_BH_OneInsuranceKlasiGimlaTrom1991_Kelet>) _data.Data).Count == 0) _data.Lt_IsActive = 0;
+                    _data.Data.RemoveAt(selectedIndex);
+                    if (_data.Data.Count == 0) _data.Lt_IsActive = 0;
                     UpdateUIFromData();
                     MainCallerModule.Instance.UpdateUIFromData();
                 }

@@ -186,13 +186,13 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.T_BH_Insura
 
             // SpecificProgramGeneral
             
-            _data.SpecificProgramGeneral.Lt_NatureOfProgram = (int)Lt_NatureOfProgram.SelectedBhValue;
-            _data.SpecificProgramGeneral.Lt_IsMekademKizvaMuvtah = (int)Lt_IsMekademKizvaMuvtah.SelectedBhValue;
+            _data.SpecificProgramGeneral.Lt_NatureOfProgram = Lt_NatureOfProgram.SelectedBhValue;
+            _data.SpecificProgramGeneral.Lt_IsMekademKizvaMuvtah = Lt_IsMekademKizvaMuvtah.SelectedBhValue;
 			
 			t_BH_DateOption_Kelet_Control1.UpdateDataFromUI();
 
             // Interest
-			_data.Interest.Lt_BrutoNeto = (int)Lt_BrutoNeto.SelectedBhValue;
+			_data.Interest.Lt_BrutoNeto = Lt_BrutoNeto.SelectedBhValue;
             // Tagmulim and Pizuiim each carry a real-yield rate and an accumulation start value.
             // All four fields are doubles that default to 0 in the designer.
             _data.Interest.NumDb_InterestTagmulim = NumDb_InterestTagmulim.SelectedBhValueDouble;

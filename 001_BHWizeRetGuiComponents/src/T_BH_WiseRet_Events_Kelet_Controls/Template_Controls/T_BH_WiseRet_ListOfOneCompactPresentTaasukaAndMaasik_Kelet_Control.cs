@@ -124,7 +124,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.Template_
                 MessageUtils.ShowMessage("לא ניתן למחוק כי אין איבר מסומן", String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             else
             {
-                var Title = "האם למחוק את " + (string)bH_TabControlList1.TabPages[N].Text + "?";
+                var Title = "האם למחוק את " + bH_TabControlList1.TabPages[N].Text + "?";
                 if (MessageUtils.ShowMessage(Title, String.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     // The focused tab index is used as the data index, because tabs and records

@@ -58,7 +58,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.DynamicTable
         /// </summary>
         protected override void BindGuiToData()
         {
-             BindGui((Control) Lt_PizuiimPercentType, () => _data.Lt_PizuiimPercentType);
+             BindGui(Lt_PizuiimPercentType, () => _data.Lt_PizuiimPercentType);
         }
 
         protected override void Dispose(bool disposing)

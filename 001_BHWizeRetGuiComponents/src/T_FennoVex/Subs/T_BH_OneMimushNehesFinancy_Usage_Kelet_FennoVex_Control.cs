@@ -117,13 +117,13 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 
 		protected override void BindGuiToData()
 		{
-			BindGui((Control)Lt_IsDedicatedToSomthingInTheFuture, () => _data.Lt_IsDedicatedToSomthingInTheFuture);
-			BindGui((Control)S_DedicationExplain, () => _data.S_DedicationExplain);
+			BindGui(Lt_IsDedicatedToSomthingInTheFuture, () => _data.Lt_IsDedicatedToSomthingInTheFuture);
+			BindGui(S_DedicationExplain, () => _data.S_DedicationExplain);
 			// Bindings reach into nested objects, so those objects must exist when the binding
 			// lambdas are evaluated.
-			BindGui((Control)UsageDate_NumDt_Date, () => _data.UsageDate.NumDt_Date);
-			BindGui((Control)AnonaDetails_Lt_Tadirut, () => _data.AnonaDetails.Lt_Tadirut);
-			BindGui((Control)AnonaDetails_NumInt_AnonaTkufotTashlum, () => _data.AnonaDetails.NumInt_AnonaTkufotTashlum);
+			BindGui(UsageDate_NumDt_Date, () => _data.UsageDate.NumDt_Date);
+			BindGui(AnonaDetails_Lt_Tadirut, () => _data.AnonaDetails.Lt_Tadirut);
+			BindGui(AnonaDetails_NumInt_AnonaTkufotTashlum, () => _data.AnonaDetails.NumInt_AnonaTkufotTashlum);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -56,7 +56,7 @@ namespace BH_WizeRet_Gui.Components.T_FennoVex.Subs
 		protected override void BindGuiToData()
 		{
 			// Only the combo is bound; the label is display-only.
-			BindGui((Control) Lt_UsageOption, () => _data.Lt_UsageOption);	
+			BindGui(Lt_UsageOption, () => _data.Lt_UsageOption);	
 		}
 
 		protected override void Dispose(bool disposing)

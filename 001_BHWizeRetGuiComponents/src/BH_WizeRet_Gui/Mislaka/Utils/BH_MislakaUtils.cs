@@ -293,7 +293,7 @@ namespace BH_WizeRet_Gui.Mislaka.Utils
                 i++;
                 // Maps file progress onto 10%..90%. Example: file 2 of 4 gives 10 + round(80*0.5)
                 // = 50%.
-                progressObj.S_ProgressString = (10 + Math.Round((100d - 20d) * (double)i / files.Length)).ToString() + "%";
+                progressObj.S_ProgressString = (10 + Math.Round((100d - 20d) * i / files.Length)).ToString() + "%";
                 BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_15.T_BH_One_Mislaka_Mimshak_Kelet currM = mislakaKelet.Mimshak.AddOne();
                 currM.S_Aux_FileName = Path.GetFileName(f);
                 log.Add("Parsing: " + f);
