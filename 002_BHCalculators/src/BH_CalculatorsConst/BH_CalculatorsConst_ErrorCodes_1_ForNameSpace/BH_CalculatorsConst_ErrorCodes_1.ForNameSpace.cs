@@ -44,7 +44,7 @@ namespace BH_Calculators.BH_CalculatorsConst.BH_CalculatorsConst_ErrorCodes_1_Fo
                 // The Hebrew header is added through a cast to List<String>, so the constant type
                 // must stay a List<String> for this cast to succeed.
                 lo_OneListOfOneString_Constant = new T_BH_ListOfOneString_Constant();
-                ((List<String>)lo_OneListOfOneString_Constant).Add("בעיות תקינות בנתוני מחשבון נוסחת שילוב 2011");
+                lo_OneListOfOneString_Constant.Add("בעיות תקינות בנתוני מחשבון נוסחת שילוב 2011");
 
                 // The field is assigned only after the list holds its single string, so a reader
                 // never sees it empty.
