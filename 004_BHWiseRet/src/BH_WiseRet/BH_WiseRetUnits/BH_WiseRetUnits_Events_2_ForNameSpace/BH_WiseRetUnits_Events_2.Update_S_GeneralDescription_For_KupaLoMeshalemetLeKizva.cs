@@ -45,7 +45,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 			// The last entry is the one labelled, so the caller must have appended it just before
 			// this call. On an empty list the index is -1 and the indexer access fails.
 			int
-			Index = (int)(ref_bH_WiseRetUnits_Events_2_ListOfOneKizva9aShotefetForTaxCalculation.Count) - 1;
+			Index = ref_bH_WiseRetUnits_Events_2_ListOfOneKizva9aShotefetForTaxCalculation.Count - 1;
 
 			// Unlike the two sibling methods below, this one does not end the existing description
 			// with a period before the helper is called. Any text the helper adds therefore
@@ -64,7 +64,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 		{
 			// The newest entry is at Count - 1, so the list must not be empty.
 			int
-			Index = (int)(ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation.Count) - 1;
+			Index = ref_bH_WiseRetUnits_Events_2_ListOfOneMeshihaSheloKadinForTaxCalculation.Count - 1;
 
 			// The period closes the existing description before the helper edits it, and it is
 			// appended on every call. Calling this twice for the same entry adds two periods.
@@ -84,7 +84,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 		{
 			// The newest entry is at Count - 1, so the list must not be empty.
 			int
-			Index = (int)(ref_bH_WiseRetUnits_Events_2_ListOfOneHivunKizva9aKadinForTaxCalculation.Count) - 1;
+			Index = ref_bH_WiseRetUnits_Events_2_ListOfOneHivunKizva9aKadinForTaxCalculation.Count - 1;
 
 			// The period is added before the helper runs so that the helper's text follows a
 			// closed sentence.
@@ -308,7 +308,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 				ref_bH_WiseRetUnits_Events_2_GlobalUsingTagmulimKizva.PostEventCalculatedData.ResetItartZvirot();
 			
 			// An empty program list leaves the totals as they are, apart from the reset above.
-			for (int Index = 0; Index <= (int)(bH_WiseRetUnits_Events_2_ProgramKayamUsingTagmulimKizva.Data.Count) - 1; Index++)
+			for (int Index = 0; Index <= bH_WiseRetUnits_Events_2_ProgramKayamUsingTagmulimKizva.Data.Count - 1; Index++)
 			{
 				P_BH_WiseRet_SummationOfProgramKayamUsingTagmulimKizva_Into_Global_SigleProgram( 
 					bH_WiseRetUnits_Events_2_Include_PreEventCalculatedData, bH_WiseRetUnits_Events_2_Include_PostEventCalculatedData,
@@ -334,7 +334,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
 			// The loop alone would already handle an empty list. This check only skips the loop.
 			if (bH_WiseRetUnits_Events_2_ListOfOneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.Count > 0)
 			{
-				for (int Index = 0; Index <= (int)(bH_WiseRetUnits_Events_2_ListOfOneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.Count) - 1; Index++)
+				for (int Index = 0; Index <= bH_WiseRetUnits_Events_2_ListOfOneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet.Count - 1; Index++)
 				{
 					NumDb_PizuimAndTaxUsedForPersonalUse =
 						F_BH_WiseRet_Get_NumDb_CalculatedTax_From_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_AllUsagesThatAre_Tlt_BH_IsDedicatedToSomthingInTheFuture_Lt_HadPeamiForPersonaUse(

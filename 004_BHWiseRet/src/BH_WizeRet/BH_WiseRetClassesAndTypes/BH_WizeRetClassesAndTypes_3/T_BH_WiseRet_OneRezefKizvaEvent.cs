@@ -716,14 +716,14 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3
         /// </summary>
         public override void Reset()
         {
-            this.Aux_Lt_Show_NumDb_AtMimushDate = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_Show_MimushYeudLeKizva = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_ShowDetails = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_ShowProgramDetails = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_ShowOtherReadOnlyDetails_PirteiMaasik = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_ShowOtherReadOnlyDetails_Zvira = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_ShowFunctionalDetails = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
-            this.Aux_Lt_DoesHafrashotAllowHivunAccordingTo_9_A_H_4 = (Tlt_BH_Bool)(int)Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_Show_NumDb_AtMimushDate = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_Show_MimushYeudLeKizva = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_ShowDetails = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_ShowProgramDetails = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_ShowOtherReadOnlyDetails_PirteiMaasik = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_ShowOtherReadOnlyDetails_Zvira = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_ShowFunctionalDetails = Tlt_BH_Bool.Lt_FalseOrNotDef;
+            this.Aux_Lt_DoesHafrashotAllowHivunAccordingTo_9_A_H_4 = Tlt_BH_Bool.Lt_FalseOrNotDef;
 
             this.OriginalIndexInListPriorToSorting = 0;
             this.NumDt_SaveInformationDate_ReadOnly = BH_CommonConst_0.L_BH_DefaultDate;
