@@ -116,8 +116,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         {
             // The "not found" result is 99999999, not -1. Callers must test for this value,
             // because it is a valid non-negative int and indexing with it throws.
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -158,7 +158,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                         // Only a strictly positive current amount is copied. Zero, negative and
                         // NaN amounts are all dropped, so the copy can have fewer items than the
                         // source and the indexes no longer line up.
-                        if (source[i].NumDb_CurrentAmount > (double)(0))
+                        if (source[i].NumDb_CurrentAmount > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -193,7 +193,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentAmount > (double)(0))
+                        if (source[i].NumDb_CurrentAmount > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -235,8 +235,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -270,7 +270,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current saving is kept. A zero or negative
                         // saving, or NaN, leaves the item out of the copy.
-                        if (source[i].NumDb_CurrentSave > (double)(0))
+                        if (source[i].NumDb_CurrentSave > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -305,7 +305,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentSave > (double)(0))
+                        if (source[i].NumDb_CurrentSave > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -336,8 +336,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -371,7 +371,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept, so properties valued at
                         // zero are dropped from the copy.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -406,7 +406,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -437,8 +437,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -468,7 +468,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept. An inheritance with no
                         // value yet is dropped from the copy.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -503,7 +503,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -545,8 +545,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_S_NehesName(string data_S_NehesName)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -578,7 +578,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -613,7 +613,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -657,8 +657,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         {
             // The "not found" result is 99999999, not -1, the same as in the name lookups in this
             // file.
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -697,7 +697,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept. Zero, negative and NaN
                         // values are dropped.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -732,7 +732,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -775,8 +775,8 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
         /// </summary>
         public int GetIndexInLIstAccordingTo_Lt_Company_And_S_MisparPolisaOrHeshbon(int data_Lt_Company, string data_S_MisparPolisaOrHeshbon)
         {
-            const int qqq_UndefinedIndexNum = 99999999;
-            int theFoundIndex = qqq_UndefinedIndexNum;
+            const int UndefinedIndexNum = 99999999;
+            int theFoundIndex = UndefinedIndexNum;
             bool isFound = false;
 
             int n = 0;
@@ -811,7 +811,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -846,7 +846,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -889,7 +889,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                     {
                         // Only a strictly positive current value is kept, so severance records
                         // with zero value are dropped.
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }
@@ -924,7 +924,7 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4
                 {
                     for (int i = 0; i <= (source.Count - 1); i++)
                     {
-                        if (source[i].NumDb_CurrentValue > (double)(0))
+                        if (source[i].NumDb_CurrentValue > 0)
                         {
                             AddOne().CopyFrom(source[i]);
                         }

@@ -1,0 +1,120 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
+namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForNameSpace 
+{ 
+	internal static partial class BH_WiseRetUnits_Validtae_WizardRequest
+	{
+		/// <summary>
+		/// Builds one required-item entry for the severance-from-monthly-compensation case. Wizard
+		/// variables are loaded first, then the event-type hierarchy is computed, then the
+		/// user-instruction hierarchy under it, and last the entry is recorded. The result is
+		/// written into the caller's object, not returned; the parameter is not declared ref.
+		/// </summary>
+		public static void P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_EventType_T161_2023_UserInstructiona_Lt_Is_KizvaPayedFromMaasikPizuiim(T_BH_UserIdentification bH_WiseRetUnits_Validtae_WR_UserIdentification, T_BH_WiseRet bH_WiseRetUnits_Validtae_WR_WiseRet, T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ref_bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_RequiredItem)
+		{
+			/// 
+			/// Load
+			/// 
+			T_BH_One_KeletControlBasicDetails oj0_kcbd = new T_BH_One_KeletControlBasicDetails();
+			// The sixteen level lists are passed to the event-type call by position, so their
+			// order in that call decides which level each one holds.
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_EventType = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_IsFound_FutureMaasik = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDt_FutureMaasik_StartDate = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDb_DeductionTaxAmount = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_NumDt_DeductionTaxTransfareDate = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_FutureMezahehMaavid = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_AbsoluteRequestOptions_ForRezefPizuiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_AmountRequestOptions_ForRezefPizuiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_AbsoluteRequestOptions_For_OtherThen_RezefPizuiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_AmountRequestOptions_For_OtherThen_RezefPizuiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_T161_2023_Helek_B_FromUser = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_CashAction = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_EventUsages = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_EventResult = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_T161_OvedPert_AdditionalDetails = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+
+
+			// These sixteen control-detail objects follow the level lists in the event-type call,
+			// also by position.
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_EventType = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_IsFound_FutureMaasik = new T_BH_One_KeletControlBasicDetails();
+
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDt_FutureMaasik_StartDate = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDb_DeductionTaxAmount = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_NumDt_DeductionTaxTransfareDate = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_FutureMezahehMaavid = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_T161_2023_UserInstructiona = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_AbsoluteRequestOptions_ForRezefPizuiim = new T_BH_One_KeletControlBasicDetails();
+
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_AmountRequestOptions_ForRezefPizuiim = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_AbsoluteRequestOptions_For_OtherThen_RezefPizuiim = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_AmountRequestOptions_For_OtherThen_RezefPizuiim = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_T161_2023_Helek_B_FromUser = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_CashAction = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_EventUsages = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_EventResult = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_T161_OvedPert_AdditionalDetails = new T_BH_One_KeletControlBasicDetails();
+
+
+			// These seven level lists take the levels below L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona in the user-instruction call.
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_UserClassification = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_OvedHeevir_Section_B = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_OvedRequestPtor = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_OvedRequestPrisa = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_IsDoneKibuaZehuiot = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_Is_MaasikimKodmim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_Is_KizvaPayedFromMaasikPizuiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+
+			// These are passed to the user-instruction call in the order L_KeletControlBasicDetails_Lt_UserClassification to L_KeletControlBasicDetails_Lt_Is_KizvaPayedFromMaasikPizuiim.
+			// Only the last one feeds the entry.
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_UserClassification = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_OvedHeevir_Section_B = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_OvedRequestPtor = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_OvedRequestPrisa = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_IsDoneKibuaZehuiot = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_Is_MaasikimKodmim = new T_BH_One_KeletControlBasicDetails();
+			T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_Lt_Is_KizvaPayedFromMaasikPizuiim = new T_BH_One_KeletControlBasicDetails();
+
+
+			// This is a separate object, so loading the wizard variables leaves the caller's entry
+			// untouched until the final step.
+			T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_AdditionalPropertyForValidationOf_EventType = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+
+			// This must run first: the next call reads RelevantPropertiesFullErrorWizardDetails[0]
+			// from L_AdditionalPropertyForValidationOf_EventType, so an entry at index 0 has to exist after loading.
+			P_BH_WiseRet_GetWizardVariablesForReturnFormIdentification_FennoVex_WiseRet_EventType(bH_WiseRetUnits_Validtae_WR_UserIdentification,
+				bH_WiseRetUnits_Validtae_WR_WiseRet, L_AdditionalPropertyForValidationOf_EventType);
+			//
+			// Compute
+			bH_WiseRetUnits_Validtae_WR_WiseRet.FennoVex_WiseRet.EventType.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
+			(L_AdditionalPropertyForValidationOf_EventType.RelevantPropertiesFullErrorWizardDetails[0].UnConditional_DetailsOfHierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_WR_UserIdentification,
+				L_HierarchyOfProprtiesNamesUntillNow_Lt_EventType, L_HierarchyOfProprtiesNamesUntillNow_Lt_IsFound_FutureMaasik, L_HierarchyOfProprtiesNamesUntillNow_NumDt_FutureMaasik_StartDate, L_HierarchyOfProprtiesNamesUntillNow_NumDb_DeductionTaxAmount, L_HierarchyOfProprtiesNamesUntillNow_NumDt_DeductionTaxTransfareDate, L_HierarchyOfProprtiesNamesUntillNow_FutureMezahehMaavid, L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona,
+				L_HierarchyOfProprtiesNamesUntillNow_AbsoluteRequestOptions_ForRezefPizuiim, L_HierarchyOfProprtiesNamesUntillNow_AmountRequestOptions_ForRezefPizuiim, L_HierarchyOfProprtiesNamesUntillNow_AbsoluteRequestOptions_For_OtherThen_RezefPizuiim, L_HierarchyOfProprtiesNamesUntillNow_AmountRequestOptions_For_OtherThen_RezefPizuiim, L_HierarchyOfProprtiesNamesUntillNow_T161_2023_Helek_B_FromUser, L_HierarchyOfProprtiesNamesUntillNow_CashAction, L_HierarchyOfProprtiesNamesUntillNow_EventUsages,
+				L_HierarchyOfProprtiesNamesUntillNow_EventResult, L_HierarchyOfProprtiesNamesUntillNow_T161_OvedPert_AdditionalDetails,
+				L_KeletControlBasicDetails_Lt_EventType, L_KeletControlBasicDetails_Lt_IsFound_FutureMaasik, L_KeletControlBasicDetails_NumDt_FutureMaasik_StartDate, L_KeletControlBasicDetails_NumDb_DeductionTaxAmount, L_KeletControlBasicDetails_NumDt_DeductionTaxTransfareDate, L_KeletControlBasicDetails_FutureMezahehMaavid,
+				L_KeletControlBasicDetails_T161_2023_UserInstructiona, L_KeletControlBasicDetails_AbsoluteRequestOptions_ForRezefPizuiim, L_KeletControlBasicDetails_AmountRequestOptions_ForRezefPizuiim, L_KeletControlBasicDetails_AbsoluteRequestOptions_For_OtherThen_RezefPizuiim, L_KeletControlBasicDetails_AmountRequestOptions_For_OtherThen_RezefPizuiim, L_KeletControlBasicDetails_T161_2023_Helek_B_FromUser, L_KeletControlBasicDetails_CashAction,
+				L_KeletControlBasicDetails_EventUsages, L_KeletControlBasicDetails_EventResult, L_KeletControlBasicDetails_T161_OvedPert_AdditionalDetails);
+
+			// Runs after the event-type call because its starting level is L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona as that call
+			// left it. Reordering the two calls would start this one from an empty level.
+			bH_WiseRetUnits_Validtae_WR_WiseRet.FennoVex_WiseRet.EventType.T161_2023_UserInstructiona.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails
+			(L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona, bH_WiseRetUnits_Validtae_WR_UserIdentification,
+				L_HierarchyOfProprtiesNamesUntillNow_Lt_UserClassification, L_HierarchyOfProprtiesNamesUntillNow_Lt_OvedHeevir_Section_B,
+				L_HierarchyOfProprtiesNamesUntillNow_Lt_OvedRequestPtor, L_HierarchyOfProprtiesNamesUntillNow_Lt_OvedRequestPrisa, L_HierarchyOfProprtiesNamesUntillNow_Lt_IsDoneKibuaZehuiot, L_HierarchyOfProprtiesNamesUntillNow_Lt_Is_MaasikimKodmim, L_HierarchyOfProprtiesNamesUntillNow_Lt_Is_KizvaPayedFromMaasikPizuiim,
+				L_KeletControlBasicDetails_Lt_UserClassification, L_KeletControlBasicDetails_Lt_OvedHeevir_Section_B, L_KeletControlBasicDetails_Lt_OvedRequestPtor, L_KeletControlBasicDetails_Lt_OvedRequestPrisa, L_KeletControlBasicDetails_Lt_IsDoneKibuaZehuiot, L_KeletControlBasicDetails_Lt_Is_MaasikimKodmim, L_KeletControlBasicDetails_Lt_Is_KizvaPayedFromMaasikPizuiim);
+
+			// Records the entry from level L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona and control details L_KeletControlBasicDetails_Lt_Is_KizvaPayedFromMaasikPizuiim, the last
+			// argument of the previous call.
+			ref_bH_WiseRetUnits_Validtae_WR_One_AdditionalPropertyForValidationOf_RequiredItem.
+				CreateOneFrom_KeletControlBasicDetails_And_HierarchyUntillNow_Without_PropertyValueToBeUsed("", L_HierarchyOfProprtiesNamesUntillNow_T161_2023_UserInstructiona, L_KeletControlBasicDetails_Lt_Is_KizvaPayedFromMaasikPizuiim,
+					"")
+				;
+		}
+	}
+}
