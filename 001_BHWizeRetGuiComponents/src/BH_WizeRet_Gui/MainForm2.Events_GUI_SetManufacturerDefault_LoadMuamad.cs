@@ -463,9 +463,7 @@ namespace BH_WizeRet_Gui
             string currentmuamaddata = GetMuamadMarkCheckpointData();
             // The strings are compared exactly, so a change that only moves characters around
             // is also seen as a modification.
-            string t1 = currentmuamaddata;
-            string t2 = _lastModifiedChecksum;
-            bool modified = t1 != t2;
+            bool modified = currentmuamaddata != _lastModifiedChecksum;
             bool proceed = true;
             if (modified)
             {

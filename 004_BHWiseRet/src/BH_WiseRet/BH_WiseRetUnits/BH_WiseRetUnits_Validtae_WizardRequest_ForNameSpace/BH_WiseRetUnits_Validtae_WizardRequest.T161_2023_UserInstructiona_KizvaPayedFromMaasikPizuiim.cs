@@ -17,7 +17,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 			/// 
 			/// Load
 			/// 
-			T_BH_One_KeletControlBasicDetails oj0_kcbd = new T_BH_One_KeletControlBasicDetails();
 			// The sixteen level lists are passed to the event-type call by position, so their
 			// order in that call decides which level each one holds.
 			T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Lt_EventType = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
