@@ -81,9 +81,6 @@ namespace BH_Common
                     // The objects created from here down are created once, outside the loop. The
                     // same instances are passed to the validation of every entry, so anything the
                     // callee stores in them is still there when the next entry is validated.
-                    BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString Lt_MimushNehesFinansiimInheritanceString_NetunimLinaihot = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
-                    BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails Lt_MimushNehesFinansiimInheritanceString_KeletControlBasicDetails_RashimDataForMimush = new BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();
-                    BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails Lt_MimushNehesFinansiimInheritanceString_FullErrorWizardDetails_LifnaiTaarichLeidatHevraTkatHatchala_Or_MashehuLishHaTekef = new BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails();
                     BH_CommonClassesAndTypes_3.T_BH_OnePikadonMezuman Lt_MimushNehesFinansiimInheritanceString_DataForMimushAsNehesFinnancyAsKizva_Tagmulim_DataRelatedToPikadonMezuman = new BH_CommonClassesAndTypes_3.T_BH_OnePikadonMezuman();
                     BH_CommonClassesAndTypes_3.T_BH_OneSaveProgram Lt_MimushNehesFinansiimInheritanceString_DataForMimushAsNehesFinnancyAsKizva_Tagmulim_DataRelatedToSaveProgram = new BH_CommonClassesAndTypes_3.T_BH_OneSaveProgram();
                     BH_CommonClassesAndTypes_3.T_BH_OneNehesNadlan Lt_MimushNehesFinansiimInheritanceString_DataForMimushAsNehesFinnancyAsKizva_Tagmulim_DataRelatedToNehesNadlan = new BH_CommonClassesAndTypes_3.T_BH_OneNehesNadlan();

@@ -72,11 +72,8 @@ namespace BH_Common
 
                     T_BH_OneNehesMenaiot nehesMenaiot = new T_BH_OneNehesMenaiot();
 
-                    T_BH_ListOfOneString HierarchyOfProprtiesNamesToInput_X_1_StrForDynamicValidationOfGui_ListOfOne = new T_BH_ListOfOneString();
 
-                    T_BH_ListOfOne_KeletControlBasicDetails Lebe_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
-                    T_BH_ListOfOne_PropertyFullErrorWizardDetails KupatGemelLehashkaah_KupatKemelLehashkaah_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
                     // The slots for the other asset kinds are not filled here and are passed to
                     // every call. Only the nehesMenaiot slot is loaded with this list's data.

@@ -50,7 +50,6 @@ namespace BH_Common.BH_CommonKeletPeletUnit.BH_CommonKeletUnit_5_ForNameSpace
         T_BH_OneTkufaDataInProgramKayam ref_BH_CommonKeletPeletUnit_5_OneTkufaDataInProgramKayam)
         {
 
-            T_BH_ListOfOneString ListOfErrorsToReturn = new T_BH_ListOfOneString();
 
             //### BH_CommonKeletPeletUnit_5_OneTkufaDataInProgramKayam.
 

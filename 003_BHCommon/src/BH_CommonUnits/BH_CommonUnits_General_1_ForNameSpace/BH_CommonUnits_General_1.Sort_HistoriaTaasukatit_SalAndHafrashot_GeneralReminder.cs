@@ -408,7 +408,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
         public static Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave F_BH_Get_Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave_AccordingToFamily(TLt_BH_KupatGemelInsurancePensia_Family family, int assistanceOptionInCalculations)
         {
             Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave Lt_Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave_ReturnValue = Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave.Null;
-            T_BH_ListOfOneString L_BH_ListOfOneString = new T_BH_ListOfOneString();
             Lt_Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave_ReturnValue = Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave.Null;
             switch (family)
             {

@@ -37,7 +37,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_8_ForNameSpace
             Int32 LocNum_NumOfYears;
 
             // This local list is never passed on or read in this method.
-            T_BH_ListOfOneDouble Loc_BH_ListOfOneDouble = new T_BH_ListOfOneDouble();  // Don't need this kind of list afterwards
 
             //
             // Procedure Body

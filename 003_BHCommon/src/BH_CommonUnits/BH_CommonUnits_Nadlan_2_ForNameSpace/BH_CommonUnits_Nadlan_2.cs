@@ -50,7 +50,6 @@ public static void P_BH_PrepareAllKindOfIncome_Into_AnualArrays_NehasimFinansiim
  ,T_BH_ListOfOneYearTaxOnNehasimFinansiim ref_bH_CommonUnits_Nadlan_2_TaxOnNehasimFinansiim)
 {
  int shapIndex_Of_YearOfCalculationDateInTavla;
- T_BH_ListOfOneDouble bH_CommonUnits_Nadlan_2_Ha_finsha_Col_Income_Or_NotIncome = new T_BH_ListOfOneDouble();
  T_BH_ListOfOneYearIncome_Details bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_FixRent = new T_BH_ListOfOneYearIncome_Details();
  T_BH_ListOfOneYearIncome_Details bH_CommonUnits_Nadlan_2_Ha_finsha_Empty_Not_FixRent = new T_BH_ListOfOneYearIncome_Details();
  int shapIndex_Of_YearDiffBetween_DiraCalculationDateToFixTax;

@@ -34,7 +34,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_10_ForNameSpa
         {
             Double result;
 
-            T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun t_BH_MekademHamaratHonLekizvaListOneProgram = new T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun();
 
             // This call must run first. It sets the actual usage date and writes
             // Aux_MekademHamaratHonLekizva, Aux_KizvaOption and

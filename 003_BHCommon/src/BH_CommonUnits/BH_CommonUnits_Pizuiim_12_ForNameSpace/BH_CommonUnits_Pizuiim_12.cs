@@ -92,7 +92,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Pizuiim_12_ForNameSpace
             Double BH_CommonUnits_Pizuiim_12_min_neto_amount;
 
 
-            Double BH_CommonUnits_Pizuiim_12_currentAmount;
 
             Boolean BH_CommonUnits_Pizuiim_12_Is_OK_CurrentAmount;
 

@@ -39,7 +39,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_10_ForNameSpace
             //Create premia
             T_BH_ListOfOneTkufa_Tagmulim_AuxiliaryPropertis bH_CommonUnits_ProgramKayam_10_TkufotData_ForNonHadPeamiProgram_AuxiliaryPropertis = new T_BH_ListOfOneTkufa_Tagmulim_AuxiliaryPropertis();
             T_BH_ListOfOneTagmulim_NotAdif bH_CommonUnits_ProgramKayam_10_AnalizedPremiot_PerTkufat_Pidion_Tagmulim = new T_BH_ListOfOneTagmulim_NotAdif();
-            T_BH_ListOfOneTagmulim_NotAdif bH_CommonUnits_ProgramKayam_10_AnalizedPremiot_ForFutureCalc = new T_BH_ListOfOneTagmulim_NotAdif();
             // This is filled by the premia step with premia accumulated from each period start to
             // the calculation date, and then read by the redemption step.
             T_BH_ListOfOneHafrashaOvedMaavid_Kelet bH_CommnUnits_ProgramKayam_10_AccPremiaFromStartTkufaUntilCalculationDate_PerTkufa = new T_BH_ListOfOneHafrashaOvedMaavid_Kelet();

@@ -74,7 +74,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_8_ForNameSpace
                                                                                     IsNeededForecast_Until_1_1_2000;
             Tlt_BH_TypeOfCurrentSave												Lt_TypeOfCurrentSave;
             T_BH_Tagmulim_NotAdif													T_BH_Tagmulim_NotAdif_1                                                         =	new T_BH_Tagmulim_NotAdif();
-            T_BH_ListOfOneString													T_BH_ListOfOneString_1                                                          =	new T_BH_ListOfOneString();
             T_BH_ProgramKayamTagmilimMustBeZero_Because								T_BH_ProgramKayamTagmilimMustBeZero_Because_1                                   =	new T_BH_ProgramKayamTagmilimMustBeZero_Because();
 
 

@@ -71,7 +71,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_8_ForNameSpace
         )
         {
             double o_Return_Value;
-            T_BH_ListOfOneIncomeIdentifiersAndProperties Local_Preparation_Temp_ListOfOneIncomeIdentifiersAndProperties = new T_BH_ListOfOneIncomeIdentifiersAndProperties();
             T_BH_ListOfOneDouble Local_Preparation_Temp_ListOfOneDouble_RelativePartFromTotalManakWhichIsPatur = new T_BH_ListOfOneDouble();
             T_BH_ListOfOneDouble Local_Preparation_Temp_ListOfOneDouble_T106_CalculatedTaxFreeIncome_NumDb_MeyegiahIshsit = new T_BH_ListOfOneDouble();
             T_BH_ListOfOneTofes106 Local_Preparation_Temp_ListOfOneTofes106 = new T_BH_ListOfOneTofes106();
@@ -325,7 +324,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_8_ForNameSpace
              T_BH_ListOfOneDouble ref_bH_CommonUnits_Tax_8_NetoAmountRequiredToPayTax_AllYears
        )
         {
-            T_BH_ListOfOneDouble Local_Temp_BrutoRequiredForEachYearAsIfAllSameValue = new T_BH_ListOfOneDouble();
 
             ref_bH_CommonUnits_Tax_8_One_HadPeami.BrutoAmountRequiredToPayTax_AllYears.Clear();
             ref_bH_CommonUnits_Tax_8_NetoAmountRequiredToPayTax_AllYears.Clear();

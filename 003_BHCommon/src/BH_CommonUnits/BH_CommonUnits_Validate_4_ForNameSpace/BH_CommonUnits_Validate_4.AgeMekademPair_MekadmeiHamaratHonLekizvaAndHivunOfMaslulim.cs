@@ -67,7 +67,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             T_BH_ListOfOne_KeletControlBasicDetails myFileNameDetails_List = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_List = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow_Missinng = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             #region Get To T_BH_ListOfOne_KeletControlBasicDetails
 
@@ -244,7 +243,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             T_BH_ListOfOneString T_BH_ListOfOneString_FinalErrorText = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails myFileNameDetails_List = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_List = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow_Missinng = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             Int32 i_Maslul;
 
@@ -340,7 +338,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             T_BH_ListOfOneString T_BH_ListOfOneString_FinalErrorText = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails myFileNameDetails_List = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_List = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow_Missinng = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             Int32 i_Maslul;
 

@@ -45,7 +45,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             bool L_Valid_DataDifferSoValidationError;
             string L_Lt_AssistanceOptionInCalculations_TextShort;
             T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfPropertiesNamesForTheRecallFunctions = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOneTkufaDataInProgramKayam L_TkufotData = new T_BH_ListOfOneTkufaDataInProgramKayam();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufetHivsuah1 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufetHivsuah2 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_ListOfOneString L_ListOfFinalErrorTexts = new T_BH_ListOfOneString();
@@ -137,7 +136,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             bool L_Valid_DataDifferSoValidationError;
             string L_Lt_AssistanceOptionInCalculations_Tagmulim_TextShort;
             T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfPropertiesNamesForTheRecallFunctions = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOneTkufaDataInProgramKayam L_TkufotData = new T_BH_ListOfOneTkufaDataInProgramKayam();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufetHivsuah1 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_One_AdditionalPropertyForValidationOf_ValidationProcedure_TkufetHivsuah2 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_ListOfOneString L_ListOfFinalErrorTexts = new T_BH_ListOfOneString();

@@ -58,7 +58,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
            // this error.
            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_CommonUnits_Validate_4_TempList = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
            T_BH_ListOfOneString bH_CommonUnits_Validate_4_TempListString_01 = new T_BH_ListOfOneString();
-           T_BH_ListOfOneString bH_CommonUnits_Validate_4_TempListString_02 = new T_BH_ListOfOneString();
            T_BH_ListOfOne_KeletControlBasicDetails bH_CommonUnits_Validate_4_TempList_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
            T_BH_ListOfOne_PropertyLevelInErrorWizard bH_CommonUnits_Validate_4_TempList_PropertyLevelInErrorWizard = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
            T_BH_One_KeletControlBasicDetails bH_CommonUnits_Validate_4_TempOne_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();

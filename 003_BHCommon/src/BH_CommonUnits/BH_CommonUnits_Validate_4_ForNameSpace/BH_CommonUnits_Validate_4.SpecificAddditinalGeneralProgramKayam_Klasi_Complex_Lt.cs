@@ -75,8 +75,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
             // others it means forbidden, so read each comparison on its own.
             bool l_OK_UnOk = false;
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             T_BH_One_KeletControlBasicDetails l_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails l_KeletControlBasicDetails_2 = new T_BH_One_KeletControlBasicDetails();
@@ -88,7 +86,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 
             T_BH_ListOfOne_KeletControlBasicDetails l_PropertyList = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails l_FullErrorWizardDetails_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOneString l_PropertyList_StringsForSingleErrorMessage = new T_BH_ListOfOneString();
 
             #endregion
 

@@ -152,7 +152,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 			#region AtLeastOneLine
 
 			T_BH_ListOfOneString L_Texts_AtLeastOneLine = new T_BH_ListOfOneString();
-			T_BH_ListOfOne_KeletControlBasicDetails L_BH_CommonClassesAndTypes_9_ListOfOne_KeletControlBasicDetails_AtLeastOneLine = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOne_KeletControlBasicDetails L_BH_CommonClassesAndTypes_9_ListOfOne_KeletControlBasicDetails_AsInTheCalledFunction = new T_BH_ListOfOne_KeletControlBasicDetails();
 			// The check fires only on an empty table. Any table with one row or more passes,
 			// whatever its content.
@@ -216,8 +215,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 				bool L_S2_exist = false;
 				bool L_Exit = false;
 				T_BH_ListOfOneString L_Texts_0036 = new T_BH_ListOfOneString();
-				T_BH_ListOfOneTkufaDataInProgramKayam L_BH_CommonClassesAndTypes_9_ListOfTkufaDataInProgramKayam = new T_BH_ListOfOneTkufaDataInProgramKayam();
-				T_BH_ListOfOne_KeletControlBasicDetails L_BH_CommonClassesAndTypes_9_ListOfOne_KeletControlBasicDetails_NoChangeInSalAndHafrashotMode = new T_BH_ListOfOne_KeletControlBasicDetails();
 				T_BH_ListOfOne_KeletControlBasicDetails L_BH_CommonClassesAndTypes_9_ListOfOne_KeletControlBasicDetails_AsInTheCalledFunction = new T_BH_ListOfOne_KeletControlBasicDetails();
 				int L_OriginalLineNumber;
 				// The loop stops as soon as both modes have been seen. Each of L_S1_line_x and
@@ -301,8 +298,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 				{
 				bool L_IsChange = false;
 				T_BH_ListOfOneString L_Texts_0037 = new T_BH_ListOfOneString();
-				T_BH_ListOfOneTkufaDataInProgramKayam L_BH_CommonClassesAndTypes_9_ListOfTkufaDataInProgramKayam = new T_BH_ListOfOneTkufaDataInProgramKayam();
-				T_BH_ListOfOne_KeletControlBasicDetails L_BH_CommonClassesAndTypes_9_ListOfOne_KeletControlBasicDetails_NoChangeInMivnehHafrashot = new T_BH_ListOfOne_KeletControlBasicDetails();
 				T_BH_ListOfOne_KeletControlBasicDetails L_BH_CommonClassesAndTypes_9_ListOfOne_KeletControlBasicDetails_AsInTheCalledFunction = new T_BH_ListOfOne_KeletControlBasicDetails();
 				int L_OriginalLineNumber;
 				// Only adjacent rows in sorted order are compared. A component that differs

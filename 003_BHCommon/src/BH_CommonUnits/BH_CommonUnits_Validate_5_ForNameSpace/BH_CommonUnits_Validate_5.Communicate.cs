@@ -34,7 +34,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
         {
             // Each holder is created new on every call, so nothing carries over between records,
             // and the fill call below has non-null targets to write into.
-            T_BH_ListOfOneString b_TypeName = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyLevelInErrorWizard
                 hierarchyOfProprtiesNamesUntillNowHere = new T_BH_ListOfOne_PropertyLevelInErrorWizard(),
                 b_TemporaryListOfOne_IntegerPositionAndPropertyName = new T_BH_ListOfOne_PropertyLevelInErrorWizard(),

@@ -60,7 +60,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
               T_BH_ListOfOne_PropertyLevelInErrorWizard RelevantHierarchyForReportingErrorsToUser_4 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
               T_BH_ListOfOne_PropertyLevelInErrorWizard RelevantHierarchyForReportingErrorsToUser_5 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
               T_BH_ListOfOne_PropertyLevelInErrorWizard RelevantHierarchyForReportingErrorsToUser_6 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-              T_BH_ListOfOne_PropertyLevelInErrorWizard RelevantHierarchyForReportingErrorsToUser_7 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
                T_BH_One_KeletControlBasicDetails RelevantSingleDetailsForReportingErrorsToUser_2 = new T_BH_One_KeletControlBasicDetails();
                T_BH_One_KeletControlBasicDetails RelevantSingleDetailsForReportingErrorsToUser_3 = new T_BH_One_KeletControlBasicDetails();
               T_BH_One_KeletControlBasicDetails RelevantSingleDetailsForReportingErrorsToUser_6 = new T_BH_One_KeletControlBasicDetails();

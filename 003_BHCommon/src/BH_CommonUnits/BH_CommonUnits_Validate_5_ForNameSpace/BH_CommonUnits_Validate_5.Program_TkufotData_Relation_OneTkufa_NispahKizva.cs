@@ -33,8 +33,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
 			// affect which stages run.
 			int iCountErrorsBeforeValidation = 0;
 			int iCountErrorsAfterValidation = 0;
-			int iCountErrorsAfterSortingTkufot = 0;
-			BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard ltNewHierarchyOfProprtiesNamesUntillNow = new BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard();
 			BH_CommonClassesAndTypes_9.T_BH_ListOfOneTkufaDataInProgramKayam lTkufotDataAfterSorting = new BH_CommonClassesAndTypes_9.T_BH_ListOfOneTkufaDataInProgramKayam();
 
             // MULTIPLE VALIDATIONS: VALIDATION OF ONE -  "ELEMENT-SPECIFIC TKUFA"-BASED DEPENDENCIES AND RELATIONS BETWEEN ELEMENTS

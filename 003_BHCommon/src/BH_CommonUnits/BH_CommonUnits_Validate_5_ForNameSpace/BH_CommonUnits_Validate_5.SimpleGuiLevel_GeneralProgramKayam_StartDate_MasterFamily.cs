@@ -61,7 +61,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_5_ForNameSpace
             T_BH_ErrorData ErrorData = new T_BH_ErrorData();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails FinalPropertiesFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOneString FinalExplanationText_ListOfOneString_2 = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails IsMissingTderobInfo_2 = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails FinalPropertiesFullErrorWizardDetails_2 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
         

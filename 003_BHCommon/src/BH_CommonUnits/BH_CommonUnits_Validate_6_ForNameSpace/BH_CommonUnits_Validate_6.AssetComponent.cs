@@ -60,7 +60,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_BH_ListOfPropertiesLevelsUntillNowInErrorWizard_Parent = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails l_BH_One_KeletControlBasicDetails_OfPropertyUnderInvestigation = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails l_BH_One_KeletControlBasicDetails_Parent = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOneString l_BH_ListOfOneString_ErrorMessage_1 = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails l_List_BH_One_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails l_BH_ListOfPropertiesFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOneString l_ListOfOneString_Test = new T_BH_ListOfOneString();

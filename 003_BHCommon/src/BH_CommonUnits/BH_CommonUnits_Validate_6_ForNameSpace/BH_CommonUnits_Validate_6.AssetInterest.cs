@@ -121,7 +121,6 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
 
 //------------------------------------
 
-    T_BH_ListOfOneString                                                            VC_ListOfOneString = new T_BH_ListOfOneString();
 
 //------------------------------------
 

@@ -48,7 +48,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 			T_BH_One_KeletControlBasicDetails                     LV_L_KeletControlBasicDetails_ProperybName          =new T_BH_One_KeletControlBasicDetails();
 
  	     	T_BH_ListOfOne_KeletControlBasicDetails               LV_L_ListOfKeletControlBasicDetails                 =new T_BH_ListOfOne_KeletControlBasicDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails         LV_L_Local_Data_Lt_IsActive_Lt_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 			T_BH_ListOfOneString                                  LV_L_ListOfKeretErrorDetails                        =new T_BH_ListOfOneString();
 			T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure LV_L_A_P_FVOF_VP     = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(); 
   		    T_BH_ListOfOneString                                           LV_L_ExplainationListString                                            = new T_BH_ListOfOneString();

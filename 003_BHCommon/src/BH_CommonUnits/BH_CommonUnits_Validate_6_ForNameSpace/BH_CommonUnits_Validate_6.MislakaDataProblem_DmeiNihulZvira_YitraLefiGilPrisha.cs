@@ -259,7 +259,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             T_BH_ListOfOneString l_bH_CommonUnits_Validate_6_ErrorStringList_With_MislakaDataLine = new T_BH_ListOfOneString();
             T_BH_ListOfOneString l_bH_CommonUnits_Validate_6_ErrorStringList_OnlyMislakaError = new T_BH_ListOfOneString();
             // This empty level list is created but not used by the shown calls.
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_bH_CommonUnits_Validate_6_Empty_ListOfPropertyLevelInErrorWizard = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
 
 
@@ -415,7 +414,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 
 
             // This empty list is created but not passed to any shown call.
-            T_BH_ListOfOne_KeletControlBasicDetails l_BH_CommonUnits_Validate_6_Empty_ListOfKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             BH_CommonUnits_Mislaka_1.P_BH_Mislaka_ChkProblemsRegarding_GeneralProgramKayam
                 (

@@ -157,7 +157,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 
             //Regular
             BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString Local_Additional_RelevantListOfPropertyFullErrorWizardDetails_TextLines = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
-            BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString Local_Additional_RelevantListOfPropertyFullErrorWizardDetails_TextLines_KupatGemelLehishtalmut = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
 
             //Control General
             BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails Local_Additional_RelevantListOfPropertyFullErrorWizardDetails_ControlParameters = new BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();

@@ -44,8 +44,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             , T_BH_ValidationControlPropertis bH_CommonUnits_Validate_6_ValidationControlPropertis
             , T_BH_ErrorData ref_bH_CommonUnits_Validate_6_ErrorData)
         {
-            T_BH_ListOfOne_PropertyLevelInErrorWizard ListOfPropertyLevelInErrorWizard_Misra_Helper = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard ListOfPropertyLevelInErrorWizard_Misra_Period_Helper = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_Lt_IsActive_CurrentHalat = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_Lt_IsActive_Misra = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_LastNominalSal = new T_BH_One_KeletControlBasicDetails();
@@ -59,7 +57,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_Data_FromDate = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_Data_ToDate = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOne_KeletControlBasicDetails ListOfKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails ListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_PropertyFullErrorWizardDetails ref_PropertyFullErrorWizardDetails_Data_FromDate;
             T_BH_One_PropertyFullErrorWizardDetails ref_PropertyFullErrorWizardDetails_MisraPercent;
             string errorMessageSubjectString;
@@ -69,7 +66,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             string ErrorString_Lt_LastNominalSal;
             string ErrorString_Lt_MisraPercent;
             T_BH_ListOfOneString ErrorMessageStringList = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails ListOfKeletControlBasicDetails_Lt_LastNominalSal_Lt_MisraPercent = new T_BH_ListOfOne_KeletControlBasicDetails();
             // ----------------- Must be initiated ---------------
             bH_CommonUnits_Validate_6_OneMisraHelkit.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(
                 bH_CommonUnits_Validate_6_HierarchyOfProprtiesNamesUntillNow
@@ -290,7 +286,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             string additionalErrorMessageDetails;
             T_BH_One_KeletControlBasicDetails KeletControlBasicDetails_NumInt_Number = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails ListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOneString ErrorMessageStringList_Helper = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails ListOfKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             // ----------------- Must be initiated ---------------
             bH_CommonUnits_Validate_6_TeudatZehut.GetControlBasicDetails(

@@ -50,7 +50,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             int L_CommonErrorOperationCode;
             T_BH_ListOfOneString_Constant L_CommonErrorGroupHeaderText = new T_BH_ListOfOneString_Constant();
             T_BH_ListOfOneString L_ShortExplanationBeforeErrorWizard = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString L_StringForErrorWizard = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails L_ListPropertiesForErrorWizard_1 = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_ListPropertiesForErrorWizard_2 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
@@ -206,11 +205,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             bool L_IsNiud;
             bool L_LT_BH_StartsBefore_1999_12_31_Or_L_BH_2004_12_31;
             bool L_ShouldActivate;
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_ListPropertiesForErrorWizard = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOneString L_StringForErrorWizard = new T_BH_ListOfOneString();
             T_BH_ListOfOneString L_UniqueInstruction1__StringForErrorWizard                                                                    = new T_BH_ListOfOneString();
             T_BH_ListOfOneString L_UniqueInstruction2__StringForErrorWizard = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString L_UniqueInstruction3____StringForErrorWizard                                                                 = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails L_ListPropertiesForErrorWizard_1                                            = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_ListPropertiesForErrorWizard_2                               = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             // The start date is always attached to the wizard, because both error messages are

@@ -276,9 +276,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 			T_BH_One_KeletControlBasicDetails Variable_KeletControlBasicDetails_In_DestinationForKupaLoMeshalemetLekizva_MasterFamily = new T_BH_One_KeletControlBasicDetails();
 			T_BH_One_KeletControlBasicDetails Variable_KeletControlBasicDetails_In_DestinationForKupaLoMeshalemetLekizva_Company = new T_BH_One_KeletControlBasicDetails();
 
-			T_BH_ListOfOneString Variable_ListOfOneString_SuffixStringsInnerList_Master = new T_BH_ListOfOneString();
 
-			T_BH_ListOfOne_KeletControlBasicDetails Variable_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOneString Variable_ListOfOneString_SuffixStringsInnerList = new T_BH_ListOfOneString();
 			T_BH_ListOfOne_KeletControlBasicDetails Variable_ListOfOne_KeletControlBasicDetails_Found = new T_BH_ListOfOne_KeletControlBasicDetails();
 

@@ -50,12 +50,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             )
         {
 
-            var t_bH_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             var t_bH_OutputDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             //
             var t_bH_ListOfOneString_LogicalDescriptionInformationParts = new T_BH_ListOfOneString();
-            var t_bH_ListOfOneString_LogicalDescriptionInformationParts_NumDb_MekademHivun = new T_BH_ListOfOneString();
             //
 
             //===---
@@ -116,8 +114,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             )
         {
             string s;
-            var t_bH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            var t_bH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNowPlus = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             var t_bH_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             var t_bH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow_Plus = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             //

@@ -135,9 +135,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_MezahehMaavid = new T_BH_One_KeletControlBasicDetails(); T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_IsKohotHabitahon = new T_BH_One_KeletControlBasicDetails(); T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_IsHoraah = new T_BH_One_KeletControlBasicDetails(); T_BH_One_KeletControlBasicDetails L_KeletControlBasicDetails_TikNikuiim = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Of_MezahehMaavid = new T_BH_ListOfOne_PropertyLevelInErrorWizard(); T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Of_IsKohotHabitahon = new T_BH_ListOfOne_PropertyLevelInErrorWizard(); T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Of_IsHoraah = new T_BH_ListOfOne_PropertyLevelInErrorWizard(); T_BH_ListOfOne_PropertyLevelInErrorWizard L_HierarchyOfProprtiesNamesUntillNow_Of_TikNikuiim = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOneString L_StringList_AdditionalErrorText_MezahehMaavidLtIsKohotHabitahon = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString L_StringList_AdditionalBlockingErrorText_MezahehMaavidLtIsKohotHabitahon = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_ListOf_PropertyFullErrorWizardDetails_Additional_RelevantListOfPropertyFullErrorWizardDetails_MezahehMaavidLtIsKohotHabitahon = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             // AUX_MEZAHEM_MAAVID_HIERARCHY_PROPERTIES //
 

@@ -43,7 +43,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             T_BH_ListOfOne_PropertyLevelInErrorWizard t_tmp_HierarchyOfProprtiesNamesUntillNow_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard t_tmp_HierarchyOfProprtiesNamesUntillNow_3 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_KeletControlBasicDetails tmp_localList_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneChar_Constant t_BH_OneWhatIsTheCalculationFunctionReturned = new T_BH_ListOfOneChar_Constant();
             // Fills the local hierarchy lists and the control-detail objects from the entry. The
             // name error uses the second detail object, and the deduction-file check uses the
             // third detail object with the third hierarchy list.

@@ -64,12 +64,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             // Every range check below shares this result list and the wizard-details lists, so
             // whatever one check adds stays in place for the checks after it.
             T_BH_ListOfOneString Lt_ResaultStringInfoAList = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString Lt_ResaultStringInfoAList_2 = new T_BH_ListOfOneString();
 
             T_BH_ListOfOne_PropertyFullErrorWizardDetails Le_FullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails Le_RelevantKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
-            T_BH_ListOfOneString Lt_FixErrorMessage = new T_BH_ListOfOneString();
 
 
             // This fills each property's control details and its place in the error hierarchy from
@@ -147,7 +145,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             double Lo_Age;
 
             T_BH_ListOfOneString Le_FixErrorMessage = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails Le_FullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             T_BH_One_KeletControlBasicDetails Le_KeletControlBasicDetails_DateOfCalculation = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails Le_KeletControlBasicDetails_DeathDate = new T_BH_One_KeletControlBasicDetails();

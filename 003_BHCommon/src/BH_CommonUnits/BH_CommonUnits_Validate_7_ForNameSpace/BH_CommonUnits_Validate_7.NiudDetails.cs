@@ -73,7 +73,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
             T_BH_ListOfOne_KeletControlBasicDetails ListOfOne_ControlsBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails PropertiesSucpeciousForErrors = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOneString A_SX_ExplainProgramDates = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString ListOfOne_Ayx_SX_InstructionForIncorrectValue = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails S0ListOfOne_ControlsBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails ListOfOne_PropertyFullErrorWizardDetails_ByPassValidation = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 

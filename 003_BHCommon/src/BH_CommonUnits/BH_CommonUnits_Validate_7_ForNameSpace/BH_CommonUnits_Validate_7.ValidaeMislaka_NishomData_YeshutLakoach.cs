@@ -43,7 +43,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
       T_BH_ListOfOneString                            b                           = new T_BH_ListOfOneString()                                     ;
       T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure c             = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-      T_BH_ListOfOne_PropertyLevelInErrorWizard d                                  = new T_BH_ListOfOne_PropertyLevelInErrorWizard()                ;
       T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure e             = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
       /* --------------------------------------------------------------------------- */
@@ -122,7 +121,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace
 
       T_BH_ListOfOneString                            b                           = new T_BH_ListOfOneString()                                     ;
       T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure c             = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-      T_BH_ListOfOne_PropertyLevelInErrorWizard d                                  = new T_BH_ListOfOne_PropertyLevelInErrorWizard()                ;
       T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure e             = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
       /* --------------------------------------------------------------------------- */

@@ -102,7 +102,6 @@ public static void P_BH_Validate_Interest_UL
             T_BH_ListOfOneString L_ListForSuccessfulContainment=new T_BH_ListOfOneString();
 
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_Additional_RelevantListOfPropertyFullErrorWizardDetails_ForInterestPizuiim_UL = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_Additional_RelevantListOfPropertyFullErrorWizardDetails_ForInterestTagmulim_UL = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();  
 
 
             // This must run before anything else. It fills every temporary and control-details

@@ -256,10 +256,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 			T_BH_One_KeletControlBasicDetails ltlocal_HNisayon_One_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 			T_BH_One_KeletControlBasicDetails ltlocal_RishayonMukdam_One_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 
-			T_BH_ListOfOneString ltlocal_StartVetekInHon_SpecificProperty_UserDefinedGroupHeaderStr = new T_BH_ListOfOneString();
-			T_BH_ListOfOneString ltlocal_HNisayon_SpecificProperty_UserDefinedGroupHeaderStr = new T_BH_ListOfOneString();
 
-			T_BH_ListOfOne_KeletControlBasicDetails ltlocal_ListOf_KeletControlBasicDetailsForSpecificProperty = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails ltlocal_ListOf_PropertyFullErrorWizardDetailsForSpecificProperty = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 
@@ -345,10 +342,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
 			T_BH_One_KeletControlBasicDetails ltlocal_HNisayon_One_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 			T_BH_One_KeletControlBasicDetails ltlocal_RishayonMukdam_One_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 
-			T_BH_ListOfOneString ltlocal_StartVetekInHon_SpecificProperty_UserDefinedGroupHeaderStr = new T_BH_ListOfOneString();
-			T_BH_ListOfOneString ltlocal_HNisayon_SpecificProperty_UserDefinedGroupHeaderStr = new T_BH_ListOfOneString();
 
-			T_BH_ListOfOne_KeletControlBasicDetails ltlocal_ListOf_KeletControlBasicDetailsForSpecificProperty = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails ltlocal_ListOf_PropertyFullErrorWizardDetailsForSpecificProperty = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 

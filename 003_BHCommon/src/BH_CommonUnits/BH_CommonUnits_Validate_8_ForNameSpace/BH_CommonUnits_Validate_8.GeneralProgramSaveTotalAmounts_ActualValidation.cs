@@ -89,7 +89,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_CommonUnits_Validate_8_Additional_ChkIfTotalEqualsComponents_RelevantListOfPropertyFullErrorWizardDetailsOf_PremiaDuringTkufatHafrahsa = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_CommonUnits_Validate_8_Additional_ChkIfTotalEqualsComponents_RelevantListOfPropertyFullErrorWizardDetailsOf_IsFullHithashbenutIsDoneInThePast = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOne_KeletControlBasicDetails bH_CommonUnits_Validate_8_Additional_ChkIfTotalEqualsComponents_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
 
             bH_CommonUnits_Validate_8_Suffix_New = bH_CommonUnits_Validate_8_Suffix;

@@ -57,7 +57,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
             T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_KeletList_TichnutHadPeamit_Regel = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_HafrashaOvedMaavid_Kelet_AllProperty_AuxiliaryPropertis T_BH_HafrashaOvedMaavid_Kelet_AllProperty_AuxiliaryPropertis_HafrashaOvedMaavid = new T_BH_HafrashaOvedMaavid_Kelet_AllProperty_AuxiliaryPropertis();
             T_BH_ListOfOneString T_BH_ListOfOneString_Errors = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_Validate_HafrashaMaavId_TotalSumForHafrashot_Kelet_PropertyFullErrorWizardDetails_EmptyList = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails T_BH_ListOfOne_KeletControlBasicDetails_KeletList_ForErrorWizard = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             // Fills the three hierarchy lists and the three control-detail objects created above

@@ -60,10 +60,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
             T_BH_One_KeletControlBasicDetails hld_T_BH_One_KeletControlBasicDetails_Lt_IsHon = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails hld_T_BH_One_KeletControlBasicDetails_Lt_IsPitzuim = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails hld_T_BH_One_KeletControlBasicDetails_Lt_DefaultInterestRateHafkada = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails hld_T_BH_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOneString hld_myKizva_InError_T_BH_ListOfOneString = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString hld_RefusionRequestedKizva_T_BH_ListOfOneString = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails hld_ListOfPostponedTake_IterationBH_One_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails hld_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             // This must run before the label is built, because the label reads
@@ -142,8 +138,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_8_ForNameSpace
             T_BH_One_KeletControlBasicDetails hld_T_BH_One_KeletControlBasicDetails_Lt_DefaultInterestRateHafkada = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails hld_T_BH_One_KeletControlBasicDetails_Lt_InterestRateDepositHafkada_PostRet_InterestRateDepositHafkada = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails hld_T_BH_One_KeletControlBasicDetails_Lt_InterestRateDepositHafkada = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails hld_T_BH_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOneString hld_myKizva_InError_T_BH_ListOfOneString = new T_BH_ListOfOneString();
             T_BH_ListOfOneString hld_RefusionRequestedKizva_T_BH_ListOfOneString = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails hld_ListOfPostponedTake_IterationBH_One_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails hld_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();

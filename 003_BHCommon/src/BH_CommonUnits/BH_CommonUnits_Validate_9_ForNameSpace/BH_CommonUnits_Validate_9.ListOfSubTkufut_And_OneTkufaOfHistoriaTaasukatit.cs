@@ -134,7 +134,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                 }
 
                 // Created on every pass but never used.
-                T_BH_ListOfOne_PropertyFullErrorWizardDetails S_Temp_ListOfPropertyFullErrorWizardDetails_UpperLevel = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
                 T_BH_LimitationFor_Tlt_BH_EndTkufa S_LimitationFor_Tlt_BH_EndTkufa = new T_BH_LimitationFor_Tlt_BH_EndTkufa();
                 T_BH_LimitationFor_Tlt_BH_StartTkufa S_LimitationFor_Tlt_BH_StartTkufa = new T_BH_LimitationFor_Tlt_BH_StartTkufa();

@@ -60,7 +60,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
             T_BH_ListOfOne_KeletControlBasicDetails ExtraControlBasicDetails_L_O_KEY_Of_ItemIndex_2 = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_KeletControlBasicDetails ExtraControlBasicDetails_L_O_KEY2_Of_ItemIndex_2 = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails ExtraPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard ExtraHierarchyOfProprtiesNamesUntillNow_InclidingList = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             // Holds the category 3 error count taken before the nested checks.
             Int32 CheckCountErrors;
             Int32 CheckCountErrors_AfterValidation;

@@ -109,10 +109,7 @@ public static partial class BH_CommonUnits_Validate_9
         int t;
         int t1;
 
-        T_BH_ListOfOne_PropertyFullErrorWizardDetails t_BH_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-        T_BH_ListOfOne_PropertyFullErrorWizardDetails t_List0OfMinusOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-        T_BH_ListOfOne_PropertyFullErrorWizardDetails t_List0Of0_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
         
         T_BH_GeneralTotalAmountInProgramSave t_BH_GeneralTotalAmountInProgramSave = new T_BH_GeneralTotalAmountInProgramSave();
         T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common t_T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common = new T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis_Common();
@@ -120,9 +117,7 @@ public static partial class BH_CommonUnits_Validate_9
         string basicTitle;
 
         bool isFullHithashbenutIsDoneInThePast;
-        T_BH_ListOfOneString t_BH_ListOfExplianationsRegardingFullHithashbenutFromLeftovers = new T_BH_ListOfOneString();
 
-        T_BH_ListOfOne_KeletControlBasicDetails t_List_T_KeletControlBasicDetailes = new T_BH_ListOfOne_KeletControlBasicDetails();
 
         T_BH_ListOfOne_PropertyFullErrorWizardDetails t_List__T_BH_ListOfOne_PropertyFullErrorWizardDetails_OrEmpty = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 

@@ -37,7 +37,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
             T_BH_ErrorData ref_bH_CommonUnits_Validate_10_ErrorData
             )
         {
-            T_BH_ListOfOneString bH_CommonUnits_Validate_10_ErrorStringListStamInstancimeEchad = new T_BH_ListOfOneString();
 
             // Every step receives the same error-level setting, string list, wizard-details list,
             // property hierarchy, control properties and ErrorData instance. Each step adds its

@@ -25,11 +25,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
       {
         // Five property-level lists are created locally and never attached to any parameter, so
         // nothing added here would reach the caller.
-        T_BH_ListOfOne_PropertyLevelInErrorWizard v__T1_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-        T_BH_ListOfOne_PropertyLevelInErrorWizard v__T2_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-        T_BH_ListOfOne_PropertyLevelInErrorWizard v__T3_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-        T_BH_ListOfOne_PropertyLevelInErrorWizard v__T4_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-        T_BH_ListOfOne_PropertyLevelInErrorWizard v__T5_2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
         // These five control-detail records are likewise local and unused; after the call returns,
         // nothing refers to them.
         T_BH_One_KeletControlBasicDetails v__T1_1 = new T_BH_One_KeletControlBasicDetails();

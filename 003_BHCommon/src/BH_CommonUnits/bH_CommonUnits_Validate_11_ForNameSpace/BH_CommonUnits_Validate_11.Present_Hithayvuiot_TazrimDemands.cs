@@ -187,11 +187,9 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace
             T_BH_One_KeletControlBasicDetails			        BH_CommonUnits_Validate_11_KeletControlBasicDetails_BH_CommonUnits_Validate_X_3S	 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails			        BH_CommonUnits_Validate_11_KeletControlBasicDetails_BH_CommonUnits_Validate_X_3X	 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails			        BH_CommonUnits_Validate_11_KeletControlBasicDetails_BH_CommonUnits_Validate_X_3T	 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOneString			        LocalErrorField		 = new T_BH_ListOfOneString();
             T_BH_One_KeletControlBasicDetails			        BH_CommonUnits_Validate_11_KeletControlBasicDetails_BH_CommonUnits_Validate_X_1K		 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails			        BH_CommonUnits_Validate_11_KeletControlBasicDetails_BH_CommonUnits_Validate_X_1H		 = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOneString			        ListText		 = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails			        BH_CommonUnits_Validate_11_KeletControlBasicDetails_List		 = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails		        BH_CommonUnits_Validate_11_PropertyFullErrorWizardDetails_List		 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure			        LastDate_BH_ForValidationOf_ValidationProcedure		 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_LimitationFor_Tlt_BH_EndTkufa			        LimitationFor_Tlt_BH_EndTkufa		 = new T_BH_LimitationFor_Tlt_BH_EndTkufa();

@@ -136,16 +136,12 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace {
 			T_BH_One_KeletControlBasicDetails  Obj_KeletControlBasicDetails_26 = new T_BH_One_KeletControlBasicDetails();
 			T_BH_One_KeletControlBasicDetails  Obj_KeletControlBasicDetails_27 = new T_BH_One_KeletControlBasicDetails();
 			T_BH_One_KeletControlBasicDetails  Obj_KeletControlBasicDetails_28 = new T_BH_One_KeletControlBasicDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_01 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_02 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_03 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 			T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_01 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 			T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_02 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 			T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_03 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 			T_BH_GeneralTotalAmountInProgramSave T_BH_GeneralTotalAmountInProgramSave_01 = new T_BH_GeneralTotalAmountInProgramSave();
 			bool bool_01;
 			string str_01;
-			T_BH_ListOfOneString T_BH_ListOfOneString_01 = new T_BH_ListOfOneString();
 			T_BH_ListOfOneString T_BH_ListOfOneString_02 = new T_BH_ListOfOneString();
 			T_BH_ListOfOne_KeletControlBasicDetails T_BH_ListOfOne_KeletControlBasicDetails_01 = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_04 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();

@@ -216,7 +216,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace
             T_BH_OneTkufa_Kelet Aux_OneTkufa_Kelet_MaxRange = new T_BH_OneTkufa_Kelet();
             T_BH_RepresentativePremiaLeOvedMaavid Aux_RepresentativePremiaLeOvedMaavid = new T_BH_RepresentativePremiaLeOvedMaavid();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Aux_AdditionalPropertyForValidationOf_IsPikadonLemidaAutomatic = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails Aux_ListOfOne_PropertyFullErrorWizardDetails_NispahKizva = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Aux_AdditionalPropertyForValidationOf_Lt_PlacementSpecificAutomatic = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Aux_AdditionalPropertyForValidationOf_TotalMasLeHeasek_SchumLekol_ShneyeyDagimBepsikaBehiyeshout = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Aux_AdditionalPropertyForValidationOf_PremiyotBeterMalmutKazDynami_TotalPremiyotBeterMalmutBaShana = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
@@ -408,7 +407,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_14_ForNameSpace
             int Aux_ErrorNum_QnI;
             int Aux_ErrorNum_QnJ;
             string Aux_SuffixForProperty;
-            T_BH_ListOfOne_PropertyLevelInErrorWizard Aux_ListOfOne_PropertyLevelInErrorWizard_QnH_FocusFromProgramKayam = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails Aux_One_KeletControlBasicDetails_QnH_FocusFromProgramKayam = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOneString Aux_ListOfOneString_Tmp = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails Aux_ListOfErrorConents_QnGeneral = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();

@@ -500,7 +500,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace
             String suffix;
 
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard aux_HierarchyOfProprtiesNamesUntillNow_IncludeParentProperties = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails aux_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 
             T_BH_ListOfOneString aux_Text_SourceDetails;
@@ -510,7 +509,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_16_ForNameSpace
 
 
             T_BH_ListOfOne_KeletControlBasicDetails Aux_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString aux_OptionalPotenialsString;
             T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults ref_Validate_Aux_ListOfOneNehesFinansyDetailsForTaxCalculationsResults = new T_BH_ListOfOneNehesFinansyDetailsForTaxCalculationsResults();
             T_BH_LimitationForNehesFinancyDedication Validate_Aux_LimitationForNehesFinancyDedication;
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Validate_Aux_Additional_RelevantListOfPropertyFullErrorWizardDetailsLt_MimushNehasimFinansiimMajorOption;

@@ -76,9 +76,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             T_BH_One_KeletControlBasicDetails Aux_One_KeletControl_PikadonMezuman = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails Aux_One_KeletControl_DestinationKupotFile = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyLevelInErrorWizard ErrorWizard_Null;
-            T_BH_ListOfOneString FileName_Null = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails relevantListOfKeletControlBasicDetails_Null = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails propertyFullErrorWizardDetails_Null = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             // Empty objects are built for every asset kind that does not apply here, so the shared
             // check gets a non-null argument in each of those slots; only the deposit-related
             // arguments carry real data.

@@ -146,11 +146,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 
 
 
-            T_BH_ListOfOneString bH_CommonUnits_Validate_17_HierarchyOfProprtiesNamesUntillNow_OnlyStrings_Parameter_L1 = new T_BH_ListOfOneString();
 
-            T_BH_ListOfOne_KeletControlBasicDetails bH_CommonUnits_Validate_17_DBData_ListOfOneKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_CommonUnits_Validate_17_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             // These holders for the other asset kinds the shared validator accepts are created
             // once. The same instances are handed to every entry's call.

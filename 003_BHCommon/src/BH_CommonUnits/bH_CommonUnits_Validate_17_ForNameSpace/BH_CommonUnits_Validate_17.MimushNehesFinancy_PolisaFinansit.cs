@@ -76,10 +76,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             T_BH_ListOfOne_PropertyLevelInErrorWizard m_ListOfOne_PropertyLevelInErrorWizard_Clone;
 
             var m_OneNehesMenaiot = new T_BH_OneNehesMenaiot();
-            var m_One_Mimush_False = new T_BH_ListOfOneString();
 
-            var m_ListOfOne_KeletControlBasicDetails_To_Put = new T_BH_ListOfOne_KeletControlBasicDetails();
-            var m_T_BH_ListOfOne_PropertyFullErrorWizardDetails_To_Put = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             // These asset holders stay empty. Only the securities-asset holder is filled, from the
             // current policy row.

@@ -65,10 +65,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             B.T_BH_One_KeletControlBasicDetails a_ControlBasicDetails = new B.T_BH_One_KeletControlBasicDetails();
             //
             B.T_BH_ListOfOne_PropertyLevelInErrorWizard a_Spacial_HierarchyOfProprtiesNamesUntillNow;
-            T.T_BH_ListOfOneString a_DivisionStringListToRegetherAfterCheck = new T.T_BH_ListOfOneString();
             //
-            T_BH_ListOfOne_KeletControlBasicDetails a_OfAllTheCheckesInTheProgram_KeletDetailOnEveryCheck=new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails a_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_OnePikadonMezuman a_OnePikadonMezuman = new T_BH_OnePikadonMezuman();
             T_BH_OneNehesNadlan a_OneNehesNadlan = new T_BH_OneNehesNadlan();
             T_BH_OneNehesMenaiot a_OneNehesMenaiot = new T_BH_OneNehesMenaiot();

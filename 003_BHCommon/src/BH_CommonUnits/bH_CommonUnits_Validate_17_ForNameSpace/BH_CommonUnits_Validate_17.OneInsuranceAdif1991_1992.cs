@@ -71,7 +71,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             // working or output holders. No step in this method reads them afterwards.
             T_BH_OneTkufa_Kelet Aux_Handle_One_TkufaKelet = new T_BH_OneTkufa_Kelet();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure _5_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails Aux_Handle_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails _0_Aux_Handles_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure _6_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure _7_Aux_Handle_ProperyPointer_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

@@ -94,7 +94,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             // The interest validation fills this list, so it must exist before the branches are
             // entered.
             T_BH_ListOfOne_PropertyFullErrorWizardDetails Local_For_InsuranceAdif_ListOf_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails(); // Must be defined here
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails Local_For_HadPeamiProgram_ListOf_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails(); // Must be defined here
 
             T_BH_SpecialCalssFor_SpecificAddditinalGeneralProgramKayam_InsuranceAdif Local_For_SpecificAddditinalGeneralProgramKayam_InsuranceAdif = new T_BH_SpecialCalssFor_SpecificAddditinalGeneralProgramKayam_InsuranceAdif();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Local_SpecificInsuranceAdif_For_NumDt_StartWithNoMaasikPeriodofInquisty_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

@@ -104,7 +104,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             var L_TkufaKelet = new T_BH_OneTkufa_Kelet();
 
             var One_AdditionalPropertyForValidationOf_ValidationProcedure_ForHashlamaPremiyotSendData = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            var L_Error_ListOfOne_PropertyFullErrorWizardDetails_ForGeneric_And_HashlamaPremiyotSendData = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             var One_AdditionalPropertyForValidationOf_ValidationProcedure_ForHadPeamiData = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             var One_AdditionalPropertyForValidationOf_ValidationProcedure_ForOptionalPidionWhenZakaiRagilaTotalPiyuim = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             var One_AdditionalPropertyForValidationOf_ValidationProcedure_ForUnhandledUnusualProgramFromMaslulMetuchenet_ToCauseError = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

@@ -75,7 +75,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
             // reads it.
             T_BH_OneTkufa_Kelet s_OneTkufa_Kelet_UnusedButNeededInCodeToBeInitilaizedWith_InterestBasedOnKaspiIdkuni_Anachnu_Sofrim_Lachem_Sachar = new T_BH_OneTkufa_Kelet();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure s_One_AdditionalPropertyForValidationOf_InterestBasedOnKaspiIdkuni_AlenuLehodiaa_AchuzChazirLemenahelet_ForMaasik_Or_AchuzYitraLezakai_ForPensioner = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails s_Prisha_PropertyFullErrorWizardDetails_HafkaderetCheshbonait_Pepr_Matbea_Clali = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure s_One_AdditionalPropertyForValidationOf_SaveInformationDate_Save_Lt_DateFoundLt_And_Save_Lt_DateFoundMarginLt = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure s_One_AdditionalPropertyForValidationOf_Last_MaasikOrCurrentMaasikWhenNoMaasik_NumDt_StopWork_After_Siluk = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure s_One_AdditionalPropertyForValidationOf_CanDeposit_NumDb_ActualDeposit_OrCalculated_AndBasedOnKaspiIdkuniVersions = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

@@ -121,7 +121,6 @@ BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData  re
                 T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure l_Tmp_One_AdditionalPropertyForValidationOf_ValidationProcedure_Hishtatchut_StatusAllowsQzivaBeforeTkufotStarted = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure {};
                 
                
-                T_BH_ListOfOne_PropertyFullErrorWizardDetails l_Tmp_ListOfOne_PropertyFullErrorWizardDetails_SaveInformationDate_DateOptions = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
                 
                 T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure l_Tmp_One_AdditionalPropertyForValidationOf_ValidationProcedure_AccumulationDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure {};
                 
@@ -132,7 +131,6 @@ BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4.T_BH_ErrorData  re
                 T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure l_Tmp_One_AdditionalPropertyForValidationOf_ValidationProcedure_SimpleGuiLevel_SaveInformationDateSnifLpecial = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure {};
                 
                 
-                T_BH_ListOfOne_PropertyFullErrorWizardDetails l_Tmp_ListOfOne_PropertyFullErrorWizardDetails_ComplexGuiLevel_FoocotSchumTipulInProgram = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
                 T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure l_Tmp_One_AdditionalPropertyForValidationOf_ValidationProcedure_ComplexGuil_RageYirkotKodam_PaysitiState_FoocotSchumTipulInProgram = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure {};
                 
                 

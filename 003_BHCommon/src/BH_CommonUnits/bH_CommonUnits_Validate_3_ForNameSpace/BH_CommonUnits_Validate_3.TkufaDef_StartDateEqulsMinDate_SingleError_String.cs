@@ -391,7 +391,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
         {
             string bH_CommonUnits_Validate_3_Local_FinalErrorHeaderText = "";
             T_BH_ListOfOneString bH_CommonUnits_Validate_3_Local_FinalErrorStringList = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_CommonUnits_Validate_3_Local_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 
             // The field name is always put in the header here. The who/what string is passed in

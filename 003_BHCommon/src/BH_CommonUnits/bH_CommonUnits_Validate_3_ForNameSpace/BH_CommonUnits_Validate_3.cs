@@ -85,8 +85,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_3_ForNameSpace
             //Birth Date
             T_BH_ListOfOneString bLocal_FinalErrorStringList = new T_BH_ListOfOneString();
             T_BH_ListOfOneString bLocal_ErrorStringList_OnlyOnNumDt_Birth = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString bLocal_FinalErrorStringList_OnlyOnNumDt_Birth = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bLocal_FinalPropertiesFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails bLocal_WorkHelligPropertiesList = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             // The allowed birth window is derived from the requested calculation date, not today:
