@@ -1239,7 +1239,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_11_ForNameSpace
             T_BH_PersonalDetails PersonalDetails = new T_BH_PersonalDetails { };
             T_BH_ProgramTagmulimAndPremiaNominalitDetails TagmulimPremiaNominalitDetails =
                 new T_BH_ProgramTagmulimAndPremiaNominalitDetails();
-            T_BH_ListOfOneMaavidDetailsToBePutInPidionPizuiimDetails InputProperty_MeshihatTagmulim = new T_BH_ListOfOneMaavidDetailsToBePutInPidionPizuiimDetails();
 
             ref_bH_WiseRetUnits_Events_11_AzivatAvodaEvent_Kelet.CopyUsingTagmulimHon
                         (bH_WiseRetUnits_Events_11_NushatShiluvOption, bH_WiseRetUnits_Events_11_PtorOnKizva_Or_PtorOnManak, UsingTagmulimHonEvent_2);

@@ -81,10 +81,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_13_ForNameSpace
             int Ccurrent;
             int NumInt_Number_ForAnona;
             int ID_For_BaseNumberForDestinationForKupaLoMeshalemetLekizva;
-            T_BH_WiseRet_ListOfOneKizva9aShotefetForTaxCalculation LocalList_ListOfOneKizva9aShotefetForTaxCalculation = new T_BH_WiseRet_ListOfOneKizva9aShotefetForTaxCalculation();
-            T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation LocalList_ListOfOneHivunKizva9aKadinForTaxCalculation = new T_BH_WiseRet_ListOfOneHivunKizva9aKadinForTaxCalculation();
-            T_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation LocalList_ListOfOneMeshihaSheloKadinForTaxCalculation = new T_BH_WiseRet_ListOfOneMeshihaSheloKadinForTaxCalculation();
-            T_BH_WiseRet_ListOfOneMeshihaKadinForTaxCalculation LocalList_ListOfOneMeshihaKadinForTaxCalculation = new T_BH_WiseRet_ListOfOneMeshihaKadinForTaxCalculation();
             T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim = new T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event();
             T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva Local_T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva = new T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva();
             // Fills both Pizuiim_ReadOnly and Pizuiim_PriorToAnyUnification_ReadOnly in one call,

@@ -155,7 +155,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
             T_BH_ListOne_TrioOfMekademWithIndex_And_IsVatikaBahesderOrTakzivit ref_BH_WiseRetUnits_Events_1_ProgramsWithAvailableMeshihatKizva_Mezaka_PensiaVatikaBahesder
             )
         {
-            T_BH_ListOne_PairOfMekademAndIndex Buf = new T_BH_ListOne_PairOfMekademAndIndex();
             Int32 Program_Index;
 
             // Each program lands in exactly one branch, chosen by its family. Entries refer back

@@ -154,7 +154,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         public static double F_BH_WiseRet_Calculate_HivunDef_NumDb_HivunAmount_Or_AmountKizva_PriorTo_2ndHivun(double bH_WiseRetUnits_Events_1_OrgValueOf_HivunDef_NumDb_HivunAmount_Or_AmountKizva, double bH_WiseRetUnits_Events_1_HivunAmountMade_In1stPhase, double bH_WiseRetUnits_Events_1_HivunKizvaMade_In1stPhase, Tlt_BH_WiseRest_MainHivunOptionRequest bH_WiseRetUnits_Events_1_Lt_MainHivunOptionRequest)
         {
             double Result_HivunDef_NumDb_HivunAmount_Or_AmountKizva_PriorTo_2ndHivun;
-            T_BH_ListOfOneString B_ListOfKizvaBroOrBruto = new T_BH_ListOfOneString();
             // Any option not listed in the switch returns 0.
             Result_HivunDef_NumDb_HivunAmount_Or_AmountKizva_PriorTo_2ndHivun = 0;
             switch (bH_WiseRetUnits_Events_1_Lt_MainHivunOptionRequest)

@@ -37,7 +37,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_2_ForNameSpace
             int cIntCountOfSingleItem;
             bool lbAnyDetail;
             string lsSubjectPlural, lsSubjectFull;
-            T_BH_ListOfOneReportLine lt_BH_ListOfDetail_OneYeutsData = new T_BH_ListOfOneReportLine();
             T_BH_ListOfOneReportLine locListOfDetail_All_Yeutzim_OneSubjectOfData = new T_BH_ListOfOneReportLine();
 
             //InitList

@@ -50,7 +50,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_5_ForNameSpace
             #region header
             int l_ReturnFormIndex;
             //
-            T_BH_ListOfOneReportLine l_ListOfOneReportLine_PageFooter = new T_BH_ListOfOneReportLine();
             #endregion // header
 
             //

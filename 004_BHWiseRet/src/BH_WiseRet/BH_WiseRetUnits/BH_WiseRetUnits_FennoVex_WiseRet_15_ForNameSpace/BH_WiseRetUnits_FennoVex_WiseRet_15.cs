@@ -300,8 +300,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik ValidationInstructionFor_CurrentMaasik;
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
@@ -334,8 +332,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
             {
@@ -353,8 +349,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
             {
@@ -371,8 +365,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik ValidationInstructionFor_CurrentMaasik;
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
@@ -405,8 +397,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik ValidationInstructionFor_CurrentMaasik;
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
@@ -440,8 +430,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
             Tlt_BH_General_ContinueRefereshOption Save_ContinueRefereshOption;
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
             T_BH_WiseRet Dummy_WiseRet = new T_BH_WiseRet();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik ValidationInstructionFor_CurrentMaasik;
 
@@ -499,8 +487,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik ValidationInstructionFor_CurrentMaasik;
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
@@ -534,8 +520,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_WiseRet_T161_External_NumDb_DeductionTaxAmount External_NumDb_DeductionTaxAmount = new T_BH_WiseRet_T161_External_NumDb_DeductionTaxAmount();
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik ValidationInstructionFor_CurrentMaasik;
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
@@ -568,8 +552,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_15_ForName
         {
             bool B_ValidationControl_ScreenPropertyName;
             T_BH_FormIdentification ReturnFormIdentification = new T_BH_FormIdentification();
-            T_BH_ListOfOne_MezahehMaavid_Tkufa Dummy_ListOfO3_MezahehMaavid_Tkufa = new T_BH_ListOfOne_MezahehMaavid_Tkufa();
-            T_BH_ListOfOne_AssetComponent Dummy_ListOfO9_AssetComponent = new T_BH_ListOfOne_AssetComponent();
 
             if (ref_bH_WiseRetUnits_FennoVex_WiseRet_15_ErrorData.IsCalculationAvailable)
             {

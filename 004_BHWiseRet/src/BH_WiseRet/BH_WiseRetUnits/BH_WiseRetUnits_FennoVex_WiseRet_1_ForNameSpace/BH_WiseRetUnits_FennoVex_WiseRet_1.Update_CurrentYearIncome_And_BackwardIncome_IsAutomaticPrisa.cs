@@ -241,7 +241,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             T_BH_SimpleGuiGeneralProgram_Kelet ref_bH_WiseRetUnits_FennoVex_1_SimpleGuiGeneralProgram_Kelet, T_BH_ErrorData ref_bH_WiseRetUnits_FennoVex_1_ErrorData) {
 
             T_BH_SimpleGuiGeneralProgram zx_SimpleGuiGeneralProgram = new T_BH_SimpleGuiGeneralProgram();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard zx_ErrorsProperty = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard zxBasicProperty = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure zx_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure zxAddPropertyForValidation = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

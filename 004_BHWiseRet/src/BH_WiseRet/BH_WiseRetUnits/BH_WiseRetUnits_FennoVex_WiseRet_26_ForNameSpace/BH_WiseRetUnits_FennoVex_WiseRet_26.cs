@@ -50,7 +50,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_26_ForName
             // only copied from here, never written.
             T_BH_WiseRet_Kelet BH_WiseRetUnits_FennoVex_WiseRet_26_Kelet = new T_BH_WiseRet_Kelet();
             T_BH_WiseRet_FennoVex_WiseRet BH_WiseRetUnits_FennoVex_WiseRet_26_PrishaKelet = new T_BH_WiseRet_FennoVex_WiseRet();
-            T_BH_ListOfOneReportLine BH_WiseRetUnits_FennoVex_WiseRet_26_ErrorData = new T_BH_ListOfOneReportLine();
             T_BH_FormIdentification BH_WiseRetUnits_FennoVex_WiseRet_26_FormIdentification = new T_BH_FormIdentification();
             T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation BH_WiseRetUnits_FennoVex_WiseRet_26_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
             T_BH_WiseRet_ValidationInstructionFor_CurrentMaasik BH_WiseRetUnits_FennoVex_WiseRet_26_ValidationInstructionFor_CurrentMaasik;
@@ -279,7 +278,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_26_ForName
             // each run. This stops one date's results from leaking into the next.
             T_BH_WiseRet_Kelet BH_WiseRetUnits_FennoVex_WiseRet_26_Kelet = new T_BH_WiseRet_Kelet();
             T_BH_WiseRet_FennoVex_WiseRet BH_WiseRetUnits_FennoVex_WiseRet_26_PrishaKelet = new T_BH_WiseRet_FennoVex_WiseRet();
-            T_BH_ListOfOneReportLine BH_WiseRetUnits_FennoVex_WiseRet_26_ErrorData = new T_BH_ListOfOneReportLine();
             T_BH_FormIdentification BH_WiseRetUnits_FennoVex_WiseRet_26_FormIdentification = new T_BH_FormIdentification();
             T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation BH_WiseRetUnits_FennoVex_WiseRet_26_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
             

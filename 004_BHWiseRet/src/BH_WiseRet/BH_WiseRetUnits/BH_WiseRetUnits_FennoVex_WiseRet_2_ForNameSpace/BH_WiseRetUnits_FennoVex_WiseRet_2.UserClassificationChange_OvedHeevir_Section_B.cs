@@ -210,10 +210,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
 
             )
         {
-            T_BH_ListOfOneString bH_WiseRetUnits_FennoVex_WiseRet_2_DescriptionTitle = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_FennoVex_WiseRet_2_Kelet_Or_Pelet = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_FennoVex_WiseRet_2_PropertiesFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_FennoVex_WiseRet_2_PropertyLevelInErrorWizard = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_FennoVex_WiseRet_2_Kelet_Or_Pelet_Control = new T_BH_One_KeletControlBasicDetails();
             T_BH_ValidationControlPropertis bH_WiseRetUnits_FennoVex_WiseRet_2_ValidationControlPropertis = new T_BH_ValidationControlPropertis();
 

@@ -61,7 +61,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
 
 
 
-			T_BH_ListOfOneReportLine list_report_Paratographs = new T_BH_ListOfOneReportLine();
 			T_BH_ListOfOneString list_Aux_Temp_Paragraph = new T_BH_ListOfOneString();
 
 			string s_TempParagraph_Bituah, s_TempParagraph_Pensia, s_TempParagraph_Rest;

@@ -90,7 +90,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_5_ForNameS
             // spouse's national-insurance date below is checked separately, on its own amount.
             if (ref_bH_WiseRetUnits_FennoVex_5_PriorToCalculation_MekorotBenZug.NumDb_PensiaNeto>0)
             {
-                T_BH_ListOfOneString ForMakatEttatAndLog = new T_BH_ListOfOneString();
 
 
                 

@@ -192,7 +192,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_6_ForNameS
             bool CltWasThereAnyIncome;
 
 
-            T_BH_ListOfOneReportLine lisOfOneTempErrorLine = new T_BH_ListOfOneReportLine();
             T_BH_FormIdentification Clt_FormIdentification = new T_BH_FormIdentification();
 
 

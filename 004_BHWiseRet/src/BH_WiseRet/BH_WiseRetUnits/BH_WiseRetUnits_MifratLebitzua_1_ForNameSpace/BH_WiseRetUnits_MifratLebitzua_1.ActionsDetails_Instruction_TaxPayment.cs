@@ -181,7 +181,6 @@ T_BH_ListOfOneReportLine ref_bH_WiseRetUnits_MifratLebitzua_1_ActionsDetails  )
 			string S_TaxPaymentExplainZz;
 			string S_IdentifiersZz;
 			T_BH_AuxAbout_Source_And_Destination R_AuxAboutSourceAndDestinationZz_10 = new T_BH_AuxAbout_Source_And_Destination ( );
-			T_BH_ListOfOneString ROneStringZz_2 = new T_BH_ListOfOneString ( );
 			if ( bH_WiseRetUnits_MifratLebitzua_1_TaxPayment.Lt_TaxPaymentSubject == Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject.Lt_HivunHayav_KizvaMezaka )
 			{
 				S_TaxPaymentExplainWithoutDetailsZz = "מקור הסכום החייב בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision ( bH_WiseRetUnits_MifratLebitzua_1_TaxPayment.NumDb_AmountHayav , 0 , Tlt_BH_Pelet_HowToDisplayZeroValueAsString.String ) + " ש'ח בהיוון חייב של קצבה מזכה המשולמת מהתוכנית" ;

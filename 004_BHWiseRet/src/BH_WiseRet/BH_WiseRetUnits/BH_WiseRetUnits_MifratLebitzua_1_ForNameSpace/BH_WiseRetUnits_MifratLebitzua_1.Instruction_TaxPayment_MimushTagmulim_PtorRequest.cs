@@ -34,7 +34,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
         {
             String s1, s2, s3, s4;
             T_BH_AuxAbout_Source_And_Destination L_School_AuxDetails = new T_BH_AuxAbout_Source_And_Destination();
-            T_BH_ListOfOneString L_ListOfAuxColors = new T_BH_ListOfOneString();
             // The taxable amount is rounded to whole shekels for display, for example 12345.6
             // becomes 12346. The subject text is filled in from the payment subject.
             s1 = "מקור הסכום החייב בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
@@ -82,7 +81,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_1_ForNameSpa
         {
             String s1, s2, s3;
             T_BH_AuxAbout_Source_And_Destination L_School_AuxDetails = new T_BH_AuxAbout_Source_And_Destination();
-            T_BH_ListOfOneString L_ListOfAuxColors = new T_BH_ListOfOneString();
             s1 = "מקור הסכום החייב בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
               (bH_WiseRetUnits_MifratLebitzua_1_TaxPayment.NumDb_AmountHayav, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.Lt_DisplayAsNumberIgnoreDotSeperator)
                 + " ש'ח - " + BH_WiseRetUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_WiseRest_MifratLebitzua_HadPeamiTaxPaymentSubject(bH_WiseRetUnits_MifratLebitzua_1_TaxPayment.Lt_TaxPaymentSubject) + ".";

@@ -173,7 +173,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
         {
             // The report lines go straight into the list passed by reference, and each case
             // appends through that list.
-            T_BH_ListOfOneString L_ActionsDetails = new T_BH_ListOfOneString();
             //
             switch (bH_WiseRetUnits_MifratLebitzua_2_TaxPayment.Lt_TaxPaymentSubject)
             {

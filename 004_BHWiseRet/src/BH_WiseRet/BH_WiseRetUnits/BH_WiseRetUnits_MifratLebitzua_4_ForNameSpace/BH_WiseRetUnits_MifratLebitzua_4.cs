@@ -1392,7 +1392,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_4_ForNameSpa
                  new BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.
                  T_BH_WiseRet_MifratLebitzua_AmountAndInstructionRelatedToTozar_KabalatPizuiimProgramRelated();
 
-            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSimpleGuiLevel_GeneralProgramKayam W_T_BH_ListOfOneSimpleGuiLevel_GeneralProgramKayam = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSimpleGuiLevel_GeneralProgramKayam();
 
             // local var - end
 

@@ -69,8 +69,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_3_ForNameSpace
         {
             bool b_GuiIsComplex;
             T_BH_WiseRet_UserInstructuonForReport v_AddTofes33JHitchayvuyot_andInputAndPrivatData = new T_BH_WiseRet_UserInstructuonForReport();
-            T_BH_ListOfOne_GraphInReportInstruction_Kelet LocalList_PersonalAndDGolmi_GraphInReportInstruction = new T_BH_ListOfOne_GraphInReportInstruction_Kelet();
-            T_BH_ListOfOne_AppendixInReportInstruction_Kelet LocalList_PersonalAndDGolmi_AppendixInReportInstruction = new T_BH_ListOfOne_AppendixInReportInstruction_Kelet();
             T_BH_UserSigniture_Kelet LocalType_PersonalAndDGolmi_UserSigniture = new T_BH_UserSigniture_Kelet();
             T_BH_ListOfOneString Local_Exception_List = new T_BH_ListOfOneString();
 

@@ -165,7 +165,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SearchTargetInterest_13_For
       bool L0_IsAbortedCalculation = false;
       var L0_IsCalculationRequired = true;
       var L0_Aux_FinalResult = new T_BH_WiseRet_Aux_FinalResult_Kelet();
-      var L0_ErrorMessage = new T_BH_ListOfOneString();
       // Midpoint of the initial range 0 to 15. The bounds must match the 0 and 15 edges tested by
       // the function above.
       var L0_TargetRateGuess = 7.5d;

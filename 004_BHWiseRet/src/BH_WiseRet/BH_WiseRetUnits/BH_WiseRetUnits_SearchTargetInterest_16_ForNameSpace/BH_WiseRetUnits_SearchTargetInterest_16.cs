@@ -24,7 +24,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SearchTargetInterest_16_For
             Tlt_BH_Bool _l_t_IsGuiAllowed_1;
             T_BH_WiseRet_SearchTargetInterest _t_SearchTargetInterest = new T_BH_WiseRet_SearchTargetInterest();
             T_BH_WiseRet_SearchTargetInterest_Kelet _t_SearchTargetInterest_Kelet = new T_BH_WiseRet_SearchTargetInterest_Kelet();
-            T_BH_ListOfOneString _t_ListOfOneString_1 = new T_BH_ListOfOneString();
             T_BH_ProgramKayam_And_NehasimFinansiim_Interest_Kelet _t_ProgramKayam_And_NehasimFinansiim_Interest_Kelet = new T_BH_ProgramKayam_And_NehasimFinansiim_Interest_Kelet();
             _l_t_IsGuiAllowed_1 = BH_WiseRetUnits_Events_0.F_BH_WiseRet_IsTHisGuiLevelCanDo_SearchTargetInterest(ref_bH_WiseRetUnits_SearchTargetInterest_16_WiseRet.Def.Lt_GuiLevel);
             if (((_l_t_IsGuiAllowed_1) == (Tlt_BH_Bool.True)))

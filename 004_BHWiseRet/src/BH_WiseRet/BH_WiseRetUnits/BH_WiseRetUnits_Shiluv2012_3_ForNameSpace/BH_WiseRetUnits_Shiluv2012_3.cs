@@ -37,7 +37,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Shiluv2012_3_ForNameSpace
             double bH_WiseRetUnits_ManakKizva9a_3_NumDb_PastHivunPatur_From_2012_1_1,
             double bH_WiseRetUnits_ManakKizva9a_3_KizvaMesshulemetMezakaPtura)
         {
-            double BH_WiseRetUnits_ManakKizva9a_3_Aux_NumDb_AfterCal_ItratHonPtura;
             double BH_WiseRetUnits_ManakKizva9a_3_Aux_NumDb_AfterCal_ItratHonPtura_PriorTo_2012_1_1;
             double BH_WiseRetUnits_ManakKizva9a_3_Aux_NumDb_AfterCal_ItratHonPtura_From_2012_1_1;
             double BH_WiseRetUnits_ManakKizva9a_3_Aux_NumDb_AfterCal_ItratHonPtura_DueToKizvaMezakaPtura;

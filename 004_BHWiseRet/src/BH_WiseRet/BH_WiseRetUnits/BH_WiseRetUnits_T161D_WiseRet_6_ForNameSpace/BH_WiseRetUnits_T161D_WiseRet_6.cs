@@ -344,8 +344,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_T161D_WiseRet_6_ForNameSpac
         {
             // These holders are created empty for this run; several are passed unchanged into
             // every stage, so all stages share the same empty parameter objects.
-            T_BH_ListOfOneString S_NushatShiluvGracePeriod_ListOfStrings = new T_BH_ListOfOneString();
-            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ListOfOneErrorData T_ListOfErrorDatas = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ListOfOneErrorData();
             T_BH_WiseRet_T161_External_NumDb_DeductionTaxAmount T_External_NumDb_DeductionTaxAmount = new T_BH_WiseRet_T161_External_NumDb_DeductionTaxAmount();
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main.T_BH_WiseRet t_BH_WiseRet = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main.T_BH_WiseRet();
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis T_ValidationControlPropertis_OnPrisaRequesEvent_PrisaRequestFormIdentification = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis();

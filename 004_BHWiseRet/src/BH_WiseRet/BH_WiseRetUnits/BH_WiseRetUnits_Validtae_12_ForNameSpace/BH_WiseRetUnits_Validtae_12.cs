@@ -368,7 +368,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_12_ForNameSpace
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_One_AdditionalPropertyForValidationOf_DeathDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_Sex_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ManakimPturim_AdditionalPropertyForValidation = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_RelevantPropertiesFullDetailsArr = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             T_BH_ListOfOneString_Constant L_ErrorSuffix_ListOfOneString = new T_BH_ListOfOneString_Constant();
             T_BH_ListOfOneString L_FurtherErrorDetails_ListOfOneString = new T_BH_ListOfOneString();

@@ -73,7 +73,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_14_ForNameSpace
             Boolean b_IsOneProgramWithSearchForFutureBalance;
             T_BH_ValidationControlPropertis w_BH_ValidationControlPropertis = new T_BH_ValidationControlPropertis();
             T_BH_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard w_BH_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard = new T_BH_ProgramKayam_RezefKizvaOrRezefPizuiimAmounts_DetailsForValidationWizard();
-            T_BH_ListOfOneMaavidDetailsToBePutInPidionPizuiimDetails w_BH_ListOfOneMaavidDetailsToBePutInPidionPizuiimDetails = new T_BH_ListOfOneMaavidDetailsToBePutInPidionPizuiimDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure w_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_EsClose_Today_NumDt_RequestedDateOfCalculationDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure w_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_EsClose_Today_NumDt_DeathDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure w_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_EsClose_Today_NumDt_BirthDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

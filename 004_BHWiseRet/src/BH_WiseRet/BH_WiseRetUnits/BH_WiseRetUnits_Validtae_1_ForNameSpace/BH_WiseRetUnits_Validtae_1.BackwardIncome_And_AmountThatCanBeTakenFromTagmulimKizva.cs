@@ -49,10 +49,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             string Loc_LastErrorString;
             int Loc_RequiredNumberOfYears;
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard Loc_HierarchyOfProrptiesNamesUntillNowWithWitness = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard Loc_HierarchyOfProrptiesNamesUntillNowWithWitness2 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails         Loc_KeletControlBasicDetails_WitnessInError = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOneString                      Loc_Temp_List_BH_Strings = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails Loc_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails       Loc_TEMP_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOneString                          Loc_Temp_List_BH_Strings_2 = new T_BH_ListOfOneString();

@@ -42,7 +42,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
         {
             int cm1, cp1;
             T_BH_ListOfOneString list_AdditionalNonCauasalErrors_1 = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString list_AdditionalNonCauasalErrors_2 = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails list_keletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOneString list_AdditionalNonCauasalErrors_3 = new T_BH_ListOfOneString();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure additionalPropertyInErrorWizard = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

@@ -309,10 +309,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 				int bH_WiseRetUnits_Validtae_1_ErrorData_CountErrorNow ; // Declarare Variable
 				string bH_WiseRetUnits_Validtae_1_Alternative ; //  Declarare Variable
 				string bH_WiseRetUnits_Validtae_1_Text ; //  Declarare Variable
-				T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_1_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails() ; // Declarare Variable
 
 
-                T_BH_ListOfOneString bH_WiseRetUnits_Validtae_1_ListOfString = new T_BH_ListOfOneString() ; // Declarare Variable
 
 
                 T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_1_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure() ; // Declarare Variable

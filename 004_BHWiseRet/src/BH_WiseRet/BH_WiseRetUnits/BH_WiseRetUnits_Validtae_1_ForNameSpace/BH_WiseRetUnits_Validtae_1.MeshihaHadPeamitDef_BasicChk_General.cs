@@ -75,10 +75,6 @@ T_BH_One_KeletControlBasicDetails														L_BH_WiseRetUnits_Validtae_1_Kele
 T_BH_One_KeletControlBasicDetails														L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNotir_0									= new T_BH_One_KeletControlBasicDetails			();
 T_BH_One_KeletControlBasicDetails														L_BH_WiseRetUnits_Validtae_1_KeletControlBasicDetails_Lt_MichutzLeAzorMeshichaNotir_1									= new T_BH_One_KeletControlBasicDetails			();
 
-T_BH_ListOfOne_PropertyFullErrorWizardDetails											L_BH_WiseRetUnits_Validtae_1_Lt_BasicError_Details   = new T_BH_ListOfOne_PropertyFullErrorWizardDetails   ();
-T_BH_ListOfOne_PropertyFullErrorWizardDetails											L_BH_WiseRetUnits_Validtae_1_Lt_Validate_Details_0   = new T_BH_ListOfOne_PropertyFullErrorWizardDetails   ();
-T_BH_ListOfOne_PropertyFullErrorWizardDetails											L_BH_WiseRetUnits_Validtae_1_Lt_Validate_Details_1   = new T_BH_ListOfOne_PropertyFullErrorWizardDetails   ();
-T_BH_ListOfOne_PropertyFullErrorWizardDetails											L_BH_WiseRetUnits_Validtae_1_Lt_Validate_Details_2   = new T_BH_ListOfOne_PropertyFullErrorWizardDetails   ();
 T_BH_ListOfOneString																	L_BH_WiseRetUnits_Validtae_1_Lt_FinalErrorText       = new T_BH_ListOfOneString									();
 #region Property
 

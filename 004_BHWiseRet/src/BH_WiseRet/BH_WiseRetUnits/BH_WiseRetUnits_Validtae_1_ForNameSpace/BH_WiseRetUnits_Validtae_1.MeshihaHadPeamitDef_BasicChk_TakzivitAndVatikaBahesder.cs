@@ -58,14 +58,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 			var xOne_KeletControlBasicDetails_02 = new T_BH_One_KeletControlBasicDetails();
 			var xOne_KeletControlBasicDetails_03 = new T_BH_One_KeletControlBasicDetails();
 			var xOne_KeletControlBasicDetails_04 = new T_BH_One_KeletControlBasicDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails xxListOfOne_PropertyFullErrorWizardDetails_xyy = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails xxListOfOne_PropertyFullErrorWizardDetails_Recommendations = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails xxListOfOne_PropertyFullErrorWizardDetails_OnlyErrors = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			T_BH_ListOfOne_PropertyFullErrorWizardDetails xListOfOne_PropertyFullErrorWizardDetails_MessagesOnlyFirstItemIsRedTitle = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 			var xListOneString = new T_BH_ListOfOneString();
 			T_BH_GeneralPropertyValue xBH_GeneralPropertyValue = new T_BH_GeneralPropertyValue();
 			var xbH_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
-			var xxListOfOneString_xyy = new T_BH_ListOfOneString();
 			
 			#endregion
 			

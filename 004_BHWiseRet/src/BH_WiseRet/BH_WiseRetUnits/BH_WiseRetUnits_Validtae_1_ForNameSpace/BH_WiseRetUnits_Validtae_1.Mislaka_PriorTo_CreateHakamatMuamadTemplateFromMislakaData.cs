@@ -27,7 +27,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace {
 		public static void P_BH_WiseRet_ValidaeMislaka_PriorTo_CreateHakamatMuamadTemplateFromMislakaData_NishomData_YeshutLakoachFound(Tlt_BH_UserDef_UserInstructuonForMislaka_ErrorLevelForDisplay bH_WiseRetUnits_Mislaka_1_UserDef_UserInstructuonForMislaka_Lt_ErrorLevelDisplay, T_BH_Mislaka_Mimshak bH_WiseRetUnits_Mislaka_1_Mimshak, T_BH_ErrorData ref_bH_WiseRetUnits_Mislaka_1_ErrorData, T_BH_Mislaka_YeshutLakoach ref_bH_WiseRetUnits_Mislaka_1_YeshutLakoach_ToBeUsed) {
 			var isYeshutLakoachFound = new bool();
 			var errorLines = new T_BH_ListOfOneString();
-			var propertyLevels = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 			// The lookup fills the ref YeshutLakoach object only when a valid record is found.
 			// When none is found, the caller goes on with default client data, as the message
 			// tells the user.

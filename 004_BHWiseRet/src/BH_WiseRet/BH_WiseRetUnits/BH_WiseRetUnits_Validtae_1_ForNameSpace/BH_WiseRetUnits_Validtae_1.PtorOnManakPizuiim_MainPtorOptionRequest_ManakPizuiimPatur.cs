@@ -54,12 +54,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validate_1_ListOfOne_PropertyFullErrorWizardDetails_ToBeUsed = new BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfOneString_ToBeUsed = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
-            BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfOne_PropertyErrorString_ToBeUsed = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
             BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validate_1_ListOfOne_KeletControlBasicDetails_ToBeUsed = new BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();
 
-            BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validate_1_ListOfOne_PropertyFullErrorWizardDetails_LocalAfter = new BH_CommonClassesAndTypes_BasicError_3.T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validate_1_ListOfOne_KeletControlBasicDetails_ToBeUsed_LocalAfter = new BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();
-            BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfOne_PropertyErrorString_ToBeUsed_LocalAfter = new BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
 
             //*1 - Get count of number of errors accumulated so far
             bH_WiseRetUnits_Validate_1_NumberOfTimesString_MainLevelErrorsToBeManaged = 

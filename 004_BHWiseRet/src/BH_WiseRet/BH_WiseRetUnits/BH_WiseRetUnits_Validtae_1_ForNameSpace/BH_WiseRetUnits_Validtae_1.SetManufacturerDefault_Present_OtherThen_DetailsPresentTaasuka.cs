@@ -51,7 +51,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             T_BH_ListOfOneString L_LB_MessageHeaderStrings = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_LB_TheHiearchyUntillMeContent = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_KeletControlBasicDetails L_LB_TheHierarcheUntillMe = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             //---------------------------------------------------
             //1

@@ -64,7 +64,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             T_BH_One_KeletControlBasicDetails lcl_NumInt_HistoriaTaasukatit_PeulaBeFekez_ControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails lcl_NumDt_HistoriaTaasukatit_StartDate_ControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOneString lcl_AdditionalTextLines_ToSuffixesOfErrorTheseStrings = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails lcl_SingleFinalError_ListOf_ControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails lcl_SingleFinalError_ListOf_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails lcl_FinalErrorsWindow_ListOf_ControlBasicDetails_EmptyAtTheBeginning = new T_BH_ListOfOne_KeletControlBasicDetails();
             #endregion 0 Lists... field initialisations

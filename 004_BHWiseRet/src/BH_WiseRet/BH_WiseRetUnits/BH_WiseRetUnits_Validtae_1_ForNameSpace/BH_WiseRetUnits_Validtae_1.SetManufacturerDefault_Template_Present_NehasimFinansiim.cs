@@ -165,7 +165,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             #region Load local variables - 1
 
-            T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfComments_0 = new T_BH_ListOfOneString();
             // These lists start empty and are shared by every check below, so anything a check
             // adds to them is also seen by the checks that follow.
             T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfValidationPropertyLinks_1 = new T_BH_ListOfOneString();
@@ -392,7 +391,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             #region Load local variables - 1
 
-            T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfComments_0 = new T_BH_ListOfOneString();
             T_BH_ListOfOneString bH_WiseRetUnits_Validate_1_ListOfValidationPropertyLinks_1 = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validate_1_ListOfAdditionalPropertiesForValidation_1 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validate_1_LisOfCalculatedPropertiesForValidation_0 = new T_BH_ListOfOne_KeletControlBasicDetails();

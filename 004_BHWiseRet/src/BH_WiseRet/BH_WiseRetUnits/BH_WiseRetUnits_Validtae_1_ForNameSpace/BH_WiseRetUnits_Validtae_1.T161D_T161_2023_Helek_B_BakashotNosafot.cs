@@ -60,7 +60,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             var bH_WiseRetUnits_Validtae_1_NostET_List = new T_BH_ListOfOne_KeletControlBasicDetails();
             var bH_WiseRetUnits_Validtae_1_GeneralPropertyValue_Temp = new T_BH_GeneralPropertyValue();
             var bH_WiseRetUnits_Validtae_1_NostET_Temp = new T_BH_ListOfOne_KeletControlBasicDetails();
-            var bH_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOfERROR_L_ListNumericatorValue_HelekBeafikaToActualPrisha_List = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 
         // Fills the four hierarchy lists and the four control-detail objects from the section and

@@ -42,7 +42,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             T_BH_ListOfOne_PropertyFullErrorWizardDetails           pelnoTro_WiseRetUnits_Validtae_1_tFirstPropertyFullErrorWizardDetails            =      new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails           pelnoTro_WiseRetUnits_Validtae_1_tSecondPropertyFullErrorWizardDetails           =      new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails                 pelnoTro_WiseRetUnits_Validtae_1_KeletControlBasicDetails_PrimaryProperty        =      new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails           pelnoTro_WiseRetUnits_Validtae_1_tSecondPropertyFullErrorWizardDetails_RemainsNull    =      new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOneString                                    pelnoTro_WiseRetUnits_Validtae_1_listOfStringsOf_ContentOf_AdditionalProperty    =      new T_BH_ListOfOneString();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure
                                                                     pelnoTro_WiseRetUnits_Validtae_1_AdditionalPropertyForValidationOf_Benzug        =      new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

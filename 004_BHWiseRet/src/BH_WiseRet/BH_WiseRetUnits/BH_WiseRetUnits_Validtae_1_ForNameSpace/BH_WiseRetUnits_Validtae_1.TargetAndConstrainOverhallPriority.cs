@@ -352,13 +352,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             Int32 L_LastPriotyReferse;
 
             
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOneString L_ListOfOneString = new T_BH_ListOfOneString();
 
-            T_BH_ListOfOne_KeletControlBasicDetails L_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard L_ListOfOne_PropertyLevelInErrorWizard = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             T_BH_One_KeletControlBasicDetails L_One_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 

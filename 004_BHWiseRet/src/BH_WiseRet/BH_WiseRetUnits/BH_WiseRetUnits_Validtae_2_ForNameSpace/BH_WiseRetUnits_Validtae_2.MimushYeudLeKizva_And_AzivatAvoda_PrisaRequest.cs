@@ -182,8 +182,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             // forced-value options are offered for this selector.
             T_BH_ListOfOne_KeletControlBasicDetails oForceDataPossibleOptionsManager_keletControlBasicDetails_ForMimushDate = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails oListOfPropertiesHierarchy1Part = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails oListOfPropertiesHierarchy2Part = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails oListOfPropertiesHierarchy3Part = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             T_BH_ListOfOneString oInsertedErrorDetailsList = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails oForceDataPossibleOptionsManager_keletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();

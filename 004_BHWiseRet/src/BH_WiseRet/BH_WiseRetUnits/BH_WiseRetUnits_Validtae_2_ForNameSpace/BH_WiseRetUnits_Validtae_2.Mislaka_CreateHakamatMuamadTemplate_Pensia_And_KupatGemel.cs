@@ -304,7 +304,6 @@ internal static partial class BH_WiseRetUnits_Validtae_2
 		{
 		      
 			string  v_FundName = "" ;
-			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString  v_S_Error = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString () ;
 			BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString  v_ErrorString_OneLineForIdentifyCompany = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString () ;
 			 
 

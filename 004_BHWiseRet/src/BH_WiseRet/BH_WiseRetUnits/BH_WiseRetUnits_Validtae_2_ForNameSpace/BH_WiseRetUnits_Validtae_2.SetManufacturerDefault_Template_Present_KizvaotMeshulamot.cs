@@ -100,10 +100,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
 			int LCErrorDataCount, LCErrorDataCount_After;
 			string LCSuffix;
-			T_BH_ListOfOneString LSInvolvedPropertiesArrayForBasic = new T_BH_ListOfOneString();
 
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails LSInvolvedAdditionalPropertyForValidationOf_ValidationProceduresDeatailForBasic = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			T_BH_ListOfOne_KeletControlBasicDetails BH_UnitListOf_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
 			// The category-3 error count is taken before the basic count checks so that any rise
 			// afterwards shows they reported something. The same category number must be used in

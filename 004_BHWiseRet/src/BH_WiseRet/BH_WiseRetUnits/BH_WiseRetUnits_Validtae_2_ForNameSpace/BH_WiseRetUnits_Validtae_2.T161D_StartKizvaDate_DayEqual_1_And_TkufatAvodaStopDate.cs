@@ -273,7 +273,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 				                = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
 			T_BH_One_KeletControlBasicDetails ReturnFormKvuzatPizuimKeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
-			T_BH_ListOfOne_PropertyLevelInErrorWizard EventListOfOneHierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
 			T_BH_WiseRet UserId = new T_BH_WiseRet();
 

@@ -90,7 +90,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
             T_BH_ListOfOne_KeletControlBasicDetails local_T_BH_One_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_Local_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_Local_PropertyFullErrorWizardDetails_New = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOneString bH_ErrorCategoryErrors = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails bH_PropertiesThatTriggerTheError = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOneString L_Local_ErrorCategoryErrors = new T_BH_ListOfOneString();
             // Used only as a header carrier whose property name is set by hand before use.

@@ -64,7 +64,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_2_ForNameSpace
 
 
      T_BH_GeneralPropertyValue BH_WiseRetUnits_Validate_2_ComperisonValue_KohotMitkadmim = new T_BH_GeneralPropertyValue ();
-     T_BH_ListOfOne_PropertyFullErrorWizardDetails BH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNowTemp = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
      T_BH_ListOfOne_KeletControlBasicDetails BH_WiseRetUnits_Validate_2_LI_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
      T_BH_ListOfOneString BH_WiseRetUnits_Validate_2_ComperisonValue_KohotMitkadmim_Comments = new T_BH_ListOfOneString();
      T_BH_ListOfOne_PropertyFullErrorWizardDetails BH_WiseRetUnits_Validate_2_HierarchyOfProprtiesNamesUntillNowTemp2 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();

@@ -178,7 +178,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 
 
             // This list is created but never passed on or read in this method.
-            T_BH_ListOfOneString bH_WiseRetUnits_Validtae_3_Local_MustBeRelevantRankingGroupForCheckingEvent = new T_BH_ListOfOneString();
 
             // Each group validation fills its own additional-property object. All nine are handed
             // to the at-least-one-event check afterwards, so none of them may be shared between
@@ -194,7 +193,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_3_AdditionalPropertyForValidation_NishomEvent = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
             // This list is created but never passed on or read in this method.
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_3_Local_ListOfKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
 
 

@@ -84,7 +84,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             int count_In_ErrorData_Before;
 
             T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik localT_BH_ListOfOnePresentTaasukaAndMaasik = new T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik();
-            T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik localFullListOfMaasikMaarich_16_D_Taarich_DaatAndPresent = new T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik();
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard localT_BH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow_Without_PropertyValueToBeUsed = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard localT_BH_ListOfOne_PropertyLevelInErrorWizard_HierarchyOfProprtiesNamesUntillNow_IncludingRunningName = new T_BH_ListOfOne_PropertyLevelInErrorWizard();

@@ -74,7 +74,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             T_BH_ListOfOne_KeletControlBasicDetails L_Receiver_ListOfOne_KeletControlBasicDetails_NewCalculation = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOneString L_GuideMessage_NewCalculation = new T_BH_ListOfOneString();
             T_BH_ListOfOne_KeletControlBasicDetails L_Receiver_ListOfOne_KeletControlBasicDetails_NotValidValue = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString L_GuideMessage_NotValidValue = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_ExpectedValue_ListOfOne_PropertyFullErrorWizardDetails_MustBeDefaultValue = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOneString L_GuideMessage_MustBeDefaultValue = new T_BH_ListOfOneString();
 

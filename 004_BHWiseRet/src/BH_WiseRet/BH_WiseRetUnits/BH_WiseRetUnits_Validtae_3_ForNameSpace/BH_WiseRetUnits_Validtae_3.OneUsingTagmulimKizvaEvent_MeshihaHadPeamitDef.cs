@@ -85,7 +85,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
 			T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure                       bH_WiseRetUnits_Validate_3_One_AdditionalPropertyForValidationOf_Lt_MimushLehivushAfterMeshihaListmora                                 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 			T_BH_ListOfOneString                                                                 bH_WiseRetUnits_Validate_3_OutputListMsg_Additional                                                                                    = new T_BH_ListOfOneString();
 			T_BH_ListOfOneString                                                                 bH_WiseRetUnits_Validate_3_OutputListMsg_Main                                                                                          = new T_BH_ListOfOneString();
-			T_BH_ListOfOne_KeletControlBasicDetails                                              bH_WiseRetUnits_Validate_3_Additional_ListOf_KeletControlBasicDetails                                                                  = new T_BH_ListOfOne_KeletControlBasicDetails();
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails                                        bH_WiseRetUnits_Validate_3_Additional_RelevantListOfPropertyFullErrorWizardDetails                                                     = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 			// Left at its default value and passed to the date validation, so that check gets no
 			// future-date dedication from this method.

@@ -106,16 +106,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             T_BH_One_KeletControlBasicDetails o_KeletControlBasicDetails_Property9 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails o_KeletControlBasicDetails_Auxiliary = new T_BH_One_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_KeletControlBasicDetails o_KeletControlBasicDetails_OneKizvaAndHivun_ListOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             T_BH_ListOfOneString o_ErrorMessages_If_NumDb_HivunPeriodEventShouldNot_be_negative = new T_BH_ListOfOneString();
 
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails o_HierarchyOfPropertiesNames_CanThatBeOneThatComesFromServer = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails o_HierarchyOfPropertiesNames_CanThatBeOneThatComesFromServer_NumDt_StartKizvaDate = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails o_HierarchyOfPropertiesNames_CanThatBeOneThatComesFromServer_NumDt_StartKizvaDate_ForOtherItem = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             T_BH_ListOfOne_KeletControlBasicDetails o_KeletControlBasicDetails_One_EventKizvaLoop_One_EventLevelKizvaImplement = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString o_ErrorMessages_NumDb_Hivun_Percent_Should_be_no_higher = new T_BH_ListOfOneString();
 
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure One_AdditionalPropertyForValidationOf_PropertyFullErrorWizardDetails_ListKeletEshkolimFor_NumDt_StartKizvaDate_ForOtherItem = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 

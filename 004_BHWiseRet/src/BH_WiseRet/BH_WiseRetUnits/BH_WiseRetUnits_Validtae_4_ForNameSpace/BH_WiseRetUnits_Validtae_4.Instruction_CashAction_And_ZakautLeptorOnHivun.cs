@@ -121,11 +121,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
             T_BH_One_KeletControlBasicDetails L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_KeletControlBasicDetails_PartOff_CashActionMajorOption = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_KeletControlBasicDetails_Lt_CashActionMajorOption = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_CashAction_AdditionalProperty_HierarchyOfProprtiesNamesUnillNow = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_UnExpectedErrors_ConditionsAndAddSubValue = new T_BH_ListOfOneString();
             T_BH_ListOfOneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_Error_ConditionsAndAddSubValues = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_UnExpectedErrors_OtherInfo = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_KeletControlBasicDetails L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ListOf_KeletControlBasicDetails_LocalProblem = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_BH_WiseRet_Validate_Instruction_CashAction_Basic_5_ListOf_PropertyFullErrorWizardDetails_LocalProblem = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             // This call fills the three hierarchy lists and three control-detail objects created
             // above. Everything later reads them, so it must run before any validation.

@@ -78,9 +78,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
             var bH_WiseRetUnits_Validate_4_Basic_1_PTempListOfPossibleErrors = new T_BH_ListOfOneString();
 
             var bH_WiseRetUnits_Validate_4_KeletControlBasicDetails_AsListOfOne = new T_BH_ListOfOne_KeletControlBasicDetails();
-            var bH_WiseRetUnits_Validate_4_BasicError_3_PListOf_T_BH_One_PropertyFullErrorWizardDetails_RelevantProperties = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             var bH_WiseRetUnits_Validate_4_KeletControlBasicDetails_ParentCombinationItems = new T_BH_ListOfOne_KeletControlBasicDetails();
-            var bH_WiseRetUnits_Validate_4_Basic_1_PListOfStringsInsideOneString = new T_BH_ListOfOneString();
 
 
 

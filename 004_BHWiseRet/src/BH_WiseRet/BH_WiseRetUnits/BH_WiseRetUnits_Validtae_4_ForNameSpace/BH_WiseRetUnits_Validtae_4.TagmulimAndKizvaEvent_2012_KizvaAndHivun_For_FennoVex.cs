@@ -71,7 +71,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
             T_BH_One_KeletControlBasicDetails L_One_KeletControlBasicDetails_HeaderHelp_MaxKizvaPerYearDisplay = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails L_One_KeletControlBasicDetails_HeaderHelp_MaxHivunPerYearDisplay = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure L_One_AdditionalPropertyForValidationOf_ValidationProcedure = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails L_FullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_GeneralPropertyValue L_PropertyValueToBeUsed = new T_BH_GeneralPropertyValue();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails L_AdditionalVoidPropertyFullErrorWizardToBeSent = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_ListOfOne_KeletControlBasicDetails L_ListOfOne_KeletControlBasicDetails_AdditionalErrorWizardDetailsHierarchyInErrorWizard = new T_BH_ListOfOne_KeletControlBasicDetails();

@@ -111,18 +111,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
 
             // Empty lists and holders made on every call. They are not passed to the fill or to
             // the validation below.
-            T_BH_ListOfOne_KeletControlBasicDetails c_lst2_T_BH_Wiz_One_KeletControlBasicDetails_GuiControlsList_ByName = new T_BH_ListOfOne_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard HierarchyOfProprtiesNamesUntillNow3 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Additional_STR_PropertyForValidationOf_ValidationProcedure_InitializeValue = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             
-            T_BH_ListOfOneString cls_T_BH_ListOfOne_AdditionalNonTextBoxRelevantEntitiesProceduresAndParams_OneInstance = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString cls_T_BH_ListOfOne_AdditionalNonTextBoxRelevantEntitiesProceduresAndParams_OneInstance43210 = new T_BH_ListOfOneString();
 
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails BH_StructOneOrListOfErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOne_KeletControlBasicDetails lstT_BH_KeletControlBasicDetails_GuiControlsList_ByName_Full_43210 = new T_BH_ListOfOne_KeletControlBasicDetails();
 
            // The fill must run before the programme validation below. That validation reads one of
            // the hierarchy holders filled here, and an empty holder would give its errors no place

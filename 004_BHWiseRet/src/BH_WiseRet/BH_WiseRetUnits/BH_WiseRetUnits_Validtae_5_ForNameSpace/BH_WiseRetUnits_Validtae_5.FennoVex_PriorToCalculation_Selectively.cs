@@ -102,16 +102,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
                 T_BH_One_KeletControlBasicDetails_GroupSix = new T_BH_One_KeletControlBasicDetails(),
                 T_BH_One_KeletControlBasicDetails_GroupSeven = new T_BH_One_KeletControlBasicDetails(),
                 T_BH_One_KeletControlBasicDetails_WithNoChildernByErrorIdent = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOne_KeletControlBasicDetails T_BH_ListOfOne_KeletControlBasicDetails_UnConditional = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString T_BH_ListOfOneString_FormIdentDetailsForBituah = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard T_BH_ListOfOne_PropertyLevelInErrorWizard_EmptyForNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_ErrorValidationObject = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_AdditionalDates = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_Sex = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_NumDt_Birth_Benzug = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Lt_Sex_Benzug = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails T_BH_ListOfOne_PropertyFullErrorWizardDetails_FennoVex_WiseRet_PriorToCalculation_ErrorValidationObject = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_WiseRet T_BH_WiseRet_FennoVex_WiseRet_PriorToCalculation = new T_BH_WiseRet();
 
             // Fills the error-validation object with this screen's identification details. The

@@ -40,10 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace {
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_5_RelevantListOfPropertyLevelInErrorWizard_BasicController = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_5_KeletControlBasicDetails_DifferentLt = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_5_KeletControlBasicDetails_BasicController_Default = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOneString bH_WiseRetUnits_Validtae_5_ListInInnerContains = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_5_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_5_AdditionalPropertyForValidationOf_ValidationProcedure_Aux_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_5_ListOf_OneKeletControlBasicDetails_Sources = new T_BH_ListOfOne_KeletControlBasicDetails();
             // This fills the two property-level lists and the two control-detail objects that were
             // just created. It must run before any checks. The different-GUI-levels list is what
             // the general checks use to place their errors. The basic-controller list and the
@@ -105,9 +102,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace {
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_5_KeletControlBasicDetails_DifferentLt = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_5_KeletControlBasicDetails_BasicController_Default = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_5_AdditionalPropertyForValidationOf_ValidationProcedure_Aux_RelevantListOfPropertyFullErrorWizardDetails = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_5_ListOfOne_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_5_ListOf_OneKeletControlBasicDetails_Sources = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString bH_WiseRetUnits_Validtae_5_ListInInnerContains = new T_BH_ListOfOneString();
             // This must run first. It fills the lists and control details that the general and
             // usage checks below receive.
             bH_WiseRetUnits_Validtae_5_OnePolisaFinansit.GetHierarchyOfProprtiesNamesUntillNow_And_ControlBasicDetails(bH_WiseRetUnits_Validtae_5_HierarchyOfProprtiesNamesUntillNow, bH_WiseRetUnits_Validtae_5_ValidationControlPropertis.UserIdentification, bH_WiseRetUnits_Validtae_5_RelevantListOfPropertyLevelInErrorWizard_DifferentGuiLevels, bH_WiseRetUnits_Validtae_5_RelevantListOfPropertyLevelInErrorWizard_BasicController, bH_WiseRetUnits_Validtae_5_KeletControlBasicDetails_DifferentLt, bH_WiseRetUnits_Validtae_5_KeletControlBasicDetails_BasicController_Default);

@@ -48,9 +48,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
             T_BH_One_KeletControlBasicDetails l_BH_One_KeletControlBasicDetails_RezefKizva = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails l_BH_One_KeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_BH_ListOfOne_KeletControlBasicDetails_KelelAvForAllErrors = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails l_BH_ListOfOne_PropertyFullErrorWizardDetails_Ben = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_KeletControlBasicDetails l_BH_ListOfOne_KeletControlBasicDetails_rezefkizva = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString l_BH_ListOfOneString_Prob1ItemIndex = new T_BH_ListOfOneString();
 
             // Fills the hierarchy lists and control details used below; this must run before the
             // loops, which copy from l_OneProgram_BH_ListOfOne_PropertyLevelInErrorWizard.

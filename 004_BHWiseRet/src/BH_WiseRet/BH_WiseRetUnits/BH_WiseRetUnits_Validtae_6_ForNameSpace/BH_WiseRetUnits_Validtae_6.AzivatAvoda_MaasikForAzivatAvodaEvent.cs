@@ -83,7 +83,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             T_BH_GeneralPropertyValue PropertyValueToBeUsed = new T_BH_GeneralPropertyValue();
             T_BH_ListOfOne_KeletControlBasicDetails RelevantlList_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails RelevantList_EventGroupHeaderString = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOneString EventGroupHeaderString = new T_BH_ListOfOneString();
 
             // This fills the three local hierarchies and three local detail objects from the
             // incoming hierarchy and the user identification. Every later stage uses these, so the

@@ -274,11 +274,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             // only if the first check added no net errors in that category.
             int bH_WiseRetUnits_Validtae_6_NumOfErrorsInCat_3_AfterAction;
 
-            T_BH_ListOfOneString                            bH_WiseRetUnits_Validtae_6_lt_CurrentValidationtMessageType_WarningOrError = new T_BH_ListOfOneString();
 
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails   bH_WiseRetUnits_Validtae_6_tmpListOfOne_PropertyFullErrorWizardDetails_BeforeAction = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOne_KeletControlBasicDetails   bH_WiseRetUnits_Validtae_6_tmp_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             
 

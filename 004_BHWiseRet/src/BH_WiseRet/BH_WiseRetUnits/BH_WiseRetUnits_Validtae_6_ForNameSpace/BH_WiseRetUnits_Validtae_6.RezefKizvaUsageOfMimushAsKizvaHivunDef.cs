@@ -101,10 +101,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validate_6_KeletControlBasicDetails_Events_RezefKizvaUsageOfMimushAsKizva_Description = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validate_6_KeletControlBasicDetails_Teur = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validate_6_KeletControlBasicDetails_Description = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOneString bH_WiseRetUnits_Validtae_6_ListOfFinalHivunPtoraString_To_PostTecalculateCalculations = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_6_Data_Lt_IsActive_Lt_UsingTagmulimKizvaEventMajorOption_RezefKizvaUsageOfmimushAsKizva_To_Chk_Hafrasha_And_Hivun2Percent = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validate_6_One_AdditionalPropertyForValidationOf_ProgramKayamRezefKizvaUsageOfmimushAsKizva_To_Feed_PostCalcilation_Condition = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_6_One_Kelet_To_Find_Years = new T_BH_ListOfOne_KeletControlBasicDetails();
             // Fills every hierarchy list and control-details object declared above from the
             // program's indexation definition. The order of arguments must match the callee's
             // order, since all of them share two types and a swapped pair would still compile.

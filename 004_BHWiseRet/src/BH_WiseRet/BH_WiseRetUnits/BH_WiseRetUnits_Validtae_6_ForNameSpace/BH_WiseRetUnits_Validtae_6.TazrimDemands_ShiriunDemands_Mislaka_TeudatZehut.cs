@@ -246,7 +246,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
                 BHCET.BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis failValidationControlPropertis = new BHCET.BH_CommonClassesAndTypes_1.T_BH_ValidationControlPropertis();
                 BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString BH_ListOfOneString_OtherInformationRelevantToError = new BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
                 BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_ListOfOneString_Constant BH_ListOfOneString_Constant_ErrorHeaders = new BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_ListOfOneString_Constant();
-                BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString BH_ListOfOneString_ErrorCorrectionInstruction = new BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
                 BHCET.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails KeletControlBasicDetails = new BHCET.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();  
                 BHCET.BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard BH_ListOf_PropertyLevelInErrorWizard = new BHCET.BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard();
                 BHCET.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails PropertyDetails_FirstError = new BHCET.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
@@ -355,7 +354,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
             BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString BH_ListOfOneString_OtherInformationRelevantToError = new BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
             BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_ListOfOneString_Constant BH_ListOfOneString_Constant_ErrorHeaders = new BHCET.BH_CommonClassesAndTypes_Basic_0.T_BH_ListOfOneString_Constant();
             BHWCET.BH_WizeRetClassesAndTypes_11.T_BH_WiseRet_UserDef BH_WiseRet_UserDef = new BHWCET.BH_WizeRetClassesAndTypes_11.T_BH_WiseRet_UserDef();
-            BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString BH_ListOfOneString_ErrorCorrectionInstruction = new BHCET.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
             
             #endregion Declarations
             

@@ -60,7 +60,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_6_ForNameSpace
 
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_6_SingleKeletControlBasicDetails = new T_BH_One_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_6_FinalPropertiesHierarchy = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             bool bH_WiseRetUnits_Validtae_6_ActualBoolRez;
 

@@ -87,12 +87,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             T_BH_ListOfOne_PropertyLevelInErrorWizard temp_3 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_KeletControlBasicDetails temp_4 = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails temp_5 = new T_BH_One_KeletControlBasicDetails();
-            T_BH_ListOfOneString temp_6 = new T_BH_ListOfOneString();
             T_BH_ListOfOne_PropertyLevelInErrorWizard temp_7 = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure temp_8 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
 
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails temp_10 = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 
             T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun temp_11 = new T_BH_ListOfOneProgramMekadmeiHamaratHonLekizvaAndHivun();
@@ -102,7 +100,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
 
             T_BH_LimitationForNehesFinancyDedication temp_13 = new T_BH_LimitationForNehesFinancyDedication();
 
-            T_BH_ListOfOne_KeletControlBasicDetails temp_14 = new T_BH_ListOfOne_KeletControlBasicDetails();
 
 
             int Aux_OneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Index;

@@ -77,9 +77,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_7_ForNameSpace
             int bH_WiseRetUnits_Validtae_7_LocalErrorCount_AfterChk_MainMeshihatKizva;
             int bH_WiseRetUnits_Validtae_7_LocalErrorCount_AfterChk_WhathMeshihatKizva;
 
-            T_BH_ListOfOneString bH_WiseRetUnits_Validtae_7_HierarchyOfProprtiesNamesUntillNow_AfterAdditionFor_StartOfControl = new T_BH_ListOfOneString();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_7_HierarchyOfProprtiesNamesUntillNow_Details_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorDef = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_7_keletControlBasicDetails_Lt_MimushPrevoiuosPizuiim_UnderRezefKizva_MajorDef = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             // Only errors of category 3 are counted. Each later stage runs only when this count
             // has not grown since the stage before it, so a stage that adds errors stops every

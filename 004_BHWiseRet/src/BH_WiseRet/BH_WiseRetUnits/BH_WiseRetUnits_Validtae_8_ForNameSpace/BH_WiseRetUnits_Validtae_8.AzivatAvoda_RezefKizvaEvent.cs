@@ -74,11 +74,7 @@ internal static partial class BH_WiseRetUnits_Validtae_8
         T_BH_One_KeletControlBasicDetails Local_T_BH_One_KeletControlBasicDetails_ProgramKayamUnderRezefPizuiimWithoutRezefKizva = new T_BH_One_KeletControlBasicDetails();
         T_BH_One_KeletControlBasicDetails Local_T_BH_One_KeletControlBasicDetails_GlobalRezefPizuiimWithoutRezefKizva = new T_BH_One_KeletControlBasicDetails();
         T_BH_One_KeletControlBasicDetails Local_T_BH_One_KeletControlBasicDetails_Additional = new T_BH_One_KeletControlBasicDetails();
-        T_BH_ListOfOneString Local_ListOfOneString_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOneString();
         T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Local_T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_WThisCustomRequrements = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-        T_BH_ListOfOneString Local_ListOfOne_String_HierarchyOfProprtiesNamesUntillNowWithPensiaMavetTofes = new T_BH_ListOfOneString();
-        T_BH_ListOfOne_KeletControlBasicDetails Local_T_BH_ListOfOne_KeletControlBasicDetails_HierarchyOfProprtiesNamesUntillNow = new T_BH_ListOfOne_KeletControlBasicDetails();
-        T_BH_ListOfOne_PropertyFullErrorWizardDetails Local_T_BH_ListOfOne_PropertyFullErrorWizardDetails_SubErrors_In_EventGroup = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 
         //Start_Get_Control_Basic_Details_For_Tlt_RezefKizva_Event

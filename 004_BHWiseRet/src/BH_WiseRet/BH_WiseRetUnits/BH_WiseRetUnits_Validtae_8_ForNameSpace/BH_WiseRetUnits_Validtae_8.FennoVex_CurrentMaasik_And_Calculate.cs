@@ -238,7 +238,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure _Piece_One_AdditionalPropertyForValidationOf_MuamadBirth
                 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-            var _Piece_ListOfOne_KeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             var _Err_One_AdditionalPropertyForValidationOf_ValidationProcedure_ForRequestWizard =
                 new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

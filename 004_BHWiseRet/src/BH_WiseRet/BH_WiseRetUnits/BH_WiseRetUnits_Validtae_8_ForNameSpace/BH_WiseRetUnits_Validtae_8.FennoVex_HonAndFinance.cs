@@ -67,8 +67,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
             var bH_WiseRetUnits_Validtae_8_PropertyForUse_RelevantPropertiesFullErrorWizardDetails_Nadlan_Ska = new T_BH_One_KeletControlBasicDetails();
             var bH_WiseRetUnits_Validtae_8_One_AdditionalPropertyForValidationOf_DefinsionOfDate_NumDt_RequestedDateOfCalculationDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             var bH_WiseRetUnits_Validtae_8_One_AdditionalPropertyForValidationOf_DefinsionOfDate_NumDt_DeathDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
-            var bH_WiseRetUnits_Validtae_8_62__5_1_ListOfOne_KeletControlBasicDetails_IrGrid_ForCheckAfterValidation = new T_BH_ListOfOne_KeletControlBasicDetails();
-            var bH_WiseRetUnits_Validtae_8_KeletControlBasicDetails_Or_ListOfOne_KeletControlBasicDetails_ForIrGridValidation = new T_BH_ListOfOneString();
             var bH_WiseRetUnits_Validtae_8_One_AdditionalPropertyForValidationOf_DefinsionOfDate_NumDt_BirthDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             var Local_BH_WiseRetUnits_Validtae_8_BasicDetailsForWizardReturnFormBH = new T_BH_WiseRet();
             // Fills the birth-date descriptor whose first error-wizard entry supplies the property

@@ -38,12 +38,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
 
             // Reused on every pass of the loop to hold the path of the entry being checked.
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validate_8_HierarchyOfProprtiesNamesUntillNow_DetailedPtorRequest_Copy_To_Use_In_Bedika = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validate_8_ListOfKeletControlBasicDetails = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validate_8_ListOfPropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             String bH_WiseRetUnits_Validate_8_EndPartSBPHiddenString_Copy = "";
 
-            T_BH_ListOfOneString vaid123FinalOptionStringHierarchyOfProprtiesNames_Copy_For_AllManakim_Or_SingleManak = new T_BH_ListOfOneString();
 
             // Both counts start at zero and are set only inside the active branch.
             Int32 numberOfErrorsBeforeValidations = 0;

@@ -80,10 +80,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
             T_BH_One_KeletControlBasicDetails BH_WiseRetUnits_Validtae_8_KeletControlBasicDetails_ControlPropertis = new T_BH_One_KeletControlBasicDetails();
             T_BH_One_KeletControlBasicDetails BH_WiseRetUnits_Validtae_8_KeletControlBasicDetails_ProgramKayamUsingTagmulimKizva_Data = new T_BH_One_KeletControlBasicDetails();
 
-            T_BH_ListOfOne_KeletControlBasicDetails BH_WiseRetUnits_Validtae_8_KeletControlBasicDetails_List_ForPassingToError = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails BH_WiseRetUnits_Validtae_8_KeletControlBasicDetails_ListForWarning = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
-            T_BH_ListOfOneString BH_WiseRetUnits_Validtae_8_ListOfOneString_WarningDetails = new T_BH_ListOfOneString();
 
             T_BH_ListOfOne_PropertyLevelInErrorWizard BH_WiseRetUnits_Validtae_8_HierarchyOfProprtiesNamesUntillNow_WithoutTheFirstChildrenManakimToBeInMechaniChild = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
@@ -92,8 +89,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_8_ForNameSpace
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_8_One_AdditionalPropertyForValidationOf_ProgramKayamUsingTagmulimKizva_WithoutControlProperty_Lt_IsActive_Data = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BH_WiseRetUnits_Validtae_8_One_AdditionalPropertyForValidationOf_ProgramKayamUsingTagmulimKizva_WithoutControlProperty_Lt_ReasonForNotActive_Data = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-            T_BH_ListOfOne_KeletControlBasicDetails BH_WiseRetUnits_Validtae_8_KeletControlBasicDetails_List_ForPassingToWarning = new T_BH_ListOfOne_KeletControlBasicDetails();
-            T_BH_ListOfOneString BH_WiseRetUnits_Validtae_8_ListOfOneString_ErrorDetails = new T_BH_ListOfOneString();
 
             // This single hivun-definition list is created once and passed to every per-program
             // call, so entries can build up across programs.

@@ -52,10 +52,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_9_Obj_T_BH_One_KeletControlBasicDetails_6 = new T_BH_One_KeletControlBasicDetails ();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_9_Obj_T_BH_One_KeletControlBasicDetails_7 = new T_BH_One_KeletControlBasicDetails ();
             T_BH_One_KeletControlBasicDetails bH_WiseRetUnits_Validtae_9_Obj_T_BH_One_KeletControlBasicDetails_8 = new T_BH_One_KeletControlBasicDetails ();
-            T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_9_Obj_T_BH_ListOfOne_KeletControlBasicDetails_1 = new T_BH_ListOfOne_KeletControlBasicDetails ();
             T_BH_ListOfOne_PropertyLevelInErrorWizard bH_WiseRetUnits_Validtae_9_Obj_T_BH_ListOfOne_PropertyLevelInErrorWizard_1 = new T_BH_ListOfOne_PropertyLevelInErrorWizard ();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_9_Obj_AdditionalPropertyForValidation = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure ();
-            T_BH_ListOfOneString bH_WiseRetUnits_Validtae_9_FromVB6_29_Count_2_ListOfStr_RetVal = new T_BH_ListOfOneString ();
             T_BH_ListOfOneString bH_WiseRetUnits_Validtae_9_FromVB6_29_Count_2_ListOfStr_General = new T_BH_ListOfOneString ();
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_9_Lst_PropertyFullErrorWizardDetails = new T_BH_ListOfOne_PropertyFullErrorWizardDetails ();
             T_BH_ListOfOne_KeletControlBasicDetails bH_WiseRetUnits_Validtae_9_Obj_T_BH_ListOfOne_KeletControlBasicDetails_Dummy = new T_BH_ListOfOne_KeletControlBasicDetails ();

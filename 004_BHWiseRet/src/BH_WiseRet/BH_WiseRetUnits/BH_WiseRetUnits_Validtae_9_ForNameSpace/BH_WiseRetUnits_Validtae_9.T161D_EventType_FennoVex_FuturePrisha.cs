@@ -49,8 +49,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
 
             // Separate hierarchy lists for birth date and sex, so entries added for one property
             // never appear under the other.
-            T_BH_ListOfOne_PropertyLevelInErrorWizard BWU_Validate_Local_HierarchyOfProprtiesNamesUntil_NumDt_BirthDate = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard BWU_Validate_Local_HierarchyOfProprtiesNamesUntil_Lt_Sex = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
             // One set of basic control details per property, created fresh on every call.
             T_BH_One_KeletControlBasicDetails BWU_Validate_Local_One_KeletControlBasicDetails_NumDt_BirthDate = new T_BH_One_KeletControlBasicDetails();
@@ -61,10 +59,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BWU_Validate_Local_One_AdditionalPropertyForValidationOf_NumDt_BirthDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
             // The sex property gets a list of control details as well as a single entry.
-            T_BH_ListOfOne_KeletControlBasicDetails BWU_Validate_Local_ListOfOne_KeletControlBasicDetails_Lt_Sex = new T_BH_ListOfOne_KeletControlBasicDetails();
 
             // Full error details for the birth date start empty on each call.
-            T_BH_ListOfOne_PropertyFullErrorWizardDetails BWU_Validate_Local_PropertyFullErrorWizardDetails_NumDt_BirthDate = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
             // Built locally in the same way as the birth date one, separate from the sex argument.
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BWU_Validate_Local_One_AdditionalPropertyForValidationOf_Lt_Sex = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

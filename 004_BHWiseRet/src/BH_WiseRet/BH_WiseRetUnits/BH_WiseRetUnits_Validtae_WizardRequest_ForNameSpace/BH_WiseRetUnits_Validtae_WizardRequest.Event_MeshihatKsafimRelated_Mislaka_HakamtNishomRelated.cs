@@ -268,7 +268,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
 					var bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_BasicTest_Template = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 					var bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_ForVariables_Template = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 					var bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_PresenceOfFiles_Template = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-					var bH_WiseRetUnits_Validtae_WR_HierarchyOfProprtiesNamesUntillNow_ResponseKinds_Template = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
 
 
 			

@@ -92,7 +92,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_StatuSheavraLezaz_ResisraGormimRelevantim_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_TarichTchilatIcuv_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_ShlavYomimOvdimMinMeavedKeTaktanut_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_ShlavYomimOvdimMeavedKeTaktanut_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_SibaLhichulMinMeavedKeTaktanut_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_SibaLhichulMeavedKeTaktanut_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_ShonotItem_VeAklaganSheyMechalecetEtHadin_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
@@ -158,16 +157,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_WizardRequest_ForN
             // This list starts empty and becomes the path down to AllEventGroups. The helper at
             // line 150 seeds it, and the AllEventGroups call at line 154 extends it by ref.
             T_BH_ListOfOne_PropertyLevelInErrorWizard l_BH_WiseRet_HierarchyOfProprtiesNamesUntillNow_GetEvents_AllEventGroups_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_PrtiHargash_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_PrtiEyone_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_HandasatNosah_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_TeurHishuv_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_HeskamAhidSegirHetzeahaKeraamon_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_AhuzInhalannOveed_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_HakamtHaAhzkalannBeKaMesasPerati_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_HakamtChevratTelnofen_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_TeurPeyulHeanakaBeAgah_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
-            T_BH_ListOfOne_PropertyLevelInErrorWizard l_HierarchyOfProprtiesNamesUntillNow_PropertyThatRepresentedBy_List_AllEventGroupsItem_ListEvents_TeurPeyulhAhazaratHatakbulMeearechGova_HierarchyUntillNow = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
             // These control-details objects use the same naming scheme as the lists declared just
             // above. The call at line 154 takes its arguments from the set declared from line 130
             // onward.

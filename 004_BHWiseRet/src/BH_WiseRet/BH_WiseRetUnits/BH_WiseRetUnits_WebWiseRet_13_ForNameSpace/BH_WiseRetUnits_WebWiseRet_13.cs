@@ -40,9 +40,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_13_ForNameSpace
 
             T_BH_FormIdentification ref_BH_WiseRetUnits_WebWiseRet_13_ReturnFormIdentification)//Output
         {
-            T_BH_ListOfOneReportLine T_BH_WiseRet_WebWiseRet_Execute_FennoVex_PrepareAndActualExecute_ListOfOneReportLine = new T_BH_ListOfOneReportLine();
 
-            T_BH_ListOfOneReportLine_Pelet T_BH_WiseRet_WebWiseRet_Execute_FennoVex_PrepareAndActualExecute_ListOfOneReportLine_Pelet = new T_BH_ListOfOneReportLine_Pelet();
 
             T_BH_WiseRet_AzivatAvodaEvent_Finalization_Kelet T_BH_WiseRet_WebWiseRet_Execute_FennoVex_PrepareAndActualExecute_WebWiseret_Finalization = new T_BH_WiseRet_AzivatAvodaEvent_Finalization_Kelet();
 
@@ -50,7 +48,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_WebWiseRet_13_ForNameSpace
 
             T_BH_WiseRet_WebWiseRet_Kelet T_BH_WiseRet_WebWiseRet_Execute_FennoVex_PrepareAndActualExecute_WebWiseRet = new T_BH_WiseRet_WebWiseRet_Kelet();
 
-            T_BH_ListOfOneString T_BH_WiseRet_WebWiseRet_Execute_FennoVex_PrepareAndActualExecute_ListOfOneString = new T_BH_ListOfOneString();
             //Step 1 Update  WebWiseret   T_BH_WiseRet_WysePrisha
             BH_WiseRetUnits_WebWiseRet_5.P_BH_WiseRet_Put_WebWiseRet_Into_FennoVex(ref_BH_WiseRetUnits_WebWiseRet_13_Kelet.WebWiseRet, ref_BH_WiseRetUnits_WebWiseRet_13_Kelet.FennoVex_WiseRet);
             // Step 2: Date onliy whit Prsha fields

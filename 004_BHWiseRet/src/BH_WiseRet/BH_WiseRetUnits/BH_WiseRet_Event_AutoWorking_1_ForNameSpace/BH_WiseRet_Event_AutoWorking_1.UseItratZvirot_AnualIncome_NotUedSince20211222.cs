@@ -164,7 +164,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             // from the income without one-time items.
             T_BH_ListOfOneDouble AnualIncomeViaListOfKey1_BeforeAdditionWithoutAtarat = new T_BH_ListOfOneDouble();//12022.12.21a
             T_BH_ListOfOneDouble AnualIncomeViaListOfKey1_AfterAdditionWithAtarat = new T_BH_ListOfOneDouble();;//29.09.2
-            T_BH_ListOfOneDouble TempMakberetListOfAmounts_NotUedSince_20211230 = new T_BH_ListOfOneDouble();//26.09,2
             int indexIn_bH_WiseRet_Event_AutoWorking_1_ForwardIncomeT106_PartialSolution;
             for (int posIndex = 0; posIndex < bH_WiseRet_Event_AutoWorking_1_AllBut_HadPeami_IncomeMeyegiaIshit_AnualIncomeDetails.Count; posIndex++)//7.06.21
             {

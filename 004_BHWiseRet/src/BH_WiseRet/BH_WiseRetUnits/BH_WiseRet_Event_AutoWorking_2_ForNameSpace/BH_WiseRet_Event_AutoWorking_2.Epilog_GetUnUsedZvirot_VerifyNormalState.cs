@@ -77,7 +77,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
             #region Local ErrorWizard
 
-            T_BH_ListOfOneString m_ListOfOne_ErrorWizardMessages = new T_BH_ListOfOneString();
 
             #endregion /// Local ErrorWizard
 

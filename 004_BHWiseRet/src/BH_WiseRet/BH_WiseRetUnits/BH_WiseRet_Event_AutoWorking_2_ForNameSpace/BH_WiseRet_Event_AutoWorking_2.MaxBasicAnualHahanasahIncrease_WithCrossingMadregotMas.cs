@@ -48,7 +48,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 			// tax that is not zero.
 			bool When_CalculationIsPossible_And_BrutoAmountUsedToPayTax_Is_NotZero;
 			 
-			T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami Total_Shotef_And_AllMaanakim_AllYears = new T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami();
 			T_BH_DetailsForCalculation_RequiredExtraBrutoAmount_From_RequiredExtraNetoAmount_On_HahanasahMeyegiahIshsit_WithPrisa_WhenPartOfBrutoIsPatur DetailsIn_T_BH_DetailsForCalculation_RequiredExtraBrutoAmount_From_RequiredExtraNetoAmount_On_HahanasahMeyegiahIshsit_WithPrisa = new T_BH_DetailsForCalculation_RequiredExtraBrutoAmount_From_RequiredExtraNetoAmount_On_HahanasahMeyegiahIshsit_WithPrisa_WhenPartOfBrutoIsPatur();
 			 
 			// Clears the increase left from an earlier run before the totals are rebuilt.

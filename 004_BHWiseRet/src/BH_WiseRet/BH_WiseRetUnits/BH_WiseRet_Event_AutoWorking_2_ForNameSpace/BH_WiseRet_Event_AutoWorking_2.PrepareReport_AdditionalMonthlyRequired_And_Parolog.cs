@@ -358,8 +358,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 																			)
 		{
 
-		    var LL_BH_ListOfOneReportLine = new T_BH_ListOfOneReportLine();
-		    var LL_BH_ListOfOneReportLine2 = new T_BH_ListOfOneReportLine();
 		    // This header is written straight into the caller's list, so its lines follow whatever
 		    // the list already holds.
 		    ref_bH_WiseRet_Event_AutoWorking_2_Details.AddOne().EnterLine_Empty();

@@ -25,7 +25,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
 
             //-- 261.005.0215
             T_BH_ListOfOneString BH_ListOfOneString1 = new T_BH_ListOfOneString();
-            T_BH_ListOfOneString BH_ListOfOneString2 = new T_BH_ListOfOneString();
 
             //---------------------------------------------------
             B_Exists_BefaalatHonPatur_On_BeseksDerishotSunotLatekun = bH_WiseRet_Event_AutoWorking_2_ListOfOneRequestForTazrim_Final.Is_DirectUseOfHonPatur_InAnyRequest();

@@ -194,7 +194,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             T_BH_ListOfOneTofes106 ref_bH_WiseRet_Event_AutoWorking_3_ForwardIncomeT106
         )
         {
-            T_BH_ListOfOneString BH_KelatBuffet_ListOfOneString = new T_BH_ListOfOneString();
 
             // Each group of source types posts different gross amounts. Rezef kizva sources pass
             // all three pizuiim amounts, while the 2000/1997 mezaka sources pass only the tagmulim

@@ -125,7 +125,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_0_ForNameSpa
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_PairOfAmountWithIndex loT_BH_ListOfOne_PairOfAmountWithIndex_PreliminaryTaxPaymentAmount_B_IsAmountToPayTheTax_SourcesPair = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_PairOfAmountWithIndex(); // used as the precalculated tax that old system sets it, i am not sure it is needed but old systme did it, and i want for now to have all the same results
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet loT_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet_TaxPayment_BackThen__IsAmountToPayTheTax__SourcesTemp = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet();
 
-            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_HivunKizvaMukeret_Quatro_Related loT_BH_ListOfOne_HivunKizvaMukeret_Quatro_Related_EmptyOne = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_HivunKizvaMukeret_Quatro_Related();
 
 
 
@@ -275,7 +274,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_0_ForNameSpa
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet loT_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet_TaxPayment_BackThen__IsAmountToPayTheTax__SourcesTemp = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet();
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet loT_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet_TaxPayment_BackThen__TaxCompensation__SourcesTemp = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_ListOfOne_Aux_SourcesTaxPayment_Kelet();
 
-            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_HivunKizvaMukeret_Quatro_Related loT_BH_ListOfOne_HivunKizvaMukeret_Quatro_Related_EmptyOne = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOne_HivunKizvaMukeret_Quatro_Related();
 
 
 

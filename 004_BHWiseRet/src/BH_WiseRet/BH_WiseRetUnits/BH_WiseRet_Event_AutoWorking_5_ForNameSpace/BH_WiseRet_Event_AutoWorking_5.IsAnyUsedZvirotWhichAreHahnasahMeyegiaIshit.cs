@@ -153,7 +153,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
              BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5.T_BH_WiseRet_ListOfOneMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event_Kelet bH_WiseRet_Event_AutoWorking_5_ProgramMimushCurrentPizuiim, ref int ref_progIndex_InKelet_Actual)
         {
             bool B_IsFoundZviraTypeToMakeTozar;
-            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString pr_ErrorMessage = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneString();
 
             // The index is passed by ref. Whatever position the inner check sets for the matching
             // program is returned to the caller through ref_progIndex_InKelet_Actual, even when

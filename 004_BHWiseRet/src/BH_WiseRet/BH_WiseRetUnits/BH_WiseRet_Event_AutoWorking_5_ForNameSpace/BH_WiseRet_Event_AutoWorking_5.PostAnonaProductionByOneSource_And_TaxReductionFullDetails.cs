@@ -150,7 +150,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_5_ForNameSpace
             // further down.
             T_BH_ListOfOneInteger yearsToBeCalculated = new T_BH_ListOfOneInteger();
             T_BH_ListOfOneInteger preparationsYears = new T_BH_ListOfOneInteger();
-            T_BH_ListOfOneString auxStrings = new T_BH_ListOfOneString();
             // Starting value, passed by ref. The preparations call may replace it before it is
             // used in the selection.
             double preparationsValue = 100;

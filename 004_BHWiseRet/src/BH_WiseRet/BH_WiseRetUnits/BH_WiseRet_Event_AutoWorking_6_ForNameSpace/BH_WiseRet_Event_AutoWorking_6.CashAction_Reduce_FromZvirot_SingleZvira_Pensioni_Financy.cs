@@ -130,7 +130,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
      {
             #region Local variables
               // Never filled or read in this method.
-              T_BH_ListOfOneString     LocalLt_BH_ProgramMessage_ListForUserDisplay = new T_BH_ListOfOneString();
             #endregion Local variables
     
     

@@ -56,9 +56,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_7_ForNameSpace
             bool dedicatedUsageExists;
             bool isMimushPrevoiuosEvent;
 
-            T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet bH_WiseRetRez_IdenticalUsages_Kelet = new T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet();
-            T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet bH_WiseRetRez_DedicatedUsages_Kelet = new T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet();
-            T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet bH_WiseRetRez_DedicatedUsagesTypesOnly_Kelet = new T_BH_ListOfOneMimushNehesFinancy_Usage_Kelet();
 
             T_BH_FormIdentification bH_WiseRet_Event_AutoWorking_7_FormIdentification = new T_BH_FormIdentification();
 

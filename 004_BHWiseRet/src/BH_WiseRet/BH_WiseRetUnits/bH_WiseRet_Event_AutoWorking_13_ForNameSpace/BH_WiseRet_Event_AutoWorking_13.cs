@@ -150,7 +150,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_13_ForNameSpac
             // A new, default instruction object is passed each time the constrained phase resumes.
             // Nothing from earlier passes is carried into it.
             T_BH_WiseRet_SpecialInstructionForTargetAndConstrain SpecialInstructionForTargetAndConstrain = new T_BH_WiseRet_SpecialInstructionForTargetAndConstrain();
-            T_BH_ListOfOneString ListOfOneStringEveryTimeBecomeEmptyAndContainTheBadResultOnly=new T_BH_ListOfOneString ();
 
             BH_WiseRet_Event_AutoWorking_4.P_BH_WiseRet_MimushTargetAndConstrain_AfterUsingHonPaturOnKizvaMezaka_Or_Manak_UpdateTazrimRequests_Prerparation(
 

@@ -68,7 +68,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_27_ForNameSpac
 
 
             // A report line list is created here but not filled or passed on in this method.
-            T_BH_ListOfOneReportLine Lt_Report_Line = new T_BH_ListOfOneReportLine();
 
         }
 

@@ -53,7 +53,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_30_ForNameSpac
         {
             T_BH_WiseRet_DetailsFor_UseItratZvirot bH_WiseRet_Event_AutoWorking_30_Details_For_UseZvirot = new T_BH_WiseRet_DetailsFor_UseItratZvirot();
             T_BH_WiseRet_ListOfOne_RequestForTazrim bH_WiseRet_Event_AutoWorking_30_ListOfOne_RequestForTazrim = new T_BH_WiseRet_ListOfOne_RequestForTazrim();
-            T_BH_WiseRet_ListOfOne_RequestForTazrim bH_WiseRet_Event_AutoWorking_30_ListOfOneRequestForTazrim_Copy = new T_BH_WiseRet_ListOfOne_RequestForTazrim();
             T_BH_ListOfOneString bH_WiseRet_Event_AutoWorking_30_ListOfError = new T_BH_ListOfOneString();
             // This preparation runs before any branch, whatever the target. It fills the
             // pension-minimum auxiliary data from the current request list, so both the

@@ -69,7 +69,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_9_0_ForNameSpa
 
             int bH_WiseRet_Event_AutoWorking_9_0_Nshh_IndexOfMimushCurrentPizuiimParticipating = 0;
             int bH_WiseRet_Event_AutoWorking_9_0_Nshh_IndexOfProgramParticipating = 0;
-            T_BH_ListOfOneString bH_WiseRet_Event_AutoWorking_9_0_Lsh_DescriptionToSend = new T_BH_ListOfOneString();
             // The method chosen for this source program decides the branch. The three paths fill
             // different gross outputs: immediate at the usage date, waiver at the waiver date, or
             // pension plus capitalisation at its own date. Only the chosen output and the shared

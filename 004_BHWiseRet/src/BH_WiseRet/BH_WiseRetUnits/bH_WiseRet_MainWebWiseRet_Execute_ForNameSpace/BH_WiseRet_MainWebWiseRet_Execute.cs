@@ -793,7 +793,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainWebWiseRet_Execute_ForNameSp
             T_BH_WiseRet_UserDef loc_DisplayUserDef = new T_BH_WiseRet_UserDef();
             T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation loc_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
             T_BH_WiseRet     loc_Display = new T_BH_WiseRet();
-            T_BH_ListOfOneString loc_ListOfOneString_2 = new T_BH_ListOfOneString();
             /////////////////////
 
             /////////////////////

@@ -53,7 +53,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_MainWebWiseRet_UpperExecute_ForN
             T_BH_AnonaDef SMALL_Anona = new T_BH_AnonaDef();
             T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation SMALL_ThisFunction_Mods_T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
             DateTime d_WiseDateGimla;
-            T_BH_ListOfOneString common_ListOfWarningsToShowInTheGui = new T_BH_ListOfOneString();
             T_BH_WiseRet SMALL_WiseRet = new T_BH_WiseRet();
 
             // Resets the error data so the calculation starts as available; every later stage is

@@ -323,7 +323,6 @@ namespace BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8
         {
             bool B_Return;
             string S_ExplainationFor_Lt_ManakType_Is_Lt_HarataFromRezefKizva;
-            T_BH_ListOfOneString ListOfStringForDebug = new T_BH_ListOfOneString();
 
             B_Return = false;
 

@@ -425,7 +425,6 @@ bH_WiseRetPelet_1_FullData.KizvaPturaAfterOvdanPtorFromManakAndHivunimPturim, 2)
         {
 
 
-            T_BH_WiseRet_ListOfOneYearPrisaDetail  Ltr_ListOfOneYearPrisaDetail= new T_BH_WiseRet_ListOfOneYearPrisaDetail();        
 
 
 

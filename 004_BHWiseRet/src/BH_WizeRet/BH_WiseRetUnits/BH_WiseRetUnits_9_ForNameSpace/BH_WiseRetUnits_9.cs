@@ -347,7 +347,6 @@ namespace BH_WizeRet.BH_WiseRetUnits.BH_WiseRetUnits_9_ForNameSpace
             #region Var
             bool bH_WiseRetUnits_9_IsFutureAzivatAvoda;
 
-            T_BH_ListOfOneString bH_WiseRetUnits_9_ListOfOneString = new T_BH_ListOfOneString();
             #endregion
 
             // The major option is copied before anything else runs, so the original value is kept
