@@ -393,7 +393,6 @@ namespace BH_WizeRet_Gui.Components
             if (!(rootControl is IGuiBindable))
             {
                 // Traverse the hierarchy until we find a bindable containing control and keep searching
-                List<Control> controls = new List<Control>();
 
                 Control[] bindables = GetBindablesRecursively(rootControl);
 
