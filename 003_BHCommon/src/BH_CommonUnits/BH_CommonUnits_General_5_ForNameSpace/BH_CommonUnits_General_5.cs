@@ -17,10 +17,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_5_ForNameSpace
         string bH_CommonUnits_General_5_S_DateForStartDate_MinAvailableinThisCase, DateTime bH_CommonUnits_General_5_DateForStopDate_MaxAvailableinThisCase, string bH_CommonUnits_General_5_S_DateForStopDate_MaxAvailableinThisCase,
         T_BH_DetailsRequiredForPtorMasNehehOnHahanasahAccordingTo_9_5 ref_BH_CommonUnits_General_5_DetailsRequiredForTkufatPtorMasNehehOnHahanasah)
         {
-            DateTime DateStartDate_MinAvailableinThisCase = BH_CommonConst_0.L_BH_DefaultDate;
             DateTime DateActualTkufaStart = BH_CommonConst_0.L_BH_DefaultDate;
             DateTime DateActualTkufaEnd = BH_CommonConst_0.L_BH_DefaultDate;
-            DateTime NumDt_LocalDateForEnd = BH_CommonConst_0.L_BH_DefaultDate;
             DateTime NumDt_LocalDateForStart = BH_CommonConst_0.L_BH_DefaultDate;
 
             // The start option is set to a specific date before the call, so it is already in
