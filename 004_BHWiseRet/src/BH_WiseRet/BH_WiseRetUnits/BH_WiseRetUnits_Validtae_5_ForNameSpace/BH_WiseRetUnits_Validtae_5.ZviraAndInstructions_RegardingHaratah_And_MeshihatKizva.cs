@@ -55,7 +55,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_5_ForNameSpace
 
             int BH_WiseRetUnits_Validtae_5_ErrorData_CountPresentErrors = 0;
 
-            string BH_WiseRetUnits_Validtae_5_Suffix_Final = BH_WiseRetUnits_Validtae_5_Suffix;
 
 
 
