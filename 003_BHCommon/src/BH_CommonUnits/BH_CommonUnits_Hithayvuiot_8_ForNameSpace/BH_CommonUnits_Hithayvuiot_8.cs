@@ -36,7 +36,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Hithayvuiot_8_ForNameSpace
             // 
             Int32 LocNum_NumOfYears;
 
-            // This local list is never passed on or read in this method.
 
             //
             // Procedure Body

@@ -37,7 +37,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_ProgramKayam_4_ForNameSpace
             // which takes the non-Kelet types, can be reused.
             T_BH_OneMezahehMaavid BH_CommonUnits_ProgramKayam_4_MezahehKupaMerkazit = new T_BH_OneMezahehMaavid();
             T_BH_ProgramGeneralDetailsForMeshihatKsafim BH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails = new T_BH_ProgramGeneralDetailsForMeshihatKsafim();
-            // Never passed to anything in this method.
             BH_CommonKeletUnit_1.P_BH_Put_T_BH_OneMezahehMaavid_Kelet_Into_T_BH_OneMezahehMaavid(bH_CommonUnits_ProgramKayam_4_MezahehKupaMerkazit_Kelet, BH_CommonUnits_ProgramKayam_4_MezahehKupaMerkazit);
             BH_CommonKeletUnit_2.P_BH_Put_T_BH_ProgramGeneralDetailsForMeshihatKsafim_Kelet_Into_T_BH_ProgramGeneralDetailsForMeshihatKsafim(bH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails_Kelet, BH_CommonUnits_ProgramKayam_4_ProgramGeneralDetails);
             retRetVal = BH_CommonUnits_ProgramKayam_3.F_BH_PreparePizuiimSourceString_From_T_BH_ProgramGeneralDetailsForMeshihatKsafim_And_T_BH_OneMezahehMaavid_ForKupaMerkazit_And_Mezuman

@@ -284,8 +284,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace
 			// j, and the company name.
 			String S_InitialString_1, S_InitialString_2, S_InitialString_3;
 			T_BH_ListOfOne_PropertyFullErrorWizardDetails L_RelevantPropertieslevelInErrorWizard = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
-			// L_StringDataFullError1 is never filled or passed on. Only L_StringDataFullError2
-			// reaches the error.
 			T_BH_ListOfOneString L_StringDataFullError2 = new T_BH_ListOfOneString();
 			// Passed empty to the error builder. This check has no extra controls in the same
 			// hierarchy, and it also passes an empty hierarchy list.

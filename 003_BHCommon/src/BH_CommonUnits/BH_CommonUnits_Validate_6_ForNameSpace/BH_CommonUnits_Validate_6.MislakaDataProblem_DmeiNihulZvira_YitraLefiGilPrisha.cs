@@ -258,7 +258,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
 
             T_BH_ListOfOneString l_bH_CommonUnits_Validate_6_ErrorStringList_With_MislakaDataLine = new T_BH_ListOfOneString();
             T_BH_ListOfOneString l_bH_CommonUnits_Validate_6_ErrorStringList_OnlyMislakaError = new T_BH_ListOfOneString();
-            // This empty level list is created but not used by the shown calls.
 
 
 
@@ -413,7 +412,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             T_BH_ListOfOneString l_BH_CommonUnits_Validate_6_ErrorStringList_IncreasedByVarious = new T_BH_ListOfOneString();
 
 
-            // This empty list is created but not passed to any shown call.
 
             BH_CommonUnits_Mislaka_1.P_BH_Mislaka_ChkProblemsRegarding_GeneralProgramKayam
                 (

@@ -63,8 +63,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace
             BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails BH_1D_T_BH_KeletControlBasicDetails_NumDt_KizvatZiknaStartDate_Local = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails();
 
             BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails BH_1L_T_BH_KeletControlBasicDetails_ListOfOne_KeletControlBasicDetails_ForErrorMessage_Local = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();
-            // Kept empty throughout. It is passed wherever a helper needs a list of related
-            // properties but none apply.
 
             BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails BH_1L_T_BH_KeletControlBasicDetails_This_Control_Itself_Local = new BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails();
             // An empty list passed to helpers that attach no related properties. It is never

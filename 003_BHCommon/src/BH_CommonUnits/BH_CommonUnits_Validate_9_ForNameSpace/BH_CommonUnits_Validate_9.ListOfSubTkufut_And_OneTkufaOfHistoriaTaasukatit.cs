@@ -133,7 +133,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_9_ForNameSpace
                     S_HierarchyOfProprtiesNamesUntillNowStart.CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(S_HierarchyOfProprtiesNamesUntillNowTemp, dalnoDorUnits_Validate_9_KeletControlBasicDetails_Period_PeriodInCaseOfMisraHelkit);
                 }
 
-                // Created on every pass but never used.
 
                 T_BH_LimitationFor_Tlt_BH_EndTkufa S_LimitationFor_Tlt_BH_EndTkufa = new T_BH_LimitationFor_Tlt_BH_EndTkufa();
                 T_BH_LimitationFor_Tlt_BH_StartTkufa S_LimitationFor_Tlt_BH_StartTkufa = new T_BH_LimitationFor_Tlt_BH_StartTkufa();

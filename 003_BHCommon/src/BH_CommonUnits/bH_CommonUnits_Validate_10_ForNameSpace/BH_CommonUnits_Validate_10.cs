@@ -23,8 +23,6 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
         T_BH_ValidationControlPropertis bH_CommonUnits_Validate_10_ValidationControlPropertis,
         T_BH_ErrorData bH_CommonUnits_Validate_10_ErrorData) 
       {
-        // Five property-level lists are created locally and never attached to any parameter, so
-        // nothing added here would reach the caller.
         // These five control-detail records are likewise local and unused; after the call returns,
         // nothing refers to them.
         T_BH_One_KeletControlBasicDetails v__T1_1 = new T_BH_One_KeletControlBasicDetails();

@@ -122,8 +122,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_17_ForNameSpace
 
       T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_Director = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-      // The General list is never passed to any call here. The Interest list is passed only to the
-      // Interest stage.
+      // The Interest list is passed only to the Interest stage.
       T_BH_ListOfOne_PropertyFullErrorWizardDetails List_T_BH_ListOfOne_PropertyFullErrorWizardDetails_Interest_AtMatbea = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
       T_BH_SpecialCalssFor_SpecificAddditinalGeneralProgramKayam_InsuranceAdif T_BH_SpecialCalssFor_SpecificAddditinalGeneralProgramKayam_InsuranceAdif_General = new T_BH_SpecialCalssFor_SpecificAddditinalGeneralProgramKayam_InsuranceAdif();

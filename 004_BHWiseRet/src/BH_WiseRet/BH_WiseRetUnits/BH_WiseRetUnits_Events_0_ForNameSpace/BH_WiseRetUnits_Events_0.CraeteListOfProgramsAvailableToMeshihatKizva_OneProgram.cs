@@ -157,7 +157,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_0_ForNameSpace
         /// </summary>
         public static bool F_BH_WiseRet_Does_Lt_MainHivunOptionRequest_IsPercentage(Tlt_BH_WiseRest_MainHivunOptionRequest bH_WiseRetUnits_Events_0_Lt_MainHivunOptionRequest)
         {
-            // This local is created but never read, and does not affect the result.
             bool f_RetVal = false;
             switch (bH_WiseRetUnits_Events_0_Lt_MainHivunOptionRequest)
             {

@@ -148,7 +148,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
 
         {
             double v_PensiaPtora;
-            // Created but not used further in this method.
 
             ref_bH_WiseRetUnits_Events_1_ItratKizva_Mukeret = bH_WiseRetUnits_Events_1_AllPrograms_MaxAvailable_Mukeret;
             ref_bH_WiseRetUnits_Events_1_ItratKizva_Mezaka = bH_WiseRetUnits_Events_1_AllPrograms_MaxAvailable_Mezaka;

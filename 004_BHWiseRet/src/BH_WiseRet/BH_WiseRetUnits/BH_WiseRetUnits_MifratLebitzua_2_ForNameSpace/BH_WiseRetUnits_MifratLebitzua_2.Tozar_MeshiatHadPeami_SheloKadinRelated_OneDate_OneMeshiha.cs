@@ -66,7 +66,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
             )
             {
 
-            //bool - property 
 
             //ProgramGeneralDetails for hadpeami masks  and procedures and functions 
             T_BH_SimpleGuiLevel_GeneralProgramKayam ObjSimpleGuiLevel_GeneralProgramKayam = new

@@ -177,7 +177,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             T_BH_ListOfOne_PropertyFullErrorWizardDetails bH_WiseRetUnits_Validtae_3_Local_RelevantListOfPropertyFullErrorWizardDetails_ShkiatNishom = new T_BH_ListOfOne_PropertyFullErrorWizardDetails();
 
 
-            // This list is created but never passed on or read in this method.
 
             // Each group validation fills its own additional-property object. All nine are handed
             // to the at-least-one-event check afterwards, so none of them may be shared between
@@ -192,7 +191,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_3_ForNameSpace
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_3_AdditionalPropertyForValidation_MeshihatKsafimEvent = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure bH_WiseRetUnits_Validtae_3_AdditionalPropertyForValidation_NishomEvent = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-            // This list is created but never passed on or read in this method.
 
 
 

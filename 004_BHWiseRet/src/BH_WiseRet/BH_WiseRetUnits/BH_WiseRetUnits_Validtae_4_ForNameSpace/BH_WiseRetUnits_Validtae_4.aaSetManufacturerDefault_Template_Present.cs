@@ -109,8 +109,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_4_ForNameSpace
             
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure AdditionalPropertyForValidation_PresentTaasukaAndMaasik_OldestStartDate2 = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-            // Empty lists and holders made on every call. They are not passed to the fill or to
-            // the validation below.
 
 
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure Additional_STR_PropertyForValidationOf_ValidationProcedure_InitializeValue = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

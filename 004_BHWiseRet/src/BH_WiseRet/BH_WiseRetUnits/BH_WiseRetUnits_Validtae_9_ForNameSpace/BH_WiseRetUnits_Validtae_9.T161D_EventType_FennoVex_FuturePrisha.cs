@@ -47,8 +47,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
             // Holds the error count computed in the last step; it is assigned only there.
             int I;
 
-            // Separate hierarchy lists for birth date and sex, so entries added for one property
-            // never appear under the other.
 
             // One set of basic control details per property, created fresh on every call.
             T_BH_One_KeletControlBasicDetails BWU_Validate_Local_One_KeletControlBasicDetails_NumDt_BirthDate = new T_BH_One_KeletControlBasicDetails();
@@ -58,9 +56,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_9_ForNameSpace
             // object is not the one held here.
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BWU_Validate_Local_One_AdditionalPropertyForValidationOf_NumDt_BirthDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
 
-            // The sex property gets a list of control details as well as a single entry.
 
-            // Full error details for the birth date start empty on each call.
 
             // Built locally in the same way as the birth date one, separate from the sex argument.
             T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure BWU_Validate_Local_One_AdditionalPropertyForValidationOf_Lt_Sex = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();

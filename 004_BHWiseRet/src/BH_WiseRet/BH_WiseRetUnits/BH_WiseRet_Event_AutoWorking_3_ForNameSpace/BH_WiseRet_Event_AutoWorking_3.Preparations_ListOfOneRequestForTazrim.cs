@@ -322,7 +322,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
             T_BH_ListOfOneSimpleKizva bH_WiseRet_Event_AutoWorking_3_ListOfOneMimushNehesFinancy_SimpleKizva = new T_BH_ListOfOneSimpleKizva();
             T_BH_ListOfOneSimpleAnona bH_WiseRet_Event_AutoWorking_3_ListOfOneMimushNehesFinancy_SimpleAnona = new T_BH_ListOfOneSimpleAnona();
             T_BH_ListOfOneFutureHadPeami bH_WiseRet_Event_AutoWorking_3_ListOfOneMimushNehesFinancy_FutureHadpeami = new T_BH_ListOfOneFutureHadPeami();
-            // These two one-time lists are created but are not passed to any call in this method.
 
             // Splits the present commitments and the cash-flow demands into three lists: pensions,
             // annuities and one-time amounts. Only events between the calculation date and the

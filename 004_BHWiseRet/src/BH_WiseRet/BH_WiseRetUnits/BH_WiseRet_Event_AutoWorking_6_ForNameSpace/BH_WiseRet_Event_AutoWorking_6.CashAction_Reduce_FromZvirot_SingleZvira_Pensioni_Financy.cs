@@ -129,7 +129,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                                          )
      {
             #region Local variables
-              // Never filled or read in this method.
             #endregion Local variables
     
     

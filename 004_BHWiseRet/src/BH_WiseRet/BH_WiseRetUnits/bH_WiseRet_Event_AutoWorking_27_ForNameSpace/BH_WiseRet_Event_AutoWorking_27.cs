@@ -67,7 +67,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.bH_WiseRet_Event_AutoWorking_27_ForNameSpac
                    bH_WiseRet_Event_AutoWorking_27_UnUsedHonPaturDetails = new T_BH_WiseRet_UnUsedHonPaturAndHayavThatCanUseItDetails();
 
 
-            // A report line list is created here but not filled or passed on in this method.
 
         }
 
