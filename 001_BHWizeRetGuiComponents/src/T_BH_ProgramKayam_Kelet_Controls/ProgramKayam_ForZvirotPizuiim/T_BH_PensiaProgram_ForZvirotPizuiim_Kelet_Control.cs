@@ -82,7 +82,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
                 return;
 
             // Pensia type
-            t_BH_PensiaMesubsedetPost1995_Kelet_Control1.LinkData(_data.MesubsedetPost1995, T_BH_ProgramKayam_Kelet_Controls_Context.PensiaKlalitPost1995, T_BH_ProgramType_Context.ProgramType_NotHadPeami_Details);
+            t_BH_PensiaMesubsedetPost1995_Kelet_Control1.LinkData(_data.MesubsedetPost1995, T_BH_ProgramKayam_Kelet_Controls_Context.PensiaMesubsedetPost1995, T_BH_ProgramType_Context.ProgramType_NotHadPeami_Details);
             t_BH_PensiaKlalitPost1995_Kelet_Control1.LinkData(_data.KlalitPost1995, T_BH_ProgramKayam_Kelet_Controls_Context.PensiaKlalitPost1995, T_BH_ProgramType_Context.ProgramType_NotHadPeami_Details);
             t_BH_PensiaVatikaBahesder_Kelet_Control1.LinkData(_data.VatikaBahesder, T_BH_ProgramKayam_Kelet_Controls_Context.PensiaVatikaBahesder, T_BH_ProgramType_Context.ProgramType_NotHadPeami_Details);
             t_BH_PensiaVatikaMeuzenet_Kelet_Control1.LinkData(_data.VatikaMeuzenet, T_BH_ProgramKayam_Kelet_Controls_Context.PensiaVatikaMeuzenet, T_BH_ProgramType_Context.ProgramType_NotHadPeami_Details);
