@@ -120,10 +120,9 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
             // created before the data is pushed into it.
             if (tabControl22.SelectedIndex >= 0)
                 tabControl22_Selecting(tabControl22, new TabControlCancelEventArgs(tabControl22.TabPages[tabControl22.SelectedIndex], tabControl22.SelectedIndex, false, TabControlAction.Selecting));
-            for (int i = 0; i < tabControl22.TabCount; i++)
-            {
-                SetTabText(tabControl22.TabPages[i], i);
-            }
+            // The title is refreshed even while the page is hidden, as the visibility update below
+            // may show it again.
+            SetTabText(t_BH_KupatGemelRegila_Kelet_Control1.Parent as TabPage, 0);
             t_BH_KupatGemelRegila_Kelet_Control1.UpdateUIFromData();
             // The regular program tab is shown only when its Lt_Show flag is exactly 1.
             UpdateTabVilibility(tabControl22, t_BH_KupatGemelRegila_Kelet_Control1.Parent as TabPage, _data.Regila.Lt_Show == 1);

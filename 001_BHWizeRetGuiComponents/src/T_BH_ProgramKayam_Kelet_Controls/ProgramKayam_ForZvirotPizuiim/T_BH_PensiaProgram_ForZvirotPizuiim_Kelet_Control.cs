@@ -159,10 +159,18 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
             if (tabControl21.SelectedIndex >= 0)
                 tabControl21_Selecting(tabControl21, new TabControlCancelEventArgs( tabControl21.TabPages[tabControl21.SelectedIndex], tabControl21.SelectedIndex, false, TabControlAction.Selecting));
 
-            // Titles are refreshed on every load so the counts follow the current data.
-            for (int i = 0; i < tabControl21.TabCount; i++)
+            // Titles are refreshed on every load so the counts follow the current data. The hidden
+            // pages are refreshed too, as the visibility update below may show them again.
+            TabPage[] pages = new TabPage[]
             {
-                SetTabText(tabControl21.TabPages[i],i);
+                t_BH_PensiaMesubsedetPost1995_Kelet_Control1.Parent as TabPage,
+                t_BH_PensiaKlalitPost1995_Kelet_Control1.Parent as TabPage,
+                t_BH_PensiaVatikaBahesder_Kelet_Control1.Parent as TabPage,
+                t_BH_PensiaVatikaMeuzenet_Kelet_Control1.Parent as TabPage
+            };
+            for (int i = 0; i < pages.Length; i++)
+            {
+                SetTabText(pages[i],i);
             }
 
             // Pensia type

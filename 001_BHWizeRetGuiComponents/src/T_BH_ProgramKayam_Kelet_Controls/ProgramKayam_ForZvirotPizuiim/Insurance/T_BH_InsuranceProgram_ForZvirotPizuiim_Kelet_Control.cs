@@ -214,10 +214,24 @@ namespace BH_WizeRet_Gui.Components.T_BH_ProgramKayam_Kelet_Controls.ProgramKaya
             if (tabControl20.SelectedIndex >= 0)
                 tabControl20_Selecting(tabControl20, new TabControlCancelEventArgs(tabControl20.TabPages[tabControl20.SelectedIndex], tabControl20.SelectedIndex, false, TabControlAction.Selecting));
 
-            // Titles are refreshed on every data load so each count follows the current data.
-            for (int i = 0; i < tabControl20.TabCount; i++)
+            // Titles are refreshed on every data load so each count follows the current data. The
+            // hidden pages are refreshed too, as the visibility update below may show them again.
+            var pages = new TabPage[] {
+                t_BH_InsuranceKlasiMeoravTrom1991_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceKlasiMeorav1991_1992_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceKlasiGimlaTrom1991_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceKlasiGimla1991_1992_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceAdifTrom1991_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceAdif1991_1992_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceAdifHon_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceAdifKizva2001_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceAdifDallalioHashkaot_Kelet_Control1.Parent as TabPage,
+                t_BH_InsurancePelvovexProfile_Kelet_Control1.Parent as TabPage,
+                t_BH_InsuranceUL_Kelet_Control1.Parent as TabPage,
+            };
+            for (int i = 0; i < pages.Length; i++)
             {
-                SetTabText(tabControl20.TabPages[i], i);
+                SetTabText(pages[i], i);
             }
 
 
