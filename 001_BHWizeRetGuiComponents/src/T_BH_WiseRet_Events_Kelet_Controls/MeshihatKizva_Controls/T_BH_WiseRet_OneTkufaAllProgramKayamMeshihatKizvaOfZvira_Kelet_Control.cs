@@ -41,12 +41,12 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatK
         /// </summary>
         void CreateKidsControlList()
         {
-            ClearFlowPanel(flowLayoutPanel1, _data.ProgramKayamMeshihatKizvaOfZvira.Count, typeof(T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control));
+            ClearFlowPanel(flowLayoutPanel2, _data.ProgramKayamMeshihatKizvaOfZvira.Count, typeof(T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control));
 
             for (int i = 0; i < _data.ProgramKayamMeshihatKizvaOfZvira.Count; i++)
             {
                 var it = _data.ProgramKayamMeshihatKizvaOfZvira[i];
-                var controlTemp = flowLayoutPanel1.Controls[i];
+                var controlTemp = flowLayoutPanel2.Controls[i];
 
                 // A control of any other type makes itemControl null, and LinkData then throws.
                 var itemControl = controlTemp as T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control;
@@ -59,7 +59,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatK
             t_BH_ListOfOneTkufa_Kelet_Control1.UpdateDataFromUI();
 
             // The typed foreach casts every control, so the panel must hold only item controls.
-            foreach (T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control itemControl in flowLayoutPanel1.Controls)
+            foreach (T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control itemControl in flowLayoutPanel2.Controls)
             {
                 itemControl.UpdateDataFromUI();
             }
@@ -74,7 +74,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatK
             // list item.
             CreateKidsControlList();
 
-            foreach (T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control itemControl in flowLayoutPanel1.Controls)
+            foreach (T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control itemControl in flowLayoutPanel2.Controls)
             {
                 itemControl.UpdateUIFromData();
             }
@@ -84,7 +84,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatK
         {
             BindGuiList(t_BH_ListOfOneTkufa_Kelet_Control1, BindUtils.NameOf<BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet>(() => _data.Tkufa_ReadOnly));
 
-            BindGuiList(flowLayoutPanel1, BindUtils.NameOf<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.T_BH_WiseRet_ListOfOneProgramKayamMeshihatKizvaOfZvira_Kelet>(() => _data.ProgramKayamMeshihatKizvaOfZvira));
+            BindGuiList(flowLayoutPanel2, BindUtils.NameOf<BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.T_BH_WiseRet_ListOfOneProgramKayamMeshihatKizvaOfZvira_Kelet>(() => _data.ProgramKayamMeshihatKizvaOfZvira));
         }
 
         private void linkLabelAdd_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

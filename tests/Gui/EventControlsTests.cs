@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_5;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
+using BH_WizeRet_Gui.Components;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.SimpleGuiLevel;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda.SubControls.TagmulimKizva;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
+using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatKizva_Controls;
+using Xunit;
+
+namespace Tests.Gui
+{
+    /// <summary>
+    /// Controls of the event screens, each in a window on an STA thread under Xvfb, with the
+    /// user's clicks made on their links.
+    /// </summary>
+    [Collection("Windows")]
+    public class EventControlsTests
+    {
+        const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static void OnWindowThread(Action<Form> job)
+        {
+            Exception failure = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    using (var form = new Form())
+                    {
+                        job(form);
+                    }
+                }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) throw new Exception("Window job", failure);
+        }
+
+        static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, Flags).GetValue(target);
+        }
+
+        /// <summary>Clicks a link as the user does: its LinkClicked event is raised.</summary>
+        static void ClickLink(object target, string link)
+        {
+            var label = (LinkLabel)Field(target, link);
+            try
+            {
+                typeof(LinkLabel).GetMethod("OnLinkClicked", Flags)
+                    .Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+            }
+            catch (TargetInvocationException e) { throw new Exception(link, e.InnerException); }
+        }
+
+        static void Pump()
+        {
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Answers the next message box with OK once it shows.</summary>
+        static void AnswerOk()
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal);
+                if (box == null) return;
+                timer.Stop();
+                box.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+        }
+
+        // A period of withdrawals with one program: its program control is built in the programs'
+        // panel, and reading the screen back into the data works.
+        [Fact]
+        public void WithdrawalPeriod_OneProgram_ShowsAndReadsBack()
+        {
+            OnWindowThread(form =>
+            {
+                var data = new T_BH_WiseRet_OneTkufaAllProgramKayamMeshihatKizvaOfZvira_Kelet();
+                data.ProgramKayamMeshihatKizvaOfZvira.AddOne();
+
+                var screen = new T_BH_WiseRet_OneTkufaAllProgramKayamMeshihatKizvaOfZvira_Kelet_Control { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LinkData(data);
+                screen.UpdateUIFromData();
+                Pump();
+                screen.UpdateDataFromUI();
+
+                var programs = (Control)Field(screen, "flowLayoutPanel2");
+                Assert.IsType<T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control>(programs.Controls.Cast<Control>().Single());
+            });
+        }
+    }
+}
