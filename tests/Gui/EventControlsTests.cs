@@ -107,5 +107,63 @@ namespace Tests.Gui
                 Assert.IsType<T_BH_WiseRet_OneProgramKayamMeshihatKizvaOfZvira_Kelet_Control>(programs.Controls.Cast<Control>().Single());
             });
         }
+
+        // Exemption events of the 2012 request: the delete link deletes the entry of the selected
+        // tab.
+        [Fact]
+        public void ExemptionEvents_DeleteLink_DeletesTheSelectedEntry()
+        {
+            OnWindowThread(form =>
+            {
+                var data = new T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet();
+                T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet first = data.AddOne();
+                first.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(2015, 1, 1);
+                T_BH_WiseRet_One_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet second = data.AddOne();
+                second.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(2018, 1, 1);
+
+                var screen = new T_BH_WiseRet_ListOfOne_PtorOnManakPizuiimOnKizvaAndHivun_2012_Kelet_Control { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LinkData(data, T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption_Context2.RequestedPtorForMaanakPizuiimKizvaAndHivun);
+                screen.UpdateUIFromData();
+                Pump();
+                var tabs = (TabControl)Field(screen, "bH_TabControlList1");
+                tabs.SelectedIndex = 1;
+                Pump();
+
+                AnswerOk();
+                ClickLink(screen, "linkLabelDelete");
+                Pump();
+
+                Assert.Same(first, data.Single());
+            });
+        }
+
+        // Plans that continue as annuity: the delete link deletes the plan of the selected tab, and
+        // deleting the last one marks the list as having no plans, as delete-all does.
+        [Fact]
+        public void AnnuityContinuationPlans_DeleteLink_DeletesTheSelectedPlan()
+        {
+            OnWindowThread(form =>
+            {
+                var data = new T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva_Kelet();
+                data.Data.AddOne();
+                data.Lt_IsActive = (int)YesNo.Yes;
+
+                var screen = new T_BH_WiseRet_ProgramKayamRezefKizvaUsageOfMimushAsKizva_Kelet_Control { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LinkData(data);
+                screen.UpdateUIFromData();
+                Pump();
+
+                AnswerOk();
+                ClickLink(screen, "linkLabelDelete");
+                Pump();
+
+                Assert.Empty(data.Data);
+                Assert.Equal((int)YesNo.No, data.Lt_IsActive);
+            });
+        }
     }
 }

@@ -50,6 +50,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			this.linkLabelDelete.TabIndex = 4;
 			this.linkLabelDelete.TabStop = true;
 			this.linkLabelDelete.Text = "מחק";
+			this.linkLabelDelete.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelDelete_LinkClicked);
 			// 
 			// Lt_IsActive
 			// 

@@ -163,6 +163,25 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 			}
 		}
 
-
+		private void linkLabelDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			int focusedControlIndex = FocusUtils.GetFocusedChildOfList(bH_TabControlList1);
+			if (focusedControlIndex == -1)
+			{
+				MessageUtils.ShowMessage("לא ניתן למחוק כי אין איבר מסומן", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+			else
+			{
+				var msg = "האם למחוק את " + bH_TabControlList1.TabPages[focusedControlIndex].Text + "?";
+				if (MessageUtils.ShowMessage(msg, string.Empty, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+				{
+					// The open tab's edits are written back before RemoveAt, so the index still
+					// points at the same entry.
+					UpdateDataFromUI();
+					_data.RemoveAt(focusedControlIndex);
+					UpdateUIFromData();
+				}
+			}
+		}
 	}
 }

@@ -143,6 +143,22 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             }
         }
 
+        private void linkLabelDelete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            int focusedControlIndex = FocusUtils.GetFocusedChildOfList(bH_TabControlList1);
+            if (focusedControlIndex == -1) {
+                MessageUtils.ShowMessage("לא ניתן למחוק כי אין איבר מסומן", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            } else {
+                string msg = "האם למחוק את " + bH_TabControlList1.TabPages[focusedControlIndex].Text + "?";
+                if (MessageUtils.ShowMessage(msg, "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK) {
+                    UpdateDataFromUI();
+                    _data.Data.RemoveAt(focusedControlIndex);
+                    // Deleting the last plan sets the flag to No, as delete-all does.
+                    if (_data.Data.Count == 0) _data.Lt_IsActive = (int)YesNo.No;
+                    UpdateUIFromData();
+                }
+            }
+        }
+
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
                 components.Dispose();
@@ -233,6 +249,7 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
             this.linkLabelDelete.TabIndex = 44;
             this.linkLabelDelete.TabStop = true;
             this.linkLabelDelete.Text = "מחק";
+            this.linkLabelDelete.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelDelete_LinkClicked);
             // 
             // linkLabelDeleteAll
             // 
