@@ -165,5 +165,29 @@ namespace Tests.Gui
                 Assert.Equal((int)YesNo.No, data.Lt_IsActive);
             });
         }
+
+        // A single withdrawal of contributions: the annuity usage panel offers the annuity list of
+        // purposes, not the lump-sum one.
+        [Fact]
+        public void SingleWithdrawal_AnnuityUsagePanel_OffersTheAnnuityPurposes()
+        {
+            OnWindowThread(form =>
+            {
+                ListsValues.ReadListsFile();
+                var data = new T_BH_WiseRet_One_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet();
+                data.Lt_Show_Kizva = 1;
+
+                var screen = new T_BH_WiseRet_One_SimpleGuiLevelMeshihaHadPeamitKadin_Tagmulim_Kelet_Control { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LinkData(data);
+                screen.UpdateUIFromData();
+                Pump();
+
+                var annuity = Field(screen, "t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control_Kizva");
+                var purpose = (ComboBox)Field(annuity, "Lt_IsDedicatedToSomthingInTheFuture");
+                Assert.Same(ListsValues.FennoVex_Tlt_BH_IsDedicatedToSomthingInTheFuture_PreviousPizuiimThatCanBeKizvaKizva, purpose.DataSource);
+            });
+        }
     }
 }

@@ -33,10 +33,10 @@ namespace BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvo
 		{
 			_data = data;
 			t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control_Hon.LinkData(_data.Usage_Hon, BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control.GuiContext.Lt_Show_Hon);
-			// Both sub-panels are linked with the Lt_Show_Hon context, the annuity panel included.
+			// Each sub-panel is linked with its own context, the annuity panel with Lt_Show_Kizva.
 			// The annuity group box's own visibility is decided separately from
 			// _data.Lt_Show_Kizva in SetDataToUI.
-			t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control_Kizva.LinkData(_data.Usage_Kizva, BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control.GuiContext.Lt_Show_Hon);
+			t_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control_Kizva.LinkData(_data.Usage_Kizva, BH_WizeRet_Gui.Components.T_FennoVex.Subs.T_BH_OneMimushNehesFinancy_Usage_Kelet_FennoVex_Control.GuiContext.Lt_Show_Kizva);
 		}
 
 
