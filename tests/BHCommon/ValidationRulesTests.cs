@@ -5,6 +5,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
@@ -180,6 +181,19 @@ namespace Tests.BHCommon
                     new T_BH_ValidationControlPropertis(), new T_BH_ErrorData(), oldest);
             }
             Assert.Equal(new DateTime(2008, 9, 1), oldest.PropertyValueToBeUsed.NumDt_Value);
+        }
+
+        // A guaranteed-yield provident fund's capital savings up to 2006 and from 2006 each point
+        // the error wizard at their own field.
+        [Fact]
+        public void GuaranteedYieldFundCapitalSavings_TillAndFrom2006_PointTheWizardAtTheirOwnFields()
+        {
+            var till2006 = new T_BH_One_KeletControlBasicDetails();
+            var from2006 = new T_BH_One_KeletControlBasicDetails();
+            new T_BH_Tagmulim_KupatGemelTsuaMuvtahat().GetControlBasicDetails(Tlt_BH_Kizva_Or_Manak.Lt_Kizva, new T_BH_UserIdentification(),
+                new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(), till2006, from2006, new T_BH_One_KeletControlBasicDetails());
+            Assert.Equal("NumDb_TagHon_Till2006", till2006.PropertiesForErrorWizard.S_PropertyNameForErrorWizard);
+            Assert.Equal("NumDb_TotalTagHon_From2006", from2006.PropertiesForErrorWizard.S_PropertyNameForErrorWizard);
         }
     }
 }

@@ -193,12 +193,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
             #region NumDb_TotalTagHon_From2006
 
             ref_KeletControlBasicDetails_NumDb_TotalTagHon_From2006.S_PropertyNameInErrorMessages =
-                "תגמולים הון עד 2006";
+                "תגמולים הון משנת 2006";
 
             // This wizard name is the one the wizard uses to find the field, so it must match what
             // the wizard looks up.
             ref_KeletControlBasicDetails_NumDb_TotalTagHon_From2006.PropertiesForErrorWizard.S_PropertyNameForErrorWizard =
-                "NumDb_TagHon_Till2006";
+                "NumDb_TotalTagHon_From2006";
 
             ref_KeletControlBasicDetails_NumDb_TotalTagHon_From2006.NumInt_RequiredPrecision = 2;
 
@@ -214,12 +214,12 @@ namespace BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0
          #region NumDb_TagHon_Till2006
 
          ref_KeletControlBasicDetails_NumDb_TagHon_Till2006.S_PropertyNameInErrorMessages =
-             "תגמולים הון משנת 2006";
+             "תגמולים הון עד 2006";
 
          // This text is the lookup key for this entry in the wizard, so it must stay in step with
          // the wizard.
          ref_KeletControlBasicDetails_NumDb_TagHon_Till2006.PropertiesForErrorWizard.S_PropertyNameForErrorWizard =
-             "TotalTagHon";
+             "NumDb_TagHon_Till2006";
 
          ref_KeletControlBasicDetails_NumDb_TagHon_Till2006.NumInt_RequiredPrecision = 2;
 
