@@ -5,6 +5,8 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_14;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
@@ -12,6 +14,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_6_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_7_ForNameSpace;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
@@ -194,6 +197,29 @@ namespace Tests.BHCommon
                 new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(), till2006, from2006, new T_BH_One_KeletControlBasicDetails());
             Assert.Equal("NumDb_TagHon_Till2006", till2006.PropertiesForErrorWizard.S_PropertyNameForErrorWizard);
             Assert.Equal("NumDb_TotalTagHon_From2006", from2006.PropertiesForErrorWizard.S_PropertyNameForErrorWizard);
+        }
+
+        // The requested net yield of a client who holds a financial policy (error 20010): every
+        // rate runs from 0 to 15, so the policies' rate of 3 passes and one of 20 is refused.
+        static T_BH_ErrorData ValidateAssetInterest(double policiesRate)
+        {
+            var assets = new T_BH_NehasimFinansiim();
+            assets.PolisaFinansit.Lt_IsActive = Tlt_BH_Bool.Lt_True;
+            var interest = new T_BH_AssetInterest_Kelet();
+            interest.SetManufacturerDefault();
+            interest.NumDb_InterestNehasimFinansiim_PolisaFinansit = policiesRate;
+            var errors = new T_BH_ErrorData();
+            BH_CommonUnits_Validate_6.P_BH_Validate_AssetInterest(new T_BH_ProgramKayam(), assets, interest, new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_One_KeletControlBasicDetails(), 2, new T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_ListOfOneString(), new T_BH_ListOfOneString(),
+                20010, new T_BH_ListOfOneString_Constant(), new T_BH_ValidationControlPropertis(), errors);
+            return errors;
+        }
+
+        [Fact]
+        public void FinancialPoliciesYield_InsideItsRange_Passes_AndAboveIt_IsRefused()
+        {
+            Assert.DoesNotContain(ValidateAssetInterest(3).ErrorData, e => e.NumInt_ErrorValue == 20010);
+            Assert.Contains(ValidateAssetInterest(20).ErrorData, e => e.NumInt_ErrorValue == 20010);
         }
     }
 }

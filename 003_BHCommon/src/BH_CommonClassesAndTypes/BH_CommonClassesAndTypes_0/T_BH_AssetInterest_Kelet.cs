@@ -158,6 +158,10 @@ public class T_BH_AssetInterest_Kelet
             ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesNadlan,
         T_BH_One_KeletControlBasicDetails
             ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+        T_BH_One_KeletControlBasicDetails
+            ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+        T_BH_One_KeletControlBasicDetails
+            ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
 
         T_BH_One_KeletControlBasicDetails
             ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_Inheritance
@@ -294,6 +298,36 @@ public class T_BH_AssetInterest_Kelet
         ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot.NumDb_AbsoluteMinValue = 0;
 
 
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit.S_PropertyNameInErrorMessages =
+            "קביעת ריבית נטו - פוליסות פיננסיות";
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit.PropertiesForErrorWizard.S_PropertyNameForErrorWizard =
+            "NumDb_InterestNehasimFinansiim_PolisaFinansit";
+
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit.NumInt_RequiredPrecision = 3;
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit.NumDb_AbsoluteMaxValue = 15;
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit.NumDb_AbsoluteMinValue = 0;
+
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah.S_PropertyNameInErrorMessages =
+            "קביעת ריבית נטו - קופות גמל להשקעה";
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah.PropertiesForErrorWizard.S_PropertyNameForErrorWizard =
+            "NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah";
+
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah.NumInt_RequiredPrecision = 3;
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah.NumDb_RequiredEpsilonForChkingZeroValues = 0.0099;
+
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah.NumDb_AbsoluteMaxValue = 15;
+        ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah.NumDb_AbsoluteMinValue = 0;
+
+
         ref_KeletControlBasicDetails_NumDb_InterestNehasimFinansiim_Inheritance.S_PropertyNameInErrorMessages =
             "קביעת ריבית נטו - ירושות לקבל";
 
@@ -335,6 +369,10 @@ public class T_BH_AssetInterest_Kelet
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_NehesNadlan,
         T_BH_ListOfOne_PropertyLevelInErrorWizard
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+        T_BH_ListOfOne_PropertyLevelInErrorWizard
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+        T_BH_ListOfOne_PropertyLevelInErrorWizard
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
 
         T_BH_ListOfOne_PropertyLevelInErrorWizard
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_Inheritance
@@ -375,6 +413,14 @@ public class T_BH_AssetInterest_Kelet
             keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot =
                 new T_BH_One_KeletControlBasicDetails();
 
+        T_BH_One_KeletControlBasicDetails
+            keletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit =
+                new T_BH_One_KeletControlBasicDetails();
+
+        T_BH_One_KeletControlBasicDetails
+            keletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah =
+                new T_BH_One_KeletControlBasicDetails();
+
 
         T_BH_One_KeletControlBasicDetails
             keletControlBasicDetails_NumDb_InterestNehasimFinansiim_Inheritance =
@@ -399,6 +445,8 @@ public class T_BH_AssetInterest_Kelet
             keletControlBasicDetails_NumDb_InterestNehasimFinansiim_SaveProgram,
             keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesNadlan,
             keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+            keletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+            keletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
             keletControlBasicDetails_NumDb_InterestNehasimFinansiim_Inheritance
 
 
@@ -461,6 +509,20 @@ public class T_BH_AssetInterest_Kelet
                 keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot
                 );
 
+        //NumDb_InterestNehasimFinansiim_PolisaFinansit
+        ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_PolisaFinansit
+            .CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(
+                hierarchyOfProprtiesNamesUntillNow,
+                keletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit
+                );
+
+        //NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah
+        ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah
+            .CopyHierarchyOfProprtiesNamesUntillNow_And_AddKeletControlBasicDetails(
+                hierarchyOfProprtiesNamesUntillNow,
+                keletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah
+                );
+
 
         //NumDb_InterestNehasimFinansiim_Inheritance
         ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_Inheritance
@@ -491,6 +553,10 @@ public class T_BH_AssetInterest_Kelet
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_NehesNadlan,
         T_BH_ListOfOne_PropertyLevelInErrorWizard
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+        T_BH_ListOfOne_PropertyLevelInErrorWizard
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+        T_BH_ListOfOne_PropertyLevelInErrorWizard
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
 
         T_BH_ListOfOne_PropertyLevelInErrorWizard
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_Inheritance,
@@ -512,6 +578,10 @@ public class T_BH_AssetInterest_Kelet
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesNadlan,
         T_BH_One_KeletControlBasicDetails
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+        T_BH_One_KeletControlBasicDetails
+            ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+        T_BH_One_KeletControlBasicDetails
+            ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
 
         T_BH_One_KeletControlBasicDetails
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_Inheritance
@@ -533,6 +603,8 @@ public class T_BH_AssetInterest_Kelet
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_SaveProgram,
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesNadlan,
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+            ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+            ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
             ref_keletControlBasicDetails_NumDb_InterestNehasimFinansiim_Inheritance
 
 
@@ -555,6 +627,8 @@ public class T_BH_AssetInterest_Kelet
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_SaveProgram,
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_NehesNadlan,
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_NehesMenaiot,
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_PolisaFinansit,
+            ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
 
             ref_HierarchyOfProprtiesNamesUntillNow_NumDb_InterestNehasimFinansiim_Inheritance
 

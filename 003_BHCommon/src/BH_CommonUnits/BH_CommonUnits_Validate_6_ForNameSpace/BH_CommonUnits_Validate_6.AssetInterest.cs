@@ -35,8 +35,9 @@ public static partial class BH_CommonUnits_Validate_6
 /// Checks the asset interest settings of a client. With no financial assets and no shared pension
 /// it records one error asking for a uniform interest rate; otherwise it checks the steady program
 /// options (insurance, pension, provident fund) and the financial asset options (deposit, savings
-/// program, real estate, shares, inheritance) each against the value 3. Errors are added to the
-/// error data, which holds every error from both branches.
+/// program, real estate, shares, financial policy, investment provident fund, inheritance) each
+/// against the value 3. Errors are added to the error data, which holds every error from both
+/// branches.
 /// </summary>
 public static void P_BH_Validate_AssetInterest(
 
@@ -94,6 +95,8 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
     T_BH_ListOfOne_PropertyLevelInErrorWizard                                       VC_RelevantHierarchyOfProprtiesNames_Interest_SaveProgram = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
     T_BH_ListOfOne_PropertyLevelInErrorWizard                                       VC_RelevantHierarchyOfProprtiesNames_Interest_NehesNadlan = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
     T_BH_ListOfOne_PropertyLevelInErrorWizard                                       VC_RelevantHierarchyOfProprtiesNames_Interest_NehesMenaiot = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+    T_BH_ListOfOne_PropertyLevelInErrorWizard                                       VC_RelevantHierarchyOfProprtiesNames_Interest_PolisaFinansit = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
+    T_BH_ListOfOne_PropertyLevelInErrorWizard                                       VC_RelevantHierarchyOfProprtiesNames_Interest_KupatKemelLehashkaah = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
     T_BH_ListOfOne_PropertyLevelInErrorWizard                                       VC_RelevantHierarchyOfProprtiesNames_Interest_Inheritance = new T_BH_ListOfOne_PropertyLevelInErrorWizard();
      
 //------------------------------------
@@ -112,6 +115,8 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
     T_BH_One_KeletControlBasicDetails                                               VC_KeletControlBasicDetails_Interest_SaveProgram = new T_BH_One_KeletControlBasicDetails();
     T_BH_One_KeletControlBasicDetails                                               VC_KeletControlBasicDetails_Interest_NehesNadlan = new T_BH_One_KeletControlBasicDetails();
     T_BH_One_KeletControlBasicDetails                                               VC_KeletControlBasicDetails_Interest_NehesMenaiot = new T_BH_One_KeletControlBasicDetails();
+    T_BH_One_KeletControlBasicDetails                                               VC_KeletControlBasicDetails_Interest_PolisaFinansit = new T_BH_One_KeletControlBasicDetails();
+    T_BH_One_KeletControlBasicDetails                                               VC_KeletControlBasicDetails_Interest_KupatKemelLehashkaah = new T_BH_One_KeletControlBasicDetails();
     T_BH_One_KeletControlBasicDetails                                               VC_KeletControlBasicDetails_Interest_Inheritance = new T_BH_One_KeletControlBasicDetails();
 
 //------------------------------------
@@ -207,7 +212,7 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
      {
 
 
-		// This call must run before any of the eight checks below, because it fills the hierarchy
+		// This call must run before any of the ten checks below, because it fills the hierarchy
 		// lists and control details that those checks pass on as the location of each error. It
 		// builds them from the hierarchy so far and the user identification in the validation
 		// control properties. The hierarchy and control details filled for the financial-assets
@@ -233,6 +238,8 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
          VC_RelevantHierarchyOfProprtiesNames_Interest_SaveProgram,
          VC_RelevantHierarchyOfProprtiesNames_Interest_NehesNadlan,
          VC_RelevantHierarchyOfProprtiesNames_Interest_NehesMenaiot,
+         VC_RelevantHierarchyOfProprtiesNames_Interest_PolisaFinansit,
+         VC_RelevantHierarchyOfProprtiesNames_Interest_KupatKemelLehashkaah,
          VC_RelevantHierarchyOfProprtiesNames_Interest_Inheritance,
 
 //-------------------------------------
@@ -252,6 +259,8 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
          VC_KeletControlBasicDetails_Interest_SaveProgram,
          VC_KeletControlBasicDetails_Interest_NehesNadlan,
          VC_KeletControlBasicDetails_Interest_NehesMenaiot,
+         VC_KeletControlBasicDetails_Interest_PolisaFinansit,
+         VC_KeletControlBasicDetails_Interest_KupatKemelLehashkaah,
          VC_KeletControlBasicDetails_Interest_Inheritance
          )                                                                            ;
         
@@ -259,9 +268,9 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
 
 
  // Each category is checked against the required value 3 with the same settings; only the value
- // read and its control details change between the eight calls. The leading flags and empty
+ // read and its control details change between the ten calls. The leading flags and empty
  // strings switch off the range and other options of the shared validator, so only the
- // equal-to-specific-value test applies. All eight calls write into the same error data and the
+ // equal-to-specific-value test applies. All ten calls write into the same error data and the
  // same shared control details list, so errors add up across categories and none stops the later
  // checks.
  BH_CommonUnits_Validate_5 .
@@ -612,6 +621,106 @@ Tlt_BH_Bool                                     T_BH_Bool_IsAnyhNehasimFinansiim
   bH_CommonUnits_Validate_6_AssetInterest.NumDb_InterestNehasimFinansiim_NehesMenaiot,
 
   VC_KeletControlBasicDetails_Interest_NehesMenaiot,
+
+  bH_CommonUnits_Validtae_5_HierarchyOfProprtiesNamesUntillNow,
+
+  VC_ListOfOne_KeletControlBasicDetails,
+
+  bH_CommonUnits_Validate_6_Additional_RelevantListOfPropertyFullErrorWizardDetails,
+
+  bH_CommonUnits_Validate_6_ExplainationStringList_ForPropertiesValues,
+  
+  ref_bH_CommonUnits_Validate_6_ErrorData
+);
+
+
+
+ BH_CommonUnits_Validate_5 .
+ P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue
+( 
+  true,
+  false,
+
+  0,
+
+  "",
+
+  VC_StringSeprator,
+
+  false,
+  false,
+
+  "",
+  false,
+
+  false,
+
+  "",
+  "",
+
+  true,
+
+  3,
+
+  bH_CommonUnits_Validate_6_ErrorValue,
+
+  bH_CommonUnits_Validate_6_GroupHeaderString,
+
+  0,
+
+  bH_CommonUnits_Validate_6_AssetInterest.NumDb_InterestNehasimFinansiim_PolisaFinansit,
+
+  VC_KeletControlBasicDetails_Interest_PolisaFinansit,
+
+  bH_CommonUnits_Validtae_5_HierarchyOfProprtiesNamesUntillNow,
+
+  VC_ListOfOne_KeletControlBasicDetails,
+
+  bH_CommonUnits_Validate_6_Additional_RelevantListOfPropertyFullErrorWizardDetails,
+
+  bH_CommonUnits_Validate_6_ExplainationStringList_ForPropertiesValues,
+  
+  ref_bH_CommonUnits_Validate_6_ErrorData
+);
+
+
+
+ BH_CommonUnits_Validate_5 .
+ P_BH_Validate_DoubleOrInteger_InsideRange_Or_EqualToSpecificValue
+( 
+  true,
+  false,
+
+  0,
+
+  "",
+
+  VC_StringSeprator,
+
+  false,
+  false,
+
+  "",
+  false,
+
+  false,
+
+  "",
+  "",
+
+  true,
+
+  3,
+
+  bH_CommonUnits_Validate_6_ErrorValue,
+
+  bH_CommonUnits_Validate_6_GroupHeaderString,
+
+  0,
+
+  bH_CommonUnits_Validate_6_AssetInterest.NumDb_InterestNehasimFinansiim_KupatKemelLehashkaah,
+
+  VC_KeletControlBasicDetails_Interest_KupatKemelLehashkaah,
 
   bH_CommonUnits_Validtae_5_HierarchyOfProprtiesNamesUntillNow,
 
