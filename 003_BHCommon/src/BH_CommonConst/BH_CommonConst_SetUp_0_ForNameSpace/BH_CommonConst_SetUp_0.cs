@@ -93,7 +93,7 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_SetUp_0_ForNameSpace
         public const int L_BH_InsuranceCode_PelvovexProfile = 19000;
 
         /// <summary>
-        /// The codes step by 1000 from 10000, so a new insurance code fits after 21000 without
+        /// The codes step by 1000 from 10000, so a new insurance code fits after 22000 without
         /// clashing, as long as it stays below the next category's master code.
         /// </summary>
         public const int L_BH_InsuranceCode_UL = 20000;  // ביטוח מנהלים
@@ -101,10 +101,9 @@ namespace BH_Common.BH_CommonConst.BH_CommonConst_SetUp_0_ForNameSpace
         public const int L_BH_InsuranceCode_PolisaFinansit = 21000;
 
         /// <summary>
-        /// This has the same value as PolisaFinansit, 21000, so a switch on the code cannot tell
-        /// the two apart, and two case labels with this value will not compile.
+        /// The next step after PolisaFinansit, 21000, so the two products keep codes of their own.
         /// </summary>
-        public const int L_BH_InsuranceCode_PizuiimPturimOverTikra = 21000;
+        public const int L_BH_InsuranceCode_PizuiimPturimOverTikra = 22000;
 
         //===============================================================================
         //===============================================================================
