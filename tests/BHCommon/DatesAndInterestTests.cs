@@ -5,6 +5,8 @@ using BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Conversion_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_0_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_General_2_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_3_ForNameSpace;
 using Xunit;
 
@@ -70,6 +72,19 @@ namespace Tests.BHCommon
 
             Assert.Equal(new DateTime(2009, 12, 31), united.OverhallPeriod.NumDt_StopDate);
             Assert.Equal(8, united.OverhallPeriod.Neto, 6);
+        }
+
+        // Sick days accrue 2.5 a month and round to the nearest whole day, a half going down:
+        // 14 months are 35 days, 14.25 months 35.625 days.
+        [Fact]
+        public void Rounding_GoesToTheNearestWholeNumber_AndAHalfTheGivenWay()
+        {
+            Assert.Equal(35.0, BH_CommonUnits_General_2.F_BH_Calculate_PidionYemeiMahala_Iriah_ZviratYemeiMahalaAccordintToNetTkufatAvodaInMonth(14));
+            Assert.Equal(36.0, BH_CommonUnits_General_2.F_BH_Calculate_PidionYemeiMahala_Iriah_ZviratYemeiMahalaAccordintToNetTkufatAvodaInMonth(14.25));
+            Assert.Equal(7.0, BH_CommonUnits_General_1.F_BH_GetRoundNumber_AccordingTo_RequiredPrecision_WithDirectionTo_Half(7.5, Tlt_BH_Up_Or_Down.Lt_Down, 2));
+            Assert.Equal(8.0, BH_CommonUnits_General_1.F_BH_GetRoundNumber_AccordingTo_RequiredPrecision_WithDirectionTo_Half(7.7, Tlt_BH_Up_Or_Down.Lt_Up, 2));
+            Assert.Equal(8.0, BH_CommonUnits_General_1.F_BH_GetRoundNumber_AccordingTo_RequiredPrecision_WithDirectionTo_Half(7.5, Tlt_BH_Up_Or_Down.Lt_Up, 2));
+            Assert.Equal(7.0, BH_CommonUnits_General_1.F_BH_GetRoundNumber_AccordingTo_RequiredPrecision_WithDirectionTo_Half(7.0, Tlt_BH_Up_Or_Down.Lt_Up, 2));
         }
     }
 }

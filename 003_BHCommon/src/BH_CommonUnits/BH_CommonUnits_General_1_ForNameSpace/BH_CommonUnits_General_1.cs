@@ -41,7 +41,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
                 x_b = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon( 0.5d,
                                                                                                                                                                           Lt_Sifrot_Acharei_Hanoqda );
 
-                if ( !( x_b ) )
+                if ( x_b )
                 {
                     F_BH_GetRoundNumber_AccordingTo_RequiredPrecision_WithDirectionTo_Half = Lt_FirstIntegerPart;
                 }
@@ -57,9 +57,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace
                 B_IsPlusHalf = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_ForNameSpace.BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon( Lt_Sifrot_Acharei_Hanoqda,
                                                                                                                                                                                          0.5d );
 
-                // The result is the integer part plus one when the test is false, and the integer
-                // part alone when it is true. This is the mirror of the Lt_Up branch.
-                if ( !( B_IsPlusHalf ) )
+                // The result is the integer part plus one when the test is true, and the integer
+                // part alone when it is false. This is the mirror of the Lt_Up branch.
+                if ( B_IsPlusHalf )
                 {
                     F_BH_GetRoundNumber_AccordingTo_RequiredPrecision_WithDirectionTo_Half = ( Lt_FirstIntegerPart + 1 );
                 }
