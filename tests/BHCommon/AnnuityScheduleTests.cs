@@ -1,4 +1,5 @@
 using System;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5;
@@ -109,6 +110,21 @@ namespace Tests.BHCommon
             Assert.Equal(1000.0, annuities[0].NumDb_RequestedAmountNeto, 6);
             Assert.Equal(0.0, shortfall[3].NumDb_Value, 6);
             Assert.Equal(0.0, shortfall[4].NumDb_Value, 6);
+        }
+
+        [Fact]
+        public void RequestedOptionWithoutSpouseNotOffered_TakesTheNearestOfferedOptionWithoutSpouse()
+        {
+            // A coefficient from the input without survivors is of the plain no-spouse type, so
+            // the plain option is taken, not the first one offered, which has a spouse.
+            var offered = new T_BH_ListOfOneKizvaOption_Constant { Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithBenZug, Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithOutBenZug };
+            Assert.Equal(Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithOutBenZug, BH_CommonUnits_Kizva_3.F_BH_Get_Lt_KizvaOption_FromAvailableKizvaOptions_AccordingTo_Requested_Lt_KizvaOption(
+                Tlt_BH_AllProgramsKizvaOption.Lt_MekademFromTheKelet_WithoutSherim, offered));
+
+            // With no plain option offered, the one with a one-time grant, also without a spouse.
+            offered = new T_BH_ListOfOneKizvaOption_Constant { Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithBenZug, Tlt_BH_AllProgramsKizvaOption.Lt_WithoutBenZug_ManakHadPeamiOf25Gimlaot };
+            Assert.Equal(Tlt_BH_AllProgramsKizvaOption.Lt_WithoutBenZug_ManakHadPeamiOf25Gimlaot, BH_CommonUnits_Kizva_3.F_BH_Get_Lt_KizvaOption_FromAvailableKizvaOptions_AccordingTo_Requested_Lt_KizvaOption(
+                Tlt_BH_AllProgramsKizvaOption.Lt_NoHavtahah_WithOutBenZug, offered));
         }
     }
 }

@@ -44,11 +44,18 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Kizva_3_ForNameSpace
                 {
                     case Tlt_BH_GeneralTypeOfKizvaOption.Lt_NoHavtahah_WithOutBenZug:
                         {
-                            // A plain option with no spouse is mapped to the one-time-allowance
-                            // type, not to its own type.
                             bH_Kizva9a_3_Requested_Lt_KizvaOption_Return =
-                            BH_CommonUnits_Kizva_2.F_BH_FindNearest_Lt_KizvaOption_From_AvailableKizvaOptions(Tlt_BH_GeneralTypeOfKizvaOption.Lt_WithoutBenZug_ManakHadPeami,
+                            BH_CommonUnits_Kizva_2.F_BH_FindNearest_Lt_KizvaOption_From_AvailableKizvaOptions(Tlt_BH_GeneralTypeOfKizvaOption.Lt_NoHavtahah_WithOutBenZug,
                             bH_Kizva9a_3_Requested_Lt_KizvaOption, bH_Kizva9a_3_AvailableKizvaOptions);
+
+                            // With no plain option without a spouse, fall back to the
+                            // one-time-allowance option, also without a spouse.
+                            if (bH_Kizva9a_3_Requested_Lt_KizvaOption_Return == Tlt_BH_AllProgramsKizvaOption.Null)
+                            {
+                                bH_Kizva9a_3_Requested_Lt_KizvaOption_Return =
+                                BH_CommonUnits_Kizva_2.F_BH_FindNearest_Lt_KizvaOption_From_AvailableKizvaOptions(Tlt_BH_GeneralTypeOfKizvaOption.Lt_WithoutBenZug_ManakHadPeami,
+                                bH_Kizva9a_3_Requested_Lt_KizvaOption, bH_Kizva9a_3_AvailableKizvaOptions);
+                            }
 
                             break;
                         }
