@@ -465,6 +465,21 @@ namespace Tests.Gui
             }
         }
 
+        // A clearing-house deduction for loss of work capacity paid by the employee, as the import
+        // puts it into the client's deduction table, lands in the employee's field of that kind.
+        [Fact]
+        public void MislakaImport_EmployeesLossOfWorkCapacityDeduction_GoesToTheEmployeesField()
+        {
+            var deductions = new T_BH_ListOfOne_Mislaka_PerutHafrashotLePolisa_InPirteiTaktziv();
+            var deduction = deductions.AddOne();
+            deduction.Lt_SUG_HAFRASHA = Tlt_Mislaka_PerutHafrashotLePolisa_SUG_HAFRASHA.Lt_OvdanKosher;
+            deduction.Lt_SUG_HAMAFKID = Tlt_Mislaka_SUG_HAMAFKID.Lt_Oved;
+            deduction.NumDb_SCHUM_HAFRASHA = 120;
+            var table = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2.T_BH_ListOfOneSalAndHafrashot_Kelet();
+            Engine("BH_CommonUnits_Mislaka_1", "P_BH_Mislaka_Put_PerutHafrashotLePolisa_ToBeUsed_Into_SalAndHafrashotDuringTkufa_TavlatSalAndHafrashot_NotSahir", deductions, table);
+            Assert.Equal(new[] { 120.0, 0.0 }, new[] { table[0].HafrashaOvedMaavid.NumDb_OvedShelev, table[0].HafrashaOvedMaavid.NumDb_MaavidShelev });
+        }
+
         // The grid's export writes an Excel workbook holding the table's headers and rows. The
         // program then opens it with Process.Start, which Mono cannot do for a document.
         [Fact]

@@ -1968,9 +1968,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Mislaka_0_ForNameSpace
                   break;
                   
                case Tlt_Mislaka_PerutHafrashotLePolisa_SUG_HAFRASHA.Lt_OvdanKosher:						
-                  // The last-employer case goes to the employee field and every other case to the
-                  // employer field; the code maps it this way as written.
-                  if (bH_CommonUnits_Mislaka_0_PerutHafrashotLePolisa_Lt_SUG_HAMAFKID == Tlt_Mislaka_SUG_HAMAFKID.Lt_Maavid_WhichIsLastMaavid)
+                  // The employee's deduction goes to the employee field and every other depositor's
+                  // to the employer field.
+                  if (bH_CommonUnits_Mislaka_0_PerutHafrashotLePolisa_Lt_SUG_HAMAFKID == Tlt_Mislaka_SUG_HAMAFKID.Lt_Oved)
                   {
                     ref_bH_CommonUnits_Mislaka_0_HafrashaOvedMaavid.NumDb_OvedShelev = bH_CommonUnits_Mislaka_0_HAFRASHA;
                   }
