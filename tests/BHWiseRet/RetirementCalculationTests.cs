@@ -265,6 +265,27 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
+        public void FinancialAssetsFutureInvestment_ScalesTheMatchingProgramsPremiums()
+        {
+            // Premiums of 500, 300 and 200 for a program given a new investment of 1,500: each
+            // grows by half, to the new total.
+            var details = new T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet();
+            details.NumDb_MonthlyPremia_Pizuiim = 500;
+            details.NumDb_MonthlyPremia_Tagmulim = 300;
+            details.NumDb_MonthlyPremia_S47 = 200;
+            var investments = new T_BH_ListOfOne_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam();
+            var investment = investments.AddOne();
+            investment.Lt_Family = TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim;
+            investment.Lt_Company = 2;
+            investment.S_MisparPolisaOrHeshbon = "77";
+            investment.NumDb_NewValue = 1500;
+            var update = typeof(T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet).Assembly.GetTypes().Single(t => t.Name == "BH_CommonUnits_NehasimFinansiim_1")
+                .GetMethods().Single(m => m.Name == "P_BH_Update_SimpleGui_FuturePrishaDetails_WhenRequired_NehesFinanci" && m.GetParameters().Length == 5);
+            update.Invoke(null, new object[] { TLt_BH_KupatGemelInsurancePensia_Family.Lt_KupatGemelRegilaLepizuiimVetagmulim, 2, "77", investments, details });
+            Assert.Equal(new[] { 750.0, 450.0, 300.0 }, new[] { details.NumDb_MonthlyPremia_Pizuiim, details.NumDb_MonthlyPremia_Tagmulim, details.NumDb_MonthlyPremia_S47 });
+        }
+
+        [Fact]
         public void ExemptionUseAxis_WidensToTheYearsOfALaterEmployer()
         {
             // The exemption-use axis is made for the first employer's years, then widened by the

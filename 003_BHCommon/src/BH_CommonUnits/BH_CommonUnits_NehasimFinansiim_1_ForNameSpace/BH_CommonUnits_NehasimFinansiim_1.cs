@@ -2105,14 +2105,15 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
 
 
         /// <summary>
-        /// For the program matching family, company and policy number, scales the monthly premiums
-        /// so that their total equals the new annual value. The first match wins.
+        /// For the program matching family, company and policy number, scales the given monthly
+        /// premiums so that their total equals the new annual value. The first match wins.
         /// </summary>
         public static
         void P_BH_Update_SimpleGui_FuturePrishaDetails_WhenRequired_NehesFinanci
         (TLt_BH_KupatGemelInsurancePensia_Family bH_CommonUnits_ProgramKayam_1_Program_Lt_Family, int bH_CommonUnits_ProgramKayam_1_Program_Lt_Company, string bH_CommonUnits_ProgramKayam_1_Program_S_MisparPolisaOrHeshbon,
 
- T_BH_ListOfOne_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam bH_CommonUnits_ProgramKayam_1_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam)
+ T_BH_ListOfOne_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam bH_CommonUnits_ProgramKayam_1_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam,
+ T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet)
         {
             if (bH_CommonUnits_ProgramKayam_1_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam.Count > 0)
             {
@@ -2120,9 +2121,6 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_1_ForNameSpac
 
                 double D_TotalPremia;
                 double D_Faftor;
-
-                // The details object is created locally, so the scaling acts on this new instance.
-                T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet = new T_BH_SimpleGuiLevel_FuturePrishaDetails_Kelet();
 
 
                 for (int i_findex = 0; ((!b_Found) && (i_findex <= bH_CommonUnits_ProgramKayam_1_Compact_FutureAnualInvesmentUntilPrishaAge_For_ProgramKayam.Count - 1)); i_findex++)
