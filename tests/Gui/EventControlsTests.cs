@@ -13,6 +13,7 @@ using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.AzivatAvoda_Controls;
 using BH_WizeRet_Gui.Components.T_BH_WiseRet_Events_Kelet_Controls.MeshihatKizva_Controls;
 using Xunit;
+using static Tests.Gui.EventScreenListTests;
 
 namespace Tests.Gui
 {
@@ -24,26 +25,6 @@ namespace Tests.Gui
     public class EventControlsTests
     {
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static void OnWindowThread(Action<Form> job)
-        {
-            Exception failure = null;
-            var thread = new System.Threading.Thread(() =>
-            {
-                try
-                {
-                    using (var form = new Form())
-                    {
-                        job(form);
-                    }
-                }
-                catch (Exception e) { failure = e; }
-            });
-            thread.SetApartmentState(System.Threading.ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (failure != null) throw new Exception("Window job", failure);
-        }
 
         static object Field(object target, string name)
         {
@@ -60,29 +41,6 @@ namespace Tests.Gui
                     .Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
             }
             catch (TargetInvocationException e) { throw new Exception(link, e.InnerException); }
-        }
-
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>Answers the next message box with OK once it shows.</summary>
-        static void AnswerOk()
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal);
-                if (box == null) return;
-                timer.Stop();
-                box.DialogResult = DialogResult.OK;
-            };
-            timer.Start();
         }
 
         // A period of withdrawals with one program: its program control is built in the programs'

@@ -21,7 +21,7 @@ namespace Tests.Gui
     {
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        static void OnWindowThread(Action<Form> job)
+        internal static void OnWindowThread(Action<Form> job)
         {
             Exception failure = null;
             var thread = new System.Threading.Thread(() =>
@@ -47,7 +47,7 @@ namespace Tests.Gui
             catch (TargetInvocationException e) { throw new Exception(handler, e.InnerException); }
         }
 
-        static void Pump()
+        internal static void Pump()
         {
             for (int i = 0; i < 10; i++)
             {
@@ -57,7 +57,7 @@ namespace Tests.Gui
         }
 
         /// <summary>Answers the next message box with OK once it shows.</summary>
-        static void AnswerOk()
+        internal static void AnswerOk()
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
