@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
@@ -52,6 +53,18 @@ namespace Tests.BHCommon
             var brackets = BH_CommonUnits_Tax_1.F_BH_GetSpecificYearMadregotMas(2024, BH_CommonConst_Tax_1.L_BH_MadregotMasMeyegiahIshsit);
 
             Assert.Equal(4635.2, BH_CommonUnits_Tax_5.F_BH_CalculateTaxReduction_OnReductionOf_AnualHahanasahAccordingToMadregotMas(60000, 100000, 50000, brackets), 6);
+        }
+
+        // A cap of 10,000 of gross for the increase and the tax it brings is spent by the split
+        // of each pass, so the search ends.
+        [Fact]
+        public void MaxBasicIncreaseAcrossBrackets_ForAPositiveCap_Ends()
+        {
+            var brackets = BH_CommonUnits_Tax_1.F_BH_GetSpecificYearMadregotMas(2024, BH_CommonConst_Tax_1.L_BH_MadregotMasMeyegiahIshsit);
+            double brutoForTax = 0;
+
+            Assert.True(Task.Run(() => BH_CommonUnits_Tax_5.F_BH_CalculateMaxBasicAnualHahanasahIncrease_ThatTotalAmount_ForExtraTaxOnUpperAnualIncome_And_ForBasicAnualHahanasahIncrease_Equal_MaxBrutoAmount_Include_CrossingMadregotMas(
+                100000, 150000, 10000, brackets, ref brutoForTax)).Wait(10000));
         }
     }
 }

@@ -1094,6 +1094,7 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace
 
               double dop_BasicAnualKizvaIncreaseTotalAmountForExtraTaxOnUpperAnualIncome=0;
               dop_BasicAnualKizvaIncrease = BH_CommonUnits_Tax_0.F_BH_CalculateBasicAnualKizvaIncrease_ThatTotalAmount_ForExtraTaxOnUpperAnualIncome_And_ForBasicAnualKizvaIncrease_IsNotMoreThen_ZviraAmount(0, 0, 0, dop_CalMaxBrutoAmount, ref dop_BasicAnualKizvaIncreaseTotalAmountForExtraTaxOnUpperAnualIncome);
+              dop_CalMaxBrutoAmount = dop_CalMaxBrutoAmount - dop_BasicAnualKizvaIncrease - dop_BasicAnualKizvaIncreaseTotalAmountForExtraTaxOnUpperAnualIncome;
               lb_Criteria=BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(dop_CalMaxBrutoAmount,0.00999999);
           }
 
