@@ -1,11 +1,15 @@
 using System;
 using System.Threading.Tasks;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_Common.BH_CommonConst.BH_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_1_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_3_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_4_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_5_ForNameSpace;
+using BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_9_ForNameSpace;
 using BH_Common.BH_CommonUnits.BH_CommonUnits_Time_2_ForNameSpace;
 using Xunit;
 
@@ -65,6 +69,29 @@ namespace Tests.BHCommon
 
             Assert.True(Task.Run(() => BH_CommonUnits_Tax_5.F_BH_CalculateMaxBasicAnualHahanasahIncrease_ThatTotalAmount_ForExtraTaxOnUpperAnualIncome_And_ForBasicAnualHahanasahIncrease_Equal_MaxBrutoAmount_Include_CrossingMadregotMas(
                 100000, 150000, 10000, brackets, ref brutoForTax)).Wait(10000));
+        }
+
+        // A later pass starts from yearly totals built afresh and brings in the compensation of
+        // the earlier passes: 4,000 with a quarter of it exempt adds 3,000 of income to 100,000.
+        [Fact]
+        public void LaterCompensationPass_AddsOnlyTheTaxableShareOfEarlierCompensation()
+        {
+            var t106 = new T_BH_ListOfOneTofes106();
+            t106.AddOne();
+            var totals = new T_BH_ListOfOne_AnualIncomeDetailForUseItratZvirot_For_AllBut_HadPeami();
+            var year = totals.AddOne();
+            year.NumInt_Year = 2024;
+            year.NumInt_NumberOfKizvaotInThatYear = 12;
+            year.NumDb_AnualIncomeYegiaIshit = 100000;
+            var iteration = new T_BH_OneIteration_DetailsOf_BrutoAmountRequiredToPayTaxDueToKizvaIncrease_AllYears();
+            var bruto = iteration.AllYearsBruto.AddOne();
+            bruto.BrutoAmountRequiredToPayTaxDueToKizvaIncrease_Original.NumInt_Year = 2024;
+            bruto.CompensationFor_BrutoAmountRequiredToPayTaxDueToKizvaIncrease.LastIterationCompensation.NumDb_Amount = 4000;
+            bruto.CompensationFor_BrutoAmountRequiredToPayTaxDueToKizvaIncrease.Add_LastIterationCompensation_To_AllIterationsUntillNowCompensation();
+
+            BH_CommonUnits_Tax_9.F_BH_Calculate_CompensationForBrutoAmountRequiredToPayTaxOn_UpperAnualIncome_AfterBasicAnualHahanasahIncrease_SingleManak_SinleIteration_NotUedSince20211222(0.25, t106, totals, iteration);
+
+            Assert.Equal(103000, totals[0].NumDb_AnualIncomeYegiaIshit, 6);
         }
     }
 }

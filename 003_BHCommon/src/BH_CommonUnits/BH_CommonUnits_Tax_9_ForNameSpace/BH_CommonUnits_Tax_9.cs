@@ -244,9 +244,10 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Tax_9_ForNameSpace
                     // entry 0. For example, totals starting at year Y and an entry for Y+2 give
                     // index 2. Entries older than that first year would give a negative index.
                     int BH_CommonUnits_Tax_9_YearsCommonIndex_From_Total_Shotef_And_AllMaanakim = ref_bH_CommonUnits_Tax_9_SingleManak_SingleIteration.AllYearsBruto[BH_CommonUnits_Tax_9_YearsCommonIndex].BrutoAmountRequiredToPayTaxDueToKizvaIncrease_Original.NumInt_Year - ref_bH_CommonUnits_Tax_9_Total_Shotef_And_AllMaanakim_AllYears[0].NumInt_Year;
-                    // Adds the compensation from all iterations so far, so each call adds the full
-                    // accumulated amount again to this total.
-                    ref_bH_CommonUnits_Tax_9_Total_Shotef_And_AllMaanakim_AllYears[BH_CommonUnits_Tax_9_YearsCommonIndex_From_Total_Shotef_And_AllMaanakim].NumDb_AnualIncomeYegiaIshit += ref_bH_CommonUnits_Tax_9_SingleManak_SingleIteration.AllYearsBruto[BH_CommonUnits_Tax_9_YearsCommonIndex].CompensationFor_BrutoAmountRequiredToPayTaxDueToKizvaIncrease.AllIterationsUntillNowCompensation.NumDb_Amount;
+                    // Adds the compensation from all earlier iterations to the totals, which the
+                    // caller builds afresh for each pass. As in the last step below, only the
+                    // taxable share is income.
+                    ref_bH_CommonUnits_Tax_9_Total_Shotef_And_AllMaanakim_AllYears[BH_CommonUnits_Tax_9_YearsCommonIndex_From_Total_Shotef_And_AllMaanakim].NumDb_AnualIncomeYegiaIshit += ref_bH_CommonUnits_Tax_9_SingleManak_SingleIteration.AllYearsBruto[BH_CommonUnits_Tax_9_YearsCommonIndex].CompensationFor_BrutoAmountRequiredToPayTaxDueToKizvaIncrease.AllIterationsUntillNowCompensation.NumDb_Amount * (1 - bH_CommonUnits_Tax_9_RelativePartFromTotalManakWhichIsPatur_DueTo_TkufatAvodaOverGilZakaut_And_32Years);
                     BH_CommonUnits_Tax_9_Aux_B_AnualHahanaIsMoreOrEqualTaxFreeIncome = false;
                     // Recomputes the marginal tax, the distance to the next bracket or to the
                     // tax-free amount, and the at-or-above-tax-free flag from the updated annual
