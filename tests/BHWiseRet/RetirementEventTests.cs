@@ -10,6 +10,7 @@ using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using Xunit;
@@ -396,6 +397,23 @@ namespace Tests.BHWiseRet
                 kelet.Present.NehasimFinansiim, kelet.Present.ProgramKayam, cashAction, errors);
 
             Assert.True(errors.IsCalculationAvailable);
+        }
+
+        // The severance funds paid in cash on one date, sorted by start date as the step that
+        // lists them for execution sorts them (with the option "early"): the fund that started
+        // first comes first.
+        [Fact]
+        public void SeveranceFundsByStartDate_EarlyOption_PutsTheEarliestFirst()
+        {
+            var funds = new T_BH_WiseRet_ListOfOnePizuiimForTaxCalculation();
+            funds.AddOne().ProgramGeneralDetails.NumDt_ProgramStartDate = new System.DateTime(2005, 1, 1);
+            funds.AddOne().ProgramGeneralDetails.NumDt_ProgramStartDate = new System.DateTime(1998, 6, 1);
+            funds.AddOne().ProgramGeneralDetails.NumDt_ProgramStartDate = new System.DateTime(2012, 3, 1);
+
+            RetirementCalculationTests.CallEngine("BH_WiseRetUnits_1", "P_BH_WiseRet_Sort_T_BH_WiseRet_ListOfOnePizuiimForTaxCalculation_ByStartDate",
+                Tlt_BH_FirstElementOnSortedByDatesList.Lt_Early, funds);
+
+            Assert.Equal(new[] { 1998, 2005, 2012 }, funds.Select(f => f.ProgramGeneralDetails.NumDt_ProgramStartDate.Year));
         }
     }
 }

@@ -384,20 +384,20 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace {
                         tlt_1 = BH_Common.BH_CommonUnits.BH_CommonUnits_Time_0_ForNameSpace.BH_CommonUnits_Time_0.F_BH_DateCompare(ref_BH_WiseRetUnits_1_ManakeiPizuiimDetails[i].ProgramGeneralDetails.NumDt_ProgramStartDate,
                                                                                                                                      ref_BH_WiseRetUnits_1_ManakeiPizuiimDetails[i + 1].ProgramGeneralDetails.NumDt_ProgramStartDate);
 
-                        // With _1_LaterOnes, neighbours swap when item i is after item i + 1,
-                        // giving ascending order. Otherwise they swap when item i is earlier,
-                        // giving descending order. Equal dates never swap, so entries with the
-                        // same date keep their relative order.
+                        // With _1_LaterOnes, neighbours swap when item i is earlier than item
+                        // i + 1, giving descending order. Otherwise they swap when item i is
+                        // after, giving ascending order. Equal dates never swap, so entries with
+                        // the same date keep their relative order.
                         if (bH_WiseRetUnits_Units_1_FirstElementOnSortedByDatesList == Tlt_BH_FirstElementOnSortedByDatesList._1_LaterOnes)
                         {
-                            if (tlt_1 == Tlt_BH_DateCompareType.FirstDateIsAfterSecond)
+                            if (tlt_1 == Tlt_BH_DateCompareType.ItemOneEarlierDate)
                             {
                                 boolVar1 = true;
                             }
                         }
                         else
                         {
-                            if (tlt_1 == Tlt_BH_DateCompareType.ItemOneEarlierDate)
+                            if (tlt_1 == Tlt_BH_DateCompareType.FirstDateIsAfterSecond)
                             {
                                 boolVar1 = true;
                             }
