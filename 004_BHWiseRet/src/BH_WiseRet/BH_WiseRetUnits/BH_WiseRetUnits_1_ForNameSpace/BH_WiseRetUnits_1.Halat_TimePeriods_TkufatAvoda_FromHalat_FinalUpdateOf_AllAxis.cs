@@ -371,11 +371,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 
 
 
-                            // The swap rule depends on the list's oldest-or-youngest flag, so the
-                            // same data ends up in opposite order for the two flag values.
+                            // With the oldest-first flag a later entry moves down, so the list
+                            // ends oldest first. The default flag, which the caller sets, takes
+                            // the other branch and ends oldest first too; its readers take the
+                            // last entry as the latest.
                             if(ref_BH_WiseRetUnits_1_ManakPizuimmLeshiurin.Lt_FirstElementIsTheOldestTkufaOrYoungestTkufa == Tlt_BH_FirstElementOnSortedByDatesList.Tlt_FirstElementIsTheOldesTkufa)
                             {
-                                if (FirstIsEarlier_bool == Tlt_BH_DateCompareType.Lt_SecondIsAfter)
+                                if (FirstIsEarlier_bool == Tlt_BH_DateCompareType.Lt_SecondIsBefore)
                                 {
                                     CanSwap_bool = true;
                                 }                                
