@@ -31,15 +31,14 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
         public string S_NumDb_TotalPizuiimUnderRezefKizva;
         /// <summary>
         /// Text forms of the amounts. They stay empty after Reset until
-        /// Set_S_Values_ToSummationLine formats them.
+        /// Set_S_Values_ToSummationLine formats them or Set_S_Values_NoValues dashes them.
         /// </summary>
         public string S_NumDb_TotalTagKizva_Till1997_2000;
         public string S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMezaka;
         public string S_NumDb_TotalTagKupaLoMeshalemetLekizva_ToBeKizvaMezaka;
 
         /// <summary>
-        /// Column titles. They stay empty after Reset until SetHeaders or Set_S_Values_NoValues
-        /// fills them.
+        /// Column titles. They stay empty after Reset until SetHeaders fills them.
         /// </summary>
         public string S_NumDb_TotalPizuiimUnderRezefKizva_Header;
         public string S_NumDb_TotalTagKizva_Till1997_2000_Header;
@@ -136,12 +135,12 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
 
         public void Set_S_Values_NoValues()
         {
-            // Writes the dash into the header fields only. The text value fields keep whatever
+            // Writes the dash into the text value fields only. The header fields keep whatever
             // they held before.
-            S_NumDb_TotalPizuiimUnderRezefKizva_Header = " - ";
-            S_NumDb_TotalTagKizva_Till1997_2000_Header = " - ";
-            S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMezaka_Header = " - ";
-            S_NumDb_TotalTagKupaLoMeshalemetLekizva_ToBeKizvaMezaka_Header = " - ";
+            S_NumDb_TotalPizuiimUnderRezefKizva = " - ";
+            S_NumDb_TotalTagKizva_Till1997_2000 = " - ";
+            S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMezaka = " - ";
+            S_NumDb_TotalTagKupaLoMeshalemetLekizva_ToBeKizvaMezaka = " - ";
 
         }
 

@@ -26,13 +26,14 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
         // ALL Text
         public string S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret;
         /// <summary>
-        /// Text forms. They stay empty until Set_S_Values_ToSummationLine runs.
+        /// Text forms. They stay empty until Set_S_Values_ToSummationLine or Set_S_Values_NoValues
+        /// runs.
         /// </summary>
         public string S_NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret;
         public string S_NumDb_NominalPremiaOf_TagPartToBeKizvaMukeret_PartTagKizva_Or_KupaLoMeshalemetLekizva;
 
         /// <summary>
-        /// Column titles, filled by SetHeaders or Set_S_Values_NoValues.
+        /// Column titles, filled by SetHeaders.
         /// </summary>
         public string S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret_Header;
         public string S_NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret_Header;
@@ -108,10 +109,10 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1 {
         public void Set_S_Values_NoValues()
         {
 
-            // Only the header fields get the dash. The value texts are left unchanged.
-            S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret_Header = " - ";
-            S_NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret_Header = " - ";
-            S_NumDb_NominalPremiaOf_TagPartToBeKizvaMukeret_PartTagKizva_Or_KupaLoMeshalemetLekizva_Header = " - ";
+            // Only the value texts get the dash. The column titles are left unchanged.
+            S_NumDb_TagKizva_From1997_2000_PartToBeKizvaMukeret = " - ";
+            S_NumDb_PartTagKizva_Or_KupaLoMeshalemetLekizva_ToBeKizvaMukeret = " - ";
+            S_NumDb_NominalPremiaOf_TagPartToBeKizvaMukeret_PartTagKizva_Or_KupaLoMeshalemetLekizva = " - ";
 
         }
 
