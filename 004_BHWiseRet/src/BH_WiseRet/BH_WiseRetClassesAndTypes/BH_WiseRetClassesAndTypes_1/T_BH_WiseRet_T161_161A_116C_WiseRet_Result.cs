@@ -47,14 +47,20 @@ namespace BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1
             this.S_LeshonitName = "9. תוצאות";
             this.Lt_Show = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Get_Ein;
             this.Aux_HasBeenInLeshonit = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Get_Ein;
-            // Clears before adding so exactly one identity row exists at index 0, which the next
-            // two lines write into.
+            // Clears before adding so exactly one identity row per form exists, at indexes 0 to
+            // 2, each written right after it is added.
             this.T161_161A_116C_Identity.Clear();
             this.T161_161A_116C_Identity.AddOne();
-            // The identity row written here carries the 161D subject and title, the same as the
-            // 161D result holder.
-            this.T161_161A_116C_Identity[0].S_Subject = "T161D";
-            this.T161_161A_116C_Identity[0].S_Text = "טופס 161ד - בקשה לקיבוע זכויות לפי סעיף 9א לפקודה";
+            // The identity rows carry the subject and title of forms 161, 161A and 116C, in that
+            // order.
+            this.T161_161A_116C_Identity[0].S_Subject = "T161";
+            this.T161_161A_116C_Identity[0].S_Text = "טופס 161 - הודעת מעביד על פרישה מעבודה של עובד";
+            this.T161_161A_116C_Identity.AddOne();
+            this.T161_161A_116C_Identity[1].S_Subject = "T161A";
+            this.T161_161A_116C_Identity[1].S_Text = "טופס 161א - הודעת עובד עקב פרישה מעבודה";
+            this.T161_161A_116C_Identity.AddOne();
+            this.T161_161A_116C_Identity[2].S_Subject = "T116C";
+            this.T161_161A_116C_Identity[2].S_Text = "טופס 116ג - בקשה לפריסה על פי סעיף 8(ג) לפקודת מס הכנסה";
         }
         
         /// <summary>
