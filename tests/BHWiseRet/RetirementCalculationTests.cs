@@ -675,5 +675,20 @@ namespace Tests.BHWiseRet
                 azivat.Instruction, Tlt_BH_Bool.Lt_False);
             Assert.Equal(month.AddMonths(1), azivat.Instruction.TazrimDemands.FuturePayment.Data[0].TkufatTashlum.CalculatedMinAvailableStartDate_InThisCase);
         }
+
+        // Joining two severance lines of one program for the tax: when only the second carries
+        // severance bought as an annuity, the joined line takes the second's annuity date.
+        [Fact]
+        public void JoiningSeveranceLines_WhereOnlyTheSecondIsForAnAnnuity_TakesTheSecondsAnnuityDate()
+        {
+            var first = new T_BH_WiseRet_OnePizuiimForTaxCalculation();
+            var second = new T_BH_WiseRet_OnePizuiimForTaxCalculation();
+            second.NumDb_PizuiimToRezefKizvaWithFutureMimush = 1000;
+            second.NumDt_RezefKizvaMimushDate = new DateTime(2030, 6, 1);
+            CallEngine("BH_WiseRetUnits_1", "P_BH_WiseRet_UnifyBoth_T_BH_WiseRet_OnePizuiimForTaxCalculation_Into_1st", first, second);
+            Assert.Equal(1000, first.NumDb_PizuiimToRezefKizvaWithFutureMimush, 6);
+            Assert.Equal(new DateTime(2030, 6, 1), first.NumDt_RezefKizvaMimushDate);
+        }
+
     }
 }

@@ -440,6 +440,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
          bool Local_B_Nimtza_1;
          bool Local_B_Nimtza_2;
 
+         Local_DoubleValue = 0;
+         // This sum covers the four annuity-related severance amounts of the first record. It is
+         // taken before the numeric merge below, so it holds the first record's own amounts only.
+         Local_DoubleValue = Local_DoubleValue
+                             +
+                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimUnderRezefPizuiimWithoutRezefKizva_ToBePayedAsKizvaWithFutureMimush
+                             +
+                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimUnderRezefPizuiimWithoutRezefKizva_ToBePayedAsKizvaWithImmediateMimush
+                             +
+                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimToRezefKizvaWithFutureMimush
+                             +
+                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimToRezefKizvaWithImmediateMimush;
+         // A sum counts as present only when it is above 0.0099. For example, a sum of 0.005 is
+         // treated as zero.
+         Local_B_Nimtza_1 = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Local_DoubleValue, 0.0099);
+
          // *******
          // Accumulate all numeric variables
 
@@ -461,23 +477,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
 
          // *******
          // Aux_NumDt_RezefKizvaMimushDate
-
-         Local_DoubleValue = 0;
-         // This sum covers the four annuity-related severance amounts of the first record. It is
-         // taken after the numeric merge above, so any change to that merge changes which branch
-         // is taken below.
-         Local_DoubleValue = Local_DoubleValue
-                             +
-                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimUnderRezefPizuiimWithoutRezefKizva_ToBePayedAsKizvaWithFutureMimush
-                             +
-                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimUnderRezefPizuiimWithoutRezefKizva_ToBePayedAsKizvaWithImmediateMimush
-                             +
-                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimToRezefKizvaWithFutureMimush
-                             +
-                             ref_bH_WiseRetUnits_1_1st.NumDb_PizuiimToRezefKizvaWithImmediateMimush;
-         // A sum counts as present only when it is above 0.0099. For example, a sum of 0.005 is
-         // treated as zero.
-         Local_B_Nimtza_1 = BH_CommonUnits_General_0.F_BH_IsNumberToBeConsiderAsPositiveValueGreaterThenEpsilon(Local_DoubleValue, 0.0099);
 
          Local_DoubleValue = 0;
          Local_DoubleValue = Local_DoubleValue
