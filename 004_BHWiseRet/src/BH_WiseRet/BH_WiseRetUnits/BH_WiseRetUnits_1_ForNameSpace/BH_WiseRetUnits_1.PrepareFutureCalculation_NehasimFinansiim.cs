@@ -101,9 +101,6 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
                     // same category and must stay paired.
                     bH_WiseRetUnits_1_DetailedMimushNehasimFinansiim.KupatGemelLehashkaah.Data.AddOne().Sorted_Usage.CopyFrom(bH_WiseRetUnits_1_ListOfOneMimushNehesFinancy_Usage);
                 }
-            // Exempt payments go through the projection calculation, but this method never writes
-            // their projected amounts back to the future copy, so they reach the report with their
-            // present values.
             if (!(ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.PizuiimPturimOverTikra.Lt_IsActive != Tlt_BH_Bool.Yes))
                 for (int i = 0; i <= ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.PizuiimPturimOverTikra.Data.Count - 1; i++)
                 {
@@ -155,8 +152,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
             if (!(ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.NehesMenaiot.Lt_IsActive != Tlt_BH_Bool.Yes))
                 for (int i = 0; i <= ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.NehesMenaiot.Data.Count - 1; i++)
                 {
-                    // For securities, policies, investment funds and inheritance only the value is
-                    // projected. Other fields keep their present figures.
+                    // For securities, policies, investment funds, exempt payments and inheritance
+                    // only the value is projected. Other fields keep their present figures.
                     ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.NehesMenaiot.Data[i].NumDb_CurrentValue = bH_WiseRetUnits_1_NehasimFinansiimTaxCalculationData.NehesMenaiot.Data[i].DetailsForTaxCalculationsResults.NumDb_AmountAtUsageDate;
                     ref_bH_WiseRetUnits_1_Future_NehasimFinansiim_Kelet.NehesMenaiot.Data[i].NumDb_CurrentValue = ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.NehesMenaiot.Data[i].NumDb_CurrentValue;
                 }
@@ -171,6 +168,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_1_ForNameSpace
                 {
                     ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.KupatKemelLehashkaah.Data[i].NumDb_CurrentValue = bH_WiseRetUnits_1_NehasimFinansiimTaxCalculationData.KupatGemelLehashkaah.Data[i].DetailsForTaxCalculationsResults.NumDb_AmountAtUsageDate;
                     ref_bH_WiseRetUnits_1_Future_NehasimFinansiim_Kelet.KupatKemelLehashkaah.Data[i].NumDb_CurrentValue = ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.KupatKemelLehashkaah.Data[i].NumDb_CurrentValue;
+                }
+            if (!(ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.PizuiimPturimOverTikra.Lt_IsActive != Tlt_BH_Bool.Yes))
+                for (int i = 0; i <= ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.PizuiimPturimOverTikra.Data.Count - 1; i++)
+                {
+                    ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.PizuiimPturimOverTikra.Data[i].NumDb_CurrentValue = bH_WiseRetUnits_1_NehasimFinansiimTaxCalculationData.PizuiimPturimOverTikra.Data[i].DetailsForTaxCalculationsResults.NumDb_AmountAtUsageDate;
+                    ref_bH_WiseRetUnits_1_Future_NehasimFinansiim_Kelet.PizuiimPturimOverTikra.Data[i].NumDb_CurrentValue = ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.PizuiimPturimOverTikra.Data[i].NumDb_CurrentValue;
                 }
             if (!(ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.Inheritance.Lt_IsActive != Tlt_BH_Bool.Yes))
                 for (int i = 0; i <= ref_bH_WiseRetUnits_1_Future_NehasimFinansiim.Inheritance.Data.Count - 1; i++)
