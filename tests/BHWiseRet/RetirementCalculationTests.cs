@@ -690,5 +690,20 @@ namespace Tests.BHWiseRet
             Assert.Equal(new DateTime(2030, 6, 1), first.NumDt_RezefKizvaMimushDate);
         }
 
+        // A withdrawal outside the rules for the tax: from a study fund only the study fund's
+        // amount is shown, from any other program only the total and the benefits and
+        // capitalisation amounts are.
+        [Theory]
+        [InlineData(true, Tlt_BH_Bool.Lt_False, Tlt_BH_Bool.Yes)]
+        [InlineData(false, Tlt_BH_Bool.Yes, Tlt_BH_Bool.Lt_False)]
+        public void WithdrawalOutsideTheRules_ShowsTheAmountsOfItsOwnKindOfProgram(bool studyFund, Tlt_BH_Bool others, Tlt_BH_Bool studyFundShown)
+        {
+            var record = new T_BH_WiseRet_OneMeshihaSheloKadinForTaxCalculation();
+            CallEngine("BH_WiseRetUnits_Events_0", "P_BH_WiseRet_PutOneMeshihaSheloKadinProgram_Into_OneMeshihaSheloKadinForTaxCalculation",
+                studyFund, Tlt_BH_Bool.Yes, new DateTime(2027, 1, 1), studyFund ? 0d : 5000d, 0d, 0d, studyFund ? 5000d : 0d, 0d, 0d, 0d, 0d, "",
+                Tlt_BH_Bool.Lt_False, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(), 0d, 0d, 0d, 0d, 0d, 0d, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(), record);
+            Assert.Equal(new[] { others, others, studyFundShown }, new[] { record.Lt_Show_Total, record.Lt_Show_TagmulimAndHivun, record.Lt_Show_KerenHishtalmut });
+        }
+
     }
 }

@@ -213,10 +213,10 @@ namespace BH_WiseRet.BH_WiseRetUnits
                 ref_bH_WiseRetUnits_Events_0_OneMeshihaSheloKadinForTaxCalculation.Lt_IsToBeLoadedIntoTazrim = bH_WiseRetUnits_Events_0_Lt_IsToBeLoadedIntoTazrim;
                 // The show flags are set as a fixed pattern. Lt_Show_Total and
                 // Lt_Show_TagmulimAndHivun always take the same value, and Lt_Show_KerenHishtalmut
-                // always takes the opposite one. With true, the first two are True_104 and the
-                // third is False_105. With false, it is the other way round. Changing one flag
+                // always takes the opposite one. With false, the first two are True_104 and the
+                // third is False_105. With true, it is the other way round. Changing one flag
                 // alone breaks that pattern.
-                if (bH_WiseRetUnits_Events_0_IsKerenHishtalmut)
+                if (!bH_WiseRetUnits_Events_0_IsKerenHishtalmut)
                     { 
                     ref_bH_WiseRetUnits_Events_0_OneMeshihaSheloKadinForTaxCalculation.Lt_Show_Total = BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True_104;
                     ref_bH_WiseRetUnits_Events_0_OneMeshihaSheloKadinForTaxCalculation.Lt_Show_TagmulimAndHivun = BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.True_104;
