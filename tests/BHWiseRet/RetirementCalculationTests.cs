@@ -4,6 +4,7 @@ using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
@@ -703,6 +704,18 @@ namespace Tests.BHWiseRet
                 studyFund, Tlt_BH_Bool.Yes, new DateTime(2027, 1, 1), studyFund ? 0d : 5000d, 0d, 0d, studyFund ? 5000d : 0d, 0d, 0d, 0d, 0d, "",
                 Tlt_BH_Bool.Lt_False, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(), 0d, 0d, 0d, 0d, 0d, 0d, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(), record);
             Assert.Equal(new[] { others, others, studyFundShown }, new[] { record.Lt_Show_Total, record.Lt_Show_TagmulimAndHivun, record.Lt_Show_KerenHishtalmut });
+        }
+
+        // Benefits of 1997/2000 that could have made a pension, set aside for inheritance: the
+        // whole amount, untaxed, goes to the inheritance sources.
+        [Fact]
+        public void EarlyBenefitsSetAsideForInheritance_GoUntaxedToTheInheritanceSources()
+        {
+            var inheritance = new T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source();
+            CallEngine("BH_WiseRetUnits_Events_1_0", "P_BH_WiseRet_AzivatAvoda_PrepareResultOf_Inheritance_Rezerva_Miscellaneous_From_TagmulimKizvaEvent_2012_FromSpecificInstructionFor_Inheritance_Rezerva_Miscellaneous_From2000_1997_Aux_SourcesDetails",
+                "", new DateTime(2030, 1, 1), Tlt_BH_TazrimRequest.Inheritance, 20000d, 0d, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(),
+                inheritance, new T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source(), new T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source());
+            Assert.Equal(20000, Assert.Single(inheritance).NumDb_Value, 6);
         }
 
     }

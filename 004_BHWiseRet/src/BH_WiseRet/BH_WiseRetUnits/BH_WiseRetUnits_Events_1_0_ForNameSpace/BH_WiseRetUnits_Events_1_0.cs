@@ -591,12 +591,6 @@ using BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAnd
 
       switch(bH_WiseRetUnits_Events_1_TazrimRequest) {
         case BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_TazrimRequest.Inheritance: {
-
-          // The stop routine is called before the inheritance entry is added.
-          BH_CommonUnits_General_0.P_BH_MakeTheProgramStopBecauseOfIndexOutOfRangeOverFlow_Ovf(j_AuxForErrorReport);
-
-
-
           ref_bH_WiseRetUnits_Events_1_Aux_SourcesDetails_Inheritance.AddOne().SetValues(k_Aux_NetoAmount, 0, g_Aux_String_S_2, BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.Yes);
         }
         break;
