@@ -718,5 +718,20 @@ namespace Tests.BHWiseRet
             Assert.Equal(20000, Assert.Single(inheritance).NumDb_Value, 6);
         }
 
+        // The sum owed on an old-arrangement pension taken after pension age, 2,000 a month: from
+        // March 1 to June, 3 months (6,000); from March 15 to March 20, no whole month, so nothing.
+        [Theory]
+        [InlineData(1, 6, 20, 6000)]
+        [InlineData(15, 3, 20, 0)]
+        public void PensionTakenAfterPensionAge_OwesTheWholeMonthsDeferred(int ageDay, int month, int day, double owed)
+        {
+            var pre = new T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PensiaVatikaBahesder_Or_Takzivit_PreEventCalculatedData();
+            var post = new T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData();
+            pre.NumDt_DateOfGilKizvatZikna_ReadOnly = new DateTime(2027, 3, ageDay);
+            post.NumDt_MimushDate_Mezaka_ReadOnly = new DateTime(2027, month, day);
+            post.NumDb_KizvaMegulemetAtMimushDate_Kizva_Mezaka_ReadOnly = 2000;
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_Calculate_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData_NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly_SingleProgram", pre, post);
+            Assert.Equal(owed, post.NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly, 6);
+        }
     }
 }

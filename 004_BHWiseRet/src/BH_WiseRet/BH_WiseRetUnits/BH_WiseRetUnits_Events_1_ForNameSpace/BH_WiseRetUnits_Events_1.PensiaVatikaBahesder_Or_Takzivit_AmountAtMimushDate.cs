@@ -8,7 +8,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         /// <summary>
         /// Computes the sum owed for months of deferral between the retirement-age date and the
         /// exercise date. It runs only for a positive monthly amount and a retirement-age date
-        /// strictly before the exercise date; otherwise the result field is left untouched.
+        /// strictly before the exercise date, with at least one month owed after the edge months
+        /// are dropped; otherwise the result field is left untouched.
         /// </summary>
         public static void P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_Calculate_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData_NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly_SingleProgram(
             T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PensiaVatikaBahesder_Or_Takzivit_PreEventCalculatedData bH_WiseRetUnits_Events_1_PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit,
@@ -28,23 +29,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                     bH_WiseRetUnits_Events_1_PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDt_DateOfGilKizvatZikna_ReadOnly,
                     ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDt_MimushDate_Mezaka_ReadOnly);
 
+                    // A retirement-age date on the 1st drops one edge month; any other day
+                    // drops two. Example: age date on Mar 1 with exercise in Jun gives 4
+                    // inclusive months, so 3; the same with Mar 15 gives 2.
+                    if (bH_WiseRetUnits_Events_1_PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDt_DateOfGilKizvatZikna_ReadOnly.Day == 1)
+                    {
+                        ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth = ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth - 1;
+                    }
+                    else
+                    {
+                        ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth = ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth - 2;
+                    }
+
                     if (ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth > 0)
                     {
-                        // A retirement-age date on the 1st drops one edge month; any other day
-                        // drops two. Example: age date on Mar 1 with exercise in Jun gives 4
-                        // inclusive months, so 3; the same with Mar 15 gives 2.
-                        if (bH_WiseRetUnits_Events_1_PreEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDt_DateOfGilKizvatZikna_ReadOnly.Day == 1)
-                        {
-                            ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth = ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth - 1;
-                        }
-                        else
-                        {
-                            ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth = ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth - 2;
-                        }
-
-                        // Example: monthly amount 2000 with 3 months deferred gives 6000. A count
-                        // of 0 or below after trimming still reaches this line, giving 0 or a
-                        // negative amount.
+                        // Example: monthly amount 2000 with 3 months deferred gives 6000. Only a
+                        // count above 0 after trimming reaches this line.
                         ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly = ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.NumDb_KizvaMegulemetAtMimushDate_Kizva_Mezaka_ReadOnly * ref_bH_WiseRetUnits_Events_1_PostEventCalculatedData_PensiaVatikaBahesder_Or_Takzivit.Aux_NumInt_TkufatDehiahInMonth;
                     }
                 }
