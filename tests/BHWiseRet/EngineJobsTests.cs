@@ -1,9 +1,14 @@
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
+using System;
 using Xunit;
+using static Tests.BHWiseRet.RetirementCalculationTests;
 
 namespace Tests.BHWiseRet
 {
@@ -52,6 +57,24 @@ namespace Tests.BHWiseRet
             BH_WiseRet_MainUnit.P_BH_WiseRet_Add_One_ProgramKayam_Call(11, UserDef(), kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
             Assert.Equal(1, programs.Count);
             Assert.Equal(0, kelet.Present.ProgramKayam.Pensia.KlalitPost1995.Data.Count);
+        }
+
+        [Fact]
+        public void AnnuityEventSearch_ComparesOwnDetailsWithoutTheFlagAndOnlyPayingFundsWithIt()
+        {
+            var events = new T_BH_WiseRet_ListOfOneUsingTagmulimKizvaEvent();
+            var normal = events.AddOne();
+            normal.Lt_WhichKindOfProgramInTermsOfKizvaProgram = Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram.Lt_NormalKupaMeshalemetKizva;
+            normal.ProgramGeneralDetails.S_MisparPolisaOrHeshbon_ReadOnly = "100";
+            normal.KizvaMimushDate.NumDt_Date = new DateTime(2031, 1, 1);
+            var program = new T_BH_ProgramGeneralDetailsForMeshihatKsafim { S_MisparPolisaOrHeshbon_ReadOnly = "100" };
+            const string search = "F_BH_WiseRet_SearchProgramInListOfOneUsingTagmulimKizvaEvent_AndIfFound_Return_KizvaMimushDate_Actual";
+
+            var date = new T_BH_MimushDate();
+            Assert.True((bool)CallEngine("BH_WiseRetUnits_Events_1", search, false, program, events, date));
+            Assert.Equal(new DateTime(2031, 1, 1), date.NumDt_Date);
+            // With the flag only a fund paying the annuity for a non-paying fund is looked at.
+            Assert.False((bool)CallEngine("BH_WiseRetUnits_Events_1", search, true, program, events, new T_BH_MimushDate()));
         }
     }
 }

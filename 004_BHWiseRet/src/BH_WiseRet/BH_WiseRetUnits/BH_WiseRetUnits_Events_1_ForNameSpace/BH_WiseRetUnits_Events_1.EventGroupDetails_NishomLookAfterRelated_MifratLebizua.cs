@@ -419,11 +419,12 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         while (Found == false && i <= bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent.Count - 1)
         {
 
-            // Both branches below sit inside this check, so matching is only attempted when the
-            // flag is set.
-            if (bH_WiseRetUnits_Events_1_LookOnlyInProgram_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva)
+            // With the flag set only entries of the kind that pays the annuity for a fund that
+            // does not pay one are compared; with it clear every entry is compared on its own
+            // program details.
+            if (bH_WiseRetUnits_Events_1_LookOnlyInProgram_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva == false || bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent[i].Lt_WhichKindOfProgramInTermsOfKizvaProgram == Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram.Lt_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva)
             {
-                if (bH_WiseRetUnits_Events_1_ListOfOneUsingTagmulimKizvaEvent[i].Lt_WhichKindOfProgramInTermsOfKizvaProgram == Tlt_BH_WiseRest_WhichKindOfProgramInTermsOfKizvaProgram.Lt_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva)
+                if (bH_WiseRetUnits_Events_1_LookOnlyInProgram_KupaMeshalemetKizvaForAllKupaLoMeshalemetLeKizva)
                 {
                     // Here the match is made on the first entry of
                     // Aux_AdditionalDetailForKupaLoMeshalemetLeKizvaProgram rather than on the
