@@ -1,6 +1,8 @@
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
+using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
@@ -75,6 +77,17 @@ namespace Tests.BHWiseRet
             Assert.Equal(new DateTime(2031, 1, 1), date.NumDt_Date);
             // With the flag only a fund paying the annuity for a non-paying fund is looked at.
             Assert.False((bool)CallEngine("BH_WiseRetUnits_Events_1", search, true, program, events, new T_BH_MimushDate()));
+        }
+
+        [Fact]
+        public void TargetInterestSearch_ALevelOfferingOnlyManual_SelectsManual()
+        {
+            var search = new T_BH_WiseRet_SearchTargetInterest();
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_Create_T_BH_WiseRet_SearchTargetInterest", Tlt_BH_GuiLevels.BH_FirstLevel, search);
+            var kelet = new T_BH_WiseRet_SearchTargetInterest_Kelet();
+            CallEngine("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_T_BH_WiseRet_SearchTargetInterest_Into_T_BH_WiseRet_SearchTargetInterest_Kelet", search, kelet);
+            Assert.Single(kelet.Lt_SearchOption_ComboEntries);
+            Assert.Equal(0, kelet.Lt_SearchOption); // the combo's manual entry
         }
     }
 }

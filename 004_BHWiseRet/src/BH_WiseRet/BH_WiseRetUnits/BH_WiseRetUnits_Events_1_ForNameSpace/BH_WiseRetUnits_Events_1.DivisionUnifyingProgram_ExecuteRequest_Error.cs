@@ -35,7 +35,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
         public static void P_BH_WiseRet_Create_T_BH_WiseRet_SearchTargetInterest(Tlt_BH_GuiLevels bH_WiseRetUnits_Events_1_Lt_GuiLevel, T_BH_WiseRet_SearchTargetInterest ref_bH_WiseRetUnits_Events_1_SearchTargetInterest)
         {
             // Automatic is set as the search option before any level check, so the object carries
-            // it even when the level offers only the manual combo entry or hides the search.
+            // it even when the level hides the search. A level that offers only the manual combo
+            // entry gets manual below.
             ref_bH_WiseRetUnits_Events_1_SearchTargetInterest.Lt_SearchOption = TLt_BH_General_Manual_Or_Automatic.L_BH_Auto;
             ref_bH_WiseRetUnits_Events_1_SearchTargetInterest.Lt_Show = BH_WiseRetUnits_Events_0.F_BH_WiseRet_IsTHisGuiLevelCanDo_SearchTargetInterest(bH_WiseRetUnits_Events_1_Lt_GuiLevel);
             // Frame text and combo entries are written only when the level may show the search.
@@ -62,6 +63,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_1_ForNameSpace
                     // The shorter frame text leaves out the mode explanation, matching a combo
                     // that holds only the manual entry.
                     ref_bH_WiseRetUnits_Events_1_SearchTargetInterest.S_FrameString = "באפשרותך לייצר חישוב חדש אשר ייקח בחשבון תשואה כמפורט להלן לכל הנכסים הפיננסיים ולכל הנכסים הפנסיוניים שאינם בתשואה מובטחת.";
+                    ref_bH_WiseRetUnits_Events_1_SearchTargetInterest.Lt_SearchOption = TLt_BH_General_Manual_Or_Automatic.Lt_Manual;
                     ref_bH_WiseRetUnits_Events_1_SearchTargetInterest.Lt_SearchOption_ComboEntries.AddOne().S_Value = "עבודה ידנית";
                 }
             }
