@@ -150,6 +150,7 @@ internal static partial class BH_WiseRetUnits_Events_3
 				}//if (NumDb_ManakHehzerDmeiGmulim is positive)
 
                 }//for  (int Loop_I = 0; Loop_I <= BH_WiseRetUnits_Events_3_VatikaBahesder.Data.Count - 1; Loop_I++)
+            }
 
 			//********************************
 			if (TempProgramKayamWithPizuiim_ManakHehzerDmeiGmulim.Data.Count > 0)
@@ -159,7 +160,8 @@ internal static partial class BH_WiseRetUnits_Events_3
 			}
 			else
 			{
-                // Reached also when every amount was within the 0.0099 threshold.
+                // Reached also when the pensions are not active or every amount was within the
+                // 0.0099 threshold.
                 TempProgramKayamWithPizuiim_ManakHehzerDmeiGmulim.Lt_IsActive = Tlt_BH_Bool.Bt_False;
 			}
             
@@ -169,7 +171,6 @@ internal static partial class BH_WiseRetUnits_Events_3
 													(TempProgramKayamWithPizuiim_ManakHehzerDmeiGmulim
 													,ref_BH_WiseRetUnits_Events_3_ProgramKayamWithPizuiim_ManakHehzerDmeiGmulim_Kelet
 					);
-            }
 
 	}//P_BH_WiseRet_Create_ProgramKayamWithPizuiim_ManakHehzerDmeiGmulim        
 	//===========================================================
