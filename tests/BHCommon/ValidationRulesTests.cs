@@ -56,6 +56,24 @@ namespace Tests.BHCommon
             return errors;
         }
 
+        // An unemployment grant to a self-employed person cannot come from a teaching employer:
+        // the marked teaching flag is refused under its own code (20016), not the security
+        // forces' one (20015).
+        [Fact]
+        public void EmployerOfASelfEmployedUnemploymentGrant_MarkedAsTeaching_IsRefusedUnderTheTeachingFlag()
+        {
+            var employer = new T_BH_OneMezahehMaavid();
+            employer.Lt_IsKohotHabitahon = Tlt_BH_Bool.Lt_False;
+            employer.Lt_IsHoraah = Tlt_BH_Bool.Lt_True;
+            employer.Aux_DoNotChk_TikNikuiim = Tlt_BH_Bool.Lt_True;
+            var errors = new T_BH_ErrorData();
+            BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid(true, true, true, false, 0, "מעסיק", "", new T_BH_One_KeletControlBasicDetails(), employer,
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_ListOfOneString(), new T_BH_ListOfOneInteger_Constant(), new T_BH_ValidationControlPropertis(), errors);
+            Assert.Contains(errors.ErrorData, e => e.NumInt_ErrorValue == 20016);
+            Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20015);
+        }
+
         [Fact]
         public void UnpaidLeave_AnsweredNoInTheClientFile_Passes_AndAnsweredYesWithoutPeriods_IsRefused()
         {
