@@ -74,6 +74,20 @@ namespace Tests.BHCommon
             Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20015);
         }
 
+        // A pension fund's identifier that must stay empty but has a name is refused as a name
+        // error (20003), not as the security-forces flag (20015).
+        [Fact]
+        public void IdentifierThatMustBeEmpty_WithAName_IsRefusedAsANameError()
+        {
+            var fund = new T_BH_OneMezahehMaavid();
+            fund.S_Name = "קרן";
+            var errors = new T_BH_ErrorData();
+            BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid_S_Name__MustBeEmpty_And_TikNikuiim_MustBeZero(false, 0, "מזהה קופה", "",
+                new T_BH_One_KeletControlBasicDetails(), fund, new T_BH_ListOfOne_PropertyFullErrorWizardDetails(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(),
+                new T_BH_ListOfOneString(), new T_BH_ValidationControlPropertis(), errors);
+            Assert.Equal(new[] { 20003 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
+        }
+
         [Fact]
         public void UnpaidLeave_AnsweredNoInTheClientFile_Passes_AndAnsweredYesWithoutPeriods_IsRefused()
         {
