@@ -88,6 +88,21 @@ namespace Tests.BHCommon
             Assert.Equal(new[] { 20003 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
         }
 
+        // A real-estate list whose "any real estate?" answer is left unset is reported under the
+        // real-estate code (20107), not the savings programs' one (20106).
+        [Fact]
+        public void RealEstateList_WithItsAnswerUnset_IsReportedUnderRealEstate()
+        {
+            var realEstate = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_NehesNadlan();
+            realEstate.Lt_IsActive = Tlt_BH_Bool.Null;
+            var errors = new T_BH_ErrorData();
+            BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace.BH_CommonUnits_Validate_10.P_BH_Validate_NehesNadlan(false, "",
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(), realEstate,
+                new T_BH_NetunimHishuviim_Kelet(), new T_BH_ValidationControlPropertis(), errors);
+            Assert.Equal(new[] { 20107 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
+        }
+
         [Fact]
         public void UnpaidLeave_AnsweredNoInTheClientFile_Passes_AndAnsweredYesWithoutPeriods_IsRefused()
         {

@@ -531,8 +531,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 			                                                                               false,
 			                                                                               0,
 			                                                                               3,
-			                                                                               20106,
-			                                                                               BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_NehasimFinansiim_SaveProgram_GroupHeaderString,
+			                                                                               20107,
+			                                                                               BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_NehasimFinansiim_NehesNadlan_GroupHeaderString,
 			                                                                               bH_CommonUnits_Validate_10_Suffix,
 			                                                                               lt_IntErrorListOfStringsParameters_GeneralDetails,
 			                                                                               lt_BH_One_KeletControlBasicDetails,
@@ -553,8 +553,8 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace
 			                                              
 			                                              0,
 			                                              3,
-			                                              20106,
-			                                              BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_NehasimFinansiim_SaveProgram_GroupHeaderString,
+			                                              20107,
+			                                              BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_NehasimFinansiim_NehesNadlan_GroupHeaderString,
 			                                              
 			                                              bH_CommonUnits_Validate_10_NehesNadlan.Lt_IsActive,
 			                                              bH_CommonUnits_Validate_10_NehesNadlan.Data.Count,
