@@ -56,6 +56,43 @@ namespace Tests.BHCommon
             return errors;
         }
 
+        // The program-save totals of one period, checked as the program-save validation checks
+        // them; every input not named here is left new or at its first value.
+        static T_BH_ErrorData ValidateProgramSaveTotals(T_BH_TotalAmountInProgramSave totals,
+            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis aux)
+        {
+            MethodInfo m = typeof(BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace.BH_CommonUnits_Validate_11)
+                .GetMethod("P_BH_Validate_ProgramSaveTotalAmounts_ActualValidation");
+            var errors = new T_BH_ErrorData();
+            object[] args = m.GetParameters().Select(p => p.ParameterType == typeof(string) ? "" : Activator.CreateInstance(p.ParameterType)).ToArray();
+            foreach (var p in m.GetParameters())
+            {
+                if (p.ParameterType == typeof(T_BH_TotalAmountInProgramSave)) args[p.Position] = totals;
+                else if (p.ParameterType == aux.GetType()) args[p.Position] = aux;
+                else if (p.ParameterType == typeof(T_BH_ErrorData)) args[p.Position] = errors;
+                else if (p.ParameterType == typeof(Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave)) args[p.Position] = Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave.Lt_AllAmountsAreKnown;
+            }
+            m.Invoke(null, args);
+            return errors;
+        }
+
+        // After a full severance settlement the severance under severance continuity must be
+        // zero, so an amount there is refused (20070), though it would otherwise be in range.
+        [Fact]
+        public void ProgramSaveTotals_SeveranceUnderSeveranceContinuityThatMustBeZero_IsRefused()
+        {
+            var totals = new T_BH_TotalAmountInProgramSave();
+            totals.Lt_AssistanceOptionInCalculations_Pizuiim = Tlt_BH_TotalAmount_Pizuiim_NoInfo_OnlyTotal_FullInfo.Lt_OnlyTotal_AndAmountsUnderRezafim;
+            totals.Lt_AssistanceOptionInCalculations_Tagmulim = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_NoInfo;
+            totals.Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues = Tlt_BH_GeneralUpdate_DoNotUpdate.Lt_DoNotUpdate;
+            totals.NumDb_TotalPiz = 50000;
+            totals.NumDb_PizuiimUnderRezefPizuiim = 50000;
+            var aux = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis();
+            aux.Pizuiim.NumDb_PizuiimUnderRezefPizuiim.Set_NumberState_And_ExplainationLine_For_TotalAmountProperty("", Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
+                "", "נעשתה התחשבנות פיצויים מלאה.", "", "פיצויים תחת רצף פיצויים/זכויות");
+            Assert.Equal(new[] { 20070 }, ValidateProgramSaveTotals(totals, aux).ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
+        }
+
         // An unemployment grant to a self-employed person cannot come from a teaching employer:
         // the marked teaching flag is refused under its own code (20016), not the security
         // forces' one (20015).

@@ -622,7 +622,7 @@ namespace BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace {
 											, bH_CommonUnits_Validate_11_FullFamilyDefinition
 											, T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure_01
 											, bH_CommonUnits_Validate_11_ProgramSave_TotalAmountsMustBeZero_Because
-											, bH_CommonUnits_Validate_11_AuxTotalAmountInProgramSave.Pizuiim.NumDb_PizuiimUnderRezefKizva
+											, bH_CommonUnits_Validate_11_AuxTotalAmountInProgramSave.Pizuiim.NumDb_PizuiimUnderRezefPizuiim
 											, bH_CommonUnits_Validate_11_TypeOfCurrentSave
 											, bH_CommonUnits_Validate_11_GeneralDef_Lt_AssistanceOptionInCalculations
 											, bH_CommonUnits_Validate_11_TotalAmountInProgramSave
