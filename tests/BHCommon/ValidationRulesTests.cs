@@ -56,6 +56,90 @@ namespace Tests.BHCommon
             return errors;
         }
 
+        // The program-save totals of one period, checked as the program-save validation checks
+        // them; every input not named here is left new or at its first value.
+        static T_BH_ErrorData ValidateProgramSaveTotals(T_BH_TotalAmountInProgramSave totals,
+            BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis aux)
+        {
+            MethodInfo m = typeof(BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_11_ForNameSpace.BH_CommonUnits_Validate_11)
+                .GetMethod("P_BH_Validate_ProgramSaveTotalAmounts_ActualValidation");
+            var errors = new T_BH_ErrorData();
+            object[] args = m.GetParameters().Select(p => p.ParameterType == typeof(string) ? "" : Activator.CreateInstance(p.ParameterType)).ToArray();
+            foreach (var p in m.GetParameters())
+            {
+                if (p.ParameterType == typeof(T_BH_TotalAmountInProgramSave)) args[p.Position] = totals;
+                else if (p.ParameterType == aux.GetType()) args[p.Position] = aux;
+                else if (p.ParameterType == typeof(T_BH_ErrorData)) args[p.Position] = errors;
+                else if (p.ParameterType == typeof(Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave)) args[p.Position] = Tlt_BH_AssistanceOptionInCalculations_For_ProgramSave.Lt_AllAmountsAreKnown;
+            }
+            m.Invoke(null, args);
+            return errors;
+        }
+
+        // After a full severance settlement the severance under severance continuity must be
+        // zero, so an amount there is refused (20070), though it would otherwise be in range.
+        [Fact]
+        public void ProgramSaveTotals_SeveranceUnderSeveranceContinuityThatMustBeZero_IsRefused()
+        {
+            var totals = new T_BH_TotalAmountInProgramSave();
+            totals.Lt_AssistanceOptionInCalculations_Pizuiim = Tlt_BH_TotalAmount_Pizuiim_NoInfo_OnlyTotal_FullInfo.Lt_OnlyTotal_AndAmountsUnderRezafim;
+            totals.Lt_AssistanceOptionInCalculations_Tagmulim = Tlt_BH_NoInfo_OnlyTotal_FullInfo.Lt_NoInfo;
+            totals.Lt_UpdatePizuiimNominalValuesAccordingToCurrentValues = Tlt_BH_GeneralUpdate_DoNotUpdate.Lt_DoNotUpdate;
+            totals.NumDb_TotalPiz = 50000;
+            totals.NumDb_PizuiimUnderRezefPizuiim = 50000;
+            var aux = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3.T_BH_ProgramSave_TotalAmounts_AuxiliaryPropertis();
+            aux.Pizuiim.NumDb_PizuiimUnderRezefPizuiim.Set_NumberState_And_ExplainationLine_For_TotalAmountProperty("", Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero,
+                "", "נעשתה התחשבנות פיצויים מלאה.", "", "פיצויים תחת רצף פיצויים/זכויות");
+            Assert.Equal(new[] { 20070 }, ValidateProgramSaveTotals(totals, aux).ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
+        }
+
+        // An unemployment grant to a self-employed person cannot come from a teaching employer:
+        // the marked teaching flag is refused under its own code (20016), not the security
+        // forces' one (20015).
+        [Fact]
+        public void EmployerOfASelfEmployedUnemploymentGrant_MarkedAsTeaching_IsRefusedUnderTheTeachingFlag()
+        {
+            var employer = new T_BH_OneMezahehMaavid();
+            employer.Lt_IsKohotHabitahon = Tlt_BH_Bool.Lt_False;
+            employer.Lt_IsHoraah = Tlt_BH_Bool.Lt_True;
+            employer.Aux_DoNotChk_TikNikuiim = Tlt_BH_Bool.Lt_True;
+            var errors = new T_BH_ErrorData();
+            BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid(true, true, true, false, 0, "מעסיק", "", new T_BH_One_KeletControlBasicDetails(), employer,
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_2.T_BH_ListOfOne_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyFullErrorWizardDetails(),
+                new T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_ListOfOneString(), new T_BH_ListOfOneInteger_Constant(), new T_BH_ValidationControlPropertis(), errors);
+            Assert.Contains(errors.ErrorData, e => e.NumInt_ErrorValue == 20016);
+            Assert.DoesNotContain(errors.ErrorData, e => e.NumInt_ErrorValue == 20015);
+        }
+
+        // A pension fund's identifier that must stay empty but has a name is refused as a name
+        // error (20003), not as the security-forces flag (20015).
+        [Fact]
+        public void IdentifierThatMustBeEmpty_WithAName_IsRefusedAsANameError()
+        {
+            var fund = new T_BH_OneMezahehMaavid();
+            fund.S_Name = "קרן";
+            var errors = new T_BH_ErrorData();
+            BH_CommonUnits_Validate_7.P_BH_Validate_MezaheMaavid_S_Name__MustBeEmpty_And_TikNikuiim_MustBeZero(false, 0, "מזהה קופה", "",
+                new T_BH_One_KeletControlBasicDetails(), fund, new T_BH_ListOfOne_PropertyFullErrorWizardDetails(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(),
+                new T_BH_ListOfOneString(), new T_BH_ValidationControlPropertis(), errors);
+            Assert.Equal(new[] { 20003 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
+        }
+
+        // A real-estate list whose "any real estate?" answer is left unset is reported under the
+        // real-estate code (20107), not the savings programs' one (20106).
+        [Fact]
+        public void RealEstateList_WithItsAnswerUnset_IsReportedUnderRealEstate()
+        {
+            var realEstate = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_NehesNadlan();
+            realEstate.Lt_IsActive = Tlt_BH_Bool.Null;
+            var errors = new T_BH_ErrorData();
+            BH_Common.BH_CommonUnits.bH_CommonUnits_Validate_10_ForNameSpace.BH_CommonUnits_Validate_10.P_BH_Validate_NehesNadlan(false, "",
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), new T_BH_ListOfOne_PropertyLevelInErrorWizard(), realEstate,
+                new T_BH_NetunimHishuviim_Kelet(), new T_BH_ValidationControlPropertis(), errors);
+            Assert.Equal(new[] { 20107 }, errors.ErrorData.Select(e => e.NumInt_ErrorValue).ToArray());
+        }
+
         [Fact]
         public void UnpaidLeave_AnsweredNoInTheClientFile_Passes_AndAnsweredYesWithoutPeriods_IsRefused()
         {

@@ -4,6 +4,7 @@ using System.Reflection;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_10;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_2;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_3;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_6;
@@ -674,6 +675,63 @@ namespace Tests.BHWiseRet
                 azivat.ManakPrishaMezumanAndKupaMerkazit, kelet.Events.AllEventGroupsDetails.MeshihatKsafimRelated.MeshihatKsafimMapping.Aux_MappingSource,
                 azivat.Instruction, Tlt_BH_Bool.Lt_False);
             Assert.Equal(month.AddMonths(1), azivat.Instruction.TazrimDemands.FuturePayment.Data[0].TkufatTashlum.CalculatedMinAvailableStartDate_InThisCase);
+        }
+
+        // Joining two severance lines of one program for the tax: when only the second carries
+        // severance bought as an annuity, the joined line takes the second's annuity date.
+        [Fact]
+        public void JoiningSeveranceLines_WhereOnlyTheSecondIsForAnAnnuity_TakesTheSecondsAnnuityDate()
+        {
+            var first = new T_BH_WiseRet_OnePizuiimForTaxCalculation();
+            var second = new T_BH_WiseRet_OnePizuiimForTaxCalculation();
+            second.NumDb_PizuiimToRezefKizvaWithFutureMimush = 1000;
+            second.NumDt_RezefKizvaMimushDate = new DateTime(2030, 6, 1);
+            CallEngine("BH_WiseRetUnits_1", "P_BH_WiseRet_UnifyBoth_T_BH_WiseRet_OnePizuiimForTaxCalculation_Into_1st", first, second);
+            Assert.Equal(1000, first.NumDb_PizuiimToRezefKizvaWithFutureMimush, 6);
+            Assert.Equal(new DateTime(2030, 6, 1), first.NumDt_RezefKizvaMimushDate);
+        }
+
+        // A withdrawal outside the rules for the tax: from a study fund only the study fund's
+        // amount is shown, from any other program only the total and the benefits and
+        // capitalisation amounts are.
+        [Theory]
+        [InlineData(true, Tlt_BH_Bool.Lt_False, Tlt_BH_Bool.Yes)]
+        [InlineData(false, Tlt_BH_Bool.Yes, Tlt_BH_Bool.Lt_False)]
+        public void WithdrawalOutsideTheRules_ShowsTheAmountsOfItsOwnKindOfProgram(bool studyFund, Tlt_BH_Bool others, Tlt_BH_Bool studyFundShown)
+        {
+            var record = new T_BH_WiseRet_OneMeshihaSheloKadinForTaxCalculation();
+            CallEngine("BH_WiseRetUnits_Events_0", "P_BH_WiseRet_PutOneMeshihaSheloKadinProgram_Into_OneMeshihaSheloKadinForTaxCalculation",
+                studyFund, Tlt_BH_Bool.Yes, new DateTime(2027, 1, 1), studyFund ? 0d : 5000d, 0d, 0d, studyFund ? 5000d : 0d, 0d, 0d, 0d, 0d, "",
+                Tlt_BH_Bool.Lt_False, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(), 0d, 0d, 0d, 0d, 0d, 0d, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(), record);
+            Assert.Equal(new[] { others, others, studyFundShown }, new[] { record.Lt_Show_Total, record.Lt_Show_TagmulimAndHivun, record.Lt_Show_KerenHishtalmut });
+        }
+
+        // Benefits of 1997/2000 that could have made a pension, set aside for inheritance: the
+        // whole amount, untaxed, goes to the inheritance sources.
+        [Fact]
+        public void EarlyBenefitsSetAsideForInheritance_GoUntaxedToTheInheritanceSources()
+        {
+            var inheritance = new T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source();
+            CallEngine("BH_WiseRetUnits_Events_1_0", "P_BH_WiseRet_AzivatAvoda_PrepareResultOf_Inheritance_Rezerva_Miscellaneous_From_TagmulimKizvaEvent_2012_FromSpecificInstructionFor_Inheritance_Rezerva_Miscellaneous_From2000_1997_Aux_SourcesDetails",
+                "", new DateTime(2030, 1, 1), Tlt_BH_TazrimRequest.Inheritance, 20000d, 0d, new T_BH_ProgramGeneralDetailsForMeshihatKsafim(),
+                inheritance, new T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source(), new T_BH_ListOfOne_Inheritance_Rezerva_Miscellaneous_Source());
+            Assert.Equal(20000, Assert.Single(inheritance).NumDb_Value, 6);
+        }
+
+        // The sum owed on an old-arrangement pension taken after pension age, 2,000 a month: from
+        // March 1 to June, 3 months (6,000); from March 15 to March 20, no whole month, so nothing.
+        [Theory]
+        [InlineData(1, 6, 20, 6000)]
+        [InlineData(15, 3, 20, 0)]
+        public void PensionTakenAfterPensionAge_OwesTheWholeMonthsDeferred(int ageDay, int month, int day, double owed)
+        {
+            var pre = new T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PensiaVatikaBahesder_Or_Takzivit_PreEventCalculatedData();
+            var post = new T_BH_WiseRet_OneUsingTagmulimKizvaEvent_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData();
+            pre.NumDt_DateOfGilKizvatZikna_ReadOnly = new DateTime(2027, 3, ageDay);
+            post.NumDt_MimushDate_Mezaka_ReadOnly = new DateTime(2027, month, day);
+            post.NumDb_KizvaMegulemetAtMimushDate_Kizva_Mezaka_ReadOnly = 2000;
+            CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_Calculate_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData_NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly_SingleProgram", pre, post);
+            Assert.Equal(owed, post.NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly, 6);
         }
     }
 }
