@@ -267,8 +267,8 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Validate_4_ForNameSpace   // U
           lv_T_BH_One_KeletControlBasicDetails.CopyFrom(bH_CommonUnits_Validate_4_KeletControlBasicDetails_Lt_IsNiud);                   //////// 2024_12_12
           lv_T_BH_One_KeletControlBasicDetails.S_PropertyNameInErrorMessages = "B_IsPossibleToHaveNiudIntoThatProgram";                  //////// 2024_12_12
           
-          // IsItemInList is always true here, while IsAddErrorToErrorDataList follows the caller's
-          // flag. So when the flag is false the error is built but not added to the list.
+          // IsItemInList follows the caller's flag, and the error is always added to the error
+          // data, inside a list or not.
           BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
             (bH_CommonUnits_Validate_3_AddKeletControlBasicDetails_CurrentProperty_Into_FinalFullErrorWizardDetails: true, bH_CommonUnits_Validate_3_Add_FieldName_ToProblemStringInHeader: true, bH_CommonUnits_Validate_3_IsItemInList: bH_CommonUnits_Validate_4_IsItemInList, bH_CommonUnits_Validate_3_ItemIndex: bH_CommonUnits_Validate_4_ItemIndex, bH_CommonUnits_Validate_3_Suffix: lv_s, bH_CommonUnits_Validate_3_ErrorCategory: T_BH_ErrorSeverityLevels.Lt_Error,
              bH_CommonUnits_Validate_3_ErrorValue: BH_Common.BH_CommonConst.BH_CommonConst_ErrorCodes_0_ForNameSpace.BH_CommonConst_ErrorCodes_0.L_BH_ErrorCodes_Fatal_MezaheMaavid_NiudDetails_ErrorValue, bH_CommonUnits_Validate_3_GroupHeaderString: BH_CommonConst_ErrorCodes_1.L_P_BH_Validate_MezaheMaavid_NiudDetails_GroupHeaderString,
