@@ -24,6 +24,18 @@ namespace Tests.BHWiseRet
             .SelectMany(a => a.GetTypes()).Single(t => t.Name == type));
 
         [Fact]
+        public void PensionTill2000Conclusion_WhenExemptCapitalIsBetterInTheAnnuity_FollowsThatScenariosComparison()
+        {
+            // Exempt capital allocated to the grants: redemption is worth more than the pension.
+            // Allocated to the qualifying pension: the pension is worth more, and this scenario is
+            // the better of the two.
+            var conclusion = (string)Call("BH_WiseRetUnits_FennoVex_WiseRet_1", "F_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizvaMezaka_ConclusionTamzit",
+                new object[] { Tlt_BH_NumberCompareType.First_Smaller, Tlt_BH_NumberCompareType.First_Bigger, Tlt_BH_NumberCompareType.First_Bigger });
+
+            Assert.Equal("יש לבחור בהקצאת הון פטור לקצבה מזכה ומשיכת קצבה", conclusion);
+        }
+
+        [Fact]
         public void ValidationBeforeAnEvent_WithoutTheLicenceStep_ConvertsTheClientData()
         {
             // The FennoVex cash-grant step asks for the validation before its event with the

@@ -36,13 +36,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 
 
             // The outer comparison picks which take-annuity-or-redeem comparison is used.
-            // First_Bigger reads the PtorOnManakim comparison, while First_Smaller and First_Equal
-            // both read the PtorOnKizva comparison. Each of the nine combinations maps to one
-            // fixed Hebrew recommendation.
+            // First_Bigger (exempt capital better allocated to the annuity) and First_Equal read
+            // the PtorOnKizva comparison, while First_Smaller reads the PtorOnManakim comparison.
+            // Each of the nine combinations maps to one fixed Hebrew recommendation.
             switch (bH_WiseRetUnits_FennoVex_1_PtorOnKizvaCalculation_Vs_PtorOnManakimCalculation)
                 {
                 case Tlt_BH_NumberCompareType.First_Bigger:
-                    switch (bH_WiseRetUnits_FennoVex_1_KizvaResult_Vs_PidionResult_PtorOnManakim)
+                    switch (bH_WiseRetUnits_FennoVex_1_KizvaResult_Vs_PidionResult_PtorOnKizva)
                         {
                         case Tlt_BH_NumberCompareType.First_Bigger:
                             bH_WiseRetUnits_FennoVex_1_TamzitConclusion_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizva = "יש לבחור בהקצאת הון פטור לקצבה מזכה ומשיכת קצבה";
@@ -56,7 +56,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
                         }
                     break;
                 case Tlt_BH_NumberCompareType.First_Smaller:
-                    switch (bH_WiseRetUnits_FennoVex_1_KizvaResult_Vs_PidionResult_PtorOnKizva)
+                    switch (bH_WiseRetUnits_FennoVex_1_KizvaResult_Vs_PidionResult_PtorOnManakim)
                         {
                         case Tlt_BH_NumberCompareType.First_Bigger:
                             bH_WiseRetUnits_FennoVex_1_TamzitConclusion_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizva = "יש לבחור בהקצאת הון פטור למענקים ומשיכת קצבה";
