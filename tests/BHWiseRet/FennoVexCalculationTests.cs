@@ -36,6 +36,22 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
+        public void EarlierSeveranceTaxData_OfALumpSumWithdrawal_DescribesTheWithdrawal()
+        {
+            // A program's earlier severance (not the current one) of which the lump-sum part is
+            // to be withdrawn at a given date: its tax entry describes the one-time withdrawal.
+            dynamic program = New("T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            program.Sorted_UsageHon.AddOne().Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_HadPeamiForPersonaUse_AtSpecificDate;
+            program.Sorted_UsageHon_DetailsForTaxCalculationsResult.AddOne();
+            dynamic entries = New("T_BH_WiseRet_ListOfOneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_OneProgram",
+                new object[] { false, program, entries });
+
+            Assert.Equal("משיכה חד פעמית של פיצויים הון אשר נותרו בתוכנית לאחר התחשבנות מס.", (string)entries[0].UsageDetails[0].S_GeneralDescription);
+        }
+
+        [Fact]
         public void ValidationBeforeAnEvent_WithoutTheLicenceStep_ConvertsTheClientData()
         {
             // The FennoVex cash-grant step asks for the validation before its event with the

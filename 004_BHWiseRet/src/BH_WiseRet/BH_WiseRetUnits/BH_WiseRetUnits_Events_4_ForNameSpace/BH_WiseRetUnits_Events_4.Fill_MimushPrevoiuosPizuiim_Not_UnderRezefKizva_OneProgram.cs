@@ -96,18 +96,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                     // text stays empty, but the entry is still added.
                     switch (Lt_MeshihotPortfolio_ForTaxCalculationsResult)
                     {
-                        case Tlt_BH_Kizva_Or_Manak.E_TaxKizva:
+                        case Tlt_BH_Kizva_Or_Manak.Lt_Manak:
                             switch (bH_WiseRetUnits_Events_4_SortedUsage[i].Lt_IsDedicatedToSomthingInTheFuture)
                             {
                                 // Under the lump-sum branch, reserve and inheritance dedications
                                 // get their own wording; every other dedication is described as a
                                 // one-time withdrawal.
-                                case Tlt_BH_IsDedicatedToSomthingInTheFuture.E_BH_IsDedicatedToSomthingInTheFuture_Ribit_DedicateDedicateToRezefPizuim_Return_E_Keran_18_Adzti:
+                                case Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_GeneralRezerva:
                                     S_MeshihotPortfolio_ForTaxPresentaionCalculationsResult =
                                         "השארה למטרת רזרבה של " + bH_WiseRetUnits_Events_4_S_PizuiimTypeString +
                                         " אשר נותרו " + S_CurrentTimelineText + " לאחר התחשבנות מס.";
                                     break;
-                                case Tlt_BH_IsDedicatedToSomthingInTheFuture.E_AndartaAdmtid17b_2:
+                                case Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_PartOfYerusha:
                                     S_MeshihotPortfolio_ForTaxPresentaionCalculationsResult =
                                         "השארה למטרת הורשה של " + bH_WiseRetUnits_Events_4_S_PizuiimTypeString +
                                         " אשר נותרו " + S_CurrentTimelineText + " לאחר התחשבנות מס.";
@@ -123,14 +123,14 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                         // Splits recognised pension from 9b pension. Each one shows a different
                         // amount field, KizvaAmount for recognised and MeshihatKizvaMezaka for 9b,
                         // together with the conversion factor and the start date.
-                        case Tlt_BH_Kizva_Or_Manak.E_KizvaMukenet_9:
+                        case Tlt_BH_Kizva_Or_Manak.Lt_Kizva:
                             var
                                 Lt_Kizva9a_Nature =
                                     BH_CommonUnits_NehasimFinansiim_0
                                         .F_BH_Is_MimushNehesFinancy_IsDedicatedToBeAsKizvaMukeretOr9b(
                                             bH_WiseRetUnits_Events_4_SortedUsage[i].Lt_IsDedicatedToSomthingInTheFuture);
 
-                            if (Lt_Kizva9a_Nature == Tlt_BH_Kizva9a_Nature.E_Kizva9aMukeret)
+                            if (Lt_Kizva9a_Nature == Tlt_BH_Kizva9a_Nature.Lt_KizvaMukeret)
                             {
                                 S_MeshihotPortfolio_ForTaxPresentaionCalculationsResult =
                                     "משיכת " + bH_WiseRetUnits_Events_4_S_PizuiimTypeString + " אשר נותרו " +
@@ -169,7 +169,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                             break;
                         // The annuity text shows the net annuity amount and a payment period built
                         // from the number of periods and the frequency in AnonaDetails.
-                        case Tlt_BH_Kizva_Or_Manak.E_Anona:
+                        case Tlt_BH_Kizva_Or_Manak.Lt_Anona:
                             S_MeshihotPortfolio_ForTaxPresentaionCalculationsResult =
                                 "משיכת " + bH_WiseRetUnits_Events_4_S_PizuiimTypeString + " אשר נותרו " +
                                 S_CurrentTimelineText +
