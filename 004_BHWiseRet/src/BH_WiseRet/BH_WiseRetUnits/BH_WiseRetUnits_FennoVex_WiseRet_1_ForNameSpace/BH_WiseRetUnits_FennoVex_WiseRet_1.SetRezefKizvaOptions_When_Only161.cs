@@ -308,7 +308,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
             if (bH_WiseRetUnits_FennoVex_1_IncludeRequestOptions)
             {
                 ref_bH_WiseRetUnits_FennoVex_1_FennoVex_WiseRet_Kelet.EventType.
-                    FennoVex_Set_RequestOptions_ForRezefPizuiim_And_For_OtherTHen_RrzefPizuiim_AccordingTo_Lt_UserClassification(1);
+                    FennoVex_Set_RequestOptions_ForRezefPizuiim_And_For_OtherTHen_RrzefPizuiim_AccordingTo_Lt_UserClassification(2);
             }
         }
     }
