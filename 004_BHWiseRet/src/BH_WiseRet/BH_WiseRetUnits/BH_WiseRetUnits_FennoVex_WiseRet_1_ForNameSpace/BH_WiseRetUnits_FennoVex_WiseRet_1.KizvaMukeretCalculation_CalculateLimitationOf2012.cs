@@ -256,13 +256,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
               }
             }
             break;
-          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Smaller_2nd:
+          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Greater_2nd:
             {
               bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_4 =
                 "בתוכנית זו קטנו הסכומים הפטורים לתגמולים וסעיף 47. שינויים בשיוך כספים והצרחות מופיעים במסמך ליצרן. " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_G + " " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_M;
             }
             break;
-          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Greater_2nd:
+          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Smaller_2nd:
             {
               bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_4 =
                 "בתוכנית זו גדלו הסכומים הפטורים לתגמולים וסעיף 47. שינויים בשיוך כספים והצרחות מופיעים במסמך ליצרן. " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_G + " " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_M;
