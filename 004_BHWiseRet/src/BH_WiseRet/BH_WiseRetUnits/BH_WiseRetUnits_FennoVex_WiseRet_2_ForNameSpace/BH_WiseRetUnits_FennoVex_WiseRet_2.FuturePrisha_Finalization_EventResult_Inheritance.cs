@@ -208,10 +208,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
             case 3:
                 switch (BH_CommonUnits_General_1.F_BH_CompareNumbers(bH_WiseRetUnits_FennoVex_2_Result_Inheritance.NumDb_Total, bH_WiseRetUnits_FennoVex_1_OriginalDemands_Inheritance.NumDb_Amount, 0.00999999))
                 {
-                    // When the expected amount covers the request, within tolerance or above it,
-                    // only one summary line is written. The policy plays no part here. For
-                    // example, 500000 requested and 620000 expected gives just this line.
-                    case BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.NumberCompareType_A_Greater_B:
+                    // When the expected amount falls short of the request or equals it within
+                    // tolerance, there is no surplus, so only one summary line is written. The
+                    // policy plays no part here. For example, 500000 requested and 420000
+                    // expected gives just this line.
+                    case BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.NumberCompareType_A_Smaller_B:
                     case BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.NumberCompareType_A_Equal_B_Within_Tolerance:
                         String_Message = "התבקשה ירושה בסך " +
                                             BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision(bH_WiseRetUnits_FennoVex_1_OriginalDemands_Inheritance.NumDb_Amount, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.HowToDisplayZeroValueAsString_ZeroIsZeroStr) + " ש'ח " +
@@ -222,9 +223,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_2_ForNameS
                             ref_bH_WiseRetUnits_FennoVex_2_Report.AddOne().EnterLine_SimpleBlackWithBullet(String_Message, BH_CommonClassesAndTypes_LT.Tlt_BH_BulletType.BulletType_Empty, 0);
                             break;
 
-                    // When the expected amount falls short of the request, the policy chooses the
-                    // follow-up lines.
-                    case BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.NumberCompareType_A_Smaller_B:
+                    // When the expected amount exceeds the request, the policy chooses how the
+                    // surplus is described in the follow-up lines.
+                    case BH_CommonClassesAndTypes_LT.Tlt_BH_NumberCompareType.NumberCompareType_A_Greater_B:
                             switch (bH_WiseRetUnits_FennoVex_2_PolicyOfUseingNadlan_Lt_BH_OdefNadlanAndReverseMashkanta)
                             {
                                 // Policies 0 and 1 share the summary, the helper's main text, the
