@@ -415,5 +415,25 @@ namespace Tests.BHWiseRet
 
             Assert.Equal(new[] { 1998, 2005, 2012 }, funds.Select(f => f.ProgramGeneralDetails.NumDt_ProgramStartDate.Year));
         }
+
+        // The spreading summary for a manual forward spread whose start could move to the next
+        // year, where the user chose not to move it (the client file's 0): the summary says the
+        // spread is set without moving it to the next year.
+        [Fact]
+        public void SpreadingSummary_ForwardSpreadNotMoved_SaysItIsNotMovedToTheNextYear()
+        {
+            var global = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_OneManakPrisaForTaxCalculation();
+            global.AuxiliaryDetails_ForwardPrisa.B_IsPossibleToShiftStartPrisaNextYear = Tlt_BH_Bool.Tlt_BH_Bool_Yes;
+            global.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear = Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Lt_DoNotShift;
+            var summary = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+
+            RetirementCalculationTests.CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_3", "P_BH_WiseRet_FennoVex_Execute_Actual_PreapreAndExecutePrisaRequest_UpdatePrisaResult_SummationInformation_Actual",
+                false, Tlt_BH_IsPrisaAndPrisaDirection.Tlt_BH_IsPrisaAndPrisaDirection_PrisaForwardOnly, 0.0, global,
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9.T_BH_DetailedPrisaRequestDef(),
+                new T_BH_ListOfOneManakPrisaForTaxCalculation_AutoRequest(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine(), summary);
+
+            Assert.Contains(" ללא העתקה לשנה הבאה.", summary[0].S_Text);
+        }
     }
 }

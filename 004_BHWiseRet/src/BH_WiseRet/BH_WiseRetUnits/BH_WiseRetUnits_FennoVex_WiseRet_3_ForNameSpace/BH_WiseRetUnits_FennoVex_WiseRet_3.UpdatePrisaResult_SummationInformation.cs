@@ -46,7 +46,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             // Otherwise it names only the chosen period.
             if (bH_WiseRetUnits_FennoVex_WiseRet_3_GlobalPrisaRequestDef.AuxiliaryDetails_ForwardPrisa.B_IsPossibleToShiftStartPrisaNextYear == Tlt_BH_Bool.Tlt_BH_Bool_Yes)
             {
-                if (bH_WiseRetUnits_FennoVex_WiseRet_3_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear == Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear_AndCopyInfoToNext)
+                if (bH_WiseRetUnits_FennoVex_WiseRet_3_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest_ShiftStartPrisaNextYear == Tlt_BH_ForwardPrisaRequest_ShiftStartPrisaNextYear.Lt_DoNotShift)
                 {
                     bH_WiseRetUnits_FennoVex_WiseRet_3_Prisa_Forward_Description = "נקבעה תקופת פריסה קדימה - " + BH_CommonUnits_General_0_Lt.F_BH_GetStringOf_Tlt_BH_PrisaRequest(bH_WiseRetUnits_FennoVex_WiseRet_3_GlobalPrisaRequestDef.Lt_ForwardPrisaRequest) + " ללא העתקה לשנה הבאה.";
                 }
