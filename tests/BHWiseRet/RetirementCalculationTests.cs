@@ -733,5 +733,28 @@ namespace Tests.BHWiseRet
             CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_Calculate_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData_NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly_SingleProgram", pre, post);
             Assert.Equal(owed, post.NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly, 6);
         }
+
+        // The 2012 limitation runs on a classic managers' insurance program (family code 2), which
+        // is no old pension fund: 1,000 of exempt payments and 10,000 of redemption in each of its
+        // twelve years, at a factor of 200, give 12,000 of exempt payments and 600 of recognised
+        // pension up to 2011.
+        [Fact]
+        public void Limitation2012_OfAProgramThatIsNoOldPensionFund_TotalsItsRecognisedPensionUpTo2011()
+        {
+            var programs = new T_BH_KizvaMukeretCalculation_ListOfOne_ProgramFullDetails_Kelet();
+            var program = programs.AddOne();
+            program.SimpleGuiLevel_GeneralProgramKayam.Family = 2;
+            program.NumDb_MekademHamaratHonLekizvaToBeUsed_ReadOnly = 200;
+            program.AllYearsDetails.CreateBasicTavla(2000, 12);
+            foreach (var year in program.AllYearsDetails)
+            {
+                year.TashlumimPturim_ReadOnly.NumDb_TagOved = 1000;
+                year.UpdatedPidion_Mukeret_BeginTashlumimInThisYear.NumDb_TagOved = 10000;
+            }
+
+            CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_4", "P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_CalculateLimitationOf2012", programs);
+            Assert.Equal(12000, program.LimitationOf2012.NumDb_TotalTashlumimPturim_Till2012, 6);
+            Assert.Equal(600, program.LimitationOf2012.NumDb_TotalKizva_Mukeret_Till2012, 6);
+        }
     }
 }

@@ -339,8 +339,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_10_ForName
             BH_WiseRetUnits_FennoVex_WiseRet_4.P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_SetResulstIntoPrograms_CalculateZviraToBecomeKizvaMukeret(ref_bH_WiseRetUnits_FennoVex_10_WiseRet_Kelet.FennoVex_WiseRet.ZvirotPensioniot.ProgramKayam.ProgramKayam_KizvaMukeretCalculation.ProgramsDetails
             );
 
-            // The KerenVatika programs held aside are added back at this point, so the 2012
-            // limitation and the final total below cover them as well as the rest.
+            // The KerenVatika programs held aside are added back at this point, so the final
+            // total below covers them as well as the rest; the 2012 limitation passes them over.
             ref_bH_WiseRetUnits_FennoVex_10_WiseRet_Kelet.FennoVex_WiseRet.ZvirotPensioniot.ProgramKayam.ProgramKayam_KizvaMukeretCalculation.ProgramsDetails.AddToList(V_Tk_KizvaMukeretCalculation_ListOfOne_ProgramFullDetails_Kelet_KerenVatika
             );
 

@@ -231,11 +231,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_3_ForNameS
             ref double ref_bH_WiseRetUnits_FennoVex_3_TotalKizva_Mukeret_FromTashlumim_Tagmulim_Till2012
         )
         {
-            // The limitation is applied only when the program check returns eTrue. In every other
-            // case the ratio list and the running total are left unchanged.
+            // The limitation is applied only when the program check does not return eTrue. For a
+            // KerenVatika program the ratio list and the running total are left unchanged.
             if(BH_CommonUnits_ProgramKayam_3.F_BH_IsThisProgramDefinedAs_KerenVatika_From_KeletPropertis(
                 ref_bH_WiseRetUnits_FennoVex_3_OneProgramsDetails_Kelet.SimpleGuiLevel_GeneralProgramKayam.Family,
-                 ref_bH_WiseRetUnits_FennoVex_3_OneProgramsDetails_Kelet.SimpleGuiLevel_GeneralProgramKayam.Lt_Company) == Tlt_BH_Bool.eTrue)
+                 ref_bH_WiseRetUnits_FennoVex_3_OneProgramsDetails_Kelet.SimpleGuiLevel_GeneralProgramKayam.Lt_Company) != Tlt_BH_Bool.eTrue)
             {
                 // The running total is passed by ref, so each qualifying program adds to the same
                 // accumulated amount across calls.
