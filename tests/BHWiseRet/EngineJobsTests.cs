@@ -4,6 +4,7 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
@@ -88,6 +89,22 @@ namespace Tests.BHWiseRet
             CallEngine("BH_WiseRetKeletUnit_1", "P_BH_WiseRet_Put_T_BH_WiseRet_SearchTargetInterest_Into_T_BH_WiseRet_SearchTargetInterest_Kelet", search, kelet);
             Assert.Single(kelet.Lt_SearchOption_ComboEntries);
             Assert.Equal(0, kelet.Lt_SearchOption); // the combo's manual entry
+        }
+
+        [Fact]
+        public void EarlyWithdrawal_TaxedStudyFund_TaxRowNamesTheStudyFund()
+        {
+            var withdrawal = new T_BH_WiseRet_OneMeshihaSheloKadinForTaxCalculation();
+            withdrawal.Lt_IsToBeLoadedIntoTazrim = Tlt_BH_Bool.Lt_No;
+            withdrawal.NumDt_MeshihaSheloKadinDate = new DateTime(2030, 3, 1);
+            withdrawal.NumDb_MeshihaSheloKadin_KerenHishtalmut = 10000;
+            withdrawal.NumDb_MeshihaSheloKadin_KerenHishtalmut_TaxAmountOnHayav = 2500;
+            var plan = new T_BH_WiseRet_ListOfOneItemOfMifratLebitzua();
+            CallEngine("BH_WiseRetUnits_MifratLebitzua_2", "P_BH_WiseRet_FillOneItemOfMifratLebitzua_Tozar_MeshiatHadPeami_SheloKadinRelated_OneDate_OneMeshiha",
+                false, Tlt_BH_WiseRest_MifratLebitzua_MasterSubject.Lt_Tagmulim_Hivunim_9a_SheloKadin,
+                Tlt_BH_WiseRest_MifratLebitzua_TozarType.Lt_Hivun9a_MeshihaTagmulimAndHivunimSheloKadin, withdrawal, plan, false);
+            Assert.Equal(1, plan.Count);
+            Assert.Contains("כספי קרן השתלמות", plan[0].Instruction_Not_RelatedToTozar.TaxPayment.S_Explain);
         }
     }
 }

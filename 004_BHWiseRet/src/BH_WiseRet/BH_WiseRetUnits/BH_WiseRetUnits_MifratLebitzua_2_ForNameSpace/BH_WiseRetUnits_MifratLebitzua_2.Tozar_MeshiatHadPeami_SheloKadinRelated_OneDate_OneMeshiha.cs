@@ -155,7 +155,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
                     (bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_KerenHishtalmut - bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_KerenHishtalmut_TaxAmountOnHayav),
 
-                    Tlt_BH_MoneySpecificSource.Lt_MofetzKizvatMisCovedKcasMerachFromShaah, Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
+                    Tlt_BH_MoneySpecificSource.Lt_KerenHishtalmut, Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                     ObjSimpleGuiLevel_GeneralProgramKayam, tempoServerOneMezahehMaavid, tempoNehesFinansiIdentifiers);
 
                 // The subject chosen for this block's row. It matches the literal subject passed
@@ -203,7 +203,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
                     (bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimHon - bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimHon_TaxAmountOnHayav),
 
-                    Tlt_BH_MoneySpecificSource.Lt_MofetzTagmulimMisCovedKcasMerach, Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
+                    Tlt_BH_MoneySpecificSource.Lt_Tagmulim_Hon, Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                     ObjSimpleGuiLevel_GeneralProgramKayam, tempoServerOneMezahehMaavid, tempoNehesFinansiIdentifiers);
 
                 // Subject for the Hon row. Hon and Kizva have different subjects, so they can be
@@ -240,15 +240,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                 bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimKizva_TaxAmountOnHayav, 1))
                 {
                 // Tagmulim Kizva component. It uses a different money source from the Hon block,
-                // Moshe against Merach, so the two descriptions differ even when the amounts are
-                // equal.
+                // Tagmulim in annuity against Tagmulim in capital, so the two descriptions differ
+                // even when the amounts are equal.
                 StringTempo_Mean = BH_CommonUnits_General_4.F_BH_Create_HadPemaiTotal_Patur_Hayav_Tax_Net_String_From_Source
                     (bH_WiseRetUnits_MifratLebitzua_2_IsComplexGui,
                     "להלן פירוט סכום המס. ", "", bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimKizva, 0, bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimKizva, bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimKizva_TaxAmountOnHayav,
                     
                     (bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimKizva - bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.NumDb_MeshihaSheloKadin_TagmulimKizva_TaxAmountOnHayav),
                     
-                    Tlt_BH_MoneySpecificSource.Lt_MofetzTagmulimMisCovedKcasMoshe, Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
+                    Tlt_BH_MoneySpecificSource.Lt_Tagmulim_Kizva, Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                     ObjSimpleGuiLevel_GeneralProgramKayam, tempoServerOneMezahehMaavid, tempoNehesFinansiIdentifiers);
 
                 // Subject for the Kizva row.
@@ -295,7 +295,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
                         (bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_Mezaka_FromRezefKizva - bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_Mezaka_FromRezefKizva_TaxAmountOnHayav),
                     
-                        Tlt_BH_MoneySpecificSource.Lt_MofetzHivun_MoshicKspiMisCovedKcasMoshe,
+                        Tlt_BH_MoneySpecificSource.Lt_HivunHayav9a_KizvaMezaka,
                         Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                         ObjSimpleGuiLevel_GeneralProgramKayam, tempoServerOneMezahehMaavid, tempoNehesFinansiIdentifiers);
 
@@ -338,7 +338,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
 
                         (bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMezaka - bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMezaka_TaxAmountOnHayav),
                     
-                        Tlt_BH_MoneySpecificSource.Lt_MofetzHivun_MoshicKspiMisCovedKcasMoshe,
+                        Tlt_BH_MoneySpecificSource.Lt_HivunHayav9a_KizvaMezaka,
                         Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                         ObjSimpleGuiLevel_GeneralProgramKayam, tempoServerOneMezahehMaavid, tempoNehesFinansiIdentifiers);
 
@@ -371,15 +371,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_MifratLebitzua_2_ForNameSpa
                     bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMukeret_TaxAmountOnHayav, 1))
                     {
                     // Mukeret component. It is the only Hivun block with its own money source,
-                    // Lt_MofetzHivun_TagmulimMukeretMisCovedKcasMoshe, so its description text
-                    // differs from the other two Hivun rows.
+                    // Lt_HivunHayav9a_KizvaMukeret, so its description text differs from the
+                    // other two Hivun rows.
                     StringTempo_Mean = BH_CommonUnits_General_4.F_BH_Create_HadPemaiTotal_Patur_Hayav_Tax_Net_String_From_Source
                         (bH_WiseRetUnits_MifratLebitzua_2_IsComplexGui,
                         "להלן פירוט סכום המס. ", "", bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMukeret, 0, bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMukeret, bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMukeret_TaxAmountOnHayav,
 
                         (bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMukeret - bH_WiseRetUnits_MifratLebitzua_2_OneMeshihaSheloKadinForTaxCalculation.Aux_NumDb_MeshihaSheloKadin_Hivun_TagmulimMukeret_TaxAmountOnHayav),
                     
-                        Tlt_BH_MoneySpecificSource.Lt_MofetzHivun_TagmulimMukeretMisCovedKcasMoshe,
+                        Tlt_BH_MoneySpecificSource.Lt_HivunHayav9a_KizvaMukeret,
                         Obj_ListOfOne_SpecificDetailsForMimushPrevoiuosPizuiim_Not_UnderRezefKizva,
                         ObjSimpleGuiLevel_GeneralProgramKayam, tempoServerOneMezahehMaavid, tempoNehesFinansiIdentifiers);
 
