@@ -4,8 +4,11 @@ using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_10;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
@@ -105,6 +108,21 @@ namespace Tests.BHWiseRet
                 Tlt_BH_WiseRest_MifratLebitzua_TozarType.Lt_Hivun9a_MeshihaTagmulimAndHivunimSheloKadin, withdrawal, plan, false);
             Assert.Equal(1, plan.Count);
             Assert.Contains("כספי קרן השתלמות", plan[0].Instruction_Not_RelatedToTozar.TaxPayment.S_Explain);
+        }
+
+        [Fact]
+        public void ForwardSpread_ShiftChosenYes_RetirementInNovember_StartsNextYear()
+        {
+            var request = new T_BH_WiseRet_PrisaDetails_PreliminaryData();
+            request.Lt_IsPrisaAndPrisaDirection = Tlt_BH_IsPrisaAndPrisaDirection.Lt_Forward;
+            request.Lt_ShiftStartForwardPrisaToNexYearWhenPossible = TLt_BH_No_Or_Yes_Or_Automatic.Lt_Yes;
+            request.NumInt_PrisaYears = 3;
+            var work = new T_BH_OneTkufa_Kelet { NumDt_StartDate = new DateTime(2010, 1, 1), NumDt_StopDate = new DateTime(2025, 11, 15), Neto = 15.87 };
+            var spread = (T_BH_WiseRet_PrisaDetails_OnePrisaDetailsForEachManakOrHivun_New)CallEngine("BH_WiseRetUnits_Prisa_6", "F_BH_WiseRet_ForwardPrisa_CalculateSingleTime_SingleEvent_New",
+                new DateTime(2025, 12, 1), new DateTime(2080, 1, 1), "", Tlt_BH_WiseRest_ManakTypeToHavePrisa.Lt_ManakPizuiimPrishaOrMavet, work.NumDt_StopDate,
+                300000.0, 100000.0, 200000.0, 0.0, work, request, new T_BH_WiseRet_PrisaDetails_ListOfOnePrisaDetailsForEachManakOrHivun_New());
+            Assert.Equal(Tlt_BH_WiseRest_DoesPrisaTakePlace.Lt_ForwardPrisa_FinalResult_PrisaWillTakePlace, spread.PrisaActivities.Lt_DoesPrisaTakePlace);
+            Assert.Equal(2026, spread.PrisaActivities.Num_Prisa1stYear);
         }
     }
 }

@@ -235,13 +235,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Prisa_6_ForNameSpace
                 //**Saving the Request Zvira period coordinated for calculations:
                 i_OnePrisaDetailsForEachManak.TkufatZvira.CopyFrom(false, bH_WiseRetUnits_Prisa_6_TkufatAvoda_Or_TkufatZvira);
 
-                // The shift flag is worked out here, not passed through unchanged. Only
-                // Lt_Automatic gives Yes, and every other value of
+                // The shift flag is worked out here, not passed through unchanged. Lt_Automatic
+                // and Lt_Yes give is2, the value the year calculation reads as "shift when
+                // possible", and every other value of
                 // Lt_ShiftStartForwardPrisaToNexYearWhenPossible gives No. The flag is set before
                 // the status test, so it is filled even when no spread takes place.
-                if (bH_WiseRetUnits_Prisa_6_PrisaPreliminaryDataForPrisaCase.Lt_ShiftStartForwardPrisaToNexYearWhenPossible == TLt_BH_No_Or_Yes_Or_Automatic.Lt_Automatic)
+                if (bH_WiseRetUnits_Prisa_6_PrisaPreliminaryDataForPrisaCase.Lt_ShiftStartForwardPrisaToNexYearWhenPossible == TLt_BH_No_Or_Yes_Or_Automatic.Lt_Automatic
+                    || bH_WiseRetUnits_Prisa_6_PrisaPreliminaryDataForPrisaCase.Lt_ShiftStartForwardPrisaToNexYearWhenPossible == TLt_BH_No_Or_Yes_Or_Automatic.Lt_Yes)
                 {
-                    i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa = Tlt_BH_Bool.Yes;
+                    i_OnePrisaDetailsForEachManak.PrisaActivities.Lt_StartPrisaNextYearWhenPrishaIsAfterSeptemberInForwardPrisa = Tlt_BH_Bool.is2;
                 }
                 else
                 {
