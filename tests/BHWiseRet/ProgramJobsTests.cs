@@ -163,5 +163,24 @@ namespace Tests.BHWiseRet
             Assert.True(errors.IsCalculationAvailable);
             Assert.NotEmpty(kelet.Present.ProgramKayam.ProgramKayam_HafrashatPizuiimOverTikra.Tavla);
         }
+
+        [Fact]
+        public void SeveranceContinuityForms_PutACentralFundTopUpOnTheCentralFundTransferForm()
+        {
+            var manak = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEvent();
+            manak.PostEventCalculatedData.NumDb_PizuiimFromKupaMerkazit_ReadOnly = 30000;
+            manak.PostEventCalculatedData.NumDb_AdditionalPizuiimFromKupaMerkazit_Or_Mezuman_ReadOnly = 20000;
+            manak.HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimOption = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_HovVetekPizuiimHashlamatOption.Lt_FullHashlamaAccordingToSalAndShiurHaslama;
+            manak.HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimSource = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_HashlamatHovVetekPizuiimSource.Lt_KupaMerkazit;
+            var forms = new T_BH_WiseRet_Finalization_TfasimDetails();
+
+            // As the leaving-work event's severance-continuity request fills its forms section.
+            CallEngine("BH_WiseRetUnits_Reports_1", "P_BH_WiseRet_FillDetailsAfter_AzivatAvoda_RezefPizuiimRequest_IntoFinalization_TfasimForYazranim",
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13.T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption(), manak, forms);
+
+            Assert.Equal(1, forms.Main.Count);
+            Assert.Contains("מקופה מרכזית", forms.Main[0].S_Text);
+            Assert.Contains("50,000.00", forms.Main[0].S_Text);
+        }
     }
 }

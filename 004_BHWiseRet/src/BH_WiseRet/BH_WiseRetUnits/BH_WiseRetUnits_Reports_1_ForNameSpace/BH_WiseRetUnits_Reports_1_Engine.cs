@@ -282,7 +282,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_1_ForNameSpace
                 if (bH_WiseRetUnits_Events_1_ManakPrishaMezumanAndKupaMerkazit.HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimOption != Tlt_BH_WiseRest_HovVetekPizuiimHashlamatOption.Lt_NoHashlama)
                 {
                     if (bH_WiseRetUnits_Events_1_ManakPrishaMezumanAndKupaMerkazit.HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimSource ==
-                        Tlt_BH_WiseRest_HashlamatHovVetekPizuiimSource.Lt_KupaMerkazit)
+                        Tlt_BH_WiseRest_HashlamatHovVetekPizuiimSource.Lt_Mezuman)
                     {
                         l_NumDb_TotalFromMezumanOnly = l_NumDb_TotalFromMezumanOnly + bH_WiseRetUnits_Events_1_ManakPrishaMezumanAndKupaMerkazit.PostEventCalculatedData.NumDb_AdditionalPizuiimFromKupaMerkazit_Or_Mezuman_ReadOnly;
                         
