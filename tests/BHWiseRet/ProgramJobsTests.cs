@@ -182,5 +182,20 @@ namespace Tests.BHWiseRet
             Assert.Contains("מקופה מרכזית", forms.Main[0].S_Text);
             Assert.Contains("50,000.00", forms.Main[0].S_Text);
         }
+
+        [Fact]
+        public void T161D_WithNoOtherSettledEmployer_ReportsTheEmployeeAsNotWorkingOn()
+        {
+            var details = new BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_SourceDetailsFor_T161D_Section2_4();
+
+            // As the T-161D report fills its section 2.4 for the employer being left.
+            CallEngine("BH_WiseRetUnits_Reports_6", "P_BH_WiseRet_CreateReports_T161_D_Create_SourceDetailsFor_T161D_Section2_4", new DateTime(2024, 1, 1),
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet(),
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_OneMaasikForAzivatAvoda(),
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_GilZakautDateAndRelated(), details);
+
+            Assert.Equal(Tlt_BH_Bool.Yes, details.Lt_ContinueWorking_No);
+            Assert.Equal(Tlt_BH_Bool.Lt_False, details.Lt_ContinueWorking_Yes);
+        }
     }
 }

@@ -12,8 +12,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
             BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik BH_WiseRetUnits_Reports_6_PresentTaasukaAndMaasik = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik();
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet BH_WiseRetUnits_Reports_6_T161DSection24_SearchTkufa = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet();
             BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet BH_WiseRetUnits_Reports_6_T161DSection24_TkufaForSearch = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneTkufa_Kelet();
-            bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_No = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_FALSE;
-            bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_Yes = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_TRUE;
+            bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_No = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_TRUE;
+            bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_Yes = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_FALSE;
             // Works on a copy converted from the input list, so the removals below leave the
             // caller's list untouched.
             BH_WizeRet.BH_WiseRetKeletPeletUnit.BH_WiseRetKeletUnit_5_ForNameSpace.BH_WiseRetKeletUnit_5.P_BH_WiseRet_Put_T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet_Into_T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik(bH_WiseRetUnits_Reports_6_Original_PresentTaasukaAndMaasik_Kelet, BH_WiseRetUnits_Reports_6_PresentTaasukaAndMaasik);
@@ -69,8 +69,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
                 // presence marks the employee as continuing to work.
                 if (BH_WiseRetUnits_Reports_6_PresentTaasukaAndMaasik.Count > 0)
                 {
-                    bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_No = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_TRUE;
-                    bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_Yes = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_FALSE;
+                    bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_No = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_FALSE;
+                    bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.Lt_ContinueWorking_Yes = BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT.Tlt_BH_Bool.L_BH_TRUE;
                     // Only the first remaining entry supplies the salary and employer identity.
                     // Its position depends on the ordering set by the earlier final-dates step.
                     bH_WiseRetUnits_Reports_6_SourceDetailsFor_T161D_Section2_4.NumDb_EatimatedLastSal = BH_WiseRetUnits_Reports_6_PresentTaasukaAndMaasik[0].LastSal.NumDb_LastSal;
