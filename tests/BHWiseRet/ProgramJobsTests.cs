@@ -197,5 +197,22 @@ namespace Tests.BHWiseRet
             Assert.Equal(Tlt_BH_Bool.Yes, details.Lt_ContinueWorking_No);
             Assert.Equal(Tlt_BH_Bool.Lt_False, details.Lt_ContinueWorking_Yes);
         }
+
+        [Fact]
+        public void T161C_WithFourPastEmployers_ShowsTheFirstThreeGrantsOnTheForm()
+        {
+            var history = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_HistoriatMaasikim();
+            for (int year = 2001; year <= 2004; year++)
+                history.Data.AddOne().NumDt_DateKovea = new DateTime(year, 6, 1);
+            var t161c = new BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_8.T_BH_WiseRet_T161C_Full_Pelet();
+            var args = new object[] { new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_TfasimForNezivut_Instructions_T161C(),
+                history, t161c.Main.ErueiPrishaInPast, t161c.Lt_IsNispah_Section2, t161c.Nispah_Section2 };
+
+            // As the T-161C report fills its section 2 of past retirement grants.
+            CallEngine("BH_WiseRetUnits_Reports_6", "P_BH_WiseRet_CreateReports_T161_C_Section2_ErueiPrishaInPast_For_SimpleGui", args);
+
+            Assert.Equal(new DateTime(2001, 6, 1), t161c.Main.ErueiPrishaInPast[0].NumDt_PrishaDate);
+            Assert.Equal(new DateTime(2003, 6, 1), t161c.Main.ErueiPrishaInPast[2].NumDt_PrishaDate);
+        }
     }
 }

@@ -148,17 +148,15 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Reports_6_ForNameSpace
                                                                                                         bH_WiseRetUnits_Reports_6_Sorted_HistoriatMaasikim.Data[n],
                                                                                                         ErueiPrishaInPast_Basic);
             }
-            // Rows are copied to the main form only when there are at most three of them. With
-            // four or more, none are copied, and the main form keeps the empty rows prepared by
-            // MakeEmptyLinesInMainForm. For example, five past employers give five rows here but a
-            // blank section on the main form. Nothing in this method sets Lt_IsNispah_Section2 or
-            // fills Nispah_Section2.
-            if (ErueiPrishaInPast_Basic.Count <= 3)
+            // At most the first three rows are copied to the main form, which holds three. For
+            // example, five past employers give five rows here and the first three on the main
+            // form. Nothing in this method sets Lt_IsNispah_Section2 or fills Nispah_Section2.
+            if (ErueiPrishaInPast_Basic.Count > 0)
             {
-                for (int n = 0; n <= ErueiPrishaInPast_Basic.Count - 1; n++)
+                for (int n = 0; n <= Math.Min(ErueiPrishaInPast_Basic.Count, 3) - 1; n++)
                 {
                     // CopyFrom writes into rows that already exist on the main form. Indices 0 to
-                    // 2 are only reached because of the three-row guard above.
+                    // 2 are only reached because of the three-row bound above.
                     ref_bH_WiseRetUnits_Reports_6_Main_ErueiPrishaInPast[n].CopyFrom(ErueiPrishaInPast_Basic[n]);
                 }
             }
