@@ -214,5 +214,29 @@ namespace Tests.BHWiseRet
             Assert.Equal(new DateTime(2001, 6, 1), t161c.Main.ErueiPrishaInPast[0].NumDt_PrishaDate);
             Assert.Equal(new DateTime(2003, 6, 1), t161c.Main.ErueiPrishaInPast[2].NumDt_PrishaDate);
         }
+
+        [Fact]
+        public void TargetInterestSearch_SetsTheDatesOfTheClientsDeposits()
+        {
+            var userDef = UserDef();
+            var kelet = ClientWithOneProgram(userDef);
+            var deposits = kelet.Present.NehasimFinansiim.PikadonMezuman;
+            deposits.Lt_IsActive = 1;
+            deposits.Data.AddOne().SetManufacturerDefault(new DateTime(2024, 1, 1), "deposit", 100000);
+            var errors = new T_BH_ErrorData();
+            var args = new object[] { Tlt_BH_UserKeyActivities_IsAllowToUse.Allowed_WiseRet, DateTime.Today, false, userDef, kelet, false,
+                default(Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow), new T_BH_WiseRet(), new T_BH_DetailsForTaxCalculations(),
+                new T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures(), errors, new T_BH_WiseRet_UserDef() };
+            CallEngine("BH_WiseRetUnits_Preliminary", "P_BH_WiseRet_Preliminary", args);
+            Assert.True((bool)args[5]);
+            var wiseRet = (T_BH_WiseRet)args[7];
+
+            // As the manual target-interest search prepares the client's programs and assets.
+            CallEngine("BH_WiseRetUnits_SearchTargetInterest_11", "P_BH_WiseRet_Actual_SearchTargetInterest_Manual_PrepareProgramKayam_And_NehasimFinansiim",
+                (T_BH_WiseRet_UserDef)args[11], userDef, wiseRet, kelet);
+
+            var deposit = wiseRet.Present.NehasimFinansiim.PikadonMezuman.Data[deposits.Data.Count - 1];
+            Assert.NotEqual(BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate, deposit.UsageDate.NumDt_Date);
+        }
     }
 }

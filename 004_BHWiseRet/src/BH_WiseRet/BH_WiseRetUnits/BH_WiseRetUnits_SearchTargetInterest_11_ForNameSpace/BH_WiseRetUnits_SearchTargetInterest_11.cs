@@ -108,18 +108,18 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_SearchTargetInterest_11_For
             // an earlier run carries into this calculation.
             ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.Present.NehasimFinansiim.Reset();
 
+              // The Kelet copy of the assets is loaded first, so the final dates and actual
+              // values below are computed on the input data.
+              BH_CommonKeletUnit_6.P_BH_NehasimFinansiim_Kelet_Into_NehasimFinansiim(ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet_Kelet.Present.NehasimFinansiim, 
+                                  ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.Present.NehasimFinansiim);
             // Works from the requested calculation date, the client's sex and birth date, and the
-            // Def calculation data. It writes into the assets that were just reset.
+            // Def calculation data. It writes into the assets just loaded from the Kelet copy.
             BH_CommonUnits_NehasimFinansiim_7.P_BH_WiseRet_PutFinalDatesAndActualProprties_Present_NehasimFinansiim( bH_WiseRetUnits_SearchTargetInterest_11_UserDef.UserIdentification.Lt_GuiLevel ,
                                                             bH_WiseRetUnits_SearchTargetInterest_11_CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate ,
                                                             ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.NishomData.GeneralData.Lt_Sex, 
                                                             ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.NishomData.GeneralData.NumDt_Birth, 
                                                             ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.Def.NetunimHishuviim, 
                                                             ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.Present.NehasimFinansiim );
-              // The Kelet copy of the assets is loaded after the final-dates step, so whatever it
-              // sets is in place when post-validation runs.
-              BH_CommonKeletUnit_6.P_BH_NehasimFinansiim_Kelet_Into_NehasimFinansiim(ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet_Kelet.Present.NehasimFinansiim, 
-                                  ref_bH_WiseRetUnits_SearchTargetInterest_11_WiseRet.Present.NehasimFinansiim);
                        
               // Runs last, once the dates, plans and assets are all in place. Both the WiseRet and
               // its Kelet copy are passed, so this step can change either one.
