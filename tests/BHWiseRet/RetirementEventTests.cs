@@ -435,5 +435,56 @@ namespace Tests.BHWiseRet
 
             Assert.Contains(" ללא העתקה לשנה הבאה.", summary[0].S_Text);
         }
+
+        // The inheritance section of the future-retirement result, as the result report makes it
+        // for the template client: an expected inheritance of 500,000 at the end of a life
+        // expectancy of 20 years, all from one flat, with the given inheritance asked for and the
+        // client's real-estate policy stored as the client file holds it (0 a reverse mortgage on
+        // a recognised pension, 1 on an annuity, 2 keep the surplus).
+        static string[] InheritanceSection(int policy, double asked)
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var main = kelet.FennoVex_WiseRet.MainDetails;
+            var personal = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_PersonalDetails();
+            BH_Common.BH_CommonUnits.BH_CommonUnits_General_1_ForNameSpace.BH_CommonUnits_General_1.P_BH_SetPersonalDetails_FromNativeKeletProperties(
+                main.Lt_Sex, main.NumDt_Birth, new System.DateTime(2030, 1, 1), new System.DateTime(2050, 1, 1), main.Benzug.Lt_Sex, main.Benzug.NumDt_Birth, personal);
+            var inheritance = new BH_Common.BH_CommonKeletPeletClassesAndTypes.BH_CommonKeletPeletClassesAndTypes_4.T_BH_Pelet_Inheritance { NumDb_Total = 500000 };
+            var flat = inheritance.Aux_SourcesDetails.AddOne();
+            flat.NumDb_Value = 500000;
+            flat.S_NehesName = "Flat";
+            flat.Lt_NehesFinancy_Type = (int)Tlt_BH_NehesFinancy_Type.Lt_NehesNadlan;
+            var demand = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_0.T_BH_OneSimpleAmountAndPriotity_Kelet();
+            demand.SetValues(asked, 0);
+            var report = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+
+            RetirementCalculationTests.CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_2", "P_BH_WiseRet_FennoVex_Calculate_FuturePrisha_Finalization_EventType_EventResult_Inheritance",
+                new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation(), 20.0, policy, inheritance, demand, personal,
+                kelet.FennoVex_WiseRet.PriorToCalculation.PrishaDef.Details.Lt_KizvaOption,
+                kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Instruction.ProgramMekadmeiHamaratHonLekizvaAndHivun,
+                BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_2_ForNameSpace.BH_CommonUnits_Finance_2.F_BH_Calculate_NetInterest_From_T_BH_Interest_Kelet(kelet.Def.Anona.Interest),
+                kelet.Def.NetunimHishuviim, report);
+            return report.Select(l => l.S_Text).ToArray();
+        }
+
+        // No inheritance asked, and the client's policy turns the surplus into a reverse mortgage
+        // on an annuity (1): the section states the payment, from the surplus discounted back to
+        // retirement at 5% over the 20 years (500,000 / 1.05^20 = 188,445).
+        [Fact]
+        public void InheritanceSection_SurplusToAnAnnuityReverseMortgage_StatesTheAnnuityFromTheDiscountedSurplus()
+        {
+            var lines = InheritanceSection(1, 0);
+            Assert.Contains(lines, l => l.Contains("188,445") && l.Contains("משכנתא הפוכה נטו על בסיס אנונה חודשית בסך"));
+        }
+
+        // 300,000 asked and 500,000 expected, the client keeping the surplus (2): the section
+        // gives the surplus its policy line.
+        [Fact]
+        public void InheritanceSection_SurplusOverTheInheritanceAsked_KeptAsIs_GetsThePolicysLine()
+        {
+            var lines = InheritanceSection(2, 300000);
+            Assert.Contains("לפי הגדרותיך במקרה של עודף ירושה, יש להשאיר את העודף בירושה.", lines);
+        }
     }
 }

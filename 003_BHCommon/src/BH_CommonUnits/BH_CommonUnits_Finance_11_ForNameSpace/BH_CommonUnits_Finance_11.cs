@@ -38,7 +38,9 @@ namespace BH_Common.BH_CommonUnits.BH_CommonUnits_Finance_11_ForNameSpace
     {
         /// <summary>
         /// Returns a monthly amount built from surplus inheritance and fills two explanatory texts.
-        /// It returns 0 when no calculation is requested, for Lt_Idi, and for an unknown policy.
+        /// The policy is the stored code: 0 a reverse mortgage on a recognised pension, 1 on an
+        /// annuity, 2 keep the surplus. It returns 0 when no calculation is requested, for code 2,
+        /// and for an unknown policy.
         /// </summary>
         public static double F_BH_Calculate_ReverseMashkantah_AccordingTo_AmountAtDeath(T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation dalnoDorUnits_Finance_11_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation, double dalnoDorUnits_Finance_11_OdefInheritance_At_DeathDate, T_BH_DetailsForCalculating_ReverseMashkantah dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah,
 ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString)
@@ -77,7 +79,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
 
                 switch (dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.Lt_PolicyOfUseingNadlan_Lt_BH_OdefNadlanAndReverseMashkanta)
                 {
-                    case (int)Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_ReverseMashkantah:
+                    case 0:
                         // Copies the input program into a fresh local object, so the later date
                         // finalisation does not alter the caller's data.
                         BH_CommonKeletUnit_4.P_BH_Put_ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet_Into_ProgramMekadmeiHamaratHonLekizvaAndHivun(dalnoDorUnits_Finance_11_DetailsForCalculating_ReverseMashkantah.ProgramMekadmeiHamaratHonLekizvaAndHivun_Kelet, the_ProgramMekadmeiHamaratHonLekizvaAndHivun);
@@ -126,7 +128,7 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
 
 
                         break;
-                    case (int)Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_YitrathAnonah:
+                    case 1:
                        
                        
 
@@ -146,9 +148,9 @@ ref string ref_dalnoDorUnits_Finance_11_ReverseMashkantahString, ref string ref_
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantahString = ref_dalnoDorUnits_Finance_11_ReverseMashkantahString + " " + ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString;
 
                         break;
-                    case (int)Tlt_BH_OdefNadlanAndReverseMashkanta.Lt_Idi:
+                    case 2:
                    
-                        // Lt_Idi clears both texts, discarding the discounting text built above,
+                        // Code 2 clears both texts, discarding the discounting text built above,
                         // and the return value stays 0.
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantahString = "";
                         ref_dalnoDorUnits_Finance_11_ReverseMashkantah_LimitedString = "";
