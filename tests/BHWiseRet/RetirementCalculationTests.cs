@@ -756,5 +756,17 @@ namespace Tests.BHWiseRet
             Assert.Equal(12000, program.LimitationOf2012.NumDb_TotalTashlumimPturim_Till2012, 6);
             Assert.Equal(600, program.LimitationOf2012.NumDb_TotalKizva_Mukeret_Till2012, 6);
         }
+
+        // The conclusion on taking pension savings till 1997/2000: a qualifying pension worth
+        // 150,000 against a redemption worth 100,000 makes the pension this option's best value.
+        [Fact]
+        public void PensionTill2000Conclusion_PensionWorthMoreThanRedemption_KeepsThePensionAsTheBestValue()
+        {
+            var lines = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+            var args = new object[] { new DateTime(2030, 1, 1), 100000d, 150000d, false, 0d, Tlt_BH_Bool.Bool_IsTrue, lines, 0d,
+                Tlt_BH_NumberCompareType.Null, Tlt_BH_NumberCompareType.Null };
+            CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizvaMezaka_Conclusion", args);
+            Assert.Equal(150000d, (double)args[7]);
+        }
     }
 }
