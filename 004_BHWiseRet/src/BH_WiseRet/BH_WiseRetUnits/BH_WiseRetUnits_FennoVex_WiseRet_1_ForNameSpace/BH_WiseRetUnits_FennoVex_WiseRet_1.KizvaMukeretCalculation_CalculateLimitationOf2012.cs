@@ -76,7 +76,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 
       // The ceiling is read for today's date, so the result depends on when the method runs rather
       // than on the year being calculated.
-      double kizva_Mukeret_Mazkah_Sof_Shaa = BH_CommonUnits_General_0_0.F_BH_Get_Tikra(DateTime.Today, Tlt_BH_Tikra.Tkt_BH_Tagmulim_Kizva_Mukeret_Muvet_47);
+      double kizva_Mukeret_Mazkah_Sof_Shaa = BH_CommonUnits_General_0_0.F_BH_Get_Tikra(DateTime.Today, Tlt_BH_Tikra.Lt_KizvaMezaka_9a);
       // With a ceiling of 8000 the cap is 2800.
       double kizva_Mukeret_Mazkah_Sof_Shaa_Limitation35p = kizva_Mukeret_Mazkah_Sof_Shaa * 35 * 0.01;
 
