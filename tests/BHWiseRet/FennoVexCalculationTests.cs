@@ -422,5 +422,26 @@ namespace Tests.BHWiseRet
             Assert.Equal(cap, program.LimitationOf2012.NumDb_Kizva_Mukeret_Till2012_Reduction, 6);
             Assert.Contains("בתוכנית זו קטנו הסכומים הפטורים", program.S_GeneralDescription_ReadOnly);
         }
+
+        [Fact]
+        public void EarlierSeveranceTaxData_OfAnAnnuity_TakesTheAnnuitysTaxMethod()
+        {
+            // A program's earlier severance whose lump-sum part is to become an annuity at a given
+            // date, paid monthly for ten years and made from one work period's severance: its tax entry takes the
+            // annuity's own tax-method text.
+            dynamic program = New("T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            dynamic usage = program.Sorted_UsageHon.AddOne();
+            usage.Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_AnonaForPersonaUse_AtSpecificDate;
+            usage.AnonaDetails.NumInt_AnonaTkufotTashlum = 120;
+            usage.AnonaDetails.Lt_Tadirut = Tlt_BH_TadirutTashlumim.Lt_Hodshi;
+            usage.AnonaDetails.Aux_AnonaFullDetailsForCalculation.AmountsThatCreateTheAnona.ListOfOneUsedZviratPizuiim_When_AnonaSourceIsPizuiim.AddOne();
+            program.Sorted_UsageHon_DetailsForTaxCalculationsResult.AddOne();
+            dynamic entries = New("T_BH_WiseRet_ListOfOneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_OneProgram",
+                new object[] { false, program, entries });
+
+            Assert.StartsWith("נעשה שימוש בצבירות מתקופת עבודה אחת שהסתיימה לפני ", (string)entries[0].UsageDetails[0].BasicDetails.S_TaxCalculationMethod);
+        }
     }
 }

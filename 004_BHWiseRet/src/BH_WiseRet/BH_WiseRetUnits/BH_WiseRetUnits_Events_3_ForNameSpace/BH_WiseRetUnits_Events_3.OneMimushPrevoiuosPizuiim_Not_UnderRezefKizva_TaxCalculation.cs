@@ -177,7 +177,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_3_ForNameSpace
             // Description of the tax calculation method. Deppends on wether this is Anona or not.
             if (BH_Common.BH_CommonUnits.BH_CommonUnits_NehasimFinansiim_0_ForNameSpace.BH_CommonUnits_NehasimFinansiim_0.F_BH_Is_MimushNehesFinancy_IsDedicatedToBeAsKizvaOrHadPeami(
                     bH_WiseRetUnits_Events_3_Aux_Lt_IsDedicatedToSomthingInTheFuture)
-                                                    == BH_CommonClassesAndTypes_LT.Tlt_BH_Kizva_Or_Manak.Tlt_Anona)
+                                                    == BH_CommonClassesAndTypes_LT.Tlt_BH_Kizva_Or_Manak.Lt_Anona)
             {
                 // Anona text: the rate comes from the Anona's monthly details.
                 ref_bH_WiseRetUnits_Events_3_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation.UsageDetails[ref_bH_WiseRetUnits_Events_3_OneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation.UsageDetails.Count - 1].BasicDetails.S_TaxCalculationMethod =
