@@ -443,5 +443,30 @@ namespace Tests.BHWiseRet
 
             Assert.StartsWith("נעשה שימוש בצבירות מתקופת עבודה אחת שהסתיימה לפני ", (string)entries[0].UsageDetails[0].BasicDetails.S_TaxCalculationMethod);
         }
+
+        [Fact]
+        public void EarlierSeveranceAnnuities_OfALumpSumTurnedIntoAnAnnuity_EnterTheAnnuityTaxList()
+        {
+            // An active earlier-severance event whose lump-sum part is to become an annuity paid
+            // monthly for ten years from 1 Feb 2030, 2000 a month: the annuity is listed for the tax
+            // calculation from that date and amount.
+            dynamic severance = New("T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            severance.Lt_IsActive = Tlt_BH_Bool.True__1;
+            dynamic usage = severance.Data.AddOne().Sorted_UsageHon.AddOne();
+            usage.Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_AnonaForPersonaUse_AtSpecificDate;
+            usage.AnonaDetails.NumInt_AnonaTkufotTashlum = 120;
+            usage.AnonaDetails.Lt_Tadirut = Tlt_BH_TadirutTashlumim.Lt_Hodshi;
+            dynamic firstPayment = usage.AnonaDetails.Aux_AnonaFullDetailsForCalculation.MonthlyDetails.AddOne();
+            firstPayment.NumDt_Date = new DateTime(2030, 2, 1);
+            firstPayment.NumDb_Net = 2000.0;
+            dynamic annuities = New("T_BH_WiseRet_ListOfOneAnonaForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Anona_FromMimushPrevoiuosPizuiim_Not_UnderRezefKizva",
+                new object[] { false, 0, severance, annuities });
+
+            Assert.Equal(1, (int)annuities.Count);
+            Assert.Equal(new DateTime(2030, 2, 1), (DateTime)annuities[0].NumDt_StartDate);
+            Assert.Equal(2000.0, (double)annuities[0].NumDb_AmountAtStartDate, 6);
+        }
     }
 }

@@ -49,9 +49,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                     F_BH_Is_MimushNehesFinancy_IsDedicatedToBeAsKizvaOrHadPeami(
                     bH_WiseRetUnits_Events_4_Sorted_Usage[I_Row].Lt_IsDedicatedToSomthingInTheFuture);
 
-                // Only rows classified as Ptor_OtherSituation produce an entry. Every other
+                // Only rows classified as Lt_Anona produce an entry. Every other
                 // classification is skipped entirely and does not advance the temporary counter.
-                if (Lt_DerivedonluyMadadOrManak == Tlt_BH_Kizva_Or_Manak.Ptor_OtherSituation)
+                if (Lt_DerivedonluyMadadOrManak == Tlt_BH_Kizva_Or_Manak.Lt_Anona)
                 {
                     // The label stays empty for financial assets, for a PizuiimSource of NotInUse,
                     // and for any PizuiimSource value the switch below does not list.
