@@ -468,5 +468,28 @@ namespace Tests.BHWiseRet
             Assert.Equal(new DateTime(2030, 2, 1), (DateTime)annuities[0].NumDt_StartDate);
             Assert.Equal(2000.0, (double)annuities[0].NumDb_AmountAtStartDate, 6);
         }
+
+        [Fact]
+        public void EarlierSeverancePensions_OfALumpSumTurnedIntoARecognisedPension_EnterThePensionTaxList()
+        {
+            // An active earlier-severance event whose lump-sum part is to become a recognised
+            // pension of 3000 a month from 1 Feb 2030: the pension is listed for the tax
+            // calculation from that date and amount.
+            dynamic severance = New("T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            severance.Lt_IsActive = Tlt_BH_Bool.True__1;
+            dynamic usage = severance.Data.AddOne().Sorted_UsageHon.AddOne();
+            usage.Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_KizvaMukeretForPersonaUse_AtSpecificDate;
+            usage.UsageDate.NumDt_Date = new DateTime(2030, 2, 1);
+            usage.NumDb_KizvaAmountInCaseOfUsageAsKizva_ReadOnly = 3000.0;
+            dynamic pensions = New("T_BH_WiseRet_ListOfOneKizva9aShotefetForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9aShotefet_MukeretFromMimushPrevoiuosPizuiim_Not_UnderRezefKizva",
+                new object[] { Tlt_BH_GuiLevels.Lt_Level_ManakAndKizva, false, default(Tlt_BH_AllProgramsKizvaOption), 0, new DateTime(2025, 1, 1),
+                  New("T_BH_NetunimHishuviim_Kelet"), severance, New("T_BH_ProgramGeneralDetailsForMeshihatKsafim"), pensions });
+
+            Assert.Equal(1, (int)pensions.Count);
+            Assert.Equal(new DateTime(2030, 2, 1), (DateTime)pensions[0].NumDt_StartDate);
+            Assert.Equal(3000.0, (double)pensions[0].NumDb_MegulemetAtStartDate_Mukeret, 6);
+        }
     }
 }

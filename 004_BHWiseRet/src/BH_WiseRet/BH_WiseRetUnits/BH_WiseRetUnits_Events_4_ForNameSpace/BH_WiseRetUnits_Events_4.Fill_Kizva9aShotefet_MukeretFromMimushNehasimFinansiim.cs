@@ -89,7 +89,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Events_4_ForNameSpace
                 // Nothing is appended for them and the temporary policy counter does not move.
                 if (BH_CommonUnits_NehasimFinansiim_0.F_BH_Is_MimushNehesFinancy_IsDedicatedToBeAsKizvaOrHadPeami(
                         bH_WiseRetUnits_Events_4_Sorted_Usage[i_Kizva9a].Lt_IsDedicatedToSomthingInTheFuture) !=
-                        Tlt_BH_Kizva_Or_Manak.Lt_DedicatedForKizva)
+                        Tlt_BH_Kizva_Or_Manak.Lt_Kizva)
                 {
                     continue;
                 }
