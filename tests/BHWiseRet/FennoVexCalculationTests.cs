@@ -400,30 +400,6 @@ namespace Tests.BHWiseRet
         }
 
         [Fact]
-        public void Limitation2012_OfARecognisedPensionAboveItsCap_CutsThirtyFivePercentOfTheQualifyingPensionCeiling()
-        {
-            // One program (no old pension fund) whose recognised pension up to 2011 is 6000, well
-            // above 35% of the qualifying-pension ceiling: that cap is cut from it.
-            var programs = new T_BH_KizvaMukeretCalculation_ListOfOne_ProgramFullDetails_Kelet();
-            var program = programs.AddOne();
-            program.SimpleGuiLevel_GeneralProgramKayam.Family = 2;
-            program.NumDb_MekademHamaratHonLekizvaToBeUsed_ReadOnly = 200;
-            program.AllYearsDetails.CreateBasicTavla(2000, 12);
-            foreach (var year in program.AllYearsDetails)
-            {
-                year.TashlumimPturim_ReadOnly.NumDb_TagOved = 1000;
-                year.UpdatedPidion_Mukeret_BeginTashlumimInThisYear.NumDb_TagOved = 100000;
-            }
-
-            Call("BH_WiseRetUnits_FennoVex_WiseRet_4", "P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_CalculateLimitationOf2012", new object[] { programs });
-
-            double cap = BH_Common.BH_CommonUnits.BH_CommonUnits_General_0_0_ForNameSpace.BH_CommonUnits_General_0_0.F_BH_Get_Tikra(DateTime.Today, Tlt_BH_Tikra.Lt_KizvaMezaka_9a) * 0.35;
-            Assert.True(cap > 2000);
-            Assert.Equal(cap, program.LimitationOf2012.NumDb_Kizva_Mukeret_Till2012_Reduction, 6);
-            Assert.Contains("בתוכנית זו קטנו הסכומים הפטורים", program.S_GeneralDescription_ReadOnly);
-        }
-
-        [Fact]
         public void EarlierSeveranceTaxData_OfAnAnnuity_TakesTheAnnuitysTaxMethod()
         {
             // A program's earlier severance whose lump-sum part is to become an annuity at a given

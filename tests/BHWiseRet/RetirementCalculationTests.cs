@@ -755,6 +755,10 @@ namespace Tests.BHWiseRet
             CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_4", "P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_CalculateLimitationOf2012", programs);
             Assert.Equal(12000, program.LimitationOf2012.NumDb_TotalTashlumimPturim_Till2012, 6);
             Assert.Equal(600, program.LimitationOf2012.NumDb_TotalKizva_Mukeret_Till2012, 6);
+            // 600 is below 35% of the qualifying-pension ceiling, so all of it is cut, and the
+            // program is described as one whose exempt amounts shrank.
+            Assert.Equal(600, program.LimitationOf2012.NumDb_Kizva_Mukeret_Till2012_Reduction, 6);
+            Assert.Contains("בתוכנית זו קטנו הסכומים הפטורים", program.S_GeneralDescription_ReadOnly);
         }
 
         // The conclusion on taking pension savings till 1997/2000: a qualifying pension worth
