@@ -24,6 +24,34 @@ namespace Tests.BHWiseRet
             .SelectMany(a => a.GetTypes()).Single(t => t.Name == type));
 
         [Fact]
+        public void PensionTill2000Conclusion_WhenExemptCapitalIsBetterInTheAnnuity_FollowsThatScenariosComparison()
+        {
+            // Exempt capital allocated to the grants: redemption is worth more than the pension.
+            // Allocated to the qualifying pension: the pension is worth more, and this scenario is
+            // the better of the two.
+            var conclusion = (string)Call("BH_WiseRetUnits_FennoVex_WiseRet_1", "F_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizvaMezaka_ConclusionTamzit",
+                new object[] { Tlt_BH_NumberCompareType.First_Smaller, Tlt_BH_NumberCompareType.First_Bigger, Tlt_BH_NumberCompareType.First_Bigger });
+
+            Assert.Equal("יש לבחור בהקצאת הון פטור לקצבה מזכה ומשיכת קצבה", conclusion);
+        }
+
+        [Fact]
+        public void EarlierSeveranceTaxData_OfALumpSumWithdrawal_DescribesTheWithdrawal()
+        {
+            // A program's earlier severance (not the current one) of which the lump-sum part is
+            // to be withdrawn at a given date: its tax entry describes the one-time withdrawal.
+            dynamic program = New("T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            program.Sorted_UsageHon.AddOne().Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_HadPeamiForPersonaUse_AtSpecificDate;
+            program.Sorted_UsageHon_DetailsForTaxCalculationsResult.AddOne();
+            dynamic entries = New("T_BH_WiseRet_ListOfOneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_OneProgram",
+                new object[] { false, program, entries });
+
+            Assert.Equal("משיכה חד פעמית של פיצויים הון אשר נותרו בתוכנית לאחר התחשבנות מס.", (string)entries[0].UsageDetails[0].S_GeneralDescription);
+        }
+
+        [Fact]
         public void ValidationBeforeAnEvent_WithoutTheLicenceStep_ConvertsTheClientData()
         {
             // The FennoVex cash-grant step asks for the validation before its event with the
@@ -369,6 +397,75 @@ namespace Tests.BHWiseRet
                 new object[] { new DateTime(2030, 6, 1), future });
 
             Assert.Equal(new DateTime(2030, 6, 1), future.Details.NumDt_AllKizvaot_StartKizvaDate);
+        }
+
+        [Fact]
+        public void EarlierSeveranceTaxData_OfAnAnnuity_TakesTheAnnuitysTaxMethod()
+        {
+            // A program's earlier severance whose lump-sum part is to become an annuity at a given
+            // date, paid monthly for ten years and made from one work period's severance: its tax entry takes the
+            // annuity's own tax-method text.
+            dynamic program = New("T_BH_WiseRet_OneProgrmaMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            dynamic usage = program.Sorted_UsageHon.AddOne();
+            usage.Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_AnonaForPersonaUse_AtSpecificDate;
+            usage.AnonaDetails.NumInt_AnonaTkufotTashlum = 120;
+            usage.AnonaDetails.Lt_Tadirut = Tlt_BH_TadirutTashlumim.Lt_Hodshi;
+            usage.AnonaDetails.Aux_AnonaFullDetailsForCalculation.AmountsThatCreateTheAnona.ListOfOneUsedZviratPizuiim_When_AnonaSourceIsPizuiim.AddOne();
+            program.Sorted_UsageHon_DetailsForTaxCalculationsResult.AddOne();
+            dynamic entries = New("T_BH_WiseRet_ListOfOneProgramMimushPrevoiuosPizuiim_Not_UnderRezefKizvaForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_MimushPrevoiuosPizuiim_Not_UnderRezefKizva_OneProgram",
+                new object[] { false, program, entries });
+
+            Assert.StartsWith("נעשה שימוש בצבירות מתקופת עבודה אחת שהסתיימה לפני ", (string)entries[0].UsageDetails[0].BasicDetails.S_TaxCalculationMethod);
+        }
+
+        [Fact]
+        public void EarlierSeveranceAnnuities_OfALumpSumTurnedIntoAnAnnuity_EnterTheAnnuityTaxList()
+        {
+            // An active earlier-severance event whose lump-sum part is to become an annuity paid
+            // monthly for ten years from 1 Feb 2030, 2000 a month: the annuity is listed for the tax
+            // calculation from that date and amount.
+            dynamic severance = New("T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            severance.Lt_IsActive = Tlt_BH_Bool.True__1;
+            dynamic usage = severance.Data.AddOne().Sorted_UsageHon.AddOne();
+            usage.Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_AnonaForPersonaUse_AtSpecificDate;
+            usage.AnonaDetails.NumInt_AnonaTkufotTashlum = 120;
+            usage.AnonaDetails.Lt_Tadirut = Tlt_BH_TadirutTashlumim.Lt_Hodshi;
+            dynamic firstPayment = usage.AnonaDetails.Aux_AnonaFullDetailsForCalculation.MonthlyDetails.AddOne();
+            firstPayment.NumDt_Date = new DateTime(2030, 2, 1);
+            firstPayment.NumDb_Net = 2000.0;
+            dynamic annuities = New("T_BH_WiseRet_ListOfOneAnonaForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Anona_FromMimushPrevoiuosPizuiim_Not_UnderRezefKizva",
+                new object[] { false, 0, severance, annuities });
+
+            Assert.Equal(1, (int)annuities.Count);
+            Assert.Equal(new DateTime(2030, 2, 1), (DateTime)annuities[0].NumDt_StartDate);
+            Assert.Equal(2000.0, (double)annuities[0].NumDb_AmountAtStartDate, 6);
+        }
+
+        [Fact]
+        public void EarlierSeverancePensions_OfALumpSumTurnedIntoARecognisedPension_EnterThePensionTaxList()
+        {
+            // An active earlier-severance event whose lump-sum part is to become a recognised
+            // pension of 3000 a month from 1 Feb 2030: the pension is listed for the tax
+            // calculation from that date and amount.
+            dynamic severance = New("T_BH_WiseRet_ProgramKayamMimushPrevoiuosPizuiim_Not_UnderRezefKizva_Event");
+            severance.Lt_IsActive = Tlt_BH_Bool.True__1;
+            dynamic usage = severance.Data.AddOne().Sorted_UsageHon.AddOne();
+            usage.Lt_IsDedicatedToSomthingInTheFuture = Tlt_BH_IsDedicatedToSomthingInTheFuture.Lt_KizvaMukeretForPersonaUse_AtSpecificDate;
+            usage.UsageDate.NumDt_Date = new DateTime(2030, 2, 1);
+            usage.NumDb_KizvaAmountInCaseOfUsageAsKizva_ReadOnly = 3000.0;
+            dynamic pensions = New("T_BH_WiseRet_ListOfOneKizva9aShotefetForTaxCalculation");
+
+            Call("BH_WiseRetUnits_Events_5", "P_BH_WiseRet_AzivatAvoda_Fill_TaxCalculationData_Pensioni_Kizva9aShotefet_MukeretFromMimushPrevoiuosPizuiim_Not_UnderRezefKizva",
+                new object[] { Tlt_BH_GuiLevels.Lt_Level_ManakAndKizva, false, default(Tlt_BH_AllProgramsKizvaOption), 0, new DateTime(2025, 1, 1),
+                  New("T_BH_NetunimHishuviim_Kelet"), severance, New("T_BH_ProgramGeneralDetailsForMeshihatKsafim"), pensions });
+
+            Assert.Equal(1, (int)pensions.Count);
+            Assert.Equal(new DateTime(2030, 2, 1), (DateTime)pensions[0].NumDt_StartDate);
+            Assert.Equal(3000.0, (double)pensions[0].NumDb_MegulemetAtStartDate_Mukeret, 6);
         }
     }
 }

@@ -163,5 +163,80 @@ namespace Tests.BHWiseRet
             Assert.True(errors.IsCalculationAvailable);
             Assert.NotEmpty(kelet.Present.ProgramKayam.ProgramKayam_HafrashatPizuiimOverTikra.Tavla);
         }
+
+        [Fact]
+        public void SeveranceContinuityForms_PutACentralFundTopUpOnTheCentralFundTransferForm()
+        {
+            var manak = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4.T_BH_WiseRet_ManakPrishaMezumanAndKupaMerkazitEvent();
+            manak.PostEventCalculatedData.NumDb_PizuiimFromKupaMerkazit_ReadOnly = 30000;
+            manak.PostEventCalculatedData.NumDb_AdditionalPizuiimFromKupaMerkazit_Or_Mezuman_ReadOnly = 20000;
+            manak.HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimOption = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_HovVetekPizuiimHashlamatOption.Lt_FullHashlamaAccordingToSalAndShiurHaslama;
+            manak.HashlamatHovVetekPizuiim.Lt_HashlamatHovVetekPizuiimSource = BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt.Tlt_BH_WiseRest_HashlamatHovVetekPizuiimSource.Lt_KupaMerkazit;
+            var forms = new T_BH_WiseRet_Finalization_TfasimDetails();
+
+            // As the leaving-work event's severance-continuity request fills its forms section.
+            CallEngine("BH_WiseRetUnits_Reports_1", "P_BH_WiseRet_FillDetailsAfter_AzivatAvoda_RezefPizuiimRequest_IntoFinalization_TfasimForYazranim",
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_13.T_BH_WiseRet_AzivatAvodaEvent_PtorOnManakOrKizva_SubOption(), manak, forms);
+
+            Assert.Equal(1, forms.Main.Count);
+            Assert.Contains("מקופה מרכזית", forms.Main[0].S_Text);
+            Assert.Contains("50,000.00", forms.Main[0].S_Text);
+        }
+
+        [Fact]
+        public void T161D_WithNoOtherSettledEmployer_ReportsTheEmployeeAsNotWorkingOn()
+        {
+            var details = new BH_WiseRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_1.T_BH_WiseRet_SourceDetailsFor_T161D_Section2_4();
+
+            // As the T-161D report fills its section 2.4 for the employer being left.
+            CallEngine("BH_WiseRetUnits_Reports_6", "P_BH_WiseRet_CreateReports_T161_D_Create_SourceDetailsFor_T161D_Section2_4", new DateTime(2024, 1, 1),
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_ListOfOnePresentTaasukaAndMaasik_Kelet(),
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_3.T_BH_WiseRet_OneMaasikForAzivatAvoda(),
+                new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_GilZakautDateAndRelated(), details);
+
+            Assert.Equal(Tlt_BH_Bool.Yes, details.Lt_ContinueWorking_No);
+            Assert.Equal(Tlt_BH_Bool.Lt_False, details.Lt_ContinueWorking_Yes);
+        }
+
+        [Fact]
+        public void T161C_WithFourPastEmployers_ShowsTheFirstThreeGrantsOnTheForm()
+        {
+            var history = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6.T_BH_WiseRet_HistoriatMaasikim();
+            for (int year = 2001; year <= 2004; year++)
+                history.Data.AddOne().NumDt_DateKovea = new DateTime(year, 6, 1);
+            var t161c = new BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_8.T_BH_WiseRet_T161C_Full_Pelet();
+            var args = new object[] { new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WiseRetClassesAndTypes_0.T_BH_WiseRet_TfasimForNezivut_Instructions_T161C(),
+                history, t161c.Main.ErueiPrishaInPast, t161c.Lt_IsNispah_Section2, t161c.Nispah_Section2 };
+
+            // As the T-161C report fills its section 2 of past retirement grants.
+            CallEngine("BH_WiseRetUnits_Reports_6", "P_BH_WiseRet_CreateReports_T161_C_Section2_ErueiPrishaInPast_For_SimpleGui", args);
+
+            Assert.Equal(new DateTime(2001, 6, 1), t161c.Main.ErueiPrishaInPast[0].NumDt_PrishaDate);
+            Assert.Equal(new DateTime(2003, 6, 1), t161c.Main.ErueiPrishaInPast[2].NumDt_PrishaDate);
+        }
+
+        [Fact]
+        public void TargetInterestSearch_SetsTheDatesOfTheClientsDeposits()
+        {
+            var userDef = UserDef();
+            var kelet = ClientWithOneProgram(userDef);
+            var deposits = kelet.Present.NehasimFinansiim.PikadonMezuman;
+            deposits.Lt_IsActive = 1;
+            deposits.Data.AddOne().SetManufacturerDefault(new DateTime(2024, 1, 1), "deposit", 100000);
+            var errors = new T_BH_ErrorData();
+            var args = new object[] { Tlt_BH_UserKeyActivities_IsAllowToUse.Allowed_WiseRet, DateTime.Today, false, userDef, kelet, false,
+                default(Tlt_BH_AddHierarchyOfProprtiesNamesUntillNow), new T_BH_WiseRet(), new T_BH_DetailsForTaxCalculations(),
+                new T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures(), errors, new T_BH_WiseRet_UserDef() };
+            CallEngine("BH_WiseRetUnits_Preliminary", "P_BH_WiseRet_Preliminary", args);
+            Assert.True((bool)args[5]);
+            var wiseRet = (T_BH_WiseRet)args[7];
+
+            // As the manual target-interest search prepares the client's programs and assets.
+            CallEngine("BH_WiseRetUnits_SearchTargetInterest_11", "P_BH_WiseRet_Actual_SearchTargetInterest_Manual_PrepareProgramKayam_And_NehasimFinansiim",
+                (T_BH_WiseRet_UserDef)args[11], userDef, wiseRet, kelet);
+
+            var deposit = wiseRet.Present.NehasimFinansiim.PikadonMezuman.Data[deposits.Data.Count - 1];
+            Assert.NotEqual(BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate, deposit.UsageDate.NumDt_Date);
+        }
     }
 }

@@ -733,5 +733,44 @@ namespace Tests.BHWiseRet
             CallEngine("BH_WiseRetUnits_Events_1", "P_BH_WiseRet_CalculateUsingTagmulimKizva2012Event_Calculate_PensiaVatikaBahesder_Or_Takzivit_PostEventCalculatedData_NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly_SingleProgram", pre, post);
             Assert.Equal(owed, post.NumDb_AmountAtMimushDate_BeginStartKabalatKizvaAfterGilKizvatZikna_ReadOnly, 6);
         }
+
+        // The 2012 limitation runs on a classic managers' insurance program (family code 2), which
+        // is no old pension fund: 1,000 of exempt payments and 10,000 of redemption in each of its
+        // twelve years, at a factor of 200, give 12,000 of exempt payments and 600 of recognised
+        // pension up to 2011.
+        [Fact]
+        public void Limitation2012_OfAProgramThatIsNoOldPensionFund_TotalsItsRecognisedPensionUpTo2011()
+        {
+            var programs = new T_BH_KizvaMukeretCalculation_ListOfOne_ProgramFullDetails_Kelet();
+            var program = programs.AddOne();
+            program.SimpleGuiLevel_GeneralProgramKayam.Family = 2;
+            program.NumDb_MekademHamaratHonLekizvaToBeUsed_ReadOnly = 200;
+            program.AllYearsDetails.CreateBasicTavla(2000, 12);
+            foreach (var year in program.AllYearsDetails)
+            {
+                year.TashlumimPturim_ReadOnly.NumDb_TagOved = 1000;
+                year.UpdatedPidion_Mukeret_BeginTashlumimInThisYear.NumDb_TagOved = 10000;
+            }
+
+            CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_4", "P_BH_WiseRet_FennoVex_WiseRet_KizvaMukeretCalculation_CalculateLimitationOf2012", programs);
+            Assert.Equal(12000, program.LimitationOf2012.NumDb_TotalTashlumimPturim_Till2012, 6);
+            Assert.Equal(600, program.LimitationOf2012.NumDb_TotalKizva_Mukeret_Till2012, 6);
+            // 600 is below 35% of the qualifying-pension ceiling, so all of it is cut, and the
+            // program is described as one whose exempt amounts shrank.
+            Assert.Equal(600, program.LimitationOf2012.NumDb_Kizva_Mukeret_Till2012_Reduction, 6);
+            Assert.Contains("בתוכנית זו קטנו הסכומים הפטורים", program.S_GeneralDescription_ReadOnly);
+        }
+
+        // The conclusion on taking pension savings till 1997/2000: a qualifying pension worth
+        // 150,000 against a redemption worth 100,000 makes the pension this option's best value.
+        [Fact]
+        public void PensionTill2000Conclusion_PensionWorthMoreThanRedemption_KeepsThePensionAsTheBestValue()
+        {
+            var lines = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+            var args = new object[] { new DateTime(2030, 1, 1), 100000d, 150000d, false, 0d, Tlt_BH_Bool.Bool_IsTrue, lines, 0d,
+                Tlt_BH_NumberCompareType.Null, Tlt_BH_NumberCompareType.Null };
+            CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizvaMezaka_Conclusion", args);
+            Assert.Equal(150000d, (double)args[7]);
+        }
     }
 }

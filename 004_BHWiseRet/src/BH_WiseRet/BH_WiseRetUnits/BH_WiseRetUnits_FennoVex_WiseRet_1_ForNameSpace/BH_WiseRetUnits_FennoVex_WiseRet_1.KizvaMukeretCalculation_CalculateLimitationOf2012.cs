@@ -76,7 +76,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
 
       // The ceiling is read for today's date, so the result depends on when the method runs rather
       // than on the year being calculated.
-      double kizva_Mukeret_Mazkah_Sof_Shaa = BH_CommonUnits_General_0_0.F_BH_Get_Tikra(DateTime.Today, Tlt_BH_Tikra.Tkt_BH_Tagmulim_Kizva_Mukeret_Muvet_47);
+      double kizva_Mukeret_Mazkah_Sof_Shaa = BH_CommonUnits_General_0_0.F_BH_Get_Tikra(DateTime.Today, Tlt_BH_Tikra.Lt_KizvaMezaka_9a);
       // With a ceiling of 8000 the cap is 2800.
       double kizva_Mukeret_Mazkah_Sof_Shaa_Limitation35p = kizva_Mukeret_Mazkah_Sof_Shaa * 35 * 0.01;
 
@@ -256,13 +256,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_FennoVex_WiseRet_1_ForNameS
               }
             }
             break;
-          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Smaller_2nd:
+          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Greater_2nd:
             {
               bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_4 =
                 "בתוכנית זו קטנו הסכומים הפטורים לתגמולים וסעיף 47. שינויים בשיוך כספים והצרחות מופיעים במסמך ליצרן. " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_G + " " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_M;
             }
             break;
-          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Greater_2nd:
+          case Tlt_BH_NumberCompareType.NCRTlt_BH_1st_Smaller_2nd:
             {
               bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_4 =
                 "בתוכנית זו גדלו הסכומים הפטורים לתגמולים וסעיף 47. שינויים בשיוך כספים והצרחות מופיעים במסמך ליצרן. " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_G + " " + Environment.NewLine + bH_WiseRetUnits_FennoVex_4_PreliminaryDetailsForReductionMukeretTill2012_String_M;
