@@ -486,5 +486,26 @@ namespace Tests.BHWiseRet
             var lines = InheritanceSection(2, 300000);
             Assert.Contains("לפי הגדרותיך במקרה של עודף ירושה, יש להשאיר את העודף בירושה.", lines);
         }
+
+        // The sick-day redemption details of a current employer whose employee, 35 when the work
+        // stops, is not entitled to the grant (50 and over only), with no sick-day values entered:
+        // the check accepts the empty fields, as its message asks them to stay empty.
+        [Fact]
+        public void SickDayRedemption_EmployeeNotEntitled_WithNoValuesEntered_Passes()
+        {
+            var birth = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            birth.PropertyValueToBeUsed.NumDt_Value = new System.DateTime(1990, 3, 1);
+            var stop = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            stop.PropertyValueToBeUsed.NumDt_Value = new System.DateTime(2025, 6, 30);
+            var errors = new T_BH_ErrorData();
+
+            RetirementCalculationTests.CallEngine("BH_WiseRetUnits_Validtae_2", "P_BH_WiseRet_Validate_OnePresentTaasukaAndMaasik_SpesialZone_Zone_1_AdditionalDetailsForPidionYemeiMahala",
+                "", new T_BH_WiseRet_FennoVex_CurrentMaasik_SpecialZone_1_AdditionalDetailsForPidionYemeiMahala(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard(),
+                birth, stop, new T_BH_ValidationControlPropertis(), errors);
+
+            Assert.Empty(errors.ErrorData);
+        }
     }
 }

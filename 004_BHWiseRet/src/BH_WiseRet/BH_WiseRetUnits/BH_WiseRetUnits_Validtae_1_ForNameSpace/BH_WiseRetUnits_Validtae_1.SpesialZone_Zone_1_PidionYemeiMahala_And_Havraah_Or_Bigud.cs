@@ -96,7 +96,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // conditions.
             if (bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala != Tlt_BH_Bool.True)
             {
-                L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.MustBeZeroValue;
+                L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero;
 
                 L_BH_WiseRetUnits_Validtae_1_Explanations.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala_String;
 
@@ -239,7 +239,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
 
             if (bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala != Tlt_BH_Bool.True)
             {
-                L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.MustBeZeroValue;
+                L_BH_WiseRetUnits_Validtae_1_Operator = Tlt_BH_General_MustBeZero_MustNotBeZero_Or_DoNotCare.Lt_MustBeZero;
 
                 L_BH_WiseRetUnits_Validtae_1_Explanations.AddOne().S_Value = bH_WiseRetUnits_Validtae_1_IsZakayTo_ManakPidionYemeiMahala_String;
 
