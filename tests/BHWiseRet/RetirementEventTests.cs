@@ -507,5 +507,33 @@ namespace Tests.BHWiseRet
 
             Assert.Empty(errors.ErrorData);
         }
+
+        // An employer under pension continuity whose programs are handled each on its own: the
+        // first asks for a cancellation, the second (not an old pension) for nothing. As a
+        // cancellation is made for the whole employer, the second program is reported (60025).
+        [Fact]
+        public void EarlierSeveranceUnderContinuity_CancellationInOneProgram_ProgramAskingNothingIsReported()
+        {
+            var maasik = new T_BH_WiseRet_OneMaasikMimushPrevoiuosPizuiim_UnderRezefKizva();
+            var cancelled = maasik.Programs.AddOne();
+            cancelled.ProgramGeneralDetails.Lt_IsThisProgramDefinedAs_PensiaVatika = Tlt_BH_Bool.Lt_False;
+            cancelled.ZviraAndInstructions.Lt_MainHaratahDef = Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_MakeFullHaratah;
+            cancelled.ZviraAndInstructions.Lt_MainMeshihatKizvaDef = Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotTakeKizva;
+            cancelled.ZviraAndInstructions.HaratahDate.NumDt_Date = new System.DateTime(2025, 7, 1);
+            var nothing = maasik.Programs.AddOne();
+            nothing.ProgramGeneralDetails.Lt_IsThisProgramDefinedAs_PensiaVatika = Tlt_BH_Bool.Lt_False;
+            nothing.ZviraAndInstructions.Lt_MainHaratahDef = Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotMakeHaratah;
+            nothing.ZviraAndInstructions.Lt_MainMeshihatKizvaDef = Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotTakeKizva;
+            var errors = new T_BH_ErrorData();
+
+            RetirementCalculationTests.CallEngine("BH_WiseRetUnits_Validtae_2", "P_BH_WiseRet_Validate_MimushPrevoiuosPizuiim_UnderRezefKizva_ZviraAndInstructions_OneMaasik_ActAccordingToEachProgram_ProgramsWithHaratah",
+                false, 0, "", "", "", new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(), "", "",
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_One_KeletControlBasicDetails(),
+                maasik, new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4.T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure(),
+                new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1.T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_ValidationControlPropertis(), errors);
+
+            Assert.Contains(errors.ErrorData, e => e.NumInt_ErrorCategory == 3 && e.NumInt_ErrorValue == 60025);
+        }
     }
 }

@@ -175,21 +175,17 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
             // no error.
             for (int i1 = 0; i1 <= bH_WiseRetUnits_Validtae_1_OneMaasik.Programs.Count - 1; i1++)
             {
-                // Only programs whose old-pension flag equals 1 are examined here. Programs with
-                // any other flag value are passed over by this loop.
-                if (bH_WiseRetUnits_Validtae_1_OneMaasik.Programs[i1].ProgramGeneralDetails.Lt_IsThisProgramDefinedAs_PensiaVatika == (Tlt_BH_Bool)1)
+                // Every program is examined, an old-pension one as well, as the note above says.
+                // A program fails only when both definitions are at their "do nothing" value.
+                // Either an annuity request or a cancellation alone is enough.
+                if (bH_WiseRetUnits_Validtae_1_OneMaasik.Programs[i1].ZviraAndInstructions.Lt_MainHaratahDef ==
+                        Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotMakeHaratah &&
+                    bH_WiseRetUnits_Validtae_1_OneMaasik.Programs[i1].ZviraAndInstructions.Lt_MainMeshihatKizvaDef ==
+                        Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotTakeKizva)
                 {
-                    // A program fails only when both definitions are at their "do nothing" value.
-                    // Either an annuity request or a cancellation alone is enough.
-                    if (bH_WiseRetUnits_Validtae_1_OneMaasik.Programs[i1].ZviraAndInstructions.Lt_MainHaratahDef ==
-                            Tlt_BH_WiseRest_MainHaratahDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotMakeHaratah &&
-                        bH_WiseRetUnits_Validtae_1_OneMaasik.Programs[i1].ZviraAndInstructions.Lt_MainMeshihatKizvaDef ==
-                            Tlt_BH_WiseRest_MainMeshihatKizvaDef_PrevoiuosPizuiimUnderRezefKizvaEvent.Lt_DoNotTakeKizva)
-                    {
-                        L_ExistProblem = true;
-                        // One line per failing program, identified by its list index in words.
-                        S_FinalErrorStrings.AddOne().S_Value = " - בתוכנית ה" + F_BH_Get_L_BH_NumbersInWords(false, i1) + " ברשימת התוכניות לא התבקש דבר.";
-                    }
+                    L_ExistProblem = true;
+                    // One line per failing program, identified by its list index in words.
+                    S_FinalErrorStrings.AddOne().S_Value = " - בתוכנית ה" + F_BH_Get_L_BH_NumbersInWords(false, i1) + " ברשימת התוכניות לא התבקש דבר.";
                 }
             }
 
