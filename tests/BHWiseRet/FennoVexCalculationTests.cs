@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_1;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_4;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_1;
+using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_BasicError_4;
 using BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_LT;
 using BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_MainUnit_ForNameSpace;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_11;
@@ -466,6 +468,26 @@ namespace Tests.BHWiseRet
             Assert.Equal(1, (int)pensions.Count);
             Assert.Equal(new DateTime(2030, 2, 1), (DateTime)pensions[0].NumDt_StartDate);
             Assert.Equal(3000.0, (double)pensions[0].NumDb_MegulemetAtStartDate_Mukeret, 6);
+        }
+
+        [Fact]
+        public void AdditionalValidationProperties_OfAWoman_HoldHerSexAndItsField()
+        {
+            // A woman born on 1 Jun 1960: the sex that later checks read is hers, tied to the sex
+            // field of the general data, and the birth date is tied to its own field alone.
+            var nishom = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_9.T_BH_NishomData();
+            nishom.GeneralData.NumDt_Birth = new DateTime(1960, 6, 1);
+            nishom.GeneralData.Lt_Sex = Tlt_BH_Sex.Lt_FeMale;
+            var deathDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            var birthDate = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            var sex = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+
+            Call("BH_WiseRetUnits_Validtae_1", "P_BH_WiseRet_Get_AdditionalPropertiesForValidationThatIsUsing_DeathDate_And_BirthDate_And_Sex",
+                new object[] { new DateTime(2026, 1, 1), nishom, new T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_ValidationControlPropertis(), deathDate, birthDate, sex });
+
+            Assert.Equal(Tlt_BH_Sex.Lt_FeMale, sex.PropertyValueToBeUsed.Lt_Sex);
+            Assert.Equal("שדה מין", Assert.Single(sex.RelevantPropertiesFullErrorWizardDetails).S_PropertyNameInErrorMessages);
+            Assert.Equal("שדה תאריך לידה", Assert.Single(birthDate.RelevantPropertiesFullErrorWizardDetails).S_PropertyNameInErrorMessages);
         }
     }
 }

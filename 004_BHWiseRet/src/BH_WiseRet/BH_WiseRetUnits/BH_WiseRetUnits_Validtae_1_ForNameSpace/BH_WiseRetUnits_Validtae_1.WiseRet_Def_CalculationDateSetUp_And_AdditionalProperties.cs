@@ -152,9 +152,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                         auxT_BH_ListOfOne_PropertyLevelInErrorWizard_1,
                         ref_bH_WiseRetUnits_Validtae_1_AdditionalPropertiesForValidation_BirthDate.RelevantPropertiesFullErrorWizardDetails);
 
-            // A second general-data control is attached to the birth-date details in place, under
-            // the same hierarchy level. A birth-date error therefore points at both controls.
-            ref_bH_WiseRetUnits_Validtae_1_AdditionalPropertiesForValidation_BirthDate.RelevantPropertiesFullErrorWizardDetails.AddOne_KeletControlBasicDetails_IntoItSelf(
+            // The sex property takes the general data's sex and its control (the second one the
+            // general-data call fills), under the same hierarchy level as the birth date.
+            ref_bH_WiseRetUnits_Validtae_1_AdditionalPropertiesForValidation_Sex.PropertyValueToBeUsed.Lt_Sex = bH_WiseRetUnits_Validtae_1_NishomData.GeneralData.Lt_Sex;
+            ref_bH_WiseRetUnits_Validtae_1_AdditionalPropertiesForValidation_Sex.RelevantPropertiesFullErrorWizardDetails.AddOne_KeletControlBasicDetails_IntoItSelf(
                 auxT_BH_One_KeletControlBasicDetails_1, auxT_BH_ListOfOne_PropertyLevelInErrorWizard_1);
             //
             //****************************************
