@@ -489,5 +489,23 @@ namespace Tests.BHWiseRet
             Assert.Equal("שדה מין", Assert.Single(sex.RelevantPropertiesFullErrorWizardDetails).S_PropertyNameInErrorMessages);
             Assert.Equal("שדה תאריך לידה", Assert.Single(birthDate.RelevantPropertiesFullErrorWizardDetails).S_PropertyNameInErrorMessages);
         }
+
+        [Fact]
+        public void SeveranceGrantExemptionRequest_WithNoExemptMaximum_IsReportedEvenWithNoAmount()
+        {
+            // The maximum exempt grant is 0, yet the employee asks for the maximum exemption
+            // (an option that takes no amount, left at 0): the request is reported (60038).
+            var majorOption = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            var maximum = new T_BH_One_AdditionalPropertyForValidationOf_ValidationProcedure();
+            maximum.RelevantPropertiesFullErrorWizardDetails.AddOne_KeletControlBasicDetails_IntoItSelf(new T_BH_One_KeletControlBasicDetails(), new T_BH_ListOfOne_PropertyLevelInErrorWizard());
+            var errors = new T_BH_ErrorData();
+
+            Call("BH_WiseRetUnits_Validtae_1", "P_BH_WiseRet_Validate_PtorOnManakPizuiimOnKizvaAndHivunRequest_MainPtorOptionRequest_ManakPizuiimPatur_Or_HarataFromRezefkizva",
+                new object[] { false, 0, "", "", "", Tlt_BH_WiseRest_PtorMainOptionRequest_ManakPizuiim.Lt_RequestForMaximumPtor, 0.0,
+                  new T_BH_ListOfOne_PropertyLevelInErrorWizard(), new T_BH_One_KeletControlBasicDetails(), new T_BH_One_KeletControlBasicDetails(),
+                  majorOption, maximum, new T_BH_ValidationControlPropertis(), errors });
+
+            Assert.Equal(new[] { "3 60038" }, errors.ErrorData.Select(e => e.NumInt_ErrorCategory + " " + e.NumInt_ErrorValue));
+        }
     }
 }

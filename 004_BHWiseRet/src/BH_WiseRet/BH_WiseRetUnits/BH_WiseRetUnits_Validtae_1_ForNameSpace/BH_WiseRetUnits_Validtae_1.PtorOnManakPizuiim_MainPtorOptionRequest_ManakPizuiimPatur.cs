@@ -100,24 +100,25 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRetUnits_Validtae_1_ForNameSpace
                     bH_WiseRetUnits_Validate_1_ListOfOneString_ToBeUsed.AddOne().S_Value = "יש להעביר את בורר < " + bH_WiseRetUnits_Validate_1_KeletControlBasicDetails_Lt_MainPtorOptionRequest_ManakPizuiim.S_PropertyNameInErrorMessages + " > לחלופה < "
                         + bH_WiseRetUnits_Validate_1_FinalDefinitionStringForNoRequest + " >.";
 
-                    // Here the value checked for zero is the amount, but the control reported is
-                    // the option selector. The fix the message asks for is to move the selector to
+                    // Any request with a zero maximum is reported, whatever the amount, on the
+                    // option selector. The fix the message asks for is to move the selector to
                     // NoRequest.
-                    BH_CommonUnits_Validate_5.P_BH_Validate_Double_Or_Integer_ThatMustBe_Zero
+                    BH_CommonUnits_Validate_3.P_BH_Create_Header_And_SingleError_FinalErrorText_And_SingleError_FinalPropertiesFullErrorWizardDetails_And_Update_ErrorData
                         (true,
+                         true,
                          bH_WiseRetUnits_Validate_1_IsItemInList,
                          bH_WiseRetUnits_Validate_1_ItemIndex,
-                         "",
                          bH_WiseRetUnits_Validate_1_Suffix,
                          (int)BH_Common.BH_ErrorCategory.Lt_GeneralInputsErrors,
                          60038,
                          BH_WiseRetConst_ErrorCodes_1.L_P_BH_Validate_WiseRet_AllEventGroupsDetails_PrishaRelated_AzivatAvoda_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_GroupHeaderString,
-                         bH_WiseRetUnits_Validate_1_NumDb_Amount_ManakPizuiim,
+                         0,
                          bH_WiseRetUnits_Validate_1_KeletControlBasicDetails_Lt_MainPtorOptionRequest_ManakPizuiim,
-                         bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
                          bH_WiseRetUnits_Validate_1_ListOfOne_KeletControlBasicDetails_ToBeUsed_LocalAfter,
                          bH_WiseRetUnits_Validate_1_ListOfOne_PropertyFullErrorWizardDetails_ToBeUsed,
+                         bH_WiseRetUnits_Validate_1_HierarchyOfProprtiesNamesUntillNow,
                          bH_WiseRetUnits_Validate_1_ListOfOneString_ToBeUsed,
+                         bH_WiseRetUnits_Validate_1_ValidationControlPropertis,
                          ref_bH_WiseRetUnits_Validate_1_ErrorData); //V_MissingFields_NotValid_MainPtorOptionRequest_ManakPizuiim
                 }
             }
