@@ -26,6 +26,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
@@ -771,6 +772,36 @@ namespace Tests.BHWiseRet
                 Tlt_BH_NumberCompareType.Null, Tlt_BH_NumberCompareType.Null };
             CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizvaMezaka_Conclusion", args);
             Assert.Equal(150000d, (double)args[7]);
+        }
+    
+
+        // The report block of a request for money: a one-time request shows its purpose and its
+        // payment date, an inheritance request its year of life expectancy, and a reserve request
+        // that it sets money aside.
+        [Fact]
+        public void ReportOfAOneTimeInheritanceOrReserveRequest_UsesTheWordingOfItsOwnKind()
+        {
+            var date = new DateTime(2030, 6, 1);
+            string[] Report(Action<T_BH_WiseRet_One_RequestForTazrim> create, Func<T_BH_WiseRet_One_RequestForTazrim, T_BH_WiseRet_One_HadPeamiRequest> part)
+            {
+                var request = new T_BH_WiseRet_One_RequestForTazrim();
+                create(request);
+                var lines = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+                CallEngine("BH_WiseRet_Event_AutoWorking_1", "P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_HadPeami_Header",
+                    Tlt_Priority.Lt_High, part(request), lines);
+                return lines.Select(l => l.S_Text).ToArray();
+            }
+            var oneTime = Report(r => r.CreateRequest_Lt_HadPeami(false, false, "רכב", "רכב", date, 100000, 100000, Tlt_Priority.Lt_High, 5, r.HadPeamiRequest), r => r.HadPeamiRequest);
+            Assert.Equal("דרישה מסוג חד פעמי. מטרת הדרישה - רכב", oneTime[1]);
+            Assert.StartsWith("התבקש סכום חד פעמי נטו", oneTime[2]);
+            Assert.Contains(date.ToShortDateString(), oneTime[2]);
+            var inheritance = Report(r => r.CreateRequest_Lt_Inheritance("ילדים", "ילדים", date, 500000, 500000, Tlt_Priority.Lt_High, 5, r.Inheritance), r => r.Inheritance);
+            Assert.Equal("דרישה מסוג ירושה", inheritance[1]);
+            Assert.Contains("לשריין ירושה נטו", inheritance[2]);
+            Assert.Contains("להיות בשנת 2030.", inheritance[2]);
+            var reserve = Report(r => r.CreateRequest_Lt_Rezerva("", "", date, 50000, 50000, Tlt_Priority.Lt_High, 5, r.Rezerva), r => r.Rezerva);
+            Assert.Equal("דרישה מסוג רזרבה. לא מדובר במשיכה אלא בשריון כספים.", reserve[1]);
+            Assert.StartsWith("התבקש לשריין רזרבה נטו", reserve[2]);
         }
     }
 }

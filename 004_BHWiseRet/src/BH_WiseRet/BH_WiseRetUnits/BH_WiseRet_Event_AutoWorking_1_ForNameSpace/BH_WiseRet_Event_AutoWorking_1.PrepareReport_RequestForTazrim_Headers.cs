@@ -111,13 +111,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             string strHeaderPart;
             // The original request type picks the header. An inheritance request and a reserve
             // request have their own wording, and any other type shows its description.
-            if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.HadPeami)
+            if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.Inheritance)
             {
                 strHeaderPart = "דרישה מסוג " + BH_CommonUnits_General_0_Lt.F_BH_WiseRet_GetStringOf_Tlt_BH_TazrimRequest(bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest);
             }
             else
             {
-                if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.Pensia_Mkifa)
+                if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.Rezerva)
                 {
                     // A reserve request sets money aside and draws nothing. The header says this
                     // in place of a description.
@@ -136,7 +136,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             strRequestTitlePart = F_BH_WiseRet_Assemble_RequestTitle_And_Lt_Priority_String("הסכום", bH_WiseRet_Event_AutoWorking_1_Lt_Priority);
             // The summary follows the same three-way split as the header. For an inheritance, only
             // the year of the payment date is shown, as the end of life expectancy.
-            if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.HadPeami)
+            if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.Inheritance)
             {
                 strSummaryPart = "התבקש לשריין ירושה נטו בסך " + BH_CommonUnits_BasicGeneral.F_BH_ConvertDoubleToStringWithPrecision
                                (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.BasicDetails.NumDb_RequestedAmountNeto, 0, Tlt_BH_Pelet_HowToDisplayZeroValueAsString.DisplayValueAsIs)
@@ -145,7 +145,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
             }
             else
             {
-                if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.Pensia_Mkifa)
+                if (bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.Lt_OriginalRequest == Tlt_BH_TazrimRequest.Rezerva)
                 {
                     // For a reserve, the payment date is shown as the date the reserve starts.
                     var strMetzavPart = bH_WiseRet_Event_AutoWorking_1_HadPeamiRequest.BasicDetails.NumDt_TashlumDate.ToShortDateString();
