@@ -803,5 +803,26 @@ namespace Tests.BHWiseRet
             Assert.Equal("דרישה מסוג רזרבה. לא מדובר במשיכה אלא בשריון כספים.", reserve[1]);
             Assert.StartsWith("התבקש לשריין רזרבה נטו", reserve[2]);
         }
+
+        // A block-till-death request taken from the benefits after 1997/2000 of a program kept
+        // for a pension is redeemed by its source's own method: a qualifying (mezaka) source as
+        // qualifying, a recognised (mukeret) source as recognised.
+        [Fact]
+        public void BlockTillDeathRequest_RedeemsEachBenefitsSourceAsItsOwnKind()
+        {
+            Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar source)
+            {
+                var details = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.T_BH_WiseRet_One_MimushTargetAndConstrain_DetailsToProduceHadPeami();
+                CallEngine("BH_WiseRet_Event_AutoWorking_2", "P_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_Actual_Prepare_DetailsToProduceHadPeami_GeneralDetails",
+                    Tlt_BH_TazrimRequest.Lt_Kizva_BlockTillDead, new DateTime(2026, 1, 1), new DateTime(2030, 1, 1), source,
+                    Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva, false,
+                    new T_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva(), Tlt_BH_Bool.Null, details);
+                return details.Lt_MethodFromZviraInTagmulimKizva;
+            }
+            Assert.Equal(Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom1997_2000_Or_KupaLoMeshalemetLekizva_Mezaka,
+                Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mezaka_From2000_1997_Kizva));
+            Assert.Equal(Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom2000_Or_KupaLoMeshalemetLekizva_Mukeret,
+                Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mukeret_Kizva));
+        }
     }
 }

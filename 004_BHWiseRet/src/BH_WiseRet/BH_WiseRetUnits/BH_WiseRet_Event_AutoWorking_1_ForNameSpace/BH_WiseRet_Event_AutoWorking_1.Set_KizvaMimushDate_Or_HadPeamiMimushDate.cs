@@ -226,7 +226,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     if (bH_WiseRet_Event_AutoWorking_1_Lt_OriginalRequest == Tlt_BH_TazrimRequest.Lt_Kizva_BlockTillDead)
                     {
                         ref_bH_WiseRet_Event_AutoWorking_1_DetailsToProduceHadPeami.Lt_MethodFromZviraInTagmulimKizva =
-                            Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom2000_Or_KupaLoMeshalemetLekizva_Mukeret;
+                            Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom1997_2000_Or_KupaLoMeshalemetLekizva_Mezaka;
                     }
                     else
                     {
@@ -240,7 +240,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_1_ForNameSpace
                     if (bH_WiseRet_Event_AutoWorking_1_Lt_OriginalRequest == Tlt_BH_TazrimRequest.Lt_Kizva_BlockTillDead)
                     {
                         ref_bH_WiseRet_Event_AutoWorking_1_DetailsToProduceHadPeami.Lt_MethodFromZviraInTagmulimKizva =
-                            Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom1997_2000_Or_KupaLoMeshalemetLekizva_Mezaka;
+                            Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom2000_Or_KupaLoMeshalemetLekizva_Mukeret;
                     }
                     else
                     {
