@@ -53,7 +53,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
             T_BH_FormIdentification Local_T_BH_FormIdentification
                 = new T_BH_FormIdentification();
             T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation Local_T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation = new T_BH_SimpleGui_ParametresForPrepareProgramKayamForFutureCalculation();
-            // This flag starts as true and is cleared only when the request falls below the
+            // This flag starts as true and is cleared only when the request equals the
             // pension-vatika-excluded total. The limit check further down can also reassign it.
             B_CalculatedKamaIsAllowedToProduceHadPeami = true;
             B_PensiaVatikaLoHarata_IsAllowedToProduceHadPeami = false;
@@ -127,20 +127,22 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_2_ForNameSpace
                         = ref_bH_WiseRet_Event_AutoWorking_2_Kelet.Events.AllEventGroupsDetails.PrishaRelated.AzivatAvoda.Shiluv2012.A_No.RezefKizva.ProgramKayamRezefKizva.Calculate_AtMimushDate_HaPeami_ThatComeFromHaratah();
                     // Tolerance 0.00999999 treats totals within about one cent as equal. For
                     // example, a request of 1000.00 against an actual of 1000.005 compares Equal
-                    // and leaves the flag untouched.
+                    // and clears the flag.
                     switch (BH_CommonUnits_General_1.F_BH_CompareNumbers(bH_WiseRet_Event_AutoWorking_2_TotalRequestAtHarata, NumDb_PensiaVatikaLoHarata_ActualTotalAtHarata, 0.00999999))
                         {
                         case Tlt_BH_NumberCompareType.Lt_LessThan:
                             {
                             // The request is below the total produced without pension vatika
-                            // haratah. The flag is cleared, so nothing is recorded in the
-                            // odef-over-limits result and the reference fields keep their incoming
-                            // values.
-                            B_CalculatedKamaIsAllowedToProduceHadPeami = false;
+                            // haratah, so odef is still left and the limit check below judges it.
                             break;
                             }
                         case Tlt_BH_NumberCompareType.Lt_Equal:
                             {
+                            // The request equals the total produced without pension vatika
+                            // haratah, so no odef is left. The flag is cleared, so nothing is
+                            // recorded in the odef-over-limits result and the reference fields keep
+                            // their incoming values.
+                            B_CalculatedKamaIsAllowedToProduceHadPeami = false;
                             break;
                             }
                         case Tlt_BH_NumberCompareType.Lt_GreaterThan:
