@@ -824,5 +824,33 @@ namespace Tests.BHWiseRet
             Assert.Equal(Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom2000_Or_KupaLoMeshalemetLekizva_Mukeret,
                 Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mukeret_Kizva));
         }
+
+        // The extra monthly saving for an annuity the sources cannot pay, on the template client:
+        // the sum the annuity needs at its start is saved up at the savings program's interest,
+        // as for the other requests, not at the annuity's own interest.
+        [Fact]
+        public void ExtraMonthlySavingForAnAnnuity_IsWorkedOutAtTheSavingsProgramsInterest()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var args = Preliminary(userDef, kelet);
+            var wiseRet = (T_BH_WiseRet)args[7];
+            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            var personal = new T_BH_PersonalDetails();
+            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
+            var request = new T_BH_WiseRet_One_RequestForTazrim();
+            var start = new DateTime(DateTime.Today.Year + 5, 1, 1);
+            request.CreateRequest_Lt_Anona("", "", start, 3000, 3000, 120, Tlt_BH_TadirutTashlumim.Lt_Hodshi, Tlt_Priority.Lt_High, 5, new T_BH_HazmadaDetails(), request.AnonaRequest);
+
+            CallEngine("BH_WiseRet_Event_AutoWorking_3", "P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_AdditionalMonthlyRequired_Calculate_SingleRequest_Anona",
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, start, personal.NumDt_DeathDate, wiseRet.Def.Anona, wiseRet.Def.NetunimHishuviim,
+                request.AnonaRequest.BasicDetails, request.AnonaRequest.ResultForTozarRequest);
+            var saving = request.AnonaRequest.ResultForTozarRequest.AdditionalMonthlyRequired;
+            Assert.True(saving.B_ShouldAdd_AdditionalMonthlyRequired);
+            Assert.True(saving.NumDb_AdditionalMonthlyRequired_Amount > 0);
+            Assert.Equal(wiseRet.Def.NetunimHishuviim.NumDb_AnualInterestOnSaveProgram, saving.NumDb_AnualInterestOnSaveProgram, 6);
+        }
     }
 }

@@ -127,10 +127,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
           bH_WiseRet_Event_AutoWorking_3_DeathDate,
           bH_WiseRet_Event_AutoWorking_3_Def_Anona,
           bH_WiseRet_Event_AutoWorking_3_NetunimHishuviim);
-      // The annuity is discounted at the net interest from its own definition rather than the
-      // savings-programme interest the other request kinds use, so the result matches the rate
-      // used for the one-off amount just above.
-      var tempForSingleRequestAmount_3 = F_BH_Calculate_NetInterest_From_T_BH_Interest(bH_WiseRet_Event_AutoWorking_3_Def_Anona.Interest);
+      // The one-off sum is saved up month by month at the savings-programme interest, as for the
+      // other request kinds; the annuity's own interest was used only for the one-off sum above.
+      var tempForSingleRequestAmount_3 = bH_WiseRet_Event_AutoWorking_3_NetunimHishuviim.NumDb_AnualInterestOnSaveProgram;
 
       P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_AdditionalMonthlyRequired_Calculate_SingleRequest_Finalization(tempForSingleRequestAmount_2
         , bH_WiseRet_Event_AutoWorking_3_BasicDetails.NumDt_StartDate
