@@ -852,5 +852,30 @@ namespace Tests.BHWiseRet
             Assert.True(saving.NumDb_AdditionalMonthlyRequired_Amount > 0);
             Assert.Equal(wiseRet.Def.NetunimHishuviim.NumDb_AnualInterestOnSaveProgram, saving.NumDb_AnualInterestOnSaveProgram, 6);
         }
+
+        // A pension's claim on the exempt capital in the phase that uses the exempt capital left
+        // unused: the capital of the date group that holds the qualifying pension's start, 36,000,
+        // is used on that start, as 200 a month (36,000 / 180) of the pension made exempt.
+        [Fact]
+        public void PensionsExemptionClaim_InTheUnusedCapitalPhase_UsesTheCapitalLeftInItsDateGroup()
+        {
+            var current = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_DetailsOf_CurrentItratHonPatur();
+            current.B_IsMakeUse_of_UnUsedHonPatur_Phase = (Tlt_BH_Bool)CallEngine("BH_WiseRet_Event_AutoWorking_1", "F_BH_WiseRet_IsMakeUse_of_UnUsedHonPatur_Phase",
+                Tlt_BH_WiseRet_MimushTargetAndConstrain_CalculationPhase.Lt_MakeUse_of_UnUsedHonPatur_ForDemmands);
+            var group = current.ListOfOne_GroupDate_HonPatur.AddOne();
+            group.NumDt_1stDate = new DateTime(2026, 1, 1);
+            group.NumDt_LastDate = new DateTime(2028, 12, 31);
+            group.Details.AddOne().NumDb_ItratHonPaturAmount = 36000;
+            var request = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet();
+            var pension = request.DetailedPtorRequest.Data.AddOne();
+            pension.Request.Aux_Lt_ShowKizva = 1;
+            pension.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(2027, 1, 1);
+
+            var args = new object[] { 0, 1000d, 0d, 0d, 12, 36000d, 0, current, new T_BH_ListOfOneTofes106(), request, Tlt_BH_Bool.Null, 0d, default(DateTime) };
+            CallEngine("BH_WiseRet_Event_AutoWorking_3", "P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_Kizva_OnKizvaMezaka_PtorRequestPart", args);
+            Assert.Equal(36000, (double)args[11], 6);
+            Assert.Equal(new DateTime(2027, 1, 1), (DateTime)args[12]);
+            Assert.Equal(200, pension.Request.NumDb_Amount_Kizva, 6);
+        }
     }
 }

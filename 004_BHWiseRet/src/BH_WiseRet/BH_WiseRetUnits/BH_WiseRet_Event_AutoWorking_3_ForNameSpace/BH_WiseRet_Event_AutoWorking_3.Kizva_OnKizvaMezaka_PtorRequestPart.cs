@@ -44,11 +44,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
         ref Tlt_BH_Bool ref_bH_WiseRet_Event_AutoWorking_3_IsSuccess, ref double ref_bH_WiseRet_Event_AutoWorking_3_ActualUsedHonPatur_AtTheDateThatKizvaResultIsCalculated, ref DateTime ref_bH_WiseRet_Event_AutoWorking_3_ActualUsedHonPatur_AtTheDateThatKizvaResultIsCalculated_DateVlaue)
         {
 
-            // The True branch calls the Using_Normal_HonPatur routine and the other branch calls
-            // Using_UnUsed_HonPatur, even though the flag is named for the unused phase. The
-            // success flag is passed on only in the True branch; in the other branch it is left as
-            // the caller set it.
-            if (bH_WiseRet_Event_AutoWorking_3_DetailsOf_CurrentItratHonPatur.B_IsMakeUse_of_UnUsedHonPatur_Phase == Tlt_BH_Bool.BH_True)
+            // Outside the unused-allowance phase the Using_Normal_HonPatur routine runs; in that
+            // phase Using_UnUsed_HonPatur runs. The success flag is passed on only to the normal
+            // routine; in the unused phase it is left as the caller set it.
+            if (bH_WiseRet_Event_AutoWorking_3_DetailsOf_CurrentItratHonPatur.B_IsMakeUse_of_UnUsedHonPatur_Phase != Tlt_BH_Bool.BH_True)
             {
                 BH_WiseRet_Event_AutoWorking_2.P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_Kizva_OnKizvaMezaka_PtorRequestPart_Using_Normal_HonPatur(yearIndexInWhichMinimumKizvaNetoWasCalculated,
 
