@@ -238,5 +238,30 @@ namespace Tests.BHWiseRet
             var deposit = wiseRet.Present.NehasimFinansiim.PikadonMezuman.Data[deposits.Data.Count - 1];
             Assert.NotEqual(BH_Common.BH_CommonConst.BH_CommonConst_0_ForNameSpace.BH_CommonConst_0.L_BH_DefaultDate, deposit.UsageDate.NumDt_Date);
         }
+
+        [Fact]
+        public void ExemptCapitalOnTwoGrantsOfOneDate_ListsThatDateOnce()
+        {
+            var start = new DateTime(2025, 3, 1);
+            var ptorRequest = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet();
+            var usages = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9.T_BH_WiseRet_ListOfOne_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun();
+            for (int i = 0; i < 2; i++)
+            {
+                ptorRequest.DetailedPtorRequest.Data.AddOne().PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = start;
+                var usage = usages.AddOne();
+                usage.B_IsUsedHonPatur = true;
+                usage.NumInt_DetailedPtorRequest_Data_Index = i;
+                usage.Lt_ManakType = Tlt_BH_IncomeExactType.er_y511_Manak_11_Prisa;
+                usage.NumDb_ManakAmountShiftetFromHayavToPatur = 1000;
+            }
+            var usageDates = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_Basic_1.T_BH_ListOfOneDateTime();
+
+            // As the one-time request's exemption step sets the exemption request from the used grants.
+            CallEngine("BH_WiseRet_Event_AutoWorking_3", "P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_SetPtorRequest",
+                usages, ptorRequest, usageDates);
+
+            Assert.Equal(1, usageDates.Count);
+            Assert.Equal(start, usageDates[0].NumDt_Value);
+        }
     }
 }

@@ -37,8 +37,9 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
     
         /// <summary>
         /// Applies each allowance entry marked as used to the detailed request it points to. The
-        /// start-event date of each of those requests is collected into the usage-date list, which
-        /// the caller owns and which is only appended to here.
+        /// start-event date of the first of those requests, and each later one that differs from
+        /// it, is collected into the usage-date list, which the caller owns and which is only
+        /// appended to here.
         /// </summary>
         public static void P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_HadPeami_SetPtorRequest(T_BH_WiseRet_ListOfOne_AuxDataFor_AutoWorking_UseingHonPaturForManakOrHivun bH_WiseRet_Event_AutoWorking_3_UseingHonPaturForManakOrHivun,
                                                                                                                                                                   T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012,
@@ -69,12 +70,11 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                     // type, or the cast below throws.
                     int DataIndexOfTherelatedRequest = bH_WiseRet_Event_AutoWorking_3_UseingHonPaturForManakOrHivun[i_Iteration].NumInt_DetailedPtorRequest_Data_Index;
 
-                    // Every used entry appends its request's start-event date. An empty usage-date
-                    // list therefore means no entry used the allowance.
-                    ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate.AddOne().NumDt_Value = ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
-
+                    // The first used entry appends its request's start-event date. An empty
+                    // usage-date list therefore means no entry used the allowance.
                     if (B_NeedToSet_ForListOf_HonPaturUsageDate___NumDt_StartEventDate)
                     {
+                        ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate.AddOne().NumDt_Value = ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate;
                         B_NeedToSet_ForListOf_HonPaturUsageDate___NumDt_StartEventDate = false;
                     }
 
@@ -85,9 +85,10 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_3_ForNameSpace
                                                                                                                                                                                         ref NumDb_SetToThisHonPaturTheStandAlone_MaanakHayavAmount,
                                                                                                                                                                                         ref NumDb_itratHonPaturWasUsedEtOnManak_Hayav);
 
-                    // Element [0] always exists here, because an AddOne above has already run on
-                    // this pass. The comparison is by calendar date, so two times on the same day
-                    // count as the same date.
+                    // Element [0] always exists here, because the first used entry has already
+                    // appended it. A later entry's date is appended only when it differs from
+                    // that first date. The comparison is by calendar date, so two times on the
+                    // same day count as the same date.
                     if (BH_CommonUnits_Time_0_0_0.F_BH_Is_Not_SameDate(ref_bH_WiseRet_Event_AutoWorking_3_ListOf_HonPaturUsageDate[0].NumDt_Value,
                                                                        ref_bH_WiseRet_Event_AutoWorking_3_PtorRequestEvent_2012.DetailedPtorRequest.Data[DataIndexOfTherelatedRequest].PreEventCalculatedData_ReadOnly.NumDt_StartEventDate))
                     {
