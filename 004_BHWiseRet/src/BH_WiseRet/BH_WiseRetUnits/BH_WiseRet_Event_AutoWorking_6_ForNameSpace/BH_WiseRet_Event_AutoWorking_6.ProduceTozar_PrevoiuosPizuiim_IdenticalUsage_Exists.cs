@@ -189,14 +189,13 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                                                                                                 Local_T_BH_ListOfOneMimushNehesFinancy_Usage);
 
          // Sentinel value that is far outside any realistic list size. The eligibility check below
-         // is expected to overwrite it by ref. If no fund is found and the value stays at
-         // 99999999, indexing the usage list on the next step throws rather than silently picking
-         // a fund.
+         // overwrites it by ref when it finds a fund.
          Local_AligibleKupaIndex = 99999999;
          // Finds the fund in the collected list that can carry a withdrawal of this tozar type at
          // the request date and writes its position into Local_AligibleKupaIndex. Eligibility
-         // errors are suppressed here, as the flag's own comment says.
-         BH_CommonUnits_NehasimFinansiim_6.F_BH_IsTozar_With_Lt_IsDedicatedToSomthingInTheFuture_In_T_BH_ListOfOneMimushNehesFinancy_Usage
+         // errors are suppressed here, as the flag's own comment says. When no fund is eligible
+         // nothing is withdrawn, as in the path without an identical usage.
+         if (!BH_CommonUnits_NehasimFinansiim_6.F_BH_IsTozar_With_Lt_IsDedicatedToSomthingInTheFuture_In_T_BH_ListOfOneMimushNehesFinancy_Usage
                                                                                                                                        (
                                                                                                                                          true, // to avoid errors bacause the possible noneligible is already displayed when the rezerva usage topic is loaded
                                                                                                                                          true, // validation of BH_WiseRet_Event_AutoWorking_6_TozarType Vs in model
@@ -204,7 +203,8 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
                                                                                                                                          bH_WiseRet_Event_AutoWorking_6_AnonaDetails,
                                                                                                                                          Local_T_BH_ListOfOneMimushNehesFinancy_Usage,
                                                                                                                                          ref Local_AligibleKupaIndex
-                                                                                                                                       );
+                                                                                                                                       ))
+            return;
 
          // The index comes back from a list that the eligibility check works on after sorting, so
          // it is mapped back through OriginalIndexPriorToSorting before it is used against the
