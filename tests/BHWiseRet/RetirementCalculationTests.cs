@@ -804,6 +804,26 @@ namespace Tests.BHWiseRet
             Assert.StartsWith("התבקש לשריין רזרבה נטו", reserve[2]);
         }
 
+        // The report of a request to set money aside for a specific purpose, made as the
+        // program makes one from the user's purposes: it is written through the one-time
+        // payment's report, headed by its kind and its purpose.
+        [Fact]
+        public void ReportOfASpecificPurposeRequest_IsWrittenUnderItsKindAndPurpose()
+        {
+            var date = new DateTime(2030, 6, 1);
+            var request = new T_BH_WiseRet_One_RequestForTazrim();
+            request.CreateRequest_Lt_SpecificPurpose("לימודים", "לימודים", date, 80000, 80000, Tlt_Priority.Lt_High, 5, request.SpecificPurpose);
+            var lines = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+            CallEngine("BH_WiseRet_Event_AutoWorking_6", "P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest",
+                false, 0d, Tlt_BH_IsDedicatedToSomthingInTheFuture.Null, Tlt_BH_WiseRet_MimushTargetAndConstrain_ResultSingleLeshonitType.Lt_TargetAndConstrain_Takzir, 0d, 0d, 0d,
+                new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet(), new T_BH_WiseRet_ListOfOneDateKizva9aShotefetForTaxCalculation_Kelet(), request,
+                new T_BH_WiseRet_One_RequestForTazrim_Short(), new T_BH_WiseRet_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur(), lines);
+            var text = lines.Select(l => l.S_Text).ToArray();
+            Assert.Equal("דרישה מסוג שריון סכומים למטרות מיוחדות. מטרת הדרישה - לימודים", text[1]);
+            Assert.StartsWith("התבקש סכום חד פעמי נטו", text[2]);
+            Assert.Contains(date.ToShortDateString(), text[2]);
+        }
+
         // A block-till-death request taken from the benefits after 1997/2000 of a program kept
         // for a pension is redeemed by its source's own method: a qualifying (mezaka) source as
         // qualifying, a recognised (mukeret) source as recognised.

@@ -232,7 +232,7 @@ namespace BH_WiseRet.BH_WiseRetUnits.BH_WiseRet_Event_AutoWorking_6_ForNameSpace
 
                 // The dedicated purpose is stored in SpecificPurpose and is reported through the
                 // one-off payment methods.
-                case Tlt_BH_TazrimRequest.Lt_Takzir:
+                case Tlt_BH_TazrimRequest.Lt_SpecificPurpose:
 
                     if (bH_WiseRet_Event_AutoWorking_6_OneRequestForTazrim_Final.Aux_B_IsComplementaryRequest_PartOfMaximizeTarget_Or_IncreaseAfterPartialSolution == Tlt_BH_Bool.True)
                     {
