@@ -26,6 +26,7 @@ using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_4;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_6;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_8;
+using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_9;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_Lt;
 using BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_main;
 using BH_WizeRet.BH_WiseRetKeletPeletClassesAndTypes.BH_WiseRetKeletPeletClassesAndTypes_2;
@@ -771,6 +772,130 @@ namespace Tests.BHWiseRet
                 Tlt_BH_NumberCompareType.Null, Tlt_BH_NumberCompareType.Null };
             CallEngine("BH_WiseRetUnits_FennoVex_WiseRet_1", "P_BH_WiseRet_FennoVex_ExecuteAutoCalculations_GoInto_FennoVex_PriorToCalculation_Actual_Lt_Take_PidionTagmulmKizvaTill1997_2000_OrTakeKizvaMezaka_Conclusion", args);
             Assert.Equal(150000d, (double)args[7]);
+        }
+    
+
+        // The report block of a request for money: a one-time request shows its purpose and its
+        // payment date, an inheritance request its year of life expectancy, and a reserve request
+        // that it sets money aside.
+        [Fact]
+        public void ReportOfAOneTimeInheritanceOrReserveRequest_UsesTheWordingOfItsOwnKind()
+        {
+            var date = new DateTime(2030, 6, 1);
+            string[] Report(Action<T_BH_WiseRet_One_RequestForTazrim> create, Func<T_BH_WiseRet_One_RequestForTazrim, T_BH_WiseRet_One_HadPeamiRequest> part)
+            {
+                var request = new T_BH_WiseRet_One_RequestForTazrim();
+                create(request);
+                var lines = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+                CallEngine("BH_WiseRet_Event_AutoWorking_1", "P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest_Lt_HadPeami_Header",
+                    Tlt_Priority.Lt_High, part(request), lines);
+                return lines.Select(l => l.S_Text).ToArray();
+            }
+            var oneTime = Report(r => r.CreateRequest_Lt_HadPeami(false, false, "רכב", "רכב", date, 100000, 100000, Tlt_Priority.Lt_High, 5, r.HadPeamiRequest), r => r.HadPeamiRequest);
+            Assert.Equal("דרישה מסוג חד פעמי. מטרת הדרישה - רכב", oneTime[1]);
+            Assert.StartsWith("התבקש סכום חד פעמי נטו", oneTime[2]);
+            Assert.Contains(date.ToShortDateString(), oneTime[2]);
+            var inheritance = Report(r => r.CreateRequest_Lt_Inheritance("ילדים", "ילדים", date, 500000, 500000, Tlt_Priority.Lt_High, 5, r.Inheritance), r => r.Inheritance);
+            Assert.Equal("דרישה מסוג ירושה", inheritance[1]);
+            Assert.Contains("לשריין ירושה נטו", inheritance[2]);
+            Assert.Contains("להיות בשנת 2030.", inheritance[2]);
+            var reserve = Report(r => r.CreateRequest_Lt_Rezerva("", "", date, 50000, 50000, Tlt_Priority.Lt_High, 5, r.Rezerva), r => r.Rezerva);
+            Assert.Equal("דרישה מסוג רזרבה. לא מדובר במשיכה אלא בשריון כספים.", reserve[1]);
+            Assert.StartsWith("התבקש לשריין רזרבה נטו", reserve[2]);
+        }
+
+        // The report of a request to set money aside for a specific purpose, made as the
+        // program makes one from the user's purposes: it is written through the one-time
+        // payment's report, headed by its kind and its purpose.
+        [Fact]
+        public void ReportOfASpecificPurposeRequest_IsWrittenUnderItsKindAndPurpose()
+        {
+            var date = new DateTime(2030, 6, 1);
+            var request = new T_BH_WiseRet_One_RequestForTazrim();
+            request.CreateRequest_Lt_SpecificPurpose("לימודים", "לימודים", date, 80000, 80000, Tlt_Priority.Lt_High, 5, request.SpecificPurpose);
+            var lines = new BH_Common.BH_CommonClassesAndTypes.BH_CommonClassesAndTypes_5.T_BH_ListOfOneReportLine();
+            CallEngine("BH_WiseRet_Event_AutoWorking_6", "P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_RequestForTazrim_SingleRequest",
+                false, 0d, Tlt_BH_IsDedicatedToSomthingInTheFuture.Null, Tlt_BH_WiseRet_MimushTargetAndConstrain_ResultSingleLeshonitType.Lt_TargetAndConstrain_Takzir, 0d, 0d, 0d,
+                new T_BH_WiseRet_ListOfOne_ItratHonPturaAndRelated_Kelet(), new T_BH_WiseRet_ListOfOneDateKizva9aShotefetForTaxCalculation_Kelet(), request,
+                new T_BH_WiseRet_One_RequestForTazrim_Short(), new T_BH_WiseRet_MimushConstrain_CreateTargetAndConstrain_And_Using_HonPatur(), lines);
+            var text = lines.Select(l => l.S_Text).ToArray();
+            Assert.Equal("דרישה מסוג שריון סכומים למטרות מיוחדות. מטרת הדרישה - לימודים", text[1]);
+            Assert.StartsWith("התבקש סכום חד פעמי נטו", text[2]);
+            Assert.Contains(date.ToShortDateString(), text[2]);
+        }
+
+        // A block-till-death request taken from the benefits after 1997/2000 of a program kept
+        // for a pension is redeemed by its source's own method: a qualifying (mezaka) source as
+        // qualifying, a recognised (mukeret) source as recognised.
+        [Fact]
+        public void BlockTillDeathRequest_RedeemsEachBenefitsSourceAsItsOwnKind()
+        {
+            Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar source)
+            {
+                var details = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_2.T_BH_WiseRet_One_MimushTargetAndConstrain_DetailsToProduceHadPeami();
+                CallEngine("BH_WiseRet_Event_AutoWorking_2", "P_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_Actual_Prepare_DetailsToProduceHadPeami_GeneralDetails",
+                    Tlt_BH_TazrimRequest.Lt_Kizva_BlockTillDead, new DateTime(2026, 1, 1), new DateTime(2030, 1, 1), source,
+                    Tlt_BH_WiseRet_PropertyEventNameForErrorWizard.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva, false,
+                    new T_BH_WiseRet_MimushConstrain_ProduceRequestedHadPeami_DefinitionsForCreatingHadPeamiFromRezefKizva(), Tlt_BH_Bool.Null, details);
+                return details.Lt_MethodFromZviraInTagmulimKizva;
+            }
+            Assert.Equal(Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom1997_2000_Or_KupaLoMeshalemetLekizva_Mezaka,
+                Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mezaka_From2000_1997_Kizva));
+            Assert.Equal(Tlt_BH_WiseRet_UsingTagmulimKizvaMethod_ToProduce_HadPeami.Lt_Pidion_TagmulimKizvaFrom2000_Or_KupaLoMeshalemetLekizva_Mukeret,
+                Method(Tlt_BH_WiseRet_AvailableZvirotTypeToMakeTozar.Lt_UsingTagmulimKizva2012_ProgramKayamUsingTagmulimKizva_Mukeret_Kizva));
+        }
+
+        // The extra monthly saving for an annuity the sources cannot pay, on the template client:
+        // the sum the annuity needs at its start is saved up at the savings program's interest,
+        // as for the other requests, not at the annuity's own interest.
+        [Fact]
+        public void ExtraMonthlySavingForAnAnnuity_IsWorkedOutAtTheSavingsProgramsInterest()
+        {
+            var userDef = new T_BH_WiseRet_UserDef_Kelet();
+            userDef.SetManufacturerDefault();
+            var kelet = new T_BH_WiseRet_Kelet();
+            BH_WiseRet_MainUnit.P_BH_WiseRet_SetManufacturerDefault_ManufacturerInternalTemplate_Call(userDef, kelet, new T_BH_ErrorData(), new T_BH_FormIdentification());
+            var args = Preliminary(userDef, kelet);
+            var wiseRet = (T_BH_WiseRet)args[7];
+            var additional = (T_BH_WiseRet_AdditionalPropertiesForValidationOf_ValidationProcedures)args[9];
+            var personal = new T_BH_PersonalDetails();
+            BH_CommonUnits_General_1.P_BH_SetPersonalDetails(wiseRet.Future.PrishaDate.NumDt_Date, additional.DeathDate.PropertyValueToBeUsed.NumDt_Value, wiseRet.NishomData, personal);
+            var request = new T_BH_WiseRet_One_RequestForTazrim();
+            var start = new DateTime(DateTime.Today.Year + 5, 1, 1);
+            request.CreateRequest_Lt_Anona("", "", start, 3000, 3000, 120, Tlt_BH_TadirutTashlumim.Lt_Hodshi, Tlt_Priority.Lt_High, 5, new T_BH_HazmadaDetails(), request.AnonaRequest);
+
+            CallEngine("BH_WiseRet_Event_AutoWorking_3", "P_BH_WiseRet_MimushTargetAndConstrain_PrepareReport_AdditionalMonthlyRequired_Calculate_SingleRequest_Anona",
+                wiseRet.Def.CalculationDateSetUp.NumDt_RequestedDateOfCalculationDate, start, personal.NumDt_DeathDate, wiseRet.Def.Anona, wiseRet.Def.NetunimHishuviim,
+                request.AnonaRequest.BasicDetails, request.AnonaRequest.ResultForTozarRequest);
+            var saving = request.AnonaRequest.ResultForTozarRequest.AdditionalMonthlyRequired;
+            Assert.True(saving.B_ShouldAdd_AdditionalMonthlyRequired);
+            Assert.True(saving.NumDb_AdditionalMonthlyRequired_Amount > 0);
+            Assert.Equal(wiseRet.Def.NetunimHishuviim.NumDb_AnualInterestOnSaveProgram, saving.NumDb_AnualInterestOnSaveProgram, 6);
+        }
+
+        // A pension's claim on the exempt capital in the phase that uses the exempt capital left
+        // unused: the capital of the date group that holds the qualifying pension's start, 36,000,
+        // is used on that start, as 200 a month (36,000 / 180) of the pension made exempt.
+        [Fact]
+        public void PensionsExemptionClaim_InTheUnusedCapitalPhase_UsesTheCapitalLeftInItsDateGroup()
+        {
+            var current = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_7.T_BH_WiseRet_DetailsOf_CurrentItratHonPatur();
+            current.B_IsMakeUse_of_UnUsedHonPatur_Phase = (Tlt_BH_Bool)CallEngine("BH_WiseRet_Event_AutoWorking_1", "F_BH_WiseRet_IsMakeUse_of_UnUsedHonPatur_Phase",
+                Tlt_BH_WiseRet_MimushTargetAndConstrain_CalculationPhase.Lt_MakeUse_of_UnUsedHonPatur_ForDemmands);
+            var group = current.ListOfOne_GroupDate_HonPatur.AddOne();
+            group.NumDt_1stDate = new DateTime(2026, 1, 1);
+            group.NumDt_LastDate = new DateTime(2028, 12, 31);
+            group.Details.AddOne().NumDb_ItratHonPaturAmount = 36000;
+            var request = new BH_WizeRet.BH_WiseRetClassesAndTypes.BH_WizeRetClassesAndTypes_12.T_BH_WiseRet_PtorOnManakPizuiimOnKizvaAndHivunRequestEvent_2012_Kelet();
+            var pension = request.DetailedPtorRequest.Data.AddOne();
+            pension.Request.Aux_Lt_ShowKizva = 1;
+            pension.PreEventCalculatedData_ReadOnly.NumDt_StartEventDate = new DateTime(2027, 1, 1);
+
+            var args = new object[] { 0, 1000d, 0d, 0d, 12, 36000d, 0, current, new T_BH_ListOfOneTofes106(), request, Tlt_BH_Bool.Null, 0d, default(DateTime) };
+            CallEngine("BH_WiseRet_Event_AutoWorking_3", "P_BH_WiseRet_Execute_AutoWorking_MimushTargetAndConstrain_MimushConstrainPhase_SingleRequest_TryToUseHonPatur_For_Lt_Kizva_OnKizvaMezaka_PtorRequestPart", args);
+            Assert.Equal(36000, (double)args[11], 6);
+            Assert.Equal(new DateTime(2027, 1, 1), (DateTime)args[12]);
+            Assert.Equal(200, pension.Request.NumDb_Amount_Kizva, 6);
         }
     }
 }
